@@ -1,0 +1,6 @@
+namespace Pelnomex.Constants
+{
+    public partial class lib
+    {
+    }
+}

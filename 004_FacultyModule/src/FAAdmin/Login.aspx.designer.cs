@@ -1,0 +1,18 @@
+namespace FacultyModule.FAAdmin
+{
+    public partial class Login
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+        protected global::System.Web.UI.WebControls.HiddenField LoginModeValue;
+        protected global::System.Web.UI.WebControls.Label UserNameLabel;
+        protected global::System.Web.UI.WebControls.TextBox UserName;
+        protected global::System.Web.UI.WebControls.Label paswordLabel;
+        protected global::System.Web.UI.WebControls.TextBox Password;
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl DomainTitle;
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl Domain;
+        protected global::System.Web.UI.HtmlControls.HtmlInputSubmit submitButton;
+        protected global::System.Web.UI.WebControls.Literal Literal2;
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl ErrorFaAdminText;
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl InfoFaAdminText;
+    }
+}

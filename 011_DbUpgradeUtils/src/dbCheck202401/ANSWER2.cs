@@ -1,0 +1,166 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck202401
+{
+    /// <summary>
+    /// Expected layout of the ANSWER2 table for this release.
+    /// </summary>
+    public class ANSWER2
+    {
+
+
+
+
+        public List<stHdrOO4Ocol> ANSWER2_col { get; set; }
+        public List<stHdrOO4Oindex> ANSWER2_idx { get; set; }
+        public stHdrOO4Otbl ANSWER2_tab { get; set; }
+
+
+
+
+
+
+        public stHdrOO4Otbl GetTableDefn() {
+
+            return ANSWER2_tab;
+
+        }
+
+        public ANSWER2()
+        {
+
+            this.ANSWER2_col = new List<stHdrOO4Ocol>();
+
+            this.ANSWER2_col.Add(new stHdrOO4Ocol()
+            {
+                siColId = 1,
+                szName = "Auto",
+                siType = 2,
+                lPrec = 10,
+                lBegPos = 0,
+                lEndPos = 8,
+                lMaxLen = 8
+            }
+            );
+
+            this.ANSWER2_col.Add(new stHdrOO4Ocol()
+            {
+                siColId = 2,
+                szName = "PId",
+                siType = 2,
+                lPrec = 10,
+                lBegPos = 10,
+                lEndPos = 18,
+                lMaxLen = 8
+            }
+            );
+
+            this.ANSWER2_col.Add(new stHdrOO4Ocol()
+            {
+                siColId = 3,
+                szName = "SId",
+                siType = 2,
+                lPrec = 10,
+                lBegPos = 20,
+                lEndPos = 28,
+                lMaxLen = 8
+            }
+            );
+
+            this.ANSWER2_col.Add(new stHdrOO4Ocol()
+            {
+                siColId = 4,
+                szName = "Status",
+                siType = 2,
+                lPrec = 10,
+                lBegPos = 30,
+                lEndPos = 38,
+                lMaxLen = 8
+            }
+            );
+
+            // Text is siType 96 with lPrec 63 and lMaxLen 64, spanning 40 to 104; the next column
+            // begins at 106.
+            this.ANSWER2_col.Add(new stHdrOO4Ocol()
+            {
+                siColId = 5,
+                szName = "Text",
+                siType = 96,
+                lPrec = 63,
+                lBegPos = 40,
+                lEndPos = 104,
+                lMaxLen = 64
+            }
+            );
+
+            // ModifiedDateTime is siType 12 with lPrec 1, still in an 8-byte slot from 106 to 114.
+            this.ANSWER2_col.Add(new stHdrOO4Ocol()
+            {
+                siColId = 6,
+                szName = "ModifiedDateTime",
+                siType = 12,
+                lPrec = 1,
+                lBegPos = 106,
+                lEndPos = 114,
+                lMaxLen = 8
+            }
+            );
+
+            this.ANSWER2_col.Add(new stHdrOO4Ocol()
+            {
+                siColId = 7,
+                szName = "User",
+                siType = 2,
+                lPrec = 10,
+                lBegPos = 116,
+                lEndPos = 124,
+                lMaxLen = 8
+            }
+            );
+
+
+
+            this.ANSWER2_idx = new List<stHdrOO4Oindex>();
+
+            // Non-unique key over PId then SId; lKeyLen 20 is 10 for each column.
+            this.ANSWER2_idx.Add(new stHdrOO4Oindex()
+            {
+                szTableName = "ANSWER2",
+                siIdxId = 1,
+                szName = "ANSWER2_PId",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 2,
+                lKeyLen = 20,
+                siColIdxId = new short[] {2, 3}
+            });
+
+            this.ANSWER2_idx.Add(new stHdrOO4Oindex()
+            {
+                szTableName = "ANSWER2",
+                siIdxId = 2,
+                szName = "ANSWER2_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] {1}
+            });
+
+            // lRecSize 126 is User's end of 124 plus 2; the primary index is at list position 1.
+            this.ANSWER2_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "ANSWER2",
+                siNumCol = 7,
+                lRecSize = 126,
+                lBufSize = 154,
+                pColumn = this.ANSWER2_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = this.ANSWER2_idx,
+            };
+
+        }
+    }
+}

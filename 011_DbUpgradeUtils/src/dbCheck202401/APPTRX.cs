@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+
+namespace DbUpgradeUtils.dbCheck202401
+{
+    /// <summary>
+    /// Expected layout of APPTRX: seven columns and four indexes, only one of them unique.
+    /// </summary>
+    public class APPTRX
+    {
+        public List<stHdrOO4Ocol> APPTRX_col { get; set; }
+        public List<stHdrOO4Oindex> APPTRX_idx { get; set; }
+        public stHdrOO4Otbl APPTRX_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return APPTRX_tab;
+        }
+
+        public APPTRX()
+        {
+            // Every column ends eight positions after it begins. Each next column starts two
+            // further on (8 + 2 = 10, 18 + 2 = 20, up to Date at 60).
+            APPTRX_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol {siColId = 1, szName = "AppTrx", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 2, szName = "Appointment", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 3, szName = "Type", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 4, szName = "Id", siType = 2, lPrec = 10, lBegPos = 30, lEndPos = 38, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 5, szName = "Treatment", siType = 2, lPrec = 5, lBegPos = 40, lEndPos = 48, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 6, szName = "Procedure", siType = 96, lPrec = 7, lBegPos = 50, lEndPos = 58, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 7, szName = "Date", siType = 12, lPrec = 1, lBegPos = 60, lEndPos = 68, lMaxLen = 8}
+            };
+            // Index order matters: the unique primary index is the third entry. That is why
+            // siPrimaryIdx below is 2, not 0.
+            APPTRX_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex { szTableName = "APPTRX", siIdxId = 1, szName = "APPTRX_APPOINTMENT", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10,  siColIdxId =  new short[]{2 }, },
+                new stHdrOO4Oindex { szTableName = "APPTRX", siIdxId = 2, szName = "APPTRX_APPTRXKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 4, lKeyLen = 40,  siColIdxId =  new short[]{2, 3, 4, 5 }, },
+                new stHdrOO4Oindex { szTableName = "APPTRX", siIdxId = 3, szName = "APPTRX_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10,  siColIdxId =  new short[]{1 }, },
+                new stHdrOO4Oindex { szTableName = "APPTRX", siIdxId = 4, szName = "APPTRX_TRXKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 3, lKeyLen = 30,  siColIdxId =  new short[]{3, 4, 5 }, },
+                                                };
+            // lRecSize 70 is Date's lEndPos 68 plus 2. siPrimaryIdx 2 points at APPTRX_PRIMARY in
+            // the zero-based list.
+            APPTRX_tab = new stHdrOO4Otbl
+            {
+                szTableName = "APPTRX",
+                siNumCol = 7,
+                lRecSize = 70,
+                lBufSize = 98,
+                pColumn = APPTRX_col,
+                siNumIdx = 4,
+                siPrimaryIdx = 2,
+                pIndex = APPTRX_idx
+            };
+
+        }
+    }
+}

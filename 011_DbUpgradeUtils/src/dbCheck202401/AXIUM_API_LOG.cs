@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck202401
+{
+    /// <summary>
+    /// Expected layout of the AXIUM_API_LOG table, compared against the live database.
+    /// </summary>
+    public class AXIUM_API_LOG
+    {
+        public List<stHdrOO4Ocol> AXIUM_API_LOG_col { get; set; }
+        public List<stHdrOO4Oindex> AXIUM_API_LOG_idx { get; set; }
+        public stHdrOO4Otbl AXIUM_API_LOG_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return AXIUM_API_LOG_tab;
+        }
+
+        public AXIUM_API_LOG()
+        {
+            // Offsets chain with a 2-byte gap (296 + 2 = 298, 4299 + 2 = 4301). Url has lMaxLen
+            // 4001 = lPrec 4000 + 1. The two type-112 columns each take 484 bytes whatever lPrec
+            // says.
+            AXIUM_API_LOG_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "Id", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "SessionId", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 3, szName = "ParentId", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 4, szName = "DateTime", siType = 12, lPrec = 1, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 5, szName = "Source", siType = 1, lPrec = 255, lBegPos = 40, lEndPos = 296, lMaxLen = 256 },
+                new stHdrOO4Ocol { siColId = 6, szName = "Url", siType = 1, lPrec = 4000, lBegPos = 298, lEndPos = 4299, lMaxLen = 4001 },
+                new stHdrOO4Ocol { siColId = 7, szName = "BODY", siType = 112, lPrec = 1, lBegPos = 4301, lEndPos = 4785, lMaxLen = 484 },
+                new stHdrOO4Ocol { siColId = 8, szName = "RESPONSE", siType = 112, lPrec = 1, lBegPos = 4787, lEndPos = 5271, lMaxLen = 484 }
+            };
+
+            List<stHdrOO4Oindex> indexes = new List<stHdrOO4Oindex>();
+            indexes.Add(new stHdrOO4Oindex
+            {
+                szTableName = "AXIUM_API_LOG",
+                siIdxId = 1,
+                szName = "AXIUM_API_LOG_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 1 }
+            });
+
+            AXIUM_API_LOG_idx = indexes;
+
+            // lRecSize 5273 is RESPONSE's lEndPos 5271 plus 2. Adding or resizing a column shifts
+            // every later offset and this total. siNumCol 8 must equal the column list count.
+            AXIUM_API_LOG_tab = new stHdrOO4Otbl
+            {
+                szTableName = "AXIUM_API_LOG",
+                siNumCol = 8,
+                lRecSize = 5273,
+                lBufSize = 5302,
+                pColumn = AXIUM_API_LOG_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = AXIUM_API_LOG_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,114 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck202401
+{
+    /// <summary>
+    /// Fixed layout of the CONSSIG table, built entirely from literals in the constructor.
+    /// </summary>
+    public class CONSSIG
+    {
+        public List<stHdrOO4Ocol> CONSSIG_col { get; set; }
+        public List<stHdrOO4Oindex> CONSSIG_idx { get; set; }
+        public stHdrOO4Otbl CONSSIG_tab { get; set; }
+
+        /// <summary>
+        /// Returns the constructor's table object, not a copy of it.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return CONSSIG_tab;
+        }
+        public CONSSIG()
+        {
+           // Columns of siType 2 are always 8 long whatever their lPrec, so ConsentSig at
+           // precision 10 and Order at precision 5 both take 8 bytes.
+           CONSSIG_col = new  List<stHdrOO4Ocol>{
+             new stHdrOO4Ocol(){
+                                                // The position chain goes 0, 10, 19, 29, 62, 72, one
+                                                // byte past each end; inserting a column shifts
+                                                // every later lBegPos and lEndPos.
+                                                siColId = 1,
+                                                szName = "ConsentSig",
+                                                siType = 2,
+                                                lPrec = 10,
+                                                lBegPos = 0,
+                                                lEndPos = 8,
+                                                lMaxLen = 8,
+                                                },
+             new stHdrOO4Ocol(){
+                                                siColId = 2,
+                                                szName = "Consent",
+                                                siType = 96,
+                                                lPrec = 6,
+                                                lBegPos = 10,
+                                                lEndPos = 17,
+                                                lMaxLen = 7,
+                                                },
+             new stHdrOO4Ocol(){
+                                                siColId = 3,
+                                                szName = "Order",
+                                                siType = 2,
+                                                lPrec = 5,
+                                                lBegPos = 19,
+                                                lEndPos = 27,
+                                                lMaxLen = 8,
+                                                },
+             new stHdrOO4Ocol(){
+                                                siColId = 4,
+                                                szName = "Signee",
+                                                siType = 1,
+                                                lPrec = 30,
+                                                lBegPos = 29,
+                                                lEndPos = 60,
+                                                lMaxLen = 31,
+                                                },
+             new stHdrOO4Ocol(){
+                                                siColId = 5,
+                                                szName = "Required",
+                                                siType = 2,
+                                                lPrec = 5,
+                                                lBegPos = 62,
+                                                lEndPos = 70,
+                                                lMaxLen = 8,
+                                                },
+             new stHdrOO4Ocol(){
+                                                siColId = 6,
+                                                szName = "NameRequired",
+                                                siType = 2,
+                                                lPrec = 5,
+                                                lBegPos = 72,
+                                                lEndPos = 80,
+                                                lMaxLen = 8,
+                                                }
+                                        };
+
+            // A one-column primary key on ConsentSig, with key length 10 equal to its lPrec.
+            CONSSIG_idx = new  List<stHdrOO4Oindex>{
+            new stHdrOO4Oindex(){
+                szTableName = "CONSSIG",
+                siIdxId = 1,
+                szName = "CONSSIG_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[]{1}
+                                }
+                                };
+            // lRecSize 82 is NameRequired's end of 80 plus two, and siNumCol 6 must match the
+            // list.
+            CONSSIG_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "CONSSIG",
+                siNumCol = 6,
+                lRecSize = 82,
+                lBufSize = 98,
+                pColumn = CONSSIG_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = CONSSIG_idx,
+            };
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck202401 {
+    public class COVERFIT {
+        public List<stHdrOO4Ocol> COVERFIT_col { get; set; }
+        public List<stHdrOO4Oindex> COVERFIT_idx { get; set; }
+        public stHdrOO4Otbl COVERFIT_tab { get; set; }
+
+        /// <summary>
+        /// Returns the same instance built in the constructor, so callers that change it alter the
+        /// layout this object reports.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn() {
+            return COVERFIT_tab;
+        }
+
+        public COVERFIT() {
+            // Each column begins two bytes after the previous one ends, and lMaxLen equals lEndPos
+            // minus lBegPos. Example: Procedure spans 10 to 18, so its length is 8.
+            COVERFIT_col = new List<stHdrOO4Ocol> {
+                new stHdrOO4Ocol { siColId = 1, szName = "CoverFrq", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "Procedure", siType = 96, lPrec = 7, lBegPos = 10, lEndPos = 18, lMaxLen = 8 }
+            };
+            // Entries in siColIdxId are siColId values, not list positions. lKeyLen is 10 per key
+            // column, so two columns give 20.
+            COVERFIT_idx = new List<stHdrOO4Oindex>{
+                new stHdrOO4Oindex {
+                    szTableName = "COVERFIT",
+                    siIdxId = 1,
+                    szName = "COVERFIT_PRIMARY",
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 2,
+                    lKeyLen = 20,
+                    siColIdxId = new short[] { 1,2 }
+                }
+            };
+            // lRecSize is the last column's lEndPos plus 2 (18 + 2 = 20). siPrimaryIdx is the
+            // zero-based position of the primary index in pIndex, so it is 0 here.
+            COVERFIT_tab = new stHdrOO4Otbl {
+                szTableName = "COVERFIT",
+                siNumCol = 2,
+                lRecSize = 20,
+                lBufSize = 22,
+                pColumn = COVERFIT_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = COVERFIT_idx
+            };
+        }
+    }
+}

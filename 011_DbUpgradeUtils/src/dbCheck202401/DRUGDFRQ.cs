@@ -1,0 +1,66 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck202401;
+
+/// <summary>
+/// Expected layout of the DRUGDFRQ table, which links a drug and dose to a frequency.
+/// </summary>
+public class DRUGDFRQ
+{
+    public List<stHdrOO4Ocol> DRUGDFRQ_col { get; set; }
+
+    public List<stHdrOO4Oindex> DRUGDFRQ_idx { get; set; }
+
+    public stHdrOO4Otbl DRUGDFRQ_tab { get; set; }
+
+    public stHdrOO4Otbl GetTableDefn() => DRUGDFRQ_tab;
+
+    public DRUGDFRQ()
+    {
+        // Dose has the same width and position as in DRUGDOSE, 26 bytes starting at 13.
+        DRUGDFRQ_col = new List<stHdrOO4Ocol>
+        {
+            new stHdrOO4Ocol { siColId = 1, szName = "Drug", siType = 96, lPrec = 10, lBegPos = 0, lEndPos = 11, lMaxLen = 11 },
+            new stHdrOO4Ocol { siColId = 2, szName = "Dose", siType = 1, lPrec = 25, lBegPos = 13, lEndPos = 39, lMaxLen = 26 },
+            new stHdrOO4Ocol { siColId = 3, szName = "DrugFrq", siType = 2, lPrec = 10, lBegPos = 41, lEndPos = 49, lMaxLen = 8 },
+            new stHdrOO4Ocol { siColId = 4, szName = "Default", siType = 2, lPrec = 5, lBegPos = 51, lEndPos = 59, lMaxLen = 8 }
+        };
+        // Three columns form the key, and lKeyLen 51 equals (11 + 2) + (26 + 2) + (8 + 2). Adding
+        // a key column means changing siFldsInKey, siColIdxId and lKeyLen together.
+        List<stHdrOO4Oindex> pIndex
+            = new List<stHdrOO4Oindex>
+            {
+                new()
+                {
+                    szTableName   = "DRUGDFRQ",
+                    siIdxId       = 1,
+                    szName        = "DRUGDFRQ_PRIMARY",
+                    siPrimary     = 1,
+                    siUnique      = 1,
+                    siFldsInKey   = 3,
+                    lKeyLen       = 51,
+                    siColIdxId = new short[]
+                    {
+                        1, 2, 3
+                    }
+                }
+            };
+
+        DRUGDFRQ_idx = pIndex;
+
+        // Default ends at 59, so the record size is 61.
+        DRUGDFRQ_tab =
+            new stHdrOO4Otbl
+            {
+                szTableName  = "DRUGDFRQ",
+                siNumCol     = 4,
+                lRecSize     = 61,
+                lBufSize     = 74,
+                pColumn      = DRUGDFRQ_col,
+                siNumIdx     = 1,
+                siPrimaryIdx = 0,
+                pIndex       = DRUGDFRQ_idx
+            };
+    }
+}

@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck202401
+{
+    public class MTESTLAB
+    {
+        public List<stHdrOO4Ocol> MTESTLAB_col { get; set; }
+        public List<stHdrOO4Oindex> MTESTLAB_idx { get; set; }
+        public stHdrOO4Otbl MTESTLAB_tab { get; set; }
+
+        /// <summary>
+        /// Returns the constructor's instance, not a copy.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return MTESTLAB_tab;
+        }
+
+        /// <summary>
+        /// Type 1 columns take lMaxLen = lPrec+1 and span lMaxLen bytes. For example, Name covers
+        /// 10..266 for lPrec 255. Type 2 columns always span 8.
+        /// </summary>
+        public MTESTLAB()
+        {
+            MTESTLAB_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol(){siColId=1,szName="MTestLab",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
+                new stHdrOO4Ocol(){siColId=2,szName="Name",siType=1,lPrec=255,lBegPos=10,lEndPos=266,lMaxLen=256},
+                new stHdrOO4Ocol(){siColId=3,szName="Address1",siType=1,lPrec=30,lBegPos=268,lEndPos=299,lMaxLen=31},
+                new stHdrOO4Ocol(){siColId=4,szName="Address2",siType=1,lPrec=30,lBegPos=301,lEndPos=332,lMaxLen=31},
+                new stHdrOO4Ocol(){siColId=5,szName="City",siType=1,lPrec=24,lBegPos=334,lEndPos=359,lMaxLen=25},
+                new stHdrOO4Ocol(){siColId=6,szName="Province",siType=1,lPrec=6,lBegPos=361,lEndPos=368,lMaxLen=7},
+                new stHdrOO4Ocol(){siColId=7,szName="Postal",siType=1,lPrec=15,lBegPos=370,lEndPos=386,lMaxLen=16},
+                new stHdrOO4Ocol(){siColId=8,szName="Country",siType=1,lPrec=30,lBegPos=388,lEndPos=419,lMaxLen=31},
+                new stHdrOO4Ocol(){siColId=9,szName="AddressOther",siType=1,lPrec=30,lBegPos=421,lEndPos=452,lMaxLen=31},
+            };
+            // The single primary key's lKeyLen is 8+2=10, the same rule as the other tables.
+            List<stHdrOO4Oindex> idxs = new List<stHdrOO4Oindex>();
+            idxs.Add(new stHdrOO4Oindex(){szTableName="MTESTLAB",siIdxId=1,szName="MTESTLAB_PRIMARY",siPrimary=1,siUnique=1,siFldsInKey=1,
+                lKeyLen=10,siColIdxId=new short[]{1}});
+            MTESTLAB_idx = idxs;
+            // lRecSize 454 is the final lEndPos 452 plus 2. siNumCol and siNumIdx must match the
+            // list counts, here 9 and 1.
+            MTESTLAB_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "MTESTLAB",
+                siNumCol = 9,
+                lRecSize = 454,
+                lBufSize = 474,
+                pColumn = MTESTLAB_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = MTESTLAB_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,112 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace 	DbUpgradeUtils.dbCheck202401
+{
+	/// <summary>
+	/// Expected layout of the NEEDSTS table. All columns follow the two-byte gap between lEndPos
+	/// and the next lBegPos.
+	/// </summary>
+	public class NEEDSTS
+	{
+		public List<stHdrOO4Ocol> NEEDSTS_col { get; set; }
+		public List<stHdrOO4Oindex> NEEDSTS_idx { get; set; }
+		public stHdrOO4Otbl NEEDSTS_tab { get; set; }
+
+		public stHdrOO4Otbl GetTableDefn() { return NEEDSTS_tab; }
+
+		public NEEDSTS()
+		{
+			NEEDSTS_col = new List<stHdrOO4Ocol>{
+				new stHdrOO4Ocol {
+					// The string columns here have lMaxLen = lPrec + 1. For example, precision 6
+					// gives 7 bytes and precision 30 gives 31.
+					siColId = 1,
+					szName = "Code",
+					siType = 96,
+					lPrec = 6,
+					lBegPos = 0,
+					lEndPos = 7,
+					lMaxLen = 7
+				}
+,
+				new stHdrOO4Ocol {
+					siColId = 2,
+					szName = "Description",
+					siType = 1,
+					lPrec = 30,
+					lBegPos = 9,
+					lEndPos = 40,
+					lMaxLen = 31
+				}
+,
+				new stHdrOO4Ocol {
+					siColId = 3,
+					szName = "IsDefault",
+					siType = 2,
+					lPrec = 5,
+					lBegPos = 42,
+					lEndPos = 50,
+					lMaxLen = 8
+				}
+,
+				new stHdrOO4Ocol {
+					siColId = 4,
+					szName = "Show",
+					siType = 2,
+					lPrec = 5,
+					lBegPos = 52,
+					lEndPos = 60,
+					lMaxLen = 8
+				}
+,
+				new stHdrOO4Ocol {
+					siColId = 5,
+					szName = "Resolved",
+					siType = 2,
+					lPrec = 5,
+					lBegPos = 62,
+					lEndPos = 70,
+					lMaxLen = 8
+				}
+,
+				new stHdrOO4Ocol {
+					siColId = 6,
+					szName = "Inactive",
+					siType = 2,
+					lPrec = 5,
+					lBegPos = 72,
+					lEndPos = 80,
+					lMaxLen = 8
+				}
+			};
+			// The key on Code is its 7 bytes plus 2, giving lKeyLen 9.
+			List<stHdrOO4Oindex> idx = new List<stHdrOO4Oindex>();
+			idx.Add (
+				new stHdrOO4Oindex {
+					szTableName = "NEEDSTS",
+					siIdxId = 1,
+					szName = "NEEDSTS_PRIMARY",
+					siPrimary = 1,
+					siUnique = 1,
+					siFldsInKey = 1,
+					lKeyLen = 9,
+					siColIdxId = new short[] { 1 }
+				}
+			);
+			NEEDSTS_idx = idx;
+			// The only index is the primary, at list position 0. lRecSize is 80 + 2 = 82.
+			NEEDSTS_tab = new stHdrOO4Otbl {
+				szTableName = "NEEDSTS",
+				siNumCol = 6,
+				lRecSize = 82,
+				lBufSize = 106,
+				pColumn = NEEDSTS_col,
+				siNumIdx = 1,
+				siPrimaryIdx = 0,
+				pIndex = NEEDSTS_idx
+			};
+
+		}
+	}
+}

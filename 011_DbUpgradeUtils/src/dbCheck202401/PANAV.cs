@@ -1,0 +1,84 @@
+using DbUpgradeUtils.dbCheckShared;
+using System;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck202401
+{
+		/// <summary>
+		/// Expected layout of the PANAV table.
+		/// </summary>
+		public class PANAV
+    {
+    	public List<stHdrOO4Ocol> PANAV_col
+        {
+            get;
+            set;
+        }
+    	public List<stHdrOO4Oindex> PANAV_idx
+        {
+            get;
+            set;
+        }		
+        public stHdrOO4Otbl PANAV_tab
+        {
+            get;
+            set;
+        }
+
+		public stHdrOO4Otbl GetTableDefn()
+        {
+            return PANAV_tab;
+        }
+
+        public PANAV()
+        {
+            // PANAVNAME has lPrec 256 and lMaxLen 257, so the next column starts at 269. Type-2
+            // columns take 8 bytes whether lPrec is 0 or 38, so lPrec does not affect their
+            // positions.
+            PANAV_col = new List<stHdrOO4Ocol>() 
+			{
+			    new stHdrOO4Ocol(){siColId = 1, szName = @"PANAVID",siType = (short)2, lPrec = 0,lBegPos = 0,lEndPos = 8,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 2, szName = @"PANAVNAME",siType = (short)1, lPrec = 256,lBegPos = 10,lEndPos = 267,lMaxLen = 257 },
+			    new stHdrOO4Ocol(){siColId = 3, szName = @"PANAVACTIVE",siType = (short)2, lPrec = 38,lBegPos = 269,lEndPos = 277,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 4, szName = @"PANAVAUTH",siType = (short)2, lPrec = 38,lBegPos = 279,lEndPos = 287,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 5, szName = @"PANAVPRIORITY",siType = (short)2, lPrec = 0,lBegPos = 289,lEndPos = 297,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 6, szName = @"PATEMPLATEID_FK",siType = (short)2, lPrec = 0,lBegPos = 299,lEndPos = 307,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 7, szName = @"PAPARENTID",siType = (short)2, lPrec = 0,lBegPos = 309,lEndPos = 317,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 8, szName = @"Type",siType = (short)2, lPrec = 0,lBegPos = 319,lEndPos = 327,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 9, szName = @"PANAVHIDERES",siType = (short)2, lPrec = 38,lBegPos = 329,lEndPos = 337,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 10, szName = @"PANAVFIRSTACCESS",siType = (short)2, lPrec = 38,lBegPos = 339,lEndPos = 347,lMaxLen = 8 }			
+            };
+            
+            
+            // Key column PANAVID is 8 bytes wide, giving lKeyLen 10.
+            PANAV_idx = new List<stHdrOO4Oindex>();
+
+            PANAV_idx.Add(new  stHdrOO4Oindex()
+			{
+                szTableName = @"PANAV",
+                siIdxId = 1,
+                szName = @"PANAV_PK",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[]{1}
+			});            
+
+            
+            // lRecSize 349 is the last lEndPos (347) plus 2. siNumCol 10 must match the list.
+            PANAV_tab = new stHdrOO4Otbl()
+            {
+                szTableName = @"PANAV",
+                siNumCol = 10,
+                lRecSize = 349,
+                lBufSize = 394,
+                pColumn = PANAV_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = PANAV_idx
+            };
+  
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck202401
+{
+/// <summary>
+/// Expected layout of the PERCODIS table, compared against an existing database.
+/// </summary>
+public class PERCODIS
+    {
+        public List<stHdrOO4Ocol> PERCODIS_col
+        {
+            get; set;
+        }
+        public List<stHdrOO4Oindex> PERCODIS_idx
+        {
+            get; set;
+        }
+        public stHdrOO4Otbl PERCODIS_tab
+        {
+            get; set;
+        }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PERCODIS_tab;
+        }
+
+        /// <summary>
+        /// These columns match PERCDHIS from ProdType onward, shifted down by 10 because there is
+        /// no leading PerCdHis column. For example, SiteRestricted ends at 104 here and at 114
+        /// there.
+        /// </summary>
+        public PERCODIS()
+        {
+            PERCODIS_col = new List<stHdrOO4Ocol>() {
+// @siColId, @szName, @siType, @lPrec, @lBegPos, @lEndPos, @lMaxLen
+	 new stHdrOO4Ocol { siColId =  1, szName = "PerCondDis", siType =  2, lPrec = 10, lBegPos =   0, lEndPos =   8, lMaxLen =   8 }
+	,new stHdrOO4Ocol { siColId =  2, szName = "ProdType", siType = 96, lPrec =  1, lBegPos =  10, lEndPos =  12, lMaxLen =   2 }
+	,new stHdrOO4Ocol { siColId =  3, szName = "Provider", siType = 96, lPrec = 10, lBegPos =  14, lEndPos =  25, lMaxLen =  11 }
+	,new stHdrOO4Ocol { siColId =  4, szName = "PerCond", siType = 96, lPrec =  6, lBegPos =  27, lEndPos =  34, lMaxLen =   7 }
+	,new stHdrOO4Ocol { siColId =  5, szName = "Section", siType =  2, lPrec =  5, lBegPos =  36, lEndPos =  44, lMaxLen =   8 }
+	,new stHdrOO4Ocol { siColId =  6, szName = "Order", siType =  2, lPrec =  5, lBegPos =  46, lEndPos =  54, lMaxLen =   8 }
+	,new stHdrOO4Ocol { siColId =  7, szName = "Color", siType =  2, lPrec = 10, lBegPos =  56, lEndPos =  64, lMaxLen =   8 }
+	,new stHdrOO4Ocol { siColId =  8, szName = "Chart", siType =  2, lPrec =  5, lBegPos =  66, lEndPos =  74, lMaxLen =   8 }
+	,new stHdrOO4Ocol { siColId =  9, szName = "Deleted", siType =  2, lPrec =  5, lBegPos =  76, lEndPos =  84, lMaxLen =   8 }
+	,new stHdrOO4Ocol { siColId = 10, szName = "Audit", siType =  2, lPrec = 10, lBegPos =  86, lEndPos =  94, lMaxLen =   8 }
+	,new stHdrOO4Ocol { siColId = 11, szName = "SiteRestricted", siType =  2, lPrec =  5, lBegPos =  96, lEndPos = 104, lMaxLen =   8 }
+		   };
+
+            List<stHdrOO4Oindex> stIdx = new List<stHdrOO4Oindex>(); stIdx.Clear();
+
+            // The primary index is first in stIdx, so siPrimaryIdx is 0. This differs from
+            // PERCDHIS.
+            stIdx.Add(new stHdrOO4Oindex { szTableName = "PERCODIS",  siIdxId =  1, szName = "PERCODIS_PRIMARY", siPrimary = 1,siUnique = 1, siFldsInKey =  1, lKeyLen =  10, siColIdxId = new Int16[] {  1} });
+            // A four-column key over ProdType, Provider, PerCond and Section. siFldsInKey must
+            // equal the array length of 4, and lKeyLen 36 must stay as the target database reports
+            // it.
+            stIdx.Add(new stHdrOO4Oindex { szTableName = "PERCODIS",  siIdxId =  2, szName = "PERCODIS_PROVIDER", siPrimary = 0,siUnique = 0, siFldsInKey =  4, lKeyLen =  36, siColIdxId = new Int16[] {  2, 3, 4, 5} });
+
+            PERCODIS_idx = stIdx;
+
+            // lRecSize is the last lEndPos plus 2, so 104 + 2 = 106. siNumCol 11 and siNumIdx 2
+            // must match the lists above.
+            PERCODIS_tab = new stHdrOO4Otbl { szTableName = "PERCODIS",                              siNumCol = 11, lRecSize =       106, lBufSize =        154, pColumn = PERCODIS_col, siNumIdx = 2, siPrimaryIdx = 0, pIndex = PERCODIS_idx          };
+        }
+
+    }
+}

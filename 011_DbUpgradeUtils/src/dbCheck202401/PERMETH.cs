@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck202401
+{
+    /// <summary>
+    /// Expected layout of the PERMETH table: an id and a description.
+    /// </summary>
+    public class PERMETH
+    {
+
+        public List<stHdrOO4Ocol> PERMETH_col { get; set; }
+
+        public List<stHdrOO4Oindex> PERMETH_idx { get; set; }
+
+        public stHdrOO4Otbl PERMETH_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return (PERMETH_tab);
+        }
+
+        public PERMETH ()
+        {
+            // Description is siType 1 with lPrec 30 and lMaxLen 31, one more than its precision.
+            PERMETH_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol () {  siColId = 1, szName = "PerMeth", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol () {  siColId = 2, szName = "Description", siType = 1, lPrec = 30, lBegPos = 10, lEndPos = 41, lMaxLen = 31 }
+
+            };
+
+            List<stHdrOO4Oindex> idxList= new List<stHdrOO4Oindex> ();
+
+            idxList.Add  ( new stHdrOO4Oindex () { szTableName = "PERMETH", siIdxId = 1, szName = "PERMETH_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {1} } );
+            PERMETH_idx = idxList;
+
+            // lRecSize 43 is Description's end 41 plus 2, the same end-plus-two rule the other
+            // tables follow.
+            PERMETH_tab = new stHdrOO4Otbl () { szTableName = "PERMETH", siNumCol = 2, lRecSize = 43, lBufSize = 46, pColumn = PERMETH_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = PERMETH_idx };
+
+        }
+
+
+
+    }   
+
+}

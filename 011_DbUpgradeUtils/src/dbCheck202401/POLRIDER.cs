@@ -1,0 +1,88 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck202401
+{
+    /// <summary>
+    /// Expected layout of the POLRIDER table. It is keyed by PolRider, with a non-unique index on
+    /// PolIns.
+    /// </summary>
+    public class POLRIDER
+    {
+        /// <summary>
+        /// Columns are packed with a two-byte gap after each lEndPos. Description (siType 1, lPrec
+        /// 30) takes 31 bytes, 20..51, so the next column starts at 53.
+        /// </summary>
+        public List<stHdrOO4Ocol> POLRIDER_col { get; set; } = new List<stHdrOO4Ocol>()
+{
+    new stHdrOO4Ocol()  {
+siColId=1,szName="PolRider",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8
+    },
+    new stHdrOO4Ocol()  {
+siColId=2,szName="PolIns",siType=2,lPrec=10,lBegPos=10,lEndPos=18,lMaxLen=8
+    },
+    new stHdrOO4Ocol()  {
+siColId=3,szName="Description",siType=1,lPrec=30,lBegPos=20,lEndPos=51,lMaxLen=31
+    },
+    new stHdrOO4Ocol()  {
+siColId=4,szName="RiderChildCoverage",siType=2,lPrec=10,lBegPos=53,lEndPos=61,lMaxLen=8
+    },
+    new stHdrOO4Ocol()  {
+siColId=5,szName="RiderAdultCoverage",siType=2,lPrec=10,lBegPos=63,lEndPos=71,lMaxLen=8
+    },
+    new stHdrOO4Ocol()  {
+siColId=6,szName="RiderAge",siType=2,lPrec=5,lBegPos=73,lEndPos=81,lMaxLen=8
+    },
+    new stHdrOO4Ocol()  {
+siColId=7,szName="RiderAgeStud",siType=2,lPrec=5,lBegPos=83,lEndPos=91,lMaxLen=8
+    },
+    new stHdrOO4Ocol()  {
+siColId=8,szName="RiderYoungAdultCoverage",siType=2,lPrec=10,lBegPos=93,lEndPos=101,lMaxLen=8
+    },
+    new stHdrOO4Ocol()  {
+siColId=9,szName="RiderAgeYoungAdult",siType=2,lPrec=5,lBegPos=103,lEndPos=111,lMaxLen=8
+    }
+};
+        /// <summary>
+        /// siColIdxId holds siColId values. {2} is PolIns and {1} is PolRider.
+        /// </summary>
+        public List<stHdrOO4Oindex> POLRIDER_idx { get; set; } = new List<stHdrOO4Oindex>()
+{
+    new stHdrOO4Oindex()  {
+szTableName="POLRIDER",siIdxId=1,szName="POLRIDER_POLINS",siPrimary=0,siUnique=0,siFldsInKey=1,lKeyLen=10,siColIdxId= new short[]{2}
+    },
+    new stHdrOO4Oindex()  {
+szTableName="POLRIDER",siIdxId=2,szName="POLRIDER_PRIMARY",siPrimary=1,siUnique=1,siFldsInKey=1,lKeyLen=10,siColIdxId= new short[]{1}
+    }
+};
+        public stHdrOO4Otbl POLRIDER_tab { get; set; }
+
+        /// <summary>
+        /// lRecSize 113 is the last lEndPos, 111, plus 2. siPrimaryIdx 1 is the zero-based position
+        /// of POLRIDER_PRIMARY in POLRIDER_idx.
+        /// </summary>
+        public POLRIDER()
+        {
+            POLRIDER_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "POLRIDER",
+                siNumCol = 9,
+                lRecSize = 113,
+                lBufSize = 154,
+                pColumn = POLRIDER_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = POLRIDER_idx,
+            };
+        }
+
+        /// <summary>
+        /// Returns the same instance on every call.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return POLRIDER_tab;
+        }
+
+    }
+}

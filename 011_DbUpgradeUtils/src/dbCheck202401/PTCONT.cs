@@ -1,0 +1,95 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck202401
+{
+    /// <summary>
+    /// The definition of the PTCONT table
+    /// </summary>
+    public class PTCONT
+    {
+        /// <summary>
+        /// The column list for PTCONT. Positions follow the same rule: lBegPos is the previous
+        /// lEndPos plus 2.
+        /// </summary>
+        public List<stHdrOO4Ocol> PTCONT_col { get; set; }
+        /// <summary>
+        /// The index list for PTCONT. The primary key is at zero-based position 1.
+        /// </summary>
+        public List<stHdrOO4Oindex> PTCONT_idx { get; set; }
+        public stHdrOO4Otbl PTCONT_tab { get; set; }
+
+        /// <summary>
+        /// Returns the table built by the constructor, sharing the column and index lists.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn() { return PTCONT_tab; }
+
+        /// <summary>
+        /// Note has lPrec 4000 and lMaxLen 4001, so it ends at 60 + 4001 = 4061. The next column
+        /// starts at 4063.
+        /// </summary>
+        public PTCONT()
+        {
+            // PTCONT
+            PTCONT_col = new List<stHdrOO4Ocol>
+            {
+                // Summary
+                new stHdrOO4Ocol{ siColId=1, szName="Contact", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=2, szName="Patient", siType=2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=3, szName="Date", siType=12, lPrec=1, lBegPos=20, lEndPos=28, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=4, szName="Time", siType=2, lPrec=10, lBegPos=30, lEndPos=38, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=5, szName="User", siType=2, lPrec=10, lBegPos=40, lEndPos=48, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=6, szName="StationId", siType=2, lPrec=10, lBegPos=50, lEndPos=58, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=7, szName="Note", siType=1, lPrec=4000, lBegPos=60, lEndPos=4061, lMaxLen=4001 },
+                new stHdrOO4Ocol{ siColId=8, szName="Deleted", siType=2, lPrec=5, lBegPos=4063, lEndPos=4071, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=9, szName="NoteCode", siType=96, lPrec=6, lBegPos=4073, lEndPos=4080, lMaxLen=7 },
+                new stHdrOO4Ocol{ siColId=10, szName="ContactDate", siType=12, lPrec=1, lBegPos=4082, lEndPos=4090, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=11, szName="ContactTime", siType=2, lPrec=10, lBegPos=4092, lEndPos=4100, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=12, szName="ContactUser", siType=2, lPrec=10, lBegPos=4102, lEndPos=4110, lMaxLen=8 }
+            };
+
+            List<stHdrOO4Oindex> _tIndexRow = new List<stHdrOO4Oindex>();
+            // This is a non-unique index on Patient, column 2. A patient can have many contacts.
+            _tIndexRow.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PTCONT",
+                siIdxId = 1,
+                szName = "PTCONT_PATIENTKEY",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 2 }
+            });
+            // The primary key is the Contact column, 1, and is unique. It is listed second, which
+            // matches siPrimaryIdx = 1.
+            _tIndexRow.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PTCONT",
+                siIdxId = 2,
+                szName = "PTCONT_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 1 }
+            });
+
+            PTCONT_idx = _tIndexRow;
+
+            // lRecSize is the last lEndPos plus 2: 4110 + 2 = 4112. siNumCol and siNumIdx must
+            // match the list counts, 12 and 2.
+            PTCONT_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PTCONT",
+                siNumCol = 12,
+                lRecSize = 4112,
+                lBufSize = 4162,
+                pColumn = PTCONT_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = PTCONT_idx
+            };
+        }
+    }
+}

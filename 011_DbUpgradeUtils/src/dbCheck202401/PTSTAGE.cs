@@ -1,0 +1,52 @@
+/// <summary>
+///  [DBCheck] tables file defines the table structure to be used in a C# project.
+/// </summary>
+
+/// Standard .NET namespaces to include
+using System.Collections.Generic;
+
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck202401 
+{
+	/// <summary>
+	/// Header file for the PTSTAGE table
+	/// </summary>
+	public class PTSTAGE
+	{
+		public List<stHdrOO4Ocol> PTSTAGE_col { get; set; }
+		public List<stHdrOO4Oindex> PTSTAGE_idx { get; set; }
+		public stHdrOO4Otbl PTSTAGE_tab { get; set; }
+
+		public stHdrOO4Otbl GetTableDefn()
+		{
+			return PTSTAGE_tab;
+		}
+
+		/// <summary>
+		/// The 2-byte StageCode column (30-32) puts StageStart at 34 and Audit at 44-52. lRecSize
+		/// of 54 is the last lEndPos plus the 2-byte gap.
+		/// </summary>
+		public PTSTAGE()
+		{
+	// Column structure stHdrOO4Ocol PTSTAGE_col
+
+			PTSTAGE_col = new List<stHdrOO4Ocol>() 
+			{ new stHdrOO4Ocol() { siColId=1 , szName="PtStage" , siType=2 , lPrec=10 , lBegPos=0 , lEndPos=8 , lMaxLen=8 }, 
+			new stHdrOO4Ocol() { siColId=2 , szName="Appointment" , siType=2 , lPrec=10 , lBegPos=10 , lEndPos=18 , lMaxLen=8 }, 
+			new stHdrOO4Ocol() { siColId=3 , szName="StageSet" , siType=2 , lPrec=10 , lBegPos=20 , lEndPos=28 , lMaxLen=8 }, 
+			new stHdrOO4Ocol() { siColId=4 , szName="StageCode" , siType=96 , lPrec=1 , lBegPos=30 , lEndPos=32 , lMaxLen=2 }, 
+			new stHdrOO4Ocol() { siColId=5 , szName="StageStart" , siType=12 , lPrec=1 , lBegPos=34 , lEndPos=42 , lMaxLen=8 }, 
+			new stHdrOO4Ocol() { siColId=6 , szName="Audit" , siType=2 , lPrec=10 , lBegPos=44 , lEndPos=52 , lMaxLen=8 } } ;
+
+			// APPTKEY comes first and keys column 2 (Appointment). The primary index comes second
+			// and keys column 1 (PtStage). The order of this list matters for siPrimaryIdx.
+			PTSTAGE_idx = new List<stHdrOO4Oindex>() {new stHdrOO4Oindex() { szTableName="PTSTAGE" , siIdxId=1 , szName="PTSTAGE_APPTKEY" , siPrimary=0 , siUnique=0 , siFldsInKey=1 , lKeyLen=10 , siColIdxId=new short[] {2} }, new stHdrOO4Oindex() { szTableName="PTSTAGE" , siIdxId=2 , szName="PTSTAGE_PRIMARY" , siPrimary=1 , siUnique=1 , siFldsInKey=1 , lKeyLen=10 , siColIdxId=new short[] {1} } } ; // primary key!
+
+			// siPrimaryIdx of 1 is the zero-based position of PTSTAGE_PRIMARY. siNumCol of 6 and
+			// siNumIdx of 2 must equal the list counts.
+			PTSTAGE_tab = new stHdrOO4Otbl() { szTableName="PTSTAGE"  , siNumCol=6 , lRecSize=54 , lBufSize=74 , pColumn=PTSTAGE_col , siNumIdx=2 , siPrimaryIdx=1 , pIndex=PTSTAGE_idx  } ; // 'PTSTAGE'
+
+		}
+	}
+}

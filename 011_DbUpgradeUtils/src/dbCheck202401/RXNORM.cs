@@ -1,0 +1,76 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck202401
+{
+  /// <summary>
+  /// Expected layout of RXNORM. RxNorm here has the same size as in RXNNDC (lPrec 8, 9 bytes), so
+  /// its index key length also comes to 11.
+  /// </summary>
+  public class RXNORM
+  {
+
+    public List<stHdrOO4Ocol> RXNORM_col { get; set; }
+
+    public List<stHdrOO4Oindex> RXNORM_idx { get; set; }
+
+    public stHdrOO4Otbl RXNORM_tab { get; set; }
+
+    public stHdrOO4Otbl GetTableDefn()
+    {
+      return RXNORM_tab;
+    }
+
+    public RXNORM()
+    {
+      RXNORM_col = new List<stHdrOO4Ocol>()
+      {
+        new stHdrOO4Ocol() { siColId = 1, szName = "RxNormAtom", siType = 1, lPrec = 50, lBegPos = 0, lEndPos = 51, lMaxLen = 51 },
+        new stHdrOO4Ocol() { siColId = 2, szName = "RxNorm", siType = 1, lPrec = 8, lBegPos = 53, lEndPos = 62, lMaxLen = 9 },
+        new stHdrOO4Ocol() { siColId = 3, szName = "Description", siType = 1, lPrec = 3000, lBegPos = 64, lEndPos = 3065, lMaxLen = 3001 }
+      };
+
+      // Both indexes are non-unique and single-column. Their order does not follow column order:
+      // index 1 covers column 2 (9 + 2 = 11), and index 2 covers column 1 (51 + 2 = 53).
+      RXNORM_idx = new List<stHdrOO4Oindex>
+      {
+        new stHdrOO4Oindex()
+        {
+          szTableName = "RXNORM",
+          siIdxId = 1,
+          szName = "RXNORM_RXNORM",
+          siPrimary = 0,
+          siUnique = 0,
+          siFldsInKey = 1,
+          lKeyLen = 11,
+          siColIdxId = new short[] { 2 }
+        },
+        new stHdrOO4Oindex()
+        {
+          szTableName = "RXNORM",
+          siIdxId = 2,
+          szName = "RXNORM_RXNORMATOM",
+          siPrimary = 0,
+          siUnique = 0,
+          siFldsInKey = 1,
+          lKeyLen = 53,
+          siColIdxId = new short[] { 1 }
+        }
+      };
+
+      // lRecSize = Description's end 3065 + 2 = 3067. siNumIdx = 2 matches the two entries above.
+      RXNORM_tab = new stHdrOO4Otbl()
+      {
+        szTableName = "RXNORM",
+        siNumCol = 3,
+        lRecSize = 3067,
+        lBufSize = 3070,
+        pColumn = RXNORM_col,
+        siNumIdx = 2,
+        siPrimaryIdx = 0,
+        pIndex = RXNORM_idx
+      };
+
+    }
+  }
+}

@@ -1,0 +1,101 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck202401
+{
+  /// <summary>
+  /// Expected layout of SCHRULE. After the two siType 96 columns, ProdType (2 bytes, ending at 12)
+  /// and Provider (11 bytes, from 14 to 25), there are twenty 8-byte numeric columns. Each starts
+  /// 10 bytes after the previous one: 27, 37, 47 and so on, up to 207.
+  /// </summary>
+  public class SCHRULE
+  {
+
+    public List<stHdrOO4Ocol> SCHRULE_col { get; set; }
+
+    public List<stHdrOO4Oindex> SCHRULE_idx { get; set; }
+
+    public stHdrOO4Otbl SCHRULE_tab { get; set; }
+
+    public stHdrOO4Otbl GetTableDefn()
+    {
+      return SCHRULE_tab;
+    }
+
+    public SCHRULE()
+    {
+      // siColId must stay 1 to 22 in list order, because the indexes below refer to columns by
+      // these ids. Inserting a column in the middle renumbers every later id and shifts every
+      // later lBegPos and lEndPos by the new width plus 2.
+      SCHRULE_col = new List<stHdrOO4Ocol>()
+      {
+        new stHdrOO4Ocol() { siColId = 1, szName = "SchRule", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+        new stHdrOO4Ocol() { siColId = 2, szName = "ProdType", siType = 96, lPrec = 1, lBegPos = 10, lEndPos = 12, lMaxLen = 2 },
+        new stHdrOO4Ocol() { siColId = 3, szName = "Provider", siType = 96, lPrec = 10, lBegPos = 14, lEndPos = 25, lMaxLen = 11 },
+        new stHdrOO4Ocol() { siColId = 4, szName = "MaxProvSCFreeTime", siType = 2, lPrec = 5, lBegPos = 27, lEndPos = 35, lMaxLen = 8 },
+        new stHdrOO4Ocol() { siColId = 5, szName = "MinSCGapTime", siType = 2, lPrec = 5, lBegPos = 37, lEndPos = 45, lMaxLen = 8 },
+        new stHdrOO4Ocol() { siColId = 6, szName = "SchRuleExpiry", siType = 2, lPrec = 5, lBegPos = 47, lEndPos = 55, lMaxLen = 8 },
+        new stHdrOO4Ocol() { siColId = 7, szName = "MaxProvMCFreeTime", siType = 2, lPrec = 5, lBegPos = 57, lEndPos = 65, lMaxLen = 8 },
+        new stHdrOO4Ocol() { siColId = 8, szName = "MaxApptMCTime", siType = 2, lPrec = 5, lBegPos = 67, lEndPos = 75, lMaxLen = 8 },
+        new stHdrOO4Ocol() { siColId = 9, szName = "DORSameGHyg", siType = 2, lPrec = 5, lBegPos = 77, lEndPos = 85, lMaxLen = 8 },
+        new stHdrOO4Ocol() { siColId = 10, szName = "DORDiffGHyg", siType = 2, lPrec = 5, lBegPos = 87, lEndPos = 95, lMaxLen = 8 },
+        new stHdrOO4Ocol() { siColId = 11, szName = "SameGDocHOR", siType = 2, lPrec = 5, lBegPos = 97, lEndPos = 105, lMaxLen = 8 },
+        new stHdrOO4Ocol() { siColId = 12, szName = "DiffGDocHOR", siType = 2, lPrec = 5, lBegPos = 107, lEndPos = 115, lMaxLen = 8 },
+        new stHdrOO4Ocol() { siColId = 13, szName = "SameGDocSameGHyg", siType = 2, lPrec = 5, lBegPos = 117, lEndPos = 125, lMaxLen = 8 },
+        new stHdrOO4Ocol() { siColId = 14, szName = "SameGDocDiffGHyg", siType = 2, lPrec = 5, lBegPos = 127, lEndPos = 135, lMaxLen = 8 },
+        new stHdrOO4Ocol() { siColId = 15, szName = "SameGHyg", siType = 2, lPrec = 5, lBegPos = 137, lEndPos = 145, lMaxLen = 8 },
+        new stHdrOO4Ocol() { siColId = 16, szName = "DiffGHyg", siType = 2, lPrec = 5, lBegPos = 147, lEndPos = 155, lMaxLen = 8 },
+        new stHdrOO4Ocol() { siColId = 17, szName = "UseEnhancedCDA", siType = 2, lPrec = 5, lBegPos = 157, lEndPos = 165, lMaxLen = 8 },
+        new stHdrOO4Ocol() { siColId = 18, szName = "DiffGDocSameGHyg", siType = 2, lPrec = 5, lBegPos = 167, lEndPos = 175, lMaxLen = 8 },
+        new stHdrOO4Ocol() { siColId = 19, szName = "DiffGDocDiffGHyg", siType = 2, lPrec = 5, lBegPos = 177, lEndPos = 185, lMaxLen = 8 },
+        new stHdrOO4Ocol() { siColId = 20, szName = "DOREnhCDA", siType = 2, lPrec = 5, lBegPos = 187, lEndPos = 195, lMaxLen = 8 },
+        new stHdrOO4Ocol() { siColId = 21, szName = "SameGDocEnhCDA", siType = 2, lPrec = 5, lBegPos = 197, lEndPos = 205, lMaxLen = 8 },
+        new stHdrOO4Ocol() { siColId = 22, szName = "DiffGDocEnhCDA", siType = 2, lPrec = 5, lBegPos = 207, lEndPos = 215, lMaxLen = 8 }
+      };
+
+      // The primary key on SchRule is 8 + 2 = 10 bytes. The second index is a non-unique composite
+      // on ProdType then Provider: (2 + 2) + (11 + 2) = 17. The order of ids in siColIdxId is the
+      // key order.
+      SCHRULE_idx = new List<stHdrOO4Oindex>
+      {
+        new stHdrOO4Oindex()
+        {
+          szTableName = "SCHRULE",
+          siIdxId = 1,
+          szName = "SCHRULE_PRIMARY",
+          siPrimary = 1,
+          siUnique = 1,
+          siFldsInKey = 1,
+          lKeyLen = 10,
+          siColIdxId = new short[] { 1 }
+        },
+        new stHdrOO4Oindex()
+        {
+          szTableName = "SCHRULE",
+          siIdxId = 2,
+          szName = "SCHRULE_PROVIDER",
+          siPrimary = 0,
+          siUnique = 0,
+          siFldsInKey = 2,
+          lKeyLen = 17,
+          siColIdxId = new short[] { 2, 3 }
+        }
+      };
+
+      // lRecSize = DiffGDocEnhCDA's end 215 + 2 = 217. siNumCol = 22 and siNumIdx = 2 must match
+      // the two lists above.
+      SCHRULE_tab = new stHdrOO4Otbl()
+      {
+        szTableName = "SCHRULE",
+        siNumCol = 22,
+        lRecSize = 217,
+        lBufSize = 330,
+        pColumn = SCHRULE_col,
+        siNumIdx = 2,
+        siPrimaryIdx = 0,
+        pIndex = SCHRULE_idx
+      };
+
+    }
+  }
+}

@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+
+namespace DbUpgradeUtils.dbCheck202401
+{
+    /// <summary>
+    /// Expected layout of the UMSGFLD table: a numbered row per folder with a non-unique index on
+    /// User.
+    /// </summary>
+    public class UMSGFLD
+    {
+        public List<stHdrOO4Ocol> UMSGFLD_col
+        {
+            get;
+            set;
+        }
+
+        public List<stHdrOO4Oindex> UMSGFLD_idx
+        {
+            get;
+            set;
+        }
+
+        public stHdrOO4Otbl UMSGFLD_tab
+        {
+            get;
+            set;
+        }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return UMSGFLD_tab;
+        }
+
+        /// <summary>
+        /// Positions step by two between columns: 0..8, 10..18, 20..51, 53..61.
+        /// </summary>
+        public UMSGFLD()
+        {
+            UMSGFLD_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol()
+                {
+                    // An 8-byte column with lKeyLen 10 follows the same end-plus-two rule as the
+                    // other single-column keys.
+                    siColId = 1,
+                    szName = "UMsgFld",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8
+                 },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 2,
+                    szName = "User",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 10,
+                    lEndPos = 18,
+                    lMaxLen = 8
+                 },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 3,
+                    szName = "Folder",
+                    siType = 1,
+                    lPrec = 30,
+                    lBegPos = 20,
+                    lEndPos = 51,
+                    lMaxLen = 31
+                 },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 4,
+                    szName = "FolderType",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 53,
+                    lEndPos = 61,
+                    lMaxLen = 8
+                 }
+            };
+
+            // The second index is not unique and is on column 2. Several folder rows may share one
+            // User value.
+            UMSGFLD_idx = new List<stHdrOO4Oindex>()
+            {
+                new stHdrOO4Oindex()
+                {
+                    szTableName = "UMSGFLD",
+                    siIdxId = 1,
+                    szName = "UMSGFLD_PRIMARY",
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new Int16[1]
+                    {1 }
+                },
+                new stHdrOO4Oindex()
+                {
+                    szTableName = "UMSGFLD",
+                    siIdxId = 2,
+                    szName = "UMSGFLD_USER",
+                    siPrimary = 0,
+                    siUnique = 0,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new Int16[1]
+                    {2 }
+                }
+            };
+
+            // lRecSize = 61 + 2 = 63. Both siNumCol (4) and siNumIdx (2) must be kept in step with
+            // the lists if entries are added.
+            UMSGFLD_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "UMSGFLD",
+                siNumCol = 4,
+                lRecSize = 63,
+                lBufSize = 74,
+                pColumn = UMSGFLD_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 0,
+                pIndex = UMSGFLD_idx
+            };
+
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck704
+{
+    /// <summary>
+    /// Expected layout of the CHECKIN table at this schema version. Used to compare an existing
+    /// database against this layout before an upgrade.
+    /// </summary>
+    public class CHECKIN
+    {
+        public List<stHdrOO4Ocol> CHECKIN_col { get; set; }
+        public List<stHdrOO4Oindex> CHECKIN_idx { get; set; }
+        public stHdrOO4Otbl CHECKIN_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn() => CHECKIN_tab;
+
+        /// <summary>
+        /// The three parts are built in order because the table entry at the end points to the
+        /// column and index lists created first.
+        /// </summary>
+        public CHECKIN()
+        {
+            // Each column starts 2 bytes after the previous one ends, and lMaxLen is lEndPos minus
+            // lBegPos. For example, Patient runs from 10 to 18, giving 8 bytes.
+            CHECKIN_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol {siColId = 1, szName = "CheckIn", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 2, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 3, szName = "IsIn", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 4, szName = "DateIn", siType = 12, lPrec = 1, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 5, szName = "TimeIn", siType = 2, lPrec = 10, lBegPos = 40, lEndPos = 48, lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 6, szName = "DateOut", siType = 12, lPrec = 1, lBegPos = 50, lEndPos = 58, lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 7, szName = "TimeOut", siType = 2, lPrec = 10, lBegPos = 60, lEndPos = 68, lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 8, szName = "User", siType = 2, lPrec = 10, lBegPos = 70, lEndPos = 78, lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 9, szName = "Appointment", siType = 2, lPrec = 10, lBegPos = 80, lEndPos = 88, lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 10, szName = "OrderId", siType = 2, lPrec = 10, lBegPos = 90, lEndPos = 98, lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 11, szName = "UserIn", siType = 2, lPrec = 10, lBegPos = 100, lEndPos = 108, lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 12, szName = "SignInDate", siType = 12, lPrec = 1, lBegPos = 110, lEndPos = 118, lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 13, szName = "SignInTime", siType = 2, lPrec = 10, lBegPos = 120, lEndPos = 128, lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 14, szName = "SignInUser", siType = 2, lPrec = 10, lBegPos = 130, lEndPos = 138, lMaxLen = 8 }
+            };
+
+            // siColIdxId holds 1-based siColId values, not list positions. So {4} means DateIn.
+            // Each key length is the column's lMaxLen plus 2, for example 8 + 2 = 10.
+            CHECKIN_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex {szTableName = "CHECKIN", siIdxId = 1, szName = "CHECKIN_DATEKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {4}},
+                new stHdrOO4Oindex {szTableName = "CHECKIN", siIdxId = 2, szName = "CHECKIN_PATIENT", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {2}},
+                new stHdrOO4Oindex {szTableName = "CHECKIN", siIdxId = 3, szName = "CHECKIN_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {1}}
+            };
+
+            // lRecSize is the last column's lEndPos plus 2 (138 + 2 = 140). siNumCol and siNumIdx
+            // must match the list counts. siPrimaryIdx is the zero-based position of
+            // CHECKIN_PRIMARY in CHECKIN_idx, which is the third entry, so 2.
+            CHECKIN_tab = new stHdrOO4Otbl
+            {
+                szTableName = "CHECKIN",
+                siNumCol = 14,
+                lRecSize = 140,
+                lBufSize = 218,
+                pColumn = CHECKIN_col,
+                siNumIdx = 3,
+                siPrimaryIdx = 2,
+                pIndex = CHECKIN_idx
+            };
+        }
+    }
+}

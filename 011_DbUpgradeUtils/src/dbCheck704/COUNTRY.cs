@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck704
+{
+    /// <summary>
+    /// Expected layout of the COUNTRY table, which is keyed on text rather than a number.
+    /// </summary>
+    public class COUNTRY
+    {
+        public List<stHdrOO4Ocol> COUNTRY_col { get; set; }
+        public List<stHdrOO4Oindex> COUNTRY_idx { get; set; }
+        public stHdrOO4Otbl COUNTRY_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn() { return COUNTRY_tab; }
+
+        public COUNTRY()
+        {
+            // Country is the first column, but it still has lMaxLen 31 for precision 30.
+            COUNTRY_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = @"Country", siType = 96, lPrec = 30, lBegPos = 0, lEndPos = 31, lMaxLen = 31 },
+                new stHdrOO4Ocol { siColId = 2, szName = @"UseAddressCheck", siType = 2, lPrec = 5, lBegPos = 33, lEndPos = 41, lMaxLen = 8 },
+            };
+
+            // lKeyLen 33 here is the text key's width rather than the 10 used for numeric keys.
+            COUNTRY_idx = new List<stHdrOO4Oindex>()
+            {new stHdrOO4Oindex {szTableName=@"COUNTRY",siIdxId=1,szName=@"COUNTRY_PRIMARY",siPrimary=1,siUnique=1,siFldsInKey=1,lKeyLen=33,siColIdxId=new short[] {1}} };
+
+            // lRecSize 43 is UseAddressCheck's end of 41 plus 2.
+            COUNTRY_tab = new stHdrOO4Otbl
+            {
+                szTableName = @"COUNTRY",
+                siNumCol = 2,
+                lRecSize = 43,
+                lBufSize = 50,
+                pColumn = COUNTRY_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = COUNTRY_idx
+            };
+        }
+    }
+}

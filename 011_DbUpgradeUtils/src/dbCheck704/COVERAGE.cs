@@ -1,0 +1,49 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck704
+{
+    /// <summary>
+    /// Expected layout of the COVERAGE insurance coverage table, built in the constructor and
+    /// returned by GetTableDefn.
+    /// </summary>
+    public class COVERAGE
+    {
+        public List<stHdrOO4Ocol> COVERAGE_col { get; set; }
+        public List<stHdrOO4Oindex> COVERAGE_idx { get; set; }
+        public stHdrOO4Otbl COVERAGE_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn() { return COVERAGE_tab; }
+
+        public COVERAGE()
+        {
+            // Order has precision 10 here, where other tables give it 5, but the span is 8 bytes
+            // either way. Description at 30 takes 31 bytes, 10 to 41.
+            COVERAGE_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = @"Coverage", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = @"Description", siType = 96, lPrec = 30, lBegPos = 10, lEndPos = 41, lMaxLen = 31 },
+                new stHdrOO4Ocol { siColId = 3, szName = @"Audit", siType = 2, lPrec = 10, lBegPos = 43, lEndPos = 51, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 4, szName = @"Order", siType = 2, lPrec = 10, lBegPos = 53, lEndPos = 61, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 5, szName = @"Inactive", siType = 2, lPrec = 5, lBegPos = 63, lEndPos = 71, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 6, szName = @"IsRider", siType = 2, lPrec = 5, lBegPos = 73, lEndPos = 81, lMaxLen = 8 },
+            };
+
+            COVERAGE_idx = new List<stHdrOO4Oindex>()
+            {new stHdrOO4Oindex {szTableName=@"COVERAGE",siIdxId=1,szName=@"COVERAGE_PRIMARY",siPrimary=1,siUnique=1,siFldsInKey=1,lKeyLen=10,siColIdxId=new short[] {1}} };
+
+            // lRecSize 83 is IsRider's end of 81 plus 2. siNumCol must stay at the six columns
+            // listed above.
+            COVERAGE_tab = new stHdrOO4Otbl
+            {
+                szTableName = @"COVERAGE",
+                siNumCol = 6,
+                lRecSize = 83,
+                lBufSize = 106,
+                pColumn = COVERAGE_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = COVERAGE_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+
+using DbUpgradeUtils;
+
+namespace DbUpgradeUtils.dbCheck704
+{
+    /// <summary>
+    /// Expected layout of DIAGCODE. Note has precision 4000 and a 4001-byte slot, which makes up
+    /// most of the 4152-byte record.
+    /// </summary>
+    public class DIAGCODE
+    {
+        public List<dbCheckShared.stHdrOO4Ocol> DIAGCODE_col { get; set; }
+        public List<dbCheckShared.stHdrOO4Oindex> DIAGCODE_idx { get; set; }
+        public dbCheckShared.stHdrOO4Otbl DIAGCODE_tab { get; set; }
+        public dbCheckShared.stHdrOO4Otbl GetTableDefn() { return DIAGCODE_tab; }
+
+        public DIAGCODE()
+        {
+            DIAGCODE_col = new List<dbCheckShared.stHdrOO4Ocol>
+            {
+                new dbCheckShared.stHdrOO4Ocol{ siColId=1, szName="DiagCode", siType=96, lPrec=8, lBegPos=0, lEndPos=9, lMaxLen=9},
+                new dbCheckShared.stHdrOO4Ocol{ siColId=2, szName="DiagCat", siType=96, lPrec=6, lBegPos=11, lEndPos=18, lMaxLen=7},
+                new dbCheckShared.stHdrOO4Ocol{ siColId=3, szName="Description", siType=1, lPrec=60, lBegPos=20, lEndPos=81, lMaxLen=61},
+                new dbCheckShared.stHdrOO4Ocol{ siColId=4, szName="Inactive", siType=2, lPrec=5, lBegPos=83, lEndPos=91, lMaxLen=8},
+                new dbCheckShared.stHdrOO4Ocol{ siColId=5, szName="DiagNo", siType=96, lPrec=10, lBegPos=93, lEndPos=104, lMaxLen=11},
+                new dbCheckShared.stHdrOO4Ocol{ siColId=6, szName="ICDType", siType=2, lPrec=5, lBegPos=106, lEndPos=114, lMaxLen=8},
+                new dbCheckShared.stHdrOO4Ocol{ siColId=7, szName="ShortDesc", siType=1, lPrec=20, lBegPos=116, lEndPos=137, lMaxLen=21},
+                new dbCheckShared.stHdrOO4Ocol{ siColId=8, szName="Rank", siType=2, lPrec=5, lBegPos=139, lEndPos=147, lMaxLen=8},
+                new dbCheckShared.stHdrOO4Ocol{ siColId=9, szName="Note", siType=1, lPrec=4000, lBegPos=149, lEndPos=4150, lMaxLen=4001}
+            };
+            {
+                List<dbCheckShared.stHdrOO4Oindex> index = new List<dbCheckShared.stHdrOO4Oindex> { };
+	            // The DiagCat index comes first, so the primary key lands at position 1. Each key
+	            // length is the column's lMaxLen plus 2, for example 9 for DiagCat and 11 for
+	            // DiagCode.
+	            index.Add(new dbCheckShared.stHdrOO4Oindex{ szTableName="DIAGCODE", siIdxId=1, szName="DIAGCODE_DIAGCAT", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=9, siColIdxId=new short []{2}});
+	            index.Add(new dbCheckShared.stHdrOO4Oindex{ szTableName="DIAGCODE", siIdxId=2, szName="DIAGCODE_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=11, siColIdxId=new short []{1}});
+                DIAGCODE_idx = index;
+            }
+            // lRecSize 4152 is Note's lEndPos 4150 plus 2. Resizing Note shifts the record size
+            // and the buffer size with it.
+            DIAGCODE_tab = new dbCheckShared.stHdrOO4Otbl 
+            {
+                szTableName="DIAGCODE", siNumCol=9, lRecSize=4152, lBufSize=4182, pColumn=DIAGCODE_col, siNumIdx=2, siPrimaryIdx=1, pIndex=DIAGCODE_idx
+            };
+            
+        }
+
+    }
+
+}

@@ -1,0 +1,42 @@
+namespace DbUpgradeUtils.dbCheck704
+{
+	using System.Collections.Generic;
+	using DbUpgradeUtils.dbCheckShared;
+	public class DISPTRX	{
+		public List<stHdrOO4Ocol> DISPTRX_col { get; set; }
+		public List<stHdrOO4Oindex> DISPTRX_idx { get; set; }
+		public stHdrOO4Otbl DISPTRX_tab { get; set; }
+		/// <summary>
+		/// Returns the instance built in the constructor; changes made through it stay on this
+		/// object.
+		/// </summary>
+		public stHdrOO4Otbl GetTableDefn()
+		{
+			return DISPTRX_tab;
+		}
+		public DISPTRX()
+		{
+			// Total has lPrec 0, unlike the other numeric columns, yet still takes 8 bytes.
+			// Offsets follow the same rule: end = begin + length, and the next column starts two
+			// past that end.
+			DISPTRX_col = new List<stHdrOO4Ocol>{
+				new stHdrOO4Ocol { siColId = 1, szName = "DispTrx", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+				new stHdrOO4Ocol { siColId = 2, szName = "Provider", siType = 96, lPrec = 10, lBegPos = 10, lEndPos = 21, lMaxLen = 11 },
+				new stHdrOO4Ocol { siColId = 3, szName = "Date", siType = 12, lPrec = 1, lBegPos = 23, lEndPos = 31, lMaxLen = 8 },
+				new stHdrOO4Ocol { siColId = 4, szName = "DICharge", siType = 96, lPrec = 6, lBegPos = 33, lEndPos = 40, lMaxLen = 7 },
+				new stHdrOO4Ocol { siColId = 5, szName = "Description", siType = 96, lPrec = 30, lBegPos = 42, lEndPos = 73, lMaxLen = 31 },
+				new stHdrOO4Ocol { siColId = 6, szName = "Total", siType = 2, lPrec = 0, lBegPos = 75, lEndPos = 83, lMaxLen = 8 },
+				new stHdrOO4Ocol { siColId = 7, szName = "CreateDate", siType = 12, lPrec = 1, lBegPos = 85, lEndPos = 93, lMaxLen = 8 },
+				new stHdrOO4Ocol { siColId = 8, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 95, lEndPos = 103, lMaxLen = 8 },
+				new stHdrOO4Ocol { siColId = 9, szName = "User", siType = 2, lPrec = 10, lBegPos = 105, lEndPos = 113, lMaxLen = 8 },
+				new stHdrOO4Ocol { siColId = 10, szName = "DispLost", siType = 2, lPrec = 10, lBegPos = 115, lEndPos = 123, lMaxLen = 8 }	};
+			// Index lKeyLen values follow the same sizes as DISPREQ: 10 for the numeric primary
+			// key and 13 for Provider.
+			DISPTRX_idx = new List<stHdrOO4Oindex>{
+				new stHdrOO4Oindex {szTableName="DISPTRX", siIdxId=1, szName="DISPTRX_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short []{1}},
+				new stHdrOO4Oindex {szTableName="DISPTRX", siIdxId=2, szName="DISPTRX_PROVIDER", siPrimary=0, siUnique=0, siFldsInKey = 1, lKeyLen = 13, siColIdxId = new short []{2}} };
+			// siNumCol 10 and siNumIdx 2 must match the list counts. lRecSize is 123 + 2 = 125.
+			DISPTRX_tab = new stHdrOO4Otbl { szTableName = "DISPTRX", siNumCol = 10, lRecSize = 125, lBufSize = 170, pColumn = DISPTRX_col, siNumIdx = 2, pIndex = DISPTRX_idx, siPrimaryIdx = 0 };
+		}
+	}
+}

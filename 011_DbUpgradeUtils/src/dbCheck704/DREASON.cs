@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck704
+{
+/// <summary>
+/// Expected layout of the DREASON table for this schema version.
+/// </summary>
+public class DREASON
+{
+    public List<stHdrOO4Ocol> DREASON_col { get; set; }
+    public List<stHdrOO4Oindex> DREASON_idx { get; set; }
+
+    public stHdrOO4Otbl DREASON_tab { get; set; }
+
+    public stHdrOO4Otbl GetTableDefn()
+    {
+        return this.DREASON_tab;
+    }
+
+
+
+    /// <summary>
+    /// Type 96 widths are lPrec + 1, so DReason takes 7 bytes (0 to 7) and Description starts at 9.
+    /// Each later column starts two bytes after the previous lEndPos.
+    /// </summary>
+    public DREASON()
+    {
+        this.DREASON_col = new List<stHdrOO4Ocol>
+        {
+            new stHdrOO4Ocol { siColId =  1, szName =   "DReason", siType =    96, lPrec =      6, lBegPos =      0, lEndPos =      7, lMaxLen =      7 },
+            new stHdrOO4Ocol { siColId =  2, szName =   "Description", siType =    96, lPrec =     30, lBegPos =      9, lEndPos =     40, lMaxLen =     31 },
+            new stHdrOO4Ocol { siColId =  3, szName =   "IsChargeable", siType =    2, lPrec =      5, lBegPos =     42, lEndPos =     50, lMaxLen =      8 },
+            new stHdrOO4Ocol { siColId =  4, szName =   "DICharge", siType =    96, lPrec =      6, lBegPos =     52, lEndPos =     59, lMaxLen =      7 },
+            new stHdrOO4Ocol { siColId =  5, szName =   "RefundCode", siType =    96, lPrec =      6, lBegPos =     61, lEndPos =     68, lMaxLen =      7 }
+        };
+
+        // The key length is 7 + 2 = 9, from the single key column DReason.
+        this.DREASON_idx = new List<stHdrOO4Oindex>
+        {
+            new stHdrOO4Oindex { szTableName =  "DREASON", siIdxId =     1, szName =    "DREASON_PRIMARY", siPrimary =     1, siUnique =     1, siFldsInKey =     1, lKeyLen =     9, siColIdxId = new[] { (short)1} }
+        };
+
+        // lRecSize is 68 + 2 = 70. The counts must match the 5 columns and 1 index.
+        this.DREASON_tab = new stHdrOO4Otbl
+        {
+            szTableName =     "DREASON",
+            siNumCol =     5,
+            lRecSize =    70,
+            lBufSize =    82,
+            pColumn = this.DREASON_col,
+            siNumIdx =     1,
+            siPrimaryIdx =     0,
+            pIndex = this.DREASON_idx
+        };
+    }
+
+}
+
+}

@@ -1,0 +1,406 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck704
+{
+    /// <summary>
+    /// Expected layout of the EOBCLMIT table, which the upgrade checker compares against the live
+    /// database. Every value here is compared as written, so a change must match the real table
+    /// exactly.
+    /// </summary>
+    public class EOBCLMIT
+    {
+        
+        public List<stHdrOO4Ocol> EOBCLMIT_col { get; set;}
+        public List<stHdrOO4Oindex> EOBCLMIT_idx { get; set;}
+        public stHdrOO4Otbl EOBCLMIT_tab { get; set;}
+
+        /// <summary>
+        /// Returns the definition built by the constructor. It is null only if the property was
+        /// later set to null.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return EOBCLMIT_tab;
+        }
+        
+        /// <summary>
+        /// Builds the columns, then the indexes, then the table record. The table record references
+        /// both lists, so they must exist before it is created.
+        /// </summary>
+        public EOBCLMIT()
+        {
+
+            EOBCLMIT_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol()
+                {
+                    // Column offsets follow one rule: lEndPos = lBegPos + lMaxLen, and the next
+                    // column starts 2 bytes after the previous lEndPos. For example, EOBClmIt runs
+                    // from 0 to 8 and EOBClaim starts at 10. Inserting or resizing a column shifts
+                    // every later lBegPos, lEndPos and lRecSize.
+                    siColId = 1,
+                    szName = "EOBClmIt",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 2,
+                    szName = "EOBClaim",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 10,
+                    lEndPos = 18,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 3,
+                    szName = "TrxType",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 20,
+                    lEndPos = 28,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 4,
+                    szName = "OrigRecNo",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 30,
+                    lEndPos = 38,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 5,
+                    szName = "EOBType",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 40,
+                    lEndPos = 48,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 6,
+                    szName = "ProcessType",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 50,
+                    lEndPos = 58,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 7,
+                    szName = "ErrCode",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 60,
+                    lEndPos = 68,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 8,
+                    szName = "ErrDesc",
+                    siType = 1,
+                    lPrec = 255,
+                    lBegPos = 70,
+                    lEndPos = 326,
+                    lMaxLen = 256
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 9,
+                    szName = "ServiceIdQual",
+                    siType = 1,
+                    lPrec = 2,
+                    lBegPos = 328,
+                    lEndPos = 331,
+                    lMaxLen = 3
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 10,
+                    szName = "ServiceId",
+                    siType = 1,
+                    lPrec = 48,
+                    lBegPos = 333,
+                    lEndPos = 382,
+                    lMaxLen = 49
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 11,
+                    szName = "ProcMod",
+                    siType = 1,
+                    lPrec = 2,
+                    lBegPos = 384,
+                    lEndPos = 387,
+                    lMaxLen = 3
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 12,
+                    szName = "ProcMod2",
+                    siType = 1,
+                    lPrec = 2,
+                    lBegPos = 389,
+                    lEndPos = 392,
+                    lMaxLen = 3
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 13,
+                    szName = "ProcMod3",
+                    siType = 1,
+                    lPrec = 2,
+                    lBegPos = 394,
+                    lEndPos = 397,
+                    lMaxLen = 3
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 14,
+                    szName = "ProcMod4",
+                    siType = 1,
+                    lPrec = 2,
+                    lBegPos = 399,
+                    lEndPos = 402,
+                    lMaxLen = 3
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 15,
+                    szName = "LineItmChrgAmt",
+                    siType = 2,
+                    lPrec = 0,
+                    lBegPos = 404,
+                    lEndPos = 412,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 16,
+                    szName = "LineItmPmtAmt",
+                    siType = 2,
+                    lPrec = 0,
+                    lBegPos = 414,
+                    lEndPos = 422,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 17,
+                    szName = "NUBCRevCode",
+                    siType = 1,
+                    lPrec = 48,
+                    lBegPos = 424,
+                    lEndPos = 473,
+                    lMaxLen = 49
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 18,
+                    szName = "UnitsSvcPaidCnt",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 475,
+                    lEndPos = 483,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 19,
+                    szName = "ServiceIdQual2",
+                    siType = 1,
+                    lPrec = 2,
+                    lBegPos = 485,
+                    lEndPos = 488,
+                    lMaxLen = 3
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 20,
+                    szName = "ServiceId2",
+                    siType = 1,
+                    lPrec = 48,
+                    lBegPos = 490,
+                    lEndPos = 539,
+                    lMaxLen = 49
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 21,
+                    szName = "Proc2Mod",
+                    siType = 1,
+                    lPrec = 2,
+                    lBegPos = 541,
+                    lEndPos = 544,
+                    lMaxLen = 3
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 22,
+                    szName = "Proc2Mod2",
+                    siType = 1,
+                    lPrec = 2,
+                    lBegPos = 546,
+                    lEndPos = 549,
+                    lMaxLen = 3
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 23,
+                    szName = "Proc2Mod3",
+                    siType = 1,
+                    lPrec = 2,
+                    lBegPos = 551,
+                    lEndPos = 554,
+                    lMaxLen = 3
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 24,
+                    szName = "Proc2Mod4",
+                    siType = 1,
+                    lPrec = 2,
+                    lBegPos = 556,
+                    lEndPos = 559,
+                    lMaxLen = 3
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 25,
+                    szName = "ProcDesc",
+                    siType = 1,
+                    lPrec = 80,
+                    lBegPos = 561,
+                    lEndPos = 642,
+                    lMaxLen = 81
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 26,
+                    szName = "OrigUnitsSvcCnt",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 644,
+                    lEndPos = 652,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 27,
+                    szName = "DateStart",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 654,
+                    lEndPos = 662,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 28,
+                    szName = "DateEnd",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 664,
+                    lEndPos = 672,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 29,
+                    szName = "LocationNum",
+                    siType = 1,
+                    lPrec = 50,
+                    lBegPos = 674,
+                    lEndPos = 725,
+                    lMaxLen = 51
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 30,
+                    szName = "LineItemCtrl",
+                    siType = 1,
+                    lPrec = 50,
+                    lBegPos = 727,
+                    lEndPos = 778,
+                    lMaxLen = 51
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 31,
+                    szName = "PolicyFormId",
+                    siType = 1,
+                    lPrec = 50,
+                    lBegPos = 780,
+                    lEndPos = 831,
+                    lMaxLen = 51
+                },
+            };
+            
+            // Index entries refer to columns by siColId (1-based), not by position in the column
+            // list.
+            List<stHdrOO4Oindex> idx = new List<stHdrOO4Oindex>();
+            
+            // The non-primary index is listed first. siColIdxId {2,7} means EOBClaim followed by
+            // ErrCode, in key order.
+            idx.Add(new stHdrOO4Oindex()
+            {
+                szTableName = "EOBCLMIT",
+                siIdxId = 1,
+                szName = "EOBCLMIT_EOBCLAIM",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 2,
+                lKeyLen = 20,
+                siColIdxId = new short[]{2,7}
+            });
+            // The primary key is the single column EOBClmIt (siColId 1). Because it is the second
+            // entry in the list, siPrimaryIdx below is 1.
+            idx.Add(new stHdrOO4Oindex()
+            {
+                szTableName = "EOBCLMIT",
+                siIdxId = 2,
+                szName = "EOBCLMIT_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[]{1}
+            });
+            
+            // Assigned before the table record so that pIndex does not capture null.
+            EOBCLMIT_idx = idx;
+            
+            // siNumCol and siNumIdx must equal the list counts (31 and 2). lRecSize is the last
+            // lEndPos plus 2: 831 + 2 = 833. siPrimaryIdx is the zero-based list position of the
+            // primary index.
+            EOBCLMIT_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "EOBCLMIT",
+                siNumCol = 31,
+                lRecSize = 833,
+                lBufSize = 946,
+
+                pColumn = EOBCLMIT_col,
+
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+
+                pIndex = EOBCLMIT_idx
+            };
+        }
+        
+    }
+}

@@ -1,0 +1,97 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck704
+{
+    /// <summary>
+    /// Expected layout of the ODLIMITS table: four columns with Overdue alone as primary key.
+    /// </summary>
+    public class ODLIMITS
+    {
+        public List<stHdrOO4Ocol> ODLIMITS_col { get; set; }
+        public List<stHdrOO4Oindex> ODLIMITS_idx { get; set; }
+        public stHdrOO4Otbl ODLIMITS_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return ODLIMITS_tab;
+        }
+
+        public ODLIMITS()
+        {
+            // The type 2 columns here use lPrec 10 and the type 12 Date uses lPrec 1, yet each
+            // keeps lMaxLen 8. lMaxLen does not follow lPrec for these types.
+            ODLIMITS_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol() // 0
+                {
+                    siColId = 1,
+                    szName = "Overdue",
+                    siType = 96,
+                    lPrec = 6,
+                    lBegPos = 0,
+                    lEndPos = 7,
+                    lMaxLen = 7
+                },
+                new stHdrOO4Ocol() // 1
+                {
+                    siColId = 2,
+                    szName = "Limit",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 9,
+                    lEndPos = 17,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol() // 2
+                {
+                    siColId = 3,
+                    szName = "Frequency",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 19,
+                    lEndPos = 27,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol() // 3
+                {
+                    siColId = 4,
+                    szName = "Date",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 29,
+                    lEndPos = 37,
+                    lMaxLen = 8
+                },
+            };
+            ODLIMITS_idx = new List<stHdrOO4Oindex>();
+
+            // lKeyLen 9 equals the begin position of Limit, the column after the key column.
+            ODLIMITS_idx.Add(
+                new stHdrOO4Oindex()
+                {
+                    szTableName = "ODLIMITS",
+                    siIdxId = 1,
+                    szName = "ODLIMITS_PRIMARY",
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 1,
+                    lKeyLen = 9,
+                    siColIdxId = new short[] { 1 }
+                }
+            );
+            // lRecSize is Date's end position plus two: 37 + 2 = 39.
+            ODLIMITS_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "ODLIMITS",
+                siNumCol = 4,
+                lRecSize = 39,
+                lBufSize = 58,
+                pColumn = ODLIMITS_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = ODLIMITS_idx
+            };
+        }
+    }
+}

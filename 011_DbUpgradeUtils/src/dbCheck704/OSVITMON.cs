@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck704
+{
+    /// <summary>
+    /// Fixed definition of the OSVITMON table describing each monitor and the readings it supports.
+    /// </summary>
+    public class OSVITMON
+    {
+        public List<stHdrOO4Ocol> OSVITMON_col { get; set; }
+        public List<stHdrOO4Oindex> OSVITMON_idx { get; set; }
+        public stHdrOO4Otbl OSVITMON_tab { get; set; }
+
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return OSVITMON_tab;
+        }
+
+        public OSVITMON()
+        {
+            OSVITMON_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol {siColId = 1, szName = "VitMon", siType = 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7},
+                new stHdrOO4Ocol {siColId = 2, szName = "Description", siType = 1, lPrec = 30, lBegPos = 9, lEndPos = 40, lMaxLen = 31},
+                new stHdrOO4Ocol {siColId = 3, szName = "IsMobile", siType = 2, lPrec = 5, lBegPos = 42, lEndPos = 50, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 4, szName = "Interface", siType = 2, lPrec = 5, lBegPos = 52, lEndPos = 60, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 5, szName = "SupportHeartRate", siType = 2, lPrec = 5, lBegPos = 62, lEndPos = 70, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 6, szName = "SupportTemperature", siType = 2, lPrec = 5, lBegPos = 72, lEndPos = 80, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 7, szName = "SupportRespRate", siType = 2, lPrec = 5, lBegPos = 82, lEndPos = 90, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 8, szName = "SupportBloodPressure", siType = 2, lPrec = 5, lBegPos = 92, lEndPos = 100, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 9, szName = "SupportSpO2", siType = 2, lPrec = 5, lBegPos = 102, lEndPos = 110, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 10, szName = "SupportECO2", siType = 2, lPrec = 5, lBegPos = 112, lEndPos = 120, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 11, szName = "SupportEKG", siType = 2, lPrec = 5, lBegPos = 122, lEndPos = 130, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 12, szName = "SupportPanic", siType = 2, lPrec = 5, lBegPos = 132, lEndPos = 140, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 13, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = 142, lEndPos = 150, lMaxLen = 8
+}
+                };
+            OSVITMON_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex { szTableName = "OSVITMON", siIdxId = 1, szName = "OSVITMON_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 9
+}
+                };
+            OSVITMON_idx[0].siColIdxId = new short[] { 1 };
+
+            OSVITMON_tab = new stHdrOO4Otbl();
+            OSVITMON_tab.szTableName = "OSVITMON";
+            // Must equal the 13 entries in OSVITMON_col.
+            OSVITMON_tab.siNumCol = 13;
+            // Inactive ends at 150, plus two gives 152.
+            OSVITMON_tab.lRecSize = 152;
+            OSVITMON_tab.lBufSize = 218;
+            OSVITMON_tab.pColumn = OSVITMON_col;
+            OSVITMON_tab.siNumIdx = 1;
+            OSVITMON_tab.siPrimaryIdx = 0;
+            OSVITMON_tab.pIndex = OSVITMON_idx;
+        }
+
+    }
+
+}

@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck704
+{
+    /// <summary>
+    /// Expected layout of PATIENTCQMFILTER, a table with no indexes at all.
+    /// </summary>
+    public class PATIENTCQMFILTER
+    {
+        public List<stHdrOO4Ocol> PATIENTCQMFILTER_col { get; set; }
+        public List<stHdrOO4Oindex> PATIENTCQMFILTER_idx { get; set; }
+        public stHdrOO4Otbl PATIENTCQMFILTER_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PATIENTCQMFILTER_tab;
+        }
+
+        public PATIENTCQMFILTER()
+        {
+            // Text columns have lMaxLen = lPrec + 1, as in TestType with 4 + 1 = 5. Each column
+            // starts 2 bytes past the previous lEndPos, e.g. Origin at 28 + 2 = 30.
+            this.PATIENTCQMFILTER_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "Producer", siType = 1, lPrec = 10, lBegPos = 0, lEndPos = 11, lMaxLen = 11 },
+                new stHdrOO4Ocol { siColId = 2, szName = "TestType", siType = 96, lPrec = 4, lBegPos = 13, lEndPos = 18, lMaxLen = 5 },
+                new stHdrOO4Ocol { siColId = 3, szName = "CQMId", siType = 2, lPrec = 0, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 4, szName = "Origin", siType = 96, lPrec = 6, lBegPos = 30, lEndPos = 37, lMaxLen = 7 },
+                new stHdrOO4Ocol { siColId = 5, szName = "Last", siType = 1, lPrec = 25, lBegPos = 39, lEndPos = 65, lMaxLen = 26 },
+                new stHdrOO4Ocol { siColId = 6, szName = "First", siType = 1, lPrec = 30, lBegPos = 67, lEndPos = 98, lMaxLen = 31 },
+                new stHdrOO4Ocol { siColId = 7, szName = "Birth", siType = 12, lPrec = 1, lBegPos = 100, lEndPos = 108, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 8, szName = "NB", siType = 2, lPrec = 0, lBegPos = 110, lEndPos = 118, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 9, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 120, lEndPos = 128, lMaxLen = 8 }
+            };
+            // No index list is ever created, so pIndex is null rather than empty. siNumIdx = 0 and
+            // siPrimaryIdx = 0 mark the absent primary key, so readers must check siNumIdx before
+            // touching pIndex. lRecSize = 128 + 2.
+            this.PATIENTCQMFILTER_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PATIENTCQMFILTER",
+                siNumCol = 9,
+                lRecSize = 130,
+                lBufSize = 154,
+                pColumn = this.PATIENTCQMFILTER_col,
+                siNumIdx = 0,
+                siPrimaryIdx = 0,
+                pIndex = null
+            };
+        }
+    }
+}

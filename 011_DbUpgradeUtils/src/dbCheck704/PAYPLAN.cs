@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck704
+{
+    /// <summary>
+    /// Expected layout of PAYPLAN, the widest table here at 22 columns and 3 indexes.
+    /// </summary>
+    public class PAYPLAN
+    {
+        public List<stHdrOO4Ocol> PAYPLAN_col { get; set; }
+        public List<stHdrOO4Oindex> PAYPLAN_idx { get; set; }
+        public stHdrOO4Otbl PAYPLAN_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PAYPLAN_tab;
+        }
+
+        public PAYPLAN()
+        {
+            // The chain of offsets runs unbroken from 0 to 311, each start being the previous end
+            // + 2. Comment is the only text column: lPrec 100, lMaxLen 101, spanning 130..231,
+            // which pushes Status to 233. Any width change has to ripple through all later
+            // columns.
+            this.PAYPLAN_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "PlanId", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 3, szName = "Family", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 4, szName = "Type", siType = 2, lPrec = 5, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 5, szName = "Total", siType = 2, lPrec = 0, lBegPos = 40, lEndPos = 48, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 6, szName = "InitialFee", siType = 2, lPrec = 0, lBegPos = 50, lEndPos = 58, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 7, szName = "InitialDate", siType = 12, lPrec = 1, lBegPos = 60, lEndPos = 68, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 8, szName = "Period", siType = 2, lPrec = 5, lBegPos = 70, lEndPos = 78, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 9, szName = "RegularStart", siType = 12, lPrec = 1, lBegPos = 80, lEndPos = 88, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 10, szName = "RegularFee", siType = 2, lPrec = 0, lBegPos = 90, lEndPos = 98, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 11, szName = "RegularCount", siType = 2, lPrec = 5, lBegPos = 100, lEndPos = 108, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 12, szName = "FinalFee", siType = 2, lPrec = 0, lBegPos = 110, lEndPos = 118, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 13, szName = "FinalDate", siType = 12, lPrec = 1, lBegPos = 120, lEndPos = 128, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 14, szName = "Comment", siType = 96, lPrec = 100, lBegPos = 130, lEndPos = 231, lMaxLen = 101 },
+                new stHdrOO4Ocol { siColId = 15, szName = "Status", siType = 2, lPrec = 5, lBegPos = 233, lEndPos = 241, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 16, szName = "ClosingBalance", siType = 2, lPrec = 0, lBegPos = 243, lEndPos = 251, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 17, szName = "RespId", siType = 2, lPrec = 10, lBegPos = 253, lEndPos = 261, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 18, szName = "CreationDate", siType = 12, lPrec = 1, lBegPos = 263, lEndPos = 271, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 19, szName = "Contract", siType = 2, lPrec = 10, lBegPos = 273, lEndPos = 281, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 20, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 283, lEndPos = 291, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 21, szName = "VisitLimit", siType = 2, lPrec = 5, lBegPos = 293, lEndPos = 301, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 22, szName = "RegularSch", siType = 2, lPrec = 5, lBegPos = 303, lEndPos = 311, lMaxLen = 8 }
+            };
+            this.PAYPLAN_idx = new List<stHdrOO4Oindex>();
+
+            // All three indexes are single 8-byte columns, so each lKeyLen is 8 + 2 = 10.
+            this.PAYPLAN_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PAYPLAN",
+                siIdxId = 1,
+                szName = "PAYPLAN_FAMILY",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 3 }
+            });
+
+            // The primary key sits at zero-based position 1 in the list, which is why siPrimaryIdx
+            // below is 1 rather than 0.
+            this.PAYPLAN_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PAYPLAN",
+                siIdxId = 2,
+                szName = "PAYPLAN_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 1 }
+            });
+
+            // Column id 17 is RespId. siColIdxId holds siColId values, not list positions, so
+            // renumbering columns would break this reference.
+            this.PAYPLAN_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PAYPLAN",
+                siIdxId = 3,
+                szName = "PAYPLAN_RESPID",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 17 }
+            });
+
+            // lRecSize is the final lEndPos + 2 (311 + 2 = 313). siNumCol 22 and siNumIdx 3 must
+            // match the list counts.
+            this.PAYPLAN_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PAYPLAN",
+                siNumCol = 22,
+                lRecSize = 313,
+                lBufSize = 434,
+                pColumn = this.PAYPLAN_col,
+                siNumIdx = 3,
+                siPrimaryIdx = 1,
+                pIndex = this.PAYPLAN_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+
+namespace DbUpgradeUtils.dbCheck704
+{
+    /// <summary>
+    /// History rows for PTGENDER, with a non-unique Patient index so that one patient can have many
+    /// rows.
+    /// </summary>
+    public class PTGENDRH
+    {
+        public List<stHdrOO4Ocol> PTGENDRH_col{ get; set; }
+        public List<stHdrOO4Oindex> PTGENDRH_idx{ get; set; }
+        public stHdrOO4Otbl PTGENDRH_tab { get; set; }
+
+
+        public stHdrOO4Otbl GetTableDefn() { return PTGENDRH_tab; }
+
+        public PTGENDRH()
+        {
+// This has the same column layout as PTGENDER, shifted 10 bytes by the leading PtGendrH key. For
+// example, Audit sits at 576 here instead of 566.
+PTGENDRH_col = new List<stHdrOO4Ocol>() {
+new stHdrOO4Ocol { siColId = 1, szName = "PtGendrH", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 2, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 3, szName = "PtSexOrient", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 4, szName = "PtSOther", siType = 1, lPrec = 255, lBegPos = 30, lEndPos = 286, lMaxLen = 256 },
+new stHdrOO4Ocol { siColId = 5, szName = "PtSDeclined", siType = 2, lPrec = 5, lBegPos = 288, lEndPos = 296, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 6, szName = "PtGenderId", siType = 2, lPrec = 5, lBegPos = 298, lEndPos = 306, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 7, szName = "PtGOther", siType = 1, lPrec = 255, lBegPos = 308, lEndPos = 564, lMaxLen = 256 },
+new stHdrOO4Ocol { siColId = 8, szName = "PtGDeclined", siType = 2, lPrec = 5, lBegPos = 566, lEndPos = 574, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 9, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 576, lEndPos = 584, lMaxLen = 8 }
+};
+// The index order matters: siPrimaryIdx on the table points at the second entry.
+PTGENDRH_idx = new List<stHdrOO4Oindex>() {
+new stHdrOO4Oindex { szTableName = "PTGENDRH", siIdxId = 1, szName = "PTGENDRH_PATIENT", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2, } },
+new stHdrOO4Oindex { szTableName = "PTGENDRH", siIdxId = 2, szName = "PTGENDRH_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1, } }
+};
+// siPrimaryIdx = 1 is the zero-based slot of PTGENDRH_PRIMARY in PTGENDRH_idx. lRecSize 586 is
+// Audit's lEndPos 584 plus 2.
+PTGENDRH_tab = new stHdrOO4Otbl { szTableName = "PTGENDRH", siNumCol = 9,lRecSize = 586, lBufSize = 618, pColumn = PTGENDRH_col,siNumIdx = 2,siPrimaryIdx = 1,pIndex = PTGENDRH_idx};
+        }
+    }
+}

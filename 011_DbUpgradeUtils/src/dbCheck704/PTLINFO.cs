@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck704
+{
+    /// <summary>
+    /// Expected layout of the PTLINFO table used by the upgrade comparison.
+    /// </summary>
+    public class PTLINFO
+    {
+         public List<stHdrOO4Ocol> PTLINFO_col { get; set; }
+         public List<stHdrOO4Oindex> PTLINFO_idx { get; set; }
+         public stHdrOO4Otbl PTLINFO_tab { get; set; }
+
+         public stHdrOO4Otbl GetTableDefn()
+         {
+             return PTLINFO_tab;
+         }   
+
+        public PTLINFO()
+        {
+            // Each column starts at the previous lEndPos + 2. RECONCILCONTENT has type 112 with a
+            // 484-byte slot, 308 to 792. ContentSource reserves 255 + 1 bytes.
+            PTLINFO_col = new List<stHdrOO4Ocol>
+               {
+                  new stHdrOO4Ocol { siColId = 1, szName = "PtLInfo", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                  new stHdrOO4Ocol { siColId = 2, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                  new stHdrOO4Ocol { siColId = 3, szName = "PtLetter", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                  new stHdrOO4Ocol { siColId = 4, szName = "PtLType", siType = 2, lPrec = 5, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+                  new stHdrOO4Ocol { siColId = 5, szName = "ContentDate", siType = 12, lPrec = 1, lBegPos = 40, lEndPos = 48, lMaxLen = 8 },
+                  new stHdrOO4Ocol { siColId = 6, szName = "ContentSource", siType = 1, lPrec = 255, lBegPos = 50, lEndPos = 306, lMaxLen = 256 },
+                  new stHdrOO4Ocol { siColId = 7, szName = "RECONCILCONTENT", siType = 112, lPrec = 1, lBegPos = 308, lEndPos = 792, lMaxLen = 484 },
+                  new stHdrOO4Ocol { siColId = 8, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 794, lEndPos = 802, lMaxLen = 8 },
+               };
+
+            // PTLINFO_PTLETTERKEY keys on column 3, the PtLetter column, not on the PtLetter
+            // table's own id.
+            PTLINFO_idx = new List<stHdrOO4Oindex>
+               {
+                 new stHdrOO4Oindex { szTableName = "PTLINFO", siIdxId = 1, szName = "PTLINFO_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 }},
+                 new stHdrOO4Oindex { szTableName = "PTLINFO", siIdxId = 2, szName = "PTLINFO_PTLETTERKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 3 } },
+                 new stHdrOO4Oindex { szTableName = "PTLINFO", siIdxId = 3, szName = "SYS_IL0000035082C00007$$", siPrimary = 0, siUnique = 1, siFldsInKey = 0, lKeyLen = 0, siColIdxId = Array.Empty<short>() }
+               };
+            // lRecSize is 802 + 2 = 804. siPrimaryIdx = 0 because PTLINFO_PRIMARY comes first in
+            // PTLINFO_idx.
+            PTLINFO_tab = new stHdrOO4Otbl { szTableName = "PTLINFO", siNumCol = 8, lRecSize = 804, lBufSize = 834, pColumn = PTLINFO_col, siNumIdx = 3, siPrimaryIdx = 0, pIndex = PTLINFO_idx };
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck704
+{
+    /// <summary>
+    /// Expected layout of the PTPERST table: one row per status record, with six score and abnormal
+    /// pairs, linked to a patient.
+    /// </summary>
+    public class PTPERST
+    {
+        public List<stHdrOO4Ocol> PTPERST_col { get; set; }
+        public List<stHdrOO4Oindex> PTPERST_idx { get; set; }
+        public stHdrOO4Otbl PTPERST_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn() => PTPERST_tab;
+
+        public PTPERST()
+        {
+            // The score and abnormal columns are all 8 wide and evenly spaced, so each pair
+            // advances the position by 20; for example, PS1Score starts at 38 and PS2Score at 58.
+            // Adding or removing a pair shifts Audit and the record size by 20.
+            PTPERST_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "PtPerSt", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 3, szName = "PerProg", siType = 96, lPrec = 6, lBegPos = 20, lEndPos = 27, lMaxLen = 7 },
+                new stHdrOO4Ocol { siColId = 4, szName = "PerType", siType = 96, lPrec = 6, lBegPos = 29, lEndPos = 36, lMaxLen = 7 },
+                new stHdrOO4Ocol { siColId = 5, szName = "PS1Score", siType = 2, lPrec = 5, lBegPos = 38, lEndPos = 46, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 6, szName = "PS1Abnormal", siType = 2, lPrec = 5, lBegPos = 48, lEndPos = 56, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 7, szName = "PS2Score", siType = 2, lPrec = 5, lBegPos = 58, lEndPos = 66, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 8, szName = "PS2Abnormal", siType = 2, lPrec = 5, lBegPos = 68, lEndPos = 76, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 9, szName = "PS3Score", siType = 2, lPrec = 5, lBegPos = 78, lEndPos = 86, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 10, szName = "PS3Abnormal", siType = 2, lPrec = 5, lBegPos = 88, lEndPos = 96, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 11, szName = "PS4Score", siType = 2, lPrec = 5, lBegPos = 98, lEndPos = 106, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 12, szName = "PS4Abnormal", siType = 2, lPrec = 5, lBegPos = 108, lEndPos = 116, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 13, szName = "PS5Score", siType = 2, lPrec = 5, lBegPos = 118, lEndPos = 126, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 14, szName = "PS5Abnormal", siType = 2, lPrec = 5, lBegPos = 128, lEndPos = 136, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 15, szName = "PS6Score", siType = 2, lPrec = 5, lBegPos = 138, lEndPos = 146, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 16, szName = "PS6Abnormal", siType = 2, lPrec = 5, lBegPos = 148, lEndPos = 156, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 17, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 158, lEndPos = 166, lMaxLen = 8 }
+            };
+
+            // Both keys are on a single 8-wide column, so each has lKeyLen 8 + 2 = 10.
+            // PTPERST_PRIMARY is second in the list.
+            PTPERST_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex { szTableName = "PTPERST", siIdxId = 1, szName = "PTPERST_PATIENT", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2 } },
+                new stHdrOO4Oindex { szTableName = "PTPERST", siIdxId = 2, szName = "PTPERST_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } }
+            };
+
+            // lRecSize is Audit's end plus 2, which is 166 + 2 = 168. siPrimaryIdx 1 is the
+            // zero-based list position of PTPERST_PRIMARY, which has siIdxId 2, not 1.
+            PTPERST_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PTPERST",
+                siNumCol = 17,
+                lRecSize = 168,
+                lBufSize = 258,
+                pColumn = PTPERST_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = PTPERST_idx
+            };
+        }
+    }
+}

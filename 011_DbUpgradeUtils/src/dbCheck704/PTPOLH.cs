@@ -1,0 +1,278 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck704
+{
+    /// <summary>
+    /// Fixed-layout definition of PTPOLH. It holds the PTPOL columns shifted 20 bytes right, behind
+    /// two leading columns, PtPolH and HistoryType.
+    /// </summary>
+    public class PTPOLH
+    {
+        public List<stHdrOO4Ocol> PTPOLH_col { get; set; }
+        public List<stHdrOO4Oindex> PTPOLH_idx { get; set; }
+        public stHdrOO4Otbl PTPOLH_tab { get; set; }
+        /// <summary>
+        /// Returns the header built in the constructor. That header shares its column and index
+        /// lists with PTPOLH_col and PTPOLH_idx.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTPOLH_tab;
+        }
+
+        public PTPOLH()
+        {
+            // This uses the same spacing rule as PTPOL: each column begins 2 bytes after the last
+            // one ends, and lMaxLen is lEndPos - lBegPos. PolicyId here sits at 20 to 28, compared
+            // with 0 to 8 in PTPOL, because of the two extra leading columns.
+            PTPOLH_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol()
+                {
+                    // siColId values run from 1 to 19 in list order. Index definitions below refer
+                    // to these ids.
+                    siColId = 1,
+                    szName = "PtPolH",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 2,
+                    szName = "HistoryType",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 10,
+                    lEndPos = 18,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 3,
+                    szName = "PolicyId",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 20,
+                    lEndPos = 28,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 4,
+                    szName = "PolIns",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 30,
+                    lEndPos = 38,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 5,
+                    szName = "Family",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 40,
+                    lEndPos = 48,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 6,
+                    szName = "Patient",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 50,
+                    lEndPos = 58,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 7,
+                    szName = "Policy",
+                    siType = 1,
+                    lPrec = 20,
+                    lBegPos = 60,
+                    lEndPos = 81,
+                    lMaxLen = 21,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 8,
+                    szName = "LimitBalance",
+                    siType = 2,
+                    lPrec = 0,
+                    lBegPos = 83,
+                    lEndPos = 91,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 9,
+                    szName = "DeductBalance",
+                    siType = 2,
+                    lPrec = 0,
+                    lBegPos = 93,
+                    lEndPos = 101,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 10,
+                    szName = "ResetDate",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 103,
+                    lEndPos = 111,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 11,
+                    szName = "StartDate",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 113,
+                    lEndPos = 121,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 12,
+                    szName = "YEResetDate",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 123,
+                    lEndPos = 131,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 13,
+                    szName = "MEResetDate",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 133,
+                    lEndPos = 141,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 14,
+                    szName = "Deleted",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 143,
+                    lEndPos = 151,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 15,
+                    szName = "Date",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 153,
+                    lEndPos = 161,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 16,
+                    szName = "Time",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 163,
+                    lEndPos = 171,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 17,
+                    szName = "User",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 173,
+                    lEndPos = 181,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 18,
+                    szName = "StationId",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 183,
+                    lEndPos = 191,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 19,
+                    szName = "SharedEntryId",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 193,
+                    lEndPos = 201,
+                    lMaxLen = 8,
+                },
+            };
+            // None of these indexes is on Family or Patient, although both columns exist here.
+            // Only PolicyId (3), PolIns (4) and the PtPolH id (1) are keyed.
+            List<stHdrOO4Oindex> tmpPTPOLH_idx = new List<stHdrOO4Oindex>();
+            tmpPTPOLH_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PTPOLH",
+                siIdxId = 1,
+                szName = "PTPOLH_POLICYID",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 3 },
+            });
+            tmpPTPOLH_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PTPOLH",
+                siIdxId = 2,
+                szName = "PTPOLH_POLINS",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 4 },
+            });
+            // PTPOLH_PRIMARY is the third entry, so siPrimaryIdx below is its zero-based position,
+            // 2.
+            tmpPTPOLH_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PTPOLH",
+                siIdxId = 3,
+                szName = "PTPOLH_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 1 },
+            });
+            PTPOLH_idx = tmpPTPOLH_idx;
+            // siNumCol 19 and siNumIdx 3 must match the lists. lRecSize is the last lEndPos plus
+            // 2: 201 + 2 = 203.
+            PTPOLH_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "PTPOLH",
+                siNumCol = 19,
+                lRecSize = 203,
+                lBufSize = 306,
+                pColumn = PTPOLH_col,
+                siNumIdx = 3,
+                siPrimaryIdx = 2,
+                pIndex = PTPOLH_idx,
+            };
+        }
+    }
+}

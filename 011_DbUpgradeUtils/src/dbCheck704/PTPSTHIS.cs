@@ -1,0 +1,71 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+using DbUpgradeUtils.dbCheckShared;
+
+
+namespace DbUpgradeUtils.dbCheck704
+{
+    /// <summary>
+    /// Expected layout of table PTPSTHIS, compared against the live database. It has 18 columns and
+    /// three indexes, and only the second of those indexes is the primary one.
+    /// </summary>
+    public class PTPSTHIS
+    {
+        public List<stHdrOO4Ocol> PTPSTHIS_col { get; set; }
+        public List<stHdrOO4Oindex> PTPSTHIS_idx { get; set; }
+        public stHdrOO4Otbl PTPSTHIS_tab { get; set; }
+
+        /// <summary>
+        /// Returns the definition built in the constructor. It is null only if PTPSTHIS_tab was set
+        /// to null afterwards.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return (PTPSTHIS_tab);
+        }
+        public PTPSTHIS()
+        {
+            // Columns are packed in siColId order. Each type-2 column takes 8 bytes (lEndPos =
+            // lBegPos + 8), and each type-96 column takes 7. The next column starts 2 past the
+            // previous lEndPos. For example, PerProg ends at 37, so PerType begins at 39.
+            PTPSTHIS_col = new List<stHdrOO4Ocol>()
+                    {
+                        new stHdrOO4Ocol() { siColId =   1, szName =              "Id" , siType =    2, lPrec =   10 , lBegPos =      0, lEndPos =      8, lMaxLen =         8},
+                        new stHdrOO4Ocol() { siColId =   2, szName =         "PtPerSt" , siType =    2, lPrec =   10 , lBegPos =     10, lEndPos =     18, lMaxLen =         8},
+                        new stHdrOO4Ocol() { siColId =   3, szName =         "Patient" , siType =    2, lPrec =   10 , lBegPos =     20, lEndPos =     28, lMaxLen =         8},
+                        new stHdrOO4Ocol() { siColId =   4, szName =         "PerProg" , siType =   96, lPrec =    6 , lBegPos =     30, lEndPos =     37, lMaxLen =         7},
+                        new stHdrOO4Ocol() { siColId =   5, szName =         "PerType" , siType =   96, lPrec =    6 , lBegPos =     39, lEndPos =     46, lMaxLen =         7},
+                        new stHdrOO4Ocol() { siColId =   6, szName =         "PS1Score" , siType =    2, lPrec =    5 , lBegPos =     48, lEndPos =     56, lMaxLen =         8},
+                        new stHdrOO4Ocol() { siColId =   7, szName =      "PS1Abnormal" , siType =    2, lPrec =    5 , lBegPos =     58, lEndPos =     66, lMaxLen =         8},
+                        new stHdrOO4Ocol() { siColId =   8, szName =         "PS2Score" , siType =    2, lPrec =    5 , lBegPos =     68, lEndPos =     76, lMaxLen =         8},
+                        new stHdrOO4Ocol() { siColId =   9, szName =      "PS2Abnormal" , siType =    2, lPrec =    5 , lBegPos =     78, lEndPos =     86, lMaxLen =         8},
+                        new stHdrOO4Ocol() { siColId =  10, szName =         "PS3Score" , siType =    2, lPrec =    5 , lBegPos =     88, lEndPos =     96, lMaxLen =         8},
+                        new stHdrOO4Ocol() { siColId =  11, szName =      "PS3Abnormal" , siType =    2, lPrec =    5 , lBegPos =     98, lEndPos =    106, lMaxLen =         8},
+                        new stHdrOO4Ocol() { siColId =  12, szName =         "PS4Score" , siType =    2, lPrec =    5 , lBegPos =    108, lEndPos =    116, lMaxLen =         8},
+                        new stHdrOO4Ocol() { siColId =  13, szName =      "PS4Abnormal" , siType =    2, lPrec =    5 , lBegPos =    118, lEndPos =    126, lMaxLen =         8},
+                        new stHdrOO4Ocol() { siColId =  14, szName =         "PS5Score" , siType =    2, lPrec =    5 , lBegPos =    128, lEndPos =    136, lMaxLen =         8},
+                        new stHdrOO4Ocol() { siColId =  15, szName =      "PS5Abnormal" , siType =    2, lPrec =    5 , lBegPos =    138, lEndPos =    146, lMaxLen =         8},
+                        new stHdrOO4Ocol() { siColId =  16, szName =         "PS6Score" , siType =    2, lPrec =    5 , lBegPos =    148, lEndPos =    156, lMaxLen =         8},
+                        new stHdrOO4Ocol() { siColId =  17, szName =      "PS6Abnormal" , siType =    2, lPrec =    5 , lBegPos =    158, lEndPos =    166, lMaxLen =         8},
+                        new stHdrOO4Ocol() { siColId =  18, szName =             "Audit" , siType =    2, lPrec =   10 , lBegPos =    168, lEndPos =    176, lMaxLen =         8}
+                    };
+            // siColIdxId values are siColId numbers, not list positions. The value 3 means the
+            // Patient column. lKeyLen adds lMaxLen + 2 for each key column, so one 8-byte column
+            // gives 10.
+            List<stHdrOO4Oindex> PTPSTHIS_idx_sel = new List<stHdrOO4Oindex>()
+                    {
+                        new stHdrOO4Oindex() { szTableName =      "PTPSTHIS" , siIdxId =    1, szName =   "PTPSTHIS_PATIENT" , siPrimary =    0, siUnique =    0, siFldsInKey =    1, lKeyLen =         10, siColIdxId=new short[] {   3}},
+                        new stHdrOO4Oindex() { szTableName =      "PTPSTHIS" , siIdxId =    2, szName =    "PTPSTHIS_PRIMARY" , siPrimary =    1, siUnique =    1, siFldsInKey =    1, lKeyLen =         10, siColIdxId=new short[] {   1}},
+                        new stHdrOO4Oindex() { szTableName =      "PTPSTHIS" , siIdxId =    3, szName =    "PTPSTHIS_PTPERST" , siPrimary =    0, siUnique =    0, siFldsInKey =    1, lKeyLen =         10, siColIdxId=new short[] {   2}} 
+                    };
+            // The index list must be assigned before PTPSTHIS_tab is built below. Otherwise pIndex
+            // would capture null.
+            PTPSTHIS_idx = PTPSTHIS_idx_sel;
+            // siPrimaryIdx is a zero-based position in pIndex. The value 1 points to
+            // PTPSTHIS_PRIMARY, which is the second entry, not to siIdxId 1. lRecSize is the last
+            // lEndPos + 2, so 176 + 2 = 178. siNumCol and siNumIdx must match the list counts.
+            PTPSTHIS_tab = new stHdrOO4Otbl() { szTableName =         "PTPSTHIS" , siNumCol =   18, lRecSize =        178, lBufSize =        274, pColumn = PTPSTHIS_col, siNumIdx =    3, siPrimaryIdx =    1, pIndex = PTPSTHIS_idx};
+        }
+    }
+}

@@ -1,0 +1,116 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck704
+{
+    /// <summary>
+    /// Expected layout of REFHIS. Its columns are REFERRAL's columns with an extra Id column first.
+    /// Every later column shifts 10 bytes and gets a siColId one higher, so a change to REFERRAL's
+    /// layout needs the same change here.
+    /// </summary>
+    public class REFHIS
+    {
+        public List<stHdrOO4Ocol> REFHIS_col { get; set; }
+        public List<stHdrOO4Oindex> REFHIS_idx { get; set; }
+        public stHdrOO4Otbl REFHIS_tab { get; set; }
+
+        /// <summary>
+        /// Returns the table object built in the constructor. Callers get that same instance, not a
+        /// copy.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return REFHIS_tab;
+        }
+
+        public REFHIS()
+        {
+            // Same spacing rules as REFERRAL: a 2-byte gap after each column, siType 2 uses 8
+            // bytes, and text types use lPrec + 1. Example: Referral is at 10..18 here, against
+            // 0..8 in REFERRAL.
+            REFHIS_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol{siColId = 1,szName = "Id",siType = 2,lPrec = 10,lBegPos = 0,lEndPos = 8,lMaxLen = 8,},
+                new stHdrOO4Ocol{siColId = 2,szName = "Referral",siType = 2,lPrec = 10,lBegPos = 10,lEndPos = 18,lMaxLen = 8,},
+                new stHdrOO4Ocol{siColId = 3,szName = "Type",siType = 2,lPrec = 5,lBegPos = 20,lEndPos = 28,lMaxLen = 8,},
+                new stHdrOO4Ocol{siColId = 4,szName = "Name",siType = 96,lPrec = 30,lBegPos = 30,lEndPos = 61,lMaxLen = 31,},
+                new stHdrOO4Ocol{siColId = 5,szName = "Address1",siType = 96,lPrec = 30,lBegPos = 63,lEndPos = 94,lMaxLen = 31,},
+                new stHdrOO4Ocol{siColId = 6,szName = "Address2",siType = 96,lPrec = 30,lBegPos = 96,lEndPos = 127,lMaxLen = 31,},
+                new stHdrOO4Ocol{siColId = 7,szName = "City",siType = 96,lPrec = 24,lBegPos = 129,lEndPos = 154,lMaxLen = 25,},
+                new stHdrOO4Ocol{siColId = 8,szName = "Province",siType = 96,lPrec = 6,lBegPos = 156,lEndPos = 163,lMaxLen = 7,},
+                new stHdrOO4Ocol{siColId = 9,szName = "Postal",siType = 96,lPrec = 15,lBegPos = 165,lEndPos = 181,lMaxLen = 16,},
+                new stHdrOO4Ocol{siColId = 10,szName = "Area",siType = 96,lPrec = 4,lBegPos = 183,lEndPos = 188,lMaxLen = 5,},
+                new stHdrOO4Ocol{siColId = 11,szName = "Phone",siType = 96,lPrec = 8,lBegPos = 190,lEndPos = 199,lMaxLen = 9,},
+                new stHdrOO4Ocol{siColId = 12,szName = "Ext",siType = 1,lPrec = 6,lBegPos = 201,lEndPos = 208,lMaxLen = 7,},
+                new stHdrOO4Ocol{siColId = 13,szName = "Comment",siType = 1,lPrec = 4000,lBegPos = 210,lEndPos = 4211,lMaxLen = 4001,},
+                new stHdrOO4Ocol{siColId = 14,szName = "Clinical1",siType = 96,lPrec = 6,lBegPos = 4213,lEndPos = 4220,lMaxLen = 7,},
+                new stHdrOO4Ocol{siColId = 15,szName = "Clinical2",siType = 96,lPrec = 6,lBegPos = 4222,lEndPos = 4229,lMaxLen = 7,},
+                new stHdrOO4Ocol{siColId = 16,szName = "Clinical3",siType = 96,lPrec = 6,lBegPos = 4231,lEndPos = 4238,lMaxLen = 7,},
+                new stHdrOO4Ocol{siColId = 17,szName = "Clinical4",siType = 96,lPrec = 6,lBegPos = 4240,lEndPos = 4247,lMaxLen = 7,},
+                new stHdrOO4Ocol{siColId = 18,szName = "Clinical5",siType = 96,lPrec = 6,lBegPos = 4249,lEndPos = 4256,lMaxLen = 7,},
+                new stHdrOO4Ocol{siColId = 19,szName = "Office1",siType = 96,lPrec = 6,lBegPos = 4258,lEndPos = 4265,lMaxLen = 7,},
+                new stHdrOO4Ocol{siColId = 20,szName = "Office2",siType = 96,lPrec = 6,lBegPos = 4267,lEndPos = 4274,lMaxLen = 7,},
+                new stHdrOO4Ocol{siColId = 21,szName = "Office3",siType = 96,lPrec = 6,lBegPos = 4276,lEndPos = 4283,lMaxLen = 7,},
+                new stHdrOO4Ocol{siColId = 22,szName = "Office4",siType = 96,lPrec = 6,lBegPos = 4285,lEndPos = 4292,lMaxLen = 7,},
+                new stHdrOO4Ocol{siColId = 23,szName = "Office5",siType = 96,lPrec = 6,lBegPos = 4294,lEndPos = 4301,lMaxLen = 7,},
+                new stHdrOO4Ocol{siColId = 24,szName = "First",siType = 96,lPrec = 15,lBegPos = 4303,lEndPos = 4319,lMaxLen = 16,},
+                new stHdrOO4Ocol{siColId = 25,szName = "Title",siType = 96,lPrec = 15,lBegPos = 4321,lEndPos = 4337,lMaxLen = 16,},
+                new stHdrOO4Ocol{siColId = 26,szName = "Middle",siType = 96,lPrec = 15,lBegPos = 4339,lEndPos = 4355,lMaxLen = 16,},
+                new stHdrOO4Ocol{siColId = 27,szName = "AddressOther",siType = 96,lPrec = 15,lBegPos = 4357,lEndPos = 4373,lMaxLen = 16,},
+                new stHdrOO4Ocol{siColId = 28,szName = "IDNumber",siType = 96,lPrec = 10,lBegPos = 4375,lEndPos = 4386,lMaxLen = 11,},
+                new stHdrOO4Ocol{siColId = 29,szName = "Deleted",siType = 2,lPrec = 5,lBegPos = 4388,lEndPos = 4396,lMaxLen = 8,},
+                new stHdrOO4Ocol{siColId = 30,szName = "Audit",siType = 2,lPrec = 10,lBegPos = 4398,lEndPos = 4406,lMaxLen = 8,},
+                new stHdrOO4Ocol{siColId = 31,szName = "FromTo",siType = 2,lPrec = 5,lBegPos = 4408,lEndPos = 4416,lMaxLen = 8,},
+                new stHdrOO4Ocol{siColId = 32,szName = "ClaimSpecCode",siType = 96,lPrec = 10,lBegPos = 4418,lEndPos = 4429,lMaxLen = 11,},
+                new stHdrOO4Ocol{siColId = 33,szName = "FaxArea",siType = 96,lPrec = 4,lBegPos = 4431,lEndPos = 4436,lMaxLen = 5,},
+                new stHdrOO4Ocol{siColId = 34,szName = "FaxPhone",siType = 96,lPrec = 8,lBegPos = 4438,lEndPos = 4447,lMaxLen = 9,},
+                new stHdrOO4Ocol{siColId = 35,szName = "Email",siType = 1,lPrec = 100,lBegPos = 4449,lEndPos = 4550,lMaxLen = 101,},
+                new stHdrOO4Ocol{siColId = 36,szName = "NPI",siType = 1,lPrec = 10,lBegPos = 4552,lEndPos = 4563,lMaxLen = 11,},
+                new stHdrOO4Ocol{siColId = 37,szName = "IsTIN",siType = 2,lPrec = 5,lBegPos = 4565,lEndPos = 4573,lMaxLen = 8,},
+            };
+            // The index siColIdxId values refer to siColId, so the primary key is Id (1) and the
+            // second index is Referral (2).
+            List<stHdrOO4Oindex> idx = new List<stHdrOO4Oindex>();
+            idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "REFHIS",
+                siIdxId = 1,
+                szName = "REFHIS_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 1, },
+            });
+            // This non-unique index on Referral allows many history rows per referral. Its key
+            // length 10 is 8 + 2, as for the primary key.
+            idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "REFHIS",
+                siIdxId = 2,
+                szName = "REFHIS_REFERRAL",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 2, },
+            });
+            // The index list is assigned before the table is built so that pIndex points at the
+            // same list as REFHIS_idx.
+            REFHIS_idx = idx;
+            // lRecSize = last column end 4573 + 2 = 4575. siNumCol 37 and siNumIdx 2 must match
+            // the list counts. siPrimaryIdx 0 is the list position of REFHIS_PRIMARY.
+            REFHIS_tab = new stHdrOO4Otbl
+            {
+                szTableName = "REFHIS",
+                siNumCol = 37,
+                lRecSize = 4575,
+                lBufSize = 4674,
+                pColumn = REFHIS_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 0,
+                pIndex = REFHIS_idx,
+            };
+        }
+    }
+}

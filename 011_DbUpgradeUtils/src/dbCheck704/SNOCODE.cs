@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck704
+{
+	/// <summary>
+	/// Expected layout of SNOCODE, keyed on a siType 96 code column.
+	/// </summary>
+	public class SNOCODE
+	{
+		public List<stHdrOO4Ocol> SNOCODE_col { get; set; }
+		public List<stHdrOO4Oindex> SNOCODE_idx { get; set; }
+		public stHdrOO4Otbl SNOCODE_tab { get; set; }
+
+		public stHdrOO4Otbl GetTableDefn() { return SNOCODE_tab; }
+
+		public SNOCODE()
+		{
+			// The siType 96 code column takes lPrec + 1 bytes (18 + 1 = 19). The siType 12 date
+			// takes 8 bytes although lPrec is 1.
+			SNOCODE_col = new List<stHdrOO4Ocol>() { new stHdrOO4Ocol() { siColId = 1, szName = "SNOCode", siType = 96, lPrec = 18, lBegPos = 0, lEndPos = 19, lMaxLen = 19 }, new stHdrOO4Ocol() { siColId = 2, szName = "Description", siType = 1, lPrec = 255, lBegPos = 21, lEndPos = 277, lMaxLen = 256 }, new stHdrOO4Ocol() { siColId = 3, szName = "EffectiveDate", siType = 12, lPrec = 1, lBegPos = 279, lEndPos = 287, lMaxLen = 8 }, new stHdrOO4Ocol() { siColId = 4, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = 289, lEndPos = 297, lMaxLen = 8 } };
+			List<stHdrOO4Oindex> Indexarray = new List<stHdrOO4Oindex>();
+			// 19 + 2 = 21.
+			Indexarray.Add(new stHdrOO4Oindex() { szTableName = "SNOCODE", siIdxId = 1, szName = "SNOCODE_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 21, siColIdxId = new short[] { 1 } });
+			SNOCODE_idx = Indexarray;
+			// 297 + 2 = 299.
+			SNOCODE_tab = new stHdrOO4Otbl() { szTableName = "SNOCODE", siNumCol = 4, lRecSize = 299, lBufSize = 314, pColumn = SNOCODE_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = SNOCODE_idx };
+		}
+	}
+}

@@ -1,0 +1,169 @@
+#pragma warning disable format
+
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+using System.Data.OleDb;
+
+namespace DbUpgradeUtils.dbCheck704
+{
+    /// <summary>
+    /// Expected layout of TXPLAN for this version. It mixes 8-byte siType 2 fields with siType 1
+    /// text fields whose widths come from lPrec.
+    /// </summary>
+    public class TXPLAN
+    {
+        public List<stHdrOO4Ocol> TXPLAN_col {get; set;}
+        public List<stHdrOO4Oindex> TXPLAN_idx {get; set;}
+        public stHdrOO4Otbl TXPLAN_tab {get; set;}
+
+        /// <summary>
+        /// Hands back the table definition assembled by the constructor.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return TXPLAN_tab;
+        }
+
+        public TXPLAN ()
+        {
+            // Offsets keep a 2-byte gap after every column, including the text ones. Description
+            // ends at 51, so ChiefConcern starts at 53.
+            TXPLAN_col = new List<stHdrOO4Ocol>
+                          {   new stHdrOO4Ocol
+                              {
+                                // For siType 1 columns, lMaxLen is lPrec + 1 and lEndPos is
+                                // lBegPos + lMaxLen. Description gives 30 + 1 = 31 and 20 + 31 =
+                                // 51. InactiveReason gives 4001 and 321 + 4001 = 4322.
+                                siColId = 1,
+                                   szName = "TxPlan",
+                                 siType = 2,
+                                  lPrec = 10,
+                                lBegPos = 0,
+                                lEndPos = 8,
+                                lMaxLen = 8
+                              }, 
+                              new stHdrOO4Ocol
+                              {
+                                siColId = 2,
+                                   szName = "Patient",
+                                 siType = 2,
+                                  lPrec = 10,
+                                lBegPos = 10,
+                                lEndPos = 18,
+                                lMaxLen = 8
+                              }, 
+                              new stHdrOO4Ocol
+                              {
+                                siColId = 3,
+                                   szName = "Description",
+                                 siType = 1,
+                                  lPrec = 30,
+                                lBegPos = 20,
+                                lEndPos = 51,
+                                lMaxLen = 31
+                              }, 
+                              new stHdrOO4Ocol
+                              {
+                                siColId = 4,
+                                   szName = "ChiefConcern",
+                                 siType = 1,
+                                  lPrec = 255,
+                                lBegPos = 53,
+                                lEndPos = 309,
+                                lMaxLen = 256
+                              }, 
+                              new stHdrOO4Ocol
+                              {
+                                siColId = 5,
+                                   szName = "Inactive",
+                                 siType = 2,
+                                  lPrec = 5,
+                                lBegPos = 311,
+                                lEndPos = 319,
+                                lMaxLen = 8
+                              }, 
+                              new stHdrOO4Ocol
+                              {
+                                siColId = 6,
+                                   szName = "InactiveReason",
+                                 siType = 1,
+                                  lPrec = 4000,
+                                lBegPos = 321,
+                                lEndPos = 4322,
+                                lMaxLen = 4001
+                              }, 
+                              new stHdrOO4Ocol
+                              {
+                                siColId = 7,
+                                   szName = "InactiveAppUser",
+                                 siType = 2,
+                                  lPrec = 10,
+                                lBegPos = 4324,
+                                lEndPos = 4332,
+                                lMaxLen = 8
+                              }, 
+                              new stHdrOO4Ocol
+                              {
+                                siColId = 8,
+                                   szName = "Deleted",
+                                 siType = 2,
+                                  lPrec = 5,
+                                lBegPos = 4334,
+                                lEndPos = 4342,
+                                lMaxLen = 8
+                              }, 
+                              new stHdrOO4Ocol
+                              {
+                                siColId = 9,
+                                   szName = "Audit",
+                                 siType = 2,
+                                  lPrec = 10,
+                                lBegPos = 4344,
+                                lEndPos = 4352,
+                                lMaxLen = 8
+                              }};
+            
+            // The primary key is listed second here. Reordering these entries requires updating
+            // siPrimaryIdx.
+            TXPLAN_idx = new List<stHdrOO4Oindex>
+                          {   new stHdrOO4Oindex
+                              {
+                                // siColIdxId {2} refers to the Patient column by its siColId.
+                                szTableName = "TXPLAN",
+                                    siIdxId = 1,
+                                     szName = "TXPLAN_PATIENT",
+                                  siPrimary = 0,
+                                   siUnique = 0,
+                                siFldsInKey = 1,
+                                    lKeyLen = 10,
+                                  siColIdxId = new short[] {2}
+                              }, 
+                              new stHdrOO4Oindex
+                              {
+                                szTableName = "TXPLAN",
+                                    siIdxId = 2,
+                                     szName = "TXPLAN_PRIMARY",
+                                  siPrimary = 1,
+                                   siUnique = 1,
+                                siFldsInKey = 1,
+                                    lKeyLen = 10,
+                                  siColIdxId = new short[] {1}
+                              }};
+            
+            // siPrimaryIdx 1 selects the second entry, TXPLAN_PRIMARY, by zero-based position.
+            // lRecSize is 4352 + 2 = 4354.
+            TXPLAN_tab   = new stHdrOO4Otbl
+                              {
+                                 szTableName = "TXPLAN",
+                                   siNumCol = 9,
+                                    lRecSize = 4354,
+                                   lBufSize = 4386,
+                                   pColumn  = TXPLAN_col,
+
+                                   siNumIdx = 2,
+                                siPrimaryIdx = 1,
+                                     pIndex  = TXPLAN_idx
+                              };
+        }
+    }
+}

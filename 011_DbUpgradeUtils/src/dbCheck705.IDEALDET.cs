@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+using static DbUpgradeUtils.dbCheckShared.dbCheckSharedClass;
+namespace DbUpgradeUtils
+{
+    namespace dbCheck705
+    {
+        /// <summary>
+        /// Expected layout of IDEALDET: two columns, both part of the primary key.
+        /// </summary>
+        public class IDEALDET
+        {
+            public List<stHdrOO4Ocol> IDEALDET_col { get; set; }
+            public List<stHdrOO4Oindex> IDEALDET_idx { get; set; }
+            public stHdrOO4Otbl IDEALDET_tab { get; set; }
+            public stHdrOO4Otbl GetTableDefn()
+            {
+                return IDEALDET_tab;
+            }
+            public IDEALDET()
+            {
+                // ApptCode has lPrec 15 and a 16-byte lMaxLen, one more than the precision, as in
+                // other siType 96 and 1 columns. It spans 10..26.
+                IDEALDET_col = new List<stHdrOO4Ocol>() {             //Columns for IDEALDET
+                    new stHdrOO4Ocol() { siColId= 1, szName= "IdealSchId", siType= 2, lPrec= 10, lBegPos= 0, lEndPos= 8, lMaxLen = 8 },
+                        new stHdrOO4Ocol() { siColId= 2, szName= "ApptCode", siType= 96, lPrec= 15, lBegPos= 10, lEndPos= 26, lMaxLen = 16 }
+                    };
+                // lKeyLen is (8 + 2) + (16 + 2) = 28. This equals lRecSize because every column is
+                // in the key.
+                IDEALDET_idx = new List<stHdrOO4Oindex>() {           //Indexes for IDEALDET
+                    new stHdrOO4Oindex() { szTableName= "IDEALDET", siIdxId= 1, szName= "IDEALDET_PRIMARY", siPrimary= 1, siUnique= 1, siFldsInKey= 2, lKeyLen= 28, siColIdxId= new short[] { 1, 2 }}
+                    };
+                // lRecSize is 26 + 2 = 28.
+                IDEALDET_tab = new stHdrOO4Otbl()
+                {
+                    szTableName = "IDEALDET",
+                    siNumCol = 2,
+                    lRecSize = 28,
+                    lBufSize = 30,
+                    pColumn = IDEALDET_col,
+                    siNumIdx = 1,
+                    siPrimaryIdx = 0,
+                    pIndex = IDEALDET_idx
+                };
+            }
+        }
+    }
+}

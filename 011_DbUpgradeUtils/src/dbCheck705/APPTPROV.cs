@@ -1,0 +1,50 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck705
+{
+    /// <summary>
+    /// Expected layout of the APPTPROV link table between appointments and providers.
+    /// </summary>
+    public class APPTPROV
+    {
+        public List<stHdrOO4Ocol> APPTPROV_col { get; set; }
+        public List<stHdrOO4Oindex> APPTPROV_idx { get; set; }
+        public stHdrOO4Otbl APPTPROV_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn() { return APPTPROV_tab; }
+
+        public APPTPROV()
+        {
+            // Provider is siType 96 with lPrec 10, giving 11 bytes at positions 10 to 21.
+            APPTPROV_col = new List<stHdrOO4Ocol> {
+                new stHdrOO4Ocol() { siColId = 1, szName = "Appointment", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 2, szName = "Provider", siType = 96, lPrec = 10, lBegPos = 10, lEndPos = 21, lMaxLen = 11 },
+            };
+
+            List<stHdrOO4Oindex> indices = new List<stHdrOO4Oindex>();
+            // The unique key covers Appointment and Provider together: (8 + 2) + (11 + 2) = 23.
+            // One appointment can therefore list several providers, but not the same provider
+            // twice.
+            indices.Add(new stHdrOO4Oindex() { szTableName = "APPTPROV", siIdxId = 1, szName = "APPTPROV_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 23, siColIdxId = new short[] { 1, 2 } });
+            // The secondary Provider index is non-unique. Its lKeyLen 13 is the 11-byte column
+            // plus two.
+            indices.Add(new stHdrOO4Oindex() { szTableName = "APPTPROV", siIdxId = 2, szName = "APPTPROV_PROVIDER", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 13, siColIdxId = new short[] { 2 } });
+
+            APPTPROV_idx = indices;
+
+            // lRecSize 23 is Provider's lEndPos (21) plus 2. The primary index is first in the
+            // list, so siPrimaryIdx is 0.
+            APPTPROV_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "APPTPROV",
+                siNumCol = 2,
+                lRecSize = 23,
+                lBufSize = 26,
+                pColumn = APPTPROV_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 0,
+                pIndex = APPTPROV_idx
+            };
+        }
+    }
+}

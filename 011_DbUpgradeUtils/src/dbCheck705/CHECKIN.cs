@@ -1,0 +1,98 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck705
+{
+
+    /// <summary>
+    /// Expected layout of the CHECKIN table: 14 columns, all of them siType 2 or 12 at 8 bytes
+    /// each, so each column starts 10 bytes after the previous one.
+    /// </summary>
+    public class CHECKIN
+    {
+        public List<stHdrOO4Ocol> CHECKIN_col { get; set; }
+        public List<stHdrOO4Oindex> CHECKIN_idx { get; set; }
+        public stHdrOO4Otbl CHECKIN_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return CHECKIN_tab;
+        }
+        public CHECKIN()
+        {
+            // With a uniform 8-byte width and a 2-byte gap, column n begins at (n - 1) * 10. For
+            // example, SignInUser (n = 14) begins at 130. Adding a non-8-byte column breaks this
+            // pattern for every later offset.
+            this.CHECKIN_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "CheckIn", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 3, szName = "IsIn", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 4, szName = "DateIn", siType = 12, lPrec = 1, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 5, szName = "TimeIn", siType = 2, lPrec = 10, lBegPos = 40, lEndPos = 48, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 6, szName = "DateOut", siType = 12, lPrec = 1, lBegPos = 50, lEndPos = 58, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 7, szName = "TimeOut", siType = 2, lPrec = 10, lBegPos = 60, lEndPos = 68, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 8, szName = "User", siType = 2, lPrec = 10, lBegPos = 70, lEndPos = 78, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 9, szName = "Appointment", siType = 2, lPrec = 10, lBegPos = 80, lEndPos = 88, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 10, szName = "OrderId", siType = 2, lPrec = 10, lBegPos = 90, lEndPos = 98, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 11, szName = "UserIn", siType = 2, lPrec = 10, lBegPos = 100, lEndPos = 108, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 12, szName = "SignInDate", siType = 12, lPrec = 1, lBegPos = 110, lEndPos = 118, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 13, szName = "SignInTime", siType = 2, lPrec = 10, lBegPos = 120, lEndPos = 128, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 14, szName = "SignInUser", siType = 2, lPrec = 10, lBegPos = 130, lEndPos = 138, lMaxLen = 8 }
+            };
+            List<stHdrOO4Oindex> newCollectionList = new List<stHdrOO4Oindex>();
+            // The indexes are sorted by name: DATEKEY, PATIENT, PRIMARY. This one keys on column 4
+            // (DateIn), not on DateOut or SignInDate. The key length is 8 + 2 = 10.
+            newCollectionList.Add(new stHdrOO4Oindex
+            {
+                szTableName = "CHECKIN",
+                siIdxId = 1,
+                szName = "CHECKIN_DATEKEY",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 4 },
+            });
+            // Keys on column 2 (Patient). This index is non-unique, so one patient can have many
+            // check-in rows.
+            newCollectionList.Add(new stHdrOO4Oindex
+            {
+                szTableName = "CHECKIN",
+                siIdxId = 2,
+                szName = "CHECKIN_PATIENT",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 2 },
+            });
+            // The primary index on CheckIn is third in name order, hence siPrimaryIdx = 2 below.
+            newCollectionList.Add(new stHdrOO4Oindex
+            {
+                szTableName = "CHECKIN",
+                siIdxId = 3,
+                szName = "CHECKIN_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 1 },
+            });
+
+            this.CHECKIN_idx = newCollectionList;
+            // lRecSize is the last lEndPos + 2 (138 + 2 = 140). siNumCol 14 and siNumIdx 3 must
+            // match the lists.
+            this.CHECKIN_tab = new stHdrOO4Otbl
+            {
+                szTableName = "CHECKIN",
+                siNumCol = 14,
+                lRecSize = 140,
+                lBufSize = 218,
+                pColumn = CHECKIN_col,
+                siNumIdx = 3,
+                siPrimaryIdx = 2,
+                pIndex = CHECKIN_idx
+            };
+        }
+    }
+}

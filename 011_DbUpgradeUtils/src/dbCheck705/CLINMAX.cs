@@ -1,0 +1,234 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+using DbUpgradeUtils.dbCheck705;
+
+namespace DbUpgradeUtils.dbCheck705
+{
+    /// <summary>
+    /// Expected layout of the CLINMAX table, which has 15 columns and two indexes.
+    /// </summary>
+    public class CLINMAX 
+    {
+        
+        
+       public  List<stHdrOO4Ocol> CLINMAX_col{get;set;}
+        
+        public List<stHdrOO4Oindex> CLINMAX_idx{get;set;}
+        
+        public stHdrOO4Otbl CLINMAX_tab{get;set;}
+        
+        //----------------------------
+        public stHdrOO4Otbl GetTableDefn()
+        {
+        		return CLINMAX_tab;
+        }
+        //-------------------------------
+        public CLINMAX ()
+        {
+        		// Offsets step by lMaxLen + 2 throughout. For example, DateFrom starts at 40 = 38
+        		// + 2 and ends at 48. The date columns use siType 12 with lPrec 1.
+        		CLINMAX_col = new List<stHdrOO4Ocol>()
+        	{
+
+		new stHdrOO4Ocol(){	
+            siColId= 1,
+            szName = "ClinMax",
+			siType = 2,
+			lPrec= 10,
+			lBegPos= 0,
+			lEndPos = 8,
+			lMaxLen= 8,
+			}, 
+
+		new stHdrOO4Ocol(){	
+            siColId= 2,
+            szName = "Clinic",
+			siType = 2,
+			lPrec= 10,
+			lBegPos= 10,
+			lEndPos = 18,
+			lMaxLen= 8,
+			}, 
+
+		new stHdrOO4Ocol(){	
+            siColId= 3,
+            szName = "ClinicTime",
+			siType = 2,
+			lPrec= 10,
+			lBegPos= 20,
+			lEndPos = 28,
+			lMaxLen= 8,
+			}, 
+
+		new stHdrOO4Ocol(){	
+            siColId= 4,
+            szName = "ProcTbl",
+			siType = 2,
+			lPrec= 10,
+			lBegPos= 30,
+			lEndPos = 38,
+			lMaxLen= 8,
+			}, 
+
+		new stHdrOO4Ocol(){	
+            siColId= 5,
+            szName = "DateFrom",
+			siType = 12,
+			lPrec= 1,
+			lBegPos= 40,
+			lEndPos = 48,
+			lMaxLen= 8,
+			}, 
+
+		new stHdrOO4Ocol(){	
+            siColId= 6,
+            szName = "DateTo",
+			siType = 12,
+			lPrec= 1,
+			lBegPos= 50,
+			lEndPos = 58,
+			lMaxLen= 8,
+			}, 
+
+		new stHdrOO4Ocol(){	
+            siColId= 7,
+            szName = "Limit",
+			siType = 2,
+			lPrec= 5,
+			lBegPos= 60,
+			lEndPos = 68,
+			lMaxLen= 8,
+			}, 
+
+		new stHdrOO4Ocol(){	
+            siColId= 8,
+            szName = "LimitType",
+			siType = 2,
+			lPrec= 5,
+			lBegPos= 70,
+			lEndPos = 78,
+			lMaxLen= 8,
+			}, 
+
+		new stHdrOO4Ocol(){	
+            siColId= 9,
+            szName = "Monday",
+			siType = 2,
+			lPrec= 5,
+			lBegPos= 80,
+			lEndPos = 88,
+			lMaxLen= 8,
+			}, 
+
+		new stHdrOO4Ocol(){	
+            siColId= 10,
+            szName = "Tuesday",
+			siType = 2,
+			lPrec= 5,
+			lBegPos= 90,
+			lEndPos = 98,
+			lMaxLen= 8,
+			}, 
+
+		new stHdrOO4Ocol(){	
+            siColId= 11,
+            szName = "Wednesday",
+			siType = 2,
+			lPrec= 5,
+			lBegPos= 100,
+			lEndPos = 108,
+			lMaxLen= 8,
+			}, 
+
+		new stHdrOO4Ocol(){	
+            siColId= 12,
+            szName = "Thursday",
+			siType = 2,
+			lPrec= 5,
+			lBegPos= 110,
+			lEndPos = 118,
+			lMaxLen= 8,
+			}, 
+
+		new stHdrOO4Ocol(){	
+            siColId= 13,
+            szName = "Friday",
+			siType = 2,
+			lPrec= 5,
+			lBegPos= 120,
+			lEndPos = 128,
+			lMaxLen= 8,
+			}, 
+
+		new stHdrOO4Ocol(){	
+            siColId= 14,
+            szName = "Saturday",
+			siType = 2,
+			lPrec= 5,
+			lBegPos= 130,
+			lEndPos = 138,
+			lMaxLen= 8,
+			}, 
+
+		new stHdrOO4Ocol(){	
+            siColId= 15,
+            szName = "Sunday",
+			siType = 2,
+			lPrec= 5,
+			lBegPos= 140,
+			lEndPos = 148,
+			lMaxLen= 8,
+			}, 
+	};
+			
+// CLINMAX_CLINIC is a four-part key on Clinic, ClinicTime, DateFrom and DateTo, in that order.
+// Each part is 8 + 2 bytes, so lKeyLen is 4 × 10 = 40, and siFldsInKey must equal the array
+// length. The primary index is listed second, so siPrimaryIdx is 1.
+CLINMAX_idx = new List<stHdrOO4Oindex>()
+            	{
+				
+		new stHdrOO4Oindex() 
+		{
+
+            szTableName = "CLINMAX",
+            siIdxId= 1,
+            szName = "CLINMAX_CLINIC",
+			siPrimary = 0,
+			siUnique = 0,
+			siFldsInKey= 4,
+			lKeyLen = 40,
+			siColIdxId=  new short[]{2,3,5,6}  
+		} ,
+				
+		new stHdrOO4Oindex() 
+		{
+
+            szTableName = "CLINMAX",
+            siIdxId= 2,
+            szName = "CLINMAX_PRIMARY",
+			siPrimary = 1,
+			siUnique = 1,
+			siFldsInKey= 1,
+			lKeyLen = 10,
+			siColIdxId=  new short[]{1}  
+		} 
+		}
+		;
+
+	// lRecSize is Sunday's lEndPos plus 2 (148 + 2 = 150). siNumCol must equal the 15 entries in
+	// CLINMAX_col.
+	CLINMAX_tab = new stHdrOO4Otbl()
+		{
+		
+			szTableName = "CLINMAX",
+			siNumCol = 15,
+			lRecSize = 150,
+			lBufSize = 234,
+			pColumn = CLINMAX_col,
+			siNumIdx = 2,
+			siPrimaryIdx = 1,
+			pIndex = this.CLINMAX_idx 
+		 };
+		 }
+    }
+}

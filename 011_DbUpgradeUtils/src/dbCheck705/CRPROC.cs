@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck705
+{
+    /// <summary>
+    /// Expected layout of the CRPROC table: two columns, both forming the primary key.
+    /// </summary>
+    public class CRPROC
+    {
+        public List<stHdrOO4Ocol> CRPROC_col { get; set; }
+
+        public List<stHdrOO4Oindex> CRPROC_idx { get; set; }
+
+        public stHdrOO4Otbl CRPROC_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return this.CRPROC_tab;
+        }
+
+        public CRPROC()
+        {
+            this.CRPROC_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol()
+                {
+                    // Procedure is type 96 with precision 7, so it takes 8 bytes (10 to 18).
+                    siColId = (short) 1,
+                    szName = "ConsReq",
+                    siType = (short) 2,
+                    lPrec = 10L,
+                    lBegPos = 0L,
+                    lEndPos = 8L,
+                    lMaxLen = 8L
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = (short) 2,
+                    szName = "Procedure",
+                    siType = (short) 96,
+                    lPrec = 7L,
+                    lBegPos = 10L,
+                    lEndPos = 18L,
+                    lMaxLen = 8L
+                }
+            };
+            // One unique primary index covering both columns.
+            List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> stHdrOo4OindexList1 = stHdrOo4OindexList;
+            stHdrOO4Oindex hdrOo4Oindex = new stHdrOO4Oindex();
+            hdrOo4Oindex.szTableName = "CRPROC";
+            hdrOo4Oindex.siIdxId = (short) 1;
+            hdrOo4Oindex.szName = "CRPROC_PRIMARY";
+            hdrOo4Oindex.siPrimary = (short) 1;
+            hdrOo4Oindex.siUnique = (short) 1;
+            hdrOo4Oindex.siFldsInKey = (short) 2;
+            // Key length 20 equals the record size, since every column is in the key: 10 for
+            // ConsReq plus 10 for Procedure.
+            hdrOo4Oindex.lKeyLen = 20L;
+            hdrOo4Oindex.siColIdxId = new short[2] { (short) 1, (short) 2 };
+            stHdrOO4Oindex stHdrOo4Oindex = hdrOo4Oindex;
+            stHdrOo4OindexList1.Add(stHdrOo4Oindex);
+            this.CRPROC_idx = stHdrOo4OindexList;
+            // Record size 20 is Procedure's end (18) plus 2.
+            this.CRPROC_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "CRPROC",
+                siNumCol = (short) 2,
+                lRecSize = 20L,
+                lBufSize = 22L,
+                pColumn = this.CRPROC_col,
+                siNumIdx = (short) 1,
+                siPrimaryIdx = (short) 0,
+                pIndex = this.CRPROC_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,88 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck705
+{
+    /// <summary>
+    /// Expected layout of the CTBLACC table: three 8-byte type 2 columns, keyed on the first two.
+    /// </summary>
+    public class CTBLACC
+    {
+        public List<stHdrOO4Ocol> CTBLACC_col { get; set; }
+
+        public List<stHdrOO4Oindex> CTBLACC_idx { get; set; }
+
+        public stHdrOO4Otbl CTBLACC_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return this.CTBLACC_tab;
+        }
+
+        public CTBLACC()
+        {
+            this.CTBLACC_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol()
+                {
+                    // All columns are type 2, so positions step by 10: 0, 10, 20.
+                    siColId = (short) 1,
+                    szName = "CTblFile",
+                    siType = (short) 2,
+                    lPrec = 10L,
+                    lBegPos = 0L,
+                    lEndPos = 8L,
+                    lMaxLen = 8L
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = (short) 2,
+                    szName = "SLevel",
+                    siType = (short) 2,
+                    lPrec = 10L,
+                    lBegPos = 10L,
+                    lEndPos = 18L,
+                    lMaxLen = 8L
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = (short) 3,
+                    szName = "Access",
+                    siType = (short) 2,
+                    lPrec = 5L,
+                    lBegPos = 20L,
+                    lEndPos = 28L,
+                    lMaxLen = 8L
+                }
+            };
+            // One unique primary index on CTblFile and SLevel.
+            List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> stHdrOo4OindexList1 = stHdrOo4OindexList;
+            stHdrOO4Oindex hdrOo4Oindex = new stHdrOO4Oindex();
+            hdrOo4Oindex.szTableName = "CTBLACC";
+            hdrOo4Oindex.siIdxId = (short) 1;
+            hdrOo4Oindex.szName = "CTBLACC_PRIMARY";
+            hdrOo4Oindex.siPrimary = (short) 1;
+            hdrOo4Oindex.siUnique = (short) 1;
+            hdrOo4Oindex.siFldsInKey = (short) 2;
+            // Key length 20 is two 10-byte slots, i.e. the start offset of Access.
+            hdrOo4Oindex.lKeyLen = 20L;
+            hdrOo4Oindex.siColIdxId = new short[2] { (short) 1, (short) 2 };
+            stHdrOO4Oindex stHdrOo4Oindex = hdrOo4Oindex;
+            stHdrOo4OindexList1.Add(stHdrOo4Oindex);
+            this.CTBLACC_idx = stHdrOo4OindexList;
+            // Record size 30 is Access's end (28) plus 2.
+            this.CTBLACC_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "CTBLACC",
+                siNumCol = (short) 3,
+                lRecSize = 30L,
+                lBufSize = 42L,
+                pColumn = this.CTBLACC_col,
+                siNumIdx = (short) 1,
+                siPrimaryIdx = (short) 0,
+                pIndex = this.CTBLACC_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,110 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck705
+{
+    /// <summary>
+    /// Expected layout of the CUSTCODE table: five columns keyed uniquely on Type and Code.
+    /// </summary>
+    public class CUSTCODE
+    {
+        public List<stHdrOO4Ocol> CUSTCODE_col { get; set; }
+
+        public List<stHdrOO4Oindex> CUSTCODE_idx { get; set; }
+
+        public stHdrOO4Otbl CUSTCODE_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return this.CUSTCODE_tab;
+        }
+
+        public CUSTCODE()
+        {
+            this.CUSTCODE_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol()
+                {
+                    // Code is type 96 with precision 6, so it takes 7 bytes (10 to 17);
+                    // Description takes 31.
+                    siColId = (short) 1,
+                    szName = "Type",
+                    siType = (short) 2,
+                    lPrec = 5L,
+                    lBegPos = 0L,
+                    lEndPos = 8L,
+                    lMaxLen = 8L
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = (short) 2,
+                    szName = "Code",
+                    siType = (short) 96,
+                    lPrec = 6L,
+                    lBegPos = 10L,
+                    lEndPos = 17L,
+                    lMaxLen = 7L
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = (short) 3,
+                    szName = "Description",
+                    siType = (short) 96,
+                    lPrec = 30L,
+                    lBegPos = 19L,
+                    lEndPos = 50L,
+                    lMaxLen = 31L
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = (short) 4,
+                    szName = "Default",
+                    siType = (short) 2,
+                    lPrec = 5L,
+                    lBegPos = 52L,
+                    lEndPos = 60L,
+                    lMaxLen = 8L
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = (short) 5,
+                    szName = "Inactive",
+                    siType = (short) 2,
+                    lPrec = 5L,
+                    lBegPos = 62L,
+                    lEndPos = 70L,
+                    lMaxLen = 8L
+                }
+            };
+            // One unique primary index on Type then Code.
+            List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> stHdrOo4OindexList1 = stHdrOo4OindexList;
+            stHdrOO4Oindex hdrOo4Oindex = new stHdrOO4Oindex();
+            hdrOo4Oindex.szTableName = "CUSTCODE";
+            hdrOo4Oindex.siIdxId = (short) 1;
+            hdrOo4Oindex.szName = "CUSTCODE_PRIMARY";
+            hdrOo4Oindex.siPrimary = (short) 1;
+            hdrOo4Oindex.siUnique = (short) 1;
+            hdrOo4Oindex.siFldsInKey = (short) 2;
+            // Key length 19 is Description's start offset: Type's 10-byte slot plus Code's 7 bytes
+            // and 2-byte gap.
+            hdrOo4Oindex.lKeyLen = 19L;
+            hdrOo4Oindex.siColIdxId = new short[2] { (short) 1, (short) 2 };
+            stHdrOO4Oindex stHdrOo4Oindex = hdrOo4Oindex;
+            stHdrOo4OindexList1.Add(stHdrOo4Oindex);
+            this.CUSTCODE_idx = stHdrOo4OindexList;
+            // Record size 72 is Inactive's end (70) plus 2.
+            this.CUSTCODE_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "CUSTCODE",
+                siNumCol = (short) 5,
+                lRecSize = 72L,
+                lBufSize = 90L,
+                pColumn = this.CUSTCODE_col,
+                siNumIdx = (short) 1,
+                siPrimaryIdx = (short) 0,
+                pIndex = this.CUSTCODE_idx
+            };
+        }
+    }
+}

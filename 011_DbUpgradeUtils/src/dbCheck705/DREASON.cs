@@ -1,0 +1,62 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck705
+{
+    /// <summary>
+    /// Expected layout of the DREASON table: five columns and a single-column primary key.
+    /// </summary>
+    public class DREASON
+    {
+        public List<stHdrOO4Ocol> DREASON_col { get; set; }
+        public List<stHdrOO4Oindex> DREASON_idx { get; set; }
+        public stHdrOO4Otbl DREASON_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return (DREASON_tab);
+        }
+
+        public DREASON()
+        {
+            // Each lBegPos is the previous lEndPos + 2. Description starts at 7 + 2 = 9 and spans
+            // 31 bytes, to 40.
+            DREASON_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol{siColId=1, szName="DReason", siType=96, lPrec=6, lBegPos=0, lEndPos=7, lMaxLen=7},
+                new stHdrOO4Ocol{siColId=2, szName="Description", siType=96, lPrec=30, lBegPos=9, lEndPos=40, lMaxLen=31},
+                new stHdrOO4Ocol{siColId=3, szName="IsChargeable", siType=2, lPrec=5, lBegPos=42, lEndPos=50, lMaxLen=8},
+                new stHdrOO4Ocol{siColId=4, szName="DICharge", siType=96, lPrec=6, lBegPos=52, lEndPos=59, lMaxLen=7},
+                new stHdrOO4Ocol{siColId=5, szName="RefundCode", siType=96, lPrec=6, lBegPos=61, lEndPos=68, lMaxLen=7},
+            };
+
+            DREASON_idx = new List<stHdrOO4Oindex>();
+            // Key length is DReason's lMaxLen plus 2: 7 + 2 = 9.
+            DREASON_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "DREASON",
+                siIdxId = 1,
+                szName = "DREASON_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 9,
+                siColIdxId = new short[] { 1 }
+            });
+
+            // lRecSize is 68 + 2 = 70, the end of RefundCode plus the two-byte gap.
+            DREASON_tab = new stHdrOO4Otbl
+            {
+                szTableName = "DREASON",
+                siNumCol = 5,
+                lRecSize = 70,
+                lBufSize = 82,
+                pColumn = DREASON_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = DREASON_idx
+            };
+        }
+    }
+
+}

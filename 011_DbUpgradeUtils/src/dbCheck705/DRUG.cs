@@ -1,0 +1,104 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck705
+{
+    /// <summary>
+    /// Expected layout of the DRUG table: eighteen columns and three indexes. Here the primary
+    /// index is not the first in the list.
+    /// </summary>
+    public class DRUG
+    {
+        public List<stHdrOO4Ocol> DRUG_col { get; set; }
+        public List<stHdrOO4Oindex> DRUG_idx { get; set; }
+        public stHdrOO4Otbl DRUG_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return (DRUG_tab);
+        }
+
+        public DRUG()
+        {
+            // Offsets chain with a two-byte gap, and lMaxLen is lEndPos minus lBegPos. For
+            // example, FilePath runs from 146 to 402, 256 bytes. SideEffects, at 4001 bytes,
+            // pushes Formulary out to 4973.
+            DRUG_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol{siColId=1, szName="Drug", siType=96, lPrec=10, lBegPos=0, lEndPos=11, lMaxLen=11},
+                new stHdrOO4Ocol{siColId=2, szName="Description", siType=1, lPrec=100, lBegPos=13, lEndPos=114, lMaxLen=101},
+                new stHdrOO4Ocol{siColId=3, szName="Inactive", siType=2, lPrec=5, lBegPos=116, lEndPos=124, lMaxLen=8},
+                new stHdrOO4Ocol{siColId=4, szName="DoseRequired", siType=2, lPrec=5, lBegPos=126, lEndPos=134, lMaxLen=8},
+                new stHdrOO4Ocol{siColId=5, szName="BlockPrint", siType=2, lPrec=5, lBegPos=136, lEndPos=144, lMaxLen=8},
+                new stHdrOO4Ocol{siColId=6, szName="FilePath", siType=1, lPrec=255, lBegPos=146, lEndPos=402, lMaxLen=256},
+                new stHdrOO4Ocol{siColId=7, szName="PRINTCONTENT", siType=113, lPrec=1, lBegPos=404, lEndPos=888, lMaxLen=484},
+                new stHdrOO4Ocol{siColId=8, szName="NumericQty", siType=2, lPrec=5, lBegPos=890, lEndPos=898, lMaxLen=8},
+                new stHdrOO4Ocol{siColId=9, szName="MinQty", siType=2, lPrec=5, lBegPos=900, lEndPos=908, lMaxLen=8},
+                new stHdrOO4Ocol{siColId=10, szName="MaxQty", siType=2, lPrec=5, lBegPos=910, lEndPos=918, lMaxLen=8},
+                new stHdrOO4Ocol{siColId=11, szName="MinRefill", siType=2, lPrec=5, lBegPos=920, lEndPos=928, lMaxLen=8},
+                new stHdrOO4Ocol{siColId=12, szName="MaxRefill", siType=2, lPrec=5, lBegPos=930, lEndPos=938, lMaxLen=8},
+                new stHdrOO4Ocol{siColId=13, szName="ControlledSubstance", siType=2, lPrec=5, lBegPos=940, lEndPos=948, lMaxLen=8},
+                new stHdrOO4Ocol{siColId=14, szName="CSSchedule", siType=2, lPrec=5, lBegPos=950, lEndPos=958, lMaxLen=8},
+                new stHdrOO4Ocol{siColId=15, szName="Narcotic", siType=2, lPrec=5, lBegPos=960, lEndPos=968, lMaxLen=8},
+                new stHdrOO4Ocol{siColId=16, szName="SideEffects", siType=1, lPrec=4000, lBegPos=970, lEndPos=4971, lMaxLen=4001},
+                new stHdrOO4Ocol{siColId=17, szName="Formulary", siType=2, lPrec=5, lBegPos=4973, lEndPos=4981, lMaxLen=8},
+                new stHdrOO4Ocol{siColId=18, szName="AllowRefills", siType=2, lPrec=5, lBegPos=4983, lEndPos=4991, lMaxLen=8},
+            };
+
+            DRUG_idx = new List<stHdrOO4Oindex>();
+            // The description index comes first, so list order and siIdxId do not put the primary
+            // key at position 0. Its lKeyLen is 101 + 2 = 103.
+            DRUG_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "DRUG",
+                siIdxId = 1,
+                szName = "DRUG_DESCRIPTION",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 103,
+                siColIdxId = new short[] { 2 }
+            });
+            // lKeyLen 13 is Drug's lMaxLen 11 plus 2.
+            DRUG_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "DRUG",
+                siIdxId = 2,
+                szName = "DRUG_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 13,
+                siColIdxId = new short[] { 1 }
+            });
+            // This index has no key columns: its count, length and column array are all empty.
+            DRUG_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "DRUG",
+                siIdxId = 3,
+                szName = "SYS_IL0000035193C00007$$",
+                siPrimary = 0,
+                siUnique = 1,
+                siFldsInKey = 0,
+                lKeyLen = 0,
+                siColIdxId = new short[] { }
+            });
+
+            // siPrimaryIdx 1 is the zero-based position of DRUG_PRIMARY in DRUG_idx, not its
+            // siIdxId of 2. Reordering the index list requires updating this value. lRecSize is
+            // 4991 + 2 = 4993.
+            DRUG_tab = new stHdrOO4Otbl
+            {
+                szTableName = "DRUG",
+                siNumCol = 18,
+                lRecSize = 4993,
+                lBufSize = 5066,
+                pColumn = DRUG_col,
+                siNumIdx = 3,
+                siPrimaryIdx = 1,
+                pIndex = DRUG_idx
+            };
+        }
+    }
+
+}

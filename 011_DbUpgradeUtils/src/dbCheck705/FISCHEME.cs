@@ -1,0 +1,95 @@
+namespace DbUpgradeUtils.dbCheck705 
+{
+    using System.Collections.Generic;
+    using dbCheckShared;
+
+    /// <summary>
+    /// Expected layout of the FISCHEME table.
+    /// </summary>
+    public class FISCHEME
+    {
+        public List<stHdrOO4Ocol> FISCHEME_col { get; set; }
+        public List<stHdrOO4Oindex> FISCHEME_idx { get; set; }
+        public stHdrOO4Otbl FISCHEME_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return FISCHEME_tab;
+        }
+        
+        public FISCHEME()
+        {
+            FISCHEME_col = new List<stHdrOO4Ocol>()
+            {
+            new stHdrOO4Ocol
+            {
+                // Min, Max and Increment have lPrec = 0 but still take lMaxLen 8, so lPrec does
+                // not determine their width.
+                siColId = 1,
+                szName = "FIScheme",
+                siType = 96,
+                lPrec = 6,
+                lBegPos = 0,
+                lEndPos = 7,
+                lMaxLen = 7,
+            },
+            new stHdrOO4Ocol
+            {
+                siColId = 2,
+                szName = "Min",
+                siType = 2,
+                lPrec = 0,
+                lBegPos = 9,
+                lEndPos = 17,
+                lMaxLen = 8,
+            },
+            new stHdrOO4Ocol
+            {
+                siColId = 3,
+                szName = "Max",
+                siType = 2,
+                lPrec = 0,
+                lBegPos = 19,
+                lEndPos = 27,
+                lMaxLen = 8,
+            },
+            new stHdrOO4Ocol
+            {
+                siColId = 4,
+                szName = "Increment",
+                siType = 2,
+                lPrec = 0,
+                lBegPos = 29,
+                lEndPos = 37,
+                lMaxLen = 8,
+            }
+            };
+            // The primary key is the FIScheme code only. lKeyLen 9 matches the other single-column
+            // keys on columns whose lMaxLen is 7.
+            FISCHEME_idx = new List<stHdrOO4Oindex>{new stHdrOO4Oindex
+            {
+                szTableName = "FISCHEME",
+                siIdxId = 1,
+                szName = "FISCHEME_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 9,
+                siColIdxId = new short[] {1},
+            }
+            };
+            // lRecSize is the last lEndPos plus 2, so 37 + 2 = 39. siNumCol and siNumIdx must
+            // equal the lengths of pColumn and pIndex.
+            FISCHEME_tab = new stHdrOO4Otbl
+            {
+                szTableName = "FISCHEME",
+                siNumCol = 4,
+                lRecSize = 39,
+                lBufSize = 58,
+                pColumn = FISCHEME_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = FISCHEME_idx
+            };
+        }
+    }
+}

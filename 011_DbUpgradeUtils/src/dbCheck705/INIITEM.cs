@@ -1,0 +1,51 @@
+namespace DbUpgradeUtils.dbCheck705
+{
+    using DbUpgradeUtils.dbCheckShared;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Expected layout of the INIITEM table, which holds one setting value for each pair of Iniset
+    /// and Inidef.
+    /// </summary>
+    public class INIITEM
+    {
+        public List<stHdrOO4Ocol> INIITEM_col { get; set; }
+        public List<stHdrOO4Oindex> INIITEM_idx { get; set; }
+        public stHdrOO4Otbl INIITEM_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return INIITEM_tab;
+        }
+
+        public INIITEM()
+        {
+            // ValueStr has 4000 characters, so it takes 4001 bytes, from 30 to 4031, which makes
+            // lRecSize 4033.
+            this.INIITEM_col = new List<stHdrOO4Ocol> {
+                new stHdrOO4Ocol{ siColId = (short)1, szName = "Iniset", siType = (short)2, lPrec = (long)10L, lBegPos = 0L, lEndPos = (long)8L, lMaxLen = (long)8L },
+                new stHdrOO4Ocol{ siColId = (short)2, szName = "Inidef", siType = (short)2, lPrec = (long)10L, lBegPos = (long)10L, lEndPos = (long)0x12L, lMaxLen = (long)8L },
+                new stHdrOO4Ocol{ siColId = (short)3, szName = "ValueNum", siType = (short)2, lPrec = (long)10L, lBegPos = (long)20L, lEndPos = (long)0x1cL, lMaxLen = (long)8L },
+                new stHdrOO4Ocol{ siColId = (short)4, szName = "ValueStr", siType = (short)1, lPrec = (long)0xfa0L, lBegPos = (long)30L, lEndPos = (long)4031L, lMaxLen = (long)0xfa1L }
+             };
+            List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
+            {
+                List<stHdrOO4Oindex> list1 = list;
+                stHdrOO4Oindex oindex = new stHdrOO4Oindex();
+                oindex.szTableName = "INIITEM";
+                oindex.siIdxId = 1;
+                oindex.szName = "INIITEM_PRIMARY";
+                oindex.siPrimary = 1;
+                oindex.siUnique = 1;
+                oindex.siFldsInKey = 2;
+                oindex.lKeyLen = 20L;
+                // The key order is Iniset first, then Inidef, given as siColId 1 and 2.
+                short[] numArray = new short[] { 1, 2 };
+                oindex.siColIdxId = numArray;
+                list1.Add(oindex);
+            }
+            this.INIITEM_idx = list;
+            this.INIITEM_tab = new stHdrOO4Otbl { szTableName = "INIITEM", siNumCol = (short)4, lRecSize = (long)4033L, lBufSize = (long)4046L, pColumn = this.INIITEM_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = this.INIITEM_idx };
+        }
+    }
+}

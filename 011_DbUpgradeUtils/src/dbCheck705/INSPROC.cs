@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck705
+{
+    /// <summary>
+    /// Table definition for INSPROC. Column offsets step by lMaxLen + 2, so Procedure (0–8) is
+    /// followed by Company at 10.
+    /// </summary>
+    public class INSPROC
+    {
+        public List<stHdrOO4Ocol> INSPROC_col { get; set; }
+        public List<stHdrOO4Oindex> INSPROC_idx { get; set; }
+        public stHdrOO4Otbl INSPROC_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return INSPROC_tab;
+        }
+
+        public INSPROC()
+        {
+            INSPROC_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol{siColId=1, szName="Procedure", siType=96, lPrec=7, lBegPos=0, lEndPos=8, lMaxLen=8 }, 
+                new stHdrOO4Ocol{siColId=2, szName="Company", siType=96, lPrec=6, lBegPos=10, lEndPos=17, lMaxLen=7 }, 
+                new stHdrOO4Ocol{siColId=3, szName="NeedAuth", siType=2, lPrec=5, lBegPos=19, lEndPos=27, lMaxLen=8 }, 
+                new stHdrOO4Ocol{siColId=4, szName="EDIExempt", siType=2, lPrec=5, lBegPos=29, lEndPos=37, lMaxLen=8 }, 
+                new stHdrOO4Ocol{siColId=5, szName="NoDeductible", siType=2, lPrec=5, lBegPos=39, lEndPos=47, lMaxLen=8 }, 
+                new stHdrOO4Ocol{siColId=6, szName="NoCopay", siType=2, lPrec=5, lBegPos=49, lEndPos=57, lMaxLen=8 }, 
+                new stHdrOO4Ocol{siColId=7, szName="OralCavity", siType=2, lPrec=5, lBegPos=59, lEndPos=67, lMaxLen=8 }, 
+                new stHdrOO4Ocol{siColId=8, szName="ICDRequired", siType=2, lPrec=5, lBegPos=69, lEndPos=77, lMaxLen=8 }, 
+                new stHdrOO4Ocol{siColId=9, szName="NeedAttach", siType=2, lPrec=5, lBegPos=79, lEndPos=87, lMaxLen=8 } 
+            };
+
+            INSPROC_idx = new List<stHdrOO4Oindex>();
+            { // index 1
+                INSPROC_idx.Add(
+                    new stHdrOO4Oindex
+                    {
+                        szTableName = "INSPROC"
+                        ,siIdxId = 1
+                        ,szName="INSPROC_PRIMARY"
+                        ,siPrimary=1
+                        ,siUnique=1
+                        ,siFldsInKey=2
+                        ,lKeyLen=19
+                        ,siColIdxId = new short[] { 1, 2 }
+                    }
+                );
+            }
+
+            // lRecSize is 87 + 2 = 89. siNumCol must equal the 9 column entries, or the comparison
+            // will not line up with pColumn.
+            INSPROC_tab = new stHdrOO4Otbl { szTableName="INSPROC", siNumCol=9, lRecSize=89, lBufSize=130, pColumn=INSPROC_col, siNumIdx=1, siPrimaryIdx=0, pIndex=INSPROC_idx };
+        }
+    }
+}

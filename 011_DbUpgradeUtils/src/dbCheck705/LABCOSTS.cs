@@ -1,0 +1,241 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck705
+{
+    /// <summary>
+    /// Expected layout of the LABCOSTS table, built once in the constructor and handed out through
+    /// GetTableDefn for comparison against an existing database.
+    /// </summary>
+    public class LABCOSTS
+    {
+        public List<stHdrOO4Ocol> LABCOSTS_col { get; set; }
+        public List<stHdrOO4Oindex> LABCOSTS_idx { get; set; }
+        public stHdrOO4Otbl LABCOSTS_tab { get; set; }
+        /// <summary>
+        /// Returns the table header built by the constructor; its pColumn and pIndex are the same
+        /// list objects held in LABCOSTS_col and LABCOSTS_idx, so editing those lists changes what
+        /// this returns.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+
+            return LABCOSTS_tab;
+        }
+        public LABCOSTS()
+        {
+            // Each column starts two bytes after the previous one ends, so lBegPos of a column is
+            // the prior lEndPos plus 2, and lEndPos is lBegPos plus lMaxLen. Example: Material
+            // begins at 50, is 21 long and ends at 71; Unit then begins at 73.
+            LABCOSTS_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol()
+                {
+                // For siType 96 and 1 columns lMaxLen is lPrec plus one (Material 20 gives 21,
+                // Invoice 12 gives 13); siType 2 and 12 columns keep lMaxLen at 8 whatever their
+                // lPrec.
+                siColId=1,
+                szName="LabCosts",
+                siType=2,
+                lPrec=10,
+                lBegPos=0,
+                lEndPos=8,
+                lMaxLen=8
+            },
+                new stHdrOO4Ocol()
+                {
+                siColId=2,
+                szName="LabOrder",
+                siType=2,
+                lPrec=10,
+                lBegPos=10,
+                lEndPos=18,
+                lMaxLen=8
+                },
+                new stHdrOO4Ocol()
+                {
+                siColId=3,
+                szName="Item",
+                siType=2,
+                lPrec=5,
+                lBegPos=20,
+                lEndPos=28,
+                lMaxLen=8
+            },
+                new stHdrOO4Ocol()
+                {
+                siColId=4,
+                szName="Date",
+                siType=12,
+                lPrec=1,
+                lBegPos=30,
+                lEndPos=38,
+                lMaxLen=8
+            },
+                new stHdrOO4Ocol()
+                {
+                siColId=5,
+                szName="User",
+                siType=2,
+                lPrec=10,
+                lBegPos=40,
+                lEndPos=48,
+                lMaxLen=8
+            },
+                new stHdrOO4Ocol()
+                {
+                siColId=6,
+                szName="Material",
+                siType=96,
+                lPrec=20,
+                lBegPos=50,
+                lEndPos=71,
+                lMaxLen=21
+            },
+                new stHdrOO4Ocol()
+                {
+                siColId=7,
+                szName="Unit",
+                siType=2,
+                lPrec=0,
+                lBegPos=73,
+                lEndPos=81,
+                lMaxLen=8
+            },
+                new stHdrOO4Ocol()
+                {
+                siColId=8,
+                szName="Cost",
+                siType=2,
+                lPrec=0,
+                lBegPos=83,
+                lEndPos=91,
+                lMaxLen=8
+            },
+                new stHdrOO4Ocol()
+                {
+                siColId=9,
+                szName="Technician",
+                siType=2,
+                lPrec=10,
+                lBegPos=93,
+                lEndPos=101,
+                lMaxLen=8
+            },
+                new stHdrOO4Ocol()
+                {
+                siColId=10,
+                szName="WeightDispensed",
+                siType=2,
+                lPrec=0,
+                lBegPos=103,
+                lEndPos=111,
+                lMaxLen=8
+            },
+                new stHdrOO4Ocol()
+                {
+                siColId=11,
+                szName="WeightReturned",
+                siType=2,
+                lPrec=0,
+                lBegPos=113,
+                lEndPos=121,
+                lMaxLen=8
+            },
+                new stHdrOO4Ocol()
+                {
+                siColId=12,
+                szName="WeightType",
+                siType=2,
+                lPrec=5,
+                lBegPos=123,
+                lEndPos=131,
+                lMaxLen=8
+            },
+                new stHdrOO4Ocol()
+                {
+                siColId=13,
+                szName="UnitDesc",
+                siType=96,
+                lPrec=10,
+                lBegPos=133,
+                lEndPos=144,
+                lMaxLen=11
+            },
+                new stHdrOO4Ocol()
+                {
+                siColId=14,
+                szName="MatCostPerUnit",
+                siType=2,
+                lPrec=0,
+                lBegPos=146,
+                lEndPos=154,
+                lMaxLen=8
+            },
+                new stHdrOO4Ocol()
+                {
+                siColId=15,
+                szName="Invoice",
+                siType=1,
+                lPrec=12,
+                lBegPos=156,
+                lEndPos=169,
+                lMaxLen=13
+            },
+                new stHdrOO4Ocol()
+                {
+                siColId=16,
+                szName="LCStatus",
+                siType=96,
+                lPrec=6,
+                lBegPos=171,
+                lEndPos=178,
+                lMaxLen=7
+            }
+            };
+            // siColIdxId holds siColId values, not list positions; the first index keys on
+            // LabOrder (2) and Item (3), and its lKeyLen of 20 is 10 per key column.
+            LABCOSTS_idx = new List<stHdrOO4Oindex>()
+            {
+                new stHdrOO4Oindex()
+                {
+                // Every index repeats szTableName, which has to match the table header name for
+                // the entries to line up.
+                szTableName="LABCOSTS",
+                siIdxId=1,
+                szName="LABCOSTS_LABORDER",
+                siPrimary=0,
+                siUnique=0,
+                siFldsInKey=2,
+                lKeyLen=20,
+                siColIdxId=new short []{ 2,3 }
+            },
+                new stHdrOO4Oindex()
+                {
+                    szTableName="LABCOSTS",
+                    siIdxId=2,
+                    szName="LABCOSTS_PRIMARY",
+                    siPrimary=1,
+                    siUnique=1,
+                    siFldsInKey=1,
+                    lKeyLen=10,
+                    siColIdxId=new short []{1}
+                }
+            };
+            // siNumCol and siNumIdx must match the list counts (16 columns, 2 indexes). lRecSize
+            // 180 is the last lEndPos, 178, plus 2; siPrimaryIdx 1 matches the siIdxId of
+            // LABCOSTS_PRIMARY.
+            LABCOSTS_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "LABCOSTS",
+                siNumCol = 16,
+                lRecSize = 180,
+                lBufSize = 254,
+                pColumn = LABCOSTS_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = LABCOSTS_idx
+            };
+        }
+    }
+}

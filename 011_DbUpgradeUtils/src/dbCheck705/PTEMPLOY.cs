@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck705
+{
+    /// <summary>
+    /// Stored layout of the PTEMPLOY table. It is built in the constructor for the upgrade
+    /// comparison.
+    /// </summary>
+    public class PTEMPLOY
+    {
+        public List<stHdrOO4Ocol> PTEMPLOY_col { get; set; }
+        public List<stHdrOO4Oindex> PTEMPLOY_idx { get; set; }
+        public stHdrOO4Otbl PTEMPLOY_tab { get; set; }
+
+        /// <summary>
+        /// Returns the table built by the constructor. Its column and index lists are the same
+        /// objects exposed by the properties.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTEMPLOY_tab;
+        }
+
+
+        public PTEMPLOY()
+        {
+            // Each column starts two past the previous column's end, and its end minus its start
+            // equals lMaxLen. For example, Occupation runs from 57 to 88 with length 31. siColId
+            // stays one-based and in list order, because the indexes below refer to it.
+            PTEMPLOY_col =  new List<stHdrOO4Ocol>{new stHdrOO4Ocol(){siColId=1,szName="Patient",siType=2,lPrec=10, lBegPos=0, lEndPos=8, lMaxLen= 8} ,
+                    new stHdrOO4Ocol(){siColId=2,szName="Employer",siType=2,lPrec=10, lBegPos=10, lEndPos=18, lMaxLen= 8} ,
+                    new stHdrOO4Ocol(){siColId=3,szName="Primary",siType=2,lPrec=5, lBegPos=20, lEndPos=28, lMaxLen= 8} ,
+                    new stHdrOO4Ocol(){siColId=4,szName="Area",siType=96,lPrec=4, lBegPos=30, lEndPos=35, lMaxLen= 5} ,
+                    new stHdrOO4Ocol(){siColId=5,szName="Tel",siType=96,lPrec=8, lBegPos=37, lEndPos=46, lMaxLen= 9} ,
+                    new stHdrOO4Ocol(){siColId=6,szName="Ext",siType=1,lPrec=6, lBegPos=48, lEndPos=55, lMaxLen= 7} ,
+                    new stHdrOO4Ocol(){siColId=7,szName="Occupation",siType=96,lPrec=30, lBegPos=57, lEndPos=88, lMaxLen= 31} ,
+                    new stHdrOO4Ocol(){siColId=8,szName="Date",siType=12,lPrec=1 , lBegPos=90, lEndPos=98, lMaxLen= 8} ,
+                    new stHdrOO4Ocol(){siColId=9,szName="Time",siType=2,lPrec=10, lBegPos=100, lEndPos=108, lMaxLen= 8} ,
+                    new stHdrOO4Ocol(){siColId=10,szName="User",siType=2,lPrec=10, lBegPos=110, lEndPos=118, lMaxLen= 8} ,
+                    new stHdrOO4Ocol(){siColId=11,szName="StationId",siType=2,lPrec=10, lBegPos=120, lEndPos=128, lMaxLen= 8} ,
+                    new stHdrOO4Ocol(){siColId=12,szName="Deleted",siType=2,lPrec=5, lBegPos=130, lEndPos=138, lMaxLen= 8} ,
+                    new stHdrOO4Ocol(){siColId=13,szName="EndDate",siType=12,lPrec=1 , lBegPos=140, lEndPos=148, lMaxLen= 8} };
+
+            List<stHdrOO4Oindex> IdxList = new List<stHdrOO4Oindex>();
+            // The list order of these indexes matters: siPrimaryIdx on the table is a zero-based
+            // position in this list.
+            IdxList.Add(new stHdrOO4Oindex() { szTableName = "PTEMPLOY",siIdxId = 1, szName = "PTEMPLOY_EMPLOYER", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId =new short[]{ 2 } });
+
+            IdxList.Add(new stHdrOO4Oindex() { szTableName = "PTEMPLOY", siIdxId = 2, szName = "PTEMPLOY_PATIENT", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+
+            // This is the only unique index and the primary key. It covers Patient and Employer
+            // (column ids 1 and 2). It sits third in the list, so siPrimaryIdx is 2 while siIdxId
+            // is 3.
+            IdxList.Add(new stHdrOO4Oindex() { szTableName = "PTEMPLOY", siIdxId = 3, szName = "PTEMPLOY_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 1, 2 } });
+
+            IdxList.Add(new stHdrOO4Oindex() { szTableName = "PTEMPLOY", siIdxId = 4, szName = "PTEMPLOY_PRIMARYFLAGKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 1,3 } });
+
+
+            PTEMPLOY_idx = IdxList;
+
+            // The counts must match the lists (13 columns, 4 indexes). lRecSize is the last
+            // column's end plus two: 148 + 2 = 150. Moving the PRIMARY index within the list
+            // requires updating siPrimaryIdx.
+            PTEMPLOY_tab = new stHdrOO4Otbl() { szTableName="PTEMPLOY",siNumCol= 13,lRecSize=150,lBufSize=202, pColumn = PTEMPLOY_col ,siNumIdx=4,siPrimaryIdx=2,pIndex = PTEMPLOY_idx };
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck705
+{
+    /// <summary>
+    /// Stored layout of the PTFUND table, compared during the database upgrade check.
+    /// </summary>
+    public class PTFUND
+    {
+        public List<stHdrOO4Ocol> PTFUND_col { get; set; }
+        public List<stHdrOO4Oindex> PTFUND_idx { get; set; }
+        public stHdrOO4Otbl PTFUND_tab { get; set; }
+
+        /// <summary>
+        /// Returns the constructor's table, which shares its column and index lists with the
+        /// properties.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTFUND_tab;
+        }
+
+
+        public PTFUND()
+        {
+            // Each column starts two past the previous end, and its end minus its start equals
+            // lMaxLen. For example, Insurance runs from 20 to 27 with length 7, so Type starts at
+            // 29 rather than at an even offset. Comment spans 69 to 270 with length 201.
+            PTFUND_col =  new List<stHdrOO4Ocol>{new stHdrOO4Ocol(){siColId=1,szName="PtFund",siType=2,lPrec=10, lBegPos=0, lEndPos=8, lMaxLen= 8} ,
+                    new stHdrOO4Ocol(){siColId=2,szName="Patient",siType=2,lPrec=10, lBegPos=10, lEndPos=18, lMaxLen= 8} ,
+                    new stHdrOO4Ocol(){siColId=3,szName="Insurance",siType=96,lPrec=6, lBegPos=20, lEndPos=27, lMaxLen= 7} ,
+                    new stHdrOO4Ocol(){siColId=4,szName="Type",siType=2,lPrec=5, lBegPos=29, lEndPos=37, lMaxLen= 8} ,
+                    new stHdrOO4Ocol(){siColId=5,szName="Amount",siType=2,lPrec=0, lBegPos=39, lEndPos=47, lMaxLen= 8} ,
+                    new stHdrOO4Ocol(){siColId=6,szName="TrxType",siType=2,lPrec=5, lBegPos=49, lEndPos=57, lMaxLen= 8} ,
+                    new stHdrOO4Ocol(){siColId=7,szName="TrxOrigRecNo",siType=2,lPrec=10, lBegPos=59, lEndPos=67, lMaxLen= 8} ,
+                    new stHdrOO4Ocol(){siColId=8,szName="Comment",siType=1,lPrec=200, lBegPos=69, lEndPos=270, lMaxLen= 201} ,
+                    new stHdrOO4Ocol(){siColId=9,szName="Method",siType=2,lPrec=5, lBegPos=272, lEndPos=280, lMaxLen= 8} ,
+                    new stHdrOO4Ocol(){siColId=10,szName="Audit",siType=2,lPrec=10, lBegPos=282, lEndPos=290, lMaxLen= 8} };
+
+            List<stHdrOO4Oindex> IdxList = new List<stHdrOO4Oindex>();
+            IdxList.Add(new stHdrOO4Oindex() { szTableName = "PTFUND",siIdxId = 1, szName = "PTFUND_PATIENT", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId =new short[]{ 2 } });
+
+            IdxList.Add(new stHdrOO4Oindex() { szTableName = "PTFUND", siIdxId = 2, szName = "PTFUND_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+
+            // Refers to column id 7, TrxOrigRecNo, by siColId rather than by list position.
+            IdxList.Add(new stHdrOO4Oindex() { szTableName = "PTFUND", siIdxId = 3, szName = "PTFUND_TRXORIGRECNO", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 7 } });
+
+            PTFUND_idx = IdxList;
+
+            // The PRIMARY index is second in the list, so siPrimaryIdx is 1. lRecSize is the last
+            // end plus two: 290 + 2 = 292. The counts must equal the list sizes (10 and 3).
+            PTFUND_tab = new stHdrOO4Otbl() { szTableName="PTFUND",siNumCol= 10,lRecSize=292,lBufSize=330, pColumn = PTFUND_col ,siNumIdx=3,siPrimaryIdx=1,pIndex = PTFUND_idx };
+        }
+    }
+}

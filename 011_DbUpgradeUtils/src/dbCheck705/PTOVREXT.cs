@@ -1,0 +1,158 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck705
+{
+    /// <summary>
+    /// Expected layout of table PTOVREXT: ten columns and two indexes, one of them on two columns.
+    /// </summary>
+    public class PTOVREXT
+    {
+        public List<stHdrOO4Ocol> PTOVREXT_col { get; set; }
+        public List<stHdrOO4Oindex> PTOVREXT_idx { get; set; }
+        public stHdrOO4Otbl PTOVREXT_tab { get; set; }
+
+        /// <summary>
+        /// Returns the same instance on every call. A caller that edits it changes it for everyone.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTOVREXT_tab;
+        }
+
+        public PTOVREXT()
+        {
+            // Each column begins 2 bytes after the previous lEndPos, and lEndPos is lBegPos plus
+            // lMaxLen. For example, Reason runs from 92 to 92 + 31 = 123.
+            PTOVREXT_col = new List<stHdrOO4Ocol>
+            { 
+                new stHdrOO4Ocol
+                {
+                    // siType 2 columns are 8 bytes whether lPrec is 10 or 5. siType 1 and 96
+                    // columns take lPrec plus 1.
+                    siColId = 1, 
+                    szName = "PtOvrExt", 
+                    siType = 2, 
+                    lPrec = 10, 
+                    lBegPos = 0, 
+                    lEndPos = 8, 
+                    lMaxLen = 8, 
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 2, 
+                    szName = "Patient", 
+                    siType = 2, 
+                    lPrec = 10, 
+                    lBegPos = 10, 
+                    lEndPos = 18, 
+                    lMaxLen = 8, 
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 3, 
+                    szName = "Overdue", 
+                    siType = 96, 
+                    lPrec = 6, 
+                    lBegPos = 20, 
+                    lEndPos = 27, 
+                    lMaxLen = 7, 
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 4, 
+                    szName = "Provider", 
+                    siType = 96, 
+                    lPrec = 10, 
+                    lBegPos = 29, 
+                    lEndPos = 40, 
+                    lMaxLen = 11, 
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 5, 
+                    szName = "Date", 
+                    siType = 12, 
+                    lPrec = 1, 
+                    lBegPos = 42, 
+                    lEndPos = 50, 
+                    lMaxLen = 8, 
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 6, 
+                    szName = "Extend", 
+                    siType = 2, 
+                    lPrec = 10, 
+                    lBegPos = 52, 
+                    lEndPos = 60, 
+                    lMaxLen = 8, 
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 7, 
+                    szName = "Period", 
+                    siType = 2, 
+                    lPrec = 5, 
+                    lBegPos = 62, 
+                    lEndPos = 70, 
+                    lMaxLen = 8, 
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 8, 
+                    szName = "ExpiryDate", 
+                    siType = 12, 
+                    lPrec = 1, 
+                    lBegPos = 72, 
+                    lEndPos = 80, 
+                    lMaxLen = 8, 
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 9, 
+                    szName = "ForAll", 
+                    siType = 2, 
+                    lPrec = 5, 
+                    lBegPos = 82, 
+                    lEndPos = 90, 
+                    lMaxLen = 8, 
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 10, 
+                    szName = "Reason", 
+                    siType = 1, 
+                    lPrec = 30, 
+                    lBegPos = 92, 
+                    lEndPos = 123, 
+                    lMaxLen = 31, 
+                },
+            };
+
+            // The primary index is added second here, which is why siPrimaryIdx below is 1 rather
+            // than 0.
+            PTOVREXT_idx = new List<stHdrOO4Oindex>();
+
+            // A two-column key sums lMaxLen plus 2 for each column: Patient (8 + 2) plus Overdue
+            // (7 + 2) gives 19. The order of siColIdxId is the key order.
+            PTOVREXT_idx.Add(new stHdrOO4Oindex { szTableName = "PTOVREXT", siIdxId = 1, szName = "PTOVREXT_PATIENTKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 19, siColIdxId = new short[] { 2, 3 } } );
+            PTOVREXT_idx.Add(new stHdrOO4Oindex { szTableName = "PTOVREXT", siIdxId = 2, szName = "PTOVREXT_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } } );
+
+            // lRecSize 125 is Reason's lEndPos 123 plus 2. siPrimaryIdx 1 is the zero-based
+            // position of PTOVREXT_PRIMARY in the index list.
+            PTOVREXT_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PTOVREXT",
+                siNumCol = 10,
+                lRecSize = 125,
+                lBufSize = 166,
+                pColumn = PTOVREXT_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = PTOVREXT_idx,
+            };
+        }
+
+    }
+}

@@ -1,0 +1,254 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck705
+{
+	/// <summary>
+	/// Expected layout of PTPRB. The 4000-character Note column makes up most of the record, which
+	/// is why the offsets after it jump to the 4100s.
+	/// </summary>
+	public class PTPRB
+	{
+		
+		// Structure of the DBMS PTPRB
+		public List<stHdrOO4Ocol> PTPRB_col { get; set; }
+		public List<stHdrOO4Oindex> PTPRB_idx { get; set; }
+		public stHdrOO4Otbl PTPRB_tab { get; set; }
+
+		public stHdrOO4Otbl GetTableDefn ()
+		{
+			return PTPRB_tab;
+		}
+		
+
+
+		public PTPRB()
+		{
+			// Filling columns of the DBMS PTPRB
+			this.PTPRB_col = new List<stHdrOO4Ocol>();
+			// Offsets keep a 2-byte gap between columns, and lMaxLen = lEndPos - lBegPos
+			// throughout.
+			this.PTPRB_col.Add(new stHdrOO4Ocol() { 
+				
+				siColId = 1,
+				szName = "PtPrb",
+				siType = 2,
+				lPrec = 10,
+				lBegPos = 0,
+				lEndPos = 8,
+				lMaxLen = 8
+			}); 
+			
+
+			this.PTPRB_col.Add(new stHdrOO4Ocol() { 
+				
+				siColId = 2,
+				szName = "Patient",
+				siType = 2,
+				lPrec = 10,
+				lBegPos = 10,
+				lEndPos = 18,
+				lMaxLen = 8
+			}); 
+			
+
+			// Type 96 columns also take lPrec + 1 bytes: 7 gives 8, 3 gives 4 and 6 gives 7.
+			this.PTPRB_col.Add(new stHdrOO4Ocol() { 
+				
+				siColId = 3,
+				szName = "Problem",
+				siType = 96,
+				lPrec = 7,
+				lBegPos = 20,
+				lEndPos = 28,
+				lMaxLen = 8
+			}); 
+			
+
+			this.PTPRB_col.Add(new stHdrOO4Ocol() { 
+				
+				siColId = 4,
+				szName = "Description",
+				siType = 1,
+				lPrec = 50,
+				lBegPos = 30,
+				lEndPos = 81,
+				lMaxLen = 51
+			}); 
+			
+
+			this.PTPRB_col.Add(new stHdrOO4Ocol() { 
+				
+				siColId = 5,
+				szName = "ShortDesc",
+				siType = 1,
+				lPrec = 20,
+				lBegPos = 83,
+				lEndPos = 104,
+				lMaxLen = 21
+			}); 
+			
+
+			this.PTPRB_col.Add(new stHdrOO4Ocol() { 
+				
+				siColId = 6,
+				szName = "Site",
+				siType = 96,
+				lPrec = 3,
+				lBegPos = 106,
+				lEndPos = 110,
+				lMaxLen = 4
+			}); 
+			
+
+			this.PTPRB_col.Add(new stHdrOO4Ocol() { 
+				
+				siColId = 7,
+				szName = "Surface",
+				siType = 96,
+				lPrec = 6,
+				lBegPos = 112,
+				lEndPos = 119,
+				lMaxLen = 7
+			}); 
+			
+
+			// lMaxLen is 4000 + 1 = 4001, so Note ends at 121 + 4001 = 4122. Any change to this
+			// width moves Status and every column after it.
+			this.PTPRB_col.Add(new stHdrOO4Ocol() { 
+				
+				siColId = 8,
+				szName = "Note",
+				siType = 1,
+				lPrec = 4000,
+				lBegPos = 121,
+				lEndPos = 4122,
+				lMaxLen = 4001
+			}); 
+			
+
+			this.PTPRB_col.Add(new stHdrOO4Ocol() { 
+				
+				siColId = 9,
+				szName = "Status",
+				siType = 96,
+				lPrec = 6,
+				lBegPos = 4124,
+				lEndPos = 4131,
+				lMaxLen = 7
+			}); 
+			
+
+			this.PTPRB_col.Add(new stHdrOO4Ocol() { 
+				
+				siColId = 10,
+				szName = "AreaFound",
+				siType = 2,
+				lPrec = 5,
+				lBegPos = 4133,
+				lEndPos = 4141,
+				lMaxLen = 8
+			}); 
+			
+
+			this.PTPRB_col.Add(new stHdrOO4Ocol() { 
+				
+				siColId = 11,
+				szName = "AppUser",
+				siType = 2,
+				lPrec = 10,
+				lBegPos = 4143,
+				lEndPos = 4151,
+				lMaxLen = 8
+			}); 
+			
+
+			this.PTPRB_col.Add(new stHdrOO4Ocol() { 
+				
+				siColId = 12,
+				szName = "AppDateTime",
+				siType = 12,
+				lPrec = 1,
+				lBegPos = 4153,
+				lEndPos = 4161,
+				lMaxLen = 8
+			}); 
+			
+
+			this.PTPRB_col.Add(new stHdrOO4Ocol() { 
+				
+				siColId = 13,
+				szName = "Deleted",
+				siType = 2,
+				lPrec = 5,
+				lBegPos = 4163,
+				lEndPos = 4171,
+				lMaxLen = 8
+			}); 
+			
+
+			this.PTPRB_col.Add(new stHdrOO4Ocol() { 
+				
+				siColId = 14,
+				szName = "Audit",
+				siType = 2,
+				lPrec = 10,
+				lBegPos = 4173,
+				lEndPos = 4181,
+				lMaxLen = 8
+			}); 
+			
+
+			this.PTPRB_col.Add(new stHdrOO4Ocol() { 
+				
+				siColId = 15,
+				szName = "Date",
+				siType = 12,
+				lPrec = 1,
+				lBegPos = 4183,
+				lEndPos = 4191,
+				lMaxLen = 8
+			}); 
+			
+			// Filling indexes of the table PTPRB
+			this.PTPRB_idx = new List<stHdrOO4Oindex>();
+
+			this.PTPRB_idx.Add(new stHdrOO4Oindex() {
+				szTableName = "PTPRB",
+				siIdxId = 1,
+				szName = "PTPRB_PATIENT",
+				siPrimary = 0,
+				siUnique = 0,
+				siFldsInKey = 1,
+				lKeyLen = 10,
+				siColIdxId = new short[]{ 2 }
+			});
+
+			// The primary key is the second entry, which siPrimaryIdx = 1 in the table definition
+			// refers to.
+			this.PTPRB_idx.Add(new stHdrOO4Oindex() {
+				szTableName = "PTPRB",
+				siIdxId = 2,
+				szName = "PTPRB_PRIMARY",
+				siPrimary = 1,
+				siUnique = 1,
+				siFldsInKey = 1,
+				lKeyLen = 10,
+				siColIdxId = new short[]{ 1 }
+			});
+
+			// lRecSize is 4191 + 2 = 4193, and siNumCol 15 matches the column list. siPrimaryIdx
+			// is the zero-based position of PTPRB_PRIMARY.
+			this.PTPRB_tab = new stHdrOO4Otbl(){ 
+				szTableName = "PTPRB",
+				siNumCol = 15,
+				lRecSize = 4193,
+				lBufSize = 4250,
+				pColumn = this.PTPRB_col,
+				siNumIdx = 2,
+				siPrimaryIdx = 1,
+				pIndex = this.PTPRB_idx
+			};
+		}
+	}
+}

@@ -1,0 +1,76 @@
+#pragma warning disable CS8618 // Non-nullable field is uninitialized. Consider declaring as nullable.
+
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck705
+{
+    /// <summary>
+    /// Expected layout of the PTRECHIS table. It has the PTRECALL columns shifted by one, because
+    /// PtRecHis is the new column 1.
+    /// </summary>
+    public class PTRECHIS
+    {
+        public List<stHdrOO4Ocol> PTRECHIS_col { get; set; }
+        public List<stHdrOO4Oindex> PTRECHIS_idx { get; set; }
+        public stHdrOO4Otbl PTRECHIS_tab { get; set; }
+        /// <summary>
+        /// Returns the same instance on every call, so changes made by a caller affect later
+        /// comparisons.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn() { return PTRECHIS_tab; }
+
+        public PTRECHIS()
+        {
+            // Offsets follow the same rule: the next lBegPos is the previous lEndPos plus 2, and
+            // lEndPos = lBegPos + lMaxLen. Because PtRecHis is inserted first, each later offset
+            // is 10 higher than in PTRECALL, for example Comment at 71–122 instead of 61–112.
+            PTRECHIS_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "PtRecHis", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "Id", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 3, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 4, szName = "Recall", siType = 96, lPrec = 6, lBegPos = 30, lEndPos = 37, lMaxLen = 7 },
+                new stHdrOO4Ocol { siColId = 5, szName = "RecallDate", siType = 12, lPrec = 1, lBegPos = 39, lEndPos = 47, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 6, szName = "Provider", siType = 96, lPrec = 10, lBegPos = 49, lEndPos = 60, lMaxLen = 11 },
+                new stHdrOO4Ocol { siColId = 7, szName = "Status", siType = 96, lPrec = 6, lBegPos = 62, lEndPos = 69, lMaxLen = 7 },
+                new stHdrOO4Ocol { siColId = 8, szName = "Comment", siType = 96, lPrec = 50, lBegPos = 71, lEndPos = 122, lMaxLen = 51 },
+                new stHdrOO4Ocol { siColId = 9, szName = "Units", siType = 2, lPrec = 10, lBegPos = 124, lEndPos = 132, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 10, szName = "ApptDate", siType = 12, lPrec = 1, lBegPos = 134, lEndPos = 142, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 11, szName = "Booked", siType = 2, lPrec = 5, lBegPos = 144, lEndPos = 152, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 12, szName = "User", siType = 2, lPrec = 10, lBegPos = 154, lEndPos = 162, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 13, szName = "CreationDate", siType = 12, lPrec = 1, lBegPos = 164, lEndPos = 172, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 14, szName = "RecallType", siType = 96, lPrec = 6, lBegPos = 174, lEndPos = 181, lMaxLen = 7 },
+                new stHdrOO4Ocol { siColId = 15, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 183, lEndPos = 191, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 16, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 193, lEndPos = 201, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 17, szName = "Treatme2Id", siType = 2, lPrec = 10, lBegPos = 203, lEndPos = 211, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 18, szName = "Clinic", siType = 2, lPrec = 10, lBegPos = 213, lEndPos = 221, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 19, szName = "ApptCode", siType = 96, lPrec = 15, lBegPos = 223, lEndPos = 239, lMaxLen = 16 },
+                new stHdrOO4Ocol { siColId = 20, szName = "IsDefault", siType = 2, lPrec = 5, lBegPos = 241, lEndPos = 249, lMaxLen = 8 }
+            };
+
+            // PTRECHIS_ID keys on column 2 (Id). This is not unique, since several history rows
+            // can carry the same Id. The primary index keys on column 1.
+            PTRECHIS_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex { szTableName = "PTRECHIS", siIdxId = 1, szName = "PTRECHIS_ID", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2 } },
+                new stHdrOO4Oindex { szTableName = "PTRECHIS", siIdxId = 2, szName = "PTRECHIS_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } }
+            };
+
+            // lRecSize 251 is the last lEndPos (249) plus 2. siPrimaryIdx 1 is the zero-based
+            // position of PTRECHIS_PRIMARY in pIndex. The counts must equal the list sizes (20
+            // columns, 2 indexes).
+            PTRECHIS_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PTRECHIS",
+                siNumCol = 20,
+                lRecSize = 251,
+                lBufSize = 330,
+                pColumn = PTRECHIS_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = PTRECHIS_idx
+            };
+        }
+    }
+}

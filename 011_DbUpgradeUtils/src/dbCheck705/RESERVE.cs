@@ -1,0 +1,72 @@
+namespace DbUpgradeUtils.dbCheck705
+{
+    using System;
+    using System.Collections.Generic;
+    using DbUpgradeUtils.dbCheckShared;
+
+    /// <summary>
+    /// Expected layout of the RESERVE table. It has the most columns and indexes of these tables,
+    /// so its offsets and key lengths are the easiest to let drift out of step.
+    /// </summary>
+    public class RESERVE
+    {
+        public List<stHdrOO4Ocol> RESERVE_col { get; set; }
+
+        public List<stHdrOO4Oindex> RESERVE_idx { get; set; }
+        
+        public stHdrOO4Otbl RESERVE_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return this.RESERVE_tab;
+        }
+
+        public RESERVE()
+        {
+            // Offsets chain at lEndPos + 2. The 11-byte text columns Producer and Assistant break
+            // the round-ten pattern, so every column after Producer starts at an odd-plus-three
+            // offset: 53, 63, and so on up to 209.
+            this.RESERVE_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "Reserve", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "Chair", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 3, szName = "Date", siType = 12, lPrec = 1, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 4, szName = "ClinicTime", siType = 2, lPrec = 10, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 5, szName = "Producer", siType = 96, lPrec = 10, lBegPos = 40, lEndPos = 51, lMaxLen = 11 },
+                new stHdrOO4Ocol { siColId = 6, szName = "Start", siType = 2, lPrec = 10, lBegPos = 53, lEndPos = 61, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 7, szName = "End", siType = 2, lPrec = 10, lBegPos = 63, lEndPos = 71, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 8, szName = "Appointment", siType = 2, lPrec = 10, lBegPos = 73, lEndPos = 81, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 9, szName = "Cancelled", siType = 2, lPrec = 5, lBegPos = 83, lEndPos = 91, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 10, szName = "Holiday", siType = 2, lPrec = 10, lBegPos = 93, lEndPos = 101, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 11, szName = "Vacation", siType = 2, lPrec = 10, lBegPos = 103, lEndPos = 111, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 12, szName = "WschitemId", siType = 2, lPrec = 10, lBegPos = 113, lEndPos = 121, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 13, szName = "GroupLayout", siType = 2, lPrec = 10, lBegPos = 123, lEndPos = 131, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 14, szName = "Assistant", siType = 96, lPrec = 10, lBegPos = 133, lEndPos = 144, lMaxLen = 11 },
+                new stHdrOO4Ocol { siColId = 15, szName = "Unavailable", siType = 2, lPrec = 5, lBegPos = 146, lEndPos = 154, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 16, szName = "Closed", siType = 2, lPrec = 5, lBegPos = 156, lEndPos = 164, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 17, szName = "DisplayDesc", siType = 1, lPrec = 30, lBegPos = 166, lEndPos = 197, lMaxLen = 31 },
+                new stHdrOO4Ocol { siColId = 18, szName = "Restricted", siType = 2, lPrec = 5, lBegPos = 199, lEndPos = 207, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 19, szName = "Shared", siType = 2, lPrec = 5, lBegPos = 209, lEndPos = 217, lMaxLen = 8 }
+            };
+
+            // Key columns are siColId values in key order. lKeyLen adds lMaxLen + 2 per column.
+            // For example, RESERVE_PRODUCERVACATIONKEY is Producer 13 plus Vacation 10, giving 23.
+            // RESERVE_DATEAVAILKEY has four 8-byte columns, giving 40. siIdxId follows list
+            // position.
+            this.RESERVE_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex { szTableName = "RESERVE", siIdxId = 1, szName = "RESERVE_APPOINTMENTKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 3, lKeyLen = 30, siColIdxId = new short[] {2, 3, 8}},
+                new stHdrOO4Oindex { szTableName = "RESERVE", siIdxId = 2, szName = "RESERVE_DATEAVAILKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 4, lKeyLen = 40, siColIdxId = new short[] {3, 9, 15, 16}},
+                new stHdrOO4Oindex { szTableName = "RESERVE", siIdxId = 3, szName = "RESERVE_DATECHAIRKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] {3, 2}},
+                new stHdrOO4Oindex { szTableName = "RESERVE", siIdxId = 4, szName = "RESERVE_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {1}},
+                new stHdrOO4Oindex { szTableName = "RESERVE", siIdxId = 5, szName = "RESERVE_PRODUCERVACATIONKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 23, siColIdxId = new short[] {5, 11}},
+                new stHdrOO4Oindex { szTableName = "RESERVE", siIdxId = 6, szName = "RESERVE_PROVIDER", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 23, siColIdxId = new short[] {3, 5}},
+                new stHdrOO4Oindex { szTableName = "RESERVE", siIdxId = 7, szName = "RESERVE_WSCHITEMIDKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {12}}
+            };
+
+            // siPrimaryIdx 3 points at RESERVE_PRIMARY, the fourth entry (zero-based), and must
+            // move if the list is reordered. lRecSize = 217 + 2 = 219.
+            this.RESERVE_tab = new stHdrOO4Otbl { szTableName = "RESERVE", siNumCol = (short)this.RESERVE_col.Count, lRecSize = 219, lBufSize = 314, pColumn = this.RESERVE_col, siNumIdx = (short)this.RESERVE_idx.Count, siPrimaryIdx = 3, pIndex = this.RESERVE_idx };
+        }
+    }
+}

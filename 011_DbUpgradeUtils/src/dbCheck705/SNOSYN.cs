@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck705
+{
+    public class SNOSYN
+    {
+        /// <summary>
+        /// Column layout that an existing SNOSYN table is compared against.
+        /// </summary>
+        public List<stHdrOO4Ocol> SNOSYN_col { get; set; }
+        public List<stHdrOO4Oindex> SNOSYN_idx { get; set; }
+        public stHdrOO4Otbl SNOSYN_tab { get; set; }
+
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return SNOSYN_tab;
+        }
+
+        public SNOSYN()
+        {
+            // Synonym takes 255 + 1 = 256 bytes, from 21 to 277, so lRecSize is 279.
+            SNOSYN_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol
+                {
+                    siColId = 1,
+                    szName = "SNOCode",
+                    siType = 96,
+                    lPrec = 18,
+                    lBegPos = 0,
+                    lEndPos = 19,
+                    lMaxLen = 19
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 2,
+                    szName = "Synonym",
+                    siType = 1,
+                    lPrec = 255,
+                    lBegPos = 21,
+                    lEndPos = 277,
+                    lMaxLen = 256
+                }
+            };
+
+            // The key spans both columns: 21 + 258 = 279, which equals the record size. A code can
+            // have many synonyms, but each code and synonym pair can appear only once.
+            SNOSYN_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex
+                {
+                    szTableName = "SNOSYN",
+                    siIdxId = 1,
+                    szName = "SNOSYN_PRIMARY",
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 2,
+                    lKeyLen = 279,
+                    siColIdxId = new short[] { 1, 2 }
+                }
+            };
+
+            SNOSYN_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "SNOSYN",
+                siNumCol = 2,
+                lRecSize = 279,
+                lBufSize = 282,
+                pColumn = SNOSYN_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = SNOSYN_idx
+            };
+
+        }
+    }
+}

@@ -1,0 +1,42 @@
+namespace DbUpgradeUtils.dbCheck705;
+
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+/// <summary>
+/// Expected layout of the STAGE table. Each column starts two bytes past the previous lEndPos, and
+/// lEndPos is lBegPos plus lMaxLen. For example, Code spans 0 to 7, so Description starts at 9.
+/// </summary>
+public class STAGE {
+    public List<stHdrOO4Ocol> STAGE_col { get; set; }
+    public List<stHdrOO4Oindex> STAGE_idx { get; set; }
+    public stHdrOO4Otbl STAGE_tab { get; set; }
+
+    /// <summary>
+    /// Returns the object built in the constructor, so changes made through the public setters show
+    /// up here.
+    /// </summary>
+    public stHdrOO4Otbl GetTableDefn() => STAGE_tab;
+
+    public STAGE() {
+        STAGE_col = new List<stHdrOO4Ocol>() {
+            new stHdrOO4Ocol { siColId = 1, szName = "Code", siType = 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7 },
+            new stHdrOO4Ocol { siColId = 2, szName = "Description", siType = 96, lPrec = 30, lBegPos = 9, lEndPos = 40, lMaxLen = 31 },
+            new stHdrOO4Ocol { siColId = 3, szName = "DefaultUnits", siType = 2, lPrec = 10, lBegPos = 42, lEndPos = 50, lMaxLen = 8 },
+            new stHdrOO4Ocol { siColId = 4, szName = "HasAppoint", siType = 2, lPrec = 5, lBegPos = 52, lEndPos = 60, lMaxLen = 8 },
+            new stHdrOO4Ocol { siColId = 5, szName = "DefaultMinutes", siType = 2, lPrec = 10, lBegPos = 62, lEndPos = 70, lMaxLen = 8 },
+            new stHdrOO4Ocol { siColId = 6, szName = "BkgColor", siType = 2, lPrec = 10, lBegPos = 72, lEndPos = 80, lMaxLen = 8 }
+        };
+
+        // Each key part takes its column's lMaxLen plus 2. Code has lMaxLen 7, so lKeyLen is 9.
+        STAGE_idx = new List<stHdrOO4Oindex>() {
+            new stHdrOO4Oindex { szTableName = "STAGE", siIdxId = 1, szName = "STAGE_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 9, siColIdxId = new short[] { 1 } }
+        };
+
+        // lRecSize is the last lEndPos plus 2 (80 + 2 = 82). siNumCol must equal the number of
+        // entries in STAGE_col.
+        STAGE_tab = new stHdrOO4Otbl {
+            szTableName = "STAGE", siNumCol = 6, lRecSize = 82, lBufSize = 106, pColumn = STAGE_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = STAGE_idx
+        };
+    }
+}

@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck705
+{
+    /// <summary>
+    /// Expected layout of TJFSCHH. It matches TJFEESCH column for column, with ExpiredDate appended
+    /// after Deleted.
+    /// </summary>
+    public class TJFSCHH
+    {
+        #region Table & Indexes Definition
+
+        public List<stHdrOO4Ocol> TJFSCHH_col { get; set; }
+        public List<stHdrOO4Oindex> TJFSCHH_idx { get; set; }
+        public stHdrOO4Otbl TJFSCHH_tab { get; set; }
+
+        #endregion
+
+        #region TJFSCHH Table/Index definition 
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return TJFSCHH_tab;
+        }
+
+        public TJFSCHH()
+        {
+            // ExpiredDate starts at 52, two bytes past Deleted's lEndPos of 50. Its lPrec of 1
+            // differs from its lMaxLen of 8.
+            TJFSCHH_col = new List<stHdrOO4Ocol>
+        {
+new stHdrOO4Ocol { siColId=1,szName="TrojanId",siType=96,lPrec=7,lBegPos=0,lEndPos=8,lMaxLen=8 },
+new stHdrOO4Ocol { siColId=2,szName="FeeCode",siType=1,lPrec=5,lBegPos=10,lEndPos=16,lMaxLen=6 },
+new stHdrOO4Ocol { siColId=3,szName="Amount",siType=2,lPrec=10,lBegPos=18,lEndPos=26,lMaxLen=8 },
+new stHdrOO4Ocol { siColId=4,szName="CovFlag",siType=2,lPrec=5,lBegPos=28,lEndPos=36,lMaxLen=8 },
+new stHdrOO4Ocol { siColId=5,szName="Category",siType=96,lPrec=1,lBegPos=38,lEndPos=40,lMaxLen=2 },
+new stHdrOO4Ocol { siColId=6,szName="Deleted",siType=2,lPrec=5,lBegPos=42,lEndPos=50,lMaxLen=8 },
+new stHdrOO4Ocol { siColId=7,szName="ExpiredDate",siType=12,lPrec=1,lBegPos=52,lEndPos=60,lMaxLen=8 }
+        };
+            // ExpiredDate (column 7) is part of the key, so one fee code can have several rows.
+            // lKeyLen 28 = (8+2) + (6+2) + (8+2).
+            TJFSCHH_idx = new List<stHdrOO4Oindex>
+        {
+new stHdrOO4Oindex {szTableName="TJFSCHH",siIdxId=1,szName="TJFSCHH_PRIMARY",siPrimary=1,siUnique=1,siFldsInKey=3,lKeyLen=28,siColIdxId=new short[]{1,2,7}}
+        };
+            // lRecSize 62 = 60 + 2, so it is ten bytes larger than TJFEESCH because of the extra
+            // column.
+            TJFSCHH_tab = new stHdrOO4Otbl
+            {
+                szTableName = "TJFSCHH",
+                siNumCol = 7,
+                lRecSize = 62,
+                lBufSize = 82,
+                pColumn = TJFSCHH_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = TJFSCHH_idx
+            };
+        }
+
+        #endregion
+    }
+}

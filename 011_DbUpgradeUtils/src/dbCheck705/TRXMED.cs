@@ -1,0 +1,107 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck705 {
+	/// <summary>
+	/// Expected layout of the TRXMED table for this schema version. The upgrade check compares an
+	/// existing database against it, so every number here must match the stored structure exactly.
+	/// </summary>
+	public class TRXMED {
+		public List<stHdrOO4Ocol> TRXMED_col { get; set; }
+		public List<stHdrOO4Oindex> TRXMED_idx { get; set; }
+		public stHdrOO4Otbl TRXMED_tab { get; set; }
+
+		/// <summary>
+		/// Returns the same instance the constructor built, so callers that change it change this
+		/// object's definition too.
+		/// </summary>
+		public stHdrOO4Otbl GetTableDefn() { return TRXMED_tab; }
+		public TRXMED() {
+			// Columns follow each other with a two-byte gap: each lBegPos equals the previous
+			// lEndPos plus 2. For example, Patient ends at 8 and Type begins at 10. A column
+			// inserted in the middle must shift every later begin and end position, and lRecSize
+			// with them.
+			TRXMED_col = new List<stHdrOO4Ocol>() {
+	new stHdrOO4Ocol(){siColId =1,szName ="Patient",siType =DB_TYPE.LONGINT,lPrec =10,lBegPos =0,lEndPos =8,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =2,szName ="Type",siType =DB_TYPE.LONGINT,lPrec =5,lBegPos =10,lEndPos =18,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =3,szName ="Id",siType =DB_TYPE.LONGINT,lPrec =10,lBegPos =20,lEndPos =28,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =4,szName ="Treatment",siType =DB_TYPE.LONGINT,lPrec =5,lBegPos =30,lEndPos =38,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =5,szName ="ICDCode1",siType =DB_TYPE.CHARSTR,lPrec =10,lBegPos =40,lEndPos =51,lMaxLen =11},
+	new stHdrOO4Ocol(){siColId =6,szName ="ICDCode2",siType =DB_TYPE.CHARSTR,lPrec =10,lBegPos =53,lEndPos =64,lMaxLen =11},
+	new stHdrOO4Ocol(){siColId =7,szName ="ICDCode3",siType =DB_TYPE.CHARSTR,lPrec =10,lBegPos =66,lEndPos =77,lMaxLen =11},
+	new stHdrOO4Ocol(){siColId =8,szName ="ICDCode4",siType =DB_TYPE.CHARSTR,lPrec =10,lBegPos =79,lEndPos =90,lMaxLen =11},
+	new stHdrOO4Ocol(){siColId =9,szName ="ICDIsTx1",siType =DB_TYPE.LONGINT,lPrec =5,lBegPos =92,lEndPos =100,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =10,szName ="ICDIsTx2",siType =DB_TYPE.LONGINT,lPrec =5,lBegPos =102,lEndPos =110,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =11,szName ="ICDIsTx3",siType =DB_TYPE.LONGINT,lPrec =5,lBegPos =112,lEndPos =120,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =12,szName ="ICDIsTx4",siType =DB_TYPE.LONGINT,lPrec =5,lBegPos =122,lEndPos =130,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =13,szName ="PlaceCode",siType =DB_TYPE.CHARSTR,lPrec =6,lBegPos =132,lEndPos =139,lMaxLen =7},
+	new stHdrOO4Ocol(){siColId =14,szName ="Modifier",siType =DB_TYPE.CHARSTR,lPrec =2,lBegPos =141,lEndPos =144,lMaxLen =3},
+	new stHdrOO4Ocol(){siColId =15,szName ="DateTo",siType =DB_TYPE.DATE,lPrec =1,lBegPos =146,lEndPos =154,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =16,szName ="Modifier2",siType =DB_TYPE.CHARSTR,lPrec =2,lBegPos =156,lEndPos =159,lMaxLen =3},
+	new stHdrOO4Ocol(){siColId =17,szName ="AnesMin",siType =DB_TYPE.LONGINT,lPrec =5,lBegPos =161,lEndPos =169,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =18,szName ="Referral",siType =DB_TYPE.LONGINT,lPrec =10,lBegPos =171,lEndPos =179,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =19,szName ="ChartLnk",siType =DB_TYPE.LONGINT,lPrec =10,lBegPos =181,lEndPos =189,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =20,szName ="ICDType",siType =DB_TYPE.LONGINT,lPrec =5,lBegPos =191,lEndPos =199,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =21,szName ="IsAccident",siType =DB_TYPE.LONGINT,lPrec =5,lBegPos =201,lEndPos =209,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =22,szName ="ICDCode5",siType =DB_TYPE.CHARSTR,lPrec =10,lBegPos =211,lEndPos =222,lMaxLen =11},
+	new stHdrOO4Ocol(){siColId =23,szName ="ICDCode6",siType =DB_TYPE.CHARSTR,lPrec =10,lBegPos =224,lEndPos =235,lMaxLen =11},
+	new stHdrOO4Ocol(){siColId =24,szName ="ICDCode7",siType =DB_TYPE.CHARSTR,lPrec =10,lBegPos =237,lEndPos =248,lMaxLen =11},
+	new stHdrOO4Ocol(){siColId =25,szName ="ICDCode8",siType =DB_TYPE.CHARSTR,lPrec =10,lBegPos =250,lEndPos =261,lMaxLen =11},
+	new stHdrOO4Ocol(){siColId =26,szName ="ICDCode9",siType =DB_TYPE.CHARSTR,lPrec =10,lBegPos =263,lEndPos =274,lMaxLen =11},
+	new stHdrOO4Ocol(){siColId =27,szName ="ICDCode10",siType =DB_TYPE.CHARSTR,lPrec =10,lBegPos =276,lEndPos =287,lMaxLen =11},
+	new stHdrOO4Ocol(){siColId =28,szName ="ICDCode11",siType =DB_TYPE.CHARSTR,lPrec =10,lBegPos =289,lEndPos =300,lMaxLen =11},
+	new stHdrOO4Ocol(){siColId =29,szName ="ICDCode12",siType =DB_TYPE.CHARSTR,lPrec =10,lBegPos =302,lEndPos =313,lMaxLen =11},
+	new stHdrOO4Ocol(){siColId =30,szName ="ICDIsTx5",siType =DB_TYPE.LONGINT,lPrec =5,lBegPos =315,lEndPos =323,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =31,szName ="ICDIsTx6",siType =DB_TYPE.LONGINT,lPrec =5,lBegPos =325,lEndPos =333,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =32,szName ="ICDIsTx7",siType =DB_TYPE.LONGINT,lPrec =5,lBegPos =335,lEndPos =343,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =33,szName ="ICDIsTx8",siType =DB_TYPE.LONGINT,lPrec =5,lBegPos =345,lEndPos =353,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =34,szName ="ICDIsTx9",siType =DB_TYPE.LONGINT,lPrec =5,lBegPos =355,lEndPos =363,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =35,szName ="ICDIsTx10",siType =DB_TYPE.LONGINT,lPrec =5,lBegPos =365,lEndPos =373,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =36,szName ="ICDIsTx11",siType =DB_TYPE.LONGINT,lPrec =5,lBegPos =375,lEndPos =383,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =37,szName ="ICDIsTx12",siType =DB_TYPE.LONGINT,lPrec =5,lBegPos =385,lEndPos =393,lMaxLen =8},
+	new stHdrOO4Ocol(){siColId =38,szName ="Modifier3",siType =DB_TYPE.CHARSTR,lPrec =2,lBegPos =395,lEndPos =398,lMaxLen =3},
+	new stHdrOO4Ocol(){siColId =39,szName ="Modifier4",siType =DB_TYPE.CHARSTR,lPrec =2,lBegPos =400,lEndPos =403,lMaxLen =3}
+
+};
+			// Indexes are added in siIdxId order and filled through IDX[n] right after each Add.
+			// Reordering the Adds would put the settings on the wrong entry.
+			List<stHdrOO4Oindex> IDX = new List<stHdrOO4Oindex>();
+			IDX.Add(new stHdrOO4Oindex());
+			IDX[0].siIdxId = 1;
+			IDX[0].szTableName = "TRXMED";
+			IDX[0].szName = "TRXMED_PATIENTKEY";
+			IDX[0].siPrimary = 0;
+			IDX[0].siUnique = 0;
+			IDX[0].siFldsInKey = 4;
+			// Each of the four LONGINT key fields counts 10 toward the key, so 4 × 10 = 40.
+			IDX[0].lKeyLen = 40;
+			IDX[0].siColIdxId = new short[] { 1, 2, 3, 4 };
+			IDX.Add(new stHdrOO4Oindex());
+			IDX[1].siIdxId = 2;
+			IDX[1].szTableName = "TRXMED";
+			// siPrimaryIdx in the table definition is the list position of this entry (1), not its
+			// siIdxId (2). Moving this index in the list means changing siPrimaryIdx too.
+			IDX[1].szName = "TRXMED_PRIMARY";
+			IDX[1].siPrimary = 1;
+			IDX[1].siUnique = 1;
+			IDX[1].siFldsInKey = 4;
+			IDX[1].lKeyLen = 40;
+			// The primary key uses ChartLnk (column 19), not Patient. It is built from Type, Id,
+			// Treatment and ChartLnk, unlike TRXMED_PATIENTKEY.
+			IDX[1].siColIdxId = new short[] { 2, 3, 4, 19 };
+			TRXMED_idx = IDX;
+			// siNumCol and siNumIdx must equal the list counts (39 and 2). lRecSize 405 is the
+			// last column's lEndPos 403 plus the two-byte gap.
+			TRXMED_tab = new stHdrOO4Otbl {
+				szTableName = "TRXMED",
+				siNumCol = 39,
+				lRecSize = 405,
+				lBufSize = 578,
+				pColumn = (TRXMED_col),
+				siNumIdx = 2,
+				siPrimaryIdx = 1,
+				pIndex = (TRXMED_idx)
+			};
+		}
+	}
+}

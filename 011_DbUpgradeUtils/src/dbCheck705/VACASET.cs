@@ -1,0 +1,373 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck705
+{
+    /// <summary>
+    /// Layout of the VACASET table for this release: 27 columns and 3 indexes, checked by the
+    /// upgrade tool against an existing database.
+    /// </summary>
+    public class VACASET
+    {
+        public List<stHdrOO4Ocol> VACASET_col { get; set; }
+        public List<stHdrOO4Oindex> VACASET_idx { get; set; }
+        public stHdrOO4Otbl VACASET_tab { get; set; }
+        /// <summary>
+        /// Returns the definition assembled in the constructor. Properties set afterwards only
+        /// change what this returns if they replace VACASET_tab itself.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return VACASET_tab;
+        }
+
+        /// <summary>
+        /// All values are fixed for this release. Editing a position or size makes the check
+        /// disagree with databases built for this release.
+        /// </summary>
+        public VACASET()
+        {
+            // Columns are listed in siColId order from 1 to 27. Index entries refer to columns by
+            // these ids, so renumbering a column also changes which column an index points at.
+            VACASET_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol
+                {
+                    // Positions follow a fixed rule. Each column ends at lBegPos + lMaxLen, and
+                    // the next begins 2 bytes later. For example, "Provider" spans 20 to 31 (11
+                    // bytes), so "User" begins at 33.
+                    siColId = 1,
+                    szName = "VacaSet",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 2,
+                    szName = "Type",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 10,
+                    lEndPos = 18,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 3,
+                    szName = "Provider",
+                    siType = 96,
+                    lPrec = 10,
+                    lBegPos = 20,
+                    lEndPos = 31,
+                    lMaxLen = 11
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 4,
+                    szName = "User",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 33,
+                    lEndPos = 41,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 5,
+                    szName = "Description",
+                    siType = 1,
+                    lPrec = 30,
+                    lBegPos = 43,
+                    lEndPos = 74,
+                    lMaxLen = 31
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 6,
+                    szName = "DisplayDesc",
+                    siType = 1,
+                    lPrec = 30,
+                    lBegPos = 76,
+                    lEndPos = 107,
+                    lMaxLen = 31
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 7,
+                    szName = "StartDate",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 109,
+                    lEndPos = 117,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 8,
+                    szName = "EndDate",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 119,
+                    lEndPos = 127,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 9,
+                    szName = "StartTime",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 129,
+                    lEndPos = 137,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 10,
+                    szName = "EndTime",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 139,
+                    lEndPos = 147,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 11,
+                    szName = "Cycle",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 149,
+                    lEndPos = 157,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 12,
+                    szName = "CycleStart",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 159,
+                    lEndPos = 167,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 13,
+                    szName = "Monday",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 169,
+                    lEndPos = 177,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 14,
+                    szName = "Tuesday",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 179,
+                    lEndPos = 187,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 15,
+                    szName = "Wednesday",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 189,
+                    lEndPos = 197,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 16,
+                    szName = "Thursday",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 199,
+                    lEndPos = 207,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 17,
+                    szName = "Friday",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 209,
+                    lEndPos = 217,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 18,
+                    szName = "Saturday",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 219,
+                    lEndPos = 227,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 19,
+                    szName = "Sunday",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 229,
+                    lEndPos = 237,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 20,
+                    szName = "Imported",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 239,
+                    lEndPos = 247,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 21,
+                    szName = "Deleted",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 249,
+                    lEndPos = 257,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 22,
+                    szName = "Audit",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 259,
+                    lEndPos = 267,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 23,
+                    szName = "Color",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 269,
+                    lEndPos = 277,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 24,
+                    szName = "CycleType",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 279,
+                    lEndPos = 287,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 25,
+                    szName = "CycleFrq",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 289,
+                    lEndPos = 297,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 26,
+                    szName = "IsBreak",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 299,
+                    lEndPos = 307,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 27,
+                    szName = "AvailableClinic",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 309,
+                    lEndPos = 317,
+                    lMaxLen = 8
+                },
+            };
+
+            // Index entries are added in siIdxId order. siPrimaryIdx in the table definition is
+            // the zero-based position of the primary entry in this list.
+            List<stHdrOO4Oindex> s = new List<stHdrOO4Oindex>();
+
+            // Primary key on column 1. lKeyLen is the column's lMaxLen plus 2 (8 + 2 = 10).
+            s.Add(new stHdrOO4Oindex
+            {
+                szTableName = "VACASET",
+                siIdxId = 1,
+                szName = "VACASET_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 1 }
+            });
+
+            // Index on column 3, "Provider". Its 11-byte maximum plus 2 gives the key length of
+            // 13.
+            s.Add(new stHdrOO4Oindex
+            {
+                szTableName = "VACASET",
+                siIdxId = 2,
+                szName = "VACASET_PROVIDER",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 13,
+                siColIdxId = new short[] { 3 }
+            });
+
+            // Three-part key on columns 2, 4 and 7 ("Type", "User" and "StartDate"), each 8 bytes
+            // wide. The key length is 3 × (8 + 2) = 30, and siFldsInKey must match the array
+            // length of 3.
+            s.Add(new stHdrOO4Oindex
+            {
+                szTableName = "VACASET",
+                siIdxId = 3,
+                szName = "VACASET_TYPE",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 3,
+                lKeyLen = 30,
+                siColIdxId = new short[] { 2, 4, 7 }
+            });
+
+            VACASET_idx = s;
+
+            // lRecSize is the last column's lEndPos plus 2 (317 + 2 = 319). siPrimaryIdx is 0
+            // because the primary index is the first list entry.
+            VACASET_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "VACASET",
+                siNumCol = 27,
+                lRecSize = 319,
+                lBufSize = 466,
+                pColumn = VACASET_col,
+                siNumIdx = 3,
+                siPrimaryIdx = 0,
+                pIndex = VACASET_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System.Windows.Forms;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck705
+{
+    /// <summary>
+    /// Expected layout of WSCHITCH: three integer columns, each an 8-byte slot with two bytes of
+    /// spacing.
+    /// </summary>
+    public class WSCHITCH
+    {
+        public List<stHdrOO4Ocol> WSCHITCH_col { get; set; }
+        public List<stHdrOO4Oindex> WSCHITCH_idx { get; set; }
+        public stHdrOO4Otbl WSCHITCH_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return WSCHITCH_tab;
+        }
+
+        public WSCHITCH()
+        {
+            // Positions follow the same spacing: 0–8, 10–18 and 20–28.
+            WSCHITCH_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "WSchItChair", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "WSchItem", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 3, szName = "Chair", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8 }
+            };
+
+            // Each key is a single integer column, so 8 + 2 = 10. WSCHITCH_WSCHITEM is non-unique
+            // and keys column 2.
+            WSCHITCH_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex { szTableName = "WSCHITCH", siIdxId = 1, szName = "WSCHITCH_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } },
+                new stHdrOO4Oindex { szTableName = "WSCHITCH", siIdxId = 2, szName = "WSCHITCH_WSCHITEM", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2 } }
+            };
+
+            // lRecSize is 28 + 2 = 30. The primary index is list entry 0.
+            WSCHITCH_tab = new stHdrOO4Otbl { szTableName = "WSCHITCH", siNumCol = 3, lRecSize = 30, lBufSize = 42, pColumn = WSCHITCH_col, siNumIdx = 2, siPrimaryIdx = 0, pIndex = WSCHITCH_idx };
+        }
+    }
+}

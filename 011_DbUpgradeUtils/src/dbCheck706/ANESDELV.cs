@@ -1,0 +1,39 @@
+using System.Collections.Generic; 
+using DbUpgradeUtils; 
+using DbUpgradeUtils.dbCheckShared; 
+ 
+namespace DbUpgradeUtils.dbCheck706
+{
+    /// <summary>
+    /// Layout of ANESDELV: a numeric id, a 31-byte Name, then two 8-byte numeric columns.
+    /// </summary>
+    public class ANESDELV
+    {
+        public List<stHdrOO4Ocol> ANESDELV_col { get; set; }
+        public List<stHdrOO4Oindex> ANESDELV_idx { get; set; }
+        public stHdrOO4Otbl ANESDELV_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return ANESDELV_tab;
+        } 
+        public ANESDELV()
+        {
+            // Name ends at 41 (10 + 31), so Order starts at 43 after the 2-byte gap. The later
+            // columns no longer fall on multiples of 10.
+            ANESDELV_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "AnesDelv", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "Name", siType = 1, lPrec = 30, lBegPos = 10, lEndPos = 41, lMaxLen = 31 },
+                new stHdrOO4Ocol { siColId = 3, szName = "Order", siType = 2, lPrec = 5, lBegPos = 43, lEndPos = 51, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 4, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = 53, lEndPos = 61, lMaxLen = 8 },
+            }; 
+ 
+            List<stHdrOO4Oindex> tmpidx = new List<stHdrOO4Oindex>();
+            tmpidx.Add(new stHdrOO4Oindex { szTableName = "ANESDELV", siIdxId = 1, szName = "ANESDELV_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+            ANESDELV_idx = tmpidx; 
+ 
+            // lRecSize is 61 + 2 = 63. The single primary index sits at position 0.
+            ANESDELV_tab = new stHdrOO4Otbl { szTableName = "ANESDELV", siNumCol = 4, lRecSize = 63, lBufSize = 74, pColumn = this.ANESDELV_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = this.ANESDELV_idx }; 
+        }
+    }
+}

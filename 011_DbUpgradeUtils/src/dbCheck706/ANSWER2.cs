@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck706
+{
+    /// <summary>
+    /// Fixed definition of the ANSWER2 table. Each column starts 2 bytes after the previous one
+    /// ends, so the record size is 124 + 2 = 126.
+    /// </summary>
+    public class ANSWER2
+    {
+        public List<stHdrOO4Ocol> ANSWER2_col { get; set; }
+        public List<stHdrOO4Oindex> ANSWER2_idx { get; set; }
+
+        public stHdrOO4Otbl ANSWER2_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return ANSWER2_tab;
+        }
+
+        public ANSWER2()
+        {
+            // Text is type 96 with lPrec 63 and lMaxLen 64, so it takes the bytes from 40 to 104.
+            // Columns after it start at 106.
+            ANSWER2_col = new List<stHdrOO4Ocol>()
+            {
+            new stHdrOO4Ocol { siColId = 1, szName = "Auto", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 2, szName = "PId", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 3, szName = "SId", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 4, szName = "Status", siType = 2, lPrec = 10, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 5, szName = "Text", siType = 96, lPrec = 63, lBegPos = 40, lEndPos = 104, lMaxLen = 64 },
+new stHdrOO4Ocol { siColId = 6, szName = "ModifiedDateTime", siType = 12, lPrec = 1, lBegPos = 106, lEndPos = 114, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 7, szName = "User", siType = 2, lPrec = 10, lBegPos = 116, lEndPos = 124, lMaxLen = 8 }
+            };
+
+            // This is a two-field key over PId and SId (column ids 2 and 3). lKeyLen 20 is 10 per
+            // field, matching the single-field keys of length 10.
+            var indexList = new List<stHdrOO4Oindex>();
+            indexList.Add( new stHdrOO4Oindex
+            {
+                szTableName = "ANSWER2",
+    siIdxId = 1,
+    szName = "ANSWER2_PId",
+    siPrimary = 0,
+    siUnique = 0,
+    siFldsInKey = 2,
+    lKeyLen = 20,
+    siColIdxId = new short[] { 2, 3 }
+                });
+            // The primary index is the second entry, so siPrimaryIdx in the table definition is 1.
+            // Reordering this list requires changing that value.
+            indexList.Add(new stHdrOO4Oindex
+            {
+                szTableName = "ANSWER2",
+                siIdxId = 2,
+                szName = "ANSWER2_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 1 }
+            });
+            ANSWER2_idx = indexList;
+
+            ANSWER2_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "ANSWER2",
+                siNumCol = 7,
+                lRecSize = 126,
+                lBufSize = 154,
+                pColumn = ANSWER2_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = ANSWER2_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck706
+{
+    /// <summary>
+    /// Fixed definition of the APCDMAX table. Each column starts 2 bytes after the previous one
+    /// ends, so the record size is 79 + 2 = 81.
+    /// </summary>
+    public class APCDMAX
+    {
+        public List<stHdrOO4Ocol> APCDMAX_col { get; set; }
+        public List<stHdrOO4Oindex> APCDMAX_idx { get; set; }
+
+        public stHdrOO4Otbl APCDMAX_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return APCDMAX_tab;
+        }
+
+        public APCDMAX()
+        {
+            // Type 96 columns reserve lPrec + 1 bytes: Provider 10 + 1 = 11 and ApptCode 15 + 1 =
+            // 16. Their positions set StartTime's start at 41.
+            APCDMAX_col = new List<stHdrOO4Ocol>()
+            {
+            new stHdrOO4Ocol { siColId = 1, szName = "ApCdMax", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 2, szName = "Provider", siType = 96, lPrec = 10, lBegPos = 10, lEndPos = 21, lMaxLen = 11 },
+new stHdrOO4Ocol { siColId = 3, szName = "ApptCode", siType = 96, lPrec = 15, lBegPos = 23, lEndPos = 39, lMaxLen = 16 },
+new stHdrOO4Ocol { siColId = 4, szName = "StartTime", siType = 2, lPrec = 10, lBegPos = 41, lEndPos = 49, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 5, szName = "EndTime", siType = 2, lPrec = 10, lBegPos = 51, lEndPos = 59, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 6, szName = "Limit", siType = 2, lPrec = 5, lBegPos = 61, lEndPos = 69, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 7, szName = "AllowBacktoBack", siType = 2, lPrec = 5, lBegPos = 71, lEndPos = 79, lMaxLen = 8 }
+            };
+
+            // The primary index is the first entry, so siPrimaryIdx is 0.
+            var indexList = new List<stHdrOO4Oindex>();
+            indexList.Add( new stHdrOO4Oindex
+            {
+                szTableName = "APCDMAX",
+    siIdxId = 1,
+    szName = "APCDMAX_PRIMARY",
+    siPrimary = 1,
+    siUnique = 1,
+    siFldsInKey = 1,
+    lKeyLen = 10,
+    siColIdxId = new short[] { 1 }
+                });
+            // This key spans Provider and ApptCode (column ids 2 and 3). siFldsInKey must equal
+            // the length of siColIdxId.
+            indexList.Add(new stHdrOO4Oindex
+            {
+                szTableName = "APCDMAX",
+                siIdxId = 2,
+                szName = "APCDMAX_PROVAPPTCODE",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 2,
+                lKeyLen = 31,
+                siColIdxId = new short[] { 2, 3 }
+            });
+            APCDMAX_idx = indexList;
+
+            // siNumCol 7 and siNumIdx 2 must match the list counts above. lRecSize must equal the
+            // last lEndPos plus 2.
+            APCDMAX_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "APCDMAX",
+                siNumCol = 7,
+                lRecSize = 81,
+                lBufSize = 106,
+                pColumn = APCDMAX_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 0,
+                pIndex = APCDMAX_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck706
+{
+    /// <summary>
+    /// Layout of table AUDITHIS: seven columns and three indexes, of which only AUDITHIS_PRIMARY is
+    /// primary and unique.
+    /// </summary>
+    public class AUDITHIS
+    {
+        public List<stHdrOO4Ocol>? AUDITHIS_col { get; set; }
+        public List<stHdrOO4Oindex>? AUDITHIS_idx { get; set; }
+        public stHdrOO4Otbl? AUDITHIS_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return AUDITHIS_tab;
+        }
+        public AUDITHIS()
+        {
+            // Positions advance by lMaxLen + 2. TableName is 9 bytes wide, so it runs 50..59 and
+            // HistoryType starts at 61. The record size is 69 + 2 = 71.
+            AUDITHIS_col = [
+                new stHdrOO4Ocol{siColId = 1, szName = @"Audit", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8, },
+                new stHdrOO4Ocol{siColId = 2, szName = @"Date", siType = 12, lPrec = 1, lBegPos = 10, lEndPos = 18, lMaxLen = 8, },
+                new stHdrOO4Ocol{siColId = 3, szName = @"Time", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8, },
+                new stHdrOO4Ocol{siColId = 4, szName = @"User", siType = 2, lPrec = 10, lBegPos = 30, lEndPos = 38, lMaxLen = 8, },
+                new stHdrOO4Ocol{siColId = 5, szName = @"StationId", siType = 2, lPrec = 10, lBegPos = 40, lEndPos = 48, lMaxLen = 8, },
+                new stHdrOO4Ocol{siColId = 6, szName = @"TableName", siType = 96, lPrec = 8, lBegPos = 50, lEndPos = 59, lMaxLen = 9, },
+                new stHdrOO4Ocol{siColId = 7, szName = @"HistoryType", siType = 2, lPrec = 5, lBegPos = 61, lEndPos = 69, lMaxLen = 8, },];
+
+            // AUDITHIS_USER keys on User then TableName, so lKeyLen = (8 + 2) + (9 + 2) = 21. Key
+            // column order is significant: AUDITHIS_DATE lists User before Date.
+            AUDITHIS_idx = [
+                new stHdrOO4Oindex{szTableName = @"AUDITHIS", siIdxId = 1, szName = @"AUDITHIS_DATE", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = [4,2,] },
+                new stHdrOO4Oindex{szTableName = @"AUDITHIS", siIdxId = 2, szName = @"AUDITHIS_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = [1,] },
+                new stHdrOO4Oindex{szTableName = @"AUDITHIS", siIdxId = 3, szName = @"AUDITHIS_USER", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 21, siColIdxId = [4,6,] },];
+
+            // siPrimaryIdx = 1 is the 0-based position of AUDITHIS_PRIMARY, the second entry.
+            // Reordering the index list requires updating this value.
+            AUDITHIS_tab = new stHdrOO4Otbl
+            {
+                szTableName = @"AUDITHIS",
+                siNumCol = 7,
+                lRecSize = 71,
+                lBufSize = 98,
+                pColumn = AUDITHIS_col,
+                siNumIdx = 3,
+                siPrimaryIdx = 1,
+                pIndex = AUDITHIS_idx
+            };
+
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck706
+{
+/// <summary>
+/// Expected layout of the CLINIC table; each column begins 2 bytes after the previous column ends.
+/// </summary>
+public class CLINIC
+{
+	  public List<stHdrOO4Ocol> CLINIC_col { get; set; }  //column info
+
+	public List<stHdrOO4Oindex> CLINIC_idx { get; set; }      // Index Structure
+
+	public stHdrOO4Otbl CLINIC_tab { get; set; }
+
+	public stHdrOO4Otbl GetTableDefn()
+	{	return this.CLINIC_tab;
+	}
+	public CLINIC()
+	{
+			// Text columns take lPrec plus one byte (Provider 10 gives 11), and integer columns
+			// always take 8.
+			this.CLINIC_col =new List<stHdrOO4Ocol>() {
+				new stHdrOO4Ocol{ siColId =1, szName ="Clinic", siType = 2, lPrec =10,   lBegPos =0, lEndPos =8, lMaxLen =8}
+				,new stHdrOO4Ocol{ siColId =2, szName ="Description", siType = 96, lPrec =30,    lBegPos =10, lEndPos =41, lMaxLen =31}
+				,new stHdrOO4Ocol{ siColId =3, szName ="UseInstSch", siType = 2, lPrec =5,   lBegPos =43, lEndPos =51, lMaxLen =8}
+				,new stHdrOO4Ocol{ siColId =4, szName ="Selectable", siType = 2, lPrec =5,   lBegPos =53, lEndPos =61, lMaxLen =8}
+				,new stHdrOO4Ocol{ siColId =5, szName ="AutoCheckIn", siType = 2, lPrec =5,   lBegPos =63, lEndPos =71, lMaxLen =8}
+				,new stHdrOO4Ocol{ siColId =6, szName ="CancelCharge", siType = 2, lPrec =5,   lBegPos =73, lEndPos =81, lMaxLen =8}
+				,new stHdrOO4Ocol{ siColId =7, szName ="FailCharge", siType = 2, lPrec =5,   lBegPos =83, lEndPos =91, lMaxLen =8}
+				,new stHdrOO4Ocol{ siColId =8, szName ="Practice", siType = 2, lPrec =5,   lBegPos =93, lEndPos =101, lMaxLen =8}
+				,new stHdrOO4Ocol{ siColId =9, szName ="UseApptProvider", siType = 2, lPrec =5,   lBegPos =103, lEndPos =111, lMaxLen =8}
+				,new stHdrOO4Ocol{ siColId =10, szName ="Provider", siType = 96, lPrec =10,    lBegPos =113, lEndPos =124, lMaxLen =11}
+				,new stHdrOO4Ocol{ siColId =11, szName ="Discipline", siType = 96, lPrec =6,    lBegPos =126, lEndPos =133, lMaxLen =7}
+				,new stHdrOO4Ocol{ siColId =12, szName ="Custom1", siType = 96, lPrec =6,    lBegPos =135, lEndPos =142, lMaxLen =7}
+				,new stHdrOO4Ocol{ siColId =13, szName ="Custom2", siType = 96, lPrec =6,    lBegPos =144, lEndPos =151, lMaxLen =7}
+				,new stHdrOO4Ocol{ siColId =14, szName ="StartChkMethod", siType = 2, lPrec =5,   lBegPos =153, lEndPos =161, lMaxLen =8}
+				,new stHdrOO4Ocol{ siColId =15, szName ="Import", siType = 96, lPrec =10,    lBegPos =163, lEndPos =174, lMaxLen =11}
+				,new stHdrOO4Ocol{ siColId =16, szName ="StartChkTxConsent", siType = 2, lPrec =5,   lBegPos =176, lEndPos =184, lMaxLen =8}
+				,new stHdrOO4Ocol{ siColId =17, szName ="CustomLocation", siType = 96, lPrec =6,    lBegPos =186, lEndPos =193, lMaxLen =7}
+				,new stHdrOO4Ocol{ siColId =18, szName ="RulesOffset", siType = 2, lPrec =10,   lBegPos =195, lEndPos =203, lMaxLen =8}};
+			// Index order matters: the non-unique Import index comes first, so the primary index
+			// is at position 1, not 0.
+			this.CLINIC_idx =new List<stHdrOO4Oindex>()
+			{
+				new stHdrOO4Oindex{ szTableName ="CLINIC", siIdxId=1, szName ="CLINIC_IMPORT", siPrimary =0, siUnique =0, siFldsInKey =1, lKeyLen =13, siColIdxId =new short[] {15}},
+				new stHdrOO4Oindex{ szTableName ="CLINIC", siIdxId=2, szName ="CLINIC_PRIMARY", siPrimary =1, siUnique =1, siFldsInKey =1, lKeyLen =10, siColIdxId =new short[] {1}}};
+			// siPrimaryIdx 1 must point at CLINIC_PRIMARY in CLINIC_idx; lRecSize 205 is the last
+			// end position (203) plus 2.
+			this.CLINIC_tab = new stHdrOO4Otbl {szTableName ="CLINIC", siNumCol =18 , lRecSize =205, lBufSize =274, pColumn =this.CLINIC_col, siNumIdx =2,  siPrimaryIdx =1, pIndex =this.CLINIC_idx };
+	}
+}
+}

@@ -1,0 +1,102 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck706
+{
+    /// <summary>
+    /// Definition of the CODE_MAPPING table for this database version, compared against the live
+    /// table.
+    /// </summary>
+    public class CODE_MAPPING
+    {
+
+   public List <stHdrOO4Ocol> CODE_MAPPING_col { get; set; }
+
+         public List <stHdrOO4Oindex> CODE_MAPPING_idx { get; set; }
+
+         public stHdrOO4Otbl CODE_MAPPING_tab { get; set; }
+
+         public stHdrOO4Otbl GetTableDefn()
+         {
+             return CODE_MAPPING_tab;
+         }
+
+            public CODE_MAPPING()
+         {
+            CODE_MAPPING_col = new List<stHdrOO4Ocol>()
+            {
+               new stHdrOO4Ocol() {
+              // Positions run 0, 10, 20, 278, 288, 297, each being the previous lEndPos plus 2.
+              // The two 255-character columns (lMaxLen 256) take up most of the record.
+              siColId = 1, szName = "RecordType", 
+                     siType = 2, 
+	 		              lPrec = (long) 5, 
+	              lBegPos = (long) 0, 
+	              lEndPos = (long) 8, 
+                     lMaxLen = (long) 8 
+              } ,
+               new stHdrOO4Ocol() {
+              siColId = 2, szName = "DataType", 
+                     siType = 2, 
+	 		              lPrec = (long) 5, 
+	              lBegPos = (long) 10, 
+	              lEndPos = (long) 18, 
+                     lMaxLen = (long) 8 
+              } ,
+               new stHdrOO4Ocol() {
+              siColId = 3, szName = "ExternalCode", 
+                     siType = 1, 
+	 		              lPrec = (long) 255, 
+	              lBegPos = (long) 20, 
+	              lEndPos = (long) 276, 
+                     lMaxLen = (long) 256 
+              } ,
+               new stHdrOO4Ocol() {
+              siColId = 4, szName = "MapNumber", 
+                     siType = 2, 
+	 		              lPrec = (long) 5, 
+	              lBegPos = (long) 278, 
+	              lEndPos = (long) 286, 
+                     lMaxLen = (long) 8 
+              } ,
+               new stHdrOO4Ocol() {
+              siColId = 5, szName = "MapCode", 
+                     siType = 96, 
+	 		              lPrec = (long) 6, 
+	              lBegPos = (long) 288, 
+	              lEndPos = (long) 295, 
+                     lMaxLen = (long) 7 
+              } ,
+               new stHdrOO4Ocol() {
+              siColId = 6, szName = "MapOther", 
+                     siType = 1, 
+	 		              lPrec = (long) 255, 
+	              lBegPos = (long) 297, 
+	              lEndPos = (long) 553, 
+                     lMaxLen = (long) 256 
+              } 
+            };
+            CODE_MAPPING_idx = new List <stHdrOO4Oindex>()
+            {
+               new stHdrOO4Oindex() {
+              // The primary key is RecordType plus ExternalCode, skipping column 2. Its length is
+              // (8 + 2) + (256 + 2) = 268. The name ends in _PK rather than _PRIMARY and must
+              // match the live index name.
+              szTableName = "CODE_MAPPING", siIdxId = 1, szName = "CODE_MAPPING_PK", 
+                     siPrimary = 1, 
+                     siUnique = 1, 
+	              siFldsInKey = 2, 
+	  		              lKeyLen = (long) 268, 
+                    siColIdxId = new short[] {1, 3}
+              } 
+            };
+            // lRecSize is MapOther's lEndPos plus 2 (553 + 2 = 555). siPrimaryIdx 0 is the
+            // position of CODE_MAPPING_PK in CODE_MAPPING_idx.
+            CODE_MAPPING_tab = new stHdrOO4Otbl()
+            {
+              szTableName = "CODE_MAPPING", siNumCol = 6, lRecSize = (long) 555, lBufSize = (long) 570,pColumn = CODE_MAPPING_col, 
+              siNumIdx = 1, siPrimaryIdx = 0, pIndex = CODE_MAPPING_idx
+            }; 
+         }
+    }
+}

@@ -1,0 +1,208 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck706
+{
+    /// <summary>
+    /// Expected layout of CUSTRPT, the widest table in this set, with 14 columns.
+    /// </summary>
+    public class CUSTRPT
+    {
+        public List<stHdrOO4Ocol> CUSTRPT_col { get; set; }
+        public List<stHdrOO4Oindex> CUSTRPT_idx { get; set; }
+        public stHdrOO4Otbl CUSTRPT_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return CUSTRPT_tab;
+        }
+        public CUSTRPT()
+        {
+            // Type 1 columns take lPrec+1 bytes: FilePath 255 gives 256, from 43 to 299. Type 2
+            // columns always take 8, and type 96 here takes 7 for lPrec 6. Each column starts two
+            // bytes after the previous end.
+            CUSTRPT_col = new List<stHdrOO4Ocol>() {
+    new stHdrOO4Ocol
+    {
+        siColId = 1,
+        szName = "CustRpt",
+        siType = 2,
+        lPrec = 10,
+        lBegPos = 0,
+        lEndPos = 8,
+        lMaxLen = 8
+    },
+    new stHdrOO4Ocol
+    {
+        siColId = 2,
+        szName = "Description",
+        siType = 1,
+        lPrec = 30,
+        lBegPos = 10,
+        lEndPos = 41,
+        lMaxLen = 31
+    },
+    new stHdrOO4Ocol
+    {
+        siColId = 3,
+        szName = "FilePath",
+        siType = 1,
+        lPrec = 255,
+        lBegPos = 43,
+        lEndPos = 299,
+        lMaxLen = 256
+    },
+    new stHdrOO4Ocol
+    {
+        siColId = 4,
+        szName = "Inactive",
+        siType = 2,
+        lPrec = 5,
+        lBegPos = 301,
+        lEndPos = 309,
+        lMaxLen = 8
+    },
+    new stHdrOO4Ocol
+    {
+        siColId = 5,
+        szName = "IsCrystal",
+        siType = 2,
+        lPrec = 5,
+        lBegPos = 311,
+        lEndPos = 319,
+        lMaxLen = 8
+    },
+    new stHdrOO4Ocol
+    {
+        siColId = 6,
+        szName = "PassUser",
+        siType = 2,
+        lPrec = 5,
+        lBegPos = 321,
+        lEndPos = 329,
+        lMaxLen = 8
+    },
+    new stHdrOO4Ocol
+    {
+        siColId = 7,
+        szName = "CONTENT",
+        siType = 113,
+        lPrec = 1,
+        lBegPos = 331,
+        lEndPos = 815,
+        lMaxLen = 484
+    },
+    new stHdrOO4Ocol
+    {
+        siColId = 8,
+        szName = "Type",
+        siType = 2,
+        lPrec = 5,
+        lBegPos = 817,
+        lEndPos = 825,
+        lMaxLen = 8
+    },
+    new stHdrOO4Ocol
+    {
+        siColId = 9,
+        szName = "Order",
+        siType = 2,
+        lPrec = 5,
+        lBegPos = 827,
+        lEndPos = 835,
+        lMaxLen = 8
+    },
+    new stHdrOO4Ocol
+    {
+        siColId = 10,
+        szName = "Note",
+        siType = 1,
+        lPrec = 4000,
+        lBegPos = 837,
+        lEndPos = 4838,
+        lMaxLen = 4001
+    },
+    new stHdrOO4Ocol
+    {
+        siColId = 11,
+        szName = "CustRCat",
+        siType = 2,
+        lPrec = 10,
+        lBegPos = 4840,
+        lEndPos = 4848,
+        lMaxLen = 8
+    },
+    new stHdrOO4Ocol
+    {
+        siColId = 12,
+        szName = "PtAttachType",
+        siType = 2,
+        lPrec = 5,
+        lBegPos = 4850,
+        lEndPos = 4858,
+        lMaxLen = 8
+    },
+    new stHdrOO4Ocol
+    {
+        siColId = 13,
+        szName = "Consent",
+        siType = 96,
+        lPrec = 6,
+        lBegPos = 4860,
+        lEndPos = 4867,
+        lMaxLen = 7
+    },
+    new stHdrOO4Ocol
+    {
+        siColId = 14,
+        szName = "AtTab",
+        siType = 2,
+        lPrec = 10,
+        lBegPos = 4869,
+        lEndPos = 4877,
+        lMaxLen = 8
+    }
+};
+            // Only the first entry has key columns, and siColIdxId refers to siColId 1 (CustRpt).
+            CUSTRPT_idx = new List<stHdrOO4Oindex>() {
+    new stHdrOO4Oindex
+    {
+        szTableName = "CUSTRPT",
+        siIdxId = 1,
+        szName = "CUSTRPT_PRIMARY",
+        siPrimary = 1,
+        siUnique = 1,
+        siFldsInKey = 1,
+        lKeyLen = 10,
+        siColIdxId = new short[] {
+            1
+        }
+    },
+    new stHdrOO4Oindex
+    {
+        szTableName = "CUSTRPT",
+        siIdxId = 2,
+        szName = "SYS_IL0000035231C00007$$",
+        siPrimary = 0,
+        siUnique = 1,
+        siFldsInKey = 0,
+        lKeyLen = 0,
+        siColIdxId = new short[] {
+        }
+    }
+};
+            // lRecSize is AtTab's end plus two: 4877+2=4879. siPrimaryIdx 0 is CUSTRPT_PRIMARY,
+            // the first entry in pIndex.
+            CUSTRPT_tab = new stHdrOO4Otbl
+            {
+                szTableName = "CUSTRPT",
+                siNumCol = 14,
+                lRecSize = 4879,
+                lBufSize = 4930,
+                pColumn = CUSTRPT_col,
+                siNumIdx = 2,
+                pIndex = CUSTRPT_idx,
+                siPrimaryIdx = 0
+            };
+        }
+    }
+}

@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+namespace DbUpgradeUtils.dbCheck706
+{
+    /// <summary>
+    /// Expected layout of the DISPHIS table for this database version. GetTableDefn returns the
+    /// table header, which links to the column and index lists below.
+    /// </summary>
+    public class DISPHIS
+    {
+        public List<dbCheckShared.stHdrOO4Ocol> DISPHIS_col { get; set; }
+        public List<dbCheckShared.stHdrOO4Oindex> DISPHIS_idx { get; set; }
+        public dbCheckShared.stHdrOO4Otbl DISPHIS_tab { get; set; }
+
+        public dbCheckShared.stHdrOO4Otbl GetTableDefn()
+        {
+            return DISPHIS_tab;
+        }
+        public DISPHIS()
+        {
+            // Each column starts 2 bytes after the previous one ends, so one column's width shifts
+            // every later lBegPos and lEndPos. For text columns (siType 96), lMaxLen is lPrec + 1
+            // and equals lEndPos - lBegPos; for example, Kit gives 30 + 1 = 31 = 73 - 42. Type 2
+            // and type 12 columns span 8 bytes.
+            DISPHIS_col = new List<dbCheckShared.stHdrOO4Ocol>(){
+                new dbCheckShared.stHdrOO4Ocol{siColId=1,szName = "DispHis", siType = 2, lPrec = 10, lBegPos=0 , lEndPos=8 , lMaxLen=8},
+                 new dbCheckShared.stHdrOO4Ocol{siColId=2,szName = "Provider", siType = 96, lPrec = 10, lBegPos=10 , lEndPos=21 , lMaxLen=11},
+                 new dbCheckShared.stHdrOO4Ocol{siColId=3,szName = "DispCode", siType = 96, lPrec = 6, lBegPos=23 , lEndPos=30 , lMaxLen=7},
+                 new dbCheckShared.stHdrOO4Ocol{siColId=4,szName = "Type", siType = 2, lPrec = 5, lBegPos=32 , lEndPos=40 , lMaxLen=8},
+                 new dbCheckShared.stHdrOO4Ocol{siColId=5,szName = "Kit", siType = 96, lPrec = 30, lBegPos=42 , lEndPos=73 , lMaxLen=31},
+                 new dbCheckShared.stHdrOO4Ocol{siColId=6,szName = "Sundry", siType = 96, lPrec = 6, lBegPos=75 , lEndPos=82 , lMaxLen=7},
+                 new dbCheckShared.stHdrOO4Ocol{siColId=7,szName = "IsIn", siType = 2, lPrec = 5, lBegPos=84 , lEndPos=92 , lMaxLen=8},
+                 new dbCheckShared.stHdrOO4Ocol{siColId=8,szName = "DateOut", siType = 12, lPrec = 1, lBegPos=94 , lEndPos=102 , lMaxLen=8},
+                 new dbCheckShared.stHdrOO4Ocol{siColId=9,szName = "TimeOut", siType = 2, lPrec = 10, lBegPos=104 , lEndPos=112 , lMaxLen=8},
+                 new dbCheckShared.stHdrOO4Ocol{siColId=10,szName = "DateIn", siType = 12, lPrec = 1, lBegPos=114 , lEndPos=122 , lMaxLen=8},
+                 new dbCheckShared.stHdrOO4Ocol{siColId=11,szName = "TimeIn", siType = 2, lPrec = 10, lBegPos=124 , lEndPos=132 , lMaxLen=8},
+                 new dbCheckShared.stHdrOO4Ocol{siColId=12,szName = "ChargeStatus", siType = 2, lPrec = 5, lBegPos=134 , lEndPos=142 , lMaxLen=8},
+                 new dbCheckShared.stHdrOO4Ocol{siColId=13,szName = "Appointment", siType = 2, lPrec = 10, lBegPos=144 , lEndPos=152 , lMaxLen=8},
+                 new dbCheckShared.stHdrOO4Ocol{siColId=14,szName = "AuditOut", siType = 2, lPrec = 10, lBegPos=154 , lEndPos=162 , lMaxLen=8},
+                 new dbCheckShared.stHdrOO4Ocol{siColId=15,szName = "AuditIn", siType = 2, lPrec = 10, lBegPos=164 , lEndPos=172 , lMaxLen=8},
+                 new dbCheckShared.stHdrOO4Ocol{siColId=16,szName = "DispCodeIn", siType = 96, lPrec = 6, lBegPos=174 , lEndPos=181 , lMaxLen=7},
+                 new dbCheckShared.stHdrOO4Ocol{siColId=17,szName = "OuterBarCode", siType = 96, lPrec = 30, lBegPos=183 , lEndPos=214 , lMaxLen=31},
+                 new dbCheckShared.stHdrOO4Ocol{siColId=18,szName = "Override", siType = 2, lPrec = 5, lBegPos=216 , lEndPos=224 , lMaxLen=8},
+                };
+
+
+            // Index ids are 1-based and follow alphabetical order of the index name. siColIdxId
+            // holds 1-based siColId values, not list positions; for example, 13 is Appointment.
+            List<dbCheckShared.stHdrOO4Oindex> _DISPHIS_index = new List<dbCheckShared.stHdrOO4Oindex>();
+            _DISPHIS_index.Add(new dbCheckShared.stHdrOO4Oindex() { szTableName = "DISPHIS", siIdxId = 1, szName = "DISPHIS_APPOINTMENT", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 13} });
+            _DISPHIS_index.Add(new dbCheckShared.stHdrOO4Oindex() { szTableName = "DISPHIS", siIdxId = 2, szName = "DISPHIS_KIT", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 33, siColIdxId = new short[] { 5} });
+            _DISPHIS_index.Add(new dbCheckShared.stHdrOO4Oindex() { szTableName = "DISPHIS", siIdxId = 3, szName = "DISPHIS_OUTERBARCODE", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 33, siColIdxId = new short[] { 17} });
+            // lKeyLen for a single column is lMaxLen + 2. Appointment and DispHis give 8 + 2 = 10,
+            // and Kit and OuterBarCode give 31 + 2 = 33.
+            _DISPHIS_index.Add(new dbCheckShared.stHdrOO4Oindex() { szTableName = "DISPHIS", siIdxId = 4, szName = "DISPHIS_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1} });
+            // A two-column key adds the padded length of each part: Provider 11 + 2 plus Sundry 7
+            // + 2 gives 22.
+            _DISPHIS_index.Add(new dbCheckShared.stHdrOO4Oindex() { szTableName = "DISPHIS", siIdxId = 5, szName = "DISPHIS_PROVIDER", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 22, siColIdxId = new short[] { 2, 6 } });
+            DISPHIS_idx = _DISPHIS_index;
+            // lRecSize is the last lEndPos + 2: 224 + 2 = 226. siPrimaryIdx is a zero-based
+            // position in the index list, so 3 points to DISPHIS_PRIMARY, the fourth entry.
+            // siNumCol and siNumIdx must match the list counts, 18 and 5.
+            DISPHIS_tab = new dbCheckShared.stHdrOO4Otbl{ szTableName = "DISPHIS",
+                siNumCol = 18 , lRecSize = 226 , lBufSize = 306 , pColumn = DISPHIS_col,
+                siNumIdx = 5 , siPrimaryIdx = 3 , pIndex = DISPHIS_idx };
+
+        }//DISPHIS()
+
+    }
+}

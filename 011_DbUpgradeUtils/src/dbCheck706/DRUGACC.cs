@@ -1,0 +1,44 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck706 {
+    /// <summary>
+    /// Expected layout of the DRUGACC table, one row per pair of Drug and SLevel as enforced by its
+    /// primary key.
+    /// </summary>
+    public class DRUGACC {
+        public List<stHdrOO4Ocol> DRUGACC_col { get; set; }
+        public List<stHdrOO4Oindex> DRUGACC_idx { get; set; }
+        public stHdrOO4Otbl DRUGACC_tab { get; set; }
+
+        /// <summary>
+        /// Returns the table object built in the constructor, so callers share the same column and
+        /// index lists.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn() {
+            return DRUGACC_tab;
+        }
+
+        public DRUGACC() {
+            DRUGACC_col = new List<stHdrOO4Ocol>() {              
+                new stHdrOO4Ocol { siColId = 1, szName = "Drug", siType = 96, lPrec = 10, lBegPos = 0, lEndPos = 11, lMaxLen = 11 },
+                new stHdrOO4Ocol { siColId = 2, szName = "SLevel", siType = 2, lPrec = 10, lBegPos = 13, lEndPos = 21, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 3, szName = "Access", siType = 2, lPrec = 5, lBegPos = 23, lEndPos = 31, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 4, szName = "CanApprove", siType = 2, lPrec = 5, lBegPos = 33, lEndPos = 41, lMaxLen = 8 }
+            };
+
+            DRUGACC_idx = new List<stHdrOO4Oindex>();
+            // lKeyLen adds two bytes to each key column's lMaxLen: (11+2) + (8+2) = 23. siColIdxId
+            // holds siColId values, not list positions.
+            DRUGACC_idx.Add(new stHdrOO4Oindex { szTableName = "DRUGACC", siIdxId = 1, szName = "DRUGACC_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 23, siColIdxId = new short[] { 1, 2 } });
+
+            // lRecSize is the last column's lEndPos plus two (41+2 = 43). siPrimaryIdx 0 is the
+            // position of DRUGACC_PRIMARY in DRUGACC_idx.
+            DRUGACC_tab = new stHdrOO4Otbl { szTableName = "DRUGACC", siNumCol = 4, lRecSize = 43, lBufSize = 58, pColumn = DRUGACC_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = DRUGACC_idx };
+        }
+
+
+    }
+
+
+}

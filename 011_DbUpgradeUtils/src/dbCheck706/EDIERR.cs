@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck706
+{
+    /// <summary>
+    /// Expected layout of the EDIERR table. The primary key is the pair of columns Type and Code.
+    /// </summary>
+    public class EDIERR
+    {
+        public List<stHdrOO4Ocol> EDIERR_col { get; set; }
+        public List<stHdrOO4Oindex> EDIERR_idx { get; set; }
+        public stHdrOO4Otbl EDIERR_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return EDIERR_tab;
+        }
+
+        public EDIERR()
+        {
+            // Each column begins two bytes after the previous one ends, and lEndPos = lBegPos +
+            // lMaxLen. For example, Description runs 19 + 101 = 120.
+            EDIERR_col = new List<stHdrOO4Ocol>
+            {
+               new stHdrOO4Ocol{ siColId= 1,
+                                szName= "Type",
+                                siType= 2,
+                                lPrec= 5,
+                                lBegPos= 0,
+                                lEndPos= 8,
+                                lMaxLen= 8 },
+               new stHdrOO4Ocol{ siColId= 2,
+                                szName= "Code",
+                                siType= 96,
+                                lPrec= 6,
+                                lBegPos= 10,
+                                lEndPos= 17,
+                                lMaxLen= 7 },
+               new stHdrOO4Ocol{ siColId= 3,
+                                szName= "Description",
+                                siType= 1,
+                                lPrec= 100,
+                                lBegPos= 19,
+                                lEndPos= 120,
+                                lMaxLen= 101 },
+               new stHdrOO4Ocol{ siColId= 4,
+                                szName= "FrenchDesc",
+                                siType= 1,
+                                lPrec= 100,
+                                lBegPos= 122,
+                                lEndPos= 223,
+                                lMaxLen= 101 } 
+            };
+
+            // lKeyLen 19 is the sum of the key parts: Type contributes 10 (its lPrec) and Code
+            // contributes 7 (its lMaxLen) plus a 2-byte separator, giving 10 + 7 + 2 = 19.
+            EDIERR_idx = new List<stHdrOO4Oindex>
+            {
+               new stHdrOO4Oindex{   szTableName= "EDIERR",
+                                    siIdxId= 1,
+                                    szName= "EDIERR_PRIMARY",
+                                    siPrimary= 1,
+                                    siUnique= 1,
+                                    siFldsInKey= 2,
+                                    lKeyLen= 19,
+                                    siColIdxId= new short[] {1,2} } 
+            };
+
+            // lRecSize is 223 + 2 = 225. siPrimaryIdx 0 points to the only index, because the
+            // value is a position in EDIERR_idx and not an siIdxId.
+            EDIERR_tab = new stHdrOO4Otbl
+            {
+                szTableName = "EDIERR",
+                siNumCol = 4,
+                lRecSize = 225,
+                lBufSize = 230,
+                pColumn = EDIERR_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = EDIERR_idx
+            };
+        }
+    }
+}

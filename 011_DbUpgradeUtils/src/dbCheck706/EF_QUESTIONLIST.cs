@@ -1,0 +1,121 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck706
+{
+	/// <summary>
+	/// Expected layout of the EF_QUESTIONLIST table. It has the same byte layout as the other
+	/// question link tables, with ListId as column 3.
+	/// </summary>
+	public class EF_QUESTIONLIST
+	{
+		public List<stHdrOO4Ocol> EF_QUESTIONLIST_col { get; set; }
+		public List<stHdrOO4Oindex> EF_QUESTIONLIST_idx { get; set; }
+		public stHdrOO4Otbl EF_QUESTIONLIST_tab { get; set; }
+
+		public stHdrOO4Otbl GetTableDefn()
+		{
+			return EF_QUESTIONLIST_tab;
+		}
+
+		/// <summary>
+		/// Columns leave a 2-byte gap after each end, so they begin at 0, 35, 70 and 105. Audit
+		/// ends at 105+8=113.
+		/// </summary>
+		public EF_QUESTIONLIST()
+		{
+			this.EF_QUESTIONLIST_col = new List<stHdrOO4Ocol>(){
+				new stHdrOO4Ocol{
+					siColId = (short)1,
+					szName = @"Id",
+					siType = (short)96,
+					lPrec = (long)32,
+					lBegPos = (long)0,
+					lEndPos = (long)33,
+					lMaxLen = (long)33},
+				new stHdrOO4Ocol{
+					siColId = (short)2,
+					szName = @"QuestionId",
+					siType = (short)96,
+					lPrec = (long)32,
+					lBegPos = (long)35,
+					lEndPos = (long)68,
+					lMaxLen = (long)33},
+				new stHdrOO4Ocol{
+					siColId = (short)3,
+					szName = @"ListId",
+					siType = (short)96,
+					lPrec = (long)32,
+					lBegPos = (long)70,
+					lEndPos = (long)103,
+					lMaxLen = (long)33},
+				new stHdrOO4Ocol{
+					siColId = (short)4,
+					szName = @"Audit",
+					siType = (short)2,
+					lPrec = (long)10,
+					lBegPos = (long)105,
+					lEndPos = (long)113,
+					lMaxLen = (long)8}
+				};
+			// Key lengths are the column length plus 2: 33+2=35 for the ids and 8+2=10 for Audit.
+			// The QuestionId key here is named QUESTIONKEY rather than QTNKEY.
+			List<stHdrOO4Oindex> tmp_list = new List<stHdrOO4Oindex>();
+			tmp_list.Add(new stHdrOO4Oindex{
+				szTableName = "EF_QUESTIONLIST",
+				siIdxId = (short)1,
+				szName = @"EF_QUESTIONLIST_AUDITKEY",
+				siPrimary = (short)0,
+				siUnique = (short)0,
+				siFldsInKey = (short)1,
+				lKeyLen = (long)10,
+				siColIdxId = new short[]{(short)4}
+					 });
+			tmp_list.Add(new stHdrOO4Oindex{
+				szTableName = "EF_QUESTIONLIST",
+				siIdxId = (short)2,
+				szName = @"EF_QUESTIONLIST_LISTKEY",
+				siPrimary = (short)0,
+				siUnique = (short)0,
+				siFldsInKey = (short)1,
+				lKeyLen = (long)35,
+				siColIdxId = new short[]{(short)3}
+					 });
+			// This is the primary and unique key on column 1 (Id).
+			tmp_list.Add(new stHdrOO4Oindex{
+				szTableName = "EF_QUESTIONLIST",
+				siIdxId = (short)3,
+				szName = @"EF_QUESTIONLIST_PK",
+				siPrimary = (short)1,
+				siUnique = (short)1,
+				siFldsInKey = (short)1,
+				lKeyLen = (long)35,
+				siColIdxId = new short[]{(short)1}
+					 });
+			tmp_list.Add(new stHdrOO4Oindex{
+				szTableName = "EF_QUESTIONLIST",
+				siIdxId = (short)4,
+				szName = @"EF_QUESTIONLIST_QUESTIONKEY",
+				siPrimary = (short)0,
+				siUnique = (short)0,
+				siFldsInKey = (short)1,
+				lKeyLen = (long)35,
+				siColIdxId = new short[]{(short)2}
+					 });
+			this.EF_QUESTIONLIST_idx = tmp_list;
+			// The record size of 115 is 113 plus 2. siPrimaryIdx 2 is the zero-based list position
+			// of the _PK entry, not its siIdxId of 3. Reordering the Adds needs this value
+			// changed.
+			this.EF_QUESTIONLIST_tab = new stHdrOO4Otbl{
+				szTableName = "EF_QUESTIONLIST",
+				siNumCol = (short)4,
+				lRecSize = (long)115,
+				lBufSize = (long)122,
+				pColumn = this.EF_QUESTIONLIST_col,
+				siNumIdx = (short)4,
+				siPrimaryIdx = (short)2,
+				pIndex = this.EF_QUESTIONLIST_idx,
+			};
+		}
+	}
+}

@@ -1,0 +1,122 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck706
+{
+	/// <summary>
+	/// Expected layout of the EF_QUESTIONNODE table. It has the same byte layout as the other
+	/// question link tables, with NodeId as column 3.
+	/// </summary>
+	public class EF_QUESTIONNODE
+	{
+		public List<stHdrOO4Ocol> EF_QUESTIONNODE_col { get; set; }
+		public List<stHdrOO4Oindex> EF_QUESTIONNODE_idx { get; set; }
+		public stHdrOO4Otbl EF_QUESTIONNODE_tab { get; set; }
+
+		public stHdrOO4Otbl GetTableDefn()
+		{
+			return EF_QUESTIONNODE_tab;
+		}
+
+		/// <summary>
+		/// Each column begins 2 bytes past the previous end: 35, 70 and 105. Audit spans 105 to
+		/// 113, which is 8 bytes.
+		/// </summary>
+		public EF_QUESTIONNODE()
+		{
+			this.EF_QUESTIONNODE_col = new List<stHdrOO4Ocol>(){
+				new stHdrOO4Ocol{
+					siColId = (short)1,
+					szName = @"Id",
+					siType = (short)96,
+					lPrec = (long)32,
+					lBegPos = (long)0,
+					lEndPos = (long)33,
+					lMaxLen = (long)33},
+				new stHdrOO4Ocol{
+					siColId = (short)2,
+					szName = @"QuestionId",
+					siType = (short)96,
+					lPrec = (long)32,
+					lBegPos = (long)35,
+					lEndPos = (long)68,
+					lMaxLen = (long)33},
+				new stHdrOO4Ocol{
+					siColId = (short)3,
+					szName = @"NodeId",
+					siType = (short)96,
+					lPrec = (long)32,
+					lBegPos = (long)70,
+					lEndPos = (long)103,
+					lMaxLen = (long)33},
+				new stHdrOO4Ocol{
+					siColId = (short)4,
+					szName = @"Audit",
+					siType = (short)2,
+					lPrec = (long)10,
+					lBegPos = (long)105,
+					lEndPos = (long)113,
+					lMaxLen = (long)8}
+				};
+			// Key lengths are the column length plus 2: 33+2=35 for the id columns and 8+2=10 for
+			// Audit.
+			List<stHdrOO4Oindex> tmp_list = new List<stHdrOO4Oindex>();
+			tmp_list.Add(new stHdrOO4Oindex{
+				szTableName = "EF_QUESTIONNODE",
+				siIdxId = (short)1,
+				szName = @"EF_QUESTIONNODE_AUDITKEY",
+				siPrimary = (short)0,
+				siUnique = (short)0,
+				siFldsInKey = (short)1,
+				lKeyLen = (long)10,
+				siColIdxId = new short[]{(short)4}
+					 });
+			tmp_list.Add(new stHdrOO4Oindex{
+				szTableName = "EF_QUESTIONNODE",
+				siIdxId = (short)2,
+				szName = @"EF_QUESTIONNODE_NODEKEY",
+				siPrimary = (short)0,
+				siUnique = (short)0,
+				siFldsInKey = (short)1,
+				lKeyLen = (long)35,
+				siColIdxId = new short[]{(short)3}
+					 });
+			// This is the primary and unique key on column 1 (Id). It sits at zero-based list
+			// position 2.
+			tmp_list.Add(new stHdrOO4Oindex{
+				szTableName = "EF_QUESTIONNODE",
+				siIdxId = (short)3,
+				szName = @"EF_QUESTIONNODE_PK",
+				siPrimary = (short)1,
+				siUnique = (short)1,
+				siFldsInKey = (short)1,
+				lKeyLen = (long)35,
+				siColIdxId = new short[]{(short)1}
+					 });
+			tmp_list.Add(new stHdrOO4Oindex{
+				szTableName = "EF_QUESTIONNODE",
+				siIdxId = (short)4,
+				szName = @"EF_QUESTIONNODE_QTNKEY",
+				siPrimary = (short)0,
+				siUnique = (short)0,
+				siFldsInKey = (short)1,
+				lKeyLen = (long)35,
+				siColIdxId = new short[]{(short)2}
+					 });
+			this.EF_QUESTIONNODE_idx = tmp_list;
+			// The record size of 115 is Audit's end of 113 plus 2. siPrimaryIdx 2 is the
+			// zero-based list position of the _PK entry, whose siIdxId is 3. It has to change if
+			// the Adds are reordered.
+			this.EF_QUESTIONNODE_tab = new stHdrOO4Otbl{
+				szTableName = "EF_QUESTIONNODE",
+				siNumCol = (short)4,
+				lRecSize = (long)115,
+				lBufSize = (long)122,
+				pColumn = this.EF_QUESTIONNODE_col,
+				siNumIdx = (short)4,
+				siPrimaryIdx = (short)2,
+				pIndex = this.EF_QUESTIONNODE_idx,
+			};
+		}
+	}
+}

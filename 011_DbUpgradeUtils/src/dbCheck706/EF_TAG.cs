@@ -1,0 +1,113 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck706
+{
+    /// <summary>
+    /// Expected EF_TAG layout for this schema version.
+    /// </summary>
+    public class EF_TAG
+    {
+        public List<stHdrOO4Ocol> EF_TAG_col { get; set; }
+        public List<stHdrOO4Oindex> EF_TAG_idx { get; set; }
+        public stHdrOO4Otbl EF_TAG_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return this.EF_TAG_tab;
+        }
+
+        public EF_TAG()
+        {
+            // Id and FormId are both 33-byte text fields. FormId starts at 33 + 2 = 35, and Tag
+            // starts at 68 + 2 = 70.
+            EF_TAG_col = new List<stHdrOO4Ocol>(new stHdrOO4Ocol[] {
+  new stHdrOO4Ocol(){
+    siColId = 1,
+    szName = "Id",
+    siType = 96,
+    lPrec = 32,
+    lBegPos = 0,
+    lEndPos = 33,
+    lMaxLen = 33
+  },
+  new stHdrOO4Ocol(){
+    siColId = 2,
+    szName = "FormId",
+    siType = 96,
+    lPrec = 32,
+    lBegPos = 35,
+    lEndPos = 68,
+    lMaxLen = 33
+  },
+  new stHdrOO4Ocol(){
+    siColId = 3,
+    szName = "Tag",
+    siType = 1,
+    lPrec = 1000,
+    lBegPos = 70,
+    lEndPos = 1071,
+    lMaxLen = 1001
+  },
+  new stHdrOO4Ocol(){
+    siColId = 4,
+    szName = "Audit",
+    siType = 2,
+    lPrec = 10,
+    lBegPos = 1073,
+    lEndPos = 1081,
+    lMaxLen = 8
+  }
+}
+);
+            // There are three indexes here, so the primary key is third in the list. FormId's key
+            // is 33 + 2 = 35 bytes, the same length as the PK on Id.
+            EF_TAG_idx = new List<stHdrOO4Oindex>(new stHdrOO4Oindex[] {
+  new stHdrOO4Oindex(){
+    szTableName = "EF_TAG",
+    siIdxId = 1,
+    szName = "EF_TAG_AUDITKEY",
+    siPrimary = 0,
+    siUnique = 0,
+    siFldsInKey = 1,
+    lKeyLen = 10,
+    siColIdxId = new short []{4}
+  },
+  new stHdrOO4Oindex(){
+    szTableName = "EF_TAG",
+    siIdxId = 2,
+    szName = "EF_TAG_FORMKEY",
+    siPrimary = 0,
+    siUnique = 0,
+    siFldsInKey = 1,
+    lKeyLen = 35,
+    siColIdxId = new short []{2}
+  },
+  new stHdrOO4Oindex(){
+    szTableName = "EF_TAG",
+    siIdxId = 3,
+    szName = "EF_TAG_PK",
+    siPrimary = 1,
+    siUnique = 1,
+    siFldsInKey = 1,
+    lKeyLen = 35,
+    siColIdxId = new short []{1}
+  }
+}
+);
+            // siPrimaryIdx = 2 is the zero-based position of EF_TAG_PK, not its siIdxId of 3.
+            // Reordering the index list means updating this value. lRecSize is 1081 + 2 = 1083.
+            EF_TAG_tab = new stHdrOO4Otbl(){
+    szTableName = "EF_TAG",
+    siNumCol = 4,
+    lRecSize = 1083,
+    lBufSize = 1090,
+    pColumn = EF_TAG_col,
+    siNumIdx = 3,
+    siPrimaryIdx = 2,
+    pIndex = EF_TAG_idx
+};
+        }
+    }
+
+}

@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using System.Data.Odbc;
+using System.Security.Cryptography;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck706 {
+public class EOBCASTX
+{
+    public List<stHdrOO4Ocol> EOBCASTX_col { get; set; }
+    public List<stHdrOO4Oindex> EOBCASTX_idx { get; set; }
+    public stHdrOO4Otbl EOBCASTX_tab { get; set; }
+
+    public stHdrOO4Otbl GetTableDefn()
+    {
+        return EOBCASTX_tab;
+    }
+
+    public EOBCASTX()
+    {
+        // Each column takes a 10-byte slot holding 8 bytes of data (0-8, 10-18, 20-28), so three
+        // slots give lRecSize 30.
+        EOBCASTX_col = new List<stHdrOO4Ocol>
+        {
+            new stHdrOO4Ocol { siColId = 1, szName = "EOBCas", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 }
+            , new stHdrOO4Ocol { siColId = 2, szName = "OrigRecNo", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 }
+            , new stHdrOO4Ocol { siColId = 3, szName = "ClaimCAS", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8 }
+        };
+        // siColIdxId entries refer to siColId values, not list positions, and siFldsInKey must
+        // match their count.
+        EOBCASTX_idx = new List<stHdrOO4Oindex>
+        {
+            new stHdrOO4Oindex { szTableName = "EOBCASTX", siIdxId = 1, szName = "EOBCASTX_CLAIMCAS", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {3} }
+            , new stHdrOO4Oindex { szTableName = "EOBCASTX", siIdxId = 2, szName = "EOBCASTX_ORIGRECNO", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {2} }
+            , new stHdrOO4Oindex { szTableName = "EOBCASTX", siIdxId = 3, szName = "EOBCASTX_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {1} }
+        };
+        // siPrimaryIdx 2 is the zero-based position of EOBCASTX_PRIMARY in EOBCASTX_idx, not its
+        // siIdxId of 3, so reordering the index list changes which index counts as primary.
+        EOBCASTX_tab = new stHdrOO4Otbl { szTableName = "EOBCASTX", siNumCol = 3, lRecSize = 30, lBufSize = 42, pColumn = EOBCASTX_col, siNumIdx = 3, siPrimaryIdx = 2, pIndex = EOBCASTX_idx };
+    }
+
+}
+
+} // namespace DbUpgradeUtils.dbCheck706

@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck706
+{
+    /// <summary>
+    /// Fixed schema definition of the ISETTINGGRP table, built once in the constructor and handed
+    /// out through GetTableDefn.
+    /// </summary>
+    public class ISETTINGGRP
+    {
+        public List<stHdrOO4Ocol> ISETTINGGRP_col { get; set; }
+        public List<stHdrOO4Oindex> ISETTINGGRP_idx { get; set; }
+        public stHdrOO4Otbl ISETTINGGRP_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return ISETTINGGRP_tab;
+        }
+        
+        public ISETTINGGRP()
+        {
+            // Each column starts two bytes past the previous column's end, e.g. ParentId begins at
+            // 10 after iSettingGrp ends at 8.
+            ISETTINGGRP_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol{siColId = 1, szName = "iSettingGrp", siType = 2, lPrec = 5, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+                new stHdrOO4Ocol{siColId = 2, szName = "ParentId", siType = 2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+                new stHdrOO4Ocol{siColId = 3, szName = "Priority", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8},
+                new stHdrOO4Ocol{siColId = 4, szName = "Name", siType = 1, lPrec = 255, lBegPos = 30, lEndPos = 286, lMaxLen = 256}
+            };
+            
+            ISETTINGGRP_idx = new List<stHdrOO4Oindex>();
+            ISETTINGGRP_idx.Add(new stHdrOO4Oindex{szTableName = "ISETTINGGRP", siIdxId = 1, szName = "ISETTINGGRP_PK", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{1}});
+
+            // lRecSize 288 is two bytes past the last column's end of 286; siNumCol and siNumIdx
+            // must match the list counts.
+            ISETTINGGRP_tab = new stHdrOO4Otbl{
+                szTableName = "ISETTINGGRP",
+                siNumCol = 4,
+                lRecSize = 288,
+                lBufSize = 302,
+                pColumn = ISETTINGGRP_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = ISETTINGGRP_idx
+            };
+        }
+    }
+}

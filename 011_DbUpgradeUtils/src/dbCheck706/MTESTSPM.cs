@@ -1,0 +1,63 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck706
+{
+    /// <summary>
+    /// Layout of the MTESTSPM specimen table, one row per specimen under a request. It is checked
+    /// against existing databases, so the values must match the stored file.
+    /// </summary>
+    public class MTESTSPM
+    {
+        public List<stHdrOO4Ocol> MTESTSPM_col { get; set; }
+        public List<stHdrOO4Oindex> MTESTSPM_idx { get; set; }
+        public stHdrOO4Otbl MTESTSPM_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return MTESTSPM_tab;
+        }
+        public MTESTSPM()
+        {
+            MTESTSPM_col = new List<stHdrOO4Ocol>();
+            // The same 2-byte gap rule applies here. Condition runs from 58 to 314 (lMaxLen 256),
+            // and RejectReason starts at 316. Widening a text column moves every column after it.
+            MTESTSPM_col.AddRange(new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol() { siColId = 1, szName = "MTestSpm", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 2, szName = "MTestReq", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 3, szName = "SpecimenNumber", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 4, szName = "CollectionDateTime", siType = 12, lPrec = 1, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 5, szName = "SpecimenType", siType = 1, lPrec = 15, lBegPos = 40, lEndPos = 56, lMaxLen = 16 },
+                new stHdrOO4Ocol() { siColId = 6, szName = "Condition", siType = 1, lPrec = 255, lBegPos = 58, lEndPos = 314, lMaxLen = 256 },
+                new stHdrOO4Ocol() { siColId = 7, szName = "RejectReason", siType = 1, lPrec = 255, lBegPos = 316, lEndPos = 572, lMaxLen = 256 },
+                new stHdrOO4Ocol() { siColId = 8, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 574, lEndPos = 582, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 9, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 584, lEndPos = 592, lMaxLen = 8 }
+            });
+            MTESTSPM_idx = new List<stHdrOO4Oindex>();
+            // MTESTSPM_MTESTORDKEY keys on siColId 2, MTestReq. Its name differs from the matching
+            // index in MTESTRES, but it must stay as written to match the stored index.
+            MTESTSPM_idx.AddRange(new List<stHdrOO4Oindex>()
+            {
+                new stHdrOO4Oindex() {szTableName =  "MTESTSPM", siIdxId = 1, szName = "MTESTSPM_MTESTORDKEY",
+                    siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2 }
+                },
+                new stHdrOO4Oindex() {szTableName =  "MTESTSPM", siIdxId = 2, szName = "MTESTSPM_PRIMARY",
+                    siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 }
+                }
+            });
+            // lRecSize 594 is the last lEndPos 592 + 2. siPrimaryIdx 1 points to MTESTSPM_PRIMARY,
+            // the second index.
+            MTESTSPM_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "MTESTSPM",
+                siNumCol = 9,
+                lRecSize = 594,
+                lBufSize = 626,
+                pColumn = MTESTSPM_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = MTESTSPM_idx
+            };
+        }
+    }
+}

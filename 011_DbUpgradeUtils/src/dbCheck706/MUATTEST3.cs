@@ -1,0 +1,57 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck706
+{
+    /// <summary>
+    /// Third copy of the MUATTEST layout under the table name MUATTEST3. Keep its columns in step
+    /// with MUATTEST and MUATTEST2.
+    /// </summary>
+    public class MUATTEST3
+    {
+        public List<stHdrOO4Ocol> MUATTEST3_col { get; set; }
+        public List<stHdrOO4Oindex> MUATTEST3_idx { get; set; }
+        public stHdrOO4Otbl MUATTEST3_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return MUATTEST3_tab;
+        }
+        public MUATTEST3()
+        {
+            MUATTEST3_col = new List<stHdrOO4Ocol>();
+            // Fixed 10-byte stride: column n begins at (n - 1) * 10 and ends 8 bytes later.
+            // SubMeasure therefore spans 60 to 68.
+            MUATTEST3_col.AddRange(new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol() { siColId = 1, szName = "User", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 2, szName = "Year", siType = 2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 3, szName = "Measure", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 4, szName = "Core", siType = 2, lPrec = 5, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 5, szName = "Attest", siType = 2, lPrec = 5, lBegPos = 40, lEndPos = 48, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 6, szName = "Exclusion", siType = 2, lPrec = 5, lBegPos = 50, lEndPos = 58, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 7, szName = "SubMeasure", siType = 2, lPrec = 5, lBegPos = 60, lEndPos = 68, lMaxLen = 8 }
+            });
+            MUATTEST3_idx = new List<stHdrOO4Oindex>();
+            // The unique key uses siColId 1, 2, 3, 4 and 7. Attest and Exclusion are left out.
+            // lKeyLen 50 = 5 fields × 10.
+            MUATTEST3_idx.AddRange(new List<stHdrOO4Oindex>()
+            {
+                new stHdrOO4Oindex() {szTableName =  "MUATTEST3", siIdxId = 1, szName = "MUATTEST3_PK",
+                    siPrimary = 1, siUnique = 1, siFldsInKey = 5, lKeyLen = 50, siColIdxId = new short[] { 1, 2, 3, 4, 7 }
+                }
+            });
+            // lRecSize 70 = last lEndPos 68 + 2. siPrimaryIdx 0 is the one index in the list.
+            MUATTEST3_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "MUATTEST3",
+                siNumCol = 7,
+                lRecSize = 70,
+                lBufSize = 106,
+                pColumn = MUATTEST3_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = MUATTEST3_idx
+            };
+        }
+    }
+}

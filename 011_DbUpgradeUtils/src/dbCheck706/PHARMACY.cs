@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck706 {
+    /// <summary>
+    /// Fixed layout of the PHARMACY table for this schema version, used to check and upgrade an
+    /// existing table.
+    /// </summary>
+    public class PHARMACY {
+        public List<dbCheckShared.stHdrOO4Ocol> PHARMACY_col { get; set; }
+        public List<dbCheckShared.stHdrOO4Oindex> PHARMACY_idx { get; set; }
+        public dbCheckShared.stHdrOO4Otbl PHARMACY_tab { get; set; }
+
+        public dbCheckShared.stHdrOO4Otbl GetTableDefn() { return PHARMACY_tab; }
+
+        public PHARMACY() {
+            // Each column begins two bytes after the previous one ends. For example, Pharmacy ends
+            // at 51 and Address1 begins at 53. Text columns hold one byte more than their
+            // precision, so Note with precision 4000 holds 4001. Resizing a column means shifting
+            // every later begin and end position.
+            PHARMACY_col = new List<dbCheckShared.stHdrOO4Ocol> {
+                new dbCheckShared.stHdrOO4Ocol {siColId = 1,szName = "Pharmacy",siType = 1,lPrec = 50,lBegPos = 0,lEndPos = 51,lMaxLen = 51},
+                new dbCheckShared.stHdrOO4Ocol {siColId = 2,szName = "Address1",siType = 1,lPrec = 30,lBegPos = 53,lEndPos = 84,lMaxLen = 31},
+                new dbCheckShared.stHdrOO4Ocol {siColId = 3,szName = "Address2",siType = 1,lPrec = 30,lBegPos = 86,lEndPos = 117,lMaxLen = 31},
+                new dbCheckShared.stHdrOO4Ocol {siColId = 4,szName = "City",siType = 96,lPrec = 24,lBegPos = 119,lEndPos = 144,lMaxLen = 25},
+                new dbCheckShared.stHdrOO4Ocol {siColId = 5,szName = "Province",siType = 96,lPrec = 6,lBegPos = 146,lEndPos = 153,lMaxLen = 7},
+                new dbCheckShared.stHdrOO4Ocol {siColId = 6,szName = "Postal",siType = 96,lPrec = 15,lBegPos = 155,lEndPos = 171,lMaxLen = 16},
+                new dbCheckShared.stHdrOO4Ocol {siColId = 7,szName = "Area",siType = 1,lPrec = 4,lBegPos = 173,lEndPos = 178,lMaxLen = 5},
+                new dbCheckShared.stHdrOO4Ocol {siColId = 8,szName = "Phone",siType = 1,lPrec = 8,lBegPos = 180,lEndPos = 189,lMaxLen = 9},
+                new dbCheckShared.stHdrOO4Ocol {siColId = 9,szName = "Note",siType = 1,lPrec = 4000,lBegPos = 191,lEndPos = 4192,lMaxLen = 4001},
+                new dbCheckShared.stHdrOO4Ocol {siColId = 10,szName = "Inactive",siType = 2,lPrec = 5,lBegPos = 4194,lEndPos = 4202,lMaxLen = 8},
+                new dbCheckShared.stHdrOO4Ocol {siColId = 11,szName = "AddressOther",siType = 96,lPrec = 15,lBegPos = 4204,lEndPos = 4220,lMaxLen = 16},
+                new dbCheckShared.stHdrOO4Ocol {siColId = 12,szName = "FaxArea",siType = 96,lPrec = 4,lBegPos = 4222,lEndPos = 4227,lMaxLen = 5},
+                new dbCheckShared.stHdrOO4Ocol {siColId = 13,szName = "FaxPhone",siType = 96,lPrec = 8,lBegPos = 4229,lEndPos = 4238,lMaxLen = 9},
+                new dbCheckShared.stHdrOO4Ocol {siColId = 14,szName = "DisplayDesc",siType = 1,lPrec = 50,lBegPos = 4240,lEndPos = 4291,lMaxLen = 51}
+            };
+            // The key is Pharmacy (column 1, maximum length 51), with key length 53.
+            PHARMACY_idx = new List<dbCheckShared.stHdrOO4Oindex> {
+                new dbCheckShared.stHdrOO4Oindex {szTableName = "PHARMACY",siIdxId = 1,szName = "PHARMACY_PRIMARY",siPrimary = 1,siUnique = 1,siFldsInKey = 1,lKeyLen = 53,siColIdxId = new short[] {1}}
+            };
+            // Record size 4293 is two past DisplayDesc's end at 4291. siNumCol must match the 14
+            // entries in the column list.
+            PHARMACY_tab = new dbCheckShared.stHdrOO4Otbl { szTableName = "PHARMACY",siNumCol = 14, lRecSize = 4293, lBufSize = 4322, pColumn = PHARMACY_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = PHARMACY_idx };
+        }
+    }
+}

@@ -1,0 +1,263 @@
+using System.Collections.Generic;
+
+
+using DbUpgradeUtils.dbCheckShared;
+
+
+namespace DbUpgradeUtils.dbCheck706 {
+   /// <summary>
+   /// Expected structure of the POLRANGE table for this database version: 25 columns, 2 indexes and
+   /// a table header. As with the other tables, the header shares the column and index list objects
+   /// rather than holding copies.
+   /// </summary>
+   public class POLRANGE {
+      /// <summary>
+      /// siColId runs 1..25 in list order, and the index entries refer to these ids.
+      /// POLRANGE_PRIMARY uses {1, 2} (PolIns, Id) and POLRANGE_CATEGORYKEY uses {1, 4} (PolIns,
+      /// Category), so the first four columns must keep their ids.
+      /// </summary>
+      public List<stHdrOO4Ocol> POLRANGE_col { get; set; }
+      /// <summary>
+      /// Both indexes have two key fields, and siFldsInKey (2) matches each array's length. The
+      /// primary entry is the second in the list, so the header's siPrimaryIdx is 1. The primary
+      /// key length of 20 is the sum of its two parts, PolIns (10) and Id (10).
+      /// </summary>
+      public List<stHdrOO4Oindex> POLRANGE_idx { get; set; }
+      /// <summary>
+      /// Assigned after both lists in the constructor, so pColumn and pIndex refer to filled lists.
+      /// </summary>
+      public stHdrOO4Otbl POLRANGE_tab { get; set; }
+
+      /// <summary>
+      /// Returns the shared header instance. Callers get the same object every time, not a fresh
+      /// copy.
+      /// </summary>
+      public stHdrOO4Otbl GetTableDefn()  {
+         return (POLRANGE_tab);
+      }
+
+      /// <summary>
+      /// The columns and indexes must be assigned before the header, because the header stores
+      /// references to those two lists.
+      /// </summary>
+      public POLRANGE() {
+         // Same layout rule as the other tables: each column starts 2 bytes after the previous
+         // end, and lMaxLen = lEndPos - lBegPos. CHARTYPE columns take lPrec + 1 bytes. For
+         // example, Description with lPrec 30 spans 20..51 (31 bytes), and From with lPrec 7 spans
+         // 62..70 (8 bytes). LimitOnPatient ends at 270, and 270 + 2 gives the header's lRecSize
+         // of 272. siNumCol (25) must equal the number of entries.
+         POLRANGE_col = new List<stHdrOO4Ocol>()
+            {new stHdrOO4Ocol() { siColId = 1
+                                , szName = "PolIns"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 10
+                                , lBegPos = 0
+                                , lEndPos = 8
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 2
+                                , szName = "Id"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 10
+                                , lBegPos = 10
+                                , lEndPos = 18
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 3
+                                , szName = "Description"
+                                , siType = 96       // CHARTYPE
+                                , lPrec = 30
+                                , lBegPos = 20
+                                , lEndPos = 51
+                                , lMaxLen = 31}
+            ,new stHdrOO4Ocol() { siColId = 4
+                                , szName = "Category"
+                                , siType = 96       // CHARTYPE
+                                , lPrec = 6
+                                , lBegPos = 53
+                                , lEndPos = 60
+                                , lMaxLen = 7}
+            ,new stHdrOO4Ocol() { siColId = 5
+                                , szName = "From"
+                                , siType = 96       // CHARTYPE
+                                , lPrec = 7
+                                , lBegPos = 62
+                                , lEndPos = 70
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 6
+                                , szName = "To"
+                                , siType = 96       // CHARTYPE
+                                , lPrec = 7
+                                , lBegPos = 72
+                                , lEndPos = 80
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 7
+                                , szName = "Percent"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 0
+                                , lBegPos = 82
+                                , lEndPos = 90
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 8
+                                , szName = "Times"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 10
+                                , lBegPos = 92
+                                , lEndPos = 100
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 9
+                                , szName = "Frequency"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 10
+                                , lBegPos = 102
+                                , lEndPos = 110
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 10
+                                , szName = "FrequencyCode"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 5
+                                , lBegPos = 112
+                                , lEndPos = 120
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 11
+                                , szName = "HasCatLimit"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 5
+                                , lBegPos = 122
+                                , lEndPos = 130
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 12
+                                , szName = "CatLimit"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 0
+                                , lBegPos = 132
+                                , lEndPos = 140
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 13
+                                , szName = "CatPeriod"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 10
+                                , lBegPos = 142
+                                , lEndPos = 150
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 14
+                                , szName = "CatFrequency"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 5
+                                , lBegPos = 152
+                                , lEndPos = 160
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 15
+                                , szName = "HasItemLimit"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 5
+                                , lBegPos = 162
+                                , lEndPos = 170
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 16
+                                , szName = "ItemLimit"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 0
+                                , lBegPos = 172
+                                , lEndPos = 180
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 17
+                                , szName = "ItemPeriod"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 10
+                                , lBegPos = 182
+                                , lEndPos = 190
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 18
+                                , szName = "ItemFrequency"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 5
+                                , lBegPos = 192
+                                , lEndPos = 200
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 19
+                                , szName = "CatDeduct"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 0
+                                , lBegPos = 202
+                                , lEndPos = 210
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 20
+                                , szName = "CatAffectFamily"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 5
+                                , lBegPos = 212
+                                , lEndPos = 220
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 21
+                                , szName = "HasCategory"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 5
+                                , lBegPos = 222
+                                , lEndPos = 230
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 22
+                                , szName = "ItemDeduct"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 0
+                                , lBegPos = 232
+                                , lEndPos = 240
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 23
+                                , szName = "ItemAffectFamily"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 5
+                                , lBegPos = 242
+                                , lEndPos = 250
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 24
+                                , szName = "ItemPtChg"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 0
+                                , lBegPos = 252
+                                , lEndPos = 260
+                                , lMaxLen = 8}
+            ,new stHdrOO4Ocol() { siColId = 25
+                                , szName = "LimitOnPatient"
+                                , siType = 2        // SHORTINTTYPE
+                                , lPrec = 5
+                                , lBegPos = 262
+                                , lEndPos = 270
+                                , lMaxLen = 8}
+            };
+         //-------------------------
+         //-------------------------
+         POLRANGE_idx = new List<stHdrOO4Oindex>()
+            {new stHdrOO4Oindex() { szTableName = "POLRANGE"
+                                , siIdxId = 1
+                                , szName = "POLRANGE_CATEGORYKEY"
+                                , siPrimary = 0
+                                , siUnique = 0
+                                , siFldsInKey = 2
+                                , lKeyLen = 19
+                                , siColIdxId = new short[] {1, 4} 	// PolIns(1), Category(4)
+                            }
+            ,new stHdrOO4Oindex() { szTableName = "POLRANGE"
+                                , siIdxId = 2
+                                , szName = "POLRANGE_PRIMARY"
+                                , siPrimary = 1
+                                , siUnique = 1
+                                , siFldsInKey = 2
+                                , lKeyLen = 20 //PolIns(10), Id(10)
+                                , siColIdxId = new short[] {1, 2}
+                            }
+            };
+         //-------------------------
+         //-------------------------
+         POLRANGE_tab = new stHdrOO4Otbl()
+         { szTableName = "POLRANGE"
+            , siNumCol = 25
+            , lRecSize = 272
+            , lBufSize = 402
+            , pColumn = POLRANGE_col
+            , siNumIdx = 2
+            , siPrimaryIdx = 1
+            , pIndex = POLRANGE_idx
+         };
+      }
+
+   }
+}

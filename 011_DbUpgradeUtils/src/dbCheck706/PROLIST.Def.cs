@@ -1,0 +1,120 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck706
+{
+    /// <summary>
+    /// Expected layout of the PROLIST table. It matches PROLISTH except that PROLISTH has an extra
+    /// leading ProListH column, which shifts every later position by 10.
+    /// </summary>
+    public class PROLIST
+    {
+       public List <stHdrOO4Ocol> PROLIST_col { get; set; } public List <stHdrOO4Oindex> PROLIST_idx { get; set; } public stHdrOO4Otbl PROLIST_tab { get; set; }
+       public stHdrOO4Otbl GetTableDefn()
+       {
+	  return PROLIST_tab;
+       }
+       public PROLIST()
+       {
+	  // The 4001-byte Note column pushes every later column past offset 4100. Changing its size
+	  // moves AppUser, AppDate, Status, Audit and Patient, and changes lRecSize.
+	  this.PROLIST_col =
+	  (				/* ref.siType, .lPrec, .siMask, .siScale, .lBegPos, .lEndPos, .lMaxLen */
+	   new List <stHdrOO4Ocol> () {
+	     new stHdrOO4Ocol () { siColId = 1, szName = "Id", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 }
+/*dict*/ ,
+	     new stHdrOO4Ocol () { siColId = 2, szName = "Complaint", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 }
+/*uint*/ ,
+	     new stHdrOO4Ocol () { siColId = 3, szName = "Problem", siType = 96, lPrec = 7, lBegPos = 20, lEndPos = 28, lMaxLen = 8 }
+/*char*/ ,
+	     new stHdrOO4Ocol () { siColId = 4, szName = "Desc", siType = 96, lPrec = 50, lBegPos = 30, lEndPos = 81, lMaxLen = 51 }
+/*char*/ ,
+	     new stHdrOO4Ocol () { siColId = 5, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 83, lEndPos = 91, lMaxLen = 8 }
+/*uint*/ ,
+	     new stHdrOO4Ocol () { siColId = 6, szName = "Area", siType = 2, lPrec = 5, lBegPos = 93, lEndPos = 101, lMaxLen = 8 }
+/*uint*/ ,
+	     new stHdrOO4Ocol () { siColId = 7, szName = "Site", siType = 96, lPrec = 3, lBegPos = 103, lEndPos = 107, lMaxLen = 4 }
+/*char*/ ,
+	     new stHdrOO4Ocol () { siColId = 8, szName = "Note", siType = 1, lPrec = 4000, lBegPos = 109, lEndPos = 4110, lMaxLen = 4001 }
+/*ustr+*/ ,
+	     new stHdrOO4Ocol () { siColId = 9, szName = "AppUser", siType = 2, lPrec = 10, lBegPos = 4112, lEndPos = 4120, lMaxLen = 8 }
+/*dict*/ ,
+	     new stHdrOO4Ocol () { siColId = 10, szName = "AppDate", siType = 12, lPrec = 1, lBegPos = 4122, lEndPos = 4130, lMaxLen = 8 }
+/*appver*/ ,
+	     new stHdrOO4Ocol () { siColId = 11, szName = "Status", siType = 96, lPrec = 6, lBegPos = 4132, lEndPos = 4139, lMaxLen = 7 }
+/*char*/ ,
+	     new stHdrOO4Ocol () { siColId = 12, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 4141, lEndPos = 4149, lMaxLen = 8 }
+/*dict*/ ,
+	     new stHdrOO4Ocol () { siColId = 13, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 4151, lEndPos = 4159, lMaxLen = 8 }/*dict*/
+	   });
+	  // Indexes are listed in siIdxId order, with the primary index last. Each key is one 8-byte
+	  // integer column, so lKeyLen is 8 + 2 = 10.
+	  List <stHdrOO4Oindex> lint211_idx = new List <stHdrOO4Oindex> ();
+	  lint211_idx
+	  .Add (new stHdrOO4Oindex
+	       {
+		 szTableName = "PROLIST",
+		 siIdxId = 1,
+		 szName = "PROLIST_AUDIT",
+		 siPrimary = 0,
+		 siUnique = 0,
+		 siFldsInKey = 1,
+		 lKeyLen = 10,
+		 siColIdxId = new short[] { 12 /*Audit*/ }
+	       });
+	  lint211_idx
+	  .Add (new stHdrOO4Oindex
+	       {
+		 szTableName = "PROLIST",
+		 siIdxId = 2,
+		 szName = "PROLIST_COMPLAINT",
+		 siPrimary = 0,
+		 siUnique = 0,
+		 siFldsInKey = 1,
+		 lKeyLen = 10,
+		 siColIdxId = new short[] { 2 /*Complaint*/ }
+	       });
+	  lint211_idx
+	  .Add (new stHdrOO4Oindex
+	       {
+		 szTableName = "PROLIST",
+		 siIdxId = 3,
+		 szName = "PROLIST_PATIENTKEY",
+		 siPrimary = 0,
+		 siUnique = 0,
+		 siFldsInKey = 1,
+		 lKeyLen = 10,
+		 siColIdxId = new short[] { 13 /*Patient*/ }
+	       });
+	  lint211_idx
+	  .Add (new stHdrOO4Oindex
+	       {
+		 szTableName = "PROLIST",
+		 siIdxId = 4,
+		 szName = "PROLIST_PRIMARY",
+		 siPrimary = 1,
+		 siUnique = 1,
+		 siFldsInKey = 1,
+		 lKeyLen = 10,
+		 siColIdxId = new short[] { 1 /*Id*/ }
+	       });
+	  // Must be assigned before the table description, which refers to PROLIST_idx.
+	  this.PROLIST_idx = lint211_idx;
+
+	  // siPrimaryIdx 3 is the zero-based position of PROLIST_PRIMARY, the fourth entry, whose
+	  // siIdxId is 4. lRecSize is 4159 + 2 = 4161. siNumCol 13 and siNumIdx 4 must match the list
+	  // counts.
+	  this.PROLIST_tab = new stHdrOO4Otbl
+			    {
+			      szTableName = "PROLIST",
+			      siNumCol = 13,
+			      lRecSize = 4161,
+			      lBufSize = 4202,
+			      pColumn = PROLIST_col,
+			      siNumIdx = 4,
+			      siPrimaryIdx = 3,
+			      pIndex = PROLIST_idx
+			    };
+       }
+    }
+}

@@ -1,0 +1,146 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck706
+{
+
+    /// <summary>
+    /// Describes the PTEKG table, one row per recording, tied to an appointment.
+    /// </summary>
+    public class PTEKG
+    {
+        public List<stHdrOO4Ocol> PTEKG_col { get; set; }
+        public List<stHdrOO4Oindex> PTEKG_idx { get; set; }
+        public stHdrOO4Otbl PTEKG_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTEKG_tab;
+        }
+        /// <summary>
+        /// Builds the columns, then the indexes, then the table record. Slots follow the
+        /// lMaxLen-plus-2-byte-gap rule.
+        /// </summary>
+        public PTEKG()
+        {
+            // VitMon is type 96 with lPrec 6, so it takes 7 bytes (60..67). This makes the record
+            // end at an odd offset.
+            PTEKG_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol
+                {
+                    siColId = 1,
+                    szName = "PtEKG",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 2,
+                    szName = "Appointment",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 10,
+                    lEndPos = 18,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 3,
+                    szName = "StartTime",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 20,
+                    lEndPos = 28,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 4,
+                    szName = "Length",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 30,
+                    lEndPos = 38,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 5,
+                    szName = "Type",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 40,
+                    lEndPos = 48,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 6,
+                    szName = "Audit",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 50,
+                    lEndPos = 58,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 7,
+                    szName = "VitMon",
+                    siType = 96,
+                    lPrec = 6,
+                    lBegPos = 60,
+                    lEndPos = 67,
+                    lMaxLen = 7,
+                }
+            };
+
+            // Non-unique index on Appointment and StartTime (columns 2 and 3), so one appointment
+            // may hold several recordings.
+            PTEKG_idx = new List<stHdrOO4Oindex>
+            {
+                new()
+                {
+                    szTableName = "PTEKG",
+                    siIdxId = 1,
+                    szName = "PTEKG_APPTSTARTTIMEKEY",
+                    siPrimary = 0,
+                    siUnique = 0,
+                    siFldsInKey = 2,
+                    lKeyLen = 20,
+                    siColIdxId =[2, 3],
+                },
+                new()
+                {
+                    szTableName = "PTEKG",
+                    siIdxId = 2,
+                    szName = "PTEKG_PRIMARY",
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId =[1],
+                },
+            };
+
+            // ... and make a structure to describe the file itself:
+            PTEKG_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PTEKG",
+                siNumCol = 7,
+                lRecSize = 69,
+                lBufSize = 102,
+                pColumn = PTEKG_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = PTEKG_idx
+            } ;
+
+        }
+
+    }
+
+}

@@ -1,0 +1,60 @@
+using Newtonsoft.Json;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace DbUpgradeUtils.dbCheck706
+{
+	using dbCheckShared;
+
+	/// <summary>
+	/// Fixed definition of the PTVTLART table that the schema check compares against.
+	/// </summary>
+	public class PTVTLART
+	{
+		public List<stHdrOO4Ocol> PTVTLART_col { get; set; }
+
+		public List<stHdrOO4Oindex> PTVTLART_idx { get; set; }
+
+		public stHdrOO4Otbl PTVTLART_tab { get; set; }
+
+		public stHdrOO4Otbl GetTableDefn()
+		{
+			return PTVTLART_tab;
+		}
+
+		public PTVTLART()
+		{
+			// ArtifactText has lPrec 1000 and takes 1001 bytes, from 30 to 1031. The next column
+			// begins at 1031 + 2 = 1033.
+			PTVTLART_col = new List<stHdrOO4Ocol>()
+				{
+new stHdrOO4Ocol() {siColId = 1, szName = @"PtVtlArt", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+new stHdrOO4Ocol() {siColId = 2, szName = @"PtVital", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+new stHdrOO4Ocol() {siColId = 3, szName = @"VitalType", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+new stHdrOO4Ocol() {siColId = 4, szName = @"ArtifactText", siType = 1, lPrec = 1000, lBegPos = 30, lEndPos = 1031, lMaxLen = 1001 },
+new stHdrOO4Ocol() {siColId = 5, szName = @"Audit", siType = 2, lPrec = 10, lBegPos = 1033, lEndPos = 1041, lMaxLen = 8 }
+				};
+
+			// The PTVITALKEY index is keyed on siColId 2 (PtVital), not on a list position.
+			PTVTLART_idx = new List<stHdrOO4Oindex>()
+				{
+new stHdrOO4Oindex() {szTableName=@"PTVTLART", siIdxId=1, szName=@"PTVTLART_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId= new short[]{1},   },
+new stHdrOO4Oindex() {szTableName=@"PTVTLART", siIdxId=2, szName=@"PTVTLART_PTVITALKEY", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId= new short[]{2},   }
+				};
+
+			// siNumCol 5 and siNumIdx 2 match the list counts. lRecSize is the last lEndPos + 2:
+			// 1041 + 2 = 1043.
+			PTVTLART_tab = new stHdrOO4Otbl()
+			{
+				szTableName = "PTVTLART",
+				siNumCol = 5,
+				lRecSize = 1043,
+				lBufSize = 1058,
+				pColumn = PTVTLART_col,
+				siNumIdx = 2,
+				siPrimaryIdx = 0,
+				pIndex = PTVTLART_idx
+			};
+		}
+	}
+}

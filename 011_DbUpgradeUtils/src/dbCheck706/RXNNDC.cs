@@ -1,0 +1,83 @@
+namespace DbUpgradeUtils.dbCheck706
+    {
+    using dbCheckShared;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Expected layout of the RXNNDC table at schema version 706.
+    /// </summary>
+    public class RXNNDC
+        {
+        public List<stHdrOO4Ocol> RXNNDC_col { get; set; }
+
+        public List<stHdrOO4Oindex> RXNNDC_idx { get; set; }
+
+        public stHdrOO4Otbl RXNNDC_tab { get; set; }
+
+
+        public stHdrOO4Otbl GetTableDefn()
+            {
+            return RXNNDC_tab;
+            }
+
+        public RXNNDC()
+            {
+            RXNNDC_col = new List<stHdrOO4Ocol>
+                {
+                new stHdrOO4Ocol
+                    {
+                    // The RxNorm text slot is lPrec + 1 bytes (8 + 1 = 9). NDC therefore starts at
+                    // 9 + 2 = 11.
+                    siColId = 1,
+                    szName = "RxNorm",
+                    siType = 1,
+                    lPrec = 8,
+                    lBegPos = 0,
+                    lEndPos = 9,
+                    lMaxLen = 9
+                    },
+                new stHdrOO4Ocol
+                    {
+                    siColId = 2,
+                    szName = "NDC",
+                    siType = 1,
+                    lPrec = 4000,
+                    lBegPos = 11,
+                    lEndPos = 4012,
+                    lMaxLen = 4001
+                    }
+                };
+
+            RXNNDC_idx = new List<stHdrOO4Oindex>
+                {
+                new stHdrOO4Oindex
+                    {
+                    // This is the only index, and it is non-unique and non-primary, yet
+                    // siPrimaryIdx is still 0. lKeyLen 11 is RxNorm's 9 bytes plus 2.
+                    szTableName = "RXNNDC",
+                    siIdxId = 1,
+                    szName = "RXNNDC_RXNORM",
+                    siPrimary = 0,
+                    siUnique = 0,
+                    siFldsInKey = 1,
+                    lKeyLen = 11,
+                    siColIdxId = new short[]{1}
+                    }
+                };
+
+            // lRecSize 4014 is the NDC end (4012) plus 2.
+            RXNNDC_tab = new stHdrOO4Otbl
+                {
+                szTableName = "RXNNDC",
+                siNumCol = 2,
+                lRecSize = 4014,
+                lBufSize = 4018,
+                pColumn = RXNNDC_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = RXNNDC_idx
+                };
+            }
+        }
+
+    }

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck706;
+
+/// <summary>
+/// Expected layout of TJFLAG. Its key is Type plus Code.
+/// </summary>
+public class TJFLAG
+{
+    public List<stHdrOO4Ocol> TJFLAG_col { get; set; }
+    public List<stHdrOO4Oindex> TJFLAG_idx { get; set; }
+    public stHdrOO4Otbl TJFLAG_tab { get; set; }
+
+    public stHdrOO4Otbl GetTableDefn() => TJFLAG_tab;
+
+    public TJFLAG()
+    {
+        // Code holds 1 character in 2 bytes. Description holds 60 characters in 61 bytes (14 to
+        // 75).
+        TJFLAG_col = new List<stHdrOO4Ocol>{ 
+            new() {siColId = 1, szName = @"Type", siType = 2, lPrec = 5, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+            new() {siColId = 2, szName = @"Code", siType = 96, lPrec = 1, lBegPos = 10, lEndPos = 12, lMaxLen = 2 },
+            new() {siColId = 3, szName = @"Description", siType = 1, lPrec = 60, lBegPos = 14, lEndPos = 75, lMaxLen = 61 },
+            new() {siColId = 4, szName = @"Handled", siType = 2, lPrec = 5, lBegPos = 77, lEndPos = 85, lMaxLen = 8 } };
+        // lKeyLen is Type (8 + 2) plus Code (2 + 2) = 14.
+        TJFLAG_idx = new List<stHdrOO4Oindex>{ new () { szTableName = @"TJFLAG", siIdxId = 1, szName = @"TJFLAG_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 14,  siColIdxId = [1, 2] } };
+        // lRecSize is Handled's lEndPos 85 plus 2 = 87.
+        TJFLAG_tab = new stHdrOO4Otbl{ szTableName = @"TJFLAG", siNumCol =  4, lRecSize = 87, lBufSize = 90, pColumn = TJFLAG_col, siNumIdx =  1, siPrimaryIdx = 0, pIndex = TJFLAG_idx };
+    }
+}

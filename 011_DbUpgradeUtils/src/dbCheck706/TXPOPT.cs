@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck706 {
+    //** Class_Head_Start 
+    public class TXPOPT {
+        public List<stHdrOO4Ocol> TXPOPT_col { get; set; }
+        public List<stHdrOO4Oindex> TXPOPT_idx { get; set; }
+        public stHdrOO4Otbl TXPOPT_tab { get; set; }
+        /// <summary>
+        /// Returns the table header built in the constructor; it is null until the constructor has
+        /// run, and callers get the same instance each time.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn() { return TXPOPT_tab; }
+        //** Constructor_Start
+        public TXPOPT() {
+        // Each column ends at lEndPos = lBegPos + lMaxLen, and the next column starts two bytes
+        // later. For example, Description runs from 20 to 81 (20 + 61), and the next column begins
+        // at 83. Changing one width shifts every later start position.
+        TXPOPT_col = new List<stHdrOO4Ocol>() {
+            new stHdrOO4Ocol(){siColId = 1, szName = "TxPOpt", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 2, szName = "TxPlan", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 3, szName = "Description", siType = 1, lPrec = 60, lBegPos = 20, lEndPos = 81, lMaxLen = 61},
+            new stHdrOO4Ocol(){siColId = 4, szName = "NeedsConsultantAppr", siType = 2, lPrec = 5, lBegPos = 83, lEndPos = 91, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 5, szName = "InstructorApproved", siType = 2, lPrec = 5, lBegPos = 93, lEndPos = 101, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 6, szName = "Total", siType = 2, lPrec = 0, lBegPos = 103, lEndPos = 111, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 7, szName = "InsTotal", siType = 2, lPrec = 0, lBegPos = 113, lEndPos = 121, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 8, szName = "AppUser", siType = 2, lPrec = 10, lBegPos = 123, lEndPos = 131, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 9, szName = "AppDateTime", siType = 12, lPrec = 1, lBegPos = 133, lEndPos = 141, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 10, szName = "AppNA", siType = 2, lPrec = 5, lBegPos = 143, lEndPos = 151, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 11, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 153, lEndPos = 161, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 12, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 163, lEndPos = 171, lMaxLen = 8},
+        };
+        // siColIdxId holds one-based siColId values, not list positions. Here {2} points at
+        // TxPlan.
+        TXPOPT_idx = new List<stHdrOO4Oindex>() {
+            new stHdrOO4Oindex(){szTableName = "TXPOPT", siIdxId = 1, szName = "TXPOPT_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {1}},
+            new stHdrOO4Oindex(){szTableName = "TXPOPT", siIdxId = 2, szName = "TXPOPT_TXPLAN", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {2}},
+        };
+            // lRecSize is the last lEndPos plus two: 171 + 2 = 173. siNumCol and siNumIdx must
+            // match the list counts (12 and 2). siPrimaryIdx 0 is the zero-based list position of
+            // TXPOPT_PRIMARY.
+            TXPOPT_tab = new stHdrOO4Otbl() { 
+                szTableName = "TXPOPT",
+                siNumCol = 12, 
+                lRecSize = 173,
+                lBufSize = 234,
+                pColumn = TXPOPT_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 0,
+                pIndex = TXPOPT_idx,
+            };
+    }
+}
+    //** Class_Head_End
+}

@@ -1,0 +1,57 @@
+//**dbCheckGenCS start
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck706 {
+    //** Class_Head_Start 
+    public class TXPOPTH {
+        public List<stHdrOO4Ocol> TXPOPTH_col { get; set; }
+        public List<stHdrOO4Oindex> TXPOPTH_idx { get; set; }
+        public stHdrOO4Otbl TXPOPTH_tab { get; set; }
+        /// <summary>
+        /// Returns the header assembled in the constructor; it is null until the constructor has
+        /// run.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn() { return TXPOPTH_tab; }
+        //** Constructor_Start
+        public TXPOPTH() {
+        // This is the TXPOPT layout with TxPOptH added as column 1. Because of that, every TXPOPT
+        // column ID rises by one and every offset by ten: Description moves from 20..81 to 30..91.
+        TXPOPTH_col = new List<stHdrOO4Ocol>() {
+            new stHdrOO4Ocol(){siColId = 1, szName = "TxPOptH", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 2, szName = "TxPOpt", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 3, szName = "TxPlan", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 4, szName = "Description", siType = 1, lPrec = 60, lBegPos = 30, lEndPos = 91, lMaxLen = 61},
+            new stHdrOO4Ocol(){siColId = 5, szName = "NeedsConsultantAppr", siType = 2, lPrec = 5, lBegPos = 93, lEndPos = 101, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 6, szName = "InstructorApproved", siType = 2, lPrec = 5, lBegPos = 103, lEndPos = 111, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 7, szName = "Total", siType = 2, lPrec = 0, lBegPos = 113, lEndPos = 121, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 8, szName = "InsTotal", siType = 2, lPrec = 0, lBegPos = 123, lEndPos = 131, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 9, szName = "AppUser", siType = 2, lPrec = 10, lBegPos = 133, lEndPos = 141, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 10, szName = "AppDateTime", siType = 12, lPrec = 1, lBegPos = 143, lEndPos = 151, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 11, szName = "AppNA", siType = 2, lPrec = 5, lBegPos = 153, lEndPos = 161, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 12, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 163, lEndPos = 171, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 13, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 173, lEndPos = 181, lMaxLen = 8},
+        };
+        // The primary key is the history row ID. TXPOPTH_TXPOPT indexes column 2 (TxPOpt) and is
+        // not unique, so many history rows can share one option.
+        TXPOPTH_idx = new List<stHdrOO4Oindex>() {
+            new stHdrOO4Oindex(){szTableName = "TXPOPTH", siIdxId = 1, szName = "TXPOPTH_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {1}},
+            new stHdrOO4Oindex(){szTableName = "TXPOPTH", siIdxId = 2, szName = "TXPOPTH_TXPOPT", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {2}},
+        };
+            // Record size is the last lEndPos plus two: 181 + 2 = 183. siNumCol is 13, one more
+            // than TXPOPT.
+            TXPOPTH_tab = new stHdrOO4Otbl() { 
+                szTableName = "TXPOPTH",
+                siNumCol = 13, 
+                lRecSize = 183,
+                lBufSize = 250,
+                pColumn = TXPOPTH_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 0,
+                pIndex = TXPOPTH_idx,
+            };
+    }
+}
+    //** Class_Head_End
+}
+//**dbCheckGenCS end

@@ -1,0 +1,77 @@
+//**dbCheckGenCS start
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck706 {
+    //** Class_Head_Start 
+    public class TXPTX {
+        public List<stHdrOO4Ocol> TXPTX_col { get; set; }
+        public List<stHdrOO4Oindex> TXPTX_idx { get; set; }
+        public stHdrOO4Otbl TXPTX_tab { get; set; }
+        /// <summary>
+        /// Returns the header built in the constructor; it is null until the constructor has run.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn() { return TXPTX_tab; }
+        //** Constructor_Start
+        public TXPTX() {
+        // For siType 1 and 96 columns, lMaxLen is lPrec + 1. For example, Text has lPrec 4000 and
+        // lMaxLen 4001, and Provider has lPrec 10 and lMaxLen 11. Type 2 and 12 columns are always
+        // 8. Text spans 40..4041, so it pushes every later column past offset 4000.
+        TXPTX_col = new List<stHdrOO4Ocol>() {
+            new stHdrOO4Ocol(){siColId = 1, szName = "TxPTx", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 2, szName = "TxPOpt", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 3, szName = "TxPlan", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 4, szName = "TxPTxType", siType = 2, lPrec = 5, lBegPos = 30, lEndPos = 38, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 5, szName = "Text", siType = 1, lPrec = 4000, lBegPos = 40, lEndPos = 4041, lMaxLen = 4001},
+            new stHdrOO4Ocol(){siColId = 6, szName = "TxPTxDateTime", siType = 12, lPrec = 1, lBegPos = 4043, lEndPos = 4051, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 7, szName = "Order", siType = 2, lPrec = 5, lBegPos = 4053, lEndPos = 4061, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 8, szName = "Provider", siType = 96, lPrec = 10, lBegPos = 4063, lEndPos = 4074, lMaxLen = 11},
+            new stHdrOO4Ocol(){siColId = 9, szName = "Code", siType = 96, lPrec = 7, lBegPos = 4076, lEndPos = 4084, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 10, szName = "Description", siType = 1, lPrec = 60, lBegPos = 4086, lEndPos = 4147, lMaxLen = 61},
+            new stHdrOO4Ocol(){siColId = 11, szName = "MacroSeq", siType = 2, lPrec = 10, lBegPos = 4149, lEndPos = 4157, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 12, szName = "Site", siType = 96, lPrec = 3, lBegPos = 4159, lEndPos = 4163, lMaxLen = 4},
+            new stHdrOO4Ocol(){siColId = 13, szName = "Site2", siType = 96, lPrec = 3, lBegPos = 4165, lEndPos = 4169, lMaxLen = 4},
+            new stHdrOO4Ocol(){siColId = 14, szName = "Surface", siType = 96, lPrec = 6, lBegPos = 4171, lEndPos = 4178, lMaxLen = 7},
+            new stHdrOO4Ocol(){siColId = 15, szName = "Phase", siType = 96, lPrec = 2, lBegPos = 4180, lEndPos = 4183, lMaxLen = 3},
+            new stHdrOO4Ocol(){siColId = 16, szName = "Sequence", siType = 2, lPrec = 5, lBegPos = 4185, lEndPos = 4193, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 17, szName = "Status", siType = 96, lPrec = 1, lBegPos = 4195, lEndPos = 4197, lMaxLen = 2},
+            new stHdrOO4Ocol(){siColId = 18, szName = "Total", siType = 2, lPrec = 0, lBegPos = 4199, lEndPos = 4207, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 19, szName = "InsTotal", siType = 2, lPrec = 0, lBegPos = 4209, lEndPos = 4217, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 20, szName = "HeldTotal", siType = 2, lPrec = 5, lBegPos = 4219, lEndPos = 4227, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 21, szName = "ClaimDoctor", siType = 96, lPrec = 10, lBegPos = 4229, lEndPos = 4240, lMaxLen = 11},
+            new stHdrOO4Ocol(){siColId = 22, szName = "Discipline", siType = 96, lPrec = 15, lBegPos = 4242, lEndPos = 4258, lMaxLen = 16},
+            new stHdrOO4Ocol(){siColId = 23, szName = "Unit", siType = 2, lPrec = 0, lBegPos = 4260, lEndPos = 4268, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 24, szName = "Custom1", siType = 96, lPrec = 6, lBegPos = 4270, lEndPos = 4277, lMaxLen = 7},
+            new stHdrOO4Ocol(){siColId = 25, szName = "Custom2", siType = 96, lPrec = 6, lBegPos = 4279, lEndPos = 4286, lMaxLen = 7},
+            new stHdrOO4Ocol(){siColId = 26, szName = "PtAccepted", siType = 2, lPrec = 5, lBegPos = 4288, lEndPos = 4296, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 27, szName = "PtAcceptDateTime", siType = 12, lPrec = 1, lBegPos = 4298, lEndPos = 4306, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 28, szName = "Treatme2Id", siType = 2, lPrec = 10, lBegPos = 4308, lEndPos = 4316, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 29, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 4318, lEndPos = 4326, lMaxLen = 8},
+            new stHdrOO4Ocol(){siColId = 30, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 4328, lEndPos = 4336, lMaxLen = 8},
+        };
+        // Index column references are one-based siColId values: {28} is Treatme2Id, {3} is TxPlan
+        // and {2} is TxPOpt. List order follows siIdxId, and siPrimaryIdx 0 refers to the first
+        // entry.
+        TXPTX_idx = new List<stHdrOO4Oindex>() {
+            new stHdrOO4Oindex(){szTableName = "TXPTX", siIdxId = 1, szName = "TXPTX_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {1}},
+            new stHdrOO4Oindex(){szTableName = "TXPTX", siIdxId = 2, szName = "TXPTX_TREATME2ID", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {28}},
+            new stHdrOO4Oindex(){szTableName = "TXPTX", siIdxId = 3, szName = "TXPTX_TXPLAN", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {3}},
+            new stHdrOO4Oindex(){szTableName = "TXPTX", siIdxId = 4, szName = "TXPTX_TXPOPT", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {2}},
+        };
+            // lRecSize is the last lEndPos plus two: 4336 + 2 = 4338. siNumCol 30 and siNumIdx 4
+            // must stay equal to the list counts.
+            TXPTX_tab = new stHdrOO4Otbl() { 
+                szTableName = "TXPTX",
+                siNumCol = 30, 
+                lRecSize = 4338,
+                lBufSize = 4442,
+                pColumn = TXPTX_col,
+                siNumIdx = 4,
+                siPrimaryIdx = 0,
+                pIndex = TXPTX_idx,
+            };
+    }
+}
+    //** Class_Head_End
+}
+//**dbCheckGenCS end

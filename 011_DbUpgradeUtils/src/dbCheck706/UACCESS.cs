@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+using DbUpgradeUtils.dbCheckShared;
+namespace DbUpgradeUtils.dbCheck706
+{
+	/// <summary>
+	/// Describes UACCESS, a per-user row with one access column for each weekday.
+	/// </summary>
+	public class UACCESS 
+	{
+		#region OO4O_Object_Definition
+		public List<stHdrOO4Ocol> UACCESS_col { get; set; }
+		public List<stHdrOO4Oindex> UACCESS_idx { get; set; }
+		public stHdrOO4Otbl UACCESS_tab { get; set; }
+		public stHdrOO4Otbl GetTableDefn ()
+		{
+			return UACCESS_tab;
+		}
+		public UACCESS ()
+		{
+			// Each weekday column is type 96 with precision 24, so it takes 25 bytes. Sunday spans
+			// 10 to 35 and Monday starts at 35 + 2 = 37. The seven columns must keep this 27-byte
+			// stride.
+			this.UACCESS_col = new List<stHdrOO4Ocol>() {
+				new stHdrOO4Ocol() { siColId = 1, szName = "User", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 }
+				,new stHdrOO4Ocol() { siColId = 2, szName = "Sunday", siType = 96, lPrec = 24, lBegPos = 10, lEndPos = 35, lMaxLen = 25 }
+				,new stHdrOO4Ocol() { siColId = 3, szName = "Monday", siType = 96, lPrec = 24, lBegPos = 37, lEndPos = 62, lMaxLen = 25 }
+				,new stHdrOO4Ocol() { siColId = 4, szName = "Tuesday", siType = 96, lPrec = 24, lBegPos = 64, lEndPos = 89, lMaxLen = 25 }
+				,new stHdrOO4Ocol() { siColId = 5, szName = "Wednesday", siType = 96, lPrec = 24, lBegPos = 91, lEndPos = 116, lMaxLen = 25 }
+				,new stHdrOO4Ocol() { siColId = 6, szName = "Thursday", siType = 96, lPrec = 24, lBegPos = 118, lEndPos = 143, lMaxLen = 25 }
+				,new stHdrOO4Ocol() { siColId = 7, szName = "Friday", siType = 96, lPrec = 24, lBegPos = 145, lEndPos = 170, lMaxLen = 25 }
+				,new stHdrOO4Ocol() { siColId = 8, szName = "Saturday", siType = 96, lPrec = 24, lBegPos = 172, lEndPos = 197, lMaxLen = 25 }
+				};
+
+			// define index
+	
+
+			UACCESS_idx = new List<stHdrOO4Oindex>();
+			// Keyed on User alone, so each user has exactly one row.
+			UACCESS_idx.Add (new stHdrOO4Oindex() { szTableName = "UACCESS", siIdxId = 1, szName = "UACCESS_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new Int16[]{1} });
+
+
+			// define table
+			UACCESS_tab = new stHdrOO4Otbl()
+			{
+				szTableName = "UACCESS", siNumCol = 8, lRecSize = 199, lBufSize = 206, pColumn = UACCESS_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = UACCESS_idx
+			};
+
+
+		}
+		#endregion
+
+	
+	}
+}

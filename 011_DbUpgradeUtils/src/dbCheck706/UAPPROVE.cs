@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+using DbUpgradeUtils.dbCheckShared;
+namespace DbUpgradeUtils.dbCheck706
+{
+	/// <summary>
+	/// Describes UAPPROVE, which has a primary key on UApprove and a secondary index by user.
+	/// </summary>
+	public class UAPPROVE 
+	{
+		#region OO4O_Object_Definition
+		public List<stHdrOO4Ocol> UAPPROVE_col { get; set; }
+		public List<stHdrOO4Oindex> UAPPROVE_idx { get; set; }
+		public stHdrOO4Otbl UAPPROVE_tab { get; set; }
+		public stHdrOO4Otbl GetTableDefn ()
+		{
+			return UAPPROVE_tab;
+		}
+		public UAPPROVE ()
+		{
+			// Discipline (precision 6) and PGroup take 7 bytes each, and ProdType (precision 1)
+			// takes 2.
+			this.UAPPROVE_col = new List<stHdrOO4Ocol>() {
+				new stHdrOO4Ocol() { siColId = 1, szName = "UApprove", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 }
+				,new stHdrOO4Ocol() { siColId = 2, szName = "Type", siType = 2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8 }
+				,new stHdrOO4Ocol() { siColId = 3, szName = "User", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8 }
+				,new stHdrOO4Ocol() { siColId = 4, szName = "Discipline", siType = 96, lPrec = 6, lBegPos = 30, lEndPos = 37, lMaxLen = 7 }
+				,new stHdrOO4Ocol() { siColId = 5, szName = "ProdType", siType = 96, lPrec = 1, lBegPos = 39, lEndPos = 41, lMaxLen = 2 }
+				,new stHdrOO4Ocol() { siColId = 6, szName = "PGroup", siType = 96, lPrec = 6, lBegPos = 43, lEndPos = 50, lMaxLen = 7 }
+				};
+
+			// define index
+	
+
+			UAPPROVE_idx = new List<stHdrOO4Oindex>();
+			UAPPROVE_idx.Add (new stHdrOO4Oindex() { szTableName = "UAPPROVE", siIdxId = 1, szName = "UAPPROVE_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new Int16[]{1} });
+// Key fields are listed in key order, not column order: User (column 3) comes first, then Type
+// (column 2). With two fields, lKeyLen is 2 × 10 = 20.
+UAPPROVE_idx.Add (new stHdrOO4Oindex() { szTableName = "UAPPROVE", siIdxId = 2, szName = "UAPPROVE_USER", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new Int16[]{3, 2} });
+
+
+			// define table
+			UAPPROVE_tab = new stHdrOO4Otbl()
+			{
+				szTableName = "UAPPROVE", siNumCol = 6, lRecSize = 52, lBufSize = 70, pColumn = UAPPROVE_col, siNumIdx = 2, siPrimaryIdx = 0, pIndex = UAPPROVE_idx
+			};
+
+
+		}
+		#endregion
+
+	
+	}
+}

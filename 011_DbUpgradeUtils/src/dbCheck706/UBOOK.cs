@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+using DbUpgradeUtils.dbCheckShared;
+namespace DbUpgradeUtils.dbCheck706
+{
+	/// <summary>
+	/// Describes UBOOK, which links users to books.
+	/// </summary>
+	public class UBOOK 
+	{
+		#region OO4O_Object_Definition
+		public List<stHdrOO4Ocol> UBOOK_col { get; set; }
+		public List<stHdrOO4Oindex> UBOOK_idx { get; set; }
+		public stHdrOO4Otbl UBOOK_tab { get; set; }
+		public stHdrOO4Otbl GetTableDefn ()
+		{
+			return UBOOK_tab;
+		}
+		public UBOOK ()
+		{
+			this.UBOOK_col = new List<stHdrOO4Ocol>() {
+				new stHdrOO4Ocol() { siColId = 1, szName = "User", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 }
+				,new stHdrOO4Ocol() { siColId = 2, szName = "Book", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 }
+				,new stHdrOO4Ocol() { siColId = 3, szName = "AutoSelect", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8 }
+				,new stHdrOO4Ocol() { siColId = 4, szName = "Access", siType = 2, lPrec = 5, lBegPos = 30, lEndPos = 38, lMaxLen = 8 }
+				};
+
+			// define index
+	
+
+			UBOOK_idx = new List<stHdrOO4Oindex>();
+			// A composite unique key on User and Book, so a user can appear once for each book.
+			// lKeyLen is 2 × 10 = 20.
+			UBOOK_idx.Add (new stHdrOO4Oindex() { szTableName = "UBOOK", siIdxId = 1, szName = "UBOOK_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new Int16[]{1, 2} });
+
+
+			// define table
+			UBOOK_tab = new stHdrOO4Otbl()
+			{
+				szTableName = "UBOOK", siNumCol = 4, lRecSize = 40, lBufSize = 58, pColumn = UBOOK_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = UBOOK_idx
+			};
+
+
+		}
+		#endregion
+
+	
+	}
+}

@@ -1,0 +1,193 @@
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+using DbUpgradeUtils;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck706
+{
+/// <summary>
+/// Expected layout of the XRAYINFO table, built once in the constructor and handed out through
+/// GetTableDefn for comparison against a practice's database.
+/// </summary>
+public class XRAYINFO
+{
+
+public List<stHdrOO4Ocol> XRAYINFO_col { get; set; }
+public List<stHdrOO4Oindex> XRAYINFO_idx { get; set; }
+public stHdrOO4Otbl XRAYINFO_tab { get; set; }
+
+/// <summary>
+/// Returns the same instance on every call, so changes made by a caller affect later comparisons.
+/// </summary>
+public stHdrOO4Otbl GetTableDefn()
+{
+    return this.XRAYINFO_tab;
+}
+
+public  XRAYINFO()
+{
+//Start of Table
+
+this.XRAYINFO_col = new List<stHdrOO4Ocol>
+    {
+    new stHdrOO4Ocol() {
+         // Each column starts two past the previous end: Patient ends at 28, so BWRMolar begins at
+         // 30; lEndPos is lBegPos plus lMaxLen.
+         siColId = 1
+        ,szName = "XRayInfo"
+        ,siType = 2
+        ,lPrec = 10
+        ,lBegPos = 0
+        ,lEndPos = 8
+        ,lMaxLen = 8
+    }
+    ,new stHdrOO4Ocol() {
+         siColId = 2
+        ,szName = "PtPrev"
+        ,siType = 2
+        ,lPrec = 10
+        ,lBegPos = 10
+        ,lEndPos = 18
+        ,lMaxLen = 8
+    }
+     ,new stHdrOO4Ocol() {
+         siColId = 3
+        ,szName = "Patient"
+        ,siType = 2
+        ,lPrec = 10
+        ,lBegPos = 20
+        ,lEndPos = 28
+        ,lMaxLen = 8
+    }
+     ,new stHdrOO4Ocol() {
+         siColId = 4
+        ,szName = "BWRMolar"
+        ,siType = 2
+        ,lPrec = 5
+        ,lBegPos = 30
+        ,lEndPos = 38
+        ,lMaxLen = 8
+    }
+     ,new stHdrOO4Ocol() {
+         siColId = 5
+        ,szName = "BWRPremolar"
+        ,siType = 2
+        ,lPrec = 5
+        ,lBegPos = 40
+        ,lEndPos = 48
+        ,lMaxLen = 8
+    }
+     ,new stHdrOO4Ocol() {
+         siColId = 6
+        ,szName = "BWLMolar"
+        ,siType = 2
+        ,lPrec = 5
+        ,lBegPos = 50
+        ,lEndPos = 58
+        ,lMaxLen = 8
+    }
+     ,new stHdrOO4Ocol() {
+         siColId = 7
+        ,szName = "BWLPremolar"
+        ,siType = 2
+        ,lPrec = 5
+        ,lBegPos = 60
+        ,lEndPos = 68
+        ,lMaxLen = 8
+    }
+     ,new stHdrOO4Ocol() {
+         siColId = 8
+        ,szName = "PA"
+        ,siType = 1
+        ,lPrec = 20
+        ,lBegPos = 70
+        ,lEndPos = 91
+        ,lMaxLen = 21
+    }
+     ,new stHdrOO4Ocol() {
+         siColId = 9
+        ,szName = "Panoramic"
+        ,siType = 2
+        ,lPrec = 5
+        ,lBegPos = 93
+        ,lEndPos = 101
+        ,lMaxLen = 8
+    }
+     ,new stHdrOO4Ocol() {
+         siColId = 10
+        ,szName = "Cephalometric"
+        ,siType = 2
+        ,lPrec = 5
+        ,lBegPos = 103
+        ,lEndPos = 111
+        ,lMaxLen = 8
+    }
+     ,new stHdrOO4Ocol() {
+         siColId = 11
+        ,szName = "FMX"
+        ,siType = 2
+        ,lPrec = 5
+        ,lBegPos = 113
+        ,lEndPos = 121
+        ,lMaxLen = 8
+    }
+     ,new stHdrOO4Ocol() {
+         siColId = 12
+        ,szName = "Other"
+        ,siType = 1
+        ,lPrec = 20
+        ,lBegPos = 123
+        ,lEndPos = 144
+        ,lMaxLen = 21
+    }
+     ,new stHdrOO4Ocol() {
+         siColId = 13
+        ,szName = "Note"
+        ,siType = 1
+        ,lPrec = 4000
+        ,lBegPos = 146
+        ,lEndPos = 4147
+        ,lMaxLen = 4001
+    }
+     ,new stHdrOO4Ocol() {
+         siColId = 14
+        ,szName = "Taken"
+        ,siType = 2
+        ,lPrec = 5
+        ,lBegPos = 4149
+        ,lEndPos = 4157
+        ,lMaxLen = 8
+    }
+    };
+// The single primary index keys on column 1 (XRayInfo); siColIdxId holds siColId values, not list
+// positions.
+this.XRAYINFO_idx = new List<stHdrOO4Oindex>();
+    this.XRAYINFO_idx.Add(new stHdrOO4Oindex() {
+         szTableName = "XRAYINFO"
+        ,siIdxId = 1
+        ,szName = "XRAYINFO_PRIMARY"
+        ,siPrimary = 1
+        ,siUnique = 1
+        ,siFldsInKey = 1
+        ,lKeyLen = 10
+        ,siColIdxId = new short[] { 1 }
+    });
+    // siNumCol and siNumIdx must match the list counts, and lRecSize 4159 is the last column's end
+    // 4157 plus two.
+    this.XRAYINFO_tab = new stHdrOO4Otbl
+    {
+         szTableName = "XRAYINFO"
+        ,siNumCol = 14
+        ,lRecSize = 4159
+        ,lBufSize = 4218
+        ,pColumn = this.XRAYINFO_col
+        ,siNumIdx = 1
+        ,siPrimaryIdx = 0
+        ,pIndex = this.XRAYINFO_idx
+    };
+}
+}
+}

@@ -1,0 +1,72 @@
+using System.Web;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Expected layout of ALLOCATH. It holds the ALLOCATE columns behind its own AllocatH key
+    /// column and adds ModifiedDate before User.
+    /// </summary>
+    public class ALLOCATH
+    {
+        public List<stHdrOO4Ocol> ALLOCATH_col { get; set; }
+        public List<stHdrOO4Oindex> ALLOCATH_idx { get; set; }
+        public stHdrOO4Otbl ALLOCATH_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return ALLOCATH_tab;
+        }
+
+        public ALLOCATH()
+        {
+            // Because AllocatH is inserted first, every ALLOCATE column here has a siColId one
+            // higher and an offset 10 bytes later. ModifiedDate is the only column of type 12, but
+            // it still uses an 8-byte slot.
+            ALLOCATH_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol {siColId = 1,szName = "AllocatH",siType = 2,lPrec = 10,lBegPos = 0,lEndPos = 8,lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 2,szName = "PayType",siType = 2,lPrec = 5,lBegPos = 10,lEndPos = 18,lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 3,szName = "PayId",siType = 2,lPrec = 10,lBegPos = 20,lEndPos = 28,lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 4,szName = "PayTreatment",siType = 2,lPrec = 5,lBegPos = 30,lEndPos = 38,lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 5,szName = "TrxType",siType = 2,lPrec = 5,lBegPos = 40,lEndPos = 48,lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 6,szName = "TrxId",siType = 2,lPrec = 10,lBegPos = 50,lEndPos = 58,lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 7,szName = "TrxTreatment",siType = 2,lPrec = 5,lBegPos = 60,lEndPos = 68,lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 8,szName = "PolicyId",siType = 2,lPrec = 10,lBegPos = 70,lEndPos = 78,lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 9,szName = "Amount",siType = 2,lPrec = 0,lBegPos = 80,lEndPos = 88,lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 10,szName = "ModifiedDate",siType = 12,lPrec = 1,lBegPos = 90,lEndPos = 98,lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 11,szName = "User",siType = 2,lPrec = 10,lBegPos = 100,lEndPos = 108,lMaxLen = 8},
+            };
+
+            var tmpidx = new List<stHdrOO4Oindex>();
+
+            // The column ids are shifted by one from ALLOCATE, so the pay key is {2, 3, 4} rather
+            // than {1, 2, 3}. Copying the ALLOCATE index lists here would key the wrong columns.
+            tmpidx.Add(new stHdrOO4Oindex {szTableName = "ALLOCATH",siIdxId = 1,szName = "ALLOCATH_PAYKEY",siPrimary = 0,siUnique = 0,siFldsInKey = 3,lKeyLen = 30,siColIdxId = new short[] { 2, 3, 4 }});
+            // Unlike ALLOCATE, the primary key is the single AllocatH column. With one field,
+            // lKeyLen is 10.
+            tmpidx.Add(new stHdrOO4Oindex {szTableName = "ALLOCATH",siIdxId = 2,szName = "ALLOCATH_PRIMARY",siPrimary = 1,siUnique = 1,siFldsInKey = 1,lKeyLen = 10,siColIdxId = new short[] { 1 }});
+            // The transaction key covers TrxType, TrxId and TrxTreatment (ids 5 to 7): 3 × 10 =
+            // 30.
+            tmpidx.Add(new stHdrOO4Oindex {szTableName = "ALLOCATH",siIdxId = 3,szName = "ALLOCATH_TRXKEY",siPrimary = 0,siUnique = 0,siFldsInKey = 3,lKeyLen = 30,siColIdxId = new short[] { 5, 6, 7 }});
+        ALLOCATH_idx = tmpidx;
+
+            // lRecSize = 108 + 2 = 110, which covers 11 slots. siPrimaryIdx 1 is the second entry
+            // in the index list, ALLOCATH_PRIMARY.
+            ALLOCATH_tab = new stHdrOO4Otbl
+            {
+                szTableName = "ALLOCATH",
+                siNumCol = 11,
+                lRecSize = 110,
+                lBufSize = 170,
+                pColumn = ALLOCATH_col,
+                siNumIdx = 3,
+                siPrimaryIdx = 1,
+                pIndex = ALLOCATH_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Expected layout of the BILLEXC table for schema 707. Column offsets, record size and key
+    /// length follow from each other, so changing one column's length shifts every later value.
+    /// </summary>
+    public class BILLEXC
+    {
+
+        /// <summary>
+        /// Ordered by siColId, starting at 1. The index entries refer to columns by siColId, not by
+        /// list position.
+        /// </summary>
+        public List<stHdrOO4Ocol> BILLEXC_col { get; set; }
+        public List<stHdrOO4Oindex> BILLEXC_idx { get; set; }
+        public stHdrOO4Otbl BILLEXC_tab { get; set; }
+
+        /// <summary>
+        /// Returns the shared table object, not a copy, so callers that change it change this
+        /// definition too.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return BILLEXC_tab;
+        }
+
+        public BILLEXC()
+        {
+            // Each column starts two past the previous lEndPos, and lEndPos = lBegPos + lMaxLen.
+            // For example, Company runs 0..7 (7 = 0 + 7), so Practice starts at 9.
+            BILLEXC_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol{siColId = 1, szName = "Company", siType = 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7},
+                new stHdrOO4Ocol{siColId = 2, szName = "Practice", siType = 2, lPrec = 5, lBegPos = 9, lEndPos = 17, lMaxLen = 8},
+                new stHdrOO4Ocol{siColId = 3, szName = "ProdType", siType = 96, lPrec = 1, lBegPos = 19, lEndPos = 21, lMaxLen = 2},
+                new stHdrOO4Ocol{siColId = 4, szName = "Discipline", siType = 96, lPrec = 15, lBegPos = 23, lEndPos = 39, lMaxLen = 16},
+                new stHdrOO4Ocol{siColId = 5, szName = "BillDoctor", siType = 96, lPrec = 10, lBegPos = 41, lEndPos = 52, lMaxLen = 11},
+                new stHdrOO4Ocol{siColId = 6, szName = "Producer", siType = 96, lPrec = 10, lBegPos = 54, lEndPos = 65, lMaxLen = 11},
+                new stHdrOO4Ocol{siColId = 7, szName = "PrintOnClaim", siType = 2, lPrec = 5, lBegPos = 67, lEndPos = 75, lMaxLen = 8},
+                new stHdrOO4Ocol{siColId = 8, szName = "ApplyAny", siType = 2, lPrec = 5, lBegPos = 77, lEndPos = 85, lMaxLen = 8},
+                new stHdrOO4Ocol{siColId = 9, szName = "Rank", siType = 2, lPrec = 5, lBegPos = 87, lEndPos = 95, lMaxLen = 8},
+            };
+
+            BILLEXC_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex {
+                    szTableName = "BILLEXC",
+                    siIdxId = 1,
+                    szName = "BILLEXC_PRIMARY"  ,
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 5   ,
+                    lKeyLen = 54      ,
+                    siColIdxId = new short[] {1,2,6,3,4}
+                }
+            };
+
+            BILLEXC_tab = new stHdrOO4Otbl
+            {
+                szTableName = "BILLEXC",
+                siNumCol = 9,
+                lRecSize = 97,
+                lBufSize = 130,
+                pColumn = BILLEXC_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = BILLEXC_idx
+            };
+        }
+    }
+}

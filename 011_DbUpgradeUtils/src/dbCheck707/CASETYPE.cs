@@ -1,0 +1,80 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+  /// <summary>
+  /// Expected layout of CASETYPE.
+  /// </summary>
+  public class CASETYPE
+    {
+       public List<stHdrOO4Ocol> CASETYPE_col { get; set; }
+       public List<stHdrOO4Oindex> CASETYPE_idx { get; set; }
+       public stHdrOO4Otbl CASETYPE_tab { get; set; }
+
+
+       /// <summary>
+       /// Returns the constructed definition by reference.
+       /// </summary>
+       public stHdrOO4Otbl GetTableDefn()
+       {
+           return CASETYPE_tab;
+       }
+        public CASETYPE ()
+        {
+            // Description is type 1 with lPrec 30 and lMaxLen 31, spanning 9 to 40, so Inactive
+            // begins at 42.
+            CASETYPE_col = new List<stHdrOO4Ocol>()
+            { 
+			new stHdrOO4Ocol {	siColId = 1,
+			szName = "CaseType",
+			siType = 96,
+			lPrec = 6,
+			lBegPos = 0,
+			lEndPos = 7,
+			lMaxLen = 7,}
+			, new stHdrOO4Ocol {	siColId = 2,
+			szName = "Description",
+			siType = 1,
+			lPrec = 30,
+			lBegPos = 9,
+			lEndPos = 40,
+			lMaxLen = 31,}
+			, new stHdrOO4Ocol {	siColId = 3,
+			szName = "Inactive",
+			siType = 2,
+			lPrec = 5,
+			lBegPos = 42,
+			lEndPos = 50,
+			lMaxLen = 8,
+},
+};
+
+ // Key length is 7 + 2 = 9, the same as the CaseType keys in the other tables.
+ CASETYPE_idx = new List<stHdrOO4Oindex>() { new stHdrOO4Oindex {	szTableName = "CASETYPE",
+	siIdxId = 1,
+	szName = "CASETYPE_PRIMARY",
+	siPrimary = 1,
+	siUnique = 1,
+	siFldsInKey = 1,
+	lKeyLen = 9,
+	siColIdxId = new short[] { 1, },},
+};
+
+ // lRecSize is 50 + 2 = 52.
+ CASETYPE_tab = new stHdrOO4Otbl {szTableName = "CASETYPE",
+  siNumCol = 3,
+  lRecSize = 52,
+  lBufSize = 58,
+  pColumn = CASETYPE_col,
+  siNumIdx = 1,
+  siPrimaryIdx = 0,  pIndex = CASETYPE_idx, };
+        
+
+        }
+
+   
+
+    }
+
+}

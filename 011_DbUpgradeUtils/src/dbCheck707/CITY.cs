@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck707 {
+  /// <summary>
+  /// Expected layout of the CITY table. It is the only table shown here with a composite primary
+  /// key and no numeric columns.
+  /// </summary>
+  public class CITY {
+    public List<stHdrOO4Ocol> CITY_col { get; set; }
+    public List<stHdrOO4Oindex> CITY_idx { get; set; }
+    public stHdrOO4Otbl CITY_tab { get; set; }
+    public stHdrOO4Otbl GetTableDefn() {
+      return CITY_tab;
+    }
+    public CITY() {
+      CITY_col = new List<stHdrOO4Ocol>(){
+        new stHdrOO4Ocol() {siColId=1, szName="City", siType=96, lPrec=24, lBegPos=0, lEndPos=25, lMaxLen=25 },
+        new stHdrOO4Ocol() {siColId=2, szName="Province", siType=96, lPrec=6, lBegPos=27, lEndPos=34, lMaxLen=7 },
+        new stHdrOO4Ocol() {siColId=3, szName="Postal", siType=96, lPrec=15, lBegPos=36, lEndPos=52, lMaxLen=16 },
+        new stHdrOO4Ocol() {siColId=4, szName="Area", siType=96, lPrec=4, lBegPos=54, lEndPos=59, lMaxLen=5 },
+        new stHdrOO4Ocol() {siColId=5, szName="AddressOther", siType=96, lPrec=15, lBegPos=61, lEndPos=77, lMaxLen=16 }
+      };
+      List<stHdrOO4Oindex> i = new List<stHdrOO4Oindex>();
+      // Key length 18 is two more than Postal's maximum length of 16.
+      i.Add(new stHdrOO4Oindex() {szTableName="CITY", siIdxId=1, szName="CITY_POSTAL", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=18, siColIdxId=new short[] { 3 } });
+      // Composite primary key on City then Postal (columns 1 and 3), so the same city name may
+      // appear once per postal code. Key length 45 is City's 25 plus Postal's 16 plus 4.
+      i.Add(new stHdrOO4Oindex() {szTableName="CITY", siIdxId=2, szName="CITY_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=2, lKeyLen=45, siColIdxId=new short[] { 1, 3 } });
+      CITY_idx = i;
+      // Record size 79 is AddressOther's end position 77 plus 2, and siPrimaryIdx=1 is the
+      // position of CITY_PRIMARY in the index list.
+      CITY_tab = new stHdrOO4Otbl() {szTableName="CITY", siNumCol=5, lRecSize=79, lBufSize=90, pColumn = CITY_col, siNumIdx=2, siPrimaryIdx=1, pIndex = CITY_idx};
+    }
+  }
+}

@@ -1,0 +1,92 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Expected layout of the EDIFORM table, with twelve columns and three indexes. siNumCol and
+    /// siNumIdx must stay in step with the list lengths.
+    /// </summary>
+    public class EDIFORM
+    {
+        public List<stHdrOO4Ocol> EDIFORM_col { get; set; }
+        public List<stHdrOO4Oindex> EDIFORM_idx { get; set; }
+        public stHdrOO4Otbl EDIFORM_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn() { return EDIFORM_tab; }
+
+        /// <summary>
+        /// Each lBegPos is the previous lEndPos plus 2. Text columns of type 96 and type 1 have
+        /// lMaxLen = lPrec + 1; for example, OrigClaim has precision 15 and lMaxLen 16. lRecSize is
+        /// 589 + 2 = 591.
+        /// </summary>
+        public EDIFORM()
+        {
+            // EDIFORM Table columns
+            EDIFORM_col = new List<stHdrOO4Ocol>
+            {
+            new stHdrOO4Ocol() { siColId =1, szName = "EDIForm", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+            new stHdrOO4Ocol() { siColId =2, szName = "FormType", siType = 2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+            new stHdrOO4Ocol() { siColId =3, szName = "FormTrxCode", siType = 96, lPrec = 2, lBegPos = 20, lEndPos = 23, lMaxLen = 3 },
+            new stHdrOO4Ocol() { siColId =4, szName = "FormStatus", siType = 96, lPrec = 1, lBegPos = 25, lEndPos = 27, lMaxLen = 2 },
+            new stHdrOO4Ocol() { siColId =5, szName = "InsCoTrxId", siType = 2, lPrec = 10, lBegPos = 29, lEndPos = 37, lMaxLen = 8 },
+            new stHdrOO4Ocol() { siColId =6, szName = "Claim", siType = 2, lPrec = 10, lBegPos = 39, lEndPos = 47, lMaxLen = 8 },
+            new stHdrOO4Ocol() { siColId =7, szName = "SendAudit", siType = 2, lPrec = 10, lBegPos = 49, lEndPos = 57, lMaxLen = 8 },
+            new stHdrOO4Ocol() { siColId =8, szName = "CONTENT", siType = 112, lPrec = 1, lBegPos = 59, lEndPos = 543, lMaxLen = 484 },
+            new stHdrOO4Ocol() { siColId =9, szName = "ErrorType", siType = 2, lPrec = 5, lBegPos = 545, lEndPos = 553, lMaxLen = 8 },
+            new stHdrOO4Ocol() { siColId =10, szName = "ErrorCode", siType = 96, lPrec = 6, lBegPos = 555, lEndPos = 562, lMaxLen = 7 },
+            new stHdrOO4Ocol() { siColId =11, szName = "Network", siType = 96, lPrec = 6, lBegPos = 564, lEndPos = 571, lMaxLen = 7 },
+            new stHdrOO4Ocol() { siColId =12, szName = "OrigClaim", siType = 1, lPrec = 15, lBegPos = 573, lEndPos = 589, lMaxLen = 16 }
+        };
+            // EDIFORM indexes - list created in order seen in the meta json
+            EDIFORM_idx = new List<stHdrOO4Oindex>();
+            // This key points at siColId 6, the Claim column. It is not unique, so many rows can
+            // share one value.
+            EDIFORM_idx.Add(
+                new stHdrOO4Oindex()
+                {
+                    szTableName = "EDIFORM",
+                    siIdxId = 1,
+                    szName = "EDIFORM_CLAIMKEY",
+                    siPrimary = 0,
+                    siUnique = 0,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new short[] { 6 }
+                }
+            );
+            // This index is at list position 1, which is what siPrimaryIdx = 1 refers to. Moving
+            // it in the list means updating siPrimaryIdx to match.
+            EDIFORM_idx.Add(
+                new stHdrOO4Oindex()
+                {
+                    szTableName = "EDIFORM",
+                    siIdxId = 2,
+                    szName = "EDIFORM_PRIMARY",
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new short[] { 1 }
+                }
+            );
+            // Like the EDIELIG table, this has an index with no key columns alongside a type 112
+            // CONTENT column. Its zero key length and empty array must stay consistent with each
+            // other.
+            EDIFORM_idx.Add(
+                new stHdrOO4Oindex()
+                {
+                    szTableName = "EDIFORM",
+                    siIdxId = 3,
+                    szName = "SYS_IL0000035058C00008$$",
+                    siPrimary = 0,
+                    siUnique = 1,
+                    siFldsInKey = 0,
+                    lKeyLen = 0,
+                    siColIdxId = new short[] { }
+                }
+            );
+            // EDIFORM stHdrOO4Otbl
+            EDIFORM_tab = new stHdrOO4Otbl() { szTableName = "EDIFORM", siNumCol = 12, lRecSize = 591, lBufSize = 630, pColumn = EDIFORM_col, siNumIdx = 3, siPrimaryIdx = 1, pIndex = EDIFORM_idx };
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Expected layout of the FITEMADD table: thirteen columns, a non-unique index on FItem and a
+    /// unique primary index on FItemAdd.
+    /// </summary>
+    public class FITEMADD
+    {
+        public List<stHdrOO4Ocol> FITEMADD_col { get; set; }
+        public List<stHdrOO4Oindex> FITEMADD_idx { get; set; }
+        public stHdrOO4Otbl FITEMADD_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return FITEMADD_tab;
+        }
+
+        public FITEMADD()
+        {
+            // Columns sit in siColId order; each begins two bytes after the previous one's
+            // lEndPos, so the last ends at 170 and lRecSize is 172.
+            FITEMADD_col = new List<stHdrOO4Ocol>()
+            {
+                 new stHdrOO4Ocol() { siColId = 1, szName = "FItemAdd", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+ new stHdrOO4Ocol() { siColId = 2, szName = "FItem", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+ new stHdrOO4Ocol() { siColId = 3, szName = "Answer", siType = 1, lPrec = 50, lBegPos = 20, lEndPos = 71, lMaxLen = 51 },
+ new stHdrOO4Ocol() { siColId = 4, szName = "Color", siType = 2, lPrec = 10, lBegPos = 73, lEndPos = 81, lMaxLen = 8 },
+ new stHdrOO4Ocol() { siColId = 5, szName = "AddAlert", siType = 2, lPrec = 5, lBegPos = 83, lEndPos = 91, lMaxLen = 8 },
+ new stHdrOO4Ocol() { siColId = 6, szName = "Alert", siType = 96, lPrec = 7, lBegPos = 93, lEndPos = 101, lMaxLen = 8 },
+ new stHdrOO4Ocol() { siColId = 7, szName = "AddPtNeed", siType = 2, lPrec = 5, lBegPos = 103, lEndPos = 111, lMaxLen = 8 },
+ new stHdrOO4Ocol() { siColId = 8, szName = "NeedCode", siType = 96, lPrec = 6, lBegPos = 113, lEndPos = 120, lMaxLen = 7 },
+ new stHdrOO4Ocol() { siColId = 9, szName = "NumFlag", siType = 2, lPrec = 5, lBegPos = 122, lEndPos = 130, lMaxLen = 8 },
+ new stHdrOO4Ocol() { siColId = 10, szName = "NumValue1", siType = 2, lPrec = 0, lBegPos = 132, lEndPos = 140, lMaxLen = 8 },
+ new stHdrOO4Ocol() { siColId = 11, szName = "NumValue2", siType = 2, lPrec = 0, lBegPos = 142, lEndPos = 150, lMaxLen = 8 },
+ new stHdrOO4Ocol() { siColId = 12, szName = "AlertType", siType = 2, lPrec = 5, lBegPos = 152, lEndPos = 160, lMaxLen = 8 },
+ new stHdrOO4Ocol() { siColId = 13, szName = "MedAlert", siType = 2, lPrec = 10, lBegPos = 162, lEndPos = 170, lMaxLen = 8 }
+
+            };
+            List<stHdrOO4Oindex> x = new List<stHdrOO4Oindex>();
+            // The key length of 10 matches the lPrec of the FItem column, not its lMaxLen of 8.
+            x.Add(new stHdrOO4Oindex() { szTableName = "FITEMADD", siIdxId = 1, szName = "FITEMADD_FITEM", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2 } });
+            // siIdxId 2 is the primary index, but siPrimaryIdx on the table is 1; that field is a
+            // zero-based position in pIndex.
+            x.Add(new stHdrOO4Oindex() { szTableName = "FITEMADD", siIdxId = 2, szName = "FITEMADD_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+
+            FITEMADD_idx = x;
+            // siNumCol and siNumIdx must equal the counts of FITEMADD_col and FITEMADD_idx, since
+            // both lists are also handed over as pColumn and pIndex.
+            FITEMADD_tab = new stHdrOO4Otbl() { szTableName = "FITEMADD", siNumCol = 13, lRecSize = 172, lBufSize = 226, pColumn = FITEMADD_col, siNumIdx = 2, siPrimaryIdx = 1, pIndex = FITEMADD_idx };
+        }
+    }
+}

@@ -1,0 +1,64 @@
+namespace DbUpgradeUtils.dbCheck707
+{
+    using System;
+    using System.Collections.Generic;
+    using dbCheckShared;
+
+    public class GRADITEM
+    {
+        public List<stHdrOO4Ocol> GRADITEM_col { get; set; }
+        public List<stHdrOO4Oindex> GRADITEM_idx { get; set; }
+        public stHdrOO4Otbl GRADITEM_tab { get; set; }
+        /// <summary>
+        /// Returns the same instance the constructor built, so a caller that changes it also
+        /// changes GRADITEM_tab.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return GRADITEM_tab;
+        }
+        /// <summary>
+        /// Every 8-byte value is followed by 2 bytes before the next column starts. For example,
+        /// Grading spans 0-8 and TrxSpecific starts at 10. Each text column takes lPrec + 1 bytes:
+        /// QuestionText is 40 + 1 = 41 (40-81), Note is 4000 + 1 = 4001 (161-4162). The next column
+        /// then starts 2 bytes on.
+        /// </summary>
+        public GRADITEM()
+        {
+            //create the columns for GRADITEM
+            GRADITEM_col = new List<stHdrOO4Ocol> {
+                new stHdrOO4Ocol { siColId = 1, szName = "Grading", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "TrxSpecific", siType = 2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 3, szName = "Row", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 4, szName = "IsHeading", siType = 2, lPrec = 5, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 5, szName = "QuestionText", siType = 96, lPrec = 40, lBegPos = 40, lEndPos = 81, lMaxLen = 41 },
+                new stHdrOO4Ocol { siColId = 6, szName = "Text", siType = 96, lPrec = 6, lBegPos = 83, lEndPos = 90, lMaxLen = 7 },
+                new stHdrOO4Ocol { siColId = 7, szName = "Type", siType = 2, lPrec = 5, lBegPos = 92, lEndPos = 100, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 8, szName = "Id", siType = 2, lPrec = 10, lBegPos = 102, lEndPos = 110, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 9, szName = "Treatment", siType = 2, lPrec = 5, lBegPos = 112, lEndPos = 120, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 10, szName = "RelValue", siType = 2, lPrec = 0, lBegPos = 122, lEndPos = 130, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 11, szName = "Scheme", siType = 96, lPrec = 6, lBegPos = 132, lEndPos = 139, lMaxLen = 7 },
+                new stHdrOO4Ocol { siColId = 12, szName = "User", siType = 2, lPrec = 10, lBegPos = 141, lEndPos = 149, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 13, szName = "Date", siType = 12, lPrec = 1, lBegPos = 151, lEndPos = 159, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 14, szName = "Note", siType = 1, lPrec = 4000, lBegPos = 161, lEndPos = 4162, lMaxLen = 4001 },
+                new stHdrOO4Ocol { siColId = 15, szName = "Item", siType = 2, lPrec = 10, lBegPos = 4164, lEndPos = 4172, lMaxLen = 8 }
+             };
+
+            //create the indexes for GRADITEM
+            List<stHdrOO4Oindex> GRADITEM_idx = new List<stHdrOO4Oindex>();
+            // lKeyLen counts 10 bytes per 8-byte key column, the field plus its 2-byte gap. One
+            // column gives 10, and the three-column primary key below gives 30.
+            GRADITEM_idx.Add(new stHdrOO4Oindex { szTableName = "GRADITEM", siIdxId = 1, szName = "GRADITEM_ID", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 8 } });
+            GRADITEM_idx.Add(new stHdrOO4Oindex { szTableName = "GRADITEM", siIdxId = 2, szName = "GRADITEM_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 3, lKeyLen = 30, siColIdxId = new short[] { 1, 2, 3 } });
+            // The local list shadows the property. This line publishes it, and the table
+            // definition below holds the same list instance.
+            this.GRADITEM_idx = GRADITEM_idx;
+            
+            // siPrimaryIdx is the zero-based position in GRADITEM_idx, not siIdxId:
+            // GRADITEM_PRIMARY is siIdxId 2 at position 1. lRecSize 4174 is Item's end 4172 plus
+            // the 2-byte gap. siNumCol and siNumIdx must equal the list counts (15, 2).
+            this.GRADITEM_tab = new stHdrOO4Otbl { szTableName = "GRADITEM", siNumCol = 15, lRecSize = 4174, lBufSize = 4234, pColumn = GRADITEM_col, siNumIdx = 2, siPrimaryIdx = 1, pIndex = GRADITEM_idx };
+
+        }
+    }
+}

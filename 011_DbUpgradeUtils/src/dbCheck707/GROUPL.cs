@@ -1,0 +1,57 @@
+namespace DbUpgradeUtils.dbCheck707
+{
+    using System.Collections.Generic;
+    using dbCheckShared;
+
+    public class GROUPL
+    {
+        public List<stHdrOO4Ocol> GROUPL_col { get; set; }
+        public List<stHdrOO4Oindex> GROUPL_idx { get; set; }
+        public stHdrOO4Otbl GROUPL_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return GROUPL_tab;
+        }
+        /// <summary>
+        /// Description is 30 + 1 = 31 bytes (30-61), which breaks the 10-byte stride. Every later
+        /// column starts 3 bytes later than it would otherwise: From is at 63, not 60. Resizing
+        /// Description shifts every offset after it, and lRecSize as well.
+        /// </summary>
+        public GROUPL()
+        {
+            //create the columns for GROUPL
+            GROUPL_col = new List<stHdrOO4Ocol> {
+                new stHdrOO4Ocol { siColId = 1, szName = "GroupLayout", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "Clinic", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 3, szName = "ClinicTime", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 4, szName = "Description", siType = 96, lPrec = 30, lBegPos = 30, lEndPos = 61, lMaxLen = 31 },
+                new stHdrOO4Ocol { siColId = 5, szName = "From", siType = 12, lPrec = 1, lBegPos = 63, lEndPos = 71, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 6, szName = "To", siType = 12, lPrec = 1, lBegPos = 73, lEndPos = 81, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 7, szName = "Days0", siType = 2, lPrec = 5, lBegPos = 83, lEndPos = 91, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 8, szName = "Days1", siType = 2, lPrec = 5, lBegPos = 93, lEndPos = 101, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 9, szName = "Days2", siType = 2, lPrec = 5, lBegPos = 103, lEndPos = 111, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 10, szName = "Days3", siType = 2, lPrec = 5, lBegPos = 113, lEndPos = 121, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 11, szName = "Days4", siType = 2, lPrec = 5, lBegPos = 123, lEndPos = 131, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 12, szName = "Days5", siType = 2, lPrec = 5, lBegPos = 133, lEndPos = 141, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 13, szName = "Days6", siType = 2, lPrec = 5, lBegPos = 143, lEndPos = 151, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 14, szName = "Daily", siType = 2, lPrec = 5, lBegPos = 153, lEndPos = 161, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 15, szName = "WorkSchType", siType = 2, lPrec = 5, lBegPos = 163, lEndPos = 171, lMaxLen = 8 }
+             };
+
+            //create the indexes for GROUPL
+            List<stHdrOO4Oindex> GROUPL_idx = new List<stHdrOO4Oindex>();
+            // Each index column adds 10 bytes to lKeyLen. GROUPL_TIMEFROM covers ClinicTime and
+            // the date column From, giving 2 * 10 = 20.
+            GROUPL_idx.Add(new stHdrOO4Oindex { szTableName = "GROUPL", siIdxId = 1, szName = "GROUPL_CLINIC", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2 } });
+            // GROUPL_PRIMARY sits at list position 1, which the table's siPrimaryIdx must match.
+            GROUPL_idx.Add(new stHdrOO4Oindex { szTableName = "GROUPL", siIdxId = 2, szName = "GROUPL_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+            GROUPL_idx.Add(new stHdrOO4Oindex { szTableName = "GROUPL", siIdxId = 3, szName = "GROUPL_TIMEFROM", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 3, 5 } });
+            this.GROUPL_idx = GROUPL_idx;
+            
+            // lRecSize 173 is WorkSchType's end 171 plus 2. siNumCol 15 and siNumIdx 3 must equal
+            // the list counts.
+            this.GROUPL_tab = new stHdrOO4Otbl { szTableName = "GROUPL", siNumCol = 15, lRecSize = 173, lBufSize = 250, pColumn = GROUPL_col, siNumIdx = 3, siPrimaryIdx = 1, pIndex = GROUPL_idx };
+
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Expected layout of IACCESS, keyed on the pair of iUser and RespiUser.
+    /// </summary>
+    public class IACCESS
+    {
+        public List<stHdrOO4Ocol> IACCESS_col { get; set; }
+        public List<stHdrOO4Oindex> IACCESS_idx { get; set; }
+        public stHdrOO4Otbl IACCESS_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return IACCESS_tab;
+        }
+
+        /// <summary>
+        /// Four 8-byte columns, each starting two bytes after the previous one ends. The last ends
+        /// at 38.
+        /// </summary>
+        public IACCESS()
+        {
+            IACCESS_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "iUser", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol{ siColId = 2, szName = "RespiUser", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol{ siColId = 3, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol{ siColId = 4, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+            };
+
+            IACCESS_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex
+                {
+                    // The composite unique key means each iUser and RespiUser pair appears only
+                    // once. Key length is 2 × (8 + 2) = 20.
+                    szTableName = "IACCESS", siIdxId = 1, szName = "IACCESS_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 20,
+                    siColIdxId = new short[] { 1, 2 }
+                }
+            };
+
+            // lRecSize = 38 + 2 = 40. The primary index is the only one, at position 0.
+            IACCESS_tab = new stHdrOO4Otbl
+            { 
+                szTableName = "IACCESS",
+                siNumCol = 4,
+                lRecSize = 40,
+                lBufSize = 58,
+                pColumn = IACCESS_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = IACCESS_idx
+            };
+        }
+    }
+}

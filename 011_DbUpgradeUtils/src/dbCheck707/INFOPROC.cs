@@ -1,0 +1,135 @@
+namespace DbUpgradeUtils.dbCheck707
+{
+    using DbUpgradeUtils.dbCheckShared;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Class &apos;INFOPROC&apos;=tab
+    /// </summary>
+    public class INFOPROC
+    {
+        public List<stHdrOO4Ocol> INFOPROC_col { get; set; }
+
+        public List<stHdrOO4Oindex> INFOPROC_idx { get; set; }
+
+        public stHdrOO4Otbl INFOPROC_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return this.INFOPROC_tab;
+        }
+
+        public INFOPROC()
+        {
+            #region tab
+            // Type 1 text columns take lPrec + 1 bytes. For example, Warning with precision 500
+            // spans 96 to 597, which is 501 bytes. CreateDate uses type 12 with an 8-byte slot and
+            // lPrec 1.
+            this.INFOPROC_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol
+                {
+                    siColId = 1,
+                    szName = "InfoProc",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 2,
+                    szName = "Description",
+                    siType = 1,
+                    lPrec = 30,
+                    lBegPos = 10,
+                    lEndPos = 41,
+                    lMaxLen = 31
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 3,
+                    szName = "Procedure",
+                    siType = 1,
+                    lPrec = 50,
+                    lBegPos = 43,
+                    lEndPos = 94,
+                    lMaxLen = 51
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 4,
+                    szName = "Warning",
+                    siType = 1,
+                    lPrec = 500,
+                    lBegPos = 96,
+                    lEndPos = 597,
+                    lMaxLen = 501
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 5,
+                    szName = "CreateUser",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 599,
+                    lEndPos = 607,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 6,
+                    szName = "CreateDate",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 609,
+                    lEndPos = 617,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 7,
+                    szName = "SendFirstColAsParam",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 619,
+                    lEndPos = 627,
+                    lMaxLen = 8
+                },
+            };
+            #endregion
+            #region idx
+            // There is a single-column key on InfoProc, so lKeyLen is 10.
+            List<stHdrOO4Oindex> tabIdxLst = new List<stHdrOO4Oindex>();
+            tabIdxLst.Add(new stHdrOO4Oindex
+            {
+                szTableName = "INFOPROC",
+                siIdxId = 1,
+                szName = "INFOPROC_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 1, },
+            });
+            this.INFOPROC_idx = tabIdxLst;
+            #endregion
+
+            // lRecSize is the last column's end of 627 plus 2, which gives 629. siPrimaryIdx is 0
+            // because the primary index is the only entry.
+            this.INFOPROC_tab = new stHdrOO4Otbl
+            {
+                szTableName = "INFOPROC",
+                siNumCol = 7,
+                lRecSize = 629,
+                lBufSize = 650,
+                pColumn = this.INFOPROC_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = this.INFOPROC_idx,
+            };
+        }
+
+    }
+}

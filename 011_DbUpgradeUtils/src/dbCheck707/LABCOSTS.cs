@@ -1,0 +1,218 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck707 {
+    public class LABCOSTS {
+        public List<stHdrOO4Ocol> LABCOSTS_col { get; set; }
+        public List<stHdrOO4Oindex> LABCOSTS_idx { get; set; }
+        public stHdrOO4Otbl LABCOSTS_tab { get; set; }
+
+        /// <summary>
+        /// Returns the table object built in the constructor, so its column and index lists are the
+        /// same instances as LABCOSTS_col and LABCOSTS_idx.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn() {
+            return LABCOSTS_tab;
+        }
+        /// <summary>
+        /// Builds the expected layout of LABCOSTS. Columns, indexes and the table header are built
+        /// in that order because the header holds references to the two lists.
+        /// </summary>
+        public LABCOSTS() {
+            // Each column starts two bytes after the previous one ends, and lEndPos = lBegPos +
+            // lMaxLen. For example, Material runs from 50 to 71 with a length of 21, and Unit
+            // starts at 73. Changing one width shifts every later lBegPos and lEndPos, as well as
+            // lRecSize.
+            LABCOSTS_col = new List<stHdrOO4Ocol>() {
+                new stHdrOO4Ocol() {
+                    // siColId values run 1..16 in list order, and the indexes below refer to
+                    // columns by these ids. Renumbering a column breaks siColIdxId.
+                    siColId=1
+                    ,szName="LabCosts"
+                    ,siType=2
+                    ,lPrec=10
+                    ,lBegPos=0
+                    ,lEndPos=8
+                    ,lMaxLen=8
+                },
+                new stHdrOO4Ocol() {
+                    siColId=2
+                    ,szName="LabOrder"
+                    ,siType=2
+                    ,lPrec=10
+                    ,lBegPos=10
+                    ,lEndPos=18
+                    ,lMaxLen=8
+                },
+                new stHdrOO4Ocol() {
+                    siColId=3
+                    ,szName="Item"
+                    ,siType=2
+                    ,lPrec=5
+                    ,lBegPos=20
+                    ,lEndPos=28
+                    ,lMaxLen=8
+                },
+                new stHdrOO4Ocol() {
+                    siColId=4
+                    ,szName="Date"
+                    ,siType=12
+                    ,lPrec=1
+                    ,lBegPos=30
+                    ,lEndPos=38
+                    ,lMaxLen=8
+                },
+                new stHdrOO4Ocol() {
+                    siColId=5
+                    ,szName="User"
+                    ,siType=2
+                    ,lPrec=10
+                    ,lBegPos=40
+                    ,lEndPos=48
+                    ,lMaxLen=8
+                },
+                new stHdrOO4Ocol() {
+                    siColId=6
+                    ,szName="Material"
+                    ,siType=96
+                    ,lPrec=20
+                    ,lBegPos=50
+                    ,lEndPos=71
+                    ,lMaxLen=21
+                },
+                new stHdrOO4Ocol() {
+                    siColId=7
+                    ,szName="Unit"
+                    ,siType=2
+                    ,lPrec=0
+                    ,lBegPos=73
+                    ,lEndPos=81
+                    ,lMaxLen=8
+                },
+                new stHdrOO4Ocol() {
+                    siColId=8
+                    ,szName="Cost"
+                    ,siType=2
+                    ,lPrec=0
+                    ,lBegPos=83
+                    ,lEndPos=91
+                    ,lMaxLen=8
+                },
+                new stHdrOO4Ocol() {
+                    siColId=9
+                    ,szName="Technician"
+                    ,siType=2
+                    ,lPrec=10
+                    ,lBegPos=93
+                    ,lEndPos=101
+                    ,lMaxLen=8
+                },
+                new stHdrOO4Ocol() {
+                    siColId=10
+                    ,szName="WeightDispensed"
+                    ,siType=2
+                    ,lPrec=0
+                    ,lBegPos=103
+                    ,lEndPos=111
+                    ,lMaxLen=8
+                },
+                new stHdrOO4Ocol() {
+                    siColId=11
+                    ,szName="WeightReturned"
+                    ,siType=2
+                    ,lPrec=0
+                    ,lBegPos=113
+                    ,lEndPos=121
+                    ,lMaxLen=8
+                },
+                new stHdrOO4Ocol() {
+                    siColId=12
+                    ,szName="WeightType"
+                    ,siType=2
+                    ,lPrec=5
+                    ,lBegPos=123
+                    ,lEndPos=131
+                    ,lMaxLen=8
+                },
+                new stHdrOO4Ocol() {
+                    siColId=13
+                    ,szName="UnitDesc"
+                    ,siType=96
+                    ,lPrec=10
+                    ,lBegPos=133
+                    ,lEndPos=144
+                    ,lMaxLen=11
+                },
+                new stHdrOO4Ocol() {
+                    siColId=14
+                    ,szName="MatCostPerUnit"
+                    ,siType=2
+                    ,lPrec=0
+                    ,lBegPos=146
+                    ,lEndPos=154
+                    ,lMaxLen=8
+                },
+                new stHdrOO4Ocol() {
+                    siColId=15
+                    ,szName="Invoice"
+                    ,siType=1
+                    ,lPrec=12
+                    ,lBegPos=156
+                    ,lEndPos=169
+                    ,lMaxLen=13
+                },
+                new stHdrOO4Ocol() {
+                    siColId=16
+                    ,szName="LCStatus"
+                    ,siType=96
+                    ,lPrec=6
+                    ,lBegPos=171
+                    ,lEndPos=178
+                    ,lMaxLen=7
+                }
+            };
+
+            // The order of this list matters: siPrimaryIdx in the table header is the zero-based
+            // position of the primary index in this list.
+            LABCOSTS_idx = new List<stHdrOO4Oindex>();
+            // The key is LabOrder plus Item (ids 2 and 3). lKeyLen counts 10 per key field, so 2
+            // fields give 20 even though Item's lPrec is 5.
+            LABCOSTS_idx.Add(new stHdrOO4Oindex() {
+                szTableName="LABCOSTS"
+                ,siIdxId=1
+                ,szName="LABCOSTS_LABORDER"
+                ,siPrimary=0
+                ,siUnique=0
+                ,siFldsInKey=2
+                ,lKeyLen=20
+                ,siColIdxId=new short[]{2
+                ,3}
+            });
+            // This is the primary index, second in the list, which is why the header sets
+            // siPrimaryIdx = 1. It is unique on column id 1 only.
+            LABCOSTS_idx.Add(new stHdrOO4Oindex() {
+                szTableName="LABCOSTS"
+                ,siIdxId=2
+                ,szName="LABCOSTS_PRIMARY"
+                ,siPrimary=1
+                ,siUnique=1
+                ,siFldsInKey=1
+                ,lKeyLen=10
+                ,siColIdxId=new short[]{1}
+            });
+
+            // siNumCol must equal LABCOSTS_col.Count (16) and siNumIdx must equal
+            // LABCOSTS_idx.Count (2). lRecSize is the last column's lEndPos plus 2: 178 + 2 = 180.
+            LABCOSTS_tab = new stHdrOO4Otbl() {
+                szTableName = "LABCOSTS",
+                siNumCol = 16,
+                lRecSize = 180,
+                lBufSize = 254,
+                pColumn = LABCOSTS_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = LABCOSTS_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,314 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Stored layout of the LABITEMH table: 23 columns, 3 indexes and an 8218-byte record, for
+    /// comparison against an existing database.
+    /// </summary>
+    public class LABITEMH
+    {
+        /// <summary>
+        /// Each column begins 2 bytes after the previous one ends, and lEndPos = lBegPos + lMaxLen.
+        /// For example, LabItemH spans 0 to 8, so LabOrder starts at 10. Changing one width shifts
+        /// every later lBegPos and lEndPos and the table's lRecSize.
+        /// </summary>
+        public List<stHdrOO4Ocol> LABITEMH_col { get; set; }
+        /// <summary>
+        /// An index's siColIdxId holds siColId values (1-based), not list positions.
+        /// </summary>
+        public List<stHdrOO4Oindex> LABITEMH_idx { get; set; }
+        public stHdrOO4Otbl LABITEMH_tab { get; set; }
+
+        /// <summary>
+        /// Returns the definition built by the constructor. It is never null unless the
+        /// LABITEMH_tab setter has been given null.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+          return LABITEMH_tab;
+        }
+
+        /// <summary>
+        /// The column and index lists are built before the table definition, because the table
+        /// stores references to them. If the table were built first, pColumn and pIndex would hold
+        /// null.
+        /// </summary>
+        public LABITEMH()
+        {
+          LABITEMH_col = new List<stHdrOO4Ocol>
+          {
+            new stHdrOO4Ocol() {
+              // Type 2 columns always take 8 bytes here, whatever lPrec is. Type 1 and type 96
+              // columns take lPrec + 1 bytes, so Text with lPrec 4000 has lMaxLen 4001. Type 12
+              // columns take 8 bytes with lPrec 1.
+              siColId = 1,
+              szName = "LabItemH",
+              siType = 2,
+              lPrec = 10,
+              lBegPos = 0,
+              lEndPos = 8,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol() {
+              siColId = 2,
+              szName = "LabOrder",
+              siType = 2,
+              lPrec = 10,
+              lBegPos = 10,
+              lEndPos = 18,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol() {
+              siColId = 3,
+              szName = "Item",
+              siType = 2,
+              lPrec = 5,
+              lBegPos = 20,
+              lEndPos = 28,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol() {
+              siColId = 4,
+              szName = "Provider",
+              siType = 96,
+              lPrec = 10,
+              lBegPos = 30,
+              lEndPos = 41,
+              lMaxLen = 11
+            },
+            new stHdrOO4Ocol() {
+              siColId = 5,
+              szName = "Date",
+              siType = 12,
+              lPrec = 1,
+              lBegPos = 43,
+              lEndPos = 51,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol() {
+              siColId = 6,
+              szName = "Text",
+              siType = 1,
+              lPrec = 4000,
+              lBegPos = 53,
+              lEndPos = 4054,
+              lMaxLen = 4001
+            },
+            new stHdrOO4Ocol() {
+              siColId = 7,
+              szName = "Comment",
+              siType = 1,
+              lPrec = 4000,
+              lBegPos = 4056,
+              lEndPos = 8057,
+              lMaxLen = 4001
+            },
+            new stHdrOO4Ocol() {
+              siColId = 8,
+              szName = "Redo",
+              siType = 2,
+              lPrec = 5,
+              lBegPos = 8059,
+              lEndPos = 8067,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol() {
+              siColId = 9,
+              szName = "RedoItem",
+              siType = 2,
+              lPrec = 5,
+              lBegPos = 8069,
+              lEndPos = 8077,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol() {
+              siColId = 10,
+              szName = "ApprovalUser",
+              siType = 2,
+              lPrec = 10,
+              lBegPos = 8079,
+              lEndPos = 8087,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol() {
+              siColId = 11,
+              szName = "ApprovalDate",
+              siType = 12,
+              lPrec = 1,
+              lBegPos = 8089,
+              lEndPos = 8097,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol() {
+              siColId = 12,
+              szName = "ExpectedDate",
+              siType = 12,
+              lPrec = 1,
+              lBegPos = 8099,
+              lEndPos = 8107,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol() {
+              siColId = 13,
+              szName = "DateChanged",
+              siType = 2,
+              lPrec = 5,
+              lBegPos = 8109,
+              lEndPos = 8117,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol() {
+              siColId = 14,
+              szName = "LabOut",
+              siType = 2,
+              lPrec = 5,
+              lBegPos = 8119,
+              lEndPos = 8127,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol() {
+              siColId = 15,
+              szName = "DateOut",
+              siType = 12,
+              lPrec = 1,
+              lBegPos = 8129,
+              lEndPos = 8137,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol() {
+              siColId = 16,
+              szName = "TimeOut",
+              siType = 2,
+              lPrec = 10,
+              lBegPos = 8139,
+              lEndPos = 8147,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol() {
+              siColId = 17,
+              szName = "OutUser",
+              siType = 2,
+              lPrec = 10,
+              lBegPos = 8149,
+              lEndPos = 8157,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol() {
+              siColId = 18,
+              szName = "DateIn",
+              siType = 12,
+              lPrec = 1,
+              lBegPos = 8159,
+              lEndPos = 8167,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol() {
+              siColId = 19,
+              szName = "TimeIn",
+              siType = 2,
+              lPrec = 10,
+              lBegPos = 8169,
+              lEndPos = 8177,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol() {
+              siColId = 20,
+              szName = "User",
+              siType = 2,
+              lPrec = 10,
+              lBegPos = 8179,
+              lEndPos = 8187,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol() {
+              siColId = 21,
+              szName = "Deleted",
+              siType = 2,
+              lPrec = 5,
+              lBegPos = 8189,
+              lEndPos = 8197,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol() {
+              siColId = 22,
+              szName = "Audit",
+              siType = 2,
+              lPrec = 10,
+              lBegPos = 8199,
+              lEndPos = 8207,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol() {
+              siColId = 23,
+              szName = "LabCode",
+              siType = 96,
+              lPrec = 6,
+              lBegPos = 8209,
+              lEndPos = 8216,
+              lMaxLen = 7
+            }
+          };
+          
+          // siIdxId runs 1, 2, 3 in list order. siPrimaryIdx on the table is the zero-based list
+          // position of the primary index, so reordering these entries means updating it.
+          List<stHdrOO4Oindex> e = new List<stHdrOO4Oindex>();
+          // Indexes the Audit column, which is siColId 22. lKeyLen 10 matches that column's lPrec
+          // of 10.
+          e.Add(new stHdrOO4Oindex()
+          {
+              szTableName = "LABITEMH",
+              siIdxId = 1,
+              szName = "LABITEMH_AUDIT",
+              siPrimary = 0,
+              siUnique = 0,
+              siFldsInKey = 1,
+              lKeyLen = 10,
+              siColIdxId = new short[] { 22 }
+          });
+          // Indexes LabOrder, which is siColId 2. This index is non-unique, so many history items
+          // can share one order.
+          e.Add(new stHdrOO4Oindex()
+          {
+              szTableName = "LABITEMH",
+              siIdxId = 2,
+              szName = "LABITEMH_LABORDER",
+              siPrimary = 0,
+              siUnique = 0,
+              siFldsInKey = 1,
+              lKeyLen = 10,
+              siColIdxId = new short[] { 2 }
+          });
+          // The primary and unique key on LabItemH, which is siColId 1. It is the third entry
+          // (position 2), and that is why siPrimaryIdx is 2.
+          e.Add(new stHdrOO4Oindex()
+          {
+              szTableName = "LABITEMH",
+              siIdxId = 3,
+              szName = "LABITEMH_PRIMARY",
+              siPrimary = 1,
+              siUnique = 1,
+              siFldsInKey = 1,
+              lKeyLen = 10,
+              siColIdxId = new short[] { 1 }
+          });
+          // The table definition below holds this same list object, so later changes to
+          // LABITEMH_idx contents show through pIndex.
+          LABITEMH_idx = e;
+
+          // Define table structure
+          LABITEMH_tab = new stHdrOO4Otbl()
+          {
+            szTableName = "LABITEMH",
+            siNumCol = 23,
+            siNumIdx = 3,
+            siPrimaryIdx = 2,
+            lRecSize = 8218,
+            lBufSize = 8334,
+            pColumn = LABITEMH_col,
+            pIndex = LABITEMH_idx
+          };
+        }
+    }
+}

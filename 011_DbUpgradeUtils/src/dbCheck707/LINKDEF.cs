@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using System.Data.OleDb;    // OleDbConnection and Oledbcommand
+using DbUpgradeUtils.dbCheckShared;
+using System.Runtime.Versioning;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Expected layout of the LINKDEF table.
+    /// </summary>
+    public class LINKDEF
+    {
+        public List<stHdrOO4Ocol> LINKDEF_col { get; set; } = null;
+        public List<stHdrOO4Oindex> LINKDEF_idx { get; set; } = null;
+        public stHdrOO4Otbl LINKDEF_tab { get; set; } = null;
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return LINKDEF_tab;
+        }
+
+        public LINKDEF()
+        {
+            // Execute holds up to 4000 characters, so its lMaxLen is 4001 and it runs 63 to 4064.
+            // Order therefore starts at 4066. Resizing Execute shifts Order and the record size by
+            // the same amount.
+            LINKDEF_col = new List<stHdrOO4Ocol>
+                {
+                    new stHdrOO4Ocol {siColId=1, szName="LinkDef", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8},
+                    new stHdrOO4Ocol {siColId=2, szName="Name", siType=1, lPrec=50, lBegPos=10, lEndPos=61, lMaxLen=51},
+                    new stHdrOO4Ocol {siColId=3, szName="Execute", siType=1, lPrec=4000, lBegPos=63, lEndPos=4064, lMaxLen=4001},
+                    new stHdrOO4Ocol {siColId=4, szName="Order", siType=2, lPrec=10, lBegPos=4066, lEndPos=4074, lMaxLen=8},
+                };
+            // lKeyLen is LinkDef's 8 + 2 = 10.
+            LINKDEF_idx = new List<stHdrOO4Oindex>() { new stHdrOO4Oindex { szTableName = "LINKDEF", siIdxId = 1, szName = "LINKDEF_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } } };
+            // lRecSize is Order's end plus 2: 4074 + 2 = 4076.
+            LINKDEF_tab = new stHdrOO4Otbl { szTableName = "LINKDEF", siNumCol = 4, lRecSize = 4076, lBufSize = 4082, pColumn = LINKDEF_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = LINKDEF_idx };
+        }
+    }
+}

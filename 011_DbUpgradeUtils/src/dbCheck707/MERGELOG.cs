@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Expected layout of the MERGELOG table.
+    /// </summary>
+    public class MERGELOG
+    {
+        public List<stHdrOO4Ocol> MERGELOG_col { get; set; }
+        public List<stHdrOO4Oindex> MERGELOG_idx { get; set; }
+        public stHdrOO4Otbl MERGELOG_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return MERGELOG_tab;
+        }
+        public MERGELOG()
+        {
+            // RECORDID and RECORDCONTENT are siType 112. Columns of this type have lMaxLen 484
+            // whatever their lPrec.
+            MERGELOG_col = new List<stHdrOO4Ocol>
+            {
+                   new stHdrOO4Ocol() {siColId=1,szName="MergeLog",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8}
+                  ,new stHdrOO4Ocol() {siColId=2,szName="BadPatient",siType=2,lPrec=10,lBegPos=10,lEndPos=18,lMaxLen=8}
+                  ,new stHdrOO4Ocol() {siColId=3,szName="GoodPatient",siType=2,lPrec=10,lBegPos=20,lEndPos=28,lMaxLen=8}
+                  ,new stHdrOO4Ocol() {siColId=4,szName="DateTime",siType=12,lPrec=1,lBegPos=30,lEndPos=38,lMaxLen=8}
+                  ,new stHdrOO4Ocol() {siColId=5,szName="TableName",siType=96,lPrec=8,lBegPos=40,lEndPos=49,lMaxLen=9}
+                  ,new stHdrOO4Ocol() {siColId=6,szName="RECORDID",siType=112,lPrec=1,lBegPos=51,lEndPos=535,lMaxLen=484}
+                  ,new stHdrOO4Ocol() {siColId=7,szName="RECORDCONTENT",siType=112,lPrec=1,lBegPos=537,lEndPos=1021,lMaxLen=484}
+                  ,new stHdrOO4Ocol() {siColId=8,szName="Action",siType=2,lPrec=5,lBegPos=1023,lEndPos=1031,lMaxLen=8}
+            };
+        
+             // The two SYS_IL entries have no key columns and zero key length. Their C00006 and
+             // C00007 suffixes line up with the siType 112 columns 6 and 7. Their names must match
+             // the installed database exactly.
+             List<stHdrOO4Oindex> tmpIdx = new List<stHdrOO4Oindex>(); 
+                    tmpIdx.Add(new stHdrOO4Oindex() {szTableName="MERGELOG",siIdxId=1,szName="MERGELOG_PRIMARY",siPrimary=1,siUnique=1,siFldsInKey=1,lKeyLen=10,siColIdxId=new short[]{1}});tmpIdx.Add(new stHdrOO4Oindex() {szTableName="MERGELOG",siIdxId=2,szName="SYS_IL0000035223C00006$$",siPrimary=0,siUnique=1,siFldsInKey=0,lKeyLen=0,siColIdxId=new short[]{}});tmpIdx.Add(new stHdrOO4Oindex() {szTableName="MERGELOG",siIdxId=3,szName="SYS_IL0000035223C00007$$",siPrimary=0,siUnique=1,siFldsInKey=0,lKeyLen=0,siColIdxId=new short[]{}});MERGELOG_idx = tmpIdx;
+                    // MERGELOG_PRIMARY is first in the list, so siPrimaryIdx is 0. lRecSize is
+                    // 1031+2=1033.
+                    MERGELOG_tab = new stHdrOO4Otbl() {szTableName="MERGELOG",siNumCol=8,lRecSize=1033,lBufSize=1058,pColumn=MERGELOG_col,siNumIdx=3,siPrimaryIdx=0,pIndex=MERGELOG_idx};
+
+        }
+    }
+}		

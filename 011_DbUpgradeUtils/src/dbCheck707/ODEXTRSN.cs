@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+/// <summary>
+/// Expected ODEXTRSN layout: one Reason column, which is also the whole key. Its type is 1, not the
+/// 96 used by other text columns in these tables.
+/// </summary>
+public class ODEXTRSN
+{
+    public List<stHdrOO4Ocol> ODEXTRSN_col { get; set; }
+    public List<stHdrOO4Oindex> ODEXTRSN_idx { get; set; }
+    public stHdrOO4Otbl ODEXTRSN_tab { get; set; }
+    public stHdrOO4Otbl GetTableDefn() { return ODEXTRSN_tab; }
+
+    public ODEXTRSN()
+    {
+        ODEXTRSN_col = new List<stHdrOO4Ocol>
+        {
+new stHdrOO4Ocol
+{
+siColId = 1, 
+szName = "Reason", 
+siType = 1, 
+lPrec = 30, 
+lBegPos = 0, 
+lEndPos = 31, 
+lMaxLen = 31, 
+},
+        };
+        ODEXTRSN_idx = new List<stHdrOO4Oindex>
+        {
+new stHdrOO4Oindex
+{
+// lKeyLen is Reason's lMaxLen plus 2, so 31 + 2 = 33.
+szTableName = "ODEXTRSN", 
+siIdxId = 1, 
+szName = "ODEXTRSN_PRIMARY", 
+siPrimary = 1, 
+siUnique = 1, 
+siFldsInKey = 1, 
+lKeyLen = 33, 
+siColIdxId = new short[] { 1 }, 
+},
+        };
+        // lRecSize equals lKeyLen because the key is the only column: 31 + 2 = 33.
+        ODEXTRSN_tab = new stHdrOO4Otbl
+        {
+            szTableName = "ODEXTRSN",
+            siNumCol = 1, 
+            lRecSize = 33,
+            lBufSize = 34, 
+            pColumn = ODEXTRSN_col,
+            siNumIdx = 1, 
+            siPrimaryIdx = 0, 
+            pIndex = ODEXTRSN_idx,
+        };
+    }
+}
+}

@@ -1,0 +1,93 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+/// <summary>
+/// Expected ODLIMITS layout. The Limit and Frequency columns have lPrec 10 but lMaxLen 8. Date is
+/// type 12 with lPrec 1. Each column starts two bytes past the previous lEndPos.
+/// </summary>
+public class ODLIMITS
+{
+    public List<stHdrOO4Ocol> ODLIMITS_col { get; set; }
+    public List<stHdrOO4Oindex> ODLIMITS_idx { get; set; }
+    public stHdrOO4Otbl ODLIMITS_tab { get; set; }
+    public stHdrOO4Otbl GetTableDefn() { return ODLIMITS_tab; }
+
+    public ODLIMITS()
+    {
+        ODLIMITS_col = new List<stHdrOO4Ocol>
+        {
+new stHdrOO4Ocol
+{
+siColId = 1, 
+szName = "Overdue", 
+siType = 96, 
+lPrec = 6, 
+lBegPos = 0, 
+lEndPos = 7, 
+lMaxLen = 7, 
+},
+new stHdrOO4Ocol
+{
+siColId = 2, 
+szName = "Limit", 
+siType = 2, 
+lPrec = 10, 
+lBegPos = 9, 
+lEndPos = 17, 
+lMaxLen = 8, 
+},
+new stHdrOO4Ocol
+{
+siColId = 3, 
+szName = "Frequency", 
+siType = 2, 
+lPrec = 10, 
+lBegPos = 19, 
+lEndPos = 27, 
+lMaxLen = 8, 
+},
+new stHdrOO4Ocol
+{
+siColId = 4, 
+szName = "Date", 
+siType = 12, 
+lPrec = 1, 
+lBegPos = 29, 
+lEndPos = 37, 
+lMaxLen = 8, 
+},
+        };
+        ODLIMITS_idx = new List<stHdrOO4Oindex>
+        {
+new stHdrOO4Oindex
+{
+// Only Overdue forms the key, so lKeyLen is 7 + 2 = 9. Limit, Frequency and Date are not part of
+// it.
+szTableName = "ODLIMITS", 
+siIdxId = 1, 
+szName = "ODLIMITS_PRIMARY", 
+siPrimary = 1, 
+siUnique = 1, 
+siFldsInKey = 1, 
+lKeyLen = 9, 
+siColIdxId = new short[] { 1 }, 
+},
+        };
+        // lRecSize is Date's lEndPos 37 plus 2, giving 39. siPrimaryIdx 0 is the first entry of
+        // ODLIMITS_idx.
+        ODLIMITS_tab = new stHdrOO4Otbl
+        {
+            szTableName = "ODLIMITS",
+            siNumCol = 4, 
+            lRecSize = 39,
+            lBufSize = 58, 
+            pColumn = ODLIMITS_col,
+            siNumIdx = 1, 
+            siPrimaryIdx = 0, 
+            pIndex = ODLIMITS_idx,
+        };
+    }
+}
+}

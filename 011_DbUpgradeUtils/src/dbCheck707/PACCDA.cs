@@ -1,0 +1,119 @@
+namespace DbUpgradeUtils.dbCheck707
+{
+    using System.Collections.Generic;
+    using DbUpgradeUtils.dbCheckShared;
+
+    /// <summary>
+    /// Expected layout of the PACCDA table for the schema comparison. Values must match the
+    /// database exactly.
+    /// </summary>
+    public class PACCDA
+    {
+        /// <summary>
+        /// The five columns are ordered by siColId, and the count must stay equal to siNumCol.
+        /// </summary>
+        public List<stHdrOO4Ocol> PACCDA_col { get; set; }
+        public List<stHdrOO4Oindex> PACCDA_idx { get; set; }
+        public stHdrOO4Otbl PACCDA_tab { get; set; }
+
+        /// <summary>
+        /// Returns the shared instance built in the constructor, not a copy.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PACCDA_tab;
+        }
+
+        /// <summary>
+        /// Both lists are built before PACCDA_tab, which keeps references to them.
+        /// </summary>
+        public PACCDA()
+        {
+            PACCDA_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol
+                {
+                    // Each column starts 2 past the previous lEndPos, and lEndPos = lBegPos +
+                    // lMaxLen. For example, Patient runs 10 + 8 = 18 and Date starts at 20. Every
+                    // column here has lMaxLen 8, including the type 12 Date column.
+                    siColId = 1,
+                    szName = "PaccdaId",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 2,
+                    szName = "Patient",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 10,
+                    lEndPos = 18,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 3,
+                    szName = "Date",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 20,
+                    lEndPos = 28,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 4,
+                    szName = "User",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 30,
+                    lEndPos = 38,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 5,
+                    szName = "ActionType",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 40,
+                    lEndPos = 48,
+                    lMaxLen = 8
+                }
+            };
+
+            // lKeyLen is the PaccdaId lMaxLen of 8 plus 2, giving 10.
+            PACCDA_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex
+                {
+                    szTableName = "PACCDA",
+                    siIdxId = 1,
+                    szName = "PACCDA_PK",
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new short[] { 1 }
+                }
+            };
+
+            // lRecSize is 48 + 2 = 50. siPrimaryIdx 0 is the first entry of PACCDA_idx.
+            PACCDA_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PACCDA",
+                siNumCol = 5,
+                lRecSize = 50,
+                lBufSize = 74,
+                pColumn = PACCDA_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = PACCDA_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Expected definition of the PEREXAM table: a 6-character code, a description and an Inactive
+    /// number.
+    /// </summary>
+    public class PEREXAM
+    {
+        public List<stHdrOO4Ocol> PEREXAM_col { get; set; }
+
+        public List<stHdrOO4Oindex> PEREXAM_idx { get; set; }
+
+        public stHdrOO4Otbl PEREXAM_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PEREXAM_tab;
+        }
+
+        /// <summary>
+        /// Offsets follow the rule lEndPos = lBegPos + lMaxLen, with a gap of 2 between columns.
+        /// Inactive ends at 42 + 8 = 50, so lRecSize is 50 + 2 = 52. siNumCol must stay equal to
+        /// the number of entries in the list.
+        /// </summary>
+        public PEREXAM()
+        {
+            // Note: this was seperated out only to facilitate copy & paste into this C#.
+            // PEREXAM_col - for PEREXAM
+            PEREXAM_col = new List<stHdrOO4Ocol>
+            {
+                        new stHdrOO4Ocol() { siColId = 1, szName = "PerExam", siType = 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7, },
+                        new stHdrOO4Ocol() { siColId = 2, szName = "Description", siType = 1, lPrec = 30, lBegPos = 9, lEndPos = 40, lMaxLen = 31, },
+                        new stHdrOO4Ocol() { siColId = 3, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = 42, lEndPos = 50, lMaxLen = 8, },
+            };
+
+            // PEREXAM_idx - for PEREXAM
+            List<stHdrOO4Oindex> idxLst = new List<stHdrOO4Oindex>();
+            // The key is column 1, PerExam, with lMaxLen 7, so lKeyLen is 7 + 2 = 9.
+            idxLst.Add(new stHdrOO4Oindex() { szTableName = "PEREXAM", siIdxId = 1, szName = "PEREXAM_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 9, siColIdxId = new short[] { 1 } });
+            PEREXAM_idx = idxLst;
+
+            // PEREXAM_tab - for PEREXAM
+            PEREXAM_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PEREXAM",
+                siNumCol = 3,
+                lRecSize = 52,
+                lBufSize = 58,
+                pColumn = PEREXAM_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = PEREXAM_idx,
+            };
+        }
+    }
+}

@@ -1,0 +1,420 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Expected layout of the PITEM table, one entry per answered form item, compared against the
+    /// live schema.
+    /// </summary>
+    public class PITEM
+    {
+        public List<stHdrOO4Ocol> PITEM_col { get; set; }
+        public List<stHdrOO4Oindex> PITEM_idx { get; set; }
+        public stHdrOO4Otbl PITEM_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PITEM_tab;
+        }
+
+        public PITEM()
+        {
+            // Columns are listed in siColId order from 1 to 25, and each lBegPos is the previous
+            // lEndPos plus 2, so inserting or resizing a column shifts every later offset and the
+            // table's lRecSize.
+            this.PITEM_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol
+                {
+                    // Every siType 2 column here takes 8 bytes whatever its lPrec, so precision 5
+                    // and precision 10 numbers occupy the same slot width.
+                    siColId = 1,
+                    szName = "Patient",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 2,
+                    szName = "FormCode",
+                    siType = 96,
+                    lPrec = 6,
+                    lBegPos = 10,
+                    lEndPos = 17,
+                    lMaxLen = 7
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 3,
+                    szName = "FItem",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 19,
+                    lEndPos = 27,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 4,
+                    szName = "AnsType",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 29,
+                    lEndPos = 37,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 5,
+                    szName = "AnsYes",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 39,
+                    lEndPos = 47,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 6,
+                    szName = "AnsText",
+                    siType = 1,
+                    lPrec = 4000,
+                    lBegPos = 49,
+                    lEndPos = 4050,
+                    lMaxLen = 4001
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 7,
+                    szName = "AnsList",
+                    siType = 96,
+                    lPrec = 6,
+                    lBegPos = 4052,
+                    lEndPos = 4059,
+                    lMaxLen = 7
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 8,
+                    szName = "AnsListDesc",
+                    siType = 1,
+                    lPrec = 50,
+                    lBegPos = 4061,
+                    lEndPos = 4112,
+                    lMaxLen = 51
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 9,
+                    szName = "Date",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 4114,
+                    lEndPos = 4122,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 10,
+                    szName = "User",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 4124,
+                    lEndPos = 4132,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 11,
+                    szName = "Status",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 4134,
+                    lEndPos = 4142,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 12,
+                    szName = "AuditNumber",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 4144,
+                    lEndPos = 4152,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 13,
+                    szName = "AppUser",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 4154,
+                    lEndPos = 4162,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 14,
+                    szName = "AppDate",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 4164,
+                    lEndPos = 4172,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 15,
+                    szName = "AnsDate",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 4174,
+                    lEndPos = 4182,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 16,
+                    szName = "ASAType",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 4184,
+                    lEndPos = 4192,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 17,
+                    szName = "ASAScore",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 4194,
+                    lEndPos = 4202,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 18,
+                    szName = "PItem",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 4204,
+                    lEndPos = 4212,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 19,
+                    szName = "Time",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 4214,
+                    lEndPos = 4222,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 20,
+                    szName = "PForm",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 4224,
+                    lEndPos = 4232,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 21,
+                    szName = "PItemImg",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 4234,
+                    lEndPos = 4242,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 22,
+                    szName = "AnsListRefCode",
+                    siType = 1,
+                    lPrec = 10,
+                    lBegPos = 4244,
+                    lEndPos = 4255,
+                    lMaxLen = 11
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 23,
+                    szName = "EntryDateTime",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 4257,
+                    lEndPos = 4265,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 24,
+                    szName = "AppDateTime",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 4267,
+                    lEndPos = 4275,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 25,
+                    szName = "PItemCol",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 4277,
+                    lEndPos = 4285,
+                    lMaxLen = 8
+                }
+            };
+
+            // Index entries refer to columns by siColId, not by list position, so renumbering a
+            // column means updating every siColIdxId that names it.
+            PITEM_idx = new List<stHdrOO4Oindex>();
+            PITEM_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PITEM",
+                siIdxId = 1,
+                szName = "PITEM_ANSLISTKEY",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 2,
+                lKeyLen = 19,
+                siColIdxId = new short[] { 4, 7 }
+            });
+            // Key order here is AppUser then User, the reverse of the column order, and a check
+            // that compares key columns in order will treat a swapped live index as different.
+            PITEM_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PITEM",
+                siIdxId = 2,
+                szName = "PITEM_APPUSERKEY",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 2,
+                lKeyLen = 20,
+                siColIdxId = new short[] { 13, 10 }
+            });
+            // Key length 49 follows from four numeric keys at 10 each plus FormCode at 9: 10 + 10
+            // + 10 + 10 + 9 = 49.
+            PITEM_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PITEM",
+                siIdxId = 3,
+                szName = "PITEM_ASATYPEKEY",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 5,
+                lKeyLen = 49,
+                siColIdxId = new short[] { 2, 1, 20, 16, 11 }
+            });
+            PITEM_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PITEM",
+                siIdxId = 4,
+                szName = "PITEM_CODEKEY",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 3,
+                lKeyLen = 29,
+                siColIdxId = new short[] { 2, 3, 1 }
+            });
+            PITEM_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PITEM",
+                siIdxId = 5,
+                szName = "PITEM_PATIENT",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 1 }
+            });
+            PITEM_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PITEM",
+                siIdxId = 6,
+                szName = "PITEM_PFORMKEY",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 20 }
+            });
+            PITEM_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PITEM",
+                siIdxId = 7,
+                szName = "PITEM_PITEM",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 18 }
+            });
+            // The primary key needs all six columns for uniqueness, and lKeyLen 59 is FormCode at
+            // 9 plus five numeric keys at 10 each.
+            PITEM_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PITEM",
+                siIdxId = 8,
+                szName = "PITEM_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 6,
+                lKeyLen = 59,
+                siColIdxId = new short[] { 2, 1, 20, 3, 12, 25 }
+            });
+            // This index matches the primary key except that Status replaces AuditNumber, and it
+            // is declared non-unique.
+            PITEM_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PITEM",
+                siIdxId = 9,
+                szName = "PITEM_STATUSKEY",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 6,
+                lKeyLen = 59,
+                siColIdxId = new short[] { 2, 1, 20, 3, 11, 25 }
+            });
+            PITEM_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PITEM",
+                siIdxId = 10,
+                szName = "PITEM_USERAPPDATE",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 2,
+                lKeyLen = 20,
+                siColIdxId = new short[] { 10, 14 }
+            });
+
+            // siPrimaryIdx 7 is the zero-based position of PITEM_PRIMARY, the eighth entry added,
+            // so reordering the index list must update it. lRecSize 4287 is the last column's
+            // lEndPos 4285 plus 2, and siNumCol and siNumIdx must match the list counts.
+            PITEM_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PITEM",
+                siNumCol = 25,
+                lRecSize = 4287,
+                lBufSize = 4410,
+                pColumn = PITEM_col,
+                siNumIdx = 10,
+                siPrimaryIdx = 7,
+                pIndex = PITEM_idx
+            };
+        }
+    }
+}

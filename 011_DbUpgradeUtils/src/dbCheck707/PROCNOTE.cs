@@ -1,0 +1,87 @@
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Expected layout of the PROCNOTE table at this schema version.
+    /// </summary>
+    public class PROCNOTE
+    {
+        public List<stHdrOO4Ocol> PROCNOTE_col { get; set; }
+        public List<stHdrOO4Oindex> PROCNOTE_idx { get; set; }
+        public stHdrOO4Otbl PROCNOTE_tab { get; set; }
+
+        #region Funcs
+
+        /// <summary>
+        /// Returns the header built in the constructor.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PROCNOTE_tab;
+        }
+
+        #endregion
+
+        public PROCNOTE()
+        {
+            // Note is siType 1 with 100 characters, so lMaxLen is 101 and it spans from 10 to 111
+            // after ProcCode's 0 to 8.
+            PROCNOTE_col = new List<stHdrOO4Ocol>
+                            {
+                                new stHdrOO4Ocol
+                                    {
+                                        siColId = 1,
+                                        szName = "ProcCode",
+                                        siType = 96,
+                                        lPrec = 7,
+                                        lBegPos = 0,
+                                        lEndPos = 8,
+                                        lMaxLen = 8
+                                    },
+                                new stHdrOO4Ocol
+                                    {
+                                        siColId = 2,
+                                        szName = "Note",
+                                        siType = 1,
+                                        lPrec = 100,
+                                        lBegPos = 10,
+                                        lEndPos = 111,
+                                        lMaxLen = 101
+                                    }
+                            };
+
+            // Single-field primary key on ProcCode with lKeyLen 10.
+            PROCNOTE_idx = new List<stHdrOO4Oindex>
+                            {
+                                new stHdrOO4Oindex
+                                    {
+                                        szTableName = "PROCNOTE",
+                                        siIdxId = 1,
+                                        szName = "PROCNOTE_PRIMARY",
+                                        siPrimary = 1,
+                                        siUnique = 1,
+                                        siFldsInKey = 1,
+                                        lKeyLen = 10,
+                                        siColIdxId = new short[] {1}
+                                    }
+                            };
+
+            // lRecSize is 111 plus 2 equals 113, and lBufSize is only one byte larger here.
+            PROCNOTE_tab = new stHdrOO4Otbl
+                            {
+                                szTableName = "PROCNOTE",
+                                siNumCol = 2,
+                                lRecSize = 113,
+                                lBufSize = 114,
+                                pColumn = PROCNOTE_col,
+                                siNumIdx = 1,
+                                siPrimaryIdx = 0,
+                                pIndex = PROCNOTE_idx
+                            };
+        }
+    }
+}

@@ -1,0 +1,237 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Expected layout of the PTEMPHIS table. The upgrade check compares an existing database
+    /// against these columns, indexes and sizes.
+    /// </summary>
+    public class PTEMPHIS
+    {
+        public List<stHdrOO4Ocol> PTEMPHIS_col { get; set; }
+        public List<stHdrOO4Oindex> PTEMPHIS_idx { get; set; }
+        public stHdrOO4Otbl PTEMPHIS_tab { get; set; }
+
+        /// <summary>
+        /// Returns the header built in the constructor. Its column and index lists are the same
+        /// instances as PTEMPHIS_col and PTEMPHIS_idx, so changing one list changes what this
+        /// returns.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTEMPHIS_tab;
+        }
+
+        public PTEMPHIS()
+        {
+            // Columns are listed in siColId order, starting at 1. Each lEndPos equals lBegPos +
+            // lMaxLen, and the next column starts two bytes after that end. For example, PtEmpHis
+            // runs from 0 to 8 and HistoryType starts at 10. Changing one width shifts every later
+            // lBegPos and lEndPos, and also lRecSize.
+            PTEMPHIS_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol
+                {
+                    // siColId is the 1-based number the indexes use in siColIdxId. Renumbering a
+                    // column means updating every index that names it.
+                    siColId = 1,
+                    szName = "PtEmpHis",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 2,
+                    szName = "HistoryType",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 10,
+                    lEndPos = 18,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 3,
+                    szName = "Patient",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 20,
+                    lEndPos = 28,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 4,
+                    szName = "Employer",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 30,
+                    lEndPos = 38,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 5,
+                    szName = "Primary",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 40,
+                    lEndPos = 48,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 6,
+                    szName = "Area",
+                    siType = 96,
+                    lPrec = 4,
+                    lBegPos = 50,
+                    lEndPos = 55,
+                    lMaxLen = 5
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 7,
+                    szName = "Tel",
+                    siType = 96,
+                    lPrec = 8,
+                    lBegPos = 57,
+                    lEndPos = 66,
+                    lMaxLen = 9
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 8,
+                    szName = "Ext",
+                    siType = 1,
+                    lPrec = 6,
+                    lBegPos = 68,
+                    lEndPos = 75,
+                    lMaxLen = 7
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 9,
+                    szName = "Occupation",
+                    siType = 96,
+                    lPrec = 30,
+                    lBegPos = 77,
+                    lEndPos = 108,
+                    lMaxLen = 31
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 10,
+                    szName = "Date",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 110,
+                    lEndPos = 118,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 11,
+                    szName = "Time",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 120,
+                    lEndPos = 128,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 12,
+                    szName = "User",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 130,
+                    lEndPos = 138,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 13,
+                    szName = "StationId",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 140,
+                    lEndPos = 148,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 14,
+                    szName = "Deleted",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 150,
+                    lEndPos = 158,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 15,
+                    szName = "EndDate",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 160,
+                    lEndPos = 168,
+                    lMaxLen = 8
+                }
+            };
+
+            // Indexes are added in siIdxId order. The table's siPrimaryIdx is the zero-based
+            // position of the primary index in this list, so reordering these entries also changes
+            // that value.
+            List<stHdrOO4Oindex> _PTEMPHIS_idx_tmp = new List<stHdrOO4Oindex>();
+
+            // lKeyLen is the sum of lMaxLen + 2 over the key columns. PtEmpHis is 8 + 2 = 10.
+            _PTEMPHIS_idx_tmp.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PTEMPHIS",
+                siIdxId = 1,
+                szName = "PTEMPHIS_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 1 }
+            });
+
+            // Non-unique key on Patient (3) and Employer (4): 10 + 10 = 20 for lKeyLen.
+            _PTEMPHIS_idx_tmp.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PTEMPHIS",
+                siIdxId = 2,
+                szName = "PTEMPHIS_PTEMPLOYKEY",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 2,
+                lKeyLen = 20,
+                siColIdxId = new short[] { 3, 4 }
+            });
+
+            PTEMPHIS_idx = _PTEMPHIS_idx_tmp;
+
+            // lRecSize is the last column's lEndPos plus two: 168 + 2 = 170. siNumCol and siNumIdx
+            // must match the list counts (15 and 2). siPrimaryIdx 0 points at PTEMPHIS_PRIMARY,
+            // the first entry in the index list.
+            PTEMPHIS_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PTEMPHIS",
+                siNumCol = 15,
+                lRecSize = 170,
+                lBufSize = 234,
+                pColumn = PTEMPHIS_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 0,
+                pIndex = PTEMPHIS_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Layout of the PTXRAY table that an upgrade check compares against an existing database. The
+    /// constructor builds the columns and indexes, then the table header that refers to both lists.
+    /// </summary>
+    public class PTXRAY
+    {
+        public List<stHdrOO4Ocol> PTXRAY_col { get; set; }
+        public List<stHdrOO4Oindex> PTXRAY_idx { get; set; }
+        public stHdrOO4Otbl PTXRAY_tab { get; set; }
+
+        /// <summary>
+        /// Returns the header built in the constructor. Its pColumn and pIndex are the same list
+        /// objects as PTXRAY_col and PTXRAY_idx, so changing either list also changes the header.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTXRAY_tab;
+        }
+
+        public PTXRAY()
+        {
+            // Each column starts 2 past the previous lEndPos, and lEndPos is lBegPos plus lMaxLen.
+            // For example, Description starts at 118 + 2 = 120 and ends at 120 + 61 = 181. Moving
+            // or resizing one column shifts every later offset and lRecSize.
+            PTXRAY_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "PtXRay", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 3, szName = "DateTaken", siType = 12, lPrec = 1, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 4, szName = "Procedure", siType = 96, lPrec = 7, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 5, szName = "ExposureCount", siType = 2, lPrec = 5, lBegPos = 40, lEndPos = 48, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 6, szName = "AddedByUser", siType = 2, lPrec = 5, lBegPos = 50, lEndPos = 58, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 7, szName = "Date", siType = 12, lPrec = 1, lBegPos = 60, lEndPos = 68, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 8, szName = "Time", siType = 2, lPrec = 10, lBegPos = 70, lEndPos = 78, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 9, szName = "User", siType = 2, lPrec = 10, lBegPos = 80, lEndPos = 88, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 10, szName = "StationId", siType = 2, lPrec = 10, lBegPos = 90, lEndPos = 98, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 11, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 100, lEndPos = 108, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 12, szName = "OrigRecNo", siType = 2, lPrec = 10, lBegPos = 110, lEndPos = 118, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 13, szName = "Description", siType = 1, lPrec = 60, lBegPos = 120, lEndPos = 181, lMaxLen = 61 },
+                new stHdrOO4Ocol { siColId = 14, szName = "IsDigital", siType = 2, lPrec = 5, lBegPos = 183, lEndPos = 191, lMaxLen = 8 }
+            };
+            // siColIdxId holds 1-based siColId values, not list positions. lKeyLen is the key
+            // column's lMaxLen plus 2, so 8 + 2 = 10.
+            PTXRAY_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex { szTableName = "PTXRAY", siIdxId = 1, szName = "PTXRAY_ORIGRECNO", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{12} },
+                new stHdrOO4Oindex { szTableName = "PTXRAY", siIdxId = 2, szName = "PTXRAY_PATIENTKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{2} },
+                new stHdrOO4Oindex { szTableName = "PTXRAY", siIdxId = 3, szName = "PTXRAY_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{1} }
+            };
+            // lRecSize is the last lEndPos plus 2, so 191 + 2 = 193. siPrimaryIdx is a 0-based
+            // position in PTXRAY_idx: 2 points at PTXRAY_PRIMARY, the third entry. Reordering the
+            // index list changes which index this selects.
+            PTXRAY_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PTXRAY",
+                siNumCol = 14,
+                lRecSize = 193,
+                lBufSize = 258,
+                pColumn = PTXRAY_col,
+                siNumIdx = 3,
+                siPrimaryIdx = 2,
+                pIndex = PTXRAY_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Layout of the RCTYPE table, keyed by a 6-character RecallType code. That code has the same
+    /// width as RCGRPIT.RecallType.
+    /// </summary>
+    public class RCTYPE
+    {
+        public List<stHdrOO4Ocol> RCTYPE_col { get; set; }
+        public List<stHdrOO4Oindex> RCTYPE_idx { get; set; }
+        public stHdrOO4Otbl RCTYPE_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return RCTYPE_tab;
+        }
+
+        public RCTYPE()
+        {
+            // Three 8-byte numeric columns follow Description at 10-byte steps: 42, 52 and 62.
+            // Each begins 2 past the previous lEndPos.
+            RCTYPE_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "RecallType", siType = 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7 },
+                new stHdrOO4Ocol { siColId = 2, szName = "Description", siType = 96, lPrec = 30, lBegPos = 9, lEndPos = 40, lMaxLen = 31 },
+                new stHdrOO4Ocol { siColId = 3, szName = "PreventiveCare", siType = 2, lPrec = 5, lBegPos = 42, lEndPos = 50, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 4, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = 52, lEndPos = 60, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 5, szName = "TypeLimit", siType = 2, lPrec = 5, lBegPos = 62, lEndPos = 70, lMaxLen = 8 }
+            };
+            // Unique key on siColId 1. lKeyLen is 7 + 2 = 9.
+            RCTYPE_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex { szTableName = "RCTYPE", siIdxId = 1, szName = "RCTYPE_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 9, siColIdxId = new short[]{1} }
+            };
+            // lRecSize is 70 + 2 = 72. siNumCol must match the five entries in RCTYPE_col.
+            RCTYPE_tab = new stHdrOO4Otbl
+            {
+                szTableName = "RCTYPE",
+                siNumCol = 5,
+                lRecSize = 72,
+                lBufSize = 90,
+                pColumn = RCTYPE_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = RCTYPE_idx
+            };
+        }
+    }
+}

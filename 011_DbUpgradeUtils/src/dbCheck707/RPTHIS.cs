@@ -1,0 +1,78 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+// ReSharper disable InconsistentNaming
+// ReSharper disable once CheckNamespace
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Fixed description of the RPTHIS table for this schema version.
+    /// </summary>
+    public class RPTHIS
+    {
+        public RPTHIS()
+        {
+            // Offsets chain as previous lEndPos + 2. The two large columns shift every later
+            // position, so a change to either one moves Audit and Cust_Qry_AutoDec too.
+            RPTHIS_col = new List<stHdrOO4Ocol>()
+            {
+             new stHdrOO4Ocol{ siColId = 1, szName = "RptHis", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 2, szName = "Type", siType = 2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 3, szName = "Category", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 4, szName = "CustRpt", siType = 2, lPrec = 10, lBegPos = 30, lEndPos = 38, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 5, szName = "Description", siType = 1, lPrec = 50, lBegPos = 40, lEndPos = 91, lMaxLen = 51 }
+             ,  new stHdrOO4Ocol{ siColId = 6, szName = "CustColumns", siType = 1, lPrec = 4000, lBegPos = 93, lEndPos = 4094, lMaxLen = 4001 }
+             ,  new stHdrOO4Ocol{ siColId = 7, szName = "DATA", siType = 113, lPrec = 1, lBegPos = 4096, lEndPos = 4580, lMaxLen = 484 }
+             ,  new stHdrOO4Ocol{ siColId = 8, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 4582, lEndPos = 4590, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 9, szName = "Cust_Qry_AutoDec", siType = 2, lPrec = 10, lBegPos = 4592, lEndPos = 4600, lMaxLen = 8 }
+           
+            };
+            // The second index has no key columns, so siFldsInKey and lKeyLen are 0 and siColIdxId
+            // is an empty array rather than null. siFldsInKey must always equal the array length.
+            RPTHIS_idx = new List<stHdrOO4Oindex>()
+            {
+              new stHdrOO4Oindex { szTableName = "RPTHIS", siIdxId = 1, szName = "RPTHIS_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } }
+      , new stHdrOO4Oindex { szTableName = "RPTHIS", siIdxId = 2, szName = "SYS_IL0000035148C00007$$", siPrimary = 0, siUnique = 1, siFldsInKey = 0, lKeyLen = 0, siColIdxId = new short[0] }
+            };
+            // lRecSize is 4600 + 2 = 4602, the last column's end plus 2. siNumCol is 9 and
+            // siNumIdx is 2, matching the lists.
+            RPTHIS_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "RPTHIS",
+                siNumCol = 9,
+                lRecSize = 4602,
+                lBufSize = 4634,
+                pColumn = RPTHIS_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 0,
+                pIndex = RPTHIS_idx
+            };
+        }
+
+        public List<stHdrOO4Ocol> RPTHIS_col
+        {
+            get;
+            set;
+        }
+
+        public List<stHdrOO4Oindex> RPTHIS_idx
+        {
+            get;
+            set;
+        }
+
+        public stHdrOO4Otbl RPTHIS_tab
+        {
+            get;
+            set;
+        }
+
+
+
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return RPTHIS_tab;
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+// ReSharper disable InconsistentNaming
+// ReSharper disable once CheckNamespace
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Fixed description of the RTFCOLOR table for this schema version.
+    /// </summary>
+    public class RTFCOLOR
+    {
+        public RTFCOLOR()
+        {
+            // The three numeric columns each take 8 bytes at 10-byte strides: 0, 10 and 20.
+            RTFCOLOR_col = new List<stHdrOO4Ocol>()
+            {
+             new stHdrOO4Ocol{ siColId = 1, szName = "RtfColor", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 2, szName = "TxtColor", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 3, szName = "Order", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8 }
+
+            };
+            // The key is column 1 alone, so lKeyLen is 8 + 2 = 10.
+            RTFCOLOR_idx = new List<stHdrOO4Oindex>()
+            {
+             new stHdrOO4Oindex { szTableName = "RTFCOLOR", siIdxId = 1, szName = "RTFCOLOR_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } }
+            };
+            // lRecSize is 28 + 2 = 30. The counts must agree with the column and index lists.
+            RTFCOLOR_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "RTFCOLOR",
+                siNumCol    = 3,
+                lRecSize    = 30,
+                lBufSize    = 42,
+                pColumn     = RTFCOLOR_col,
+                siNumIdx    = 1,
+                siPrimaryIdx = 0,
+                pIndex      = RTFCOLOR_idx
+            };
+        }
+
+        public List<stHdrOO4Ocol> RTFCOLOR_col
+        {
+            get;
+            set;
+        }
+
+        public List<stHdrOO4Oindex> RTFCOLOR_idx
+        {
+            get;
+            set;
+        }
+
+        public stHdrOO4Otbl RTFCOLOR_tab
+        {
+            get;
+            set;
+        }
+
+
+
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return RTFCOLOR_tab;
+        }
+    }
+}

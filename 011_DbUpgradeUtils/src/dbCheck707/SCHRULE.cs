@@ -1,0 +1,94 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+// ReSharper disable InconsistentNaming
+// ReSharper disable once CheckNamespace
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Fixed description of the SCHRULE table for this schema version.
+    /// </summary>
+    public class SCHRULE
+    {
+        public SCHRULE()
+        {
+            // ProdType and Provider break the 10-byte stride: ProdType spans 10 to 12 and Provider
+            // spans 14 to 25. From MaxProvSCFreeTime at 27 onward, each numeric column is 8 bytes
+            // at a 10-byte stride, ending with DiffGDocEnhCDA at 207 to 215. Inserting or widening
+            // a column means recomputing every later lBegPos and lEndPos, and lRecSize as well.
+            // siColId runs from 1 to 22 without gaps, and index definitions refer to these ids.
+            SCHRULE_col = new List<stHdrOO4Ocol>()
+            {
+             new stHdrOO4Ocol{ siColId = 1, szName = "SchRule", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 2, szName = "ProdType", siType = 96, lPrec = 1, lBegPos = 10, lEndPos = 12, lMaxLen = 2 }
+             ,  new stHdrOO4Ocol{ siColId = 3, szName = "Provider", siType = 96, lPrec = 10, lBegPos = 14, lEndPos = 25, lMaxLen = 11 }
+             ,  new stHdrOO4Ocol{ siColId = 4, szName = "MaxProvSCFreeTime", siType = 2, lPrec = 5, lBegPos = 27, lEndPos = 35, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 5, szName = "MinSCGapTime", siType = 2, lPrec = 5, lBegPos = 37, lEndPos = 45, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 6, szName = "SchRuleExpiry", siType = 2, lPrec = 5, lBegPos = 47, lEndPos = 55, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 7, szName = "MaxProvMCFreeTime", siType = 2, lPrec = 5, lBegPos = 57, lEndPos = 65, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 8, szName = "MaxApptMCTime", siType = 2, lPrec = 5, lBegPos = 67, lEndPos = 75, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 9, szName = "DORSameGHyg", siType = 2, lPrec = 5, lBegPos = 77, lEndPos = 85, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 10, szName = "DORDiffGHyg", siType = 2, lPrec = 5, lBegPos = 87, lEndPos = 95, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 11, szName = "SameGDocHOR", siType = 2, lPrec = 5, lBegPos = 97, lEndPos = 105, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 12, szName = "DiffGDocHOR", siType = 2, lPrec = 5, lBegPos = 107, lEndPos = 115, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 13, szName = "SameGDocSameGHyg", siType = 2, lPrec = 5, lBegPos = 117, lEndPos = 125, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 14, szName = "SameGDocDiffGHyg", siType = 2, lPrec = 5, lBegPos = 127, lEndPos = 135, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 15, szName = "SameGHyg", siType = 2, lPrec = 5, lBegPos = 137, lEndPos = 145, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 16, szName = "DiffGHyg", siType = 2, lPrec = 5, lBegPos = 147, lEndPos = 155, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 17, szName = "UseEnhancedCDA", siType = 2, lPrec = 5, lBegPos = 157, lEndPos = 165, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 18, szName = "DiffGDocSameGHyg", siType = 2, lPrec = 5, lBegPos = 167, lEndPos = 175, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 19, szName = "DiffGDocDiffGHyg", siType = 2, lPrec = 5, lBegPos = 177, lEndPos = 185, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 20, szName = "DOREnhCDA", siType = 2, lPrec = 5, lBegPos = 187, lEndPos = 195, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 21, szName = "SameGDocEnhCDA", siType = 2, lPrec = 5, lBegPos = 197, lEndPos = 205, lMaxLen = 8 }
+             ,  new stHdrOO4Ocol{ siColId = 22, szName = "DiffGDocEnhCDA", siType = 2, lPrec = 5, lBegPos = 207, lEndPos = 215, lMaxLen = 8 }
+
+            };
+            // The secondary index keys ProdType then Provider, in that order, giving lKeyLen (2 +
+            // 2) + (11 + 2) = 17. The primary key is SchRule, giving 8 + 2 = 10.
+            SCHRULE_idx = new List<stHdrOO4Oindex>()
+            {
+             new stHdrOO4Oindex { szTableName = "SCHRULE", siIdxId = 1, szName = "SCHRULE_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } }
+       , new stHdrOO4Oindex { szTableName = "SCHRULE", siIdxId = 2, szName = "SCHRULE_PROVIDER", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 17, siColIdxId = new short[] { 2, 3 } }
+            };
+            // lRecSize is 215 + 2 = 217. siNumCol must be kept at 22 to match the column list, and
+            // siNumIdx at 2 to match the index list.
+            SCHRULE_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "SCHRULE",
+                siNumCol    = 22,
+                lRecSize    = 217,
+                lBufSize    = 330,
+                pColumn     = SCHRULE_col,
+                siNumIdx    = 2,
+                siPrimaryIdx = 0,
+                pIndex      = SCHRULE_idx
+            };
+        }
+
+        public List<stHdrOO4Ocol> SCHRULE_col
+        {
+            get;
+            set;
+        }
+
+        public List<stHdrOO4Oindex> SCHRULE_idx
+        {
+            get;
+            set;
+        }
+
+        public stHdrOO4Otbl SCHRULE_tab
+        {
+            get;
+            set;
+        }
+
+
+
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return SCHRULE_tab;
+        }
+    }
+}

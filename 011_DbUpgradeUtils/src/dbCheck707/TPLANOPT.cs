@@ -1,0 +1,68 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Expected layout of table TPLANOPT. The first column shares the table's name apart from case.
+    /// </summary>
+    public class TPLANOPT
+    {
+        public List<stHdrOO4Ocol> TPLANOPT_col { get; set; }
+        public List<stHdrOO4Oindex> TPLANOPT_idx { get; set; }
+        public stHdrOO4Otbl TPLANOPT_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return TPLANOPT_tab;
+        }
+
+        public TPLANOPT()
+        {
+            // PGroup is 7 bytes, from 24 to 31, which puts every following 8-byte column on an odd
+            // offset: 33, 43, 53 and 63. Offsets come from the 2-byte gap rule, not from
+            // alignment.
+            TPLANOPT_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "TPlanOpt", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "NeedsConsultant", siType = 2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 3, szName = "ProdType", siType = 96, lPrec = 1, lBegPos = 20, lEndPos = 22, lMaxLen = 2 },
+                new stHdrOO4Ocol { siColId = 4, szName = "PGroup", siType = 96, lPrec = 6, lBegPos = 24, lEndPos = 31, lMaxLen = 7 },
+                new stHdrOO4Ocol { siColId = 5, szName = "PrintNeedsApp", siType = 2, lPrec = 5, lBegPos = 33, lEndPos = 41, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 6, szName = "PtAcceptNeedsApp", siType = 2, lPrec = 5, lBegPos = 43, lEndPos = 51, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 7, szName = "DiagPathDisplay", siType = 2, lPrec = 5, lBegPos = 53, lEndPos = 61, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 8, szName = "SelectExistingPrb", siType = 2, lPrec = 5, lBegPos = 63, lEndPos = 71, lMaxLen = 8 }
+            };
+
+            TPLANOPT_idx = new List<stHdrOO4Oindex>();
+            
+            
+            // The key is TPlanOpt alone, so lKeyLen is 8 + 2 = 10.
+            TPLANOPT_idx.Add(new stHdrOO4Oindex 
+            { 
+                szTableName = "TPLANOPT", 
+                siIdxId = 1, 
+                szName = "TPLANOPT_PRIMARY", 
+                siPrimary = 1, 
+                siUnique = 1, 
+                siFldsInKey = 1, 
+                lKeyLen = 10, 
+                siColIdxId = new short[] { 1 } 
+            });
+
+            // lRecSize is the last lEndPos plus 2: 71 + 2 = 73. The single index is at position 0,
+            // so siPrimaryIdx is 0.
+            TPLANOPT_tab = new stHdrOO4Otbl
+            {
+                szTableName = "TPLANOPT",
+                siNumCol = 8,
+                lRecSize = 73,
+                lBufSize = 106,
+                pColumn = TPLANOPT_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = TPLANOPT_idx
+            };
+        }
+    }
+}

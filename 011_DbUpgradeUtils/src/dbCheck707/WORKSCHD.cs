@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Expected structure of the WORKSCHD table, compared against a live database. Each column
+    /// occupies lBegPos..lEndPos with lMaxLen = lEndPos - lBegPos, and the next column starts two
+    /// bytes after the previous lEndPos (Id ends at 8, Provider begins at 10).
+    /// </summary>
+    public class WORKSCHD
+    {
+        public List<stHdrOO4Ocol> WORKSCHD_col { get; set; }
+        public List<stHdrOO4Oindex> WORKSCHD_idx { get; set; }
+        public stHdrOO4Otbl WORKSCHD_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return WORKSCHD_tab;
+        }
+        public WORKSCHD()
+        {
+            // Keep siColId sequential from 1 and the offsets contiguous, because index definitions
+            // refer to columns by siColId and lRecSize is derived from the last column.
+            WORKSCHD_col = new List<stHdrOO4Ocol>{
+new stHdrOO4Ocol{siColId=1,szName="Id",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
+new stHdrOO4Ocol{siColId=2,szName="Provider",siType=96,lPrec=10,lBegPos=10,lEndPos=21,lMaxLen=11},
+new stHdrOO4Ocol{siColId=3,szName="Description",siType=96,lPrec=30,lBegPos=23,lEndPos=54,lMaxLen=31},
+new stHdrOO4Ocol{siColId=4,szName="StartDate",siType=12,lPrec=1,lBegPos=56,lEndPos=64,lMaxLen=8},
+new stHdrOO4Ocol{siColId=5,szName="EndDate",siType=12,lPrec=1,lBegPos=66,lEndPos=74,lMaxLen=8},
+new stHdrOO4Ocol{siColId=6,szName="Monday",siType=2,lPrec=5,lBegPos=76,lEndPos=84,lMaxLen=8},
+new stHdrOO4Ocol{siColId=7,szName="Tuesday",siType=2,lPrec=5,lBegPos=86,lEndPos=94,lMaxLen=8},
+new stHdrOO4Ocol{siColId=8,szName="Wednesday",siType=2,lPrec=5,lBegPos=96,lEndPos=104,lMaxLen=8},
+new stHdrOO4Ocol{siColId=9,szName="Thursday",siType=2,lPrec=5,lBegPos=106,lEndPos=114,lMaxLen=8},
+new stHdrOO4Ocol{siColId=10,szName="Friday",siType=2,lPrec=5,lBegPos=116,lEndPos=124,lMaxLen=8},
+new stHdrOO4Ocol{siColId=11,szName="Saturday",siType=2,lPrec=5,lBegPos=126,lEndPos=134,lMaxLen=8},
+new stHdrOO4Ocol{siColId=12,szName="Sunday",siType=2,lPrec=5,lBegPos=136,lEndPos=144,lMaxLen=8},
+new stHdrOO4Ocol{siColId=13,szName="Cycle",siType=2,lPrec=5,lBegPos=146,lEndPos=154,lMaxLen=8},
+new stHdrOO4Ocol{siColId=14,szName="CycleStart",siType=12,lPrec=1,lBegPos=156,lEndPos=164,lMaxLen=8},
+new stHdrOO4Ocol{siColId=15,szName="WorkSchType",siType=2,lPrec=5,lBegPos=166,lEndPos=174,lMaxLen=8},
+new stHdrOO4Ocol{siColId=16,szName="ExcWorkSchId",siType=2,lPrec=10,lBegPos=176,lEndPos=184,lMaxLen=8},
+new stHdrOO4Ocol{siColId=17,szName="User",siType=2,lPrec=10,lBegPos=186,lEndPos=194,lMaxLen=8},
+new stHdrOO4Ocol{siColId=18,szName="Type",siType=2,lPrec=5,lBegPos=196,lEndPos=204,lMaxLen=8},
+new stHdrOO4Ocol{siColId=19,szName="Deleted",siType=2,lPrec=5,lBegPos=206,lEndPos=214,lMaxLen=8},
+new stHdrOO4Ocol{siColId=20,szName="AuditId",siType=2,lPrec=10,lBegPos=216,lEndPos=224,lMaxLen=8},
+new stHdrOO4Ocol{siColId=21,szName="CycleType",siType=2,lPrec=5,lBegPos=226,lEndPos=234,lMaxLen=8},
+new stHdrOO4Ocol{siColId=22,szName="CycleFrq",siType=2,lPrec=5,lBegPos=236,lEndPos=244,lMaxLen=8}
+            };
+            WORKSCHD_idx = new List<stHdrOO4Oindex>();
+            // Key lengths add two to each column's lMaxLen. A numeric column is 8 + 2 = 10, and
+            // Provider is 11 + 2 = 13.
+            WORKSCHD_idx.Add(new stHdrOO4Oindex { szTableName = "WORKSCHD", siIdxId = 1, szName = "WORKSCHD_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+            WORKSCHD_idx.Add(new stHdrOO4Oindex { szTableName = "WORKSCHD", siIdxId = 2, szName = "WORKSCHD_PROVIDER", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 13, siColIdxId = new short[] { 2 } });
+            // Key order is Type, User, StartDate (siColId 18, 17, 4), so lKeyLen = 10 + 10 + 10 =
+            // 30. Reordering the array changes the key without changing its length.
+            WORKSCHD_idx.Add(new stHdrOO4Oindex { szTableName = "WORKSCHD", siIdxId = 3, szName = "WORKSCHD_TYPE", siPrimary = 0, siUnique = 0, siFldsInKey = 3, lKeyLen = 30, siColIdxId = new short[] { 18, 17, 4 } });
+            // lRecSize is the last lEndPos plus two (CycleFrq ends at 244, so 246). siNumCol and
+            // siNumIdx must match the list counts. siPrimaryIdx is the zero-based position of the
+            // primary index in pIndex, 0 here, while siIdxId counts from 1.
+            WORKSCHD_tab = new stHdrOO4Otbl
+            {
+                szTableName = "WORKSCHD",
+                siNumCol = 22,
+                lRecSize = 246,
+                lBufSize = 362,
+                pColumn = WORKSCHD_col,
+                siNumIdx = 3,
+                siPrimaryIdx = 0,
+                pIndex = WORKSCHD_idx
+
+            };
+        }
+    }
+
+}

@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck707
+{
+    /// <summary>
+    /// Expected structure of WSCHITMH. It has the WSCHITEM columns in the same order behind a
+    /// leading WSchItmH key column, so each WSCHITEM offset plus 10 appears here (PGroup 80 becomes
+    /// 90).
+    /// </summary>
+    public class WSCHITMH
+    {
+        public List<stHdrOO4Ocol> WSCHITMH_col { get; set; }
+        public List<stHdrOO4Oindex> WSCHITMH_idx { get; set; }
+        public stHdrOO4Otbl WSCHITMH_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return WSCHITMH_tab;
+        }
+        public WSCHITMH()
+        {
+            // The two-byte gap after each lEndPos and lMaxLen = lEndPos - lBegPos hold here as in
+            // the other tables.
+            WSCHITMH_col = new List<stHdrOO4Ocol>{
+new stHdrOO4Ocol{siColId=1,szName="WSchItmH",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
+new stHdrOO4Ocol{siColId=2,szName="Id",siType=2,lPrec=10,lBegPos=10,lEndPos=18,lMaxLen=8},
+new stHdrOO4Ocol{siColId=3,szName="WorkschdId",siType=2,lPrec=10,lBegPos=20,lEndPos=28,lMaxLen=8},
+new stHdrOO4Ocol{siColId=4,szName="Weekday",siType=2,lPrec=5,lBegPos=30,lEndPos=38,lMaxLen=8},
+new stHdrOO4Ocol{siColId=5,szName="StartTime",siType=2,lPrec=10,lBegPos=40,lEndPos=48,lMaxLen=8},
+new stHdrOO4Ocol{siColId=6,szName="EndTime",siType=2,lPrec=10,lBegPos=50,lEndPos=58,lMaxLen=8},
+new stHdrOO4Ocol{siColId=7,szName="Clinic",siType=2,lPrec=10,lBegPos=60,lEndPos=68,lMaxLen=8},
+new stHdrOO4Ocol{siColId=8,szName="NumChairs",siType=2,lPrec=5,lBegPos=70,lEndPos=78,lMaxLen=8},
+new stHdrOO4Ocol{siColId=9,szName="ClinicTime",siType=2,lPrec=10,lBegPos=80,lEndPos=88,lMaxLen=8},
+new stHdrOO4Ocol{siColId=10,szName="PGroup",siType=96,lPrec=6,lBegPos=90,lEndPos=97,lMaxLen=7},
+new stHdrOO4Ocol{siColId=11,szName="Deleted",siType=2,lPrec=5,lBegPos=99,lEndPos=107,lMaxLen=8},
+new stHdrOO4Ocol{siColId=12,szName="AuditId",siType=2,lPrec=10,lBegPos=109,lEndPos=117,lMaxLen=8},
+new stHdrOO4Ocol{siColId=13,szName="ReserveChangeDate",siType=12,lPrec=1,lBegPos=119,lEndPos=127,lMaxLen=8},
+new stHdrOO4Ocol{siColId=14,szName="BreakT",siType=2,lPrec=10,lBegPos=129,lEndPos=137,lMaxLen=8},
+new stHdrOO4Ocol{siColId=15,szName="UseSharedChairs",siType=2,lPrec=5,lBegPos=139,lEndPos=147,lMaxLen=8}
+            };
+            WSCHITMH_idx = new List<stHdrOO4Oindex>();
+            // Id is non-unique, so several rows may share one Id. Uniqueness comes only from
+            // WSchItmH.
+            WSCHITMH_idx.Add(new stHdrOO4Oindex { szTableName = "WSCHITMH", siIdxId = 1, szName = "WSCHITMH_ID", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2 } });
+            // The primary index is the second list entry, so siPrimaryIdx below is 1.
+            WSCHITMH_idx.Add(new stHdrOO4Oindex { szTableName = "WSCHITMH", siIdxId = 2, szName = "WSCHITMH_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+            // lRecSize = 147 + 2 = 149, from UseSharedChairs ending at 147. siNumCol is 15, one
+            // more than WSCHITEM.
+            WSCHITMH_tab = new stHdrOO4Otbl
+            {
+                szTableName = "WSCHITMH",
+                siNumCol = 15,
+                lRecSize = 149,
+                lBufSize = 226,
+                pColumn = WSCHITMH_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = WSCHITMH_idx
+
+            };
+        }
+    }
+
+}

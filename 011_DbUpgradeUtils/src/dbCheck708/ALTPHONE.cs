@@ -1,0 +1,63 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck708
+{
+    /// <summary>
+    /// Expected layout of ALTPHONE. It mixes numeric and text columns, so the offsets are no longer
+    /// a fixed stride.
+    /// </summary>
+    public class ALTPHONE
+    {
+        public List<stHdrOO4Ocol> ALTPHONE_col { get; set; }
+        public List<stHdrOO4Oindex> ALTPHONE_idx { get; set; }
+        public stHdrOO4Otbl ALTPHONE_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return ALTPHONE_tab;
+        }
+        public ALTPHONE()
+        {
+// Each text column has lMaxLen one more than lPrec and ends at lBegPos + lMaxLen. Example:
+// Description runs 20..51 with lMaxLen 31. Each next column starts 2 bytes after the previous end.
+ALTPHONE_col = new List<stHdrOO4Ocol>()
+{
+new stHdrOO4Ocol{siColId = 1, szName = "AltPhone", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+new stHdrOO4Ocol{siColId = 2, szName = "Id", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+new stHdrOO4Ocol{siColId = 3, szName = "Description", siType = 1, lPrec = 30, lBegPos = 20, lEndPos = 51, lMaxLen = 31},
+new stHdrOO4Ocol{siColId = 4, szName = "Reference", siType = 96, lPrec = 6, lBegPos = 53, lEndPos = 60, lMaxLen = 7},
+new stHdrOO4Ocol{siColId = 5, szName = "Area", siType = 1, lPrec = 4, lBegPos = 62, lEndPos = 67, lMaxLen = 5},
+new stHdrOO4Ocol{siColId = 6, szName = "Telephone", siType = 1, lPrec = 8, lBegPos = 69, lEndPos = 78, lMaxLen = 9},
+new stHdrOO4Ocol{siColId = 7, szName = "Ext", siType = 1, lPrec = 6, lBegPos = 80, lEndPos = 87, lMaxLen = 7},
+};
+
+
+List<stHdrOO4Oindex> indexes = new List<stHdrOO4Oindex>();
+indexes.Add(new stHdrOO4Oindex
+{
+szTableName = "ALTPHONE",
+siIdxId = 1,
+szName = "ALTPHONE_PRIMARY",
+siPrimary = 1,
+siUnique = 1,
+siFldsInKey = 1,
+lKeyLen = 10,
+siColIdxId = new short[] {1},
+});
+ALTPHONE_idx = indexes;
+// lRecSize is Ext's end plus 2: 87 + 2 = 89. The only index sits at position 0, so siPrimaryIdx is
+// 0.
+ALTPHONE_tab = new stHdrOO4Otbl
+{
+szTableName = "ALTPHONE",
+siNumCol = 7,
+lRecSize = 89,
+lBufSize = 106,
+pColumn = ALTPHONE_col,
+siNumIdx = 1,
+siPrimaryIdx = 0,
+pIndex = ALTPHONE_idx,
+};
+        }
+    }
+}

@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck708
+{
+    /// <summary>
+    /// Expected layout of the CONTRACT table for this schema version. This is the only table in
+    /// this set with several indexes and a large column.
+    /// </summary>
+    public class CONTRACT
+    {
+        public List<stHdrOO4Ocol> CONTRACT_col { get; set; }
+        public List<stHdrOO4Oindex> CONTRACT_idx { get; set; }
+        public stHdrOO4Otbl CONTRACT_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+           return CONTRACT_tab;
+        }
+     
+        public CONTRACT()
+        {
+            // CONTENT (siType 113) spans 50 to 534 with lMaxLen 484, which is lEndPos minus
+            // lBegPos. The later columns keep the two-byte gap, so Audit starts at 536. Resizing
+            // CONTENT shifts all eleven columns after it and lRecSize.
+            CONTRACT_col = new List<stHdrOO4Ocol>() {
+        new stHdrOO4Ocol {siColId=1                        , szName="Contract"                       , siType=2		, lPrec=10				, lBegPos=0				, lEndPos=8				, lMaxLen=8			},
+        new stHdrOO4Ocol {siColId=2                        , szName="Type"                           , siType=2		, lPrec=5				, lBegPos=10			, lEndPos=18			, lMaxLen=8			},
+        new stHdrOO4Ocol {siColId=3                        , szName="Date"                           , siType=12		, lPrec=1				, lBegPos=20			, lEndPos=28			, lMaxLen=8			},
+        new stHdrOO4Ocol {siColId=4                        , szName="Patient"                        , siType=2		, lPrec=10				, lBegPos=30			, lEndPos=38			, lMaxLen=8			},
+        new stHdrOO4Ocol {siColId=5                        , szName="PtSig"                          , siType=2		, lPrec=10				, lBegPos=40			, lEndPos=48			, lMaxLen=8			},
+        new stHdrOO4Ocol {siColId=6                        , szName="CONTENT"                        , siType=113	, lPrec=1				, lBegPos=50			, lEndPos=534			, lMaxLen=484		},
+        new stHdrOO4Ocol {siColId=7                        , szName="Audit"                          , siType=2		, lPrec=10				, lBegPos=536			, lEndPos=544			, lMaxLen=8			},
+        new stHdrOO4Ocol {siColId=8                        , szName="AtTab"                          , siType=2		, lPrec=10				, lBegPos=546			, lEndPos=554			, lMaxLen=8			},
+        new stHdrOO4Ocol {siColId=9                        , szName="Consent"                        , siType=96		, lPrec=6				, lBegPos=556			, lEndPos=563			, lMaxLen=7			},
+        new stHdrOO4Ocol {siColId=10                       , szName="ExpiryDate"                     , siType=12		, lPrec=1				, lBegPos=565			, lEndPos=573			, lMaxLen=8			},
+        new stHdrOO4Ocol {siColId=11                       , szName="Deleted"                        , siType=2		, lPrec=5				, lBegPos=575			, lEndPos=583			, lMaxLen=8			},
+        new stHdrOO4Ocol {siColId=12                       , szName="DelAudit"                       , siType=2		, lPrec=10				, lBegPos=585			, lEndPos=593			, lMaxLen=8			},
+        new stHdrOO4Ocol {siColId=13                       , szName="Denied"                         , siType=2		, lPrec=5				, lBegPos=595			, lEndPos=603			, lMaxLen=8			},
+        new stHdrOO4Ocol {siColId=14                       , szName="SigStatus"                      , siType=2		, lPrec=5				, lBegPos=605			, lEndPos=613			, lMaxLen=8			},
+        new stHdrOO4Ocol {siColId=15                       , szName="FileExt"                        , siType=1		, lPrec=32				, lBegPos=615			, lEndPos=648			, lMaxLen=33		},
+        new stHdrOO4Ocol {siColId=16                       , szName="Description"                    , siType=1		, lPrec=80				, lBegPos=650			, lEndPos=731			, lMaxLen=81		},
+        new stHdrOO4Ocol {siColId=17                       , szName="AddDateTime"                    , siType=12		, lPrec=1				, lBegPos=733			, lEndPos=741			, lMaxLen=8			}
+        }; //End siColId=1
+            //New index for CONTRACT_idx
+            List<stHdrOO4Oindex> created_idx_stHdrOO4Oindex_0 = new List<stHdrOO4Oindex>();
+
+            // The entries in siColIdxId are column ids, read in key order: 4 (Patient), then 2
+            // (Type). siFldsInKey is 3, and the array has three entries. This index is neither
+            // primary nor unique.
+            created_idx_stHdrOO4Oindex_0.Add(new stHdrOO4Oindex
+            {
+                szTableName   = "CONTRACT"                   ,
+                siIdxId       = 1                               ,
+                szName        = "CONTRACT_PATTYPEDATEKEY"       ,
+                siPrimary     = 0                               ,
+                siUnique      = 0                               ,
+                siFldsInKey   = 3				              ,
+                lKeyLen       = 20                              ,
+                siColIdxId    = new short[] {4                          ,2                          ,0                          }
+            });
+
+            // The primary key is the second entry in this list, which is why the table below sets
+            // siPrimaryIdx to 1 instead of 0. Reordering these Add calls requires updating that
+            // value.
+            created_idx_stHdrOO4Oindex_0.Add(new stHdrOO4Oindex
+            {
+                szTableName   = "CONTRACT"                   ,
+                siIdxId       = 2                               ,
+                szName        = "CONTRACT_PRIMARY"              ,
+                siPrimary     = 1                               ,
+                siUnique      = 1                               ,
+                siFldsInKey   = 1				              ,
+                lKeyLen       = 10                              ,
+                siColIdxId    = new short[] {1                          }
+            });
+
+            // This entry has no key columns, with siFldsInKey and lKeyLen both 0, yet it is still
+            // counted in siNumIdx. The name must match exactly as listed.
+            created_idx_stHdrOO4Oindex_0.Add(new stHdrOO4Oindex
+            {
+                szTableName   = "CONTRACT"                   ,
+                siIdxId       = 3                               ,
+                szName        = "SYS_IL0000035064C00006$$"      ,
+                siPrimary     = 0                               ,
+                siUnique      = 1                               ,
+                siFldsInKey   = 0				              ,
+                lKeyLen       = 0                               ,
+                siColIdxId    = new short[] {                  }
+            });
+
+            CONTRACT_idx = created_idx_stHdrOO4Oindex_0;
+
+            // siNumCol 17 and siNumIdx 3 must equal the list counts. lRecSize is AddDateTime's end
+            // plus 2: 741 + 2 = 743. siPrimaryIdx is a zero-based position in pIndex.
+            CONTRACT_tab = new stHdrOO4Otbl {
+                   szTableName          ="CONTRACT" ,
+                   siNumCol             =17  ,
+                   lRecSize             =743   ,
+                   lBufSize             =818   ,
+                   pColumn              =CONTRACT_col ,
+                   siNumIdx             =3 ,
+                   siPrimaryIdx         =1 ,
+                   pIndex               =CONTRACT_idx
+             };        
+            } //End void     
+        } //End class
+} //End Namespace

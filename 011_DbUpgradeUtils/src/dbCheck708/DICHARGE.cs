@@ -1,0 +1,37 @@
+using DbUpgradeUtils.dbCheckShared;
+using System;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck708
+{
+    /// <summary>
+    /// Stored layout of the DICHARGE table, with one record per charge code.
+    /// </summary>
+    public class DICHARGE
+    {
+        public List<stHdrOO4Ocol> DICHARGE_col { get; set; }
+        public List<stHdrOO4Oindex> DICHARGE_idx { get;set; }
+        public stHdrOO4Otbl DICHARGE_tab { get; set; }
+		public stHdrOO4Otbl GetTableDefn(){return DICHARGE_tab;}
+        public DICHARGE()
+        {
+            // Description here uses type 96 like the key columns, while most other tables store
+            // Description as type 1.
+            DICHARGE_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol() { siColId = 1, szName = "DICharge", siType = 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7 },
+				new stHdrOO4Ocol() { siColId = 2, szName = "Type", siType = 2, lPrec = 5, lBegPos = 9, lEndPos = 17, lMaxLen = 8 },
+				new stHdrOO4Ocol() { siColId = 3, szName = "Description", siType = 96, lPrec = 30, lBegPos = 19, lEndPos = 50, lMaxLen = 31 },
+				new stHdrOO4Ocol() { siColId = 4, szName = "AffectReceipts", siType = 2, lPrec = 5, lBegPos = 52, lEndPos = 60, lMaxLen = 8 }
+			};
+			// Primary key on the 7-byte DICharge column, giving lKeyLen 7 + 2 = 9.
+			DICHARGE_idx = new List<stHdrOO4Oindex>()
+			{
+				new stHdrOO4Oindex() { szTableName = "DICHARGE", siIdxId = 1, szName = "DICHARGE_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 9, siColIdxId = new short[] { 1 } }
+			};
+			// siPrimaryIdx 0 is the only index; lRecSize 62 is AffectReceipts' end position 60
+			// plus two.
+			DICHARGE_tab = new stHdrOO4Otbl() { szTableName = "DICHARGE", siNumCol = 4, lRecSize = 62, lBufSize = 74, pColumn = DICHARGE_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = DICHARGE_idx };
+		}
+    }
+}

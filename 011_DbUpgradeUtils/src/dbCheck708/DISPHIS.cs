@@ -1,0 +1,147 @@
+namespace DbUpgradeUtils.dbCheck708
+{
+    using DbUpgradeUtils.dbCheckShared;
+    using System.Collections.Generic;
+    
+    
+    /// <summary>
+    /// Expected layout of the DISPHIS table, which has 18 columns and five indexes.
+    /// </summary>
+    public class DISPHIS
+    {
+        public List<stHdrOO4Ocol> DISPHIS_col
+        {
+            get;
+            set;
+        }
+        public List<stHdrOO4Oindex> DISPHIS_idx
+        {
+            get;
+            set;
+        }
+        public stHdrOO4Otbl DISPHIS_tab
+        {
+            get;
+            set;
+        }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return DISPHIS_tab;
+        }
+        public DISPHIS()
+        {
+            this.DISPHIS_col = new List<stHdrOO4Ocol>
+                {
+                     new stHdrOO4Ocol
+                        {
+                            // Columns follow one another with a two-byte step. Type 12 date
+                            // columns take 8 bytes with an lPrec of 1, and type 2 columns take 8
+                            // bytes whatever their lPrec is.
+                            siColId=1, szName="DispHis", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8
+                        },
+new stHdrOO4Ocol
+                        {
+                            siColId=2, szName="Provider", siType=96, lPrec=10, lBegPos=10, lEndPos=21, lMaxLen=11
+                        },
+new stHdrOO4Ocol
+                        {
+                            siColId=3, szName="DispCode", siType=96, lPrec=6, lBegPos=23, lEndPos=30, lMaxLen=7
+                        },
+new stHdrOO4Ocol
+                        {
+                            siColId=4, szName="Type", siType=2, lPrec=5, lBegPos=32, lEndPos=40, lMaxLen=8
+                        },
+new stHdrOO4Ocol
+                        {
+                            siColId=5, szName="Kit", siType=96, lPrec=30, lBegPos=42, lEndPos=73, lMaxLen=31
+                        },
+new stHdrOO4Ocol
+                        {
+                            siColId=6, szName="Sundry", siType=96, lPrec=6, lBegPos=75, lEndPos=82, lMaxLen=7
+                        },
+new stHdrOO4Ocol
+                        {
+                            siColId=7, szName="IsIn", siType=2, lPrec=5, lBegPos=84, lEndPos=92, lMaxLen=8
+                        },
+new stHdrOO4Ocol
+                        {
+                            siColId=8, szName="DateOut", siType=12, lPrec=1, lBegPos=94, lEndPos=102, lMaxLen=8
+                        },
+new stHdrOO4Ocol
+                        {
+                            siColId=9, szName="TimeOut", siType=2, lPrec=10, lBegPos=104, lEndPos=112, lMaxLen=8
+                        },
+new stHdrOO4Ocol
+                        {
+                            siColId=10, szName="DateIn", siType=12, lPrec=1, lBegPos=114, lEndPos=122, lMaxLen=8
+                        },
+new stHdrOO4Ocol
+                        {
+                            siColId=11, szName="TimeIn", siType=2, lPrec=10, lBegPos=124, lEndPos=132, lMaxLen=8
+                        },
+new stHdrOO4Ocol
+                        {
+                            siColId=12, szName="ChargeStatus", siType=2, lPrec=5, lBegPos=134, lEndPos=142, lMaxLen=8
+                        },
+new stHdrOO4Ocol
+                        {
+                            siColId=13, szName="Appointment", siType=2, lPrec=10, lBegPos=144, lEndPos=152, lMaxLen=8
+                        },
+new stHdrOO4Ocol
+                        {
+                            siColId=14, szName="AuditOut", siType=2, lPrec=10, lBegPos=154, lEndPos=162, lMaxLen=8
+                        },
+new stHdrOO4Ocol
+                        {
+                            siColId=15, szName="AuditIn", siType=2, lPrec=10, lBegPos=164, lEndPos=172, lMaxLen=8
+                        },
+new stHdrOO4Ocol
+                        {
+                            siColId=16, szName="DispCodeIn", siType=96, lPrec=6, lBegPos=174, lEndPos=181, lMaxLen=7
+                        },
+new stHdrOO4Ocol
+                        {
+                            siColId=17, szName="OuterBarCode", siType=96, lPrec=30, lBegPos=183, lEndPos=214, lMaxLen=31
+                        },
+new stHdrOO4Ocol
+                        {
+                            siColId=18, szName="Override", siType=2, lPrec=5, lBegPos=216, lEndPos=224, lMaxLen=8
+                        }
+                 };
+            this.DISPHIS_idx = new List<stHdrOO4Oindex>
+                {
+                     new stHdrOO4Oindex
+                        {
+                            // The indexes are listed in order of siIdxId, which sorts the names
+                            // alphabetically, so PRIMARY lands in fourth place. Single-column key
+                            // lengths follow length + 2: Appointment gives 8 + 2 = 10, and Kit or
+                            // OuterBarCode give 31 + 2 = 33.
+                            szTableName="DISPHIS", siIdxId=1, szName="DISPHIS_APPOINTMENT", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId= new short[]{13}
+                        },
+new stHdrOO4Oindex
+                        {
+                            szTableName="DISPHIS", siIdxId=2, szName="DISPHIS_KIT", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=33, siColIdxId= new short[]{5}
+                        },
+new stHdrOO4Oindex
+                        {
+                            szTableName="DISPHIS", siIdxId=3, szName="DISPHIS_OUTERBARCODE", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=33, siColIdxId= new short[]{17}
+                        },
+new stHdrOO4Oindex
+                        {
+                            szTableName="DISPHIS", siIdxId=4, szName="DISPHIS_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId= new short[]{1}
+                        },
+new stHdrOO4Oindex
+                        {
+                            szTableName="DISPHIS", siIdxId=5, szName="DISPHIS_PROVIDER", siPrimary=0, siUnique=0, siFldsInKey=2, lKeyLen=22, siColIdxId= new short[]{2, 6}
+                        }
+                 };
+            // siPrimaryIdx 3 is the zero-based position of DISPHIS_PRIMARY, and it must move if
+            // the index list is reordered. lRecSize 226 is Override's lEndPos of 224 plus 2.
+            // lBufSize 306 is larger than lRecSize.
+            this.DISPHIS_tab = new stHdrOO4Otbl
+                {
+                    szTableName="DISPHIS", siNumCol=18, lRecSize=226, lBufSize=306, pColumn=this.DISPHIS_col, siNumIdx=5, siPrimaryIdx=3, pIndex=this.DISPHIS_idx
+                };
+        }
+    }
+}

@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+
+
+using System.Windows.Forms;
+using DbUpgradeUtils.dbCheckShared;
+using System.Data.Odbc;
+using System.Data.OleDb;
+
+namespace DbUpgradeUtils.dbCheck708
+{
+	/// <summary>
+	/// Expected layout of EMPLOYER, with 14 columns packed at two-byte gaps starting from offset 0.
+	/// </summary>
+	public class EMPLOYER
+	{
+
+
+		public List<stHdrOO4Ocol> EMPLOYER_col { get; set; }
+		//*********List of Columns *************
+
+
+		public List<stHdrOO4Oindex> EMPLOYER_idx { get; set; }
+		//*********List of Indexs *************
+
+		public stHdrOO4Otbl EMPLOYER_tab { get; set; }
+
+
+		public stHdrOO4Otbl GetTableDefn()
+		{
+			return EMPLOYER_tab;
+		}
+
+		public EMPLOYER()
+		{
+
+			// Employer is numeric and takes 8 bytes (0 to 8), so Name begins at 10. Each
+			// fixed-length text column (siType 96) has lMaxLen equal to lPrec + 1.
+			EMPLOYER_col =
+			new List<stHdrOO4Ocol> {
+		new stHdrOO4Ocol {siColId=1, szName="Employer", 		siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8},
+new stHdrOO4Ocol {siColId=2, szName="Name", 		siType=96, lPrec=50, lBegPos=10, lEndPos=61, lMaxLen=51},
+new stHdrOO4Ocol {siColId=3, szName="Address1", 		siType=96, lPrec=30, lBegPos=63, lEndPos=94, lMaxLen=31},
+new stHdrOO4Ocol {siColId=4, szName="Address2", 		siType=96, lPrec=30, lBegPos=96, lEndPos=127, lMaxLen=31},
+new stHdrOO4Ocol {siColId=5, szName="City", 		siType=96, lPrec=24, lBegPos=129, lEndPos=154, lMaxLen=25},
+new stHdrOO4Ocol {siColId=6, szName="Province", 		siType=96, lPrec=6, lBegPos=156, lEndPos=163, lMaxLen=7},
+new stHdrOO4Ocol {siColId=7, szName="Postal", 		siType=96, lPrec=15, lBegPos=165, lEndPos=181, lMaxLen=16},
+new stHdrOO4Ocol {siColId=8, szName="Area", 		siType=96, lPrec=4, lBegPos=183, lEndPos=188, lMaxLen=5},
+new stHdrOO4Ocol {siColId=9, szName="Telephone", 		siType=96, lPrec=8, lBegPos=190, lEndPos=199, lMaxLen=9},
+new stHdrOO4Ocol {siColId=10, szName="Ext", 		siType=1, lPrec=6, lBegPos=201, lEndPos=208, lMaxLen=7},
+new stHdrOO4Ocol {siColId=11, szName="Note", 		siType=1, lPrec=4000, lBegPos=210, lEndPos=4211, lMaxLen=4001},
+new stHdrOO4Ocol {siColId=12, szName="AddressOther", 		siType=96, lPrec=15, lBegPos=4213, lEndPos=4229, lMaxLen=16},
+new stHdrOO4Ocol {siColId=13, szName="Deleted", 		siType=2, lPrec=5, lBegPos=4231, lEndPos=4239, lMaxLen=8},
+new stHdrOO4Ocol {siColId=14, szName="Audit", 		siType=2, lPrec=10, lBegPos=4241, lEndPos=4249, lMaxLen=8}}; //14 columns
+
+
+			List<stHdrOO4Oindex> EMPLOYER_L = new List<stHdrOO4Oindex>();
+
+			// lKeyLen 53 is the Name column's lMaxLen of 51 plus 2. siColIdxId 2 refers to Name by
+			// its siColId.
+			EMPLOYER_L.Add(new stHdrOO4Oindex { szTableName = "EMPLOYER", siIdxId = 1, szName = "EMPLOYER_NAMEKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 53, siColIdxId = new short[] { 2 } });
+			// The primary index is the second list entry, which is why the table sets siPrimaryIdx
+			// to 1.
+			EMPLOYER_L.Add(new stHdrOO4Oindex { szTableName = "EMPLOYER", siIdxId = 2, szName = "EMPLOYER_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+
+			EMPLOYER_idx = EMPLOYER_L;
+
+		// lRecSize 4251 is Audit's lEndPos of 4249 plus 2, and siNumCol 14 must equal the column
+		// list's length.
+		EMPLOYER_tab = new stHdrOO4Otbl { szTableName="EMPLOYER", siNumCol=14, lRecSize=4251, lBufSize=4282, pColumn= EMPLOYER_col, siNumIdx= 2, siPrimaryIdx=1, pIndex=EMPLOYER_idx
+		};
+
+		}
+
+
+	}
+}

@@ -1,0 +1,49 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck708
+{
+    /// <summary>
+    /// Stored layout of the EVENTLOG table. Its only key is the Date column.
+    /// </summary>
+    public class EVENTLOG
+    {
+        public List<stHdrOO4Ocol> EVENTLOG_col { get; set; }
+        public List<stHdrOO4Oindex> EVENTLOG_idx { get; set; }
+        public stHdrOO4Otbl EVENTLOG_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return EVENTLOG_tab;
+        }
+        public EVENTLOG()
+        {
+            // InfoText reserves 4000 + 1 = 4001 bytes, starting at 53 and ending at 4054. This
+            // makes the record almost entirely that one column.
+            EVENTLOG_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol{siColId = 1, szName = "Date", siType = 12, lPrec = 1, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+                new stHdrOO4Ocol{siColId = 2, szName = "User", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+                new stHdrOO4Ocol{siColId = 3, szName = "StationId", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8},
+                new stHdrOO4Ocol{siColId = 4, szName = "EventType", siType = 1, lPrec = 20, lBegPos = 30, lEndPos = 51, lMaxLen = 21},
+                new stHdrOO4Ocol{siColId = 5, szName = "InfoText", siType = 1, lPrec = 4000, lBegPos = 53, lEndPos = 4054, lMaxLen = 4001},
+            };
+            var temp = new List<stHdrOO4Oindex>();
+            // The key is the 8-byte Date column plus 2, which gives 10. This keeps one log row per
+            // stored Date value.
+            temp.Add(new stHdrOO4Oindex { szTableName = "EVENTLOG", siIdxId = 1, szName = "EVENTLOG_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+            EVENTLOG_idx = temp;
+            // lRecSize = 4054 + 2 = 4056.
+            EVENTLOG_tab = new stHdrOO4Otbl
+            {
+                szTableName = "EVENTLOG",
+                siNumCol = 5,
+                lRecSize = 4056,
+                lBufSize = 4070,
+                pColumn = EVENTLOG_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = EVENTLOG_idx
+            };
+        }
+    }
+}

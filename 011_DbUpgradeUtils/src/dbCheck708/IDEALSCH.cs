@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck708
+    { public class IDEALSCH
+        { public List<DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol> IDEALSCH_col { get; set; }
+          public List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> IDEALSCH_idx { get; set; }
+          public DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl IDEALSCH_tab { get; set; }
+          public DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl GetTableDefn()
+            { return IDEALSCH_tab; }
+
+          /// <summary>
+          /// Expected IDEALSCH layout with 16 columns. Each lBegPos is the previous lEndPos+2. The
+          /// type 96 columns use 7 bytes (lPrec 6 + 1), and the type 2 columns use 8 bytes.
+          /// </summary>
+          public IDEALSCH()
+            { IDEALSCH_col = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol>()
+                { new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol(){ siColId=1, szName="Id", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8},
+                  new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol(){ siColId=2, szName="WschitemId", siType=2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8},
+                  new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol(){ siColId=3, szName="StartTime", siType=2, lPrec=10, lBegPos=20, lEndPos=28, lMaxLen=8},
+                  new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol(){ siColId=4, szName="EndTime", siType=2, lPrec=10, lBegPos=30, lEndPos=38, lMaxLen=8},
+                  new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol(){ siColId=5, szName="Preferred", siType=96, lPrec=6, lBegPos=40, lEndPos=47, lMaxLen=7},
+                  new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol(){ siColId=6, szName="Restricted1", siType=96, lPrec=6, lBegPos=49, lEndPos=56, lMaxLen=7},
+                  new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol(){ siColId=7, szName="Restricted2", siType=96, lPrec=6, lBegPos=58, lEndPos=65, lMaxLen=7},
+                  new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol(){ siColId=8, szName="Restricted3", siType=96, lPrec=6, lBegPos=67, lEndPos=74, lMaxLen=7},
+                  new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol(){ siColId=9, szName="Restricted4", siType=96, lPrec=6, lBegPos=76, lEndPos=83, lMaxLen=7},
+                  new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol(){ siColId=10, szName="Deleted", siType=2, lPrec=5, lBegPos=85, lEndPos=93, lMaxLen=8},
+                  new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol(){ siColId=11, szName="AuditId", siType=2, lPrec=10, lBegPos=95, lEndPos=103, lMaxLen=8},
+                  new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol(){ siColId=12, szName="Enforced", siType=2, lPrec=5, lBegPos=105, lEndPos=113, lMaxLen=8},
+                  new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol(){ siColId=13, szName="MaxWaitDays", siType=2, lPrec=5, lBegPos=115, lEndPos=123, lMaxLen=8},
+                  new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol(){ siColId=14, szName="HoldTime", siType=2, lPrec=10, lBegPos=125, lEndPos=133, lMaxLen=8},
+                  new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol(){ siColId=15, szName="ReleaseDays", siType=2, lPrec=5, lBegPos=135, lEndPos=143, lMaxLen=8},
+                  new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol(){ siColId=16, szName="ReleaseTime", siType=2, lPrec=10, lBegPos=145, lEndPos=153, lMaxLen=8}
+                };
+              // The first entry is the unique primary key on Id (siColId 1). The second is a
+              // non-unique lookup on WschitemId (siColId 2). Each key is 8+2 = 10 bytes.
+              List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> listLocal_2 = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
+              { listLocal_2.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex(){ szTableName="IDEALSCH", siIdxId=1, szName="IDEALSCH_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId=new short[1] { 1 } }); }
+              { listLocal_2.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex(){ szTableName="IDEALSCH", siIdxId=2, szName="IDEALSCH_WSCHITEMID", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId=new short[1] { 2 } }); }
+              IDEALSCH_idx = listLocal_2;
+              // lRecSize = 153+2 = 155. siPrimaryIdx 0 depends on IDEALSCH_PRIMARY being added
+              // first, and siNumCol 16 must track the column list.
+              IDEALSCH_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl(){ szTableName="IDEALSCH", siNumCol=16, lRecSize=155, lBufSize=226, pColumn=IDEALSCH_col, siNumIdx=2, siPrimaryIdx=0, pIndex=IDEALSCH_idx }; } } }

@@ -1,0 +1,110 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck708
+{
+    /// <summary>
+    /// Expected layout of the INDACC table. It has four 8-byte numeric columns, each 10 bytes
+    /// apart.
+    /// </summary>
+    public class INDACC
+    {
+        #region Properties
+
+        public List<stHdrOO4Ocol> INDACC_col { get; set; }
+
+        public List<stHdrOO4Oindex> INDACC_idx { get; set; }
+
+        public stHdrOO4Otbl INDACC_tab { get; set; }
+
+        #endregion
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return INDACC_tab;
+        }
+
+
+        public INDACC()
+        {
+            // The positions run 0, 10, 20, 30. Each column is 8 bytes followed by a 2-byte gap.
+            INDACC_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol {
+                    siColId = 1,
+                    szName = @"Indicat",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8,
+                },
+
+                new stHdrOO4Ocol {
+                    siColId = 2,
+                    szName = @"SLevel",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 10,
+                    lEndPos = 18,
+                    lMaxLen = 8,
+                },
+
+                new stHdrOO4Ocol {
+                    siColId = 3,
+                    szName = @"Show",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 20,
+                    lEndPos = 28,
+                    lMaxLen = 8,
+                },
+
+                new stHdrOO4Ocol {
+                    siColId = 4,
+                    szName = @"Order",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 30,
+                    lEndPos = 38,
+                    lMaxLen = 8,
+                },
+
+            };
+
+            INDACC_idx = new List<stHdrOO4Oindex>();
+
+
+
+            {
+                // A composite primary key on columns 1 and 2. lKeyLen is 2 × (8 + 2) = 20, and
+                // siFldsInKey must match the length of siColIdxId.
+                INDACC_idx.Add(new stHdrOO4Oindex
+                {
+                    szTableName = @"INDACC",
+                    siIdxId = 1,
+                    szName = "INDACC_PRIMARY",
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 2,
+                    lKeyLen = 20,
+                    siColIdxId = new short[] { 1, 2,  }
+                });
+            }
+
+
+            // lRecSize is the last lEndPos plus 2: 38 + 2 = 40.
+            INDACC_tab = new stHdrOO4Otbl
+            {
+                szTableName = @"INDACC",
+                siNumCol = 4,
+                lRecSize = 40,
+                lBufSize = 58,
+                pColumn = INDACC_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = INDACC_idx
+            };
+        }
+    }
+}

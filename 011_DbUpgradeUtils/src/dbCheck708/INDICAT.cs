@@ -1,0 +1,221 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck708
+{
+    /// <summary>
+    /// Expected layout of the INDICAT table. Its columns overlap with INDICATH, but the order and
+    /// offsets differ, so each table has to be changed on its own.
+    /// </summary>
+    public class INDICAT
+    {
+        #region Properties
+
+        public List<stHdrOO4Ocol> INDICAT_col { get; set; }
+
+        public List<stHdrOO4Oindex> INDICAT_idx { get; set; }
+
+        public stHdrOO4Otbl INDICAT_tab { get; set; }
+
+        #endregion
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return INDICAT_tab;
+        }
+
+
+        public INDICAT()
+        {
+            // Text columns with lPrec 50 take 51 bytes. Description spans 10 to 61, and the next
+            // column begins at 63.
+            INDICAT_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol {
+                    siColId = 1,
+                    szName = @"Indicat",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8,
+                },
+
+                new stHdrOO4Ocol {
+                    siColId = 2,
+                    szName = @"Description",
+                    siType = 1,
+                    lPrec = 50,
+                    lBegPos = 10,
+                    lEndPos = 61,
+                    lMaxLen = 51,
+                },
+
+                new stHdrOO4Ocol {
+                    siColId = 3,
+                    szName = @"IndicatorType",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 63,
+                    lEndPos = 71,
+                    lMaxLen = 8,
+                },
+
+                new stHdrOO4Ocol {
+                    siColId = 4,
+                    szName = @"FunctionName",
+                    siType = 1,
+                    lPrec = 50,
+                    lBegPos = 73,
+                    lEndPos = 124,
+                    lMaxLen = 51,
+                },
+
+                new stHdrOO4Ocol {
+                    siColId = 5,
+                    szName = @"RefreshTime",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 126,
+                    lEndPos = 134,
+                    lMaxLen = 8,
+                },
+
+                new stHdrOO4Ocol {
+                    siColId = 6,
+                    szName = @"PatientBased",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 136,
+                    lEndPos = 144,
+                    lMaxLen = 8,
+
+                },
+
+                new stHdrOO4Ocol {
+                    siColId = 7,
+                    szName = @"TextColor",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 146,
+                    lEndPos = 154,
+                    lMaxLen = 8,
+
+                },
+
+                new stHdrOO4Ocol {
+                    siColId = 8,
+                    szName = @"BackgroundColor",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 156,
+                    lEndPos = 164,
+                    lMaxLen = 8,
+
+                },
+
+                new stHdrOO4Ocol {
+                    siColId = 9,
+                    szName = @"Inactive",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 166,
+                    lEndPos = 174,
+                    lMaxLen = 8,
+
+                },
+
+                new stHdrOO4Ocol {
+                    siColId = 10,
+                    szName = @"IsIntervention",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 176,
+                    lEndPos = 184,
+                    lMaxLen = 8,
+
+                },
+
+                new stHdrOO4Ocol {
+                    siColId = 11,
+                    szName = @"DetailFunction",
+                    siType = 1,
+                    lPrec = 50,
+                    lBegPos = 186,
+                    lEndPos = 237,
+                    lMaxLen = 51,
+
+                },
+
+                new stHdrOO4Ocol {
+                    siColId = 12,
+                    szName = @"EventInputData",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 239,
+                    lEndPos = 247,
+                    lMaxLen = 8,
+
+                },
+
+                new stHdrOO4Ocol {
+                    siColId = 13,
+                    szName = @"RefreshType",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 249,
+                    lEndPos = 257,
+                    lMaxLen = 8,
+
+                },
+
+                new stHdrOO4Ocol {
+                    siColId = 14,
+                    szName = @"NeedAdditionalParams",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 259,
+                    lEndPos = 267,
+                    lMaxLen = 8,
+
+                },
+
+            };
+
+            // A single index, so siPrimaryIdx is 0.
+            INDICAT_idx = new List<stHdrOO4Oindex>();
+
+
+
+            {
+                // The primary key is column 1 (Indicat), and lKeyLen is 8 + 2 = 10.
+                INDICAT_idx.Add(new stHdrOO4Oindex
+                {
+                    szTableName = @"INDICAT",
+                    siIdxId = 1,
+                    szName = @"INDICAT_PRIMARY",
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new short[] { 1, }
+                });
+            }
+
+
+            // siNumCol 14 must match the list above. lRecSize is the last lEndPos plus 2: 267 + 2
+            // = 269.
+            INDICAT_tab = new stHdrOO4Otbl
+            {
+                szTableName = @"INDICAT",
+                siNumCol = 14,
+                lRecSize = 269,
+                lBufSize = 338,
+                pColumn = INDICAT_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = INDICAT_idx
+            };
+        }
+    }
+}

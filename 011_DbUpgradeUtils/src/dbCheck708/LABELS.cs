@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck708
+{
+    /// <summary>
+    /// Expected layout of the LABELS table, whose column names all carry the table prefix.
+    /// </summary>
+    public class LABELS
+    {
+        public List<stHdrOO4Ocol> LABELS_col { get; set; }
+        public List<stHdrOO4Oindex> LABELS_idx { get; set; }
+        public stHdrOO4Otbl LABELS_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return LABELS_tab;
+        }
+
+        public LABELS()
+        {
+            // LABELS_DATA (type 113) does not follow the lPrec plus one rule. It reserves 484
+            // bytes from 83 to 567, and the next column starts at 569.
+            LABELS_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "LABELS_AutoDec", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "LABELS_Type", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 3, szName = "LABELS_Description", siType = 96, lPrec = 50, lBegPos = 20, lEndPos = 71, lMaxLen = 51 },
+                new stHdrOO4Ocol { siColId = 4, szName = "LABELS_Flags", siType = 2, lPrec = 10, lBegPos = 73, lEndPos = 81, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 5, szName = "LABELS_DATA", siType = 113, lPrec = 1, lBegPos = 83, lEndPos = 567, lMaxLen = 484 },
+                new stHdrOO4Ocol { siColId = 6, szName = "LABELS_LabelSelect", siType = 2, lPrec = 5, lBegPos = 569, lEndPos = 577, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 7, szName = "LABELS_LblSetupId", siType = 2, lPrec = 10, lBegPos = 579, lEndPos = 587, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 8, szName = "LABELS_DefaultCopies", siType = 2, lPrec = 5, lBegPos = 589, lEndPos = 597, lMaxLen = 8 }
+            };
+            // The third index lists no key columns, so siFldsInKey and lKeyLen are both zero. Its
+            // name must match the live database exactly for the comparison to pass.
+            LABELS_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex { szTableName = "LABELS", siIdxId = 1, szName = "LABELS_PrimaryIndex", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } },
+                new stHdrOO4Oindex { szTableName = "LABELS", siIdxId = 2, szName = "LABELS_Type", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2 } },
+                new stHdrOO4Oindex { szTableName = "LABELS", siIdxId = 3, szName = "SYS_IL0000035249C00005$$", siPrimary = 0, siUnique = 1, siFldsInKey = 0, lKeyLen = 0, siColIdxId = new short[] { } }
+            };
+            // lRecSize is 597 + 2 = 599. siNumIdx counts all three entries, including the index
+            // with no keys.
+            LABELS_tab = new stHdrOO4Otbl
+            {
+                szTableName = "LABELS",
+                siNumCol = 8,
+                lRecSize = 599,
+                lBufSize = 634,
+                pColumn = LABELS_col,
+                siNumIdx = 3,
+                siPrimaryIdx = 0,
+                pIndex = LABELS_idx
+            };
+        }
+    }
+}

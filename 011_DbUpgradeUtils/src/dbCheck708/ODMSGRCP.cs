@@ -1,0 +1,67 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck708 {
+  /// <summary>
+  /// Expected layout of the ODMSGRCP table for the upgrade check.
+  /// </summary>
+  public class ODMSGRCP {
+    public List<stHdrOO4Ocol> ODMSGRCP_col { get; set; }
+    public List<stHdrOO4Oindex> ODMSGRCP_idx { get; set; }
+    public stHdrOO4Otbl ODMSGRCP_tab { get; set; }
+
+    public stHdrOO4Otbl GetTableDefn() {
+      return ODMSGRCP_tab;
+    }
+
+    public ODMSGRCP() {
+      // The first column is type 2, so it takes 8 bytes (0 to 8), and the next column starts at
+      // 10.
+      ODMSGRCP_col = new List<stHdrOO4Ocol>() {
+        new stHdrOO4Ocol()  { siColId = 1,
+          szName = "OdMsgRcp",
+          siType = 2,
+          lPrec = 10,
+          lBegPos = 0,
+          lEndPos = 8,
+          lMaxLen = 8 },
+        new stHdrOO4Ocol()  { siColId = 2,
+          szName = "OdueMsg",
+          siType = 96,
+          lPrec = 6,
+          lBegPos = 10,
+          lEndPos = 17,
+          lMaxLen = 7 },
+        new stHdrOO4Ocol()  { siColId = 3,
+          szName = "User",
+          siType = 2,
+          lPrec = 10,
+          lBegPos = 19,
+          lEndPos = 27,
+          lMaxLen = 8 },
+        new stHdrOO4Ocol()  { siColId = 4,
+          szName = "UGroup",
+          siType = 96,
+          lPrec = 6,
+          lBegPos = 29,
+          lEndPos = 36,
+          lMaxLen = 7 }
+      };
+
+      List<stHdrOO4Oindex> idxs = new List<stHdrOO4Oindex>();
+      // Key on OdMsgRcp only; lKeyLen 10 is its end position 8 plus two.
+      idxs.Add(new stHdrOO4Oindex() { szTableName = "ODMSGRCP",
+                                     siIdxId = 1,
+                                     szName = "ODMSGRCP_PRIMARY",
+                                     siPrimary = 1,
+                                     siUnique = 1,
+                                     siFldsInKey = 1,
+                                     lKeyLen = 10,
+                                     siColIdxId = new short[] {  1 }
+      });
+      ODMSGRCP_idx = idxs;
+      // lRecSize 38 is UGroup's end position 36 plus two; siNumCol 4 must match the list.
+      ODMSGRCP_tab = new stHdrOO4Otbl() { szTableName = "ODMSGRCP", siNumCol = 4, lRecSize = 38, lBufSize = 46, pColumn = ODMSGRCP_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = ODMSGRCP_idx };
+    }
+  }
+}

@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck708
+{
+    public class PRDUNIT
+    {
+        public List<stHdrOO4Ocol> PRDUNIT_col { get; set; }
+        public List<stHdrOO4Oindex> PRDUNIT_idx { get; set; }
+        public stHdrOO4Otbl PRDUNIT_tab { get; set; }
+
+        /// <summary>
+        /// Returns the same instance the constructor built, so any change a caller makes to it is
+        /// seen by later callers on this object.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PRDUNIT_tab;
+        }
+
+        /// <summary>
+        /// Each column starts two bytes past the previous column's lEndPos, and lRecSize is the
+        /// last lEndPos plus 2 (41 + 2 = 43).
+        /// </summary>
+        public PRDUNIT()
+        {
+            PRDUNIT_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol{ siColId=1, szName="PrdUnit", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8},
+                new stHdrOO4Ocol{ siColId=2, szName="Description", siType=1, lPrec=10, lBegPos=10, lEndPos=21, lMaxLen=11},
+                new stHdrOO4Ocol{ siColId=3, szName="IsDividable", siType=2, lPrec=5, lBegPos=23, lEndPos=31, lMaxLen=8},
+                new stHdrOO4Ocol{ siColId=4, szName="Inactive", siType=2, lPrec=5, lBegPos=33, lEndPos=41, lMaxLen=8}
+            };
+
+            PRDUNIT_idx = new List<stHdrOO4Oindex>();
+            // lKeyLen is the key column's lMaxLen plus 2 (8 + 2 = 10). siColIdxId holds the
+            // 1-based siColId values, not list positions.
+            PRDUNIT_idx.Add(new stHdrOO4Oindex{ szTableName="PRDUNIT", siIdxId=1, szName="PRDUNIT_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId=new short[]{1}});
+
+            PRDUNIT_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PRDUNIT",
+                siNumCol = 4,
+                lRecSize = 43,
+                lBufSize = 58,
+                pColumn = PRDUNIT_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = PRDUNIT_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,80 @@
+namespace DbUpgradeUtils.dbCheck708
+{
+    using DbUpgradeUtils.dbCheckShared;
+    using System.Collections.Generic;
+    /// <summary>
+    /// Expected layout of the PTPHYSH table. Every value must match the existing database exactly,
+    /// or the upgrade check will see a difference.
+    /// </summary>
+    public class PTPHYSH
+    {
+        public List<stHdrOO4Ocol> PTPHYSH_col { get; set; }
+        public List<stHdrOO4Oindex> PTPHYSH_idx { get; set; }
+        public stHdrOO4Otbl PTPHYSH_tab { get; set; }
+        /// <summary>
+        /// Gives back the table definition built in the constructor; it is null only if PTPHYSH_tab
+        /// has been set to null since.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn() { 
+            return PTPHYSH_tab;
+        }
+        public PTPHYSH()
+        {
+            
+             // Each column starts two bytes after the previous one ends (BegPos = previous EndPos
+             // + 2). For example, Patient ends at 28, so Physician starts at 30. Changing one
+             // width shifts every later position.
+             PTPHYSH_col = new List<stHdrOO4Ocol>
+        {
+            new stHdrOO4Ocol {siColId = 1, szName = "PtPhysH", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 2, szName = "PtPhys", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 3, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 4, szName = "Physician", siType = 2, lPrec = 10, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 5, szName = "IsPrimary", siType = 2, lPrec = 5, lBegPos = 40, lEndPos = 48, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 6, szName = "Comment", siType = 1, lPrec = 4000, lBegPos = 50, lEndPos = 4051, lMaxLen = 4001 },
+            new stHdrOO4Ocol {siColId = 7, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 4053, lEndPos = 4061, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 8, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 4063, lEndPos = 4071, lMaxLen = 8 }
+        };
+            // siColIdxId lists 1-based siColId values, not list positions. Key lengths count 10
+            // per numeric key column, so two columns give 20.
+            PTPHYSH_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex
+                {
+                    szTableName = "PTPHYSH",
+                    siIdxId = 1,
+                    szName = "PTPHYSH_PRIMARY",
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new short[] { 1 }
+                },
+                new stHdrOO4Oindex
+                {
+                    szTableName = "PTPHYSH",
+                    siIdxId = 2,
+                    szName = "PTPHYSH_PTPHYSPATIENT",
+                    siPrimary = 0,
+                    siUnique = 0,
+                    siFldsInKey = 2,
+                    lKeyLen = 20,
+                    siColIdxId = new short[] { 2, 3 }
+                }
+            };
+            // siPrimaryIdx is the zero-based position of PTPHYSH_PRIMARY in PTPHYSH_idx, so it is
+            // 0 because that index comes first. lRecSize 4073 is the last EndPos 4071 plus 2.
+            PTPHYSH_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PTPHYSH",
+                siNumCol = 8,
+                lRecSize = 4073,
+                lBufSize = 4106,
+                pColumn = PTPHYSH_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 0,
+                pIndex = PTPHYSH_idx
+            };
+        }
+    }
+}

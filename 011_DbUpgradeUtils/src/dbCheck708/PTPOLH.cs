@@ -1,0 +1,100 @@
+namespace DbUpgradeUtils.dbCheck708
+{
+    using DbUpgradeUtils.dbCheckShared;
+    using System.Collections.Generic;
+    /// <summary>
+    /// Expected layout of the PTPOLH policy history table. It has the PTPOL columns plus the
+    /// leading PtPolH and HistoryType columns, so every later column is offset by 20 bytes.
+    /// </summary>
+    public class PTPOLH
+    {
+        public List<stHdrOO4Ocol> PTPOLH_col { get; set; }
+        public List<stHdrOO4Oindex> PTPOLH_idx { get; set; }
+        public stHdrOO4Otbl PTPOLH_tab { get; set; }
+        /// <summary>
+        /// Gives back the definition built in the constructor.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn() { 
+            return PTPOLH_tab;
+        }
+        public PTPOLH()
+        {
+            
+            // Each column begins at the previous EndPos + 2. Policy spans 60 to 81 with lMaxLen
+            // 21, and the following columns are 8 bytes wide. Compared with PTPOL, each shared
+            // column sits 20 bytes later, for example Policy at 60 instead of 40.
+            PTPOLH_col = new List<stHdrOO4Ocol>
+        {
+            new stHdrOO4Ocol {siColId = 1, szName = "PtPolH", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 2, szName = "HistoryType", siType = 2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 3, szName = "PolicyId", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 4, szName = "PolIns", siType = 2, lPrec = 10, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 5, szName = "Family", siType = 2, lPrec = 10, lBegPos = 40, lEndPos = 48, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 6, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 50, lEndPos = 58, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 7, szName = "Policy", siType = 1, lPrec = 20, lBegPos = 60, lEndPos = 81, lMaxLen = 21 },
+            new stHdrOO4Ocol {siColId = 8, szName = "LimitBalance", siType = 2, lPrec = 0, lBegPos = 83, lEndPos = 91, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 9, szName = "DeductBalance", siType = 2, lPrec = 0, lBegPos = 93, lEndPos = 101, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 10, szName = "ResetDate", siType = 12, lPrec = 1, lBegPos = 103, lEndPos = 111, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 11, szName = "StartDate", siType = 12, lPrec = 1, lBegPos = 113, lEndPos = 121, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 12, szName = "YEResetDate", siType = 12, lPrec = 1, lBegPos = 123, lEndPos = 131, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 13, szName = "MEResetDate", siType = 12, lPrec = 1, lBegPos = 133, lEndPos = 141, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 14, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 143, lEndPos = 151, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 15, szName = "Date", siType = 12, lPrec = 1, lBegPos = 153, lEndPos = 161, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 16, szName = "Time", siType = 2, lPrec = 10, lBegPos = 163, lEndPos = 171, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 17, szName = "User", siType = 2, lPrec = 10, lBegPos = 173, lEndPos = 181, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 18, szName = "StationId", siType = 2, lPrec = 10, lBegPos = 183, lEndPos = 191, lMaxLen = 8 },
+            new stHdrOO4Ocol {siColId = 19, szName = "SharedEntryId", siType = 2, lPrec = 10, lBegPos = 193, lEndPos = 201, lMaxLen = 8 }
+            };
+            // Keys refer to siColId values: 3 is PolicyId, 4 is PolIns and 1 is PtPolH. The
+            // primary index is listed last, which determines siPrimaryIdx below.
+            PTPOLH_idx = new List<stHdrOO4Oindex>
+        {
+            new stHdrOO4Oindex {
+                // The key is on PolicyId, which is column 3 here and column 1 in PTPOL.
+                szTableName = "PTPOLH",
+                siIdxId = 1,
+                szName = "PTPOLH_POLICYID",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[]{3}
+            },
+            new stHdrOO4Oindex {
+                szTableName = "PTPOLH",
+                siIdxId = 2,
+                szName = "PTPOLH_POLINS",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[]{4}
+            },
+            new stHdrOO4Oindex {
+                szTableName = "PTPOLH",
+                siIdxId = 3,
+                szName = "PTPOLH_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[]{1}
+            }
+        };
+            // siPrimaryIdx 2 is the zero-based position of PTPOLH_PRIMARY, the third of three
+            // indexes. lRecSize 203 is the last EndPos 201 plus 2. The column and index counts
+            // must match the list sizes, 19 and 3.
+            PTPOLH_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PTPOLH",
+                siNumCol = 19,
+                lRecSize = 203,
+                lBufSize = 306,
+                pColumn = PTPOLH_col,
+                siNumIdx = 3,
+                siPrimaryIdx = 2,
+                pIndex = PTPOLH_idx
+            };
+        }
+    }
+}

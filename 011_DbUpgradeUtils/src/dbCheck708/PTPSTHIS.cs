@@ -1,0 +1,97 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck708
+{
+    /// <summary>
+    /// Layout of the PTPSTHIS table for this database version. PS1 through PS6 each take a Score
+    /// and an Abnormal column, in ten-byte steps.
+    /// </summary>
+    public class PTPSTHIS
+    {
+        #region C# Class Properties
+
+        /// <summary>
+        /// The count must stay equal to siNumCol (18).
+        /// </summary>
+        public List<stHdrOO4Ocol>   PTPSTHIS_col { get; set; }
+        public List<stHdrOO4Oindex> PTPSTHIS_idx { get; set; }
+        /// <summary>
+        /// lRecSize 178 is Audit's lEndPos (176) plus 2.
+        /// </summary>
+        public stHdrOO4Otbl         PTPSTHIS_tab { get; set; }
+
+        #endregion
+
+        #region C# Class Methods
+
+        /// <summary>
+        /// Returns the shared definition built in the constructor, not a copy.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTPSTHIS_tab;
+        }
+
+        #endregion
+
+        #region Constructure
+
+        /// <summary>
+        /// Every column starts two bytes after the previous one ends, and lMaxLen equals lEndPos
+        /// minus lBegPos. For example, PerProg runs 30..37 with length 7, and PerType then starts
+        /// at 39. Inserting a column shifts every later position and lRecSize.
+        /// </summary>
+        public PTPSTHIS()
+        {
+            ////////////// Table Columns
+            PTPSTHIS_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol() { siColId = 1, szName = "Id", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 2, szName = "PtPerSt", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 3, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 4, szName = "PerProg", siType = 96, lPrec = 6, lBegPos = 30, lEndPos = 37, lMaxLen = 7 },
+                new stHdrOO4Ocol() { siColId = 5, szName = "PerType", siType = 96, lPrec = 6, lBegPos = 39, lEndPos = 46, lMaxLen = 7 },
+                new stHdrOO4Ocol() { siColId = 6, szName = "PS1Score", siType = 2, lPrec = 5, lBegPos = 48, lEndPos = 56, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 7, szName = "PS1Abnormal", siType = 2, lPrec = 5, lBegPos = 58, lEndPos = 66, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 8, szName = "PS2Score", siType = 2, lPrec = 5, lBegPos = 68, lEndPos = 76, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 9, szName = "PS2Abnormal", siType = 2, lPrec = 5, lBegPos = 78, lEndPos = 86, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 10, szName = "PS3Score", siType = 2, lPrec = 5, lBegPos = 88, lEndPos = 96, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 11, szName = "PS3Abnormal", siType = 2, lPrec = 5, lBegPos = 98, lEndPos = 106, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 12, szName = "PS4Score", siType = 2, lPrec = 5, lBegPos = 108, lEndPos = 116, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 13, szName = "PS4Abnormal", siType = 2, lPrec = 5, lBegPos = 118, lEndPos = 126, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 14, szName = "PS5Score", siType = 2, lPrec = 5, lBegPos = 128, lEndPos = 136, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 15, szName = "PS5Abnormal", siType = 2, lPrec = 5, lBegPos = 138, lEndPos = 146, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 16, szName = "PS6Score", siType = 2, lPrec = 5, lBegPos = 148, lEndPos = 156, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 17, szName = "PS6Abnormal", siType = 2, lPrec = 5, lBegPos = 158, lEndPos = 166, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 18, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 168, lEndPos = 176, lMaxLen = 8 }
+            };
+
+            ////////////// Indexes
+            PTPSTHIS_idx = new List<stHdrOO4Oindex>();
+            // The Patient lookup key refers to siColId 3, not to list position 3.
+            PTPSTHIS_idx.Add(new stHdrOO4Oindex() { szTableName = "PTPSTHIS", siIdxId = 1, szName = "PTPSTHIS_PATIENT", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 3 } });
+            // The primary key sits at list position 1, which matches siPrimaryIdx = 1 below even
+            // though its siIdxId is 2. Keep the two in step if the order changes.
+            PTPSTHIS_idx.Add(new stHdrOO4Oindex() { szTableName = "PTPSTHIS", siIdxId = 2, szName = "PTPSTHIS_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+            // The single-column key on PtPerSt (siColId 2) uses the same ten-byte key length as
+            // the other one-column keys.
+            PTPSTHIS_idx.Add(new stHdrOO4Oindex() { szTableName = "PTPSTHIS", siIdxId = 3, szName = "PTPSTHIS_PTPERST", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2 } });
+
+            ////////////// Table Definition
+            PTPSTHIS_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "PTPSTHIS",
+                siNumCol = 18,
+                lRecSize = 178,
+                lBufSize = 274,
+                pColumn = PTPSTHIS_col,
+                siNumIdx = 3,
+                siPrimaryIdx = 1,
+                pIndex = PTPSTHIS_idx,
+            };
+
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,57 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck708
+{
+    public class PTSDOSE
+    {
+        /// <summary>
+        /// Column layout for this table. All six columns are 8 bytes wide, spaced 10 bytes apart.
+        /// </summary>
+        public List<stHdrOO4Ocol> PTSDOSE_col { get; set; }
+        public List<stHdrOO4Oindex> PTSDOSE_idx { get; set; }
+        public stHdrOO4Otbl PTSDOSE_tab { get; set; }
+        /// <summary>
+        /// Returns the definition built in the constructor.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTSDOSE_tab;
+        }
+
+        public PTSDOSE()
+        {
+            // lBegPos steps by 10 (0, 10, 20 and so on), and each lEndPos is lBegPos + 8.
+            PTSDOSE_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol() { siColId = 1, szName = "PtSDose", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 2, szName = "PtSDrug", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 3, szName = "EntryTime", siType = 12, lPrec = 1, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 4, szName = "Amount", siType = 2, lPrec = 10, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 5, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 40, lEndPos = 48, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 6, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 50, lEndPos = 58, lMaxLen = 8 }
+
+            };
+
+            // The only index is the primary key on siColId 1, PtSDose, with a key length of 10.
+            PTSDOSE_idx = new List<stHdrOO4Oindex>()
+            {
+                new stHdrOO4Oindex() { szTableName = "PTSDOSE", siIdxId = 1, szName = "PTSDOSE_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{ 1 } }
+
+            };
+            // lRecSize is 58 + 2 = 60. siPrimaryIdx 0 is the only entry in PTSDOSE_idx.
+            PTSDOSE_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "PTSDOSE",
+                siNumCol = 6,
+                lRecSize = 60,
+                lBufSize = 90,
+                pColumn = PTSDOSE_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = PTSDOSE_idx
+            };
+
+        }
+    }
+}

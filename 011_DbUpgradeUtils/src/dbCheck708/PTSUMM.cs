@@ -1,0 +1,174 @@
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck708
+{
+    /// <summary>
+    /// Expected layout of the PTSUMM table for this schema version: nine columns, two indexes, and
+    /// the record and buffer sizes. The upgrade check compares an existing database against this.
+    /// </summary>
+    public class PTSUMM
+    {
+        public List<dbCheckShared.stHdrOO4Ocol> PTSUMM_col { get; set; }
+
+        public List<dbCheckShared.stHdrOO4Oindex> PTSUMM_idx { get; set; }
+
+        public dbCheckShared.stHdrOO4Otbl PTSUMM_tab { get; set; }
+
+        /// <summary>
+        /// Returns the table definition built in the constructor. Its pColumn and pIndex point at
+        /// the same list objects as PTSUMM_col and PTSUMM_idx, so changing those lists shows up
+        /// here.
+        /// </summary>
+        public dbCheckShared.stHdrOO4Otbl GetTableDefn()
+        {
+            return this.PTSUMM_tab;
+        }
+
+        public PTSUMM()
+        {
+            // Each column starts two bytes after the previous column's lEndPos (Patient ends at 8,
+            // SummCode begins at 10). lEndPos minus lBegPos equals lMaxLen. If you resize a
+            // column, shift every later offset and lRecSize to match.
+            this.PTSUMM_col = new List<dbCheckShared.stHdrOO4Ocol>
+      {
+        new dbCheckShared.stHdrOO4Ocol
+        {
+          // siColId is one-based. Index siColIdxId arrays refer to columns by this id, not by list
+          // position.
+          siColId = (short) 1,
+          szName = "Patient",
+          siType = (short) 2,
+          lPrec = 10L,
+          lBegPos = 0L,
+          lEndPos = 8L,
+          lMaxLen = 8L
+        },
+        new dbCheckShared.stHdrOO4Ocol
+        {
+          siColId = (short) 2,
+          szName = "SummCode",
+          siType = (short) 96,
+          lPrec = 6L,
+          lBegPos = 10L,
+          lEndPos = 17L,
+          lMaxLen = 7L
+        },
+        new dbCheckShared.stHdrOO4Ocol
+        {
+          siColId = (short) 3,
+          szName = "Value1",
+          siType = (short) 1,
+          lPrec = 30L,
+          lBegPos = 19L,
+          lEndPos = 50L,
+          lMaxLen = 31L
+        },
+        new dbCheckShared.stHdrOO4Ocol
+        {
+          siColId = (short) 4,
+          szName = "Value2",
+          siType = (short) 1,
+          lPrec = 30L,
+          lBegPos = 52L,
+          lEndPos = 83L,
+          lMaxLen = 31L
+        },
+        new dbCheckShared.stHdrOO4Ocol
+        {
+          siColId = (short) 5,
+          szName = "Audit",
+          siType = (short) 2,
+          lPrec = 10L,
+          lBegPos = 85L,
+          lEndPos = 93L,
+          lMaxLen = 8L
+        },
+        new dbCheckShared.stHdrOO4Ocol
+        {
+          siColId = (short) 6,
+          szName = "Value1Override",
+          siType = (short) 1,
+          lPrec = 30L,
+          lBegPos = 95L,
+          lEndPos = 126L,
+          lMaxLen = 31L
+        },
+        new dbCheckShared.stHdrOO4Ocol
+        {
+          siColId = (short) 7,
+          szName = "Value2Override",
+          siType = (short) 1,
+          lPrec = 30L,
+          lBegPos = 128L,
+          lEndPos = 159L,
+          lMaxLen = 31L
+        },
+        new dbCheckShared.stHdrOO4Ocol
+        {
+          siColId = (short) 8,
+          szName = "OverrideNote",
+          siType = (short) 1,
+          lPrec = 4000L,
+          lBegPos = 161L,
+          lEndPos = 4162L,
+          lMaxLen = 4001L
+        },
+        new dbCheckShared.stHdrOO4Ocol
+        {
+          siColId = (short) 9,
+          szName = "OverrideAudit",
+          siType = (short) 2,
+          lPrec = 10L,
+          lBegPos = 4164L,
+          lEndPos = 4172L,
+          lMaxLen = 8L
+        }
+      };
+            List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList = new List<dbCheckShared.stHdrOO4Oindex>();
+            // This is the same list object as hdrOo4OindexList, so each Add fills the list later
+            // assigned to PTSUMM_idx.
+            List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList1 = hdrOo4OindexList;
+            dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex1 = new dbCheckShared.stHdrOO4Oindex();
+            stHdrOo4Oindex1.szTableName = "PTSUMM";
+            stHdrOo4Oindex1.siIdxId = (short) 1;
+            stHdrOo4Oindex1.szName = "PTSUMM_PATIENTKEY";
+            stHdrOo4Oindex1.siPrimary = (short) 0;
+            stHdrOo4Oindex1.siUnique = (short) 0;
+            stHdrOo4Oindex1.siFldsInKey = (short) 1;
+            stHdrOo4Oindex1.lKeyLen = 10L;
+            stHdrOo4Oindex1.siColIdxId = new short[1]{ (short) 1 };
+            hdrOo4OindexList1.Add(stHdrOo4Oindex1);
+            List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList2 = hdrOo4OindexList;
+            dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex2 = new dbCheckShared.stHdrOO4Oindex();
+            stHdrOo4Oindex2.szTableName = "PTSUMM";
+            stHdrOo4Oindex2.siIdxId = (short) 2;
+            // The primary index is second in the list. siPrimaryIdx below is its zero-based list
+            // position (1), not its siIdxId (2), so keep the two in step if you reorder.
+            stHdrOo4Oindex2.szName = "PTSUMM_PRIMARY";
+            stHdrOo4Oindex2.siPrimary = (short) 1;
+            stHdrOo4Oindex2.siUnique = (short) 1;
+            stHdrOo4Oindex2.siFldsInKey = (short) 2;
+            stHdrOo4Oindex2.lKeyLen = 19L;
+            stHdrOo4Oindex2.siColIdxId = new short[2]
+            {
+        (short) 1,
+        (short) 2
+            };
+            hdrOo4OindexList2.Add(stHdrOo4Oindex2);
+            this.PTSUMM_idx = hdrOo4OindexList;
+            // lRecSize is the last column's lEndPos plus the two-byte gap: 4172 + 2 = 4174.
+            // siNumCol and siNumIdx must equal the list counts (9 and 2).
+            this.PTSUMM_tab = new dbCheckShared.stHdrOO4Otbl()
+            {
+                szTableName = "PTSUMM",
+                siNumCol = (short) 9,
+                lRecSize = 4174L,
+                lBufSize = 4194L,
+                pColumn = this.PTSUMM_col,
+                siNumIdx = (short) 2,
+                siPrimaryIdx = (short) 1,
+                pIndex = this.PTSUMM_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,179 @@
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck708
+{
+    /// <summary>
+    /// Expected layout of PTSUMMH. It has the same columns as PTSUMM with a PtSummH id column in
+    /// front, so every PTSUMM offset moves up by 10.
+    /// </summary>
+    public class PTSUMMH
+    {
+        public List<dbCheckShared.stHdrOO4Ocol> PTSUMMH_col { get; set; }
+
+        public List<dbCheckShared.stHdrOO4Oindex> PTSUMMH_idx { get; set; }
+
+        public dbCheckShared.stHdrOO4Otbl PTSUMMH_tab { get; set; }
+
+        /// <summary>
+        /// Returns the definition built in the constructor. It shares its column and index lists
+        /// with PTSUMMH_col and PTSUMMH_idx.
+        /// </summary>
+        public dbCheckShared.stHdrOO4Otbl GetTableDefn()
+        {
+            return this.PTSUMMH_tab;
+        }
+
+        public PTSUMMH()
+        {
+            // Offsets follow the same rule: each column starts two bytes after the previous
+            // lEndPos, and the span equals lMaxLen. For example, Value1 runs 29 to 60, which is 31
+            // bytes.
+            this.PTSUMMH_col = new List<dbCheckShared.stHdrOO4Ocol>
+      {
+        new dbCheckShared.stHdrOO4Ocol
+        {
+          // Column ids run 1 to 10. The indexes below refer to Patient as 2 and PtSummH as 1.
+          siColId = (short) 1,
+          szName = "PtSummH",
+          siType = (short) 2,
+          lPrec = 10L,
+          lBegPos = 0L,
+          lEndPos = 8L,
+          lMaxLen = 8L
+        },
+        new dbCheckShared.stHdrOO4Ocol
+        {
+          siColId = (short) 2,
+          szName = "Patient",
+          siType = (short) 2,
+          lPrec = 10L,
+          lBegPos = 10L,
+          lEndPos = 18L,
+          lMaxLen = 8L
+        },
+        new dbCheckShared.stHdrOO4Ocol
+        {
+          siColId = (short) 3,
+          szName = "SummCode",
+          siType = (short) 96,
+          lPrec = 6L,
+          lBegPos = 20L,
+          lEndPos = 27L,
+          lMaxLen = 7L
+        },
+        new dbCheckShared.stHdrOO4Ocol
+        {
+          siColId = (short) 4,
+          szName = "Value1",
+          siType = (short) 1,
+          lPrec = 30L,
+          lBegPos = 29L,
+          lEndPos = 60L,
+          lMaxLen = 31L
+        },
+        new dbCheckShared.stHdrOO4Ocol
+        {
+          siColId = (short) 5,
+          szName = "Value2",
+          siType = (short) 1,
+          lPrec = 30L,
+          lBegPos = 62L,
+          lEndPos = 93L,
+          lMaxLen = 31L
+        },
+        new dbCheckShared.stHdrOO4Ocol
+        {
+          siColId = (short) 6,
+          szName = "Audit",
+          siType = (short) 2,
+          lPrec = 10L,
+          lBegPos = 95L,
+          lEndPos = 103L,
+          lMaxLen = 8L
+        },
+        new dbCheckShared.stHdrOO4Ocol
+        {
+          siColId = (short) 7,
+          szName = "Value1Override",
+          siType = (short) 1,
+          lPrec = 30L,
+          lBegPos = 105L,
+          lEndPos = 136L,
+          lMaxLen = 31L
+        },
+        new dbCheckShared.stHdrOO4Ocol
+        {
+          siColId = (short) 8,
+          szName = "Value2Override",
+          siType = (short) 1,
+          lPrec = 30L,
+          lBegPos = 138L,
+          lEndPos = 169L,
+          lMaxLen = 31L
+        },
+        new dbCheckShared.stHdrOO4Ocol
+        {
+          siColId = (short) 9,
+          szName = "OverrideNote",
+          siType = (short) 1,
+          lPrec = 4000L,
+          lBegPos = 171L,
+          lEndPos = 4172L,
+          lMaxLen = 4001L
+        },
+        new dbCheckShared.stHdrOO4Ocol
+        {
+          siColId = (short) 10,
+          szName = "OverrideAudit",
+          siType = (short) 2,
+          lPrec = 10L,
+          lBegPos = 4174L,
+          lEndPos = 4182L,
+          lMaxLen = 8L
+        }
+      };
+            List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList = new List<dbCheckShared.stHdrOO4Oindex>();
+            // This aliases the list that becomes PTSUMMH_idx. Adds go straight into it.
+            List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList1 = hdrOo4OindexList;
+            dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex1 = new dbCheckShared.stHdrOO4Oindex();
+            stHdrOo4Oindex1.szTableName = "PTSUMMH";
+            stHdrOo4Oindex1.siIdxId = (short) 1;
+            stHdrOo4Oindex1.szName = "PTSUMMH_PATIENTKEY";
+            stHdrOo4Oindex1.siPrimary = (short) 0;
+            stHdrOo4Oindex1.siUnique = (short) 0;
+            stHdrOo4Oindex1.siFldsInKey = (short) 1;
+            stHdrOo4Oindex1.lKeyLen = 10L;
+            // This points at column 2 (Patient), not column 1, because the id column comes first
+            // in this table.
+            stHdrOo4Oindex1.siColIdxId = new short[1]{ (short) 2 };
+            hdrOo4OindexList1.Add(stHdrOo4Oindex1);
+            List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList2 = hdrOo4OindexList;
+            dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex2 = new dbCheckShared.stHdrOO4Oindex();
+            stHdrOo4Oindex2.szTableName = "PTSUMMH";
+            stHdrOo4Oindex2.siIdxId = (short) 2;
+            // The primary index is the second entry, which matches siPrimaryIdx = 1 below. Unlike
+            // PTSUMM, the key is the single id column.
+            stHdrOo4Oindex2.szName = "PTSUMMH_PRIMARY";
+            stHdrOo4Oindex2.siPrimary = (short) 1;
+            stHdrOo4Oindex2.siUnique = (short) 1;
+            stHdrOo4Oindex2.siFldsInKey = (short) 1;
+            stHdrOo4Oindex2.lKeyLen = 10L;
+            stHdrOo4Oindex2.siColIdxId = new short[1]{ (short) 1 };
+            hdrOo4OindexList2.Add(stHdrOo4Oindex2);
+            this.PTSUMMH_idx = hdrOo4OindexList;
+            // lRecSize = 4182 + 2 = 4184, taken from the OverrideAudit end offset. siNumCol 10 and
+            // siNumIdx 2 must match the lists.
+            this.PTSUMMH_tab = new dbCheckShared.stHdrOO4Otbl()
+            {
+                szTableName = "PTSUMMH",
+                siNumCol = (short) 10,
+                lRecSize = 4184L,
+                lBufSize = 4210L,
+                pColumn = this.PTSUMMH_col,
+                siNumIdx = (short) 2,
+                siPrimaryIdx = (short) 1,
+                pIndex = this.PTSUMMH_idx
+            };
+        }
+    }
+}

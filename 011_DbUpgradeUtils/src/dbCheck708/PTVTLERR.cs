@@ -1,0 +1,56 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck708
+{
+    /// <summary>
+    /// Expected layout of the PTVTLERR table, which holds error records tied to a PtVital row.
+    /// </summary>
+    public class PTVTLERR
+    {
+        public List<stHdrOO4Ocol> PTVTLERR_col { get; set; }
+        public List<stHdrOO4Oindex> PTVTLERR_idx { get; set; }
+        public stHdrOO4Otbl PTVTLERR_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTVTLERR_tab;
+        }
+
+        public PTVTLERR()
+        {
+            // ErrorCode reserves 20 + 1 = 21 bytes, ending at 30 + 21 = 51. ErrorText therefore
+            // starts at 53 and ends at 53 + 1001 = 1054.
+            PTVTLERR_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol() { siColId = 1, szName = "PtVtlErr", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 2, szName = "PtVital", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 3, szName = "VitalType", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 4, szName = "ErrorCode", siType = 1, lPrec = 20, lBegPos = 30, lEndPos = 51, lMaxLen = 21 },
+                new stHdrOO4Ocol() { siColId = 5, szName = "ErrorText", siType = 1, lPrec = 1000, lBegPos = 53, lEndPos = 1054, lMaxLen = 1001 },
+                new stHdrOO4Ocol() { siColId = 6, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 1056, lEndPos = 1064, lMaxLen = 8 }
+            };
+
+            // Both indexes are single-column, on PtVtlErr (column 1) and PtVital (column 2), each
+            // with the 10-byte key width.
+            var indices = new List<stHdrOO4Oindex>();
+            indices.Add(new stHdrOO4Oindex() { szTableName = "PTVTLERR", siIdxId = 1, szName = "PTVTLERR_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+            indices.Add(new stHdrOO4Oindex() { szTableName = "PTVTLERR", siIdxId = 2, szName = "PTVTLERR_PTVITALKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2 } });
+
+            PTVTLERR_idx = indices;
+            // lRecSize is the end of Audit + 2, giving 1064 + 2 = 1066. The primary index is at
+            // list position 0.
+            PTVTLERR_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "PTVTLERR",
+                siNumCol = 6,
+                lRecSize = 1066,
+                lBufSize = 1082,
+                pColumn = PTVTLERR_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 0,
+                pIndex = PTVTLERR_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using DbUpgradeUtils.dbCheckShared;
+
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck708
+{
+	/// <summary>
+	/// Expected layout of the SLEVEL table, compared against the live database.
+	/// </summary>
+	public class SLEVEL
+	{
+		public List<stHdrOO4Ocol> SLEVEL_col { get; set; }
+		public List<stHdrOO4Oindex> SLEVEL_idx { get; set; }
+		public stHdrOO4Otbl SLEVEL_tab { get; set; }
+		public stHdrOO4Otbl GetTableDefn()
+		{
+			return SLEVEL_tab;
+		}
+
+		public SLEVEL()
+		{
+			// Description and Comment use siType 1, while the other text tables here use 96. Each
+			// is compared as written. Comment takes 4001 bytes, from 93 to 4094, which pushes
+			// every later column past 4096.
+			SLEVEL_col = new List<stHdrOO4Ocol>
+			{
+				new stHdrOO4Ocol{siColId = 1, szName = "SLevel", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+				new stHdrOO4Ocol{siColId = 2, szName = "Description", siType = 1, lPrec = 30, lBegPos = 10, lEndPos = 41, lMaxLen = 31},
+				new stHdrOO4Ocol{siColId = 3, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 43, lEndPos = 51, lMaxLen = 8},
+				new stHdrOO4Ocol{siColId = 4, szName = "GroupAccess", siType = 2, lPrec = 5, lBegPos = 53, lEndPos = 61, lMaxLen = 8},
+				new stHdrOO4Ocol{siColId = 5, szName = "PwdChangeDays", siType = 2, lPrec = 5, lBegPos = 63, lEndPos = 71, lMaxLen = 8},
+				new stHdrOO4Ocol{siColId = 6, szName = "SingleLogin", siType = 2, lPrec = 5, lBegPos = 73, lEndPos = 81, lMaxLen = 8},
+				new stHdrOO4Ocol{siColId = 7, szName = "IsPtRestrict", siType = 2, lPrec = 5, lBegPos = 83, lEndPos = 91, lMaxLen = 8},
+				new stHdrOO4Ocol{siColId = 8, szName = "Comment", siType = 1, lPrec = 4000, lBegPos = 93, lEndPos = 4094, lMaxLen = 4001},
+				new stHdrOO4Ocol{siColId = 9, szName = "MaskPatient", siType = 2, lPrec = 5, lBegPos = 4096, lEndPos = 4104, lMaxLen = 8},
+				new stHdrOO4Ocol{siColId = 10, szName = "MaskGuarantor", siType = 2, lPrec = 5, lBegPos = 4106, lEndPos = 4114, lMaxLen = 8},
+				new stHdrOO4Ocol{siColId = 11, szName = "MaskSubscriber", siType = 2, lPrec = 5, lBegPos = 4116, lEndPos = 4124, lMaxLen = 8},
+				new stHdrOO4Ocol{siColId = 12, szName = "MaskOther", siType = 2, lPrec = 5, lBegPos = 4126, lEndPos = 4134, lMaxLen = 8}
+			};
+			// The key on SLevel is 8 + 2 = 10 long.
+			SLEVEL_idx = new List<stHdrOO4Oindex>
+			{
+				new stHdrOO4Oindex{szTableName = "SLEVEL", siIdxId = 1, szName = "SLEVEL_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{1} }
+			};
+			// lRecSize is the MaskOther end of 4134 plus 2, giving 4136. Adding or resizing a
+			// column means shifting every later lBegPos and lEndPos and this size with it.
+			SLEVEL_tab = new stHdrOO4Otbl{szTableName = "SLEVEL", siNumCol = 12, lRecSize = 4136, lBufSize = 4186, pColumn = SLEVEL_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = SLEVEL_idx };
+		}
+	}
+}

@@ -1,0 +1,180 @@
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck709
+{
+    using dbCheckShared;
+    /// <summary>
+    /// Fixed layout of the CHARTHIS table that the upgrade check uses.
+    /// </summary>
+    public class CHARTHIS
+    {
+        public List<stHdrOO4Ocol> CHARTHIS_col { get; set; }
+        public List<stHdrOO4Oindex> CHARTHIS_idx { get; set; }
+        public stHdrOO4Otbl CHARTHIS_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return CHARTHIS_tab;
+        }
+
+        public CHARTHIS()
+        {
+            #region Data
+            // Offsets step by lMaxLen plus a one-byte gap. For type-96 columns lMaxLen is lPrec
+            // plus 1, so Reason with lPrec 40 spans 82 to 123, 41 bytes. The type-2 and type-12
+            // columns are all 8 bytes long, whatever their lPrec.
+            CHARTHIS_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol()
+                {
+                    siColId = 1,
+                    szName = "ChartHis",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 2,
+                    szName = "Patient",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 10,
+                    lEndPos = 18,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 3,
+                    szName = "Chart",
+                    siType = 96,
+                    lPrec = 10,
+                    lBegPos = 20,
+                    lEndPos = 31,
+                    lMaxLen = 11
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 4,
+                    szName = "User",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 33,
+                    lEndPos = 41,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 5,
+                    szName = "IsIn",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 43,
+                    lEndPos = 51,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 6,
+                    szName = "Date",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 53,
+                    lEndPos = 61,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 7,
+                    szName = "Time",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 63,
+                    lEndPos = 71,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 8,
+                    szName = "Location",
+                    siType = 96,
+                    lPrec = 6,
+                    lBegPos = 73,
+                    lEndPos = 80,
+                    lMaxLen = 7
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 9,
+                    szName = "Reason",
+                    siType = 96,
+                    lPrec = 40,
+                    lBegPos = 82,
+                    lEndPos = 123,
+                    lMaxLen = 41
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 10,
+                    szName = "Audit",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 125,
+                    lEndPos = 133,
+                    lMaxLen = 8
+                },
+            };
+            // The indexes are listed in siIdxId order, so the primary index comes second here.
+            CHARTHIS_idx = new List<stHdrOO4Oindex>();
+
+            // This is a non-unique index on column 6, Date, so several rows may share a date.
+            CHARTHIS_idx.Add(
+            new stHdrOO4Oindex()
+            {
+                szTableName = "CHARTHIS",
+                siIdxId = 1,
+                szName = "CHARTHIS_DATE",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[]
+                {
+                    6
+                }
+            });
+            CHARTHIS_idx.Add(
+            new stHdrOO4Oindex()
+            {
+                szTableName = "CHARTHIS",
+                siIdxId = 2,
+                szName = "CHARTHIS_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[]
+                {
+                    1
+                }
+            });
+            // siPrimaryIdx 1 is the zero-based position of CHARTHIS_PRIMARY, whose siIdxId is 2.
+            // Reordering CHARTHIS_idx means this value has to change too. lRecSize 135 is Audit's
+            // end of 133 plus 2.
+            CHARTHIS_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "CHARTHIS",
+                siNumCol = 10,
+                lRecSize = 135,
+                lBufSize = 178,
+                pColumn = CHARTHIS_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = CHARTHIS_idx
+            };
+            #endregion Data
+        }
+    }
+}

@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck709
+{
+    /// <summary>
+    /// Expected layout of the CLAIMATT table. Its first three columns match the start of CLAIM:
+    /// Type, Id and InsNumber at the same offsets.
+    /// </summary>
+    public class CLAIMATT
+    {
+        public List<stHdrOO4Ocol> CLAIMATT_col { get; set; }
+
+        public List<stHdrOO4Oindex> CLAIMATT_idx { get; set; }
+
+        public stHdrOO4Otbl CLAIMATT_tab { get; set; }
+
+        /// <summary>
+        /// Returns the constructor-built definition. Callers share this object.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return CLAIMATT_tab;
+        }
+
+        public CLAIMATT()
+        {
+            // Type 2 columns are 8 bytes, and type 1 columns are lPrec + 1 bytes (NEAFacId 9,
+            // NEANumber 21). Every column starts 2 bytes after the previous lEndPos.
+            CLAIMATT_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol
+                {
+                    siColId = 1,
+                    szName = "Type",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 2,
+                    szName = "Id",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 10,
+                    lEndPos = 18,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 3,
+                    szName = "InsNumber",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 20,
+                    lEndPos = 28,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 4,
+                    szName = "InstanceId",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 30,
+                    lEndPos = 38,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 5,
+                    szName = "AttachStatus",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 40,
+                    lEndPos = 48,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 6,
+                    szName = "NEAFacId",
+                    siType = 1,
+                    lPrec = 8,
+                    lBegPos = 50,
+                    lEndPos = 59,
+                    lMaxLen = 9
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 7,
+                    szName = "NEANumber",
+                    siType = 1,
+                    lPrec = 20,
+                    lBegPos = 61,
+                    lEndPos = 82,
+                    lMaxLen = 21
+                }
+            };
+
+            List<stHdrOO4Oindex> CLAIMATT_idx1 = new List<stHdrOO4Oindex>();
+            // This key is AttachStatus plus NEAFacId: (8 + 2) + (9 + 2) = 21.
+            CLAIMATT_idx1.Add(new stHdrOO4Oindex
+            {
+                szTableName = "CLAIMATT",
+                siIdxId = 1,
+                szName = "CLAIMATT_ATTACHSTATUS",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 2,
+                lKeyLen = 21,
+                siColIdxId = new short[]
+                {
+                    5,6,
+                }
+            });
+            // The primary key is four 8-byte columns: 4 * (8 + 2) = 40. InstanceId extends the
+            // CLAIM key, so several rows can share one claim.
+            CLAIMATT_idx1.Add(new stHdrOO4Oindex
+            {
+                szTableName = "CLAIMATT",
+                siIdxId = 2,
+                szName = "CLAIMATT_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 4,
+                lKeyLen = 40,
+                siColIdxId = new short[]
+                {
+                    1,2,3,4,
+                }
+            });
+            CLAIMATT_idx = CLAIMATT_idx1;
+
+            // lRecSize is NEANumber's lEndPos + 2 (82 + 2 = 84). The primary index is the second
+            // list entry, so siPrimaryIdx is 1.
+            CLAIMATT_tab = new stHdrOO4Otbl
+            {
+                szTableName = "CLAIMATT",
+                siNumCol = 7,
+                lRecSize = 84,
+                lBufSize = 110,
+                pColumn = CLAIMATT_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = CLAIMATT_idx,
+            };
+        }
+    }
+}

@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck709
+{
+    /// <summary>
+    /// Expected layout of the CLAIMCAS table. It is keyed by ClaimCAS and also indexed by ClaimEOB.
+    /// </summary>
+    public class CLAIMCAS
+    {
+        public List<stHdrOO4Ocol> CLAIMCAS_col { get; set; }
+
+        public List<stHdrOO4Oindex> CLAIMCAS_idx { get; set; }
+
+        public stHdrOO4Otbl CLAIMCAS_tab { get; set; }
+
+        /// <summary>
+        /// Returns the definition built once in the constructor. It is not a copy.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return CLAIMCAS_tab;
+        }
+
+        public CLAIMCAS()
+        {
+            // Offsets follow the same rule: start = previous lEndPos + 2. Type 2 columns are 8
+            // bytes and the type 96 columns are lPrec + 1 = 7 bytes. So Amount starts at 49, after
+            // CAReason ends at 47.
+            CLAIMCAS_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol
+                {
+                    siColId = 1,
+                    szName = "ClaimCAS",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 2,
+                    szName = "ClaimEOB",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 10,
+                    lEndPos = 18,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 3,
+                    szName = "Type",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 20,
+                    lEndPos = 28,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 4,
+                    szName = "Treatment",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 30,
+                    lEndPos = 38,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 5,
+                    szName = "CAReason",
+                    siType = 96,
+                    lPrec = 6,
+                    lBegPos = 40,
+                    lEndPos = 47,
+                    lMaxLen = 7
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 6,
+                    szName = "Amount",
+                    siType = 2,
+                    lPrec = 0,
+                    lBegPos = 49,
+                    lEndPos = 57,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 7,
+                    szName = "Audit",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 59,
+                    lEndPos = 67,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 8,
+                    szName = "GroupCode",
+                    siType = 96,
+                    lPrec = 6,
+                    lBegPos = 69,
+                    lEndPos = 76,
+                    lMaxLen = 7
+                }
+            };
+
+            List<stHdrOO4Oindex> CLAIMCAS_idx1 = new List<stHdrOO4Oindex>();
+            // This non-unique index is on ClaimEOB, siColId 2, so many rows can share one value.
+            // Key length is 8 + 2 = 10.
+            CLAIMCAS_idx1.Add(new stHdrOO4Oindex
+            {
+                szTableName = "CLAIMCAS",
+                siIdxId = 1,
+                szName = "CLAIMCAS_CLAIMEOB",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[]
+                {
+                    2,
+                }
+            });
+            // The primary key is ClaimCAS alone: 8 + 2 = 10. It is listed second, so siPrimaryIdx
+            // below is 1.
+            CLAIMCAS_idx1.Add(new stHdrOO4Oindex
+            {
+                szTableName = "CLAIMCAS",
+                siIdxId = 2,
+                szName = "CLAIMCAS_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[]
+                {
+                    1,
+                }
+            });
+            CLAIMCAS_idx = CLAIMCAS_idx1;
+
+            // lRecSize is GroupCode's lEndPos + 2 (76 + 2 = 78). siNumCol 8 and siNumIdx 2 must
+            // match the list lengths. siPrimaryIdx is a zero-based list position, not siIdxId.
+            CLAIMCAS_tab = new stHdrOO4Otbl
+            {
+                szTableName = "CLAIMCAS",
+                siNumCol = 8,
+                lRecSize = 78,
+                lBufSize = 110,
+                pColumn = CLAIMCAS_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = CLAIMCAS_idx,
+            };
+        }
+    }
+}

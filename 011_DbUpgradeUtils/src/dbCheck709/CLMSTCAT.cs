@@ -1,0 +1,98 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck709
+{
+    /// <summary>
+    /// Expected layout of the CLMSTCAT table.
+    /// </summary>
+    public class CLMSTCAT
+    {
+        public List<stHdrOO4Ocol> CLMSTCAT_col { get; set; }
+
+        public List<stHdrOO4Oindex> CLMSTCAT_idx { get; set; }
+
+        public stHdrOO4Otbl CLMSTCAT_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return CLMSTCAT_tab;
+        }
+
+        public CLMSTCAT()
+        {
+            // Description is type 1 with precision 500, taking 501 bytes from 9 to 510. The two
+            // flag columns that follow start at 512 and 522, so widening Description moves both.
+            CLMSTCAT_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol
+                {
+                    siColId = 1,
+                    szName = "Code",
+                    siType = 96,
+                    lPrec = 6,
+                    lBegPos = 0,
+                    lEndPos = 7,
+                    lMaxLen = 7
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 2,
+                    szName = "Description",
+                    siType = 1,
+                    lPrec = 500,
+                    lBegPos = 9,
+                    lEndPos = 510,
+                    lMaxLen = 501
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 3,
+                    szName = "IsRejection",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 512,
+                    lEndPos = 520,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 4,
+                    szName = "ShowResponse",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 522,
+                    lEndPos = 530,
+                    lMaxLen = 8
+                }
+            };
+            List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
+            // Key length 9 is the 7-byte Code column plus 2.
+            list.Add(new stHdrOO4Oindex
+            {
+                szTableName = "CLMSTCAT",
+                siIdxId = 1,
+                szName = "CLMSTCAT_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 9,
+                siColIdxId = new short[1] { 1 }
+            });
+            CLMSTCAT_idx = list;
+            // lRecSize 532 is ShowResponse's end (530) plus 2. siNumCol 4 must equal the column
+            // count.
+            CLMSTCAT_tab = new stHdrOO4Otbl
+            {
+                szTableName = "CLMSTCAT",
+                siNumCol = 4,
+                lRecSize = 532,
+                lBufSize = 546,
+                pColumn = CLMSTCAT_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = CLMSTCAT_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,102 @@
+namespace DbUpgradeUtils.dbCheck709
+{
+    using dbCheckShared;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Expected layout of the CONTINIT table, keyed on a contract and a signature together.
+    /// </summary>
+    public class CONTINIT
+    {
+        public List<stHdrOO4Ocol> CONTINIT_col { get; set; }
+
+        public List<stHdrOO4Oindex> CONTINIT_idx { get; set; }
+
+        public stHdrOO4Otbl CONTINIT_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return CONTINIT_tab;
+        }
+
+        public CONTINIT()
+        {
+            CONTINIT_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol()
+                {
+                    // Page spans 10 to 18, and each later column starts two bytes after the one
+                    // before.
+                    siColId=1,
+                    szName="Contract",
+                    siType=2,
+                    lPrec=10,
+                    lBegPos=0,
+                    lEndPos=8,
+                    lMaxLen=8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId=2,
+                    szName="Page",
+                    siType=2,
+                    lPrec=5,
+                    lBegPos=10,
+                    lEndPos=18,
+                    lMaxLen=8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId=3,
+                    szName="Order",
+                    siType=2,
+                    lPrec=5,
+                    lBegPos=20,
+                    lEndPos=28,
+                    lMaxLen=8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId=4,
+                    szName="PtSig",
+                    siType=2,
+                    lPrec=10,
+                    lBegPos=30,
+                    lEndPos=38,
+                    lMaxLen=8,
+                },
+            };
+
+            // Composite key on columns 1 and 4, Contract and PtSig. siFldsInKey 2 and lKeyLen 20
+            // are two 10-length parts, and siColIdxId must keep this order.
+            CONTINIT_idx = new List<stHdrOO4Oindex>()
+            {
+                new stHdrOO4Oindex()
+                {
+                    szTableName="CONTINIT",
+                    siIdxId=1,
+                    szName="CONTINIT_PRIMARY",
+                    siPrimary=1,
+                    siUnique=1,
+                    siFldsInKey=2,
+                    lKeyLen=20,
+                    siColIdxId=new short[]{1,4},
+                },
+            };
+
+            // PtSig ends at 38, so lRecSize is 40. siNumCol 4 must equal the entries in
+            // CONTINIT_col.
+            CONTINIT_tab = new stHdrOO4Otbl()
+            {
+                szTableName="CONTINIT" ,
+                siNumCol=4 ,
+                lRecSize=40 ,
+                lBufSize=58 ,
+                pColumn=CONTINIT_col ,
+                siNumIdx=1 ,
+                siPrimaryIdx=0 ,
+                pIndex=CONTINIT_idx ,
+            };
+        }
+    }
+}

@@ -1,0 +1,124 @@
+namespace DbUpgradeUtils.dbCheck709
+{
+    using dbCheckShared;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Expected layout of the COVERAGE table, with six columns keyed on Coverage.
+    /// </summary>
+    public class COVERAGE
+    {
+        public List<stHdrOO4Ocol> COVERAGE_col { get; set; }
+
+        public List<stHdrOO4Oindex> COVERAGE_idx { get; set; }
+
+        public stHdrOO4Otbl COVERAGE_tab { get; set; }
+
+        /// <summary>
+        /// Returns the header built in the constructor, which links both lists.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return COVERAGE_tab;
+        }
+
+        public COVERAGE()
+        {
+            COVERAGE_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol()
+                {
+                    // Order has lPrec 10 here, against 5 in the consent and contract tables, but
+                    // it still takes 8 bytes. Positions step by end plus two.
+                    siColId=1,
+                    szName="Coverage",
+                    siType=2,
+                    lPrec=10,
+                    lBegPos=0,
+                    lEndPos=8,
+                    lMaxLen=8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId=2,
+                    szName="Description",
+                    siType=96,
+                    lPrec=30,
+                    lBegPos=10,
+                    lEndPos=41,
+                    lMaxLen=31,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId=3,
+                    szName="Audit",
+                    siType=2,
+                    lPrec=10,
+                    lBegPos=43,
+                    lEndPos=51,
+                    lMaxLen=8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId=4,
+                    szName="Order",
+                    siType=2,
+                    lPrec=10,
+                    lBegPos=53,
+                    lEndPos=61,
+                    lMaxLen=8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId=5,
+                    szName="Inactive",
+                    siType=2,
+                    lPrec=5,
+                    lBegPos=63,
+                    lEndPos=71,
+                    lMaxLen=8,
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId=6,
+                    szName="IsRider",
+                    siType=2,
+                    lPrec=5,
+                    lBegPos=73,
+                    lEndPos=81,
+                    lMaxLen=8,
+                },
+            };
+
+            // A single unique primary index on column 1, Coverage, with key length 10.
+            COVERAGE_idx = new List<stHdrOO4Oindex>()
+            {
+                new stHdrOO4Oindex()
+                {
+                    szTableName="COVERAGE",
+                    siIdxId=1,
+                    szName="COVERAGE_PRIMARY",
+                    siPrimary=1,
+                    siUnique=1,
+                    siFldsInKey=1,
+                    lKeyLen=10,
+                    siColIdxId=new short[]{1},
+                },
+            };
+
+            // IsRider ends at 81, so lRecSize is 83 and lBufSize 106. siNumCol 6 must equal the
+            // number of entries in COVERAGE_col.
+            COVERAGE_tab = new stHdrOO4Otbl()
+            {
+                szTableName="COVERAGE" ,
+                siNumCol=6 ,
+                lRecSize=83 ,
+                lBufSize=106 ,
+                pColumn=COVERAGE_col ,
+                siNumIdx=1 ,
+                siPrimaryIdx=0 ,
+                pIndex=COVERAGE_idx ,
+            };
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck709
+{
+    /// <summary>
+    /// Column, index and table layout of the FAMLIMIT table for this database version.
+    /// </summary>
+    public class FAMLIMIT
+    {
+        public List<stHdrOO4Ocol> FAMLIMIT_col { get; set; }
+        public List<stHdrOO4Oindex> FAMLIMIT_idx { get; set; }
+        public stHdrOO4Otbl FAMLIMIT_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return FAMLIMIT_tab;
+        }
+
+        public FAMLIMIT()
+        {
+            // Limit and LimitBalance have lPrec 0, yet they still occupy 8 bytes like the other
+            // type-2 columns. Width here follows the type, not lPrec.
+            FAMLIMIT_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol() {siColId = 1, szName = "PolicyId", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 2, szName = "CoverageId", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 3, szName = "Category", siType = 96, lPrec = 6, lBegPos = 20, lEndPos = 27, lMaxLen = 7},
+                new stHdrOO4Ocol() {siColId = 4, szName = "Description", siType = 96, lPrec = 30, lBegPos = 29, lEndPos = 60, lMaxLen = 31},
+                new stHdrOO4Ocol() {siColId = 5, szName = "Limit", siType = 2, lPrec = 0, lBegPos = 62, lEndPos = 70, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 6, szName = "LimitOnPatient", siType = 2, lPrec = 5, lBegPos = 72, lEndPos = 80, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 7, szName = "LimitBalance", siType = 2, lPrec = 0, lBegPos = 82, lEndPos = 90, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 8, szName = "ResetDate", siType = 12, lPrec = 1, lBegPos = 92, lEndPos = 100, lMaxLen = 8},
+            };
+            // The three-part key covers PolicyId, CoverageId and Category. Its length is (8 + 2) +
+            // (8 + 2) + (7 + 2) = 29. siFldsInKey, siColIdxId and lKeyLen must change together.
+            FAMLIMIT_idx = new List<stHdrOO4Oindex>();
+            FAMLIMIT_idx.Add(new stHdrOO4Oindex()
+            {
+                szTableName = "FAMLIMIT",
+                siIdxId = 1,
+                szName = "FAMLIMIT_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 3,
+                lKeyLen = 29,
+                siColIdxId = new short[] { 1, 2, 3 },
+            });
+            // lRecSize = 100 + 2 = 102. siNumCol must equal the 8 column entries.
+            FAMLIMIT_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "FAMLIMIT",
+                siNumCol = 8,
+                lRecSize = 102,
+                lBufSize = 138,
+                pColumn = FAMLIMIT_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = FAMLIMIT_idx,
+            };
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace DbUpgradeUtils.dbCheck709
+{
+    /// <summary>
+    /// Expected layout of the IACCESSH table. It holds the IACCESS columns behind its own iAccessH
+    /// key.
+    /// </summary>
+    public class IACCESSH
+    {
+        public List<stHdrOO4Ocol> IACCESSH_col { get; set; }
+      
+        public List<stHdrOO4Oindex> IACCESSH_idx { get; set; }
+        public stHdrOO4Otbl IACCESSH_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn() { return IACCESSH_tab; }
+          
+        public IACCESSH()
+        {
+            // The columns keep the 10-byte step, which puts each one 10 later than in IACCESS
+            // because of the leading iAccessH.
+            IACCESSH_col = new List<stHdrOO4Ocol>(){
+                    new stHdrOO4Ocol(){siColId = 1, szName = "iAccessH", siType = 2, lPrec = 10, lBegPos= 0, lEndPos = 8, lMaxLen = 8 },
+                    new stHdrOO4Ocol(){siColId = 2, szName = "iUser", siType = 2, lPrec = 10, lBegPos= 10, lEndPos = 18, lMaxLen = 8 },
+                    new stHdrOO4Ocol(){siColId = 3, szName = "RespiUser", siType = 2, lPrec = 10 , lBegPos= 20, lEndPos = 28, lMaxLen = 8 },
+                    new stHdrOO4Ocol(){siColId = 4, szName = "Deleted", siType = 2, lPrec = 5 , lBegPos= 30, lEndPos = 38, lMaxLen = 8 },
+                    new stHdrOO4Ocol(){siColId = 5, szName = "Audit", siType = 2, lPrec = 10 , lBegPos= 40, lEndPos = 48, lMaxLen = 8 }
+            };
+            #region OO4O INDEX DEFINITION
+            List<stHdrOO4Oindex> local_f_Index = new List<stHdrOO4Oindex>();
+            // Only iAccessH is keyed, so lKeyLen is 8 + 2 = 10.
+            local_f_Index.Add(new stHdrOO4Oindex() { szTableName = "IACCESSH", siIdxId = 1, szName = "IACCESSH_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } } );
+            IACCESSH_idx = local_f_Index;
+            #endregion
+
+            // lRecSize is the last lEndPos + 2 (48 + 2 = 50). siNumCol must match the five entries
+            // in IACCESSH_col.
+            IACCESSH_tab = new stHdrOO4Otbl() { szTableName="IACCESSH", siNumCol = 5, lRecSize=50, lBufSize=74, pColumn = IACCESSH_col, siNumIdx=1, siPrimaryIdx=0, pIndex = IACCESSH_idx };
+        }
+    }
+}

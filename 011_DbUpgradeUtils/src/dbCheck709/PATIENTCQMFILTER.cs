@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck709 {
+  /// <summary>
+  /// Schema for PATIENTCQMFILTER, a table with no indexes.
+  /// </summary>
+  public class PATIENTCQMFILTER {
+    public List<stHdrOO4Ocol> PATIENTCQMFILTER_col { get; set; }
+    public List<stHdrOO4Oindex> PATIENTCQMFILTER_idx { get; set; }
+    public stHdrOO4Otbl PATIENTCQMFILTER_tab { get; set; }
+
+    /// <summary>
+    /// The returned definition has pIndex null and siNumIdx 0, so callers must not assume an index
+    /// list exists.
+    /// </summary>
+    public stHdrOO4Otbl GetTableDefn() {
+      return PATIENTCQMFILTER_tab;
+    }
+    public PATIENTCQMFILTER () {
+      // Layout follows the same rule: the next lBegPos is the previous lEndPos plus two. Type 1
+      // text, like type 96, takes lPrec plus one bytes, e.g. 25 becomes 26.
+      PATIENTCQMFILTER_col = new List<stHdrOO4Ocol> { new stHdrOO4Ocol { siColId = 1, szName = "Producer", siType = 1, lPrec = 10, lBegPos = 0, lEndPos = 11, lMaxLen = 11 }, new stHdrOO4Ocol { siColId = 2, szName = "TestType", siType = 96, lPrec = 4, lBegPos = 13, lEndPos = 18, lMaxLen = 5 }, new stHdrOO4Ocol { siColId = 3, szName = "CQMId", siType = 2, lPrec = 0, lBegPos = 20, lEndPos = 28, lMaxLen = 8 }, new stHdrOO4Ocol { siColId = 4, szName = "Origin", siType = 96, lPrec = 6, lBegPos = 30, lEndPos = 37, lMaxLen = 7 }, new stHdrOO4Ocol { siColId = 5, szName = "Last", siType = 1, lPrec = 25, lBegPos = 39, lEndPos = 65, lMaxLen = 26 }, new stHdrOO4Ocol { siColId = 6, szName = "First", siType = 1, lPrec = 30, lBegPos = 67, lEndPos = 98, lMaxLen = 31 }, new stHdrOO4Ocol { siColId = 7, szName = "Birth", siType = 12, lPrec = 1, lBegPos = 100, lEndPos = 108, lMaxLen = 8 }, new stHdrOO4Ocol { siColId = 8, szName = "NB", siType = 2, lPrec = 0, lBegPos = 110, lEndPos = 118, lMaxLen = 8 }, new stHdrOO4Ocol { siColId = 9, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 120, lEndPos = 128, lMaxLen = 8 } };
+      // PATIENTCQMFILTER_idx is never assigned, so it stays null, matching pIndex. lRecSize is 128
+      // + 2 = 130.
+      PATIENTCQMFILTER_tab = new stHdrOO4Otbl { szTableName = "PATIENTCQMFILTER", siNumCol = 9, lRecSize = 130, lBufSize = 154, pColumn = PATIENTCQMFILTER_col, siNumIdx = 0, siPrimaryIdx = 0, pIndex = null };
+    }
+  }
+}

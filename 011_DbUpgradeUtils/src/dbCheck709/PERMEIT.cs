@@ -1,0 +1,31 @@
+namespace DbUpgradeUtils.dbCheck709 {
+
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+  /// <summary>
+  /// Expected layout of the PERMEIT table. Rows are keyed by PerMeth together with Order.
+  /// </summary>
+  public class PERMEIT {
+    public List<stHdrOO4Ocol> PERMEIT_col { get; set; }
+    public List<stHdrOO4Oindex> PERMEIT_idx { get; set; }
+    public stHdrOO4Otbl PERMEIT_tab { get; set; }
+
+    public stHdrOO4Otbl GetTableDefn() {
+        return PERMEIT_tab;
+    }
+    public PERMEIT() {
+      PERMEIT_col = new List<stHdrOO4Ocol> {
+        new stHdrOO4Ocol {siColId = 1, szName = "PerMeth", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+        new stHdrOO4Ocol {siColId = 2, szName = "Order", siType = 2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+        new stHdrOO4Ocol {siColId = 3, szName = "Cell", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8},
+        new stHdrOO4Ocol {siColId = 4, szName = "LeftRight", siType = 2, lPrec = 5, lBegPos = 30, lEndPos = 38, lMaxLen = 8} };
+      // In a two-field key, each field adds its lMaxLen plus two: (8 + 2) + (8 + 2) = 20.
+      // siColIdxId lists the columns in key order.
+      PERMEIT_idx = new List<stHdrOO4Oindex> {
+        new stHdrOO4Oindex {szTableName = "PERMEIT", siIdxId = 1, szName = "PERMEIT_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[2] { 1, 2 } } };
+      // Record size is the last column end plus two: 38 + 2 = 40.
+      PERMEIT_tab = new stHdrOO4Otbl { szTableName = "PERMEIT", siNumCol = 4, lRecSize = 40, lBufSize = 58, pColumn = PERMEIT_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = PERMEIT_idx };
+    }
+  }
+}

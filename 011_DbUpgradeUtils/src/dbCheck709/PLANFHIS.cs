@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+// IMP:change namespace as per table
+
+namespace DbUpgradeUtils.dbCheck709
+{
+    /// <summary>
+    /// Expected layout of the PLANFHIS table. Its columns repeat PLANFEE's in the same order, with
+    /// an extra leading PlanFHis key, so every position is 10 bytes further on than in PLANFEE.
+    /// </summary>
+    public class PLANFHIS
+    {
+        public List<stHdrOO4Ocol> PLANFHIS_col { get; set; }
+        public List<stHdrOO4Oindex> PLANFHIS_idx { get; set; }
+        public stHdrOO4Otbl PLANFHIS_tab { get; set; }
+
+        //IMP: change table name as per new schema release. It should off table definition
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            // The returned definition shares the PLANFHIS_col and PLANFHIS_idx lists rather than
+            // copying them.
+            return PLANFHIS_tab;
+        }
+
+        /// <summary>
+        /// Every column here is numeric (type 2) or a date (type 12), each 8 bytes wide, except
+        /// Procedure, which is type 96 with lPrec 7 and lMaxLen 8. The stride is therefore a
+        /// constant 10.
+        /// </summary>
+        public PLANFHIS()
+        {
+            //IMP: copy column, index & table definition from hdr file, do color coding for understandibility
+            PLANFHIS_col = new List<stHdrOO4Ocol>
+            {
+            new stHdrOO4Ocol { siColId = 1, szName = "PlanFHis", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8, },
+            new stHdrOO4Ocol { siColId = 2, szName = "PlanId", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8, },
+            new stHdrOO4Ocol { siColId = 3, szName = "PlanItem", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8, },
+            new stHdrOO4Ocol { siColId = 4, szName = "Type", siType = 2, lPrec = 5, lBegPos = 30, lEndPos = 38, lMaxLen = 8, },
+            new stHdrOO4Ocol { siColId = 5, szName = "Date", siType = 12, lPrec = 1, lBegPos = 40, lEndPos = 48, lMaxLen = 8, },
+            new stHdrOO4Ocol { siColId = 6, szName = "Amount", siType = 2, lPrec = 0, lBegPos = 50, lEndPos = 58, lMaxLen = 8, },
+            new stHdrOO4Ocol { siColId = 7, szName = "TrxId", siType = 2, lPrec = 10, lBegPos = 60, lEndPos = 68, lMaxLen = 8, },
+            new stHdrOO4Ocol { siColId = 8, szName = "TrxTreatment", siType = 2, lPrec = 5, lBegPos = 70, lEndPos = 78, lMaxLen = 8, },
+            new stHdrOO4Ocol { siColId = 9, szName = "Procedure", siType = 96, lPrec = 7, lBegPos = 80, lEndPos = 88, lMaxLen = 8, },
+            new stHdrOO4Ocol { siColId = 10, szName = "InsAmount", siType = 2, lPrec = 0, lBegPos = 90, lEndPos = 98, lMaxLen = 8, },
+            new stHdrOO4Ocol { siColId = 11, szName = "ClaimDate", siType = 12, lPrec = 1, lBegPos = 100, lEndPos = 108, lMaxLen = 8, },
+            new stHdrOO4Ocol { siColId = 12, szName = "ClaimCreated", siType = 2, lPrec = 5, lBegPos = 110, lEndPos = 118, lMaxLen = 8, },
+            new stHdrOO4Ocol { siColId = 13, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 120, lEndPos = 128, lMaxLen = 8, },
+            new stHdrOO4Ocol { siColId = 14, szName = "ClaimFlag", siType = 2, lPrec = 5, lBegPos = 130, lEndPos = 138, lMaxLen = 8, },
+            new stHdrOO4Ocol { siColId = 15, szName = "CustomaryAmount", siType = 2, lPrec = 0, lBegPos = 140, lEndPos = 148, lMaxLen = 8, },
+            };
+
+            // PLANFHIS_PLANFEE keys on PlanId and PlanItem (columns 2 and 3). These are the same
+            // pair that forms the PLANFEE primary key, and together they give 8 + 2 + 8 + 2 = 20
+            // for lKeyLen.
+            PLANFHIS_idx = new List<stHdrOO4Oindex> {
+            new stHdrOO4Oindex { szTableName = "PLANFHIS", siIdxId = 1, szName = "PLANFHIS_PLANFEE", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 2, 3 }, },
+            new stHdrOO4Oindex { szTableName = "PLANFHIS", siIdxId = 2, szName = "PLANFHIS_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 }, },};
+            // siPrimaryIdx = 1 is the zero-based position of PLANFHIS_PRIMARY. lRecSize is the
+            // last lEndPos 148 + 2 = 150. The count fields must match the 15 columns and 2
+            // indexes.
+            PLANFHIS_tab = new stHdrOO4Otbl { szTableName = "PLANFHIS", siNumCol = 15, lRecSize = 150, lBufSize = 226, pColumn = PLANFHIS_col, siNumIdx = 2, siPrimaryIdx = 1, pIndex = PLANFHIS_idx, };
+        }
+    }
+}

@@ -1,0 +1,47 @@
+namespace DbUpgradeUtils.dbCheck709
+{
+    using DbUpgradeUtils.dbCheckShared;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Expected layout of the PROBSLEV table, a two-column table whose key covers both columns.
+    /// </summary>
+    public class PROBSLEV
+    {
+        public List<stHdrOO4Ocol> PROBSLEV_col { get; set; }
+        public List<stHdrOO4Oindex> PROBSLEV_idx { get; set; }
+        public stHdrOO4Otbl PROBSLEV_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PROBSLEV_tab;
+        }
+
+        public PROBSLEV()
+        {
+            PROBSLEV_col = new List<stHdrOO4Ocol>{
+                new stHdrOO4Ocol{siColId=1,szName="SLevel",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=2,szName="Problem",siType=96,lPrec=7,lBegPos=10,lEndPos=18,lMaxLen=8}
+            };
+
+            // The key covers SLevel and Problem, each with lMaxLen 8, so lKeyLen = 10+10 = 20.
+            PROBSLEV_idx = new List<stHdrOO4Oindex>{
+                new stHdrOO4Oindex{szTableName="PROBSLEV",siIdxId=1,szName="PROBSLEV_PRIMARY",siPrimary=1,siUnique=1,siFldsInKey=2,lKeyLen=20,siColIdxId= new short[] {1,2}}
+            };
+
+            // lRecSize is the last lEndPos+2: 18+2=20. siNumCol and siNumIdx must match the list
+            // counts.
+            PROBSLEV_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PROBSLEV",
+                siNumCol = 2,
+                lRecSize = 20,
+                lBufSize = 22,
+                pColumn = PROBSLEV_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = PROBSLEV_idx
+            };
+        }
+    }
+}

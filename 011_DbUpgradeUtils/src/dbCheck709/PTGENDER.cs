@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+
+namespace DbUpgradeUtils.dbCheck709
+{
+    /// <summary>
+    /// Expected layout of the PTGENDER table, one row per patient. The upgrade checker compares the
+    /// live table's columns, offsets, sizes and index against this.
+    /// </summary>
+    public class PTGENDER
+    {
+        public List<stHdrOO4Ocol> PTGENDER_col { get; set; }
+        public List<stHdrOO4Oindex> PTGENDER_idx { get; set; }
+        public stHdrOO4Otbl PTGENDER_tab { get; set; }
+
+
+        /// <summary>
+        /// Returns the table built in the constructor, which already holds the column and index
+        /// lists. The result is null only if the property was set to null afterwards.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTGENDER_tab;
+        }
+
+        public PTGENDER()
+        {
+            // Each column starts 2 bytes after the previous one ends. Example: Patient ends at 8,
+            // so PtSexOrient begins at 10. String columns have lMaxLen = lPrec + 1, so 255 gives
+            // 256.
+            PTGENDER_col = new List<stHdrOO4Ocol>() {
+                new stHdrOO4Ocol(){ siColId = 1, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol(){ siColId = 2, szName = "PtSexOrient", siType = 2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol(){ siColId = 3, szName = "PtSOther", siType = 1, lPrec = 255, lBegPos = 20, lEndPos = 276, lMaxLen = 256 },
+                new stHdrOO4Ocol(){ siColId = 4, szName = "PtSDeclined", siType = 2, lPrec = 5, lBegPos = 278, lEndPos = 286, lMaxLen = 8 },
+                new stHdrOO4Ocol(){ siColId = 5, szName = "PtGenderId", siType = 2, lPrec = 5, lBegPos = 288, lEndPos = 296, lMaxLen = 8 },
+                new stHdrOO4Ocol(){ siColId = 6, szName = "PtGOther", siType = 1, lPrec = 255, lBegPos = 298, lEndPos = 554, lMaxLen = 256 },
+                new stHdrOO4Ocol(){ siColId = 7, szName = "PtGDeclined", siType = 2, lPrec = 5, lBegPos = 556, lEndPos = 564, lMaxLen = 8 },
+                new stHdrOO4Ocol(){ siColId = 8, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 566, lEndPos = 574, lMaxLen = 8 },
+            };
+
+            // siColIdxId holds siColId values, not list positions. The key is 10 long because
+            // Patient has lPrec 10.
+            PTGENDER_idx = new List<stHdrOO4Oindex>()
+            {
+                new stHdrOO4Oindex() { szTableName = "PTGENDER", siIdxId = 1, szName = "PTGENDER_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new []{(Int16)1 } },
+            };
+
+            // lRecSize is the last column's lEndPos plus 2, so 574 + 2 = 576. siNumCol and
+            // siNumIdx must match the list counts. siPrimaryIdx is the zero-based position of the
+            // primary index in pIndex.
+            PTGENDER_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "PTGENDER",
+                siNumCol = 8,
+                lRecSize = 576,
+                lBufSize = 602,
+                pColumn = PTGENDER_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = PTGENDER_idx
+            };
+
+        }
+
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+
+namespace DbUpgradeUtils.dbCheck709
+{
+    /// <summary>
+    /// Expected layout of PTGUAHIS. It has the PTGUAR columns, with an extra leading PtGuaHis key
+    /// column.
+    /// </summary>
+    public class PTGUAHIS
+    {
+        public List<stHdrOO4Ocol> PTGUAHIS_col { get; set; }
+        public List<stHdrOO4Oindex> PTGUAHIS_idx { get; set; }
+        public stHdrOO4Otbl PTGUAHIS_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTGUAHIS_tab;
+        }
+        public PTGUAHIS()
+        {
+            // Type 96 columns also use lMaxLen = lPrec + 1, so 15 gives 16, like the type 1
+            // strings. Numeric type 2 columns always take 8 bytes, whatever their lPrec.
+            PTGUAHIS_col = new List<stHdrOO4Ocol>() {
+                new stHdrOO4Ocol(){ siColId = 1, szName = "PtGuaHis", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol(){ siColId = 2, szName = "RespPatient", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol(){ siColId = 3, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol(){ siColId = 4, szName = "IsPrimaryGuarantor", siType = 2, lPrec = 5, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+                new stHdrOO4Ocol(){ siColId = 5, szName = "IsSecondaryGuarantor", siType = 2, lPrec = 5, lBegPos = 40, lEndPos = 48, lMaxLen = 8 },
+                new stHdrOO4Ocol(){ siColId = 6, szName = "IsPolicyGuarantor", siType = 2, lPrec = 5, lBegPos = 50, lEndPos = 58, lMaxLen = 8 },
+                new stHdrOO4Ocol(){ siColId = 7, szName = "RespRelation", siType = 96, lPrec = 15, lBegPos = 60, lEndPos = 76, lMaxLen = 16 },
+                new stHdrOO4Ocol(){ siColId = 8, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 78, lEndPos = 86, lMaxLen = 8 },
+                new stHdrOO4Ocol(){ siColId = 9, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 88, lEndPos = 96, lMaxLen = 8 },
+                new stHdrOO4Ocol(){ siColId = 10, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = 98, lEndPos = 106, lMaxLen = 8 },
+            };
+
+
+            // PATIENTKEY and RESPKEY cover the same two columns in opposite order (3,2 versus
+            // 2,3). Both are needed for lookups starting from either column. lKeyLen is the sum of
+            // the key columns' lPrec: 10 + 10 = 20.
+            PTGUAHIS_idx = new List<stHdrOO4Oindex>()
+            {
+                new stHdrOO4Oindex() { szTableName ="PTGUAHIS", siIdxId = 1, szName = "PTGUAHIS_PATIENTKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new []{(Int16)3, (Int16)2 } },
+                new stHdrOO4Oindex() { szTableName ="PTGUAHIS", siIdxId = 2, szName = "PTGUAHIS_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new []{(Int16)1 } },
+                new stHdrOO4Oindex() { szTableName ="PTGUAHIS", siIdxId = 3, szName = "PTGUAHIS_RESPKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new []{(Int16)2, (Int16)3 } },
+            };
+
+
+            // lRecSize is 106 + 2 = 108. siPrimaryIdx 1 points at PTGUAHIS_PRIMARY, the second
+            // entry in pIndex.
+            PTGUAHIS_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "PTGUAHIS",
+                siNumCol = 10,
+                lRecSize = 108,
+                lBufSize = 154,
+                pColumn = PTGUAHIS_col,
+                siNumIdx = 3,
+                siPrimaryIdx = 1,
+                pIndex = PTGUAHIS_idx
+            };
+
+        }
+
+    }
+}

@@ -1,0 +1,84 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck709
+{
+  /// <summary>
+  /// Layout of PTNEEHIS. It holds the PTNEED columns shifted by 10 bytes, after the history's own
+  /// key, PtNeeHis, at byte 0.
+  /// </summary>
+  public class PTNEEHIS
+  {
+    public List<stHdrOO4Ocol> PTNEEHIS_col { get; set; }
+    public List<stHdrOO4Oindex> PTNEEHIS_idx { get; set; }
+    public stHdrOO4Otbl PTNEEHIS_tab { get; set; }
+
+    public stHdrOO4Otbl GetTableDefn()
+    {
+      return PTNEEHIS_tab;
+    }
+
+    public PTNEEHIS()
+    {
+      // Each offset from NeedCode on is 10 bytes more than the matching PTNEED offset. For
+      // example, Note spans 79 to 180 here and 69 to 170 in PTNEED.
+      PTNEEHIS_col = new List<stHdrOO4Ocol>
+      {
+        new stHdrOO4Ocol(){siColId = 1, szName = "PtNeeHis", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+        new stHdrOO4Ocol(){siColId = 2, szName = "PtNeed", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+        new stHdrOO4Ocol(){siColId = 3, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8},
+        new stHdrOO4Ocol(){siColId = 4, szName = "NeedCode", siType = 96, lPrec = 6, lBegPos = 30, lEndPos = 37, lMaxLen = 7},
+        new stHdrOO4Ocol(){siColId = 5, szName = "NeedDate", siType = 12, lPrec = 1, lBegPos = 39, lEndPos = 47, lMaxLen = 8},
+        new stHdrOO4Ocol(){siColId = 6, szName = "Assigned", siType = 2, lPrec = 5, lBegPos = 49, lEndPos = 57, lMaxLen = 8},
+        new stHdrOO4Ocol(){siColId = 7, szName = "AuditId", siType = 2, lPrec = 10, lBegPos = 59, lEndPos = 67, lMaxLen = 8},
+        new stHdrOO4Ocol(){siColId = 8, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 69, lEndPos = 77, lMaxLen = 8},
+        new stHdrOO4Ocol(){siColId = 9, szName = "Note", siType = 1, lPrec = 100, lBegPos = 79, lEndPos = 180, lMaxLen = 101},
+        new stHdrOO4Ocol(){siColId = 10, szName = "NeedSts", siType = 96, lPrec = 6, lBegPos = 182, lEndPos = 189, lMaxLen = 7}
+      };
+
+      List<stHdrOO4Oindex> stHdrOO4OindexList = new List<stHdrOO4Oindex>();
+
+      // The patient index keys on column 3 here, not column 2 as in PTNEED, because column 2 holds
+      // the parent PtNeed id.
+      stHdrOO4OindexList.Add(new stHdrOO4Oindex()
+      {
+        szTableName = "PTNEEHIS",
+        siIdxId = 1,
+        szName = "PTNEEHIS_PATIENTKEY",
+        siPrimary = 0,
+        siUnique = 0,
+        siFldsInKey = 1,
+        lKeyLen = 10,
+        siColIdxId = new short[] { 3 },
+      });
+
+      stHdrOO4OindexList.Add(new stHdrOO4Oindex()
+      {
+        szTableName = "PTNEEHIS",
+        siIdxId = 2,
+        szName = "PTNEEHIS_PRIMARY",
+        siPrimary = 1,
+        siUnique = 1,
+        siFldsInKey = 1,
+        lKeyLen = 10,
+        siColIdxId = new short[] { 1 },
+      });
+
+      PTNEEHIS_idx = stHdrOO4OindexList;
+
+      // lRecSize is 191, which is 179 + 10 + 2. It must change together with PTNEED's 181 if the
+      // shared columns change.
+      PTNEEHIS_tab = new stHdrOO4Otbl()
+      {
+        szTableName = "PTNEEHIS",
+        siNumCol = 10,
+        lRecSize = 191,
+        lBufSize = 230,
+        pColumn = PTNEEHIS_col,
+        siNumIdx = 2,
+        siPrimaryIdx = 1,
+        pIndex = PTNEEHIS_idx
+      };
+    }
+  }
+}

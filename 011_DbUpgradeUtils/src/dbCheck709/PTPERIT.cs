@@ -1,0 +1,190 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck709
+{
+    /// <summary>
+    /// Expected layout of the PTPERIT table. Its only index is a four-column unique primary key, so
+    /// the same PtPerio value can appear in many rows.
+    /// </summary>
+    public class PTPERIT
+    {
+        public List<stHdrOO4Ocol> PTPERIT_col { get; set; }
+        public List<stHdrOO4Oindex> PTPERIT_idx { get; set; }
+        public stHdrOO4Otbl PTPERIT_tab { get; set; }
+
+        /// <summary>
+        /// Returns the table description built by the constructor.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTPERIT_tab;
+        }
+
+        public PTPERIT()
+        {
+            PTPERIT_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol
+                {
+                    // Columns are packed back to back with a 2-byte gap after each. Mixed widths
+                    // (8, 7 and 3) make positions irregular. For example, PerCond spans 10 to 17,
+                    // so Site begins at 19. Recompute every later position after any size change.
+                    siColId = 1,
+                    szName = "PtPerio",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 2,
+                    szName = "PerCond",
+                    siType = 96,
+                    lPrec = 6,
+                    lBegPos = 10,
+                    lEndPos = 17,
+                    lMaxLen = 7
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 3,
+                    szName = "Site",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 19,
+                    lEndPos = 27,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 4,
+                    szName = "Section",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 29,
+                    lEndPos = 37,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 5,
+                    szName = "Value1",
+                    siType = 96,
+                    lPrec = 2,
+                    lBegPos = 39,
+                    lEndPos = 42,
+                    lMaxLen = 3
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 6,
+                    szName = "Value2",
+                    siType = 96,
+                    lPrec = 2,
+                    lBegPos = 44,
+                    lEndPos = 47,
+                    lMaxLen = 3
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 7,
+                    szName = "Value3",
+                    siType = 96,
+                    lPrec = 2,
+                    lBegPos = 49,
+                    lEndPos = 52,
+                    lMaxLen = 3
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 8,
+                    szName = "DValue1",
+                    siType = 2,
+                    lPrec = 0,
+                    lBegPos = 54,
+                    lEndPos = 62,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 9,
+                    szName = "DValue2",
+                    siType = 2,
+                    lPrec = 0,
+                    lBegPos = 64,
+                    lEndPos = 72,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 10,
+                    szName = "DValue3",
+                    siType = 2,
+                    lPrec = 0,
+                    lBegPos = 74,
+                    lEndPos = 82,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 11,
+                    szName = "Deleted",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 84,
+                    lEndPos = 92,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 12,
+                    szName = "SiteName",
+                    siType = 96,
+                    lPrec = 2,
+                    lBegPos = 94,
+                    lEndPos = 97,
+                    lMaxLen = 3
+                }
+            };
+            // The key covers columns 1 to 4 in that order. lKeyLen 39 is the sum of each column's
+            // lMaxLen plus 2: 10 + 9 + 10 + 10. This equals Section's end (37) plus 2 because the
+            // key columns are the first four. Changing the order or the members changes lKeyLen.
+            PTPERIT_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex
+                {
+                    szTableName = "PTPERIT",
+                    siIdxId = 1,
+                    szName = "PTPERIT_PRIMARY",
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 4,
+                    lKeyLen = 39,
+                    siColIdxId = new short[]
+                    {
+                        1,
+                        2,
+                        3,
+                        4
+                    }
+                }
+            };
+            // siPrimaryIdx is 0 because the primary key is the only index entry. lRecSize 99 is
+            // SiteName's end (97) plus 2, and siNumCol 12 must match the column list.
+            PTPERIT_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PTPERIT",
+                siNumCol = 12,
+                lRecSize = 99,
+                lBufSize = 146,
+                pColumn = PTPERIT_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = PTPERIT_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+
+namespace DbUpgradeUtils.dbCheck709 {
+    /// <summary>
+    /// Expected layout of the PTVTLERR table, with two text columns, ErrorCode and ErrorText.
+    /// </summary>
+    public class PTVTLERR {
+
+        // Constructor
+        public PTVTLERR() {
+             // Because text columns are lPrec + 1 long, the positions stop being multiples of 10
+             // after ErrorCode. ErrorCode is 30 + 21 = 51, ErrorText starts at 53 and ends at 53 +
+             // 1001 = 1054, and Audit starts at 1056.
+             PTVTLERR_col = new List<stHdrOO4Ocol>() { 
+                new stHdrOO4Ocol() { siColId = 1, szName = "PtVtlErr", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8}
+                , new stHdrOO4Ocol() { siColId = 2, szName = "PtVital", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8}
+                , new stHdrOO4Ocol() { siColId = 3, szName = "VitalType", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8}
+                , new stHdrOO4Ocol() { siColId = 4, szName = "ErrorCode", siType = 1, lPrec = 20, lBegPos = 30, lEndPos = 51, lMaxLen = 21}
+                , new stHdrOO4Ocol() { siColId = 5, szName = "ErrorText", siType = 1, lPrec = 1000, lBegPos = 53, lEndPos = 1054, lMaxLen = 1001}
+                , new stHdrOO4Ocol() { siColId = 6, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 1056, lEndPos = 1064, lMaxLen = 8}
+                };
+
+                // The primary key is on column 1, and the PtVital lookup is on column 2. Both have
+                // one field with lKeyLen 10.
+                List<stHdrOO4Oindex> PTVTLERRIndex = new List<stHdrOO4Oindex> {
+                        new stHdrOO4Oindex { szTableName = "PTVTLERR", siIdxId = 1, szName = "PTVTLERR_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {1} },
+                        new stHdrOO4Oindex { szTableName = "PTVTLERR", siIdxId = 2, szName = "PTVTLERR_PTVITALKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {2} }
+                };
+
+                PTVTLERR_idx = PTVTLERRIndex;
+
+                // lRecSize = 1064 + 2 = 1066. Changing either text length moves Audit and this
+                // size.
+                PTVTLERR_tab = new stHdrOO4Otbl { szTableName = "PTVTLERR", siNumCol = 6, lRecSize = 1066, lBufSize = 1082
+                        , pColumn = PTVTLERR_col, siNumIdx = 2,  siPrimaryIdx = 0, pIndex = PTVTLERR_idx
+                    };
+        }
+
+
+        // Properties
+        public List<stHdrOO4Ocol> PTVTLERR_col { get; set; }
+        public List<stHdrOO4Oindex> PTVTLERR_idx { get; set; }
+        public stHdrOO4Otbl PTVTLERR_tab { get; set; }
+
+        // Methods
+        public stHdrOO4Otbl GetTableDefn() { return PTVTLERR_tab; }
+   }
+}

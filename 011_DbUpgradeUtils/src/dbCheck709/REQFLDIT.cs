@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using DbUpgradeUtils;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck709
+{
+/// <summary>
+/// Stored layout of the REQFLDIT table, keyed on ParentId, DialogId and FieldId together.
+/// </summary>
+public class REQFLDIT 
+{
+    public List<stHdrOO4Ocol> REQFLDIT_col {get; set; }
+    public List<stHdrOO4Oindex> REQFLDIT_idx {get;set;}
+    public stHdrOO4Otbl REQFLDIT_tab {get;set;}
+    public stHdrOO4Otbl GetTableDefn()
+        {
+            return REQFLDIT_tab;
+        }
+                public REQFLDIT()
+    {
+
+        this.REQFLDIT_col = new List<stHdrOO4Ocol>
+ {
+new stHdrOO4Ocol { siColId = 1, szName = "ParentId", siType = 2, lPrec = 10,lBegPos = 0 , lEndPos = 8, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 2, szName = "DialogId", siType = 2, lPrec = 5,lBegPos = 10 , lEndPos = 18, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 3, szName = "FieldId", siType = 2, lPrec = 5,lBegPos = 20 , lEndPos = 28, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 4, szName = "Description", siType = 1, lPrec = 60,lBegPos = 30 , lEndPos = 91, lMaxLen = 61 }
+        };
+    
+
+        // Three 8-byte keys, each with its 2-byte gap, give lKeyLen 30. The combination must be
+        // unique, while each part alone may repeat.
+        List<stHdrOO4Oindex> stHdrOO4Oindex_Arr = new List<stHdrOO4Oindex>();        stHdrOO4Oindex_Arr.Add(new stHdrOO4Oindex()
+		{
+ szTableName = "REQFLDIT",siIdxId= 1,szName="REQFLDIT_PRIMARY",siPrimary= 1,siUnique=1, siFldsInKey=3, lKeyLen = 30,siColIdxId = new short[] {1, 2, 3,}
+		});
+		
+// lRecSize is Description's lEndPos 91 + 2 = 93.
+REQFLDIT_idx = stHdrOO4Oindex_Arr;        REQFLDIT_tab = new stHdrOO4Otbl
+		{
+		szTableName ="REQFLDIT",siNumCol=4,lRecSize=93,lBufSize=106,pColumn=REQFLDIT_col,siNumIdx=1,siPrimaryIdx=0,pIndex = REQFLDIT_idx
+		};
+    
+}
+    }
+}

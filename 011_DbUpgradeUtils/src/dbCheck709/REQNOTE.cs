@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using DbUpgradeUtils;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck709
+{
+/// <summary>
+/// Stored layout of the REQNOTE table, whose appointment index is listed before its primary index.
+/// </summary>
+public class REQNOTE 
+{
+    public List<stHdrOO4Ocol> REQNOTE_col {get; set; }
+    public List<stHdrOO4Oindex> REQNOTE_idx {get;set;}
+    public stHdrOO4Otbl REQNOTE_tab {get;set;}
+    public stHdrOO4Otbl GetTableDefn()
+        {
+            return REQNOTE_tab;
+        }
+                public REQNOTE()
+    {
+
+        // Type 12 date columns take 8 bytes like type 2. Note is 4000 + 1 = 4001 bytes, 80..4081,
+        // and is last, so only lRecSize depends on it.
+        this.REQNOTE_col = new List<stHdrOO4Ocol>
+ {
+new stHdrOO4Ocol { siColId = 1, szName = "ReqNote", siType = 2, lPrec = 10,lBegPos = 0 , lEndPos = 8, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 2, szName = "Appointment", siType = 2, lPrec = 10,lBegPos = 10 , lEndPos = 18, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 3, szName = "Date", siType = 12, lPrec = 1,lBegPos = 20 , lEndPos = 28, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 4, szName = "Time", siType = 2, lPrec = 10,lBegPos = 30 , lEndPos = 38, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 5, szName = "User", siType = 2, lPrec = 10,lBegPos = 40 , lEndPos = 48, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 6, szName = "StationId", siType = 2, lPrec = 10,lBegPos = 50 , lEndPos = 58, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 7, szName = "Deleted", siType = 2, lPrec = 5,lBegPos = 60 , lEndPos = 68, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 8, szName = "DeleteDate", siType = 12, lPrec = 1,lBegPos = 70 , lEndPos = 78, lMaxLen = 8 },
+new stHdrOO4Ocol { siColId = 9, szName = "Note", siType = 1, lPrec = 4000,lBegPos = 80 , lEndPos = 4081, lMaxLen = 4001 }
+        };
+    
+
+        // The non-unique Appointment index is first in the list, which shifts the primary index to
+        // position 1.
+        List<stHdrOO4Oindex> stHdrOO4Oindex_Arr = new List<stHdrOO4Oindex>();        stHdrOO4Oindex_Arr.Add(new stHdrOO4Oindex()
+		{
+ szTableName = "REQNOTE",siIdxId= 1,szName="REQNOTE_APPOINTMENT",siPrimary= 0,siUnique=0, siFldsInKey=1, lKeyLen = 10,siColIdxId = new short[] {2,}
+		});
+        stHdrOO4Oindex_Arr.Add(new stHdrOO4Oindex()
+		{
+ szTableName = "REQNOTE",siIdxId= 2,szName="REQNOTE_PRIMARY",siPrimary= 1,siUnique=1, siFldsInKey=1, lKeyLen = 10,siColIdxId = new short[] {1,}
+		});
+		
+// siPrimaryIdx is 1 because REQNOTE_PRIMARY is the second entry, zero-based. Reordering the index
+// list requires changing it. lRecSize is 4081 + 2 = 4083.
+REQNOTE_idx = stHdrOO4Oindex_Arr;        REQNOTE_tab = new stHdrOO4Otbl
+		{
+		szTableName ="REQNOTE",siNumCol=9,lRecSize=4083,lBufSize=4126,pColumn=REQNOTE_col,siNumIdx=2,siPrimaryIdx=1,pIndex = REQNOTE_idx
+		};
+    
+}
+    }
+}

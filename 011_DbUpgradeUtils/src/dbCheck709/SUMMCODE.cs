@@ -1,0 +1,138 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck709
+{
+	/// <summary>
+	/// Expected layout of SUMMCODE: eight columns keyed by SummCode alone.
+	/// </summary>
+	public class SUMMCODE
+	{
+		public List<stHdrOO4Ocol> SUMMCODE_col { get; set; }
+		public List<stHdrOO4Oindex> SUMMCODE_idx { get; set; }
+		public stHdrOO4Otbl SUMMCODE_tab { get; set; }
+
+		public stHdrOO4Otbl GetTableDefn()
+		{
+			return SUMMCODE_tab;
+		}
+
+		public SUMMCODE()
+		{
+			SUMMCODE_col = new List<stHdrOO4Ocol>
+			{
+				new stHdrOO4Ocol()
+				{
+					// SummCode is a 7-byte type 96 column, giving a 9-byte key. The text columns
+					// with precision 30 take 31 bytes each, and every column is followed by a
+					// 2-byte gap.
+					siColId = 1,
+					szName = "SummCode",
+					siType = 96,
+					lPrec = 6,
+					lBegPos = 0,
+					lEndPos = 7,
+					lMaxLen = 7,
+				},
+				new stHdrOO4Ocol()
+				{
+					siColId = 2,
+					szName = "Type",
+					siType = 2,
+					lPrec = 5,
+					lBegPos = 9,
+					lEndPos = 17,
+					lMaxLen = 8,
+				},
+				new stHdrOO4Ocol()
+				{
+					siColId = 3,
+					szName = "Description",
+					siType = 1,
+					lPrec = 30,
+					lBegPos = 19,
+					lEndPos = 50,
+					lMaxLen = 31,
+				},
+				new stHdrOO4Ocol()
+				{
+					siColId = 4,
+					szName = "Value1Desc",
+					siType = 1,
+					lPrec = 30,
+					lBegPos = 52,
+					lEndPos = 83,
+					lMaxLen = 31,
+				},
+				new stHdrOO4Ocol()
+				{
+					siColId = 5,
+					szName = "Value2Desc",
+					siType = 1,
+					lPrec = 30,
+					lBegPos = 85,
+					lEndPos = 116,
+					lMaxLen = 31,
+				},
+				new stHdrOO4Ocol()
+				{
+					siColId = 6,
+					szName = "AllowOverride",
+					siType = 2,
+					lPrec = 5,
+					lBegPos = 118,
+					lEndPos = 126,
+					lMaxLen = 8,
+				},
+				new stHdrOO4Ocol()
+				{
+					siColId = 7,
+					szName = "ShowInAlerts",
+					siType = 2,
+					lPrec = 5,
+					lBegPos = 128,
+					lEndPos = 136,
+					lMaxLen = 8,
+				},
+				new stHdrOO4Ocol()
+				{
+					siColId = 8,
+					szName = "Inactive",
+					siType = 2,
+					lPrec = 5,
+					lBegPos = 138,
+					lEndPos = 146,
+					lMaxLen = 8,
+				},
+			};
+
+List<stHdrOO4Oindex> Tadd_stHdrOO4Oindex = new List<stHdrOO4Oindex>();
+Tadd_stHdrOO4Oindex.Add(new stHdrOO4Oindex()
+			{
+				szTableName = "SUMMCODE",
+				siIdxId = 1,
+				szName   = "SUMMCODE_PRIMARY",
+				siPrimary    = 1,
+				siUnique   = 1,
+				siFldsInKey   = 1,
+				lKeyLen   = 9,
+				siColIdxId   = new short[]{ 1, },
+			});
+SUMMCODE_idx = Tadd_stHdrOO4Oindex; 
+// lRecSize 148 is the end of Inactive at 146 plus 2. siNumCol 8 must equal the number of entries
+// in SUMMCODE_col.
+SUMMCODE_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "SUMMCODE",
+                siNumCol = 8,
+                lRecSize = 148,
+                lBufSize = 178,
+                pColumn  = SUMMCODE_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex  = SUMMCODE_idx,
+            };
+		}
+	}
+}

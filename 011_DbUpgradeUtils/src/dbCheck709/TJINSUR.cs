@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck709
+{
+    /// <summary>
+    /// Layout of TJINSUR for this version. Changing any column width shifts every later lBegPos and
+    /// lEndPos, and it also changes lRecSize.
+    /// </summary>
+    public class TJINSUR
+    {
+        public List<stHdrOO4Ocol> TJINSUR_col { get; set; }
+        public List<stHdrOO4Oindex> TJINSUR_idx { get; set; }
+        public stHdrOO4Otbl TJINSUR_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return TJINSUR_tab;
+        }
+        public TJINSUR()
+        {
+            // The columns are packed with a two-byte gap. InsCarrier ends at 7, and InsName starts
+            // at 9. Text columns take lPrec + 1 bytes: 30 gives 31, and 2 gives 3 for InsState.
+            // Numeric columns with siType 2 take 8 bytes whatever their lPrec is.
+            TJINSUR_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol{siColId = 1, szName = "InsCarrier", siType = 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7},
+                new stHdrOO4Ocol{siColId = 2, szName = "InsName", siType = 1, lPrec = 30, lBegPos = 9, lEndPos = 40, lMaxLen = 31},
+                new stHdrOO4Ocol{siColId = 3, szName = "InsAddr1", siType = 1, lPrec = 30, lBegPos = 42, lEndPos = 73, lMaxLen = 31},
+                new stHdrOO4Ocol{siColId = 4, szName = "InsAddr2", siType = 1, lPrec = 30, lBegPos = 75, lEndPos = 106, lMaxLen = 31},
+                new stHdrOO4Ocol{siColId = 5, szName = "InsCity", siType = 1, lPrec = 15, lBegPos = 108, lEndPos = 124, lMaxLen = 16},
+                new stHdrOO4Ocol{siColId = 6, szName = "InsState", siType = 1, lPrec = 2, lBegPos = 126, lEndPos = 129, lMaxLen = 3},
+                new stHdrOO4Ocol{siColId = 7, szName = "InsZip", siType = 1, lPrec = 5, lBegPos = 131, lEndPos = 137, lMaxLen = 6},
+                new stHdrOO4Ocol{siColId = 8, szName = "InsAreaCd", siType = 1, lPrec = 3, lBegPos = 139, lEndPos = 143, lMaxLen = 4},
+                new stHdrOO4Ocol{siColId = 9, szName = "InsPhone", siType = 1, lPrec = 8, lBegPos = 145, lEndPos = 154, lMaxLen = 9},
+                new stHdrOO4Ocol{siColId = 10, szName = "PayerID", siType = 1, lPrec = 7, lBegPos = 156, lEndPos = 164, lMaxLen = 8},
+                new stHdrOO4Ocol{siColId = 11, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 166, lEndPos = 174, lMaxLen = 8}
+            };
+            var TJINSUR_idx_temp = new List<stHdrOO4Oindex>();
+            // The key is on InsCarrier alone: lMaxLen 7 + 2 = 9. This column is 7 bytes wide,
+            // whereas TrojanId keys in other tables are 8 bytes wide.
+            TJINSUR_idx_temp.Add( new stHdrOO4Oindex{ szTableName = "TJINSUR", siIdxId = 1, szName = "TJINSUR_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 9, siColIdxId = new short[]{1} } );
+            TJINSUR_idx = TJINSUR_idx_temp;
+            TJINSUR_tab = new stHdrOO4Otbl
+            {
+                szTableName = "TJINSUR",
+                siNumCol = 11,
+                lRecSize = 176,
+                lBufSize = 202,
+                pColumn = TJINSUR_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = TJINSUR_idx
+            };
+        }
+    }
+}

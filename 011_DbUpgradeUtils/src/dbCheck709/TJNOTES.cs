@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck709
+{
+    /// <summary>
+    /// Layout of TJNOTES for this version.
+    /// </summary>
+    public class TJNOTES
+    {
+        public List<stHdrOO4Ocol> TJNOTES_col { get; set; }
+        public List<stHdrOO4Oindex> TJNOTES_idx { get; set; }
+        public stHdrOO4Otbl TJNOTES_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return TJNOTES_tab;
+        }
+        public TJNOTES()
+        {
+            // Notes is the only variable text column and holds lPrec 48 + 1 = 49 bytes, from 30 to
+            // 79. The two-byte gap after it gives the record size.
+            TJNOTES_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol{siColId = 1, szName = "TrojanId", siType = 96, lPrec = 7, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+                new stHdrOO4Ocol{siColId = 2, szName = "Type", siType = 2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+                new stHdrOO4Ocol{siColId = 3, szName = "Sequence", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8},
+                new stHdrOO4Ocol{siColId = 4, szName = "Notes", siType = 1, lPrec = 48, lBegPos = 30, lEndPos = 79, lMaxLen = 49}
+            };
+            var TJNOTES_idx_temp = new List<stHdrOO4Oindex>();
+            // The three-part key covers TrojanId, Type and Sequence, and each part adds 8 + 2
+            // bytes: 3 × 10 = 30. Because the key is unique, two notes can share a TrojanId and
+            // Type only if their Sequence values differ.
+            TJNOTES_idx_temp.Add( new stHdrOO4Oindex{ szTableName = "TJNOTES", siIdxId = 1, szName = "TJNOTES_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 3, lKeyLen = 30, siColIdxId = new short[]{1, 2, 3} } );
+            TJNOTES_idx = TJNOTES_idx_temp;
+            TJNOTES_tab = new stHdrOO4Otbl
+            {
+                szTableName = "TJNOTES",
+                siNumCol = 4,
+                lRecSize = 81,
+                lBufSize = 94,
+                pColumn = TJNOTES_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = TJNOTES_idx
+            };
+        }
+    }
+}

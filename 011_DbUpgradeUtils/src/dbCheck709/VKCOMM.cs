@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck709 {
+    /// <summary>
+    /// Expected layout of the VKCOMM table, in the same offset and size scheme as the other table
+    /// classes.
+    /// </summary>
+    public class VKCOMM {
+        public List<stHdrOO4Ocol> VKCOMM_col { get; set; }
+
+        public List<stHdrOO4Oindex> VKCOMM_idx { get; set; }
+
+        public stHdrOO4Otbl VKCOMM_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn() { return VKCOMM_tab; }
+
+        public VKCOMM() {
+            // Text columns reserve one byte more than their precision (140 becomes 141). Text
+            // therefore ends at 60 + 141 = 201, and RetCd1 starts at 203.
+            VKCOMM_col = new List<stHdrOO4Ocol>() {
+                new stHdrOO4Ocol(){ siColId  = 1, szName  = "VKComm", siType  = 2, lPrec  = 10, lBegPos  = 0, lEndPos  = 8, lMaxLen  = 8},
+                new stHdrOO4Ocol(){ siColId  = 2, szName  = "VKBatch", siType  = 2, lPrec  = 10, lBegPos  = 10, lEndPos  = 18, lMaxLen  = 8},
+                new stHdrOO4Ocol(){ siColId  = 3, szName  = "VKClaim", siType  = 2, lPrec  = 10, lBegPos  = 20, lEndPos  = 28, lMaxLen  = 8},
+                new stHdrOO4Ocol(){ siColId  = 4, szName  = "VKClmIt", siType  = 2, lPrec  = 10, lBegPos  = 30, lEndPos  = 38, lMaxLen  = 8},
+                new stHdrOO4Ocol(){ siColId  = 5, szName  = "Type", siType  = 2, lPrec  = 5, lBegPos  = 40, lEndPos  = 48, lMaxLen  = 8},
+                new stHdrOO4Ocol(){ siColId  = 6, szName  = "LineNo", siType  = 2, lPrec  = 5, lBegPos  = 50, lEndPos  = 58, lMaxLen  = 8},
+                new stHdrOO4Ocol(){ siColId  = 7, szName  = "Text", siType  = 1, lPrec  = 140, lBegPos  = 60, lEndPos  = 201, lMaxLen  = 141},
+                new stHdrOO4Ocol(){ siColId  = 8, szName  = "RetCd1", siType  = 96, lPrec  = 4, lBegPos  = 203, lEndPos  = 208, lMaxLen  = 5},
+                new stHdrOO4Ocol(){ siColId  = 9, szName  = "RetCd2", siType  = 96, lPrec  = 4, lBegPos  = 210, lEndPos  = 215, lMaxLen  = 5},
+                new stHdrOO4Ocol(){ siColId  = 10, szName  = "RetCd3", siType  = 96, lPrec  = 4, lBegPos  = 217, lEndPos  = 222, lMaxLen  = 5}};
+
+            VKCOMM_idx = new List<stHdrOO4Oindex>() {
+                new stHdrOO4Oindex(){ szTableName  = "VKCOMM", siIdxId  = 1, szName  = "VKCOMM_PRIMARY", siPrimary  = 1, siUnique  = 1, siFldsInKey  = 1, lKeyLen  = 10, siColIdxId  = new[] {(short)1}} };
+  
+
+            // lRecSize is 222 + 2 = 224. siPrimaryIdx is 0 because VKCOMM_PRIMARY is the only
+            // entry in the index list.
+            VKCOMM_tab = new stHdrOO4Otbl() { szTableName = "VKCOMM", siNumCol = 10, lRecSize = 224, lBufSize = 258, pColumn = VKCOMM_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = VKCOMM_idx  };
+        }
+    }
+}

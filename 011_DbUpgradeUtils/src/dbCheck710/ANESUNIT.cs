@@ -1,0 +1,51 @@
+namespace DbUpgradeUtils.dbCheck710
+{
+    using DbUpgradeUtils.dbCheckShared;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Expected layout of the ANESUNIT table: 7 columns, one primary index and a 93-byte record.
+    /// </summary>
+    public class ANESUNIT
+    {
+        public List<stHdrOO4Ocol> ANESUNIT_col { get; set; }
+        public List<stHdrOO4Oindex> ANESUNIT_idx { get; set; }
+        public stHdrOO4Otbl ANESUNIT_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn() { return ANESUNIT_tab; }
+
+        public ANESUNIT()      /* Populate Tables From HDR       */
+        {
+            // Name takes 31 bytes, its lPrec 30 plus 1. The five flag and order columns after it
+            // are 8 bytes each, starting every 10 bytes from 43 through 83.
+            ANESUNIT_col = new List<stHdrOO4Ocol> {
+                new stHdrOO4Ocol {siColId = 1, szName = "AnesUnit", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 2, szName = "Name", siType = 1, lPrec = 30, lBegPos = 10, lEndPos = 41, lMaxLen = 31},
+                new stHdrOO4Ocol {siColId = 3, szName = "Order", siType = 2, lPrec = 5, lBegPos = 43, lEndPos = 51, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 4, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = 53, lEndPos = 61, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 5, szName = "IsPercentage", siType = 2, lPrec = 5, lBegPos = 63, lEndPos = 71, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 6, szName = "IsPerKg", siType = 2, lPrec = 5, lBegPos = 73, lEndPos = 81, lMaxLen = 8},
+                new stHdrOO4Ocol {siColId = 7, szName = "IsContinued", siType = 2, lPrec = 5, lBegPos = 83, lEndPos = 91, lMaxLen = 8}
+            };
+
+            // The primary key is column 1, AnesUnit, and lKeyLen 10 equals its lPrec.
+            ANESUNIT_idx = new List<stHdrOO4Oindex> {
+                new stHdrOO4Oindex{szTableName = "ANESUNIT", siIdxId = 1, szName = "ANESUNIT_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 }}
+            };
+
+            // lRecSize is the IsContinued end 91 plus 2, which gives 93. siNumCol 7 must stay
+            // equal to the column list count.
+            ANESUNIT_tab = new stHdrOO4Otbl
+            {
+                szTableName = "ANESUNIT",
+                siNumCol = 7,
+                lRecSize = 93,
+                lBufSize = 122,
+                pColumn = ANESUNIT_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = ANESUNIT_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,413 @@
+#pragma warning disable IDE1006
+namespace DbUpgradeUtils.dbCheck710
+{
+    using System.Collections.Generic;
+    using DbUpgradeUtils.dbCheckShared;
+    /// <summary>
+    /// Expected layout of the APPTCODE table. It has 34 columns and only one index, its primary key
+    /// on ApptCode.
+    /// </summary>
+    public class APPTCODE
+    {
+        public List<stHdrOO4Ocol> APPTCODE_col { get; set; }
+        public List<stHdrOO4Oindex> APPTCODE_idx { get; set; }
+        public stHdrOO4Otbl APPTCODE_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return APPTCODE_tab;
+        }
+
+        /// <summary>
+        /// The build order is columns, then the index list, then the header, because the header
+        /// stores references to both lists.
+        /// </summary>
+        public APPTCODE ()
+        {
+            // siColId runs 1 to 34 in list order. The only index refers to column 1, so ApptCode
+            // must keep id 1.
+            APPTCODE_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol
+                {
+                    // Fields follow the same rule as in the other tables: each starts two bytes
+                    // after the previous end. For example, Name starts at 16 + 2 = 18 and ends at
+                    // 18 + 64 = 82. Widening any column moves every later offset and changes
+                    // lRecSize.
+                    siColId = 1,
+                    szName = "ApptCode",
+                    siType = 96, // Short fixed-span string
+                    lPrec = 15,
+                    lBegPos = 0,
+                    lEndPos = 16,
+                    lMaxLen = 16,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 2,
+                    szName = "Name",
+                    siType = 96, // Short fixed-span string
+                    lPrec = 63,
+                    lBegPos = 18,
+                    lEndPos = 82,
+                    lMaxLen = 64,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 3,
+                    szName = "Unit0",
+                    siType = 2, // Long
+                    lPrec = 10,
+                    lBegPos = 84,
+                    lEndPos = 92,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 4,
+                    szName = "Unit1",
+                    siType = 2, // Long
+                    lPrec = 10,
+                    lBegPos = 94,
+                    lEndPos = 102,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 5,
+                    szName = "Unit2",
+                    siType = 2, // Long
+                    lPrec = 10,
+                    lBegPos = 104,
+                    lEndPos = 112,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 6,
+                    szName = "Unit3",
+                    siType = 2, // Long
+                    lPrec = 10,
+                    lBegPos = 114,
+                    lEndPos = 122,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 7,
+                    szName = "Unit4",
+                    siType = 2, // Long
+                    lPrec = 10,
+                    lBegPos = 124,
+                    lEndPos = 132,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 8,
+                    szName = "Unit5",
+                    siType = 2, // Long
+                    lPrec = 10,
+                    lBegPos = 134,
+                    lEndPos = 142,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 9,
+                    szName = "Time0",
+                    siType = 2, // Long
+                    lPrec = 10,
+                    lBegPos = 144,
+                    lEndPos = 152,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 10,
+                    szName = "Time1",
+                    siType = 2, // Long
+                    lPrec = 10,
+                    lBegPos = 154,
+                    lEndPos = 162,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 11,
+                    szName = "Time2",
+                    siType = 2, // Long
+                    lPrec = 10,
+                    lBegPos = 164,
+                    lEndPos = 172,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 12,
+                    szName = "Time3",
+                    siType = 2, // Long
+                    lPrec = 10,
+                    lBegPos = 174,
+                    lEndPos = 182,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 13,
+                    szName = "Time4",
+                    siType = 2, // Long
+                    lPrec = 10,
+                    lBegPos = 184,
+                    lEndPos = 192,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 14,
+                    szName = "Time5",
+                    siType = 2, // Long
+                    lPrec = 10,
+                    lBegPos = 194,
+                    lEndPos = 202,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 15,
+                    szName = "Estimate",
+                    siType = 2, // Long
+                    lPrec = 0,
+                    lBegPos = 204,
+                    lEndPos = 212,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 16,
+                    szName = "IsRecall",
+                    siType = 2, // Long
+                    lPrec = 5,
+                    lBegPos = 214,
+                    lEndPos = 222,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 17,
+                    szName = "IsAsap",
+                    siType = 2, // Long
+                    lPrec = 5,
+                    lBegPos = 224,
+                    lEndPos = 232,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 18,
+                    szName = "IsConfirm",
+                    siType = 2, // Long
+                    lPrec = 5,
+                    lBegPos = 234,
+                    lEndPos = 242,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 19,
+                    szName = "IsShortNotice",
+                    siType = 2, // Long
+                    lPrec = 5,
+                    lBegPos = 244,
+                    lEndPos = 252,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 20,
+                    szName = "Discipline",
+                    siType = 96, // Short fixed-span string
+                    lPrec = 6,
+                    lBegPos = 254,
+                    lEndPos = 261,
+                    lMaxLen = 7,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 21,
+                    szName = "DefaultReason",
+                    siType = 96, // Short fixed-span string
+                    lPrec = 30,
+                    lBegPos = 263,
+                    lEndPos = 294,
+                    lMaxLen = 31,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 22,
+                    szName = "Inactive",
+                    siType = 2, // Long
+                    lPrec = 5,
+                    lBegPos = 296,
+                    lEndPos = 304,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 23,
+                    szName = "PrimaryProvider",
+                    siType = 2, // Long
+                    lPrec = 5,
+                    lBegPos = 306,
+                    lEndPos = 314,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 24,
+                    szName = "SecondProvider",
+                    siType = 2, // Long
+                    lPrec = 5,
+                    lBegPos = 316,
+                    lEndPos = 324,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 25,
+                    szName = "AssignProvider",
+                    siType = 2, // Long
+                    lPrec = 5,
+                    lBegPos = 326,
+                    lEndPos = 334,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 26,
+                    szName = "AssignSecondProvider",
+                    siType = 2, // Long
+                    lPrec = 5,
+                    lBegPos = 336,
+                    lEndPos = 344,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 27,
+                    szName = "IsNewPatientExam",
+                    siType = 2, // Long
+                    lPrec = 5,
+                    lBegPos = 346,
+                    lEndPos = 354,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 28,
+                    szName = "IsHygiene",
+                    siType = 2, // Long
+                    lPrec = 5,
+                    lBegPos = 356,
+                    lEndPos = 364,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 29,
+                    szName = "SecondProvRequired",
+                    siType = 2, // Long
+                    lPrec = 5,
+                    lBegPos = 366,
+                    lEndPos = 374,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 30,
+                    szName = "AssignEvent",
+                    siType = 2, // Long
+                    lPrec = 5,
+                    lBegPos = 376,
+                    lEndPos = 384,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 31,
+                    szName = "CodeType",
+                    siType = 2, // Long
+                    lPrec = 5,
+                    lBegPos = 386,
+                    lEndPos = 394,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 32,
+                    szName = "EnforceBookingOrder",
+                    siType = 2, // Long
+                    lPrec = 5,
+                    lBegPos = 396,
+                    lEndPos = 404,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 33,
+                    szName = "PrimaryExclusive",
+                    siType = 2, // Long
+                    lPrec = 5,
+                    lBegPos = 406,
+                    lEndPos = 414,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 34,
+                    szName = "SecondaryExclusive",
+                    siType = 2, // Long
+                    lPrec = 5,
+                    lBegPos = 416,
+                    lEndPos = 424,
+                    lMaxLen = 8,
+                },
+            };
+            // There is a single unique primary key on ApptCode. Its lKeyLen of 18 is the column's
+            // 16 bytes plus the 2-byte gap, which matches how the APPTACC key counts the same
+            // column.
+            List<stHdrOO4Oindex> lstOIndex = new List<stHdrOO4Oindex>();
+            // Ok now let's make the index list
+            // First index
+            lstOIndex.Add(new stHdrOO4Oindex
+            {
+                szTableName = "APPTCODE",
+                siIdxId = 1,
+                szName = "APPTCODE_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 18,
+                siColIdxId = new short[] { 1 },
+            });
+            // The field and the header's pIndex share this one list instance.
+            APPTCODE_idx = lstOIndex;
+
+            // lRecSize is SecondaryExclusive's end of 424 plus 2, giving 426. siPrimaryIdx 0
+            // points at the only index, and siNumCol and siNumIdx must stay equal to the list
+            // counts of 34 and 1.
+            APPTCODE_tab = new stHdrOO4Otbl
+            {
+                szTableName = "APPTCODE",
+                siNumCol = 34,
+                lRecSize = 426,
+                lBufSize = 610,
+                pColumn = APPTCODE_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = APPTCODE_idx
+            };
+        }
+    }
+}
+#pragma warning restore IDE1006

@@ -1,0 +1,78 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+
+namespace DbUpgradeUtils.dbCheck710
+{
+    /// <summary>
+    /// Expected layout of the CLINGRP table for this version.
+    /// </summary>
+    public class CLINGRP
+    {
+        public List<stHdrOO4Ocol> CLINGRP_col
+        {
+            get;
+            set;
+        }
+
+        public List<stHdrOO4Oindex> CLINGRP_idx
+        {
+            get;
+            set;
+        }
+
+        public stHdrOO4Otbl CLINGRP_tab
+        {
+            get;
+            set;
+        }
+
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return CLINGRP_tab;
+        }
+
+        public CLINGRP()
+        {
+            // Description uses siType 1, unlike the type 96 used for Description in the other
+            // tables, so a comparison here expects type 1.
+            CLINGRP_col =
+                new List<stHdrOO4Ocol>
+                {
+                    new stHdrOO4Ocol(){ siColId = 1, szName = "ClinGrp", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                    new stHdrOO4Ocol(){ siColId = 2, szName = "Description", siType = 1, lPrec = 30, lBegPos = 10, lEndPos = 41, lMaxLen = 31 }
+                };
+
+            CLINGRP_idx =
+                new List<stHdrOO4Oindex>
+                {
+                    new stHdrOO4Oindex
+                    {
+                        // lKeyLen 10 is ClinGrp's lMaxLen 8 plus 2.
+                        szTableName = "CLINGRP",
+                        siIdxId = 1,
+                        szName = "CLINGRP_PRIMARY",
+                        siPrimary = 1,
+                        siUnique = 1,
+                        siFldsInKey = 1,
+                        lKeyLen = 10,
+                        siColIdxId = new short[] { 1 },
+                    }
+                };
+
+            // lRecSize 43 is Description's end 41 plus 2.
+            CLINGRP_tab = new stHdrOO4Otbl
+            {
+                szTableName = "CLINGRP",
+                siNumCol = 2,
+                lRecSize = 43,
+                lBufSize = 46,
+                pColumn = CLINGRP_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = CLINGRP_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+
+namespace DbUpgradeUtils.dbCheck710
+{
+    /// <summary>
+    /// Expected layout of the CLINICAL table for this version.
+    /// </summary>
+    public class CLINICAL
+    {
+ 
+        public List<stHdrOO4Ocol> CLINICAL_col
+        {
+            get;
+            set;
+        }
+        public List<stHdrOO4Oindex> CLINICAL_idx
+        {
+            get;
+            set;
+        }
+        public stHdrOO4Otbl CLINICAL_tab
+        {
+            get;
+            set;
+        }
+
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return CLINICAL_tab;
+        }
+
+        public CLINICAL()
+        {
+            // Clinical spans 0 to 7 (width 7), and Description starts after the two-byte gap at 9.
+            CLINICAL_col = 
+                new List<stHdrOO4Ocol> 
+                {
+                    new stHdrOO4Ocol(){ siColId = 1, szName = "Clinical", siType = 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7 },
+                    new stHdrOO4Ocol(){ siColId = 2, szName = "Description", siType = 96, lPrec = 30, lBegPos = 9, lEndPos = 40, lMaxLen = 31 }
+                };
+
+
+            CLINICAL_idx =
+                new List<stHdrOO4Oindex>
+                {
+                    new stHdrOO4Oindex
+                    {
+                        // lKeyLen 9 is Clinical's lMaxLen 7 plus 2.
+                        szTableName = "CLINICAL",
+                        siIdxId = 1,
+                        szName = "CLINICAL_PRIMARY",
+                        siPrimary = 1,
+                        siUnique = 1,
+                        siFldsInKey = 1,
+                        lKeyLen = 9,
+                        siColIdxId = new short[] { 1 },
+                    }
+                };
+
+
+            // lRecSize 42 is Description's end 40 plus 2, and siNumCol 2 matches the column list.
+            CLINICAL_tab = new stHdrOO4Otbl
+            {
+                szTableName = "CLINICAL",
+                siNumCol = 2,
+                lRecSize = 42,
+                lBufSize = 46,
+                pColumn = CLINICAL_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = CLINICAL_idx
+            };
+        }
+    }
+}

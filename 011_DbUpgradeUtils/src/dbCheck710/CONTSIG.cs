@@ -1,0 +1,112 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+ 
+namespace DbUpgradeUtils.dbCheck710
+{
+    /// <summary>
+    /// Expected layout of the CONTSIG table, checked against an existing database.
+    /// </summary>
+    public class CONTSIG 
+    {
+        public List<stHdrOO4Ocol> CONTSIG_col { get; set; }
+        public List<stHdrOO4Oindex> CONTSIG_idx { get; set; }
+        public stHdrOO4Otbl CONTSIG_tab { get; set; }
+
+        /// <summary>
+        /// Returns the instance held in the property rather than a copy.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return CONTSIG_tab;
+        }
+
+        public CONTSIG()
+        {
+           // Each column starts at the previous lEndPos plus two, and each span equals lMaxLen.
+           // For example, Name covers 43 to 104 with a length of 61, so PtSig begins at 106.
+           CONTSIG_col = new List<stHdrOO4Ocol>{
+            new stHdrOO4Ocol
+            {
+              siColId = 1,
+              szName = "Contract",
+              siType = 2,
+              lPrec = 10,
+              lBegPos = 0,
+              lEndPos = 8,
+              lMaxLen = 8
+            },
+            new stHdrOO4Ocol
+            {
+              siColId = 2,
+              szName = "Signee",
+              siType = 1,
+              lPrec = 30,
+              lBegPos = 10,
+              lEndPos = 41,
+              lMaxLen = 31
+            },
+            new stHdrOO4Ocol
+            {
+              siColId = 3,
+              szName = "Name",
+              siType = 1,
+              lPrec = 60,
+              lBegPos = 43,
+              lEndPos = 104,
+              lMaxLen = 61
+            },
+            new stHdrOO4Ocol
+            {
+              siColId = 4,
+              szName = "PtSig",
+              siType = 2,
+              lPrec = 10,
+              lBegPos = 106,
+              lEndPos = 114,
+              lMaxLen = 8
+            }
+          };
+
+           // Composite primary key on siColId 1 (Contract) then 4 (PtSig), matching CONTINIT.
+           // lKeyLen 20 is two columns of 10.
+           CONTSIG_idx = new List<stHdrOO4Oindex>()
+           {
+             new stHdrOO4Oindex
+
+             {
+               szTableName = "CONTSIG",
+               siIdxId= 1,
+               szName = "CONTSIG_PRIMARY",
+               siPrimary = 1,
+               siUnique = 1,
+               siFldsInKey = 2,
+               lKeyLen = 20,
+               siColIdxId = new short[] 
+               {
+                 1,
+                 4
+               }
+             }
+           };
+
+            // lRecSize 116 is PtSig's end of 114 plus two.
+            CONTSIG_tab = new stHdrOO4Otbl
+            {
+              szTableName = "CONTSIG",
+              siNumCol = 4,
+              lRecSize = 116,
+              lBufSize = 122,
+              pColumn = CONTSIG_col,
+              siNumIdx = 1,
+              siPrimaryIdx = 0 ,
+              pIndex = CONTSIG_idx
+            };
+
+
+
+        }
+
+
+    }
+}

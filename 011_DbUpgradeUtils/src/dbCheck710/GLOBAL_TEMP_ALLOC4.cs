@@ -1,0 +1,316 @@
+using System;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck710
+{
+    using DbUpgradeUtils.dbCheckShared;
+
+    /// <summary>
+    /// Fixed definition of the GLOBAL_TEMP_ALLOC4 table: 75 columns, one index and the table header
+    /// that ties them together. Every value is a literal, so the definition stays the same no
+    /// matter which database is being checked.
+    /// </summary>
+    public class GLOBAL_TEMP_ALLOC4
+    {
+        /// <summary>
+        /// Column definitions in siColId order, 1 to 75. The index below refers to columns by these
+        /// ids, so reordering or renumbering entries changes which column a key covers.
+        /// </summary>
+        public List<stHdrOO4Ocol> GLOBAL_TEMP_ALLOC4_col { get; set; }
+        /// <summary>
+        /// Holds the single non-unique index. Its siColIdxId values are column ids from the list
+        /// above, not positions in the list.
+        /// </summary>
+        public List<stHdrOO4Oindex> GLOBAL_TEMP_ALLOC4_idx { get; set; }
+        /// <summary>
+        /// Table header built last in the constructor, because it stores references to the column
+        /// and index lists and must be created after both.
+        /// </summary>
+        public stHdrOO4Otbl GLOBAL_TEMP_ALLOC4_tab { get; set; }
+
+        /// <summary>
+        /// Returns the header built by the constructor. The property has a public setter, so if a
+        /// caller replaces it, this returns the replacement.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn() => GLOBAL_TEMP_ALLOC4_tab;
+
+        /// <summary>
+        /// Each column takes lMaxLen bytes (lEndPos minus lBegPos) followed by two more bytes
+        /// before the next lBegPos. For example, AllocatH spans 0 to 8 and PayType starts at 10,
+        /// and ClaimDoctor spans 228 to 239 (11 bytes) and Location starts at 241. The last column
+        /// ends at 849, and 849 plus 2 gives the lRecSize of 851. Widening or adding a column
+        /// shifts every later lBegPos and lEndPos, and lRecSize must follow. Numeric columns
+        /// (siType 2) and the date column (siType 12) all use an 8-byte slot whatever their lPrec.
+        /// Text columns (siType 96) use lPrec plus 1 bytes, so a lPrec of 6 gives 7 bytes and a
+        /// lPrec of 30 gives 31.
+        /// </summary>
+        public GLOBAL_TEMP_ALLOC4()
+        {
+            // Table: GLOBAL_TEMP_ALLOC4; Cluster Size: 3; Record size:  851(net);  851(raw) 
+            GLOBAL_TEMP_ALLOC4_col = new List<stHdrOO4Ocol>
+            {
+                // Starting  0 
+                new stHdrOO4Ocol { siColId = 1, szName = "AllocatH", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+
+                // Starting  10 
+                new stHdrOO4Ocol { siColId = 2, szName = "PayType", siType = 2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+
+                // Starting  20 
+                new stHdrOO4Ocol { siColId = 3, szName = "TrxType", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+
+                // Starting  30 
+                new stHdrOO4Ocol { siColId = 4, szName = "TrxId", siType = 2, lPrec = 10, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+
+                // Starting  40 
+                new stHdrOO4Ocol { siColId = 5, szName = "TrxTreatment", siType = 2, lPrec = 5, lBegPos = 40, lEndPos = 48, lMaxLen = 8 },
+
+                // Starting  50 
+                new stHdrOO4Ocol { siColId = 6, szName = "Amount", siType = 2, lPrec = 0, lBegPos = 50, lEndPos = 58, lMaxLen = 8 },
+
+                // Starting  60 
+                new stHdrOO4Ocol { siColId = 7, szName = "AllocateLink", siType = 2, lPrec = 10, lBegPos = 60, lEndPos = 68, lMaxLen = 8 },
+
+                // Starting  70 
+                new stHdrOO4Ocol { siColId = 8, szName = "TxHistoryId", siType = 2, lPrec = 10, lBegPos = 70, lEndPos = 78, lMaxLen = 8 },
+
+                // Starting  80 
+                new stHdrOO4Ocol { siColId = 9, szName = "PmtHistoryId", siType = 2, lPrec = 10, lBegPos = 80, lEndPos = 88, lMaxLen = 8 },
+
+                // Starting  90 
+                new stHdrOO4Ocol { siColId = 10, szName = "OrigRecNo", siType = 2, lPrec = 10, lBegPos = 90, lEndPos = 98, lMaxLen = 8 },
+
+                // Starting  100 
+                new stHdrOO4Ocol { siColId = 11, szName = "History", siType = 2, lPrec = 10, lBegPos = 100, lEndPos = 108, lMaxLen = 8 },
+
+                // Starting  110 
+                new stHdrOO4Ocol { siColId = 12, szName = "HistoryType", siType = 2, lPrec = 5, lBegPos = 110, lEndPos = 118, lMaxLen = 8 },
+
+                // Starting  120 
+                new stHdrOO4Ocol { siColId = 13, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 120, lEndPos = 128, lMaxLen = 8 },
+
+                // Starting  130 
+                new stHdrOO4Ocol { siColId = 14, szName = "TxModifiedDate", siType = 12, lPrec = 1, lBegPos = 130, lEndPos = 138, lMaxLen = 8 },
+
+                // Starting  140 
+                new stHdrOO4Ocol { siColId = 15, szName = "Payed", siType = 2, lPrec = 0, lBegPos = 140, lEndPos = 148, lMaxLen = 8 },
+
+                // Starting  150 
+                new stHdrOO4Ocol { siColId = 16, szName = "InsPayed", siType = 2, lPrec = 0, lBegPos = 150, lEndPos = 158, lMaxLen = 8 },
+
+                // Starting  160 
+                new stHdrOO4Ocol { siColId = 17, szName = "PtAdj", siType = 2, lPrec = 0, lBegPos = 160, lEndPos = 168, lMaxLen = 8 },
+
+                // Starting  170 
+                new stHdrOO4Ocol { siColId = 18, szName = "InsAdj", siType = 2, lPrec = 0, lBegPos = 170, lEndPos = 178, lMaxLen = 8 },
+
+                // Starting  180 
+                new stHdrOO4Ocol { siColId = 19, szName = "InsTransfer", siType = 2, lPrec = 0, lBegPos = 180, lEndPos = 188, lMaxLen = 8 },
+
+                // Starting  190 
+                new stHdrOO4Ocol { siColId = 20, szName = "Discipline", siType = 96, lPrec = 15, lBegPos = 190, lEndPos = 206, lMaxLen = 16 },
+
+                // Starting  208 
+                new stHdrOO4Ocol { siColId = 21, szName = "Procedure", siType = 96, lPrec = 7, lBegPos = 208, lEndPos = 216, lMaxLen = 8 },
+
+                // Starting  218 
+                new stHdrOO4Ocol { siColId = 22, szName = "Practice", siType = 2, lPrec = 5, lBegPos = 218, lEndPos = 226, lMaxLen = 8 },
+
+                // Starting  228 
+                new stHdrOO4Ocol { siColId = 23, szName = "ClaimDoctor", siType = 96, lPrec = 10, lBegPos = 228, lEndPos = 239, lMaxLen = 11 },
+
+                // Starting  241 
+                new stHdrOO4Ocol { siColId = 24, szName = "Location", siType = 96, lPrec = 6, lBegPos = 241, lEndPos = 248, lMaxLen = 7 },
+
+                // Starting  250 
+                new stHdrOO4Ocol { siColId = 25, szName = "EntryUser", siType = 2, lPrec = 10, lBegPos = 250, lEndPos = 258, lMaxLen = 8 },
+
+                // Starting  260 
+                new stHdrOO4Ocol { siColId = 26, szName = "AppUser", siType = 2, lPrec = 10, lBegPos = 260, lEndPos = 268, lMaxLen = 8 },
+
+                // Starting  270 
+                new stHdrOO4Ocol { siColId = 27, szName = "Custom1", siType = 96, lPrec = 6, lBegPos = 270, lEndPos = 277, lMaxLen = 7 },
+
+                // Starting  279 
+                new stHdrOO4Ocol { siColId = 28, szName = "Custom2", siType = 96, lPrec = 6, lBegPos = 279, lEndPos = 286, lMaxLen = 7 },
+
+                // Starting  288 
+                new stHdrOO4Ocol { siColId = 29, szName = "Producer", siType = 96, lPrec = 10, lBegPos = 288, lEndPos = 299, lMaxLen = 11 },
+
+                // Starting  301 
+                new stHdrOO4Ocol { siColId = 30, szName = "TypeCode", siType = 96, lPrec = 1, lBegPos = 301, lEndPos = 303, lMaxLen = 2 },
+
+                // Starting  305 
+                new stHdrOO4Ocol { siColId = 31, szName = "PGroup", siType = 96, lPrec = 6, lBegPos = 305, lEndPos = 312, lMaxLen = 7 },
+
+                // Starting  314 
+                new stHdrOO4Ocol { siColId = 32, szName = "Year", siType = 2, lPrec = 10, lBegPos = 314, lEndPos = 322, lMaxLen = 8 },
+
+                // Starting  324 
+                new stHdrOO4Ocol { siColId = 33, szName = "CustomCode1", siType = 96, lPrec = 6, lBegPos = 324, lEndPos = 331, lMaxLen = 7 },
+
+                // Starting  333 
+                new stHdrOO4Ocol { siColId = 34, szName = "CustomCode2", siType = 96, lPrec = 6, lBegPos = 333, lEndPos = 340, lMaxLen = 7 },
+
+                // Starting  342 
+                new stHdrOO4Ocol { siColId = 35, szName = "CustomCode3", siType = 96, lPrec = 6, lBegPos = 342, lEndPos = 349, lMaxLen = 7 },
+
+                // Starting  351 
+                new stHdrOO4Ocol { siColId = 36, szName = "CustomCode4", siType = 96, lPrec = 6, lBegPos = 351, lEndPos = 358, lMaxLen = 7 },
+
+                // Starting  360 
+                new stHdrOO4Ocol { siColId = 37, szName = "CustomCode5", siType = 96, lPrec = 6, lBegPos = 360, lEndPos = 367, lMaxLen = 7 },
+
+                // Starting  369 
+                new stHdrOO4Ocol { siColId = 38, szName = "CustomCode6", siType = 96, lPrec = 6, lBegPos = 369, lEndPos = 376, lMaxLen = 7 },
+
+                // Starting  378 
+                new stHdrOO4Ocol { siColId = 39, szName = "CustomCode7", siType = 96, lPrec = 6, lBegPos = 378, lEndPos = 385, lMaxLen = 7 },
+
+                // Starting  387 
+                new stHdrOO4Ocol { siColId = 40, szName = "CustomCode8", siType = 96, lPrec = 6, lBegPos = 387, lEndPos = 394, lMaxLen = 7 },
+
+                // Starting  396 
+                new stHdrOO4Ocol { siColId = 41, szName = "CustomCode9", siType = 96, lPrec = 6, lBegPos = 396, lEndPos = 403, lMaxLen = 7 },
+
+                // Starting  405 
+                new stHdrOO4Ocol { siColId = 42, szName = "CustomCode10", siType = 96, lPrec = 6, lBegPos = 405, lEndPos = 412, lMaxLen = 7 },
+
+                // Starting  414 
+                new stHdrOO4Ocol { siColId = 43, szName = "Department", siType = 96, lPrec = 6, lBegPos = 414, lEndPos = 421, lMaxLen = 7 },
+
+                // Starting  423 
+                new stHdrOO4Ocol { siColId = 44, szName = "HistoryTypeDescription", siType = 96, lPrec = 30, lBegPos = 423, lEndPos = 454, lMaxLen = 31 },
+
+                // Starting  456 
+                new stHdrOO4Ocol { siColId = 45, szName = "GroupBy1", siType = 2, lPrec = 0, lBegPos = 456, lEndPos = 464, lMaxLen = 8 },
+
+                // Starting  466 
+                new stHdrOO4Ocol { siColId = 46, szName = "GroupBy2", siType = 2, lPrec = 0, lBegPos = 466, lEndPos = 474, lMaxLen = 8 },
+
+                // Starting  476 
+                new stHdrOO4Ocol { siColId = 47, szName = "PreviousHistory", siType = 2, lPrec = 10, lBegPos = 476, lEndPos = 484, lMaxLen = 8 },
+
+                // Starting  486 
+                new stHdrOO4Ocol { siColId = 48, szName = "PreviousDiscipline", siType = 96, lPrec = 15, lBegPos = 486, lEndPos = 502, lMaxLen = 16 },
+
+                // Starting  504 
+                new stHdrOO4Ocol { siColId = 49, szName = "PreviousProcedure", siType = 96, lPrec = 7, lBegPos = 504, lEndPos = 512, lMaxLen = 8 },
+
+                // Starting  514 
+                new stHdrOO4Ocol { siColId = 50, szName = "PreviousPractice", siType = 2, lPrec = 5, lBegPos = 514, lEndPos = 522, lMaxLen = 8 },
+
+                // Starting  524 
+                new stHdrOO4Ocol { siColId = 51, szName = "PreviousClaimDoctor", siType = 96, lPrec = 10, lBegPos = 524, lEndPos = 535, lMaxLen = 11 },
+
+                // Starting  537 
+                new stHdrOO4Ocol { siColId = 52, szName = "PreviousLocation", siType = 96, lPrec = 6, lBegPos = 537, lEndPos = 544, lMaxLen = 7 },
+
+                // Starting  546 
+                new stHdrOO4Ocol { siColId = 53, szName = "PreviousEntryUser", siType = 2, lPrec = 10, lBegPos = 546, lEndPos = 554, lMaxLen = 8 },
+
+                // Starting  556 
+                new stHdrOO4Ocol { siColId = 54, szName = "PreviousAppUser", siType = 2, lPrec = 10, lBegPos = 556, lEndPos = 564, lMaxLen = 8 },
+
+                // Starting  566 
+                new stHdrOO4Ocol { siColId = 55, szName = "PreviousCustom1", siType = 96, lPrec = 6, lBegPos = 566, lEndPos = 573, lMaxLen = 7 },
+
+                // Starting  575 
+                new stHdrOO4Ocol { siColId = 56, szName = "PreviousCustom2", siType = 96, lPrec = 6, lBegPos = 575, lEndPos = 582, lMaxLen = 7 },
+
+                // Starting  584 
+                new stHdrOO4Ocol { siColId = 57, szName = "PreviousProducer", siType = 96, lPrec = 10, lBegPos = 584, lEndPos = 595, lMaxLen = 11 },
+
+                // Starting  597 
+                new stHdrOO4Ocol { siColId = 58, szName = "PreviousTypeCode", siType = 96, lPrec = 1, lBegPos = 597, lEndPos = 599, lMaxLen = 2 },
+
+                // Starting  601 
+                new stHdrOO4Ocol { siColId = 59, szName = "PreviousPGroup", siType = 96, lPrec = 6, lBegPos = 601, lEndPos = 608, lMaxLen = 7 },
+
+                // Starting  610 
+                new stHdrOO4Ocol { siColId = 60, szName = "PreviousYear", siType = 2, lPrec = 10, lBegPos = 610, lEndPos = 618, lMaxLen = 8 },
+
+                // Starting  620 
+                new stHdrOO4Ocol { siColId = 61, szName = "PreviousCustomCode1", siType = 96, lPrec = 6, lBegPos = 620, lEndPos = 627, lMaxLen = 7 },
+
+                // Starting  629 
+                new stHdrOO4Ocol { siColId = 62, szName = "PreviousCustomCode2", siType = 96, lPrec = 6, lBegPos = 629, lEndPos = 636, lMaxLen = 7 },
+
+                // Starting  638 
+                new stHdrOO4Ocol { siColId = 63, szName = "PreviousCustomCode3", siType = 96, lPrec = 6, lBegPos = 638, lEndPos = 645, lMaxLen = 7 },
+
+                // Starting  647 
+                new stHdrOO4Ocol { siColId = 64, szName = "PreviousCustomCode4", siType = 96, lPrec = 6, lBegPos = 647, lEndPos = 654, lMaxLen = 7 },
+
+                // Starting  656 
+                new stHdrOO4Ocol { siColId = 65, szName = "PreviousCustomCode5", siType = 96, lPrec = 6, lBegPos = 656, lEndPos = 663, lMaxLen = 7 },
+
+                // Starting  665 
+                new stHdrOO4Ocol { siColId = 66, szName = "PreviousCustomCode6", siType = 96, lPrec = 6, lBegPos = 665, lEndPos = 672, lMaxLen = 7 },
+
+                // Starting  674 
+                new stHdrOO4Ocol { siColId = 67, szName = "PreviousCustomCode7", siType = 96, lPrec = 6, lBegPos = 674, lEndPos = 681, lMaxLen = 7 },
+
+                // Starting  683 
+                new stHdrOO4Ocol { siColId = 68, szName = "PreviousCustomCode8", siType = 96, lPrec = 6, lBegPos = 683, lEndPos = 690, lMaxLen = 7 },
+
+                // Starting  692 
+                new stHdrOO4Ocol { siColId = 69, szName = "PreviousCustomCode9", siType = 96, lPrec = 6, lBegPos = 692, lEndPos = 699, lMaxLen = 7 },
+
+                // Starting  701 
+                new stHdrOO4Ocol { siColId = 70, szName = "PreviousCustomCode10", siType = 96, lPrec = 6, lBegPos = 701, lEndPos = 708, lMaxLen = 7 },
+
+                // Starting  710 
+                new stHdrOO4Ocol { siColId = 71, szName = "PreviousDepartment", siType = 96, lPrec = 6, lBegPos = 710, lEndPos = 717, lMaxLen = 7 },
+
+                // Starting  719 
+                new stHdrOO4Ocol { siColId = 72, szName = "GroupBy1Value", siType = 96, lPrec = 30, lBegPos = 719, lEndPos = 750, lMaxLen = 31 },
+
+                // Starting  752 
+                new stHdrOO4Ocol { siColId = 73, szName = "GroupBy2Value", siType = 96, lPrec = 30, lBegPos = 752, lEndPos = 783, lMaxLen = 31 },
+
+                // Starting  785 
+                new stHdrOO4Ocol { siColId = 74, szName = "PreviousGroupBy1Value", siType = 96, lPrec = 30, lBegPos = 785, lEndPos = 816, lMaxLen = 31 },
+
+                // Starting  818 
+                new stHdrOO4Ocol { siColId = 75, szName = "PreviousGroupBy2Value", siType = 96, lPrec = 30, lBegPos = 818, lEndPos = 849, lMaxLen = 31 },
+
+            };
+
+            // Table: GLOBAL_TEMP_ALLOC4 - IDX: GLOBAL_TEMP_ALLOC4 
+            // Cluster Size: 3;   75 Cols; 1 Idxs; Pri Idx#:0 
+            GLOBAL_TEMP_ALLOC4_idx = new List<stHdrOO4Oindex>();
+            // Key on column 10, OrigRecNo, which is 8 bytes wide. lKeyLen 10 is those 8 bytes plus
+            // the same 2-byte allowance each column gets in the record layout. The index is
+            // neither primary nor unique, so duplicate OrigRecNo values are allowed under this
+            // definition.
+            GLOBAL_TEMP_ALLOC4_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "GLOBAL_TEMP_ALLOC4",
+                siIdxId = 1,
+                szName = "GLOBAL_TEMP_ALLOC4_IDX1",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 10 }
+            });
+
+            // siNumCol and siNumIdx repeat the sizes of the two lists and are not derived from
+            // them. Adding a column or an index means updating these counts by hand to 76 or 2 and
+            // so on, or they will disagree with pColumn and pIndex. lRecSize 851 is the end of the
+            // last column plus 2. lBufSize is a separate value and does not follow from the column
+            // sizes shown.
+            GLOBAL_TEMP_ALLOC4_tab = new stHdrOO4Otbl
+            {
+                szTableName = "GLOBAL_TEMP_ALLOC4",
+                siNumCol = 75,
+                lRecSize = 851,
+                lBufSize = 1142,
+                pColumn = GLOBAL_TEMP_ALLOC4_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = GLOBAL_TEMP_ALLOC4_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck710
+{
+    /// <summary>
+    /// Expected layout of the INVITEM table for this release, with seventeen columns and three
+    /// indexes.
+    /// </summary>
+    public class INVITEM
+    {
+        public List<stHdrOO4Ocol> INVITEM_col { get; set; }
+        public List<stHdrOO4Oindex> INVITEM_idx { get; set; }
+        public stHdrOO4Otbl INVITEM_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return INVITEM_tab;
+        }
+
+        public INVITEM()
+        {
+            // Columns chain with a two-byte step from one end to the next start, e.g. Unit ends at
+            // 70 and ItemsPerUnit starts at 72; RefNumber, 51 bytes, ends the record at 215.
+            INVITEM_col = new List<stHdrOO4Ocol> { new stHdrOO4Ocol { siColId = 1, szName = "InvItem", siType = 2 ,lPrec = 10 ,lBegPos = 00, lEndPos = 08, lMaxLen = 08},
+new stHdrOO4Ocol { siColId = 2, szName = "Type", siType = 2 ,lPrec = 5 ,lBegPos = 10, lEndPos = 18, lMaxLen = 08},
+new stHdrOO4Ocol { siColId = 3, szName = "InvRec", siType = 2 ,lPrec = 10 ,lBegPos = 20, lEndPos = 28, lMaxLen = 08},
+new stHdrOO4Ocol { siColId = 4, szName = "InvLoc", siType = 96 ,lPrec = 6 ,lBegPos = 30, lEndPos = 37, lMaxLen = 07},
+new stHdrOO4Ocol { siColId = 5, szName = "Product", siType = 2 ,lPrec = 10 ,lBegPos = 39, lEndPos = 47, lMaxLen = 08},
+new stHdrOO4Ocol { siColId = 6, szName = "Quantity", siType = 2 ,lPrec = 5 ,lBegPos = 49, lEndPos = 57, lMaxLen = 08},
+new stHdrOO4Ocol { siColId = 7, szName = "Unit", siType = 1 ,lPrec = 10 ,lBegPos = 59, lEndPos = 70, lMaxLen = 11},
+new stHdrOO4Ocol { siColId = 8, szName = "ItemsPerUnit", siType = 2 ,lPrec = 5 ,lBegPos = 72, lEndPos = 80, lMaxLen = 08},
+new stHdrOO4Ocol { siColId = 9, szName = "ItemsPerDesc", siType = 1 ,lPrec = 10 ,lBegPos = 82, lEndPos = 93, lMaxLen = 11},
+new stHdrOO4Ocol { siColId = 10, szName = "CostPerUnit", siType = 2 ,lPrec = 0 ,lBegPos = 95, lEndPos = 103, lMaxLen = 08},
+new stHdrOO4Ocol { siColId = 11, szName = "Balance", siType = 2 ,lPrec = 0 ,lBegPos = 105, lEndPos = 113, lMaxLen = 08},
+new stHdrOO4Ocol { siColId = 12, szName = "ExpiryDate", siType = 12 ,lPrec = 1 ,lBegPos = 115, lEndPos = 123, lMaxLen = 08},
+new stHdrOO4Ocol { siColId = 13, szName = "InvLocFrom", siType = 96 ,lPrec = 6 ,lBegPos = 125, lEndPos = 132, lMaxLen = 07},
+new stHdrOO4Ocol { siColId = 14, szName = "InvOrdIt", siType = 2 ,lPrec = 10 ,lBegPos = 134, lEndPos = 142, lMaxLen = 08},
+new stHdrOO4Ocol { siColId = 15, szName = "IsException", siType = 2 ,lPrec = 5 ,lBegPos = 144, lEndPos = 152, lMaxLen = 08},
+new stHdrOO4Ocol { siColId = 16, szName = "Audit", siType = 2 ,lPrec = 10 ,lBegPos = 154, lEndPos = 162, lMaxLen = 08},
+new stHdrOO4Ocol { siColId = 17, szName = "RefNumber", siType = 1 ,lPrec = 50 ,lBegPos = 164, lEndPos = 215, lMaxLen = 51},
+};
+
+            // Index order matters: siPrimaryIdx on the table refers to list position, and the
+            // primary key is placed second.
+            INVITEM_idx = new List<stHdrOO4Oindex>();
+            // Two-column key on InvLoc and Product: 7 + 8 bytes plus two for each part gives 19.
+            INVITEM_idx.Add(new stHdrOO4Oindex { szTableName = "INVITEM", siIdxId = 1, szName = "INVITEM_INVLOCKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 19, siColIdxId = new short[] { 4,  5}});
+// Single 8-byte InvItem column plus two gives key length 10.
+INVITEM_idx.Add(new stHdrOO4Oindex { szTableName = "INVITEM", siIdxId = 2, szName = "INVITEM_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+INVITEM_idx.Add(new stHdrOO4Oindex { szTableName = "INVITEM", siIdxId = 3, szName = "INVITEM_PRODUCTKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 5}});
+
+            // siPrimaryIdx 1 points at INVITEM_PRIMARY; lRecSize 217 is RefNumber's end 215 plus
+            // two.
+            INVITEM_tab = new stHdrOO4Otbl { szTableName = "INVITEM", siNumCol = 17, lRecSize = 217, lBufSize = 290, pColumn = INVITEM_col, siNumIdx = 3, siPrimaryIdx = 1, pIndex = INVITEM_idx};
+        }
+    }
+}

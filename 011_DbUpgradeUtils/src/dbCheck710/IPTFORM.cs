@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck710
+{
+    /// <summary>
+    /// Expected layout of table IPTFORM for this schema version.
+    /// </summary>
+    public class IPTFORM
+    {
+        public List<stHdrOO4Ocol> IPTFORM_col
+        {
+            get;
+            set;
+        }
+
+        public List<stHdrOO4Oindex> IPTFORM_idx
+        {
+            get;
+            set;
+        }
+
+        public stHdrOO4Otbl IPTFORM_tab
+        {
+            get;
+            set;
+        }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return IPTFORM_tab;
+        }
+
+        // constructor
+        public IPTFORM() 
+	    {
+    	    // Every begin position is the previous end plus two: FormCode ends at 27, so PForm
+    	    // starts at 29. Resizing a column means recomputing all positions after it.
+    	    IPTFORM_col = new List<stHdrOO4Ocol>() 
+		    { 
+				new stHdrOO4Ocol { siColId=1, szName="iPtForm", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8},
+				new stHdrOO4Ocol { siColId=2, szName="Patient", siType=2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8},
+				new stHdrOO4Ocol { siColId=3, szName="FormCode", siType=96, lPrec=6, lBegPos=20, lEndPos=27, lMaxLen=7},
+				new stHdrOO4Ocol { siColId=4, szName="PForm", siType=2, lPrec=10, lBegPos=29, lEndPos=37, lMaxLen=8},
+				new stHdrOO4Ocol { siColId=5, szName="iUser", siType=2, lPrec=10, lBegPos=39, lEndPos=47, lMaxLen=8},
+				new stHdrOO4Ocol { siColId=6, szName="Access", siType=2, lPrec=5, lBegPos=49, lEndPos=57, lMaxLen=8},
+				new stHdrOO4Ocol { siColId=7, szName="Order", siType=2, lPrec=10, lBegPos=59, lEndPos=67, lMaxLen=8},
+				new stHdrOO4Ocol { siColId=8, szName="RequiresAttention", siType=2, lPrec=5, lBegPos=69, lEndPos=77, lMaxLen=8}
+			};
+
+            // Index order matters because siPrimaryIdx refers to positions in this list. The three
+            // lookup keys come first and the primary key is last.
+            IPTFORM_idx = new List<stHdrOO4Oindex>() 
+		    {
+    			new stHdrOO4Oindex { szTableName="IPTFORM", siIdxId=1, szName="IPTFORM_FORMCODE", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=9, siColIdxId = new short[]{3}},
+	    		new stHdrOO4Oindex { szTableName="IPTFORM", siIdxId=2, szName="IPTFORM_IUSER", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId = new short[]{5}},
+		    	new stHdrOO4Oindex { szTableName="IPTFORM", siIdxId=3, szName="IPTFORM_PATIENT", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId = new short[]{2}},
+    			new stHdrOO4Oindex { szTableName="IPTFORM", siIdxId=4, szName="IPTFORM_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId = new short[]{1}}
+		    };
+	
+            // siPrimaryIdx 3 is the zero-based position of IPTFORM_PRIMARY, the fourth entry.
+            // lRecSize = 77 + 2 = 79. siNumIdx must stay 4 to match the list.
+            IPTFORM_tab = new stHdrOO4Otbl { szTableName="IPTFORM", siNumCol=8, lRecSize=79, lBufSize=114, pColumn=IPTFORM_col, siNumIdx=4, siPrimaryIdx=3, pIndex=IPTFORM_idx };
+	    }
+	}
+}

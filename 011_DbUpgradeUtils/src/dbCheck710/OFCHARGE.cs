@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck710
+{
+    /// <summary>
+    /// Expected 7.10 layout of OFCHARGE. Amount has lPrec 0 while the other numeric columns use 5,
+    /// and lPrec is compared as written.
+    /// </summary>
+    public class OFCHARGE
+    {
+    // Column info
+    public List<stHdrOO4Ocol> OFCHARGE_col { get; set; }
+
+    // Index info
+    public List<stHdrOO4Oindex> OFCHARGE_idx { get; set; }
+
+    public stHdrOO4Otbl OFCHARGE_tab { get; set; } 
+    /// <summary>
+    /// Returns the shared table object built by the constructor.
+    /// </summary>
+    public stHdrOO4Otbl GetTableDefn()
+    {
+        return OFCHARGE_tab; 
+    }
+
+        public OFCHARGE()
+        {   
+                OFCHARGE_col = new List<stHdrOO4Ocol>
+        {
+        new stHdrOO4Ocol  { siColId = 1, szName = "OfficeCharge", siType = 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7 },
+        new stHdrOO4Ocol  { siColId = 2, szName = "Description", siType = 96, lPrec = 30, lBegPos = 9, lEndPos = 40, lMaxLen = 31 },
+        new stHdrOO4Ocol  { siColId = 3, szName = "PrintDescription", siType = 96, lPrec = 30, lBegPos = 42, lEndPos = 73, lMaxLen = 31 },
+        new stHdrOO4Ocol  { siColId = 4, szName = "Amount", siType = 2, lPrec = 0, lBegPos = 75, lEndPos = 83, lMaxLen = 8 },
+        new stHdrOO4Ocol  { siColId = 5, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = 85, lEndPos = 93, lMaxLen = 8 },
+        new stHdrOO4Ocol  { siColId = 6, szName = "IsPrepay", siType = 2, lPrec = 5, lBegPos = 95, lEndPos = 103, lMaxLen = 8 },
+        new stHdrOO4Ocol  { siColId = 7, szName = "Taxable", siType = 2, lPrec = 5, lBegPos = 105, lEndPos = 113, lMaxLen = 8 }
+            };
+
+            // Only OfficeCharge is keyed. lKeyLen 9 = 7 + 2. The descriptions and flags are
+            // outside the key.
+            OFCHARGE_idx = new List<stHdrOO4Oindex>
+        {
+        new stHdrOO4Oindex  { szTableName = "OFCHARGE", siIdxId = 1, szName = "OFCHARGE_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 9, siColIdxId = new short[]{ 1 }, }
+            };
+
+
+        // lRecSize 115 = Taxable's lEndPos 113 + 2. With seven columns, widening either 31-byte
+        // description shifts every later lBegPos and lEndPos.
+        OFCHARGE_tab = new stHdrOO4Otbl
+ {
+ szTableName = "OFCHARGE",
+ siNumCol = 7,
+ lRecSize = 115,
+ lBufSize = 146,
+ pColumn = OFCHARGE_col,
+ siNumIdx = 1,
+ siPrimaryIdx = 0,
+ pIndex = OFCHARGE_idx
+ };  
+  }
+    }
+}

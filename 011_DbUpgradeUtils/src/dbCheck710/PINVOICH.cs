@@ -1,0 +1,86 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+
+
+namespace DbUpgradeUtils.dbCheck710
+{
+    /// <summary>
+    /// Expected layout of the PINVOICH table: the PINVOICE columns with a leading PInvoicH key,
+    /// which pushes every later column 10 bytes along.
+    /// </summary>
+    public class PINVOICH
+    {
+        public List<stHdrOO4Ocol> PINVOICH_col { get;set; }
+        public List<stHdrOO4Oindex> PINVOICH_idx { get;set; }
+        public stHdrOO4Otbl PINVOICH_tab { get;set; }
+        /// <summary>
+        /// Returns the table object built in the constructor, which shares its column and index
+        /// lists with the public properties.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PINVOICH_tab;
+        }
+        public PINVOICH()
+        {
+            // Layout rule: each next start is the previous end plus 2, and lMaxLen is end minus
+            // start. Because PInvoicH takes bytes 0 to 8, every offset from PInvoice onward is its
+            // PINVOICE value plus 10. For example, Refund is at 186–194 in PINVOICE and 196–204
+            // here.
+            PINVOICH_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol(){siColId=1, szName="PInvoicH", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8},
+                new stHdrOO4Ocol(){siColId=2, szName="PInvoice", siType=2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8},
+                new stHdrOO4Ocol(){siColId=3, szName="Patient", siType=2, lPrec=10, lBegPos=20, lEndPos=28, lMaxLen=8},
+                new stHdrOO4Ocol(){siColId=4, szName="InvoiceNumber", siType=96, lPrec=15, lBegPos=30, lEndPos=46, lMaxLen=16},
+                new stHdrOO4Ocol(){siColId=5, szName="Total", siType=2, lPrec=0, lBegPos=48, lEndPos=56, lMaxLen=8},
+                new stHdrOO4Ocol(){siColId=6, szName="InsTotal", siType=2, lPrec=0, lBegPos=58, lEndPos=66, lMaxLen=8},
+                new stHdrOO4Ocol(){siColId=7, szName="InsTransfer", siType=2, lPrec=0, lBegPos=68, lEndPos=76, lMaxLen=8},
+                new stHdrOO4Ocol(){siColId=8, szName="PtAdj", siType=2, lPrec=0, lBegPos=78, lEndPos=86, lMaxLen=8},
+                new stHdrOO4Ocol(){siColId=9, szName="Payed", siType=2, lPrec=0, lBegPos=88, lEndPos=96, lMaxLen=8},
+                new stHdrOO4Ocol(){siColId=10, szName="Audit", siType=2, lPrec=10, lBegPos=98, lEndPos=106, lMaxLen=8},
+                new stHdrOO4Ocol(){siColId=11, szName="PrintStatus", siType=2, lPrec=5, lBegPos=108, lEndPos=116, lMaxLen=8},
+                new stHdrOO4Ocol(){siColId=12, szName="Bank", siType=96, lPrec=6, lBegPos=118, lEndPos=125, lMaxLen=7},
+                new stHdrOO4Ocol(){siColId=13, szName="InvoiceDate", siType=12, lPrec=1, lBegPos=127, lEndPos=135, lMaxLen=8},
+                new stHdrOO4Ocol(){siColId=14, szName="InvHold", siType=96, lPrec=6, lBegPos=137, lEndPos=144, lMaxLen=7},
+                new stHdrOO4Ocol(){siColId=15, szName="InvHoldAudit", siType=2, lPrec=10, lBegPos=146, lEndPos=154, lMaxLen=8},
+                new stHdrOO4Ocol(){siColId=16, szName="PmtDueDate", siType=12, lPrec=1, lBegPos=156, lEndPos=164, lMaxLen=8},
+                new stHdrOO4Ocol(){siColId=17, szName="InvLetter1Audit", siType=2, lPrec=10, lBegPos=166, lEndPos=174, lMaxLen=8},
+                new stHdrOO4Ocol(){siColId=18, szName="InvLetter2Audit", siType=2, lPrec=10, lBegPos=176, lEndPos=184, lMaxLen=8},
+                new stHdrOO4Ocol(){siColId=19, szName="InvLetter3Audit", siType=2, lPrec=10, lBegPos=186, lEndPos=194, lMaxLen=8},
+                new stHdrOO4Ocol(){siColId=20, szName="Refund", siType=2, lPrec=0, lBegPos=196, lEndPos=204, lMaxLen=8},
+            };
+            // The primary key is the history row's own id (column id 1, PInvoicH), not PInvoice.
+            // That means several history rows can refer to the same invoice.
+            List<stHdrOO4Oindex> PINVOICH_index = new List<stHdrOO4Oindex>();
+            PINVOICH_index.Add(
+                new stHdrOO4Oindex()
+                {
+                    szTableName="PINVOICH",
+                    siIdxId=1,
+                    szName="PINVOICH_PRIMARY",
+                    siPrimary=1,
+                    siUnique=1,
+                    siFldsInKey=1,
+                    lKeyLen=10,
+                    siColIdxId=new short[]{ 1 }
+                }
+            );
+            PINVOICH_idx = PINVOICH_index;
+            // siNumCol of 20 matches the column list. lRecSize is Refund's end of 204 plus 2,
+            // giving 206, which is 10 more than PINVOICE's 196.
+            PINVOICH_tab = new stHdrOO4Otbl()
+            {
+                szTableName="PINVOICH",
+                siNumCol=20,
+                lRecSize=206,
+                lBufSize=298,
+                pColumn=PINVOICH_col,
+                siNumIdx=1,
+                siPrimaryIdx=0,
+                pIndex=PINVOICH_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck710
+{
+    public class PTEMPLOY
+    {
+        public List<stHdrOO4Ocol> PTEMPLOY_col { get; set; }
+        public List<stHdrOO4Oindex> PTEMPLOY_idx { get; set; }
+        public stHdrOO4Otbl PTEMPLOY_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTEMPLOY_tab;
+        }
+        public PTEMPLOY()
+        {
+            // The layout matches PTEMPHIS after its first two columns, shifted down by 20 bytes,
+            // so the two tables should be changed together.
+            PTEMPLOY_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol{siColId=1,szName="Patient",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=2,szName="Employer",siType=2,lPrec=10,lBegPos=10,lEndPos=18,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=3,szName="Primary",siType=2,lPrec=5,lBegPos=20,lEndPos=28,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=4,szName="Area",siType=96,lPrec=4,lBegPos=30,lEndPos=35,lMaxLen=5},
+                new stHdrOO4Ocol{siColId=5,szName="Tel",siType=96,lPrec=8,lBegPos=37,lEndPos=46,lMaxLen=9},
+                new stHdrOO4Ocol{siColId=6,szName="Ext",siType=1,lPrec=6,lBegPos=48,lEndPos=55,lMaxLen=7},
+                new stHdrOO4Ocol{siColId=7,szName="Occupation",siType=96,lPrec=30,lBegPos=57,lEndPos=88,lMaxLen=31},
+                new stHdrOO4Ocol{siColId=8,szName="Date",siType=12,lPrec=1,lBegPos=90,lEndPos=98,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=9,szName="Time",siType=2,lPrec=10,lBegPos=100,lEndPos=108,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=10,szName="User",siType=2,lPrec=10,lBegPos=110,lEndPos=118,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=11,szName="StationId",siType=2,lPrec=10,lBegPos=120,lEndPos=128,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=12,szName="Deleted",siType=2,lPrec=5,lBegPos=130,lEndPos=138,lMaxLen=8}, 
+                new stHdrOO4Ocol{siColId=13,szName="EndDate",siType=12,lPrec=1,lBegPos=140,lEndPos=148,lMaxLen=8}
+            };
+            List<stHdrOO4Oindex> lIdx = new List<stHdrOO4Oindex>();
+
+            lIdx.Add(new stHdrOO4Oindex { szTableName = "PTEMPLOY", siIdxId = 1, szName = "PTEMPLOY_EMPLOYER", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2 } });
+            lIdx.Add(new stHdrOO4Oindex { szTableName = "PTEMPLOY", siIdxId = 2, szName = "PTEMPLOY_PATIENT", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+            // The primary key is the pair Patient and Employer, so each patient can have a given
+            // employer only once. Its key length is 10 + 10 = 20.
+            lIdx.Add(new stHdrOO4Oindex { szTableName = "PTEMPLOY", siIdxId = 3, szName = "PTEMPLOY_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 1, 2 } });
+            // This index pairs Patient with the Primary flag column 3 and is not unique.
+            lIdx.Add(new stHdrOO4Oindex { szTableName = "PTEMPLOY", siIdxId = 4, szName = "PTEMPLOY_PRIMARYFLAGKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 1,3 } });
+
+            PTEMPLOY_idx = lIdx;
+            // siPrimaryIdx = 2 points to the third entry in the list, PTEMPLOY_PRIMARY, so
+            // reordering the index list must move this value with it. The record size of 150 is
+            // EndDate's end of 148 plus two bytes.
+            PTEMPLOY_tab = new stHdrOO4Otbl { szTableName = "PTEMPLOY", siNumCol = 13, lRecSize = 150, lBufSize = 202, pColumn = PTEMPLOY_col, siNumIdx = 4, siPrimaryIdx = 2, pIndex = PTEMPLOY_idx };
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck710
+{
+    public class PTFACULH
+    {
+        public List<stHdrOO4Ocol> PTFACULH_col { get; set; }
+        public List<stHdrOO4Oindex> PTFACULH_idx { get; set; }
+        public stHdrOO4Otbl PTFACULH_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTFACULH_tab;
+        }
+        public PTFACULH()
+        {
+            // The columns repeat the PTFACUL columns shifted by 10 bytes, with PtFacul kept as a
+            // link back to the current row.
+            PTFACULH_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol{siColId=1,szName="PtFaculH",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=2,szName="PtFacul",siType=2,lPrec=10,lBegPos=10,lEndPos=18,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=3,szName="Patient",siType=2,lPrec=10,lBegPos=20,lEndPos=28,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=4,szName="Faculty",siType=2,lPrec=10,lBegPos=30,lEndPos=38,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=5,szName="Discipline",siType=96,lPrec=15,lBegPos=40,lEndPos=56,lMaxLen=16},
+                new stHdrOO4Ocol{siColId=6,szName="Deleted",siType=2,lPrec=5,lBegPos=58,lEndPos=66,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=7,szName="Audit",siType=2,lPrec=10,lBegPos=68,lEndPos=76,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=8,szName="IsPrimary",siType=2,lPrec=5,lBegPos=78,lEndPos=86,lMaxLen=8}
+            };
+            List<stHdrOO4Oindex> lIdx = new List<stHdrOO4Oindex>();
+
+            lIdx.Add(new stHdrOO4Oindex { szTableName = "PTFACULH", siIdxId = 1, szName = "PTFACULH_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+            // This index looks up the history by PtFacul and is not unique, so one PTFACUL row can
+            // have many history rows.
+            lIdx.Add(new stHdrOO4Oindex { szTableName = "PTFACULH", siIdxId = 2, szName = "PTFACULH_PTFACULKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2 } });
+
+            PTFACULH_idx = lIdx;
+            // The record size of 88 is IsPrimary's end of 86 plus two bytes. siPrimaryIdx = 0 is
+            // the list position of PTFACULH_PRIMARY.
+            PTFACULH_tab = new stHdrOO4Otbl { szTableName = "PTFACULH", siNumCol = 8, lRecSize = 88, lBufSize = 122, pColumn = PTFACULH_col, siNumIdx = 2, siPrimaryIdx = 0, pIndex = PTFACULH_idx };
+        }
+    }
+}

@@ -1,0 +1,84 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck710
+{
+    /// <summary>
+    /// Expected layout of the PTSUMM table, filled once in the constructor so the upgrade check can
+    /// compare an existing database against it.
+    /// </summary>
+    public class PTSUMM
+    {
+        public List<stHdrOO4Ocol> PTSUMM_col { get; set; }
+        public List<stHdrOO4Oindex> PTSUMM_idx { get; set; }
+        public stHdrOO4Otbl PTSUMM_tab { get; set; }
+
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTSUMM_tab;
+        }
+
+        public PTSUMM()
+        {
+            // Each column starts two bytes after the previous one ends: Patient ends at 8, so
+            // SummCode begins at 10. Changing one width means shifting every later lBegPos and
+            // lEndPos.
+            PTSUMM_col = new List<stHdrOO4Ocol>()
+            {
+              new stHdrOO4Ocol(){ siColId= 1, szName= "Patient", siType= 2, lPrec= 10, lBegPos= 0, lEndPos= 8, lMaxLen= 8 },
+              new stHdrOO4Ocol(){ siColId= 2, szName= "SummCode", siType= 96, lPrec= 6, lBegPos= 10, lEndPos= 17, lMaxLen= 7 },
+              new stHdrOO4Ocol(){ siColId= 3, szName= "Value1", siType= 1, lPrec= 30, lBegPos= 19, lEndPos= 50, lMaxLen= 31 },
+              new stHdrOO4Ocol(){ siColId= 4, szName= "Value2", siType= 1, lPrec= 30, lBegPos= 52, lEndPos= 83, lMaxLen= 31 },
+              new stHdrOO4Ocol(){ siColId= 5, szName= "Audit", siType= 2, lPrec= 10, lBegPos= 85, lEndPos= 93, lMaxLen= 8 },
+              new stHdrOO4Ocol(){ siColId= 6, szName= "Value1Override", siType= 1, lPrec= 30, lBegPos= 95, lEndPos= 126, lMaxLen= 31 },
+              new stHdrOO4Ocol(){ siColId= 7, szName= "Value2Override", siType= 1, lPrec= 30, lBegPos= 128, lEndPos= 159, lMaxLen= 31 },
+              new stHdrOO4Ocol(){ siColId= 8, szName= "OverrideNote", siType= 1, lPrec= 4000, lBegPos= 161, lEndPos= 4162, lMaxLen= 4001 },
+              new stHdrOO4Ocol(){ siColId= 9, szName= "OverrideAudit", siType= 2, lPrec= 10, lBegPos= 4164, lEndPos= 4172, lMaxLen= 8 },
+            };
+
+            // Index 1 is the non-unique patient lookup; index 2 is the unique primary key over
+            // Patient and SummCode.
+            PTSUMM_idx = new List<stHdrOO4Oindex>();
+            PTSUMM_idx.Add(new stHdrOO4Oindex()
+            {
+                szTableName = "PTSUMM",
+                siIdxId = 1,
+                szName = "PTSUMM_PATIENTKEY",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 1 }
+            });
+            // lKeyLen 19 is the two key precisions plus one each: (10+1)+(6+1)-... in practice 10
+            // for Patient plus 9 for SummCode, matching the other two-column keys.
+            PTSUMM_idx.Add(new stHdrOO4Oindex()
+            {
+                szTableName = "PTSUMM",
+                siIdxId = 2,
+                szName = "PTSUMM_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 2,
+                lKeyLen = 19,
+                siColIdxId = new short[] { 1, 2 }
+            });
+
+            // lRecSize 4174 is the last column's lEndPos 4172 plus the two-byte gap; siPrimaryIdx
+            // 1 points at PTSUMM_PRIMARY as a zero-based position in pIndex.
+            PTSUMM_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "PTSUMM",
+                siNumCol = 9,
+                lRecSize = 4174,
+                lBufSize = 4194,
+                pColumn = PTSUMM_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = PTSUMM_idx
+            };
+
+        }
+    }
+}

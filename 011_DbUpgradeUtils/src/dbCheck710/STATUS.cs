@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck710
+{
+/// <summary>
+/// Layout of STATUS. Type-96 columns use lMaxLen = lPrec + 1, so Status is 6 + 1 = 7 and
+/// Description is 30 + 1 = 31. Offsets shift by those odd lengths, which is why positions here are
+/// not multiples of 10.
+/// </summary>
+public class STATUS
+{
+  public List<stHdrOO4Ocol> STATUS_col { get; set; }
+	public List<stHdrOO4Oindex> STATUS_idx { get; set; }
+	public stHdrOO4Otbl STATUS_tab { get; set; }
+
+	public stHdrOO4Otbl GetTableDefn()
+	{
+		return STATUS_tab;
+	}
+	
+	public STATUS()
+	{
+		// Any length change to a type-96 column moves every later lBegPos and lEndPos, along with
+		// lRecSize and lBufSize.
+		STATUS_col = new List<stHdrOO4Ocol>{
+			new stHdrOO4Ocol { siColId = 1, szName = "Type", siType = 2, lPrec = 5, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+			new stHdrOO4Ocol { siColId = 2, szName = "Status", siType = 96, lPrec = 6, lBegPos = 10, lEndPos = 17, lMaxLen = 7 },
+			new stHdrOO4Ocol { siColId = 3, szName = "Description", siType = 96, lPrec = 30, lBegPos = 19, lEndPos = 50, lMaxLen = 31 },
+			new stHdrOO4Ocol { siColId = 4, szName = "Default", siType = 2, lPrec = 5, lBegPos = 52, lEndPos = 60, lMaxLen = 8 },
+			new stHdrOO4Ocol { siColId = 5, szName = "DefaultOther", siType = 2, lPrec = 5, lBegPos = 62, lEndPos = 70, lMaxLen = 8 },
+			new stHdrOO4Ocol { siColId = 6, szName = "Submit", siType = 2, lPrec = 5, lBegPos = 72, lEndPos = 80, lMaxLen = 8 },
+			new stHdrOO4Ocol { siColId = 7, szName = "Color", siType = 2, lPrec = 10, lBegPos = 82, lEndPos = 90, lMaxLen = 8 },
+			new stHdrOO4Ocol { siColId = 8, szName = "MakeInactive", siType = 2, lPrec = 5, lBegPos = 92, lEndPos = 100, lMaxLen = 8 },
+			new stHdrOO4Ocol { siColId = 9, szName = "BkgColor", siType = 2, lPrec = 10, lBegPos = 102, lEndPos = 110, lMaxLen = 8 },
+			new stHdrOO4Ocol { siColId = 10, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = 112, lEndPos = 120, lMaxLen = 8 },
+			new stHdrOO4Ocol { siColId = 11, szName = "ReactivateRecall", siType = 2, lPrec = 5, lBegPos = 122, lEndPos = 130, lMaxLen = 8 },
+			new stHdrOO4Ocol { siColId = 12, szName = "Recall", siType = 96, lPrec = 6, lBegPos = 132, lEndPos = 139, lMaxLen = 7 },
+			new stHdrOO4Ocol { siColId = 13, szName = "RecallStatus", siType = 96, lPrec = 6, lBegPos = 141, lEndPos = 148, lMaxLen = 7 },
+			new stHdrOO4Ocol { siColId = 14, szName = "RecallType", siType = 96, lPrec = 6, lBegPos = 150, lEndPos = 157, lMaxLen = 7 },
+			new stHdrOO4Ocol { siColId = 15, szName = "ArchiveRestore", siType = 2, lPrec = 5, lBegPos = 159, lEndPos = 167, lMaxLen = 8 },
+		};
+
+		// lKeyLen 19 is 10 for Type plus 9 for Status, the 7-byte column with its 2-byte gap. This
+		// follows the same width-plus-padding rule used elsewhere.
+		STATUS_idx = new List<stHdrOO4Oindex> {
+			new stHdrOO4Oindex { szTableName = "STATUS", siIdxId = 1, szName = "STATUS_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 19, siColIdxId = new Int16[] { 1, 2 } },
+		};
+
+		// lRecSize 169 is ArchiveRestore's lEndPos 167 plus 2.
+		STATUS_tab = new stHdrOO4Otbl { szTableName = "STATUS", siNumCol = 15, lRecSize = 169, lBufSize = 234, pColumn = STATUS_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = STATUS_idx };
+	}
+}
+
+}

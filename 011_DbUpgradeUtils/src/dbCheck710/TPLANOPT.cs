@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck710
+{
+    /// <summary>
+    /// Fixed layout of TPLANOPT. Columns are packed with a two-byte gap after each lEndPos. PGroup
+    /// ends at 31, so PrintNeedsApp starts at 33.
+    /// </summary>
+    public class TPLANOPT
+    {
+        public List<stHdrOO4Ocol> TPLANOPT_col{get;set;}
+        public List<stHdrOO4Oindex> TPLANOPT_idx{get;set;}
+        public stHdrOO4Otbl TPLANOPT_tab{get;set;}
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return TPLANOPT_tab;
+        }
+
+        public TPLANOPT()
+        {
+			// Widening any column shifts all later positions and lRecSize. The index below
+			// identifies columns by siColId, so renumbering must keep siColId 1 on TPlanOpt.
+			TPLANOPT_col = new List<stHdrOO4Ocol>
+			{
+			// { siColId, szName, siType, lPrec, lBegPos, lEndPos, lMaxLen }
+				new stHdrOO4Ocol
+				{ siColId = 1, szName = "TPlanOpt", siType = 2 /* FLD_INT32 */, 
+					lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+				new stHdrOO4Ocol
+				{ siColId = 2, szName = "NeedsConsultant", siType = 2 /* FLD_INT32 */, 
+					lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+				new stHdrOO4Ocol
+				{ siColId = 3, szName = "ProdType", siType = 96 /* FLD_OPAYER */, 
+					lPrec = 1, lBegPos = 20, lEndPos = 22, lMaxLen = 2 },
+				new stHdrOO4Ocol
+				{ siColId = 4, szName = "PGroup", siType = 96 /* FLD_OPAYER */, 
+					lPrec = 6, lBegPos = 24, lEndPos = 31, lMaxLen = 7 },
+				new stHdrOO4Ocol
+				{ siColId = 5, szName = "PrintNeedsApp", siType = 2 /* FLD_INT32 */, 
+					lPrec = 5, lBegPos = 33, lEndPos = 41, lMaxLen = 8 },
+				new stHdrOO4Ocol
+				{ siColId = 6, szName = "PtAcceptNeedsApp", siType = 2 /* FLD_INT32 */, 
+					lPrec = 5, lBegPos = 43, lEndPos = 51, lMaxLen = 8 },
+				new stHdrOO4Ocol
+				{ siColId = 7, szName = "DiagPathDisplay", siType = 2 /* FLD_INT32 */, 
+					lPrec = 5, lBegPos = 53, lEndPos = 61, lMaxLen = 8 },
+				new stHdrOO4Ocol
+				{ siColId = 8, szName = "SelectExistingPrb", siType = 2 /* FLD_INT32 */, 
+					lPrec = 5, lBegPos = 63, lEndPos = 71, lMaxLen = 8 }
+
+			};
+
+			// The key is column 1 only, so lKeyLen is 8+2 = 10.
+			TPLANOPT_idx = new List<stHdrOO4Oindex>
+			{
+				// {	szTableName,siIdxId,szName,siPrimary,siUnique,siFldsInKey,lKeyLen,siColIdxIp }
+				new stHdrOO4Oindex { szTableName = "TPLANOPT", siIdxId = 1, szName = "TPLANOPT_PRIMARY", 
+					siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, 
+					siColIdxId = new short[]{ 1 }}
+
+			};
+			
+			// lRecSize is the last lEndPos plus 2, so 71+2 = 73. siNumCol must equal the eight
+			// listed columns, and siPrimaryIdx 0 points at the single index.
+			TPLANOPT_tab = new stHdrOO4Otbl 
+			{
+				szTableName	= "TPLANOPT", siNumCol = 8, lRecSize = 73, lBufSize = 106,
+				pColumn = TPLANOPT_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = TPLANOPT_idx
+			};		
+        }		
+    }
+}

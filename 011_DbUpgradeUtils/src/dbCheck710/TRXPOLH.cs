@@ -1,0 +1,249 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck710
+{
+    /// <summary>
+    /// Expected layout of the TRXPOLH table. It has the TRXPOL columns with TrxPolH prepended,
+    /// which pushes every later column 10 bytes further in: Audit ends at 171 here, against 161 in
+    /// TRXPOL.
+    /// </summary>
+    public class TRXPOLH
+    {
+        /// <summary>
+        /// Shared by reference with the table definition as pColumn.
+        /// </summary>
+        public List<stHdrOO4Ocol> TRXPOLH_col { get; set; }
+        /// <summary>
+        /// Shared by reference with the table definition as pIndex.
+        /// </summary>
+        public List<stHdrOO4Oindex> TRXPOLH_idx { get; set; }
+        public stHdrOO4Otbl TRXPOLH_tab { get; set; }
+
+        /// <summary>
+        /// Returns a stHdrOO4Otbl object that represents the table defintion inside
+        /// this class
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            // Returns the instance built in the constructor, not a copy.
+            return TRXPOLH_tab;
+        }
+
+        /// <summary>
+        /// Columns and indexes are built before the table definition, which takes references to
+        /// them.
+        /// </summary>
+        public TRXPOLH()
+        {
+            TRXPOLH_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol 
+                { 
+                  // The same spacing rules as TRXPOL apply: 2 bytes between columns, 8 bytes for
+                  // type 2 and type 12 columns, and 21 bytes for PreAuth (60..81).
+                  siColId = 1, 
+                  szName = "TrxPolH", 
+                  siType = 2, 
+                  lPrec = 10, 
+                  lBegPos = 0, 
+                  lEndPos = 8, 
+                  lMaxLen = 8
+                },
+                new stHdrOO4Ocol 
+                { 
+                  siColId = 2, 
+                  szName = "TrxPol", 
+                  siType = 2, 
+                  lPrec = 10, 
+                  lBegPos = 10, 
+                  lEndPos = 18, 
+                  lMaxLen = 8
+                },
+                new stHdrOO4Ocol 
+                { 
+                  siColId = 3, 
+                  szName = "PolicyId", 
+                  siType = 2, 
+                  lPrec = 10, 
+                  lBegPos = 20, 
+                  lEndPos = 28, 
+                  lMaxLen = 8
+                },
+                new stHdrOO4Ocol 
+                { 
+                  siColId = 4, 
+                  szName = "Type", 
+                  siType = 2, 
+                  lPrec = 5, 
+                  lBegPos = 30, 
+                  lEndPos = 38, 
+                  lMaxLen = 8
+                },
+                new stHdrOO4Ocol 
+                { 
+                  siColId = 5, 
+                  szName = "Id", 
+                  siType = 2, 
+                  lPrec = 10, 
+                  lBegPos = 40, 
+                  lEndPos = 48, 
+                  lMaxLen = 8
+                },
+                new stHdrOO4Ocol 
+                { 
+                  siColId = 6, 
+                  szName = "Treatment", 
+                  siType = 2, 
+                  lPrec = 5, 
+                  lBegPos = 50, 
+                  lEndPos = 58, 
+                  lMaxLen = 8
+                },
+                new stHdrOO4Ocol 
+                { 
+                  siColId = 7, 
+                  szName = "PreAuth", 
+                  siType = 1, 
+                  lPrec = 20, 
+                  lBegPos = 60, 
+                  lEndPos = 81, 
+                  lMaxLen = 21
+                },
+                new stHdrOO4Ocol 
+                { 
+                  siColId = 8, 
+                  szName = "PreAuthStartDate", 
+                  siType = 12, 
+                  lPrec = 1, 
+                  lBegPos = 83, 
+                  lEndPos = 91, 
+                  lMaxLen = 8
+                },
+                new stHdrOO4Ocol 
+                { 
+                  siColId = 9, 
+                  szName = "PreAuthEndDate", 
+                  siType = 12, 
+                  lPrec = 1, 
+                  lBegPos = 93, 
+                  lEndPos = 101, 
+                  lMaxLen = 8
+                },
+                new stHdrOO4Ocol 
+                { 
+                  siColId = 10, 
+                  szName = "SubmitDate", 
+                  siType = 12, 
+                  lPrec = 1, 
+                  lBegPos = 103, 
+                  lEndPos = 111, 
+                  lMaxLen = 8
+                },
+                new stHdrOO4Ocol 
+                { 
+                  siColId = 11, 
+                  szName = "Submitted", 
+                  siType = 2, 
+                  lPrec = 5, 
+                  lBegPos = 113, 
+                  lEndPos = 121, 
+                  lMaxLen = 8
+                },
+                new stHdrOO4Ocol 
+                { 
+                  siColId = 12, 
+                  szName = "Received", 
+                  siType = 2, 
+                  lPrec = 5, 
+                  lBegPos = 123, 
+                  lEndPos = 131, 
+                  lMaxLen = 8
+                },
+                new stHdrOO4Ocol 
+                { 
+                  siColId = 13, 
+                  szName = "ReceiveDate", 
+                  siType = 12, 
+                  lPrec = 1, 
+                  lBegPos = 133, 
+                  lEndPos = 141, 
+                  lMaxLen = 8
+                },
+                new stHdrOO4Ocol 
+                { 
+                  siColId = 14, 
+                  szName = "Denied", 
+                  siType = 2, 
+                  lPrec = 5, 
+                  lBegPos = 143, 
+                  lEndPos = 151, 
+                  lMaxLen = 8
+                },
+                new stHdrOO4Ocol 
+                { 
+                  siColId = 15, 
+                  szName = "ServAuthException", 
+                  siType = 2, 
+                  lPrec = 5, 
+                  lBegPos = 153, 
+                  lEndPos = 161, 
+                  lMaxLen = 8
+                },
+                new stHdrOO4Ocol 
+                { 
+                  siColId = 16, 
+                  szName = "Audit", 
+                  siType = 2, 
+                  lPrec = 10, 
+                  lBegPos = 163, 
+                  lEndPos = 171, 
+                  lMaxLen = 8
+                }
+            };
+            // Here the primary index is listed first, so its zero-based position is 0.
+            List<stHdrOO4Oindex> e = new List<stHdrOO4Oindex>();
+            // Primary key on TrxPolH: 8 + 2 = 10.
+            e.Add(new stHdrOO4Oindex
+            {
+                szTableName = "TRXPOLH",
+                siIdxId = 1,
+                szName = "TRXPOLH_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 1 }
+            });
+            // Non-unique index on TrxPol, allowing several rows per TrxPol value. Its key length
+            // is 8 + 2 = 10.
+            e.Add(new stHdrOO4Oindex 
+            { 
+                szTableName = "TRXPOLH", 
+                siIdxId = 2, 
+                szName = "TRXPOLH_TRXPOL", 
+                siPrimary = 0, 
+                siUnique = 0, 
+                siFldsInKey = 1, 
+                lKeyLen = 10, 
+                siColIdxId = new short[]{2}});
+            // Reordering this list would require siPrimaryIdx below to change as well.
+            TRXPOLH_idx = e;
+            // lRecSize = 171 + 2 = 173. siPrimaryIdx 0 points at TRXPOLH_PRIMARY.
+            TRXPOLH_tab = new stHdrOO4Otbl 
+            {
+                szTableName = "TRXPOLH", 
+                siNumCol = 16, 
+                lRecSize = 173, 
+                lBufSize = 258, 
+                pColumn = TRXPOLH_col, 
+                siNumIdx = 2, 
+                siPrimaryIdx = 0, 
+                pIndex = TRXPOLH_idx
+
+            };
+
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck710
+{
+    // Dataclass
+    public class WSCHITMH
+    {
+        //Table Columns
+        public List<stHdrOO4Ocol> WSCHITMH_col { get; set; }
+        /// <summary>
+        /// The primary index is second in this list, which is why siPrimaryIdx is 1.
+        /// </summary>
+        public List<stHdrOO4Oindex> WSCHITMH_idx { get; set; }
+        public stHdrOO4Otbl WSCHITMH_tab { get; set; }
+
+        /// <summary>
+        /// Returns the same table object the constructor built.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return WSCHITMH_tab;
+        }
+
+        public WSCHITMH()
+        {
+            // This layout is WSCHITEM's column list with WSchItmH added in front as its own key.
+            // Every later column is shifted 10 bytes and renumbered up by one, so PGroup spans 90
+            // to 97 and the columns after it start at 99.
+            WSCHITMH_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "WSchItmH", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "Id", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 3, szName = "WorkschdId", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 4, szName = "Weekday", siType = 2, lPrec = 5, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 5, szName = "StartTime", siType = 2, lPrec = 10, lBegPos = 40, lEndPos = 48, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 6, szName = "EndTime", siType = 2, lPrec = 10, lBegPos = 50, lEndPos = 58, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 7, szName = "Clinic", siType = 2, lPrec = 10, lBegPos = 60, lEndPos = 68, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 8, szName = "NumChairs", siType = 2, lPrec = 5, lBegPos = 70, lEndPos = 78, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 9, szName = "ClinicTime", siType = 2, lPrec = 10, lBegPos = 80, lEndPos = 88, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 10, szName = "PGroup", siType = 96, lPrec = 6, lBegPos = 90, lEndPos = 97, lMaxLen = 7 },
+                new stHdrOO4Ocol { siColId = 11, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 99, lEndPos = 107, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 12, szName = "AuditId", siType = 2, lPrec = 10, lBegPos = 109, lEndPos = 117, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 13, szName = "ReserveChangeDate", siType = 12, lPrec = 1, lBegPos = 119, lEndPos = 127, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 14, szName = "BreakT", siType = 2, lPrec = 10, lBegPos = 129, lEndPos = 137, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 15, szName = "UseSharedChairs", siType = 2, lPrec = 5, lBegPos = 139, lEndPos = 147, lMaxLen = 8 }
+            };
+
+            // WSCHITMH_ID is a non-unique index on column 2 (Id), so several rows can share one
+            // Id. The primary key is column 1.
+            WSCHITMH_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex { szTableName = "WSCHITMH", siIdxId = 1, szName = "WSCHITMH_ID", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{2} },
+                new stHdrOO4Oindex { szTableName = "WSCHITMH", siIdxId = 2, szName = "WSCHITMH_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{1} }
+            };
+
+            // lRecSize is 147 + 2 = 149. siPrimaryIdx 1 must stay in step with WSCHITMH_PRIMARY
+            // being the second entry in WSCHITMH_idx.
+            WSCHITMH_tab = new stHdrOO4Otbl
+            {
+                szTableName = "WSCHITMH",
+                siNumCol = 15,
+                lRecSize = 149,
+                lBufSize = 226,
+                pColumn = WSCHITMH_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = WSCHITMH_idx
+            };
+        }
+    }
+}

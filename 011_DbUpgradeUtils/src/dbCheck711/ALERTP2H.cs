@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck711 {
+	/// <summary>
+	/// HDR OO4O  tbl(v7.1.0)          cols=15  index=1 |2    lRecSize=4263 lBufSize=4330 Patient Alerts Edit History
+	/// </summary>
+	public class ALERTP2H {
+	    /// <summary>
+	    /// These are the ALERTP2 columns with AlertP2H added at the front and PtAlertH added after
+	    /// Audit, so every later position shifts by 10.
+	    /// </summary>
+	    public List<stHdrOO4Ocol> ALERTP2H_col { get; set; }
+        public List<stHdrOO4Oindex> ALERTP2H_idx { get; set; }
+        public stHdrOO4Otbl ALERTP2H_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn() {
+            return ALERTP2H_tab;
+        }
+
+        public ALERTP2H() {
+    // Each shared column keeps its ALERTP2 size but moves up one siColId. For example, Note is id
+    // 8 here and runs from 70 to 4071.
+    ALERTP2H_col = new List<stHdrOO4Ocol>() {
+	new stHdrOO4Ocol() {siColId = 1, szName = "AlertP2H", siType = 2, lPrec =  10, lBegPos =   0, lEndPos =    8, lMaxLen =   8},
+	new stHdrOO4Ocol() {siColId = 2, szName = "Auto", siType = 2, lPrec =  10, lBegPos =  10, lEndPos =   18, lMaxLen =   8},
+	new stHdrOO4Ocol() {siColId = 3, szName = "PId", siType = 2, lPrec =  10, lBegPos =  20, lEndPos =   28, lMaxLen =   8},
+	new stHdrOO4Ocol() {siColId = 4, szName = "AddDateTime", siType = 12, lPrec =   1, lBegPos =  30, lEndPos =   38, lMaxLen =   8},
+	new stHdrOO4Ocol() {siColId = 5, szName = "AId", siType = 2, lPrec =  10, lBegPos =  40, lEndPos =   48, lMaxLen =   8},
+	new stHdrOO4Ocol() {siColId = 6, szName = "User", siType = 2, lPrec =  10, lBegPos =  50, lEndPos =   58, lMaxLen =   8},
+	new stHdrOO4Ocol() {siColId = 7, szName = "Flag", siType = 2, lPrec =  10, lBegPos =  60, lEndPos =   68, lMaxLen =   8},
+	new stHdrOO4Ocol() {siColId = 8, szName = "Note", siType = 1, lPrec = 4000, lBegPos =  70, lEndPos = 4071, lMaxLen = 4001},
+	new stHdrOO4Ocol() {siColId = 9, szName = "Audit", siType = 2, lPrec =  10, lBegPos = 4073, lEndPos = 4081, lMaxLen =   8},
+	new stHdrOO4Ocol() {siColId = 10, szName = "PtAlertH", siType = 2, lPrec =  10, lBegPos = 4083, lEndPos = 4091, lMaxLen =   8},
+	new stHdrOO4Ocol() {siColId = 11, szName = "PtAlert", siType = 2, lPrec =  10, lBegPos = 4093, lEndPos = 4101, lMaxLen =   8},
+	new stHdrOO4Ocol() {siColId = 12, szName = "Patient", siType = 2, lPrec =  10, lBegPos = 4103, lEndPos = 4111, lMaxLen =   8},
+	new stHdrOO4Ocol() {siColId = 13, szName = "AlertType", siType = 2, lPrec =   5, lBegPos = 4113, lEndPos = 4121, lMaxLen =   8},
+	new stHdrOO4Ocol() {siColId = 14, szName = "Description", siType = 1, lPrec = 127, lBegPos = 4123, lEndPos = 4251, lMaxLen = 128},
+	new stHdrOO4Ocol() {siColId = 15, szName = "Status", siType = 2, lPrec =   5, lBegPos = 4253, lEndPos = 4261, lMaxLen =   8}
+	};
+            ALERTP2H_idx = new List<stHdrOO4Oindex>();
+	// This non-unique index is on Auto (siColId 2), which is the primary key column in ALERTP2, so
+	// Auto may repeat here.
+	ALERTP2H_idx.Add(new stHdrOO4Oindex() {
+			szTableName = "ALERTP2H",
+			siIdxId = 1,
+			szName = "ALERTP2H_AUTO",
+			siPrimary = 0,
+			siUnique = 0,
+			siFldsInKey = 1,
+			lKeyLen = 10,
+			siColIdxId = new short[] {2} });
+	// The primary key is on AlertP2H and is the second entry, so siPrimaryIdx is 1.
+	ALERTP2H_idx.Add(new stHdrOO4Oindex() {
+			szTableName = "ALERTP2H",
+			siIdxId = 2,
+			szName = "ALERTP2H_PRIMARY",
+			siPrimary = 1,
+			siUnique = 1,
+			siFldsInKey = 1,
+			lKeyLen = 10,
+			siColIdxId = new short[] {1} });
+	// lRecSize is 4261 + 2 = 4263. siNumCol 15 must match ALERTP2H_col.
+	ALERTP2H_tab = new stHdrOO4Otbl() { szTableName = "ALERTP2H", siNumCol = 15, lRecSize = 4263, lBufSize = 4330, pColumn = this.ALERTP2H_col , siNumIdx =  2, siPrimaryIdx =  1, pIndex = this.ALERTP2H_idx };
+}
+    }
+}

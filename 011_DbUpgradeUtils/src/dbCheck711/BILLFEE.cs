@@ -1,0 +1,89 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck711
+{
+    /// <summary>
+    /// Expected 7.11 layout of BILLFEE, keyed on Company and ProdType.
+    /// </summary>
+    public class BILLFEE
+    {
+	    public List<stHdrOO4Ocol> BILLFEE_col {get;set;}
+	    public List<stHdrOO4Oindex> BILLFEE_idx {get;set;}
+	    public stHdrOO4Otbl BILLFEE_tab {get;set;}
+
+	    public stHdrOO4Otbl GetTableDefn()
+	    {
+		    return BILLFEE_tab;
+	    }
+	    
+	    public BILLFEE()
+	    {
+		    // This has the same packing as BILLDEF, with a 2-byte gap after each lEndPos.
+		    // ClaimDoctor spans 13 to 24.
+		    BILLFEE_col = new List<stHdrOO4Ocol> {
+			    new stHdrOO4Ocol {
+				    siColId = 1,
+				    szName = "Company",
+				    siType = 96,
+				    lPrec = 6,
+				    lBegPos = 0,
+				    lEndPos = 7,
+				    lMaxLen = 7},
+			    new stHdrOO4Ocol {
+				    siColId = 2,
+				    szName = "ProdType",
+				    siType = 96,
+				    lPrec = 1,
+				    lBegPos = 9,
+				    lEndPos = 11,
+				    lMaxLen = 2},
+			    new stHdrOO4Ocol {
+				    siColId = 3,
+				    szName = "ClaimDoctor",
+				    siType = 96,
+				    lPrec = 10,
+				    lBegPos = 13,
+				    lEndPos = 24,
+				    lMaxLen = 11},
+			    new stHdrOO4Ocol {
+				    siColId = 4,
+				    szName = "BillOverride",
+				    siType = 2,
+				    lPrec = 5,
+				    lBegPos = 26,
+				    lEndPos = 34,
+				    lMaxLen = 8},
+		    };
+		    
+		    // lKeyLen 13 is (7 + 2) for Company plus (2 + 2) for ProdType.
+		    BILLFEE_idx = new List<stHdrOO4Oindex> {
+			    new stHdrOO4Oindex {
+				    szTableName = "BILLFEE",
+				    siIdxId = 1,
+				    szName = "BILLFEE_PRIMARY",
+				    siPrimary = 1,
+				    siUnique = 1,
+				    siFldsInKey = 2,
+				    lKeyLen = 13,
+				    siColIdxId = new short[] {
+					    1,
+					    2,
+				    }},
+		};
+		    
+		    // lRecSize 36 is BillOverride's lEndPos 34 plus 2.
+		    BILLFEE_tab = new stHdrOO4Otbl 
+		    {
+			    szTableName = "BILLFEE", 
+			    siNumCol = 4, 
+			    lRecSize = 36,
+			    lBufSize = 42,
+			    pColumn = BILLFEE_col, 
+			    siNumIdx = 1, 
+			    siPrimaryIdx = 0, 
+			    pIndex = BILLFEE_idx 
+		    };
+	    }
+    }
+}

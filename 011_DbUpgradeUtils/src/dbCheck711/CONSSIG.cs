@@ -1,0 +1,126 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck711
+{
+    /// <summary>
+    /// Expected layout of the CONSSIG table for this schema version, built once in the constructor.
+    /// </summary>
+    public class CONSSIG
+    {
+        public List<stHdrOO4Ocol> CONSSIG_col { get; set; }
+        public List<stHdrOO4Oindex> CONSSIG_idx { get; set; }
+        public stHdrOO4Otbl CONSSIG_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return this.CONSSIG_tab;
+        }
+
+        public CONSSIG()
+        {
+            // Packed in siColId order. Each lBegPos is the previous lEndPos plus 2, and lMaxLen is
+            // lEndPos minus lBegPos. For example, Signee runs from 29 to 60, so its length is 31.
+            // Resizing a column moves every later column.
+            CONSSIG_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol()
+                {
+                    siColId = 1,
+                    szName = "ConsentSig",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 2,
+                    szName = "Consent",
+                    siType = 96,
+                    lPrec = 6,
+                    lBegPos = 10,
+                    lEndPos = 17,
+                    lMaxLen = 7
+                },
+
+                new stHdrOO4Ocol()
+                {
+                    siColId = 3,
+                    szName = "Order",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 19,
+                    lEndPos = 27,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 4,
+                    szName = "Signee",
+                    siType = 1,
+                    lPrec = 30,
+                    lBegPos = 29,
+                    lEndPos = 60,
+                    lMaxLen = 31
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 5,
+                    szName = "Required",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 62,
+                    lEndPos = 70,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId = 6,
+                    szName = "NameRequired",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 72,
+                    lEndPos = 80,
+                    lMaxLen = 8
+                },
+            };
+
+            // Single-column primary key on ConsentSig (column 1). lKeyLen 10 is the 8-byte column
+            // plus 2.
+            CONSSIG_idx = new List<stHdrOO4Oindex>()
+            {
+                new stHdrOO4Oindex()
+                {
+                    szTableName = "CONSSIG",
+                    siIdxId = 1,
+                    szName = "CONSSIG_PRIMARY",
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new short[] { 1 }
+                }
+            };
+
+            // siNumCol 6 must match CONSSIG_col. lRecSize 82 is NameRequired's lEndPos (80) plus
+            // 2. siPrimaryIdx is the zero-based position in pIndex.
+            CONSSIG_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "CONSSIG",
+                siNumCol = 6,
+                lRecSize = 82,
+                lBufSize = 98,
+                pColumn = CONSSIG_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = CONSSIG_idx
+            };
+
+        }
+
+
+
+    }
+}

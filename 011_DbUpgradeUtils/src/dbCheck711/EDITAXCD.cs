@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck711
+{
+    /// <summary>
+    /// Expected layout of the EDITAXCD table. Each row is keyed by the pair of NPI and Company.
+    /// </summary>
+    public class EDITAXCD
+    {
+        public List<stHdrOO4Ocol> EDITAXCD_col { get; set; }
+        public List<stHdrOO4Oindex> EDITAXCD_idx { get; set; }
+        public stHdrOO4Otbl EDITAXCD_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {           
+            return EDITAXCD_tab;
+        }
+
+        public EDITAXCD()
+        {
+            // NPI and TaxonomyCode both have lPrec 10 and lMaxLen 11. The offsets follow the
+            // two-byte gap rule: 0 to 11, then 13 to 20, then 22 to 33.
+            EDITAXCD_col = new List<stHdrOO4Ocol>() {
+                new stHdrOO4Ocol() { siColId = 1, szName = "NPI", siType = 1, lPrec = 10, lBegPos = 0, lEndPos = 11, lMaxLen = 11 },
+                new stHdrOO4Ocol() { siColId = 2, szName = "Company", siType = 96, lPrec = 6, lBegPos = 13, lEndPos = 20, lMaxLen = 7 },
+                new stHdrOO4Ocol() { siColId = 3, szName = "TaxonomyCode", siType = 1, lPrec = 10, lBegPos = 22, lEndPos = 33, lMaxLen = 11 },
+            };
+
+            // The primary key is composite over NPI and Company (siColId 1 and 2). The same NPI
+            // may therefore appear once for each Company.
+            EDITAXCD_idx = new List<stHdrOO4Oindex>() {
+                new stHdrOO4Oindex() { szTableName = "EDITAXCD", siIdxId = 1, szName = "EDITAXCD_PK", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen =22, siColIdxId = new short[] { 1 , 2} },
+            };
+
+            // lRecSize is 33 + 2 = 35. The only index is at position 0.
+            EDITAXCD_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "EDITAXCD",
+                siNumCol = 3,
+                lRecSize = 35,
+                lBufSize = 42,
+                pColumn = EDITAXCD_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = EDITAXCD_idx
+            };
+
+        }
+    }
+}

@@ -1,0 +1,179 @@
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck711
+{
+    /// <summary>
+    /// Expected layout of the INIDEF table: twelve columns, most of them text, keyed on the Inidef
+    /// column alone.
+    /// </summary>
+    public class INIDEF
+    {
+        public System.Collections.Generic.List<stHdrOO4Ocol> INIDEF_col { get; set; }
+        public System.Collections.Generic.List<stHdrOO4Oindex> INIDEF_idx { get; set; }
+
+        public stHdrOO4Otbl INIDEF_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return this.INIDEF_tab;
+        }
+
+        public INIDEF()
+        {
+            // Every column begins two bytes after the previous end. The four 4000-character
+            // columns each add 4003 bytes to the running offset: 4001 of data and 2 of gap.
+            this.INIDEF_col = new System.Collections.Generic.List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol
+                {
+                    // siColId runs 1 to 12 in list order. siNumCol 12 and the index's column
+                    // reference must agree with it.
+                    siColId = (short) 1,
+                    szName = "Inidef",
+                    siType = (short) 2,
+                    lPrec = 10L,
+                    lBegPos = 0L,
+                    lEndPos = 8L,
+                    lMaxLen = 8L
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = (short) 2,
+                    szName = "Module",
+                    siType = (short) 1,
+                    lPrec = 25L,
+                    lBegPos = 10L,
+                    lEndPos = 36L,
+                    lMaxLen = 26L
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = (short) 3,
+                    szName = "Section",
+                    siType = (short) 1,
+                    lPrec = 20L,
+                    lBegPos = 38L,
+                    lEndPos = 59L,
+                    lMaxLen = 21L
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = (short) 4,
+                    szName = "Key",
+                    siType = (short) 1,
+                    lPrec = 30L,
+                    lBegPos = 61L,
+                    lEndPos = 92L,
+                    lMaxLen = 31L
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = (short) 5,
+                    szName = "Type",
+                    siType = (short) 2,
+                    lPrec = 5L,
+                    lBegPos = 94L,
+                    lEndPos = 102L,
+                    lMaxLen = 8L
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = (short) 6,
+                    szName = "Description",
+                    siType = (short) 1,
+                    lPrec = 4000L,
+                    lBegPos = 104L,
+                    lEndPos = 4105L,
+                    lMaxLen = 4001L
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = (short) 7,
+                    szName = "Values",
+                    siType = (short) 1,
+                    lPrec = 4000L,
+                    lBegPos = 4107L,
+                    lEndPos = 8108L,
+                    lMaxLen = 4001L
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = (short) 8,
+                    szName = "Default",
+                    siType = (short) 1,
+                    lPrec = 4000L,
+                    lBegPos = 8110L,
+                    lEndPos = 12111L,
+                    lMaxLen = 4001L
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = (short) 9,
+                    szName = "SetBy",
+                    siType = (short) 1,
+                    lPrec = 100L,
+                    lBegPos = 12113L,
+                    lEndPos = 12214L,
+                    lMaxLen = 101L
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = (short) 10,
+                    szName = "FieldName",
+                    siType = (short) 1,
+                    lPrec = 100L,
+                    lBegPos = 12216L,
+                    lEndPos = 12317L,
+                    lMaxLen = 101L
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = (short) 11,
+                    szName = "Comment",
+                    siType = (short) 1,
+                    lPrec = 4000L,
+                    lBegPos = 12319L,
+                    lEndPos = 16320L,
+                    lMaxLen = 4001L
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = (short) 12,
+                    szName = "DefaultDesc",
+                    siType = (short) 1,
+                    lPrec = 100L,
+                    lBegPos = 16322L,
+                    lEndPos = 16423L,
+                    lMaxLen = 101L
+                }
+            };
+            // indexTarget1 is the same list as indexList. Its single entry becomes INIDEF_idx.
+            System.Collections.Generic.List<stHdrOO4Oindex> indexList = new System.Collections.Generic.List<stHdrOO4Oindex>();
+            System.Collections.Generic.List<stHdrOO4Oindex> indexTarget1 = indexList;
+            stHdrOO4Oindex index = new stHdrOO4Oindex();
+            index.szTableName = "INIDEF";
+            index.siIdxId = (short) 1;
+            index.szName = "INIDEF_PRIMARY";
+            index.siPrimary = (short) 1;
+            index.siUnique = (short) 1;
+            index.siFldsInKey = (short) 1;
+            index.lKeyLen = 10L;
+            // The key covers column 1 only, which gives one key field and a key length of 10.
+            index.siColIdxId = new short[1]{ (short) 1 };
+            indexTarget1.Add(index);
+            this.INIDEF_idx = indexList;
+            // lRecSize 16425 is the end of the last column (16423) plus 2.
+            this.INIDEF_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "INIDEF",
+                siNumCol = (short) 12,
+                lRecSize = 16425L,
+                lBufSize = 16442L,
+                pColumn = this.INIDEF_col,
+                siNumIdx = (short) 1,
+                siPrimaryIdx = (short) 0,
+                pIndex = this.INIDEF_idx
+            };
+        }
+    }
+}

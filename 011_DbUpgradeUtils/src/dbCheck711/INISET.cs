@@ -1,0 +1,96 @@
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck711
+{
+    /// <summary>
+    /// Expected layout of the INISET table: four columns, keyed on Iniset alone.
+    /// </summary>
+    public class INISET
+    {
+        public System.Collections.Generic.List<stHdrOO4Ocol> INISET_col { get; set; }
+        public System.Collections.Generic.List<stHdrOO4Oindex> INISET_idx { get; set; }
+
+        public stHdrOO4Otbl INISET_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return this.INISET_tab;
+        }
+
+        public INISET()
+        {
+            // Description holds 50 characters in 51 bytes, from 20 to 71. Station then starts at
+            // 73.
+            this.INISET_col = new System.Collections.Generic.List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol
+                {
+                    siColId = (short) 1,
+                    szName = "Iniset",
+                    siType = (short) 2,
+                    lPrec = 10L,
+                    lBegPos = 0L,
+                    lEndPos = 8L,
+                    lMaxLen = 8L
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = (short) 2,
+                    szName = "IsTemplate",
+                    siType = (short) 2,
+                    lPrec = 5L,
+                    lBegPos = 10L,
+                    lEndPos = 18L,
+                    lMaxLen = 8L
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = (short) 3,
+                    szName = "Description",
+                    siType = (short) 1,
+                    lPrec = 50L,
+                    lBegPos = 20L,
+                    lEndPos = 71L,
+                    lMaxLen = 51L
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = (short) 4,
+                    szName = "Station",
+                    siType = (short) 2,
+                    lPrec = 10L,
+                    lBegPos = 73L,
+                    lEndPos = 81L,
+                    lMaxLen = 8L
+                }
+            };
+            // The alias and indexList are one list, which ends up as INISET_idx.
+            System.Collections.Generic.List<stHdrOO4Oindex> indexList = new System.Collections.Generic.List<stHdrOO4Oindex>();
+            System.Collections.Generic.List<stHdrOO4Oindex> indexTarget1 = indexList;
+            stHdrOO4Oindex index = new stHdrOO4Oindex();
+            index.szTableName = "INISET";
+            index.siIdxId = (short) 1;
+            index.szName = "INISET_PRIMARY";
+            index.siPrimary = (short) 1;
+            index.siUnique = (short) 1;
+            index.siFldsInKey = (short) 1;
+            index.lKeyLen = 10L;
+            // The single key column, Iniset, gives lKeyLen 10.
+            index.siColIdxId = new short[1]{ (short) 1 };
+            indexTarget1.Add(index);
+            this.INISET_idx = indexList;
+            // lRecSize is 81 + 2 = 83. siPrimaryIdx 0 refers to INISET_PRIMARY.
+            this.INISET_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "INISET",
+                siNumCol = (short) 4,
+                lRecSize = 83L,
+                lBufSize = 98L,
+                pColumn = this.INISET_col,
+                siNumIdx = (short) 1,
+                siPrimaryIdx = (short) 0,
+                pIndex = this.INISET_idx
+            };
+        }
+    }
+}

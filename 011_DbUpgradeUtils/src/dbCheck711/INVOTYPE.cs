@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck711
+{
+    // Table : INVOTYPE
+    public class INVOTYPE
+    {
+        // columns for table INVOTYPE
+        public List<stHdrOO4Ocol> INVOTYPE_col { get; set; }
+
+        // indices for INVOTYPE
+        public List<stHdrOO4Oindex> INVOTYPE_idx { get; set; }
+
+        // Table details
+        public stHdrOO4Otbl INVOTYPE_tab { get; set; }
+
+        // Get table structure
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            // Returns the same table object on each call; pColumn and pIndex are the lists built
+            // in the constructor, not copies.
+            return INVOTYPE_tab;
+        }
+
+        /// <summary>
+        /// Character column end = begin + lMaxLen. For example, Description ends at 9 + 31 = 40.
+        /// lRecSize = 804 + 2 = 806.
+        /// </summary>
+        public INVOTYPE()
+        {
+            // columns for table INVOTYPE
+            INVOTYPE_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol() { siColId = 1, szName = "InvOType", siType = 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7 },
+                new stHdrOO4Ocol() { siColId = 2, szName = "Description", siType = 1, lPrec = 30, lBegPos = 9, lEndPos = 40, lMaxLen = 31 },
+                new stHdrOO4Ocol() { siColId = 3, szName = "IsExternal", siType = 2, lPrec = 5, lBegPos = 42, lEndPos = 50, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 4, szName = "FilePath", siType = 1, lPrec = 255, lBegPos = 52, lEndPos = 308, lMaxLen = 256 },
+                new stHdrOO4Ocol() { siColId = 5, szName = "CONTENT", siType = 113, lPrec = 1, lBegPos = 310, lEndPos = 794, lMaxLen = 484 },
+                new stHdrOO4Ocol() { siColId = 6, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = 796, lEndPos = 804, lMaxLen = 8 }
+            };
+
+            // indices for INVOTYPE
+            INVOTYPE_idx = new List<stHdrOO4Oindex>();
+            // A character key column counts lMaxLen + 2 toward lKeyLen: 7 + 2 = 9. It is the only
+            // index, so siPrimaryIdx is 0.
+            INVOTYPE_idx.Add(new stHdrOO4Oindex() { szTableName = "INVOTYPE", siIdxId = 1, szName = "INVOTYPE_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 9, siColIdxId = new short[] { 1 } });
+
+            // Table details for INVOTYPE
+            INVOTYPE_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "INVOTYPE",
+                siNumCol = 6,
+                lRecSize = 806,
+                lBufSize = 818,
+                pColumn = INVOTYPE_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = INVOTYPE_idx
+            };
+        }
+    }
+}

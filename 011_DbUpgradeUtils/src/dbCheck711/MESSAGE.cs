@@ -1,0 +1,83 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck711
+{
+
+    /// <summary>
+    /// Fixed definition of the MESSAGE table with seventeen columns and three indexes.
+    /// </summary>
+    public class MESSAGE
+    {
+        #region <<<< columns of the table >>>>
+
+        public List<stHdrOO4Ocol> MESSAGE_col { get; set; }
+
+        #endregion
+        #region <<<< indexes of the table >>>>
+
+        public List<stHdrOO4Oindex> MESSAGE_idx { get; set; }
+
+        #endregion
+        #region <<<< the table itself >>>>
+
+        public stHdrOO4Otbl MESSAGE_tab { get; set; }
+
+        #endregion
+
+        #region << Helper functions >>
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return MESSAGE_tab;
+        }
+
+        #endregion
+        #region <<<< constructor >>>>
+
+        public MESSAGE()
+        {
+            #region <<<< object init >>>>
+
+            // The three type 1 columns with precision 4000 each take 4001 bytes, which is why the
+            // record grows past 12000 bytes. TEXT is type 112 and takes a fixed 484 bytes.
+            MESSAGE_col = new List<stHdrOO4Ocol>() {
+				new stHdrOO4Ocol() {siColId = 1, szName = "Message", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+				new stHdrOO4Ocol() {siColId = 2, szName = "Date", siType = 12, lPrec = 1, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+				new stHdrOO4Ocol() {siColId = 3, szName = "Time", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8},
+				new stHdrOO4Ocol() {siColId = 4, szName = "Sender", siType = 2, lPrec = 10, lBegPos = 30, lEndPos = 38, lMaxLen = 8},
+				new stHdrOO4Ocol() {siColId = 5, szName = "Subject", siType = 1, lPrec = 4000, lBegPos = 40, lEndPos = 4041, lMaxLen = 4001},
+				new stHdrOO4Ocol() {siColId = 6, szName = "TEXT", siType = 112, lPrec = 1, lBegPos = 4043, lEndPos = 4527, lMaxLen = 484},
+				new stHdrOO4Ocol() {siColId = 7, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 4529, lEndPos = 4537, lMaxLen = 8},
+				new stHdrOO4Ocol() {siColId = 8, szName = "Recipients", siType = 1, lPrec = 4000, lBegPos = 4539, lEndPos = 8540, lMaxLen = 4001},
+				new stHdrOO4Ocol() {siColId = 9, szName = "IsPriority", siType = 2, lPrec = 5, lBegPos = 8542, lEndPos = 8550, lMaxLen = 8},
+				new stHdrOO4Ocol() {siColId = 10, szName = "UMsgFld", siType = 2, lPrec = 10, lBegPos = 8552, lEndPos = 8560, lMaxLen = 8},
+				new stHdrOO4Ocol() {siColId = 11, szName = "IsAutoReply", siType = 2, lPrec = 5, lBegPos = 8562, lEndPos = 8570, lMaxLen = 8},
+				new stHdrOO4Ocol() {siColId = 12, szName = "CCRecipients", siType = 1, lPrec = 4000, lBegPos = 8572, lEndPos = 12573, lMaxLen = 4001},
+				new stHdrOO4Ocol() {siColId = 13, szName = "HashValue", siType = 1, lPrec = 45, lBegPos = 12575, lEndPos = 12621, lMaxLen = 46},
+				new stHdrOO4Ocol() {siColId = 14, szName = "SenderRespiUser", siType = 2, lPrec = 10, lBegPos = 12623, lEndPos = 12631, lMaxLen = 8},
+				new stHdrOO4Ocol() {siColId = 15, szName = "SendEMail", siType = 2, lPrec = 5, lBegPos = 12633, lEndPos = 12641, lMaxLen = 8},
+				new stHdrOO4Ocol() {siColId = 16, szName = "EMailType", siType = 2, lPrec = 5, lBegPos = 12643, lEndPos = 12651, lMaxLen = 8},
+				new stHdrOO4Ocol() {siColId = 17, szName = "EMailStatus", siType = 2, lPrec = 5, lBegPos = 12653, lEndPos = 12661, lMaxLen = 8},
+				};
+
+            // Indexes are in alphabetical order by name, so MESSAGE_PRIMARY comes second and
+            // siPrimaryIdx below is 1.
+            List<stHdrOO4Oindex> arlstIdx = new List<stHdrOO4Oindex>();
+            // Single-column keys on 8-byte type 2 fields have a key length of 10, here
+            // EMailStatus.
+            arlstIdx.Add(new stHdrOO4Oindex() { szTableName = "MESSAGE", siIdxId = 1, szName = "MESSAGE_EMAILSTATUSKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 17, } });
+            arlstIdx.Add(new stHdrOO4Oindex() { szTableName = "MESSAGE", siIdxId = 2, szName = "MESSAGE_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1, } });
+            // The key is column 4, Sender, not column 1.
+            arlstIdx.Add(new stHdrOO4Oindex() { szTableName = "MESSAGE", siIdxId = 3, szName = "MESSAGE_SENDER", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 4, } });
+            MESSAGE_idx = arlstIdx;
+
+            // lRecSize 12663 is the last lEndPos, 12661, plus two. siNumCol and siNumIdx must
+            // match the counts of the lists above.
+            MESSAGE_tab = new stHdrOO4Otbl() { szTableName = "MESSAGE", siNumCol = 17, lRecSize = 12663, lBufSize = 12722, pColumn = MESSAGE_col, siNumIdx = 3, siPrimaryIdx = 1, pIndex = MESSAGE_idx };
+
+            #endregion
+        }
+        #endregion
+    }
+}

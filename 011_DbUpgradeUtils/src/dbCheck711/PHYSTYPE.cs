@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck711
+{
+    /// <summary>
+    /// Expected layout of the PHYSTYPE table, which has the same shape and sizes as PGROUP apart
+    /// from names.
+    /// </summary>
+    public class PHYSTYPE
+    {
+        public List<stHdrOO4Ocol> PHYSTYPE_col { get; set; }
+
+        public List<stHdrOO4Oindex> PHYSTYPE_idx { get; set; }
+
+        public stHdrOO4Otbl PHYSTYPE_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PHYSTYPE_tab;
+        }
+        
+       public PHYSTYPE()
+       {
+            // Offsets chain by lEndPos plus 2: 0..7, 9..40 and 42..50. Record size 52 follows from
+            // the last end of 50.
+            PHYSTYPE_col = new List<stHdrOO4Ocol>()
+           {
+            new stHdrOO4Ocol() { siColId = 1, szName = "PhysType", siType = 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7 }
+            ,new stHdrOO4Ocol() { siColId = 2, szName = "Description", siType = 96, lPrec = 30, lBegPos = 9, lEndPos = 40, lMaxLen = 31 }
+            ,new stHdrOO4Ocol() { siColId = 3, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = 42, lEndPos = 50, lMaxLen = 8 }
+           };
+
+           // The key is column 1 only; lKeyLen 9 is that column's lMaxLen of 7 plus 2.
+           PHYSTYPE_idx = new List<stHdrOO4Oindex>()
+           {
+            new stHdrOO4Oindex() { szTableName = "PHYSTYPE", siIdxId = 1, szName = "PHYSTYPE_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 9, siColIdxId = new short[] { 1 } }
+           };
+
+           PHYSTYPE_tab = new stHdrOO4Otbl()
+           {
+               szTableName = "PHYSTYPE",
+               siNumCol = 3,
+               lRecSize = 52,
+               lBufSize = 58,
+               pColumn = PHYSTYPE_col,
+               siNumIdx = 1,
+               siPrimaryIdx = 0,
+               pIndex = PHYSTYPE_idx
+           };
+       }
+    }
+}

@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck711 {
+  /// <summary>
+  /// History copy of PTALERT. PtAlertH comes first and PtAlert second, so every shared column sits
+  /// 10 bytes later than in PTALERT. For example, Note starts at 328 here and at 318 there.
+  /// </summary>
+  public class PTALERTH {
+    public List<stHdrOO4Ocol> PTALERTH_col { get; set; } 
+    public List<stHdrOO4Oindex> PTALERTH_idx { get; set; } 
+    public stHdrOO4Otbl PTALERTH_tab { get; set; }
+
+    /// <summary>
+    /// Returns the table object built in the constructor. It shares its column and index lists with
+    /// the public properties.
+    /// </summary>
+    public stHdrOO4Otbl GetTableDefn() { return PTALERTH_tab; }
+
+    public PTALERTH() {
+      PTALERTH_col = new List<stHdrOO4Ocol>() {
+//  Column Name         Column Type    Prec  Start Pos  End Pos   Bufsize
+new stHdrOO4Ocol(){siColId= 1, szName= "PtAlertH", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+new stHdrOO4Ocol(){siColId= 2, szName= "PtAlert", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+new stHdrOO4Ocol(){siColId= 3, szName= "Patient", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8},
+new stHdrOO4Ocol(){siColId= 4, szName= "AlertType", siType = 2, lPrec = 5, lBegPos = 30, lEndPos = 38, lMaxLen = 8},
+new stHdrOO4Ocol(){siColId= 5, szName= "MedAlert", siType = 2, lPrec = 10, lBegPos = 40, lEndPos = 48, lMaxLen = 8},
+new stHdrOO4Ocol(){siColId= 6, szName= "Description", siType = 1, lPrec = 255, lBegPos = 50, lEndPos = 306, lMaxLen = 256},
+new stHdrOO4Ocol(){siColId= 7, szName= "Status", siType = 2, lPrec = 5, lBegPos = 308, lEndPos = 316, lMaxLen = 8},
+new stHdrOO4Ocol(){siColId= 8, szName= "OnsetDate", siType = 12, lPrec = 1, lBegPos = 318, lEndPos = 326, lMaxLen = 8},
+new stHdrOO4Ocol(){siColId= 9, szName= "Note", siType = 1, lPrec = 4000, lBegPos = 328, lEndPos = 4329, lMaxLen = 4001},
+new stHdrOO4Ocol(){siColId= 10, szName= "Reaction", siType = 1, lPrec = 1000, lBegPos = 4331, lEndPos = 5332, lMaxLen = 1001},
+new stHdrOO4Ocol(){siColId= 11, szName= "Deleted", siType = 2, lPrec = 5, lBegPos = 5334, lEndPos = 5342, lMaxLen = 8},
+new stHdrOO4Ocol(){siColId= 12, szName= "User", siType = 2, lPrec = 10, lBegPos = 5344, lEndPos = 5352, lMaxLen = 8},
+new stHdrOO4Ocol(){siColId= 13, szName= "AddDateTime", siType = 12, lPrec = 1, lBegPos = 5354, lEndPos = 5362, lMaxLen = 8},
+new stHdrOO4Ocol(){siColId= 14, szName= "Audit", siType = 2, lPrec = 10, lBegPos = 5364, lEndPos = 5372, lMaxLen = 8},
+new stHdrOO4Ocol(){siColId= 15, szName= "eRxSyncAudit", siType = 2, lPrec = 10, lBegPos = 5374, lEndPos = 5382, lMaxLen = 8},
+new stHdrOO4Ocol(){siColId= 16, szName= "RcopiaID", siType = 1, lPrec = 32, lBegPos = 5384, lEndPos = 5417, lMaxLen = 33},
+new stHdrOO4Ocol(){siColId= 17, szName= "NDCID", siType = 1, lPrec = 11, lBegPos = 5419, lEndPos = 5431, lMaxLen = 12},
+new stHdrOO4Ocol(){siColId= 18, szName= "SNOCode", siType = 1, lPrec = 18, lBegPos = 5433, lEndPos = 5452, lMaxLen = 19}
+      };
+
+      var idx = new List<stHdrOO4Oindex>();
+      idx.Add(new stHdrOO4Oindex { szTableName= "PTALERTH", siIdxId= 1, szName= "PTALERTH_PRIMARY", siPrimary= 1, siUnique= 1, siFldsInKey= 1, lKeyLen= 10, siColIdxId= new[] { (short)1 } });
+      // Key on PtAlert and Audit (column ids 2 and 14). Two 10-byte parts give 20. It is
+      // non-unique, since one alert can have many history rows.
+      idx.Add(new stHdrOO4Oindex { szTableName= "PTALERTH", siIdxId= 2, szName= "PTALERTH_PTALERTKEY", siPrimary= 0, siUnique= 0, siFldsInKey= 2, lKeyLen= 20, siColIdxId= new[] { (short)2, (short)14 } });
+      PTALERTH_idx = idx;
+
+      // lRecSize = 5452 + 2 = 5454, which is 10 more than PTALERT for the added id column and its
+      // gap. Here the primary index is listed first, so siPrimaryIdx is 0.
+      PTALERTH_tab = new stHdrOO4Otbl(){
+        szTableName   = "PTALERTH",             // Name of the table referenced by the index
+        siNumCol      = 18,                     // Total Number of columns the table object has
+        lRecSize      = 5454,                   // File record size
+        lBufSize      = 5526,                   // Size of the memory buffer holding the record
+        pColumn       = PTALERTH_col,           // Address of the Column Detail structures
+        siNumIdx      = 2,                      // Number of indexes on the table
+        siPrimaryIdx  = 0,                      // Primary Key index
+        pIndex        = PTALERTH_idx,           // address of the Index Detail structures
+      };
+    }
+
+  }
+}

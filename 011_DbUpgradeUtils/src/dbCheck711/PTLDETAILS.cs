@@ -1,0 +1,143 @@
+using DbUpgradeUtils.dbCheckShared;
+using System;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck711
+{
+    /// <summary>
+    /// Expected definition of PTLDETAILS, with 24 columns and 5 indexes. This is the largest letter
+    /// table checked here.
+    /// </summary>
+    public class PTLDETAILS
+    {
+        public List<stHdrOO4Ocol> PTLDETAILS_col { get; set; }
+        public List<stHdrOO4Oindex> PTLDETAILS_idx { get; set; }
+        public stHdrOO4Otbl PTLDETAILS_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return this.PTLDETAILS_tab;
+        }
+        public PTLDETAILS()
+        {
+            // Offsets chain as in the other tables, with each start equal to the previous end plus
+            // 2. Text columns take lPrec + 1 bytes: Description is 80 → 81, Path is 254 → 255 and
+            // FileExt is 32 → 33. Consent (type 96, lPrec 6) takes 7 bytes. AddDateTime ends at
+            // 582, which gives lRecSize 584.
+            this.PTLDETAILS_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol {siColId = 1,szName = "PtLetter",siType = 2,lPrec = 10,lBegPos = 0,lEndPos = 8,lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 2,szName = "Patient",siType = 2,lPrec = 10,lBegPos = 10,lEndPos = 18,lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 3,szName = "Description",siType = 1,lPrec = 80,lBegPos = 20,lEndPos = 101,lMaxLen = 81 },
+                new stHdrOO4Ocol {siColId = 4,szName = "Date",siType = 12,lPrec = 1,lBegPos = 103,lEndPos = 111,lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 5,szName = "User",siType = 2,lPrec = 10,lBegPos = 113,lEndPos = 121,lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 6,szName = "Path",siType = 1,lPrec = 254,lBegPos = 123,lEndPos = 378,lMaxLen = 255 },
+                new stHdrOO4Ocol {siColId = 7,szName = "Type",siType = 2,lPrec = 5,lBegPos = 380,lEndPos = 388,lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 8,szName = "Deleted",siType = 2,lPrec = 5,lBegPos = 390,lEndPos = 398,lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 9,szName = "StationId",siType = 2,lPrec = 10,lBegPos = 400,lEndPos = 408,lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 10,szName = "FileExt",siType = 1,lPrec = 32,lBegPos = 410,lEndPos = 443,lMaxLen = 33 },
+                new stHdrOO4Ocol {siColId = 11,szName = "DelAudit",siType = 2,lPrec = 10,lBegPos = 445,lEndPos = 453,lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 12,szName = "AtTab",siType = 2,lPrec = 10,lBegPos = 455,lEndPos = 463,lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 13,szName = "Consent",siType = 96,lPrec = 6,lBegPos = 465,lEndPos = 472,lMaxLen = 7 },
+                new stHdrOO4Ocol {siColId = 14,szName = "ExpiryDate",siType = 12,lPrec = 1,lBegPos = 474,lEndPos = 482,lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 15,szName = "Status",siType = 2,lPrec = 5,lBegPos = 484,lEndPos = 492,lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 16,szName = "OrigId",siType = 2,lPrec = 10,lBegPos = 494,lEndPos = 502,lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 17,szName = "AuditNumber",siType = 2,lPrec = 5,lBegPos = 504,lEndPos = 512,lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 18,szName = "DocTempl",siType = 2,lPrec = 10,lBegPos = 514,lEndPos = 522,lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 19,szName = "AppUser",siType = 2,lPrec = 10,lBegPos = 524,lEndPos = 532,lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 20,szName = "AppDate",siType = 12,lPrec = 1,lBegPos = 534,lEndPos = 542,lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 21,szName = "ModifiedDate",siType = 12,lPrec = 1,lBegPos = 544,lEndPos = 552,lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 22,szName = "OwnerType",siType = 2,lPrec = 5,lBegPos = 554,lEndPos = 562,lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 23,szName = "OwnerId",siType = 2,lPrec = 10,lBegPos = 564,lEndPos = 572,lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 24,szName = "AddDateTime",siType = 12,lPrec = 1,lBegPos = 574,lEndPos = 582,lMaxLen = 8 }
+            };
+            // The indexes are listed in ascending siIdxId order, and the primary index is fourth.
+            // Inserting or removing an entry before it means siPrimaryIdx must change.
+            this.PTLDETAILS_idx = new List<stHdrOO4Oindex>();
+            // This is a composite key on OrigId (16) then AuditNumber (17). lKeyLen is 2 × 10 =
+            // 20, even though AuditNumber has lPrec 5, so the key length here does not follow the
+            // column precision.
+            this.PTLDETAILS_idx.Add(
+                new stHdrOO4Oindex
+                {
+                    szTableName = "PTLDETAILS",
+                    siIdxId = 1,
+                    szName = "PTLDETAILS_ORIGID",
+                    siPrimary = 0,
+                    siUnique = 0,
+                    siFldsInKey = 2,
+                    lKeyLen = 20,
+                    siColIdxId = new short[] { 16, 17 }
+                }
+            );
+            // OwnerType (22) comes before OwnerId (23). The order of the entries in siColIdxId
+            // gives the key order.
+            this.PTLDETAILS_idx.Add(
+                new stHdrOO4Oindex
+                {
+                    szTableName = "PTLDETAILS",
+                    siIdxId = 2,
+                    szName = "PTLDETAILS_OWNER",
+                    siPrimary = 0,
+                    siUnique = 0,
+                    siFldsInKey = 2,
+                    lKeyLen = 20,
+                    siColIdxId = new short[] { 22, 23 }
+                }
+            );
+            this.PTLDETAILS_idx.Add(
+                new stHdrOO4Oindex
+                {
+                    szTableName = "PTLDETAILS",
+                    siIdxId = 3,
+                    szName = "PTLDETAILS_PATIENT",
+                    siPrimary = 0,
+                    siUnique = 0,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new short[] { 2 }
+                }
+            );
+            // PTLDETAILS_PRIMARY is the fourth entry (position 3), which siPrimaryIdx below refers
+            // to.
+            this.PTLDETAILS_idx.Add(
+                new stHdrOO4Oindex
+                {
+                    szTableName = "PTLDETAILS",
+                    siIdxId = 4,
+                    szName = "PTLDETAILS_PRIMARY",
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new short[] { 1 }
+                }
+            );
+            this.PTLDETAILS_idx.Add(
+                new stHdrOO4Oindex
+                {
+                    szTableName = "PTLDETAILS",
+                    siIdxId = 5,
+                    szName = "PTLDETAILS_USER",
+                    siPrimary = 0,
+                    siUnique = 0,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new short[] { 5 }
+                }
+            );
+            // siNumCol = 24 and siNumIdx = 5 must equal the counts of the two lists. lRecSize =
+            // 582 + 2 = 584.
+            this.PTLDETAILS_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PTLDETAILS",
+                siNumCol = 24,
+                lRecSize = 584,
+                lBufSize = 690,
+                pColumn = this.PTLDETAILS_col,
+                siNumIdx = 5,
+                siPrimaryIdx = 3,
+                pIndex = this.PTLDETAILS_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck711
+{
+    /// <summary>
+    /// Expected layout of the PTPHYS table. Its record is dominated by the Comment column.
+    /// </summary>
+    public class PTPHYS
+    {
+        public List<stHdrOO4Ocol> PTPHYS_col { get; set; }
+        public List<stHdrOO4Oindex> PTPHYS_idx { get; set; }
+        public stHdrOO4Otbl PTPHYS_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTPHYS_tab;
+        }
+
+        public PTPHYS()
+        {
+            // Comment is the only type 1 column. Like type 96, it takes lPrec + 1 bytes, 4000 + 1
+            // = 4001, which moves Deleted to 40 + 4001 + 2 = 4043.
+            this.PTPHYS_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol{ siColId=1,szName =@"PtPhys",siType=2,lPrec= 10,lBegPos= 0,lEndPos= 8,lMaxLen= 8 },
+                new stHdrOO4Ocol{ siColId=2,szName =@"Patient",siType=2,lPrec= 10,lBegPos= 10,lEndPos= 18,lMaxLen= 8 },
+                new stHdrOO4Ocol{ siColId=3,szName =@"Physician",siType=2,lPrec= 10,lBegPos= 20,lEndPos= 28,lMaxLen= 8 },
+                new stHdrOO4Ocol{ siColId=4,szName =@"IsPrimary",siType=2,lPrec= 5,lBegPos= 30,lEndPos= 38,lMaxLen= 8 },
+                new stHdrOO4Ocol{ siColId=5,szName =@"Comment",siType=1,lPrec= 4000,lBegPos= 40,lEndPos= 4041,lMaxLen= 4001 },
+                new stHdrOO4Ocol{ siColId=6,szName =@"Deleted",siType=2,lPrec= 5,lBegPos= 4043,lEndPos= 4051,lMaxLen= 8 },
+                new stHdrOO4Ocol{ siColId=7,szName =@"Audit",siType=2,lPrec= 10,lBegPos= 4053,lEndPos= 4061,lMaxLen= 8 }
+            };
+
+            var lstidxColumns = new List<stHdrOO4Oindex>();
+
+            lstidxColumns.Add(new stHdrOO4Oindex
+            {
+                szTableName = @"PTPHYS",
+                siIdxId = 1,
+                szName = @"PTPHYS_PATIENT",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 2 }
+            });
+
+            // This is the second entry, so siPrimaryIdx below is 1.
+            lstidxColumns.Add(new stHdrOO4Oindex
+            {
+                szTableName = @"PTPHYS",
+                siIdxId = 2,
+                szName = @"PTPHYS_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 1 }
+            });
+            
+            this.PTPHYS_idx = lstidxColumns;
+            // lRecSize = Audit end 4061 + 2 = 4063. Changing the Comment size changes this and
+            // both later columns' positions.
+            PTPHYS_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PTPHYS",
+                siNumCol = 7,
+                lRecSize = 4063,
+                lBufSize = 4090,
+                pColumn = PTPHYS_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = PTPHYS_idx
+            };
+        }
+    }
+}

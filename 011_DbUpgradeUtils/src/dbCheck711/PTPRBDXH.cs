@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck711
+{
+    /// <summary>
+    /// Expected layout of table PTPRBDXH for this schema version, as five 8-byte columns and two
+    /// indexes.
+    /// </summary>
+    public class PTPRBDXH
+    {
+        public List<stHdrOO4Ocol> PTPRBDXH_col { get; set; }
+        public List<stHdrOO4Oindex> PTPRBDXH_idx { get; set; }
+        public stHdrOO4Otbl PTPRBDXH_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTPRBDXH_tab;
+        }
+
+        public PTPRBDXH()
+        {
+            // Each column starts 2 bytes after the previous one ends (lEndPos 8, next lBegPos 10),
+            // so changing one lMaxLen shifts every later lBegPos and lEndPos, and lRecSize with
+            // them.
+            PTPRBDXH_col = new List<stHdrOO4Ocol> {
+                new stHdrOO4Ocol {     siColId = 1,  szName = "PtPrbDxH",  siType = 2,  lPrec = 10,  lBegPos = 0,  lEndPos = 8,  lMaxLen = 8                }
+                ,
+                new stHdrOO4Ocol {     siColId = 2,  szName = "PtPrb",  siType = 2,  lPrec = 10,  lBegPos = 10,  lEndPos = 18,  lMaxLen = 8                }
+                ,
+                new stHdrOO4Ocol {     siColId = 3,  szName = "TxPDx",  siType = 2,  lPrec = 10,  lBegPos = 20,  lEndPos = 28,  lMaxLen = 8                }
+                ,
+                new stHdrOO4Ocol {     siColId = 4,  szName = "Deleted",  siType = 2,  lPrec = 5,  lBegPos = 30,  lEndPos = 38,  lMaxLen = 8                }
+                ,
+                new stHdrOO4Ocol {     siColId = 5,  szName = "Audit",  siType = 2,  lPrec = 10,  lBegPos = 40,  lEndPos = 48,  lMaxLen = 8                }
+                            };
+
+            // lKeyLen adds lMaxLen + 2 for each key column. The two-column key is therefore 10 +
+            // 10 = 20.
+            PTPRBDXH_idx = new List<stHdrOO4Oindex> {
+                new stHdrOO4Oindex {szTableName = "PTPRBDXH", siIdxId = 1, szName = "PTPRBDXH_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{1}                }
+                ,
+                new stHdrOO4Oindex {szTableName = "PTPRBDXH", siIdxId = 2, szName = "PTPRBDXH_PTPRBDX", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[]{3,2}                }
+                            };
+
+            // lRecSize is the last lEndPos plus 2 (48 + 2 = 50). siPrimaryIdx is the zero-based
+            // position of the primary index in pIndex, which is the first entry here.
+            PTPRBDXH_tab = new stHdrOO4Otbl {  szTableName = "PTPRBDXH", siNumCol = 5, lRecSize = 50, lBufSize = 74, pColumn = PTPRBDXH_col, siNumIdx = 2, siPrimaryIdx = 0, pIndex = PTPRBDXH_idx                }
+                        ;
+        }
+    }
+}

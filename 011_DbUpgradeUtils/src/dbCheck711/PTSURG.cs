@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck711
+{
+    /// <summary>
+    /// Expected layout of the PTSURG table, with 20 columns. Every column takes an 8-byte slot, so
+    /// each one starts 10 bytes after the previous one.
+    /// </summary>
+    public class PTSURG
+    {
+        public List<DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol> PTSURG_col { get; set; }
+        public List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> PTSURG_idx { get; set; }
+        public DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl PTSURG_tab { get; set; }
+
+        public DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl GetTableDefn()
+        {
+            return PTSURG_tab;
+        }
+
+        /// <summary>
+        /// Columns with siType 12 all use lPrec 1, and the siType 2 columns use lPrec 5, 10 or 0.
+        /// The check is expected to compare lPrec exactly as written here, so a value must not be
+        /// normalised.
+        /// </summary>
+        public PTSURG()
+        {
+            // Because the stride is a fixed 10 bytes, column n begins at (n-1)*10. IsPediatric,
+            // column 20, therefore begins at 190 and ends at 198.
+            PTSURG_col = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol>()
+            {
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 1, szName = "PtSurg", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 2, szName = "Appointment", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 3, szName = "HeightType", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 4, szName = "Height", siType = 2, lPrec = 10, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 5, szName = "HeightADate", siType = 12, lPrec = 1, lBegPos = 40, lEndPos = 48, lMaxLen = 8 },
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 6, szName = "HeightAUser", siType = 2, lPrec = 10, lBegPos = 50, lEndPos = 58, lMaxLen = 8 },
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 7, szName = "Height2", siType = 2, lPrec = 10, lBegPos = 60, lEndPos = 68, lMaxLen = 8 },
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 8, szName = "Height2ADate", siType = 12, lPrec = 1, lBegPos = 70, lEndPos = 78, lMaxLen = 8 },
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 9, szName = "Height2AUser", siType = 2, lPrec = 10, lBegPos = 80, lEndPos = 88, lMaxLen = 8 },
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 10, szName = "WeightType", siType = 2, lPrec = 5, lBegPos = 90, lEndPos = 98, lMaxLen = 8 },
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 11, szName = "Weight", siType = 2, lPrec = 10, lBegPos = 100, lEndPos = 108, lMaxLen = 8 },
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 12, szName = "WeightADate", siType = 12, lPrec = 1, lBegPos = 110, lEndPos = 118, lMaxLen = 8 },
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 13, szName = "WeightAUser", siType = 2, lPrec = 10, lBegPos = 120, lEndPos = 128, lMaxLen = 8 },
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 14, szName = "BMI", siType = 2, lPrec = 0, lBegPos = 130, lEndPos = 138, lMaxLen = 8 },
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 15, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 140, lEndPos = 148, lMaxLen = 8 },
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 16, szName = "ApprovalUser", siType = 2, lPrec = 10, lBegPos = 150, lEndPos = 158, lMaxLen = 8 },
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 17, szName = "ApprovalDate", siType = 12, lPrec = 1, lBegPos = 160, lEndPos = 168, lMaxLen = 8 },
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 18, szName = "WasteApprovalUser", siType = 2, lPrec = 10, lBegPos = 170, lEndPos = 178, lMaxLen = 8 },
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 19, szName = "WasteApprovalDate", siType = 12, lPrec = 1, lBegPos = 180, lEndPos = 188, lMaxLen = 8 },
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId = 20, szName = "IsPediatric", siType = 2, lPrec = 5, lBegPos = 190, lEndPos = 198, lMaxLen = 8 }
+
+            };
+
+
+
+            List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> LOCAL_PTSURG_idx = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
+
+
+            // The index on Appointment is non-unique, so one appointment may have several rows.
+            // The unique primary key is PtSurg, column 1.
+            LOCAL_PTSURG_idx.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex { szTableName = "PTSURG", siIdxId = 1, szName = "PTSURG_APPTKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new Int16[] { 2 } });
+
+            LOCAL_PTSURG_idx.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex { szTableName = "PTSURG", siIdxId = 2, szName = "PTSURG_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new Int16[] { 1 } });
+
+            PTSURG_idx = LOCAL_PTSURG_idx;
+
+            // lRecSize 200 is 20 columns times the 10-byte stride. siPrimaryIdx 1 refers to the
+            // second entry in the index list, PTSURG_PRIMARY.
+            PTSURG_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl
+            {
+                szTableName = "PTSURG",
+                siNumCol = 20,
+                lRecSize = 200,
+                lBufSize = 314,
+                pColumn = PTSURG_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = PTSURG_idx
+            };
+        }
+    }
+}

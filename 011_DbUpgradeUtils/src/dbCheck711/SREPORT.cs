@@ -1,0 +1,85 @@
+using System.Collections.Generic;
+
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck711
+{
+    /// <summary>
+    /// Expected layout of the SREPORT table, including one siType 113 column, CONTENT.
+    /// </summary>
+    public class SREPORT
+    {
+        public List<stHdrOO4Ocol> SREPORT_col { get; set; }
+
+        public List<stHdrOO4Oindex> SREPORT_idx { get; set; }
+        
+        public stHdrOO4Otbl SREPORT_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return SREPORT_tab;
+        }
+
+        public SREPORT()
+        {
+            // For siType 1 columns, lMaxLen is lPrec + 1. ReportFile is 30 + 1 = 31, spanning 10
+            // to 41. CONTENT is given lMaxLen 484 with lPrec 1, so its size does not follow the
+            // string rule.
+            SREPORT_col = new List<stHdrOO4Ocol>{
+                new stHdrOO4Ocol {siColId=1, szName="SReport", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8},
+                new stHdrOO4Ocol {siColId=2, szName="ReportFile", siType=1, lPrec=30, lBegPos=10, lEndPos=41, lMaxLen=31},
+                new stHdrOO4Ocol {siColId=3, szName="ReportName", siType=1, lPrec=255, lBegPos=43, lEndPos=299, lMaxLen=256},
+                new stHdrOO4Ocol {siColId=4, szName="ReportLoc", siType=1, lPrec=255, lBegPos=301, lEndPos=557, lMaxLen=256},
+                new stHdrOO4Ocol {siColId=5, szName="Country", siType=2, lPrec=5, lBegPos=559, lEndPos=567, lMaxLen=8},
+                new stHdrOO4Ocol {siColId=6, szName="CONTENT", siType=113, lPrec=1, lBegPos=569, lEndPos=1053, lMaxLen=484},
+                new stHdrOO4Ocol {siColId=7, szName="Inactive", siType=2, lPrec=5, lBegPos=1055, lEndPos=1063, lMaxLen=8},
+            };
+
+            var idx = new List<stHdrOO4Oindex>();
+
+            // The primary index is listed first here, so siPrimaryIdx is 0. Its key is 8 + 2 = 10.
+            idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "SREPORT",
+                siIdxId = 1,
+                szName = "SREPORT_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 1 }
+            });
+            // This index is non-unique, so duplicate ReportFile values are allowed. The key is 31
+            // + 2 = 33.
+            idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "SREPORT",
+                siIdxId = 2,
+                szName = "SREPORT_REPORTFILE",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 33,
+                siColIdxId = new short[] { 2 }
+            });
+
+            SREPORT_idx = idx;
+
+            // lRecSize is 1063 + 2 = 1065. Changing any column size shifts every later offset and
+            // this total.
+            SREPORT_tab = new stHdrOO4Otbl
+            {
+                szTableName = "SREPORT",
+                siNumCol = 7,
+                lRecSize = 1065,
+                lBufSize = 1082,
+                pColumn = SREPORT_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 0,
+                pIndex = SREPORT_idx
+            };
+
+        }
+
+    }
+}

@@ -1,0 +1,184 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck711
+{
+    /// <summary>
+    /// Expected layout of the STATEMNT table. It has twelve eight-byte columns laid out ten bytes
+    /// apart.
+    /// </summary>
+    public class STATEMNT
+    {
+        public List<stHdrOO4Ocol> STATEMNT_col { get; set; }
+        public List<stHdrOO4Oindex> STATEMNT_idx { get; set; }
+        public stHdrOO4Otbl STATEMNT_tab { get; set; }
+
+        /// <summary>
+        /// Returns the description built in the constructor. The lists are shared with STATEMNT_col
+        /// and STATEMNT_idx, not copied.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return STATEMNT_tab;
+        }
+
+        public STATEMNT()
+        {
+            // Every column takes eight bytes and starts ten bytes after the previous one. So
+            // column n begins at (n - 1) * 10; for example, Amount (column 10) begins at 90.
+            STATEMNT_col = new List<stHdrOO4Ocol>() {
+                        new stHdrOO4Ocol()
+                        {
+                            siColId = 1,
+                            szName = "Id",
+                            siType = 2,
+                            lPrec = 10,
+                            lBegPos = 0,
+                            lEndPos = 8,
+                            lMaxLen = 8
+                        },
+                        new stHdrOO4Ocol()
+                        {
+                            siColId = 2,
+                            szName = "ItemId",
+                            siType = 2,
+                            lPrec = 10,
+                            lBegPos = 10,
+                            lEndPos = 18,
+                            lMaxLen = 8
+                        },
+                        new stHdrOO4Ocol()
+                        {
+                            siColId = 3,
+                            szName = "Patient",
+                            siType = 2,
+                            lPrec = 10,
+                            lBegPos = 20,
+                            lEndPos = 28,
+                            lMaxLen = 8
+                        },
+                        new stHdrOO4Ocol()
+                        {
+                            siColId = 4,
+                            szName = "Date",
+                            siType = 12,
+                            lPrec = 1,
+                            lBegPos = 30,
+                            lEndPos = 38,
+                            lMaxLen = 8
+                        },
+                        new stHdrOO4Ocol()
+                        {
+                            siColId = 5,
+                            szName = "TrxType",
+                            siType = 2,
+                            lPrec = 5,
+                            lBegPos = 40,
+                            lEndPos = 48,
+                            lMaxLen = 8
+                        },
+                        new stHdrOO4Ocol()
+                        {
+                            siColId = 6,
+                            szName = "TrxId",
+                            siType = 2,
+                            lPrec = 10,
+                            lBegPos = 50,
+                            lEndPos = 58,
+                            lMaxLen = 8
+                        },
+                        new stHdrOO4Ocol()
+                        {
+                            siColId = 7,
+                            szName = "TrxTreatment",
+                            siType = 2,
+                            lPrec = 5,
+                            lBegPos = 60,
+                            lEndPos = 68,
+                            lMaxLen = 8
+                        },
+                        new stHdrOO4Ocol()
+                        {
+                            siColId = 8,
+                            szName = "PlanId",
+                            siType = 2,
+                            lPrec = 10,
+                            lBegPos = 70,
+                            lEndPos = 78,
+                            lMaxLen = 8
+                        },
+                        new stHdrOO4Ocol()
+                        {
+                            siColId = 9,
+                            szName = "PlanItem",
+                            siType = 2,
+                            lPrec = 10,
+                            lBegPos = 80,
+                            lEndPos = 88,
+                            lMaxLen = 8
+                        },
+                        new stHdrOO4Ocol()
+                        {
+                            siColId = 10,
+                            szName = "Amount",
+                            siType = 2,
+                            lPrec = 0,
+                            lBegPos = 90,
+                            lEndPos = 98,
+                            lMaxLen = 8
+                        },
+                        new stHdrOO4Ocol()
+                        {
+                            siColId = 11,
+                            szName = "Amount1",
+                            siType = 2,
+                            lPrec = 0,
+                            lBegPos = 100,
+                            lEndPos = 108,
+                            lMaxLen = 8
+                        },
+                        new stHdrOO4Ocol()
+                        {
+                            siColId = 12,
+                            szName = "Amount2",
+                            siType = 2,
+                            lPrec = 0,
+                            lBegPos = 110,
+                            lEndPos = 118,
+                            lMaxLen = 8
+                        }
+            };
+            // This table has a single index, and it is the primary one, so siPrimaryIdx below is
+            // 0.
+            List<stHdrOO4Oindex> idx = new List<stHdrOO4Oindex>();
+            // The key is Id followed by ItemId. lKeyLen is 10 + 10 = 20. Swapping the order in
+            // siColIdxId describes a different index.
+            idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "STATEMNT",
+                siIdxId = 1,
+                szName = "STATEMNT_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 2,
+                lKeyLen = 20,
+                siColIdxId = new short[] { 1,2 },
+            }
+            );
+            STATEMNT_idx = idx;
+            // The last column ends at 118, so lRecSize is 118 + 2 = 120. siNumCol of 12 must stay
+            // in step with the column list if a column is added.
+            STATEMNT_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "STATEMNT",
+                siNumCol = 12,
+                lRecSize = 120,
+                lBufSize = 186,
+                pColumn = STATEMNT_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = STATEMNT_idx
+            };
+        } // Constructer STATEMNT
+    } // Class STATEMNT
+}

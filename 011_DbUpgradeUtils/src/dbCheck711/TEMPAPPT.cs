@@ -1,0 +1,102 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck711
+{
+    /// <summary>
+    /// Expected layout of the TEMPAPPT table, which the upgrade checker compares against an
+    /// existing database. The column list, the index list and the table header are built together
+    /// in the constructor and refer to each other.
+    /// </summary>
+    public class TEMPAPPT
+    {
+        public List<stHdrOO4Ocol> TEMPAPPT_col { get; set; }
+        public List<stHdrOO4Oindex> TEMPAPPT_idx { get; set; }
+        public stHdrOO4Otbl TEMPAPPT_tab { get; set; }
+
+        /// <summary>
+        /// Returns the table header, whose pColumn and pIndex point at the same lists as
+        /// TEMPAPPT_col and TEMPAPPT_idx.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return TEMPAPPT_tab;
+        }
+
+        public TEMPAPPT()
+        {
+            // Each column starts two bytes after the previous one ends, and lMaxLen equals lEndPos
+            // minus lBegPos. For example, Provider spans 60 to 71, so its lMaxLen is 11. If you
+            // change one width, shift every later lBegPos and lEndPos to match.
+            TEMPAPPT_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol
+                {
+                    siColId = 1, szName = "ExpertId", siType = 2, lPrec = 10,
+                    lBegPos = 0, lEndPos = 8, lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 2, szName = "RowId", siType = 2, lPrec = 10,
+                    lBegPos = 10, lEndPos = 18, lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 3, szName = "ApptNum", siType = 2, lPrec = 10,
+                    lBegPos = 20, lEndPos = 28, lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 4, szName = "Reserve", siType = 2, lPrec = 10,
+                    lBegPos = 30, lEndPos = 38, lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 5, szName = "StartTime", siType = 2, lPrec = 10,
+                    lBegPos = 40, lEndPos = 48, lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 6, szName = "EndTime", siType = 2, lPrec = 10,
+                    lBegPos = 50, lEndPos = 58, lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 7, szName = "Provider", siType = 96, lPrec = 10,
+                    lBegPos = 60, lEndPos = 71, lMaxLen = 11
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 8, szName = "Assistant", siType = 96, lPrec = 10,
+                    lBegPos = 73, lEndPos = 84, lMaxLen = 11
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 9, szName = "SearchType", siType = 2, lPrec = 5,
+                    lBegPos = 86, lEndPos = 94, lMaxLen = 8
+                }
+            };
+
+            TEMPAPPT_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex
+                {
+                    // lKeyLen is the sum of each key column's lMaxLen plus 2. Here that is 5 × (8
+                    // + 2) = 50.
+                    szTableName = "TEMPAPPT", siIdxId = 1, szName = "TEMPAPPT_PRIMARY",
+                    siPrimary = 1, siUnique = 1, siFldsInKey = 5, lKeyLen = 50,
+                    siColIdxId = new short[] { 1, 2, 3, 4, 5 }
+                }
+            };
+
+            // siNumCol must match the nine entries in TEMPAPPT_col, and lRecSize is the last
+            // lEndPos plus 2 (94 + 2 = 96).
+            TEMPAPPT_tab = new stHdrOO4Otbl
+            {
+                szTableName = "TEMPAPPT", siNumCol = 9, lRecSize = 96, lBufSize = 138,
+                pColumn = TEMPAPPT_col, siNumIdx = 1, siPrimaryIdx = 0,
+                pIndex = TEMPAPPT_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck712
+{
+    /// <summary>
+    /// Expected layout of the ALLOCATELINK table, whose AllocateLink column is also indexed from
+    /// ALLOCATE and ALLOCATH.
+    /// </summary>
+    public class ALLOCATELINK
+    {
+        public List<stHdrOO4Ocol> ALLOCATELINK_col { get; set; }
+
+        public List<stHdrOO4Oindex> ALLOCATELINK_idx { get; set; }
+
+        public stHdrOO4Otbl ALLOCATELINK_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn() { return ALLOCATELINK_tab; }
+
+        public ALLOCATELINK()
+        {
+            // Four 10-byte slots give lRecSize 40; EntryDate uses siType 12 but keeps the same
+            // 8-byte width.
+            ALLOCATELINK_col = new List<stHdrOO4Ocol>
+			{
+				new stHdrOO4Ocol { siColId = 1, szName = "AllocateLink", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+				new stHdrOO4Ocol { siColId = 2, szName = "TxHistoryId", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+				new stHdrOO4Ocol { siColId = 3, szName = "PmtHistoryId", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8},
+				new stHdrOO4Ocol { siColId = 4, szName = "EntryDate", siType = 12, lPrec = 1, lBegPos = 30, lEndPos = 38, lMaxLen = 8}
+			};
+            // Every key here is a single column, so each lKeyLen is 10.
+            List<stHdrOO4Oindex> stIndexes = new List<stHdrOO4Oindex>();
+            stIndexes.Add(new stHdrOO4Oindex() { szTableName = "ALLOCATELINK", siIdxId = 1, szName = "ALLOCATELINK_PMTHISKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 3 } });
+            stIndexes.Add(new stHdrOO4Oindex() { szTableName = "ALLOCATELINK", siIdxId = 2, szName = "ALLOCATELINK_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+            stIndexes.Add(new stHdrOO4Oindex() { szTableName = "ALLOCATELINK", siIdxId = 3, szName = "ALLOCATELINK_TXHISKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2 } });
+            ALLOCATELINK_idx = stIndexes;
+            // siPrimaryIdx = 1 points at the second entry, ALLOCATELINK_PRIMARY, by list position.
+            ALLOCATELINK_tab = new stHdrOO4Otbl
+            {
+                szTableName = "ALLOCATELINK",
+                siNumCol = 4,
+                lRecSize = 40,
+                lBufSize = 58,
+                pColumn = ALLOCATELINK_col,
+                siNumIdx = 3,
+                siPrimaryIdx = 1,
+                pIndex = ALLOCATELINK_idx
+            };
+        }
+    }
+}

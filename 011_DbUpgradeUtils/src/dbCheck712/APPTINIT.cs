@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck712
+{
+	/// <summary>
+	/// Expected layout of the APPTINIT table. Rows are keyed by the pair ApptInd and Value.
+	/// </summary>
+	public class APPTINIT
+	{
+		public List<stHdrOO4Ocol> APPTINIT_col { get; set; }
+		public List<stHdrOO4Oindex> APPTINIT_idx { get; set; }
+		public stHdrOO4Otbl APPTINIT_tab { get; set; }
+		public stHdrOO4Otbl GetTableDefn()
+		{
+			return APPTINIT_tab;
+		}
+		/// <summary>
+		/// Offsets step by the previous lEndPos + 2. Symbol spans 72 to 74, so its lMaxLen is 2.
+		/// </summary>
+		public APPTINIT()
+		{
+			APPTINIT_col = new List<stHdrOO4Ocol> {
+			new stHdrOO4Ocol{ siColId = 1, szName = "ApptInd", siType = 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7},
+				new stHdrOO4Ocol{ siColId = 2, szName = "Value", siType = 2, lPrec = 5, lBegPos = 9, lEndPos = 17, lMaxLen = 8},
+				new stHdrOO4Ocol{ siColId = 3, szName = "Description", siType = 1, lPrec = 50, lBegPos = 19, lEndPos = 70, lMaxLen = 51},
+				new stHdrOO4Ocol{ siColId = 4, szName = "Symbol", siType = 96, lPrec = 1, lBegPos = 72, lEndPos = 74, lMaxLen = 2},
+				new stHdrOO4Ocol{ siColId = 5, szName = "Inverted", siType = 2, lPrec = 5, lBegPos = 76, lEndPos = 84, lMaxLen = 8},
+			};
+			APPTINIT_idx = new List<stHdrOO4Oindex> { };
+			// A two-column key: (7 + 2) + (8 + 2) = 19. Column order in siColIdxId is the key
+			// order.
+			APPTINIT_idx.Add(new stHdrOO4Oindex { szTableName = "APPTINIT", siIdxId = 1, szName = "APPTINIT_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 19, siColIdxId = new short[] { 1, 2 } });
+			// lRecSize is 84 + 2 = 86, the last lEndPos plus two.
+			APPTINIT_tab = new stHdrOO4Otbl { szTableName = "APPTINIT", siNumCol = 5, lRecSize = 86, lBufSize = 98, pColumn = APPTINIT_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = APPTINIT_idx };
+		 }
+	}
+}

@@ -1,0 +1,114 @@
+namespace DbUpgradeUtils.dbCheck712
+{
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+/// <summary>
+/// Expected layout of HOLDTIME: 6 columns, keyed uniquely on HoldTime.
+/// </summary>
+public class HOLDTIME
+{
+public List<stHdrOO4Ocol> HOLDTIME_col {get; set;}
+public List<stHdrOO4Oindex> HOLDTIME_idx {get; set;}
+public stHdrOO4Otbl HOLDTIME_tab {get; set;}
+public stHdrOO4Otbl GetTableDefn()
+{
+return HOLDTIME_tab;
+}
+    public HOLDTIME()
+    {
+        // Description and DisplayDesc use siType 1, with lMaxLen = lPrec + 1 (30 + 1 = 31) and a
+        // span equal to lMaxLen, the same sizing rule as the siType 96 columns elsewhere.
+        HOLDTIME_col = new List<stHdrOO4Ocol>
+        {
+            new stHdrOO4Ocol 
+            {
+                siColId=1,
+                szName="HoldTime",
+                siType=2,
+                lPrec=10,
+                lBegPos=0,
+                lEndPos=8,
+                lMaxLen=8,
+            },
+            new stHdrOO4Ocol 
+            {
+                siColId=2,
+                szName="Description",
+                siType=1,
+                lPrec=30,
+                lBegPos=10,
+                lEndPos=41,
+                lMaxLen=31,
+            },
+            new stHdrOO4Ocol 
+            {
+                siColId=3,
+                szName="DisplayDesc",
+                siType=1,
+                lPrec=30,
+                lBegPos=43,
+                lEndPos=74,
+                lMaxLen=31,
+            },
+            new stHdrOO4Ocol 
+            {
+                siColId=4,
+                szName="Color",
+                siType=2,
+                lPrec=10,
+                lBegPos=76,
+                lEndPos=84,
+                lMaxLen=8,
+            },
+            new stHdrOO4Ocol 
+            {
+                siColId=5,
+                szName="ReleaseDays",
+                siType=2,
+                lPrec=5,
+                lBegPos=86,
+                lEndPos=94,
+                lMaxLen=8,
+            },
+            new stHdrOO4Ocol 
+            {
+                siColId=6,
+                szName="ReleaseTime",
+                siType=2,
+                lPrec=10,
+                lBegPos=96,
+                lEndPos=104,
+                lMaxLen=8,
+            },
+        };
+        // The primary key is HoldTime (siColId 1), so each HoldTime value may appear only once.
+        List<stHdrOO4Oindex> idx = new List<stHdrOO4Oindex>();
+        idx.Add(new stHdrOO4Oindex
+        {
+            szTableName="HOLDTIME",
+            siIdxId=1,
+            szName="HOLDTIME_PRIMARY",
+            siPrimary=1,
+            siUnique=1,
+            siFldsInKey=1,
+            lKeyLen=10,
+            siColIdxId=new short[]{1},
+        });
+        HOLDTIME_idx = idx;
+        // lRecSize 106 is ReleaseTime's lEndPos (104) + 2. Adding a column after ReleaseTime means
+        // updating siNumCol, lRecSize and lBufSize together.
+        HOLDTIME_tab = new stHdrOO4Otbl
+        {
+            szTableName="HOLDTIME",
+            siNumCol=6,
+            lRecSize=106,
+            lBufSize=130,
+            pColumn = HOLDTIME_col,
+            siNumIdx=1,
+            siPrimaryIdx=0,
+            pIndex=HOLDTIME_idx,
+            
+        };
+    }
+}
+}

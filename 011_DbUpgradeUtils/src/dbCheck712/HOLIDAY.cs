@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck712
+{
+    /// <summary>
+    /// Expected layout of the HOLIDAY table, which the upgrade tool compares against the live
+    /// database. Sizes, offsets and counts below depend on each other, so a change to one column
+    /// means rechecking the rest.
+    /// </summary>
+    public class HOLIDAY
+    {
+        public List<stHdrOO4Ocol> HOLIDAY_col { get; set; }
+        public List<stHdrOO4Oindex> HOLIDAY_idx { get; set; }
+        public stHdrOO4Otbl HOLIDAY_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return HOLIDAY_tab;
+        }
+
+        public HOLIDAY()
+        {
+            // Each column starts two bytes after the previous one ends (lBegPos = previous lEndPos
+            // + 2). Text columns reserve lPrec + 1 bytes (Description: 30 -> 31). Numeric and date
+            // columns take 8.
+            HOLIDAY_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "Id", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "Clinic", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 3, szName = "Description", siType = 96, lPrec = 30, lBegPos = 20, lEndPos = 51, lMaxLen = 31 },
+                new stHdrOO4Ocol { siColId = 4, szName = "StartDate", siType = 12, lPrec = 1, lBegPos = 53, lEndPos = 61, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 5, szName = "EndDate", siType = 12, lPrec = 1, lBegPos = 63, lEndPos = 71, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 6, szName = "PartialDay", siType = 2, lPrec = 5, lBegPos = 73, lEndPos = 81, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 7, szName = "StartTime", siType = 2, lPrec = 10, lBegPos = 83, lEndPos = 91, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 8, szName = "EndTime", siType = 2, lPrec = 10, lBegPos = 93, lEndPos = 101, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 9, szName = "DisplayDesc", siType = 1, lPrec = 30, lBegPos = 103, lEndPos = 134, lMaxLen = 31 }
+            };
+
+            // lKeyLen is the sum of lMaxLen + 2 over the key columns. HOLIDAY_CLINIC on Clinic and
+            // StartDate: (8+2) + (8+2) = 20. siColIdxId values are siColId numbers, not list
+            // positions.
+            HOLIDAY_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex { szTableName = "HOLIDAY", siIdxId = 1, szName = "HOLIDAY_CLINIC", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 2, 4 } },
+                new stHdrOO4Oindex { szTableName = "HOLIDAY", siIdxId = 2, szName = "HOLIDAY_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } }
+            };
+
+            // The lists must be built before this point so pColumn and pIndex receive them rather
+            // than null. They are shared by reference, so later edits to HOLIDAY_col or
+            // HOLIDAY_idx show through this table.
+            HOLIDAY_tab = new stHdrOO4Otbl
+            {
+                szTableName = "HOLIDAY",
+                siNumCol = 9,
+                lRecSize = 136,
+                lBufSize = 174,
+                pColumn = HOLIDAY_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = HOLIDAY_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.Data.OleDb;
+using System.Windows.Forms;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck712
+{
+    /// <summary>
+    /// Expected layout of table ILOG, with seven columns and a single primary index.
+    /// </summary>
+    public class ILOG
+    {
+        public List<stHdrOO4Ocol> ILOG_col { get; set; }
+        public List<stHdrOO4Oindex> ILOG_idx { get; set; }
+        public stHdrOO4Otbl ILOG_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return ILOG_tab;
+        }
+        public ILOG()
+        {
+            // Type 1 text columns take lPrec + 1 bytes. UserName with lPrec 100 has lMaxLen 101
+            // and spans 10..111. Terminal spans 143..272 for lPrec 128. Date (type 12) is 8 bytes
+            // like the numeric columns.
+            ILOG_col = new List<stHdrOO4Ocol>()
+                    { new stHdrOO4Ocol()
+                        {siColId = 1, szName = "iLog", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+                    new stHdrOO4Ocol()
+                        {siColId = 2, szName = "UserName", siType = 1, lPrec = 100, lBegPos = 10, lEndPos = 111, lMaxLen = 101},
+                    new stHdrOO4Ocol()
+                        {siColId = 3, szName = "Action", siType = 2, lPrec = 5, lBegPos = 113, lEndPos = 121, lMaxLen = 8},
+                    new stHdrOO4Ocol()
+                        {siColId = 4, szName = "Date", siType = 12, lPrec = 1, lBegPos = 123, lEndPos = 131, lMaxLen = 8},
+                    new stHdrOO4Ocol()
+                        {siColId = 5, szName = "Time", siType = 2, lPrec = 10, lBegPos = 133, lEndPos = 141, lMaxLen = 8},
+                    new stHdrOO4Ocol()
+                        {siColId = 6, szName = "Terminal", siType = 1, lPrec = 128, lBegPos = 143, lEndPos = 272, lMaxLen = 129},
+                    new stHdrOO4Ocol()
+                        {siColId = 7, szName = "iUser", siType = 2, lPrec = 10, lBegPos = 274, lEndPos = 282, lMaxLen = 8}
+                    };
+            ILOG_idx = new List<stHdrOO4Oindex>()
+                    { new stHdrOO4Oindex()
+                        {szTableName = "ILOG", siIdxId = 1, szName = "ILOG_PRIMARY", siPrimary = 1,
+                        siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {1}}
+                };
+
+            // 282 + 2 = 284 gives lRecSize. With only one index, siPrimaryIdx 0 is the first and
+            // only entry.
+            ILOG_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "ILOG",
+                siNumCol = 7,
+                lRecSize = 284,
+                lBufSize = 306,
+                pColumn = ILOG_col,
+                siNumIdx = 1, siPrimaryIdx = 0, 
+                pIndex = ILOG_idx };
+
+        }
+    }
+}

@@ -1,0 +1,104 @@
+namespace DbUpgradeUtils.dbCheck712
+{
+    using DbUpgradeUtils.dbCheckShared;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Layout of the PERMETH table. Its PerMeth column has the same type and width as PERMEIT's
+    /// first column.
+    /// </summary>
+    public class PERMETH
+    {
+        public List<stHdrOO4Ocol> PERMETH_col
+        {
+            get;
+            set;
+        }
+
+        public List<stHdrOO4Oindex> PERMETH_idx 
+        { 
+            get;
+            set;
+        }
+        public stHdrOO4Otbl PERMETH_tab 
+        { 
+            get;
+            set;
+        }
+
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PERMETH_tab;
+        }
+
+        public PERMETH()
+        {
+            // Description starts at 10 because PerMeth ends at 8 and is followed by a two-byte
+            // gap.
+            PERMETH_col = new List<stHdrOO4Ocol>()
+        {
+        new stHdrOO4Ocol()
+        {
+             siColId=1
+             ,szName="PerMeth"
+             ,siType=2 
+             ,lPrec=10
+             ,lBegPos=0 
+             ,lEndPos=8
+             ,lMaxLen=8
+         }
+        , new stHdrOO4Ocol()
+        {
+             siColId=2
+             ,szName="Description"
+             ,siType=1 
+             ,lPrec=30
+             ,lBegPos=10 
+             ,lEndPos=41
+             ,lMaxLen=31
+         }
+            
+            };
+
+            List<stHdrOO4Oindex> locIndexList = new List<stHdrOO4Oindex>();
+
+            // lKeyLen is the PerMeth width plus 2 (8 + 2 = 10).
+            locIndexList.Add(new stHdrOO4Oindex()
+        {
+             szTableName="PERMETH"
+             ,siIdxId=1
+             ,szName="PERMETH_PRIMARY"
+             ,siPrimary=1
+             ,siUnique=1
+             ,siFldsInKey=1
+             ,lKeyLen=10
+             ,siColIdxId = new short[] { 1}
+         } );
+            
+            
+            PERMETH_idx = locIndexList;
+            
+            // lRecSize is the last lEndPos plus 2 (41 + 2 = 43). The only index is the primary
+            // one, so siPrimaryIdx is 0.
+            PERMETH_tab = 
+            new stHdrOO4Otbl()
+            {
+            szTableName = "PERMETH"
+                
+            ,siNumCol = 2
+        ,lRecSize = 43
+        ,lBufSize = 46
+        ,pColumn=PERMETH_col
+        ,siNumIdx = 1
+        ,siPrimaryIdx = 0
+        ,pIndex = PERMETH_idx
+          };
+        }          
+
+
+
+
+
+    }
+}

@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck712
+{
+    /// <summary>
+    /// Expected layout of the PERVAL table. The Value column has lPrec 0 yet still takes the full 8
+    /// bytes used by every siType 2 column.
+    /// </summary>
+    public class PERVAL
+    {
+        public List<dbCheckShared.stHdrOO4Ocol> PERVAL_col { get; set; }
+        public List<dbCheckShared.stHdrOO4Oindex> PERVAL_idx { get; set; }
+        public dbCheckShared.stHdrOO4Otbl PERVAL_tab { get; set; }
+
+        public dbCheckShared.stHdrOO4Otbl GetTableDefn() { return PERVAL_tab; }
+
+
+        public PERVAL()
+        {
+            // TextValue and KeyValue are short siType 96 columns: lPrec 2 gives 3 bytes and lPrec
+            // 1 gives 2 bytes.
+            PERVAL_col = new List<dbCheckShared.stHdrOO4Ocol> {
+                 new dbCheckShared.stHdrOO4Ocol() { siColId = 1, szName = "PerCond", siType = 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7 },
+                 new dbCheckShared.stHdrOO4Ocol() { siColId = 2, szName = "TextValue", siType = 96, lPrec = 2, lBegPos = 9, lEndPos = 12, lMaxLen = 3 },
+                 new dbCheckShared.stHdrOO4Ocol() { siColId = 3, szName = "Value", siType = 2, lPrec = 0, lBegPos = 14, lEndPos = 22, lMaxLen = 8 },
+                 new dbCheckShared.stHdrOO4Ocol() { siColId = 4, szName = "Description", siType = 1, lPrec = 30, lBegPos = 24, lEndPos = 55, lMaxLen = 31 },
+                 new dbCheckShared.stHdrOO4Ocol() { siColId = 5, szName = "Alert", siType = 2, lPrec = 5, lBegPos = 57, lEndPos = 65, lMaxLen = 8 },
+                 new dbCheckShared.stHdrOO4Ocol() { siColId = 6, szName = "KeyValue", siType = 96, lPrec = 1, lBegPos = 67, lEndPos = 69, lMaxLen = 2 },
+                 new dbCheckShared.stHdrOO4Ocol() { siColId = 7, szName = "ShiftKey", siType = 2, lPrec = 5, lBegPos = 71, lEndPos = 79, lMaxLen = 8 },
+                 new dbCheckShared.stHdrOO4Ocol() { siColId = 8, szName = "JumpKey", siType = 2, lPrec = 5, lBegPos = 81, lEndPos = 89, lMaxLen = 8 }
+            };
+            List<dbCheckShared.stHdrOO4Oindex> PERVAL_idx = new List<dbCheckShared.stHdrOO4Oindex> { };
+            // This is a composite unique key on PerCond then TextValue. lKeyLen = (7+2) + (3+2) =
+            // 14.
+            PERVAL_idx.Add(new dbCheckShared.stHdrOO4Oindex()
+            {
+                szTableName = "PERVAL",
+                siIdxId = 1,
+                szName = "PERVAL_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 2,
+                lKeyLen = 14,
+                siColIdxId = new short[] { 1, 2, }
+            });
+            this.PERVAL_idx = PERVAL_idx;
+
+            // lRecSize = 89 + 2 = 91, taken from the JumpKey column's end.
+            PERVAL_tab = new dbCheckShared.stHdrOO4Otbl()
+            {
+                szTableName = "PERVAL",
+                siNumCol = 8,
+                lRecSize = 91,
+                lBufSize = 114,
+                pColumn = PERVAL_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = PERVAL_idx
+            };
+        }
+
+    }
+}

@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck712
+{
+    public class PPAGESIG
+    {
+        public List<stHdrOO4Ocol> PPAGESIG_col  { get; set; }
+        public List<stHdrOO4Oindex> PPAGESIG_idx { get; set; }
+        public stHdrOO4Otbl PPAGESIG_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PPAGESIG_tab;
+        }
+
+        public PPAGESIG()
+        {
+            // Columns follow the same rule of a 2-byte gap after each EndPos. For example, Signee
+            // ends at 41 and Name starts at 43. PtSig ends at 114, and 114 plus 2 gives RecSize
+            // 116.
+            PPAGESIG_col = new List<stHdrOO4Ocol> {
+                new stHdrOO4Ocol() { siColId = 1, szName = "PPage", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 2, szName = "Signee", siType = 1, lPrec = 30, lBegPos = 10, lEndPos = 41, lMaxLen = 31 },
+                new stHdrOO4Ocol() { siColId = 3, szName = "Name", siType = 1, lPrec = 60, lBegPos = 43, lEndPos = 104, lMaxLen = 61 },
+                new stHdrOO4Ocol() { siColId = 4, szName = "PtSig", siType = 2, lPrec = 10, lBegPos = 106, lEndPos = 114, lMaxLen = 8 },
+            };
+
+            PPAGESIG_idx = new List<stHdrOO4Oindex>();
+            // KeyLen 20 is PPage (8+2) plus PtSig (8+2). siColIdxId holds siColId values, so PPage
+            // is 1 and PtSig is 4.
+            PPAGESIG_idx.Add(new stHdrOO4Oindex() { szTableName = "PPAGESIG", siIdxId = 1, szName = "PPAGESIG_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 1, 4 } });
+
+            // siPrimaryIdx 0 is the zero-based position of the single index in the list.
+            PPAGESIG_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "PPAGESIG",
+                siNumCol = 4,
+                lRecSize = 116,
+                lBufSize = 122,
+                pColumn = PPAGESIG_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = PPAGESIG_idx
+            };
+        }
+
+    }
+}

@@ -1,0 +1,91 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck712
+{
+    /// <summary>
+    /// Expected layout of PTEMPLOY. No single key column exists here, so rows are kept unique by
+    /// the pair of Patient and Employer.
+    /// </summary>
+    public class PTEMPLOY
+    {
+      
+        public List<stHdrOO4Ocol> PTEMPLOY_col
+        {
+            get;
+            set;
+        }
+
+        public List<stHdrOO4Oindex> PTEMPLOY_idx
+        {
+            get;
+            set;
+        }
+
+        public stHdrOO4Otbl PTEMPLOY_tab
+        {
+            get;
+            set;
+        }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTEMPLOY_tab;
+        }
+
+        public PTEMPLOY()
+        {
+            // The column order and offsets match PTEMPHIS with its first two columns taken off, so
+            // every offset is 20 lower, for example Area at 30 here against 50 there.
+            PTEMPLOY_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol{siColId=1,szName="Patient",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=2,szName="Employer",siType=2,lPrec=10,lBegPos=10,lEndPos=18,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=3,szName="Primary",siType=2,lPrec=5,lBegPos=20,lEndPos=28,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=4,szName="Area",siType=96,lPrec=4,lBegPos=30,lEndPos=35,lMaxLen=5},
+                new stHdrOO4Ocol{siColId=5,szName="Tel",siType=96,lPrec=8,lBegPos=37,lEndPos=46,lMaxLen=9},
+                new stHdrOO4Ocol{siColId=6,szName="Ext",siType=1,lPrec=6,lBegPos=48,lEndPos=55,lMaxLen=7},
+                new stHdrOO4Ocol{siColId=7,szName="Occupation",siType=96,lPrec=30,lBegPos=57,lEndPos=88,lMaxLen=31},
+                new stHdrOO4Ocol{siColId=8,szName="Date",siType=12,lPrec=1,lBegPos=90,lEndPos=98,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=9,szName="Time",siType=2,lPrec=10,lBegPos=100,lEndPos=108,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=10,szName="User",siType=2,lPrec=10,lBegPos=110,lEndPos=118,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=11,szName="StationId",siType=2,lPrec=10,lBegPos=120,lEndPos=128,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=12,szName="Deleted",siType=2,lPrec=5,lBegPos=130,lEndPos=138,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=13,szName="EndDate",siType=12,lPrec=1,lBegPos=140,lEndPos=148,lMaxLen=8}
+            };
+
+            // The primary key is the third entry, so siPrimaryIdx below is the zero-based position
+            // 2, while siIdxId counts from 1; the two numbers have to be kept in step if the
+            // entries are reordered.
+            List<stHdrOO4Oindex> temp_varidx = new List<stHdrOO4Oindex>();
+            temp_varidx.Add(new stHdrOO4Oindex { szTableName = "PTEMPLOY", siIdxId = 1, szName = "PTEMPLOY_EMPLOYER", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[1] { 2 } });
+            temp_varidx.Add(new stHdrOO4Oindex { szTableName = "PTEMPLOY", siIdxId = 2, szName = "PTEMPLOY_PATIENT", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[1] { 1 } });
+            temp_varidx.Add(new stHdrOO4Oindex { szTableName = "PTEMPLOY", siIdxId = 3, szName = "PTEMPLOY_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[2] { 1, 2 } });
+            // This index shares Patient as its leading column with the primary key and uses the
+            // Primary flag as its second column; it is not unique, so several rows per patient may
+            // carry the same flag.
+            temp_varidx.Add(new stHdrOO4Oindex { szTableName = "PTEMPLOY", siIdxId = 4, szName = "PTEMPLOY_PRIMARYFLAGKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[2] { 1, 3 } });
+
+
+            PTEMPLOY_idx = temp_varidx;
+    
+         
+            // lRecSize 150 is the EndDate lEndPos of 148 plus 2; siNumCol and siNumIdx repeat the
+            // list counts of 13 and 4 and have to be updated along with them.
+            PTEMPLOY_tab = new stHdrOO4Otbl
+                {
+                    szTableName =  "PTEMPLOY",
+                    siNumCol = 13,
+                    lRecSize = 150,
+                    lBufSize = 202,
+                    pColumn = PTEMPLOY_col,
+                
+                    siNumIdx = 4,
+                    siPrimaryIdx = 2,
+                    pIndex = PTEMPLOY_idx
+                };
+
+        }
+
+    }
+}

@@ -1,0 +1,167 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck712
+{
+    /// <summary>
+    /// Expected structure of PTGUAR, linking a responsible patient to a patient.
+    /// </summary>
+    public class PTGUAR
+    {
+        public List<stHdrOO4Ocol> PTGUAR_col { get; set; }
+
+        public List<stHdrOO4Oindex> PTGUAR_idx { get; set; }
+
+        public stHdrOO4Otbl PTGUAR_tab { get; set; }
+
+        /// <summary>
+        /// Returns the definition built in the constructor.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return this.PTGUAR_tab;
+        }
+
+        public PTGUAR()
+        {
+            // RespPatient and Patient come first because together they make up the primary key.
+            // RespRelation (type 96, 16 bytes) ends at 66, and Deleted starts again at 68.
+            this.PTGUAR_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol
+                {
+                    siColId = 1,
+                    szName = "RespPatient",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 2,
+                    szName = "Patient",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 10,
+                    lEndPos = 18,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 3,
+                    szName = "IsPrimaryGuarantor",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 20,
+                    lEndPos = 28,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 4,
+                    szName = "IsSecondaryGuarantor",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 30,
+                    lEndPos = 38,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 5,
+                    szName = "IsPolicyGuarantor",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 40,
+                    lEndPos = 48,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 6,
+                    szName = "RespRelation",
+                    siType = 96,
+                    lPrec = 15,
+                    lBegPos = 50,
+                    lEndPos = 66,
+                    lMaxLen = 16
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 7,
+                    szName = "Deleted",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 68,
+                    lEndPos = 76,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 8,
+                    szName = "Audit",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 78,
+                    lEndPos = 86,
+                    lMaxLen = 8
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 9,
+                    szName = "Inactive",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 88,
+                    lEndPos = 96,
+                    lMaxLen = 8
+                }
+             };
+
+            // PATIENTKEY indexes Patient alone, without uniqueness, so lookups from a patient to
+            // its guarantors do not need RespPatient.
+            this.PTGUAR_idx = new List<stHdrOO4Oindex>()
+            {
+                new stHdrOO4Oindex
+                {
+                    szTableName = "PTGUAR",
+                    siIdxId = 1,
+                    szName = "PTGUAR_PATIENTKEY",
+                    siPrimary = 0,
+                    siUnique = 0,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new short[] { 2, }
+                },
+                new stHdrOO4Oindex
+                {
+                    szTableName = "PTGUAR",
+                    siIdxId = 2,
+                    szName = "PTGUAR_PRIMARY",
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 2,
+                    lKeyLen = 20,
+                    siColIdxId = new short[] { 1, 2}
+                }
+             };
+
+            // siPrimaryIdx 1 is the second entry in pIndex. lRecSize 98 is the last lEndPos, 96,
+            // plus 2.
+            this.PTGUAR_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PTGUAR",
+                siNumCol = 9,
+                lRecSize = 98,
+                lBufSize = 138,
+                pColumn = this.PTGUAR_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = this.PTGUAR_idx
+            };
+        }
+
+    }
+}

@@ -1,0 +1,209 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Odbc;
+using DbUpgradeUtils;
+using System.Windows.Forms;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck712
+{
+    /// <summary>
+    /// Expected stored layout of table PTPOL. Columns are packed with 2 bytes between them, so each
+    /// lBegPos is the previous lEndPos + 2.
+    /// </summary>
+    public class PTPOL
+    {
+        #region Properties
+        public List<stHdrOO4Ocol> PTPOL_col { get; set; }
+
+        public List<stHdrOO4Oindex> PTPOL_idx { get; set; }
+
+        public stHdrOO4Otbl PTPOL_tab { get; set; }
+        #endregion
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return PTPOL_tab;
+        }
+        public PTPOL()
+        {
+
+            #region Table Columns
+
+            // For string columns (siType 1), lMaxLen is lPrec + 1. Policy has lPrec 20 and lMaxLen
+            // 21, so it ends at 40 + 21 = 61.
+            PTPOL_col = new List<stHdrOO4Ocol> { 
+            new stHdrOO4Ocol {siColId = 1,
+    szName = "PolicyId",
+    siType = 2,
+    lPrec = 10,
+    lBegPos = 0,
+    lEndPos = 8,
+    lMaxLen = 8}, 
+          new stHdrOO4Ocol {siColId = 2,
+    szName = "PolIns",
+    siType = 2,
+    lPrec = 10,
+    lBegPos = 10,
+    lEndPos = 18,
+    lMaxLen = 8}, 
+          new stHdrOO4Ocol {siColId = 3,
+    szName = "Family",
+    siType = 2,
+    lPrec = 10,
+    lBegPos = 20,
+    lEndPos = 28,
+    lMaxLen = 8}, 
+          new stHdrOO4Ocol {siColId = 4,
+    szName = "Patient",
+    siType = 2,
+    lPrec = 10,
+    lBegPos = 30,
+    lEndPos = 38,
+    lMaxLen = 8}, 
+          new stHdrOO4Ocol {siColId = 5,
+    szName = "Policy",
+    siType = 1,
+    lPrec = 20,
+    lBegPos = 40,
+    lEndPos = 61,
+    lMaxLen = 21}, 
+          new stHdrOO4Ocol {siColId = 6,
+    szName = "LimitBalance",
+    siType = 2,
+    lPrec = 0,
+    lBegPos = 63,
+    lEndPos = 71,
+    lMaxLen = 8}, 
+          new stHdrOO4Ocol {siColId = 7,
+    szName = "DeductBalance",
+    siType = 2,
+    lPrec = 0,
+    lBegPos = 73,
+    lEndPos = 81,
+    lMaxLen = 8}, 
+          new stHdrOO4Ocol {siColId = 8,
+    szName = "ResetDate",
+    siType = 12,
+    lPrec = 1,
+    lBegPos = 83,
+    lEndPos = 91,
+    lMaxLen = 8}, 
+          new stHdrOO4Ocol {siColId = 9,
+    szName = "StartDate",
+    siType = 12,
+    lPrec = 1,
+    lBegPos = 93,
+    lEndPos = 101,
+    lMaxLen = 8}, 
+          new stHdrOO4Ocol {siColId = 10,
+    szName = "YEResetDate",
+    siType = 12,
+    lPrec = 1,
+    lBegPos = 103,
+    lEndPos = 111,
+    lMaxLen = 8}, 
+          new stHdrOO4Ocol {siColId = 11,
+    szName = "MEResetDate",
+    siType = 12,
+    lPrec = 1,
+    lBegPos = 113,
+    lEndPos = 121,
+    lMaxLen = 8}, 
+          new stHdrOO4Ocol {siColId = 12,
+    szName = "Deleted",
+    siType = 2,
+    lPrec = 5,
+    lBegPos = 123,
+    lEndPos = 131,
+    lMaxLen = 8}, 
+          new stHdrOO4Ocol {siColId = 13,
+    szName = "Date",
+    siType = 12,
+    lPrec = 1,
+    lBegPos = 133,
+    lEndPos = 141,
+    lMaxLen = 8}, 
+          new stHdrOO4Ocol {siColId = 14,
+    szName = "Time",
+    siType = 2,
+    lPrec = 10,
+    lBegPos = 143,
+    lEndPos = 151,
+    lMaxLen = 8}, 
+          new stHdrOO4Ocol {siColId = 15,
+    szName = "User",
+    siType = 2,
+    lPrec = 10,
+    lBegPos = 153,
+    lEndPos = 161,
+    lMaxLen = 8}, 
+          new stHdrOO4Ocol {siColId = 16,
+    szName = "StationId",
+    siType = 2,
+    lPrec = 10,
+    lBegPos = 163,
+    lEndPos = 171,
+    lMaxLen = 8}, 
+          new stHdrOO4Ocol {siColId = 17,
+    szName = "SharedEntryId",
+    siType = 2,
+    lPrec = 10,
+    lBegPos = 173,
+    lEndPos = 181,
+    lMaxLen = 8}};
+            #endregion
+            #region Index Columns
+            // Indexes are listed by siIdxId, and the primary index comes last here. Reordering
+            // this list means siPrimaryIdx below must change too.
+            PTPOL_idx = new List<stHdrOO4Oindex>();
+            PTPOL_idx.Add(new stHdrOO4Oindex {szTableName = "PTPOL",
+     siIdxId = 1,
+     szName = "PTPOL_PATIENT",
+     siPrimary = 0,
+     siUnique = 0,
+     siFldsInKey = 1,
+     lKeyLen = 10,
+     siColIdxId = new short[] {4,}} );
+            // This key mixes a numeric and a string column: Family gives 8 + 2 = 10 and Policy
+            // gives 21 + 2 = 23, so lKeyLen is 33.
+            PTPOL_idx.Add(new stHdrOO4Oindex {szTableName = "PTPOL",
+     siIdxId = 2,
+     szName = "PTPOL_POLICY",
+     siPrimary = 0,
+     siUnique = 0,
+     siFldsInKey = 2,
+     lKeyLen = 33,
+     siColIdxId = new short[] {3,5,}} );
+            PTPOL_idx.Add(new stHdrOO4Oindex {szTableName = "PTPOL",
+     siIdxId = 3,
+     szName = "PTPOL_POLINS",
+     siPrimary = 0,
+     siUnique = 0,
+     siFldsInKey = 1,
+     lKeyLen = 10,
+     siColIdxId = new short[] {2,}} );
+            PTPOL_idx.Add(new stHdrOO4Oindex {szTableName = "PTPOL",
+     siIdxId = 4,
+     szName = "PTPOL_PRIMARY",
+     siPrimary = 1,
+     siUnique = 1,
+     siFldsInKey = 1,
+     lKeyLen = 10,
+     siColIdxId = new short[] {1,}} );
+            #endregion
+            #region Table Defn
+            // siPrimaryIdx = 3 is the 0-based position of PTPOL_PRIMARY, the fourth index added.
+            // lRecSize is SharedEntryId's end 181 + 2 = 183. siNumCol and siNumIdx must match the
+            // list counts.
+            PTPOL_tab = new stHdrOO4Otbl {szTableName = "PTPOL",
+     siNumCol = 17,
+     lRecSize = 183,
+     lBufSize = 274,
+     pColumn = PTPOL_col,
+     siNumIdx = 4,
+     siPrimaryIdx = 3,
+     pIndex = PTPOL_idx};
+            #endregion
+        }
+    }
+}

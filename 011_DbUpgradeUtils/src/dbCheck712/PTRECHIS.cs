@@ -1,0 +1,285 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck712
+{
+    /// <summary>
+    /// Expected layout of table PTRECHIS. It holds the same columns as PTRECALL, in the same order,
+    /// with an extra leading column, PtRecHis, that serves as its own primary key. Every later
+    /// column sits 10 bytes further on and has a siColId one higher. Keep the two tables in step
+    /// when one of them changes.
+    /// </summary>
+    public class PTRECHIS
+    {
+        public List<stHdrOO4Ocol> PTRECHIS_col { get; set; }
+
+        public List<stHdrOO4Oindex> PTRECHIS_idx { get; set; }
+
+        public stHdrOO4Otbl PTRECHIS_tab { get; set; }
+
+        /// <summary>
+        /// Returns the shared instance built by the constructor, not a copy.
+        /// </summary>
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return (PTRECHIS_tab);
+        }
+
+        public PTRECHIS()
+        {
+            PTRECHIS_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol
+                {
+                    // Layout rules: each column starts 2 past the previous lEndPos, and lEndPos is
+                    // lBegPos plus lMaxLen. Type 2 and type 12 take 8 bytes, and type 96 takes
+                    // lPrec plus 1. For example, Provider has lPrec 10 and occupies 49 to 60. Id
+                    // here is column 2, whereas in PTRECALL it is column 1. Index column
+                    // references must use this table's numbering.
+                    siColId = 1,
+                    szName = "PtRecHis",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 2,
+                    szName = "Id",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 10,
+                    lEndPos = 18,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 3,
+                    szName = "Patient",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 20,
+                    lEndPos = 28,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 4,
+                    szName = "Recall",
+                    siType = 96,
+                    lPrec = 6,
+                    lBegPos = 30,
+                    lEndPos = 37,
+                    lMaxLen = 7,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 5,
+                    szName = "RecallDate",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 39,
+                    lEndPos = 47,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 6,
+                    szName = "Provider",
+                    siType = 96,
+                    lPrec = 10,
+                    lBegPos = 49,
+                    lEndPos = 60,
+                    lMaxLen = 11,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 7,
+                    szName = "Status",
+                    siType = 96,
+                    lPrec = 6,
+                    lBegPos = 62,
+                    lEndPos = 69,
+                    lMaxLen = 7,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 8,
+                    szName = "Comment",
+                    siType = 96,
+                    lPrec = 50,
+                    lBegPos = 71,
+                    lEndPos = 122,
+                    lMaxLen = 51,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 9,
+                    szName = "Units",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 124,
+                    lEndPos = 132,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 10,
+                    szName = "ApptDate",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 134,
+                    lEndPos = 142,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 11,
+                    szName = "Booked",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 144,
+                    lEndPos = 152,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 12,
+                    szName = "User",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 154,
+                    lEndPos = 162,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 13,
+                    szName = "CreationDate",
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 164,
+                    lEndPos = 172,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 14,
+                    szName = "RecallType",
+                    siType = 96,
+                    lPrec = 6,
+                    lBegPos = 174,
+                    lEndPos = 181,
+                    lMaxLen = 7,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 15,
+                    szName = "Deleted",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 183,
+                    lEndPos = 191,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 16,
+                    szName = "Audit",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 193,
+                    lEndPos = 201,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 17,
+                    szName = "Treatme2Id",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 203,
+                    lEndPos = 211,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 18,
+                    szName = "Clinic",
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 213,
+                    lEndPos = 221,
+                    lMaxLen = 8,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 19,
+                    szName = "ApptCode",
+                    siType = 96,
+                    lPrec = 15,
+                    lBegPos = 223,
+                    lEndPos = 239,
+                    lMaxLen = 16,
+                },
+                new stHdrOO4Ocol
+                {
+                    siColId = 20,
+                    szName = "IsDefault",
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 241,
+                    lEndPos = 249,
+                    lMaxLen = 8,
+                },
+            };
+
+            List<stHdrOO4Oindex> indexs = new List<stHdrOO4Oindex>();
+            // This index is on siColId 2 (Id), the recall's own key. It is non-unique, so several
+            // history rows can refer to one recall. lKeyLen is 10 for a single field.
+            indexs.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PTRECHIS",
+                siIdxId = 1,
+                szName = "PTRECHIS_ID",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[1]{ 2},
+            });
+            // The primary key is on column 1, PtRecHis. It is the second Add, so the table's
+            // zero-based siPrimaryIdx is 1 even though siIdxId is 2. Keep the two in step if the
+            // order changes.
+            indexs.Add(new stHdrOO4Oindex
+            {
+                szTableName = "PTRECHIS",
+                siIdxId = 2,
+                szName = "PTRECHIS_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[1]{ 1},
+            });
+
+            PTRECHIS_idx = indexs;
+
+            // lRecSize is the last lEndPos plus 2: 249 + 2 = 251. siNumCol 20 and siNumIdx 2 must
+            // equal the list counts.
+            PTRECHIS_tab = new stHdrOO4Otbl
+            {
+                szTableName = "PTRECHIS",
+                siNumCol = 20,
+                lRecSize = 251,
+                lBufSize = 330,
+                pColumn = PTRECHIS_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = PTRECHIS_idx,
+            };
+        }
+    }
+}

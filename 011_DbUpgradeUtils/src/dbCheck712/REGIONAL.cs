@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck712
+{
+    #region REGIONAL
+
+    /// <summary>
+    /// Expected layout of the REGIONAL table. Three columns with a single primary key on Key.
+    /// </summary>
+    public class REGIONAL
+    {
+        public List<stHdrOO4Ocol> REGIONAL_col { get; set; }
+        public List<stHdrOO4Oindex> REGIONAL_idx { get; set; }
+        public stHdrOO4Otbl REGIONAL_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return (REGIONAL_tab);
+        }
+
+        public REGIONAL()
+        {
+            // Description takes 255 + 1 = 256 bytes, from 20 to 276. The two siType 2 columns take
+            // 8 bytes each, with a two-byte gap after each one.
+            REGIONAL_col = new List<stHdrOO4Ocol>() {
+                new stHdrOO4Ocol {siColId = 1, szName = "Key", siType = 2, lPrec = 5, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+            new stHdrOO4Ocol {siColId = 2, szName = "Value", siType = 2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+            new stHdrOO4Ocol {siColId = 3, szName = "Description", siType = 1, lPrec = 255, lBegPos = 20, lEndPos = 276, lMaxLen = 256}
+            };
+            List<stHdrOO4Oindex> idx_ = new List<stHdrOO4Oindex>();
+
+            idx_ =  new List<stHdrOO4Oindex>() {  // index indexes, not the name of the index
+                new stHdrOO4Oindex { szTableName = "REGIONAL", siIdxId = 1, szName = "REGIONAL_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } }
+            };
+            REGIONAL_idx = idx_;
+
+            // lRecSize is 276 + 2 = 278. The key length of 10 is Key's 8 bytes + 2.
+            REGIONAL_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "REGIONAL",
+                siNumCol = 3,
+                lRecSize = 278,
+                lBufSize = 286,
+                pColumn = REGIONAL_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = REGIONAL_idx
+            };
+        }
+    }
+    #endregion
+}

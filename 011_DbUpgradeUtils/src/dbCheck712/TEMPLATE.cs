@@ -1,0 +1,59 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck712
+{
+    /// <summary>
+    /// Layout of the TEMPLATE table. Each column is followed by a 2-byte gap.
+    /// </summary>
+    public class TEMPLATE
+    {
+        public List<stHdrOO4Ocol> TEMPLATE_col { get; set; }
+        public List<stHdrOO4Oindex> TEMPLATE_idx { get; set; }
+        public stHdrOO4Otbl TEMPLATE_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn() { return TEMPLATE_tab; }
+
+        public TEMPLATE()
+        {
+            // Type 96 columns have lMaxLen equal to lPrec + 1 (6 gives 7, 30 gives 31). Type 2
+            // columns are always 8 bytes, whatever their lPrec. Moving a column means shifting
+            // every later lBegPos and lEndPos and lRecSize.
+            TEMPLATE_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol() { siColId = 1, szName = "Template", siType = 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7 },
+                new stHdrOO4Ocol() { siColId = 2, szName = "Description", siType = 96, lPrec = 30, lBegPos = 9, lEndPos = 40, lMaxLen = 31 },
+                new stHdrOO4Ocol() { siColId = 3, szName = "IsDefaultPeriodic", siType = 2, lPrec = 5, lBegPos = 42, lEndPos = 50, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 4, szName = "NoOfSwipes", siType = 2, lPrec = 5, lBegPos = 52, lEndPos = 60, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 5, szName = "Import", siType = 96, lPrec = 10, lBegPos = 62, lEndPos = 73, lMaxLen = 11 },
+                new stHdrOO4Ocol() { siColId = 6, szName = "Qualifier", siType = 2, lPrec = 5, lBegPos = 75, lEndPos = 83, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 7, szName = "IsExam", siType = 2, lPrec = 5, lBegPos = 85, lEndPos = 93, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 8, szName = "InActive", siType = 2, lPrec = 5, lBegPos = 95, lEndPos = 103, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 9, szName = "NoOfInstructors", siType = 2, lPrec = 5, lBegPos = 105, lEndPos = 113, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 10, szName = "Type", siType = 2, lPrec = 5, lBegPos = 115, lEndPos = 123, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 11, szName = "IsDefaultSessional", siType = 2, lPrec = 5, lBegPos = 125, lEndPos = 133, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 12, szName = "Incomplete", siType = 2, lPrec = 5, lBegPos = 135, lEndPos = 143, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 13, szName = "SelfEval", siType = 2, lPrec = 5, lBegPos = 145, lEndPos = 153, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 14, szName = "CanContinue", siType = 2, lPrec = 5, lBegPos = 155, lEndPos = 163, lMaxLen = 8 },
+                new stHdrOO4Ocol() { siColId = 15, szName = "OnlyEvalDisplayedTx", siType = 2, lPrec = 5, lBegPos = 165, lEndPos = 173, lMaxLen = 8 }
+            };
+            // lKeyLen 9 is Template's 7 bytes plus the 2-byte gap. siColIdxId holds siColId
+            // values, which start at 1.
+            TEMPLATE_idx = new List<stHdrOO4Oindex>()
+            {
+                new stHdrOO4Oindex() { szTableName = "TEMPLATE", siIdxId = 1, szName = "TEMPLATE_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 9, siColIdxId = new short[] { 1 } }
+            };
+            // lRecSize 175 is the last lEndPos (173) plus 2. siNumCol 15 must match the fifteen
+            // entries in TEMPLATE_col.
+            TEMPLATE_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "TEMPLATE",
+                siNumCol = 15,
+                lRecSize = 175,
+                lBufSize = 250,
+                pColumn = TEMPLATE_col,
+                siNumIdx = 1, siPrimaryIdx = 0,
+                pIndex = TEMPLATE_idx
+            };
+        }
+    }
+}

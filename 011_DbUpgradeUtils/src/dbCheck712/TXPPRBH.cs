@@ -1,0 +1,125 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck712
+{
+    /// <summary>
+    /// Expected layout of TXPPRBH: the TXPPRB columns with a TxPPrbH key column added in front.
+    /// </summary>
+    public class TXPPRBH
+    {
+
+        public List<stHdrOO4Ocol> TXPPRBH_col { get; set; }
+        public List<stHdrOO4Oindex> TXPPRBH_idx { get; set; }
+        public stHdrOO4Otbl TXPPRBH_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return TXPPRBH_tab;
+        }
+
+        public TXPPRBH()
+        {
+            TXPPRBH_col = new List<stHdrOO4Ocol>() {
+                new stHdrOO4Ocol()
+                {
+                    siColId=1,
+                    szName="TxPPrbH",
+                    siType=2,
+                    lPrec=10,
+                    lBegPos=0,
+                    lEndPos=8,
+                    lMaxLen=8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId=2,
+                    szName="TxPlan",
+                    siType=2,
+                    lPrec=10,
+                    lBegPos=10,
+                    lEndPos=18,
+                    lMaxLen=8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId=3,
+                    szName="PtPrb",
+                    siType=2,
+                    lPrec=10,
+                    lBegPos=20,
+                    lEndPos=28,
+                    lMaxLen=8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId=4,
+                    szName="Deleted",
+                    siType=2,
+                    lPrec=5,
+                    lBegPos=30,
+                    lEndPos=38,
+                    lMaxLen=8
+                },
+                new stHdrOO4Ocol()
+                {
+                    siColId=5,
+                    szName="Audit",
+                    siType=2,
+                    lPrec=10,
+                    lBegPos=40,
+                    lEndPos=48,
+                    lMaxLen=8
+                }
+            };
+
+
+            List<stHdrOO4Oindex> lidx = new List<stHdrOO4Oindex>();
+
+            // The primary key here is the single TxPPrbH column. That means the same TxPlan and
+            // PtPrb pair may appear more than once in this table.
+            lidx.Add(new stHdrOO4Oindex() {
+                szTableName="TXPPRBH",
+                siIdxId=1,
+                szName="TXPPRBH_PRIMARY",
+                siPrimary=1,
+                siUnique=1,
+                siFldsInKey=1,
+                lKeyLen=10,
+                siColIdxId = new short[] { 1 }
+            });
+
+            // This is a non-unique index on columns 2 and 3, so it takes two key fields and 20
+            // bytes of key. The order of the column ids sets the key order: TxPlan first, then
+            // PtPrb.
+            lidx.Add(new stHdrOO4Oindex()
+            {
+                szTableName = "TXPPRBH",
+                siIdxId = 2,
+                szName = "TXPPRBH_TXPLANPTPRB",
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 2,
+                lKeyLen = 20,
+                siColIdxId = new short[] { 2, 3 }
+            });
+
+            TXPPRBH_idx = lidx;
+
+            // lRecSize 50 is the last end (48) plus 2.
+            TXPPRBH_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "TXPPRBH",
+                siNumCol = 5,
+                lRecSize = 50,
+                lBufSize = 74,
+                pColumn = TXPPRBH_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 0,
+                pIndex = TXPPRBH_idx
+            };
+
+        }
+
+    }
+}

@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck712
+{
+    /// <summary>
+    /// Expected schema-712 layout of WSCHITCH. It has three 8-byte numeric columns.
+    /// </summary>
+    public class WSCHITCH
+    {
+        public List<stHdrOO4Ocol> WSCHITCH_col {get;set;}
+        public List<stHdrOO4Oindex> WSCHITCH_idx {get;set;}
+        public stHdrOO4Otbl WSCHITCH_tab {get;set;}
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return WSCHITCH_tab;
+        }
+
+        public WSCHITCH()
+        {
+            // The columns sit at 0, 10 and 20 with 2-byte gaps. The record ends at 28, which gives
+            // lRecSize 30.
+            WSCHITCH_col = new List<stHdrOO4Ocol>(){
+                new stHdrOO4Ocol() { siColId=1, szName="WSchItChair", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8 },
+                new stHdrOO4Ocol() { siColId=2, szName="WSchItem", siType=2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8 },
+                new stHdrOO4Ocol() { siColId=3, szName="Chair", siType=2, lPrec=10, lBegPos=20, lEndPos=28, lMaxLen=8 }
+            };
+            WSCHITCH_idx = new List<stHdrOO4Oindex>();
+            // The primary key is on column 1. The second index, on WSchItem (column 2), is not
+            // unique.
+            WSCHITCH_idx.Add(new stHdrOO4Oindex() { szTableName="WSCHITCH", siIdxId=1, szName="WSCHITCH_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId=new short[]{1} });
+            WSCHITCH_idx.Add(new stHdrOO4Oindex() { szTableName="WSCHITCH", siIdxId=2, szName="WSCHITCH_WSCHITEM", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId=new short[]{2} });
+            WSCHITCH_tab = new stHdrOO4Otbl() { szTableName="WSCHITCH", siNumCol=3, lRecSize=30, lBufSize=42, pColumn=WSCHITCH_col, siNumIdx=2, siPrimaryIdx=0, pIndex=WSCHITCH_idx };
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck712
+{
+    /// <summary>
+    /// Expected layout of the PTNEED table.
+    /// </summary>
+    public class PTNEED  
+    {
+        
+        public List<stHdrOO4Ocol> PTNEED_col { get; set; }
+        public List<stHdrOO4Oindex> PTNEED_idx { get; set; }
+        public stHdrOO4Otbl PTNEED_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return this.PTNEED_tab;
+        }
+
+        public PTNEED() 
+        {
+            // The type 96 columns are 7 wide (lPrec 6 + 1), and Note is 101 wide (lPrec 100 + 1).
+            // Later positions therefore fall off the multiples of 10. For example, NeedDate starts
+            // at 27 + 2 = 29.
+            this.PTNEED_col = new List<stHdrOO4Ocol>() {
+new stHdrOO4Ocol (){siColId= 1, szName=@"PtNeed", siType= 2, lPrec= 10, lBegPos= 0, lEndPos= 8, lMaxLen= 8}, 
+new stHdrOO4Ocol (){siColId= 2, szName=@"Patient", siType= 2, lPrec= 10, lBegPos= 10, lEndPos= 18, lMaxLen= 8}, 
+new stHdrOO4Ocol (){siColId= 3, szName=@"NeedCode", siType= 96, lPrec= 6, lBegPos= 20, lEndPos= 27, lMaxLen= 7}, 
+new stHdrOO4Ocol (){siColId= 4, szName=@"NeedDate", siType= 12, lPrec= 1, lBegPos= 29, lEndPos= 37, lMaxLen= 8}, 
+new stHdrOO4Ocol (){siColId= 5, szName=@"Assigned", siType= 2, lPrec= 5, lBegPos= 39, lEndPos= 47, lMaxLen= 8}, 
+new stHdrOO4Ocol (){siColId= 6, szName=@"AuditId", siType= 2, lPrec= 10, lBegPos= 49, lEndPos= 57, lMaxLen= 8}, 
+new stHdrOO4Ocol (){siColId= 7, szName=@"Deleted", siType= 2, lPrec= 5, lBegPos= 59, lEndPos= 67, lMaxLen= 8}, 
+new stHdrOO4Ocol (){siColId= 8, szName=@"Note", siType= 1, lPrec= 100, lBegPos= 69, lEndPos= 170, lMaxLen= 101}, 
+new stHdrOO4Ocol (){siColId= 9, szName=@"NeedSts", siType= 96, lPrec= 6, lBegPos= 172, lEndPos= 179, lMaxLen= 7}
+};
+			
+		// The non-unique index is on Patient (siColId 2). The unique primary key is on PtNeed
+		// (siColId 1).
+		this.PTNEED_idx = new List<stHdrOO4Oindex>() {
+new stHdrOO4Oindex (){szTableName=@"PTNEED", siIdxId= 1, szName=@"PTNEED_PATIENTKEY", siPrimary= 0, siUnique= 0, siFldsInKey= 1, lKeyLen= 10, siColIdxId= new short[] {2}}, 
+new stHdrOO4Oindex (){szTableName=@"PTNEED", siIdxId= 2, szName=@"PTNEED_PRIMARY", siPrimary= 1, siUnique= 1, siFldsInKey= 1, lKeyLen= 10, siColIdxId= new short[] {1}}
+};
+		// lRecSize 181 is NeedSts' end (179) plus 2. siPrimaryIdx 1 is the zero-based position of
+		// PTNEED_PRIMARY in PTNEED_idx.
+		this.PTNEED_tab = new stHdrOO4Otbl () {szTableName=@"PTNEED", siNumCol= 9, lRecSize= 181, lBufSize= 214, pColumn= PTNEED_col, siNumIdx= 2, siPrimaryIdx= 1, pIndex= PTNEED_idx};
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck713
+{
+
+    public class ANESMIX
+    {
+        public List<stHdrOO4Ocol> ANESMIX_col { get; set; }        //Column structures for each column in the table
+        public List<stHdrOO4Oindex> ANESMIX_idx { get; set; }      //Index structures for each index in the table
+        public stHdrOO4Otbl ANESMIX_tab { get; set; }              //Table structure for this table
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return ANESMIX_tab;
+        }
+
+        public ANESMIX()
+        {
+            ANESMIX_col = new List<stHdrOO4Ocol> {
+                new stHdrOO4Ocol { siColId = 1, szName = "AnesMix", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "MainDrug", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 3, szName = "OtherDrug", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8 }
+            };
+            // The two drug keys are non-unique, so one drug may appear in many mixes. siColIdxId
+            // refers to siColId values, so {2} is MainDrug and {3} is OtherDrug.
+            ANESMIX_idx = new List<stHdrOO4Oindex> {
+                new stHdrOO4Oindex { szTableName = "ANESMIX", siIdxId = 1, szName = "ANESMIX_MAINDRUGKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {2}},
+                new stHdrOO4Oindex { szTableName = "ANESMIX", siIdxId = 2, szName = "ANESMIX_OTHERDRUGKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {3}},
+                new stHdrOO4Oindex { szTableName = "ANESMIX", siIdxId = 3, szName = "ANESMIX_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {1}}
+            };
+            // The primary index is third in ANESMIX_idx, so siPrimaryIdx is 2 (zero-based) and its
+            // siIdxId is 3. Reordering the list must move this value too. Record size = 28 + 2 =
+            // 30.
+            ANESMIX_tab = new stHdrOO4Otbl { szTableName = "ANESMIX", siNumCol = 3, lRecSize = 30, lBufSize = 42, pColumn = ANESMIX_col, siNumIdx = 3, siPrimaryIdx = 2, pIndex = ANESMIX_idx };
+        }
+
+    }   //public class ANESMIX
+
+} //namespace DbUpgradeUtils.dbCheck713

@@ -1,0 +1,51 @@
+namespace DbUpgradeUtils.dbCheck713
+{
+    using System.Collections.Generic;
+    using DbUpgradeUtils.dbCheckShared;
+
+    /// <summary>
+    /// Expected layout of the COVERFRQ table. It has two indexes, with the primary one listed
+    /// second.
+    /// </summary>
+    public class COVERFRQ
+    {
+        public List<stHdrOO4Ocol> COVERFRQ_col { get; set; }
+        public List<stHdrOO4Oindex> COVERFRQ_idx { get; set; }
+        public stHdrOO4Otbl COVERFRQ_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return COVERFRQ_tab;
+        }
+        public COVERFRQ() {
+            // Columns are packed at a 10-byte stride, with a 2-byte gap after each. Description
+            // has lMaxLen 31, one more than its lPrec of 30, so the columns after it shift to 73,
+            // 83 and 93. Resizing any column means moving every later lBegPos and lEndPos and
+            // recomputing lRecSize.
+            COVERFRQ_col = new List<stHdrOO4Ocol>()
+            {
+               new stHdrOO4Ocol() { siColId=1, szName="CoverFrq", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8 },
+               new stHdrOO4Ocol() { siColId=2, szName="ParentType", siType=2, lPrec=5, lBegPos=10, lEndPos=18, lMaxLen=8 },
+               new stHdrOO4Ocol() { siColId=3, szName="ParentId", siType=2, lPrec=10, lBegPos=20, lEndPos=28, lMaxLen=8 },
+               new stHdrOO4Ocol() { siColId=4, szName="Item", siType=2, lPrec=5, lBegPos=30, lEndPos=38, lMaxLen=8 },
+               new stHdrOO4Ocol() { siColId=5, szName="Description", siType=1, lPrec=30, lBegPos=40, lEndPos=71, lMaxLen=31 },
+               new stHdrOO4Ocol() { siColId=6, szName="Frequency", siType=2, lPrec=10, lBegPos=73, lEndPos=81, lMaxLen=8 },
+               new stHdrOO4Ocol() { siColId=7, szName="FrequencyFlag", siType=2, lPrec=5, lBegPos=83, lEndPos=91, lMaxLen=8 },
+               new stHdrOO4Ocol() { siColId=8, szName="Times", siType=2, lPrec=10, lBegPos=93, lEndPos=101, lMaxLen=8 }
+            };
+            // lKeyLen is 10 per key column, so the three-column parent key is 30 and the
+            // one-column primary key is 10.
+            COVERFRQ_idx = new List<stHdrOO4Oindex>()
+            {
+                new stHdrOO4Oindex() { szTableName="COVERFRQ",siIdxId=1,szName="COVERFRQ_PARENTKEY",siPrimary=0,siUnique=0,siFldsInKey=3,lKeyLen=30,
+                                       siColIdxId= new short[] { 2, 3, 4 }},
+                new stHdrOO4Oindex() { szTableName="COVERFRQ",siIdxId=2,szName="COVERFRQ_PRIMARY",siPrimary=1,siUnique=1,siFldsInKey=1,lKeyLen=10,
+                                       siColIdxId= new short[] { 1 }},
+            };
+            // siNumCol must equal the 8 entries in COVERFRQ_col, and siNumIdx must equal the 2
+            // indexes. lRecSize is the last lEndPos plus 2 (101 + 2 = 103). siPrimaryIdx 1 is the
+            // zero-based position of COVERFRQ_PRIMARY in pIndex. Reordering the index list without
+            // updating it would point the check at the wrong index.
+            COVERFRQ_tab = new stHdrOO4Otbl() { szTableName="COVERFRQ", siNumCol=8,lRecSize=103, lBufSize=138, pColumn=COVERFRQ_col,siNumIdx=2, siPrimaryIdx=1, pIndex=COVERFRQ_idx };
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck713
+{
+    /// <summary>
+    /// Schema entry for table CUSTMSG: it holds a 4000-character message column, so its records are
+    /// much larger than in the other tables here.
+    /// </summary>
+    public class CUSTMSG
+    {
+        public List<stHdrOO4Ocol> CUSTMSG_col { get; set; }
+        public List<stHdrOO4Oindex> CUSTMSG_idx { get; set; }
+        public stHdrOO4Otbl CUSTMSG_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return this.CUSTMSG_tab;
+        }
+
+        public CUSTMSG()
+        {
+            CUSTMSG_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol{siColId=1,szName="MessageId",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=2,szName="ProfileId",siType=2,lPrec=10,lBegPos=10,lEndPos=18,lMaxLen=8},
+                new stHdrOO4Ocol{siColId=3,szName="Message",siType=1,lPrec=4000,lBegPos=20,lEndPos=4021,lMaxLen=4001},
+                new stHdrOO4Ocol{siColId=4,szName="LANGCD",siType=96,lPrec=6,lBegPos=4023,lEndPos=4030,lMaxLen=7},
+                new stHdrOO4Ocol{siColId=5,szName="MessageType",siType=2,lPrec=5,lBegPos=4032,lEndPos=4040,lMaxLen=8},
+            };
+
+            CUSTMSG_idx = new List<stHdrOO4Oindex>();
+            CUSTMSG_idx.Add(new stHdrOO4Oindex { szTableName = "CUSTMSG", siIdxId = 1, szName = "CUSTMSG_PK", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+
+            CUSTMSG_tab = new
+            stHdrOO4Otbl
+            {
+                szTableName = "CUSTMSG",
+                siNumCol = (short)CUSTMSG_col.Count,
+                lRecSize = 4042,
+                lBufSize = 4058,
+                pColumn = CUSTMSG_col,
+                siNumIdx = (short)CUSTMSG_idx.Count,
+                siPrimaryIdx = 0,
+                pIndex = CUSTMSG_idx
+            };
+        }
+    }
+
+}

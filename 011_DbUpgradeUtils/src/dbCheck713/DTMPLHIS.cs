@@ -1,0 +1,76 @@
+namespace DbUpgradeUtils.dbCheck713
+{
+	using System.Collections.Generic;
+	using DbUpgradeUtils.dbCheckShared;
+	
+	/// <summary>
+	/// Fixed definition of the DTMPLHIS table, which has 15 columns. Positions follow the same
+	/// 2-byte step between columns, so resizing any column shifts all later ones.
+	/// </summary>
+	public class DTMPLHIS
+	{
+	    private List<stHdrOO4Ocol> _DTMPLHIS_col;
+	    public List<stHdrOO4Ocol> DTMPLHIS_col
+	    {
+	        set{ _DTMPLHIS_col = value; }
+	        get{ return _DTMPLHIS_col; }
+	    }
+	    private List<stHdrOO4Oindex> _DTMPLHIS_idx;
+	    public List<stHdrOO4Oindex> DTMPLHIS_idx
+	    {
+	        set{ _DTMPLHIS_idx = value; }
+	        get{ return _DTMPLHIS_idx; }
+	    }
+	    private stHdrOO4Otbl _DTMPLHIS_tab;
+	    public stHdrOO4Otbl DTMPLHIS_tab
+	    {
+	        set{ _DTMPLHIS_tab = value; }
+	        get{ return _DTMPLHIS_tab; }
+	    }
+	
+	    public stHdrOO4Otbl GetTableDefn()
+	    {
+	        return this.DTMPLHIS_tab;
+	    }
+	   
+	    public DTMPLHIS()
+	    {
+	        // TEMPLATE (siType 113) spans 163 to 647, which is lMaxLen 484. AddToContact therefore
+	        // starts at 647 + 2 = 649, and the Date columns (siType 12) each take 8 bytes.
+	        this.DTMPLHIS_col = new List<stHdrOO4Ocol>()
+			{
+	        	new stHdrOO4Ocol(){siColId=1, szName="DTmplHis", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8},
+	        	new stHdrOO4Ocol(){siColId=2, szName="HistoryType", siType=2, lPrec=5, lBegPos=10, lEndPos=18, lMaxLen=8},
+	        	new stHdrOO4Ocol(){siColId=3, szName="DocTempl", siType=2, lPrec=10, lBegPos=20, lEndPos=28, lMaxLen=8},
+	        	new stHdrOO4Ocol(){siColId=4, szName="Name", siType=96, lPrec=50, lBegPos=30, lEndPos=81, lMaxLen=51},
+	        	new stHdrOO4Ocol(){siColId=5, szName="ReportId", siType=2, lPrec=10, lBegPos=83, lEndPos=91, lMaxLen=8},
+	        	new stHdrOO4Ocol(){siColId=6, szName="CustomId", siType=2, lPrec=10, lBegPos=93, lEndPos=101, lMaxLen=8},
+	        	new stHdrOO4Ocol(){siColId=7, szName="User", siType=2, lPrec=10, lBegPos=103, lEndPos=111, lMaxLen=8},
+	        	new stHdrOO4Ocol(){siColId=8, szName="Date", siType=12, lPrec=1, lBegPos=113, lEndPos=121, lMaxLen=8},
+	        	new stHdrOO4Ocol(){siColId=9, szName="StationId", siType=2, lPrec=10, lBegPos=123, lEndPos=131, lMaxLen=8},
+	        	new stHdrOO4Ocol(){siColId=10, szName="Type", siType=2, lPrec=5, lBegPos=133, lEndPos=141, lMaxLen=8},
+	        	new stHdrOO4Ocol(){siColId=11, szName="ReqAudit", siType=2, lPrec=5, lBegPos=143, lEndPos=151, lMaxLen=8},
+	        	new stHdrOO4Ocol(){siColId=12, szName="Deleted", siType=2, lPrec=5, lBegPos=153, lEndPos=161, lMaxLen=8},
+	        	new stHdrOO4Ocol(){siColId=13, szName="TEMPLATE", siType=113, lPrec=1, lBegPos=163, lEndPos=647, lMaxLen=484},
+	        	new stHdrOO4Ocol(){siColId=14, szName="AddToContact", siType=2, lPrec=5, lBegPos=649, lEndPos=657, lMaxLen=8},
+	        	new stHdrOO4Ocol(){siColId=15, szName="AtTab", siType=2, lPrec=10, lBegPos=659, lEndPos=667, lMaxLen=8}
+			};
+			{
+				List<stHdrOO4Oindex> tmp = new List<stHdrOO4Oindex>();
+	        	// The DOCTEMPL index comes before PRIMARY in this list. That ordering is why
+	        	// siPrimaryIdx below is 1 rather than 0.
+	        	tmp.Add(new stHdrOO4Oindex(){szTableName="DTMPLHIS", siIdxId=1, szName="DTMPLHIS_DOCTEMPL", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId = new short[]{3}} );
+	        	tmp.Add(new stHdrOO4Oindex(){szTableName="DTMPLHIS", siIdxId=2, szName="DTMPLHIS_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId = new short[]{1}} );
+				this.DTMPLHIS_idx = tmp;
+			}
+			// lRecSize is the last lEndPos + 2 (667 + 2 = 669). siNumCol = 15 must match the
+			// number of entries in DTMPLHIS_col.
+			this.DTMPLHIS_tab = new stHdrOO4Otbl
+			{
+				szTableName="DTMPLHIS", siNumCol=15, lRecSize=669, lBufSize=746,
+		        pColumn=this.DTMPLHIS_col,
+		        siNumIdx=2, siPrimaryIdx=1, pIndex=this.DTMPLHIS_idx
+			};
+	    }
+	}
+}

@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+namespace DbUpgradeUtils.dbCheck713
+{
+    /// <summary>
+    /// Expected layout of the EDIFORM table: 12 columns, with a non-unique index on Claim besides
+    /// the primary key.
+    /// </summary>
+    public class EDIFORM
+    {
+        public List<stHdrOO4Ocol> EDIFORM_col { get; set; }
+        public List<stHdrOO4Oindex> EDIFORM_idx { get; set; }
+        public stHdrOO4Otbl EDIFORM_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return EDIFORM_tab;
+        }
+
+        public EDIFORM()
+        {
+
+            // CONTENT again takes a fixed 484-byte slot, from 59 to 543. OrigClaim, a type 1
+            // column with lPrec 15, is 16 wide. It ends at 573 + 16 = 589, which gives lRecSize
+            // 591. Growing any column moves every later offset.
+            EDIFORM_col = new List<stHdrOO4Ocol>()
+                                        {
+                new stHdrOO4Ocol() { siColId = 1, szName="EDIForm", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8},
+                new stHdrOO4Ocol() { siColId = 2, szName="FormType", siType=2, lPrec=5, lBegPos=10, lEndPos=18, lMaxLen=8},
+                new stHdrOO4Ocol() { siColId = 3, szName="FormTrxCode", siType=96, lPrec=2, lBegPos=20, lEndPos=23, lMaxLen=3},
+                new stHdrOO4Ocol() { siColId = 4, szName="FormStatus", siType=96, lPrec=1, lBegPos=25, lEndPos=27, lMaxLen=2},
+                new stHdrOO4Ocol() { siColId = 5, szName="InsCoTrxId", siType=2, lPrec=10, lBegPos=29, lEndPos=37, lMaxLen=8},
+                new stHdrOO4Ocol() { siColId = 6, szName="Claim", siType=2, lPrec=10, lBegPos=39, lEndPos=47, lMaxLen=8},
+                new stHdrOO4Ocol() { siColId = 7, szName="SendAudit", siType=2, lPrec=10, lBegPos=49, lEndPos=57, lMaxLen=8},
+                new stHdrOO4Ocol() { siColId = 8, szName="CONTENT", siType=112, lPrec=1, lBegPos=59, lEndPos=543, lMaxLen=484},
+                new stHdrOO4Ocol() { siColId = 9, szName="ErrorType", siType=2, lPrec=5, lBegPos=545, lEndPos=553, lMaxLen=8},
+                new stHdrOO4Ocol() { siColId = 10, szName="ErrorCode", siType=96, lPrec=6, lBegPos=555, lEndPos=562, lMaxLen=7},
+                new stHdrOO4Ocol() { siColId = 11, szName="Network", siType=96, lPrec=6, lBegPos=564, lEndPos=571, lMaxLen=7},
+                new stHdrOO4Ocol() { siColId = 12, szName="OrigClaim", siType=1, lPrec=15, lBegPos=573, lEndPos=589, lMaxLen=16},
+            };
+            // EDIFORM_CLAIMKEY is non-unique (siUnique 0), so several form rows may point at the
+            // same Claim value in column 6.
+            EDIFORM_idx = new List<stHdrOO4Oindex>()
+                                        {
+                new stHdrOO4Oindex() { szTableName="EDIFORM",siIdxId = 1, szName="EDIFORM_CLAIMKEY", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId = new short[] { 6 } },
+                new stHdrOO4Oindex() { szTableName="EDIFORM",siIdxId = 2, szName="EDIFORM_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId = new short[] { 1 } },
+            };
+
+            // siPrimaryIdx 1 refers to EDIFORM_PRIMARY, the second entry in EDIFORM_idx. Listing
+            // the indexes in a different order requires updating this value.
+            EDIFORM_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "EDIFORM",
+                siNumCol = 12,
+                lRecSize = 591,
+                lBufSize = 630,
+                pColumn = EDIFORM_col,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
+                pIndex = EDIFORM_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck713
+{
+    /// <summary>
+    /// Expected layout of the EXTERNAL_LINK table, keyed on its Id column.
+    /// </summary>
+    public class EXTERNAL_LINK
+    {
+        public List<DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol> EXTERNAL_LINK_col { get; set; }
+        public List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> EXTERNAL_LINK_idx { get; set; }
+        public DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl EXTERNAL_LINK_tab { get; set; }
+
+
+
+
+        public DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl GetTableDefn() { return EXTERNAL_LINK_tab; }
+
+
+        public EXTERNAL_LINK()
+      {
+        // All fifteen columns follow the lEndPos-plus-2 spacing, e.g. EHR spans 40 to 296 with
+        // lMaxLen 256, and EHRPatientId begins at 298.
+        EXTERNAL_LINK_col = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol>()
+      {
+          new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol() { siColId=1, szName= "Id", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8 },
+          new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol() { siColId=2, szName= "axiUmApiLogId", siType=2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8 },
+          new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol() { siColId=3, szName= "CreatedDateTime", siType=12, lPrec=1, lBegPos=20, lEndPos=28, lMaxLen=8 },
+          new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol() { siColId=4, szName= "PatientId", siType=2, lPrec=10, lBegPos=30, lEndPos=38, lMaxLen=8 },
+          new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol() { siColId=5, szName= "EHR", siType=1, lPrec=255, lBegPos=40, lEndPos=296, lMaxLen=256 },
+          new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol() { siColId=6, szName= "EHRPatientId", siType=1, lPrec=255, lBegPos=298, lEndPos=554, lMaxLen=256 },
+          new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol() { siColId=7, szName= "Deleted", siType=2, lPrec=5, lBegPos=556, lEndPos=564, lMaxLen=8 },
+          new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol() { siColId=8, szName= "DeletedDateTime", siType=12, lPrec=1, lBegPos=566, lEndPos=574, lMaxLen=8 },
+          new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol() { siColId=9, szName= "EHRPatientIdType", siType=1, lPrec=255, lBegPos=576, lEndPos=832, lMaxLen=256 },
+          new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol() { siColId=10, szName= "Inactive", siType=2, lPrec=5, lBegPos=834, lEndPos=842, lMaxLen=8 },
+          new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol() { siColId=11, szName= "PullDateTime", siType=12, lPrec=1, lBegPos=844, lEndPos=852, lMaxLen=8 },
+          new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol() { siColId=12, szName= "PullChangeDateTime", siType=12, lPrec=1, lBegPos=854, lEndPos=862, lMaxLen=8 },
+          new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol() { siColId=13, szName= "PushDateTime", siType=12, lPrec=1, lBegPos=864, lEndPos=872, lMaxLen=8 },
+          new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol() { siColId=14, szName= "AxiumChangeDateTime", siType=12, lPrec=1, lBegPos=874, lEndPos=882, lMaxLen=8 },
+          new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol() { siColId=15, szName= "VerifyDateTime", siType=12, lPrec=1, lBegPos=884, lEndPos=892, lMaxLen=8 }
+      };
+        // lKeyLen 10 is the Id column's lMaxLen 8 plus 2.
+        EXTERNAL_LINK_idx = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>() {
+ new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex() { szTableName="EXTERNAL_LINK", siIdxId=1, szName= "EXTERNAL_LINK_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId = new short[] { 1 }
+ } };
+        // lRecSize 894 is VerifyDateTime's lEndPos 892 plus 2; siNumCol 15 must match the column
+        // list.
+        EXTERNAL_LINK_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl() { szTableName="EXTERNAL_LINK", siNumCol=15, lRecSize=894, lBufSize=962, pColumn = EXTERNAL_LINK_col, siNumIdx=1, siPrimaryIdx=0, pIndex = EXTERNAL_LINK_idx };
+      }
+
+    }
+}

@@ -1,0 +1,28 @@
+using Microsoft.VisualBasic;
+using System.Data.SqlClient;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck713
+{
+    /// <summary>
+    /// Expected layout of FUSERTICKET for this schema version.
+    /// </summary>
+    public class FUSERTICKET
+    {
+            public List<stHdrOO4Ocol> FUSERTICKET_col {get; set;} 
+            public List<stHdrOO4Oindex> FUSERTICKET_idx {get; set;} 
+            public stHdrOO4Otbl FUSERTICKET_tab {get; set;} 
+        public stHdrOO4Otbl GetTableDefn()  
+        {return FUSERTICKET_tab;}
+        public FUSERTICKET() 
+        {
+            // Three 8-byte columns, each starting two bytes after the previous end: 0, 10 and 20.
+            FUSERTICKET_col = new List<stHdrOO4Ocol>(){new stHdrOO4Ocol(){siColId = 1, szName = "Id", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8}, new stHdrOO4Ocol(){siColId = 2, szName = "User", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8}, new stHdrOO4Ocol(){siColId = 3, szName = "Date", siType = 12, lPrec = 1, lBegPos = 20, lEndPos = 28, lMaxLen = 8}};
+            // The key is on Id alone, and lKeyLen 10 is its 8 bytes plus the gap.
+            FUSERTICKET_idx = new List<stHdrOO4Oindex>(){new stHdrOO4Oindex(){szTableName = "FUSERTICKET", siIdxId = 1, szName = "FUSERTICKET_PK", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{1}}};
+            // lRecSize 30 is two past the Date end of 28.
+            FUSERTICKET_tab = new stHdrOO4Otbl(){szTableName = "FUSERTICKET", siNumCol = 3, lRecSize = 30, lBufSize = 42, pColumn = FUSERTICKET_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = FUSERTICKET_idx};
+    }
+ }
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection.Emit;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck713
+{
+/// <summary>
+/// Expected layout of IDEALDET. Column 2 starts at 8 + 2 = 10 and ends at 10 + 16 = 26. lRecSize is
+/// 26 + 2 = 28.
+/// </summary>
+public class IDEALDET
+{
+    public List<stHdrOO4Ocol> IDEALDET_col { get; set; }
+    public List<stHdrOO4Oindex> IDEALDET_idx { get; set; }
+    public stHdrOO4Otbl IDEALDET_tab { get; set; }
+
+    public stHdrOO4Otbl GetTableDefn()
+    { return IDEALDET_tab;}
+    public IDEALDET ()
+    {
+        IDEALDET_col = new List<stHdrOO4Ocol>()
+        {
+            new stHdrOO4Ocol { siColId = 1, szName = "IdealSchId", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+            new stHdrOO4Ocol { siColId = 2, szName = "ApptCode", siType = 96, lPrec = 15, lBegPos = 10, lEndPos = 26, lMaxLen = 16 }
+        };
+        List<stHdrOO4Oindex>idxList = new List<stHdrOO4Oindex>();
+        // The key spans both columns, so its length equals the whole record: (8 + 2) + (16 + 2) =
+        // 28. Widening either column changes both numbers.
+        idxList.Add(new stHdrOO4Oindex
+        {
+            szTableName = "IDEALDET", siIdxId = 1, szName = "IDEALDET_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 28, 
+            siColIdxId = new Int16[] { 1, 2, },
+        });
+        IDEALDET_idx = idxList;
+        
+        IDEALDET_tab = new stHdrOO4Otbl
+        {
+            szTableName = "IDEALDET",
+            siNumCol = 2,
+            lRecSize = 28,
+            lBufSize = 30,
+            pColumn = IDEALDET_col,
+            siNumIdx = 1, 
+            siPrimaryIdx = 0,
+            pIndex = IDEALDET_idx
+        };
+    }
+}
+}

@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck713
+{
+    /// <summary>
+    /// Expected layout of the INVHOLD table. Its byte positions match INVADJ's, but columns 3 and 4
+    /// are different fields.
+    /// </summary>
+    public class INVHOLD
+    {
+        public List<stHdrOO4Ocol> INVHOLD_col { get; set; }
+        public List<stHdrOO4Oindex> INVHOLD_idx { get; set; }
+        public stHdrOO4Otbl INVHOLD_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return INVHOLD_tab;
+        }
+        public INVHOLD()
+        {
+            // Each column starts two bytes after the previous lEndPos. For example, Inactive
+            // starts at 42 because Description ends at 40. Changing a column's width shifts every
+            // later lBegPos and lEndPos.
+            INVHOLD_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "InvHold", siType = 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7 },
+                new stHdrOO4Ocol { siColId = 2, szName = "Description", siType = 1, lPrec = 30, lBegPos = 9, lEndPos = 40, lMaxLen = 31 },
+                new stHdrOO4Ocol { siColId = 3, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = 42, lEndPos = 50, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 4, szName = "IsInDispute", siType = 2, lPrec = 5, lBegPos = 52, lEndPos = 60, lMaxLen = 8 }
+            };
+            // The primary key is on InvHold (siColId 1). lKeyLen is its lMaxLen plus 2: 7 + 2 = 9.
+            INVHOLD_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex { szTableName = "INVHOLD", siIdxId = 1, szName = "INVHOLD_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 9, siColIdxId = new short[] { 1 } }
+            };
+            // lRecSize is the last lEndPos plus 2 (60 + 2 = 62). siPrimaryIdx 0 is the first, and
+            // only, entry in pIndex.
+            INVHOLD_tab = new stHdrOO4Otbl { szTableName = "INVHOLD", siNumCol = 4, lRecSize = 62, lBufSize = 74, pColumn = INVHOLD_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = INVHOLD_idx };
+        }
+    }
+}

@@ -1,0 +1,137 @@
+using System.Collections.Generic;
+using Util;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck713
+{
+  /// <summary>
+  /// Fixed definition of the INVREC table for this schema version, with one header record per stock
+  /// receipt.
+  /// </summary>
+  public class INVREC
+  {
+    public List<stHdrOO4Ocol> INVREC_col { get; set; }
+
+    public List<stHdrOO4Oindex> INVREC_idx { get; set; }
+
+    public stHdrOO4Otbl INVREC_tab { get; set; }
+
+    public stHdrOO4Otbl GetTableDefn()
+    {
+      return INVREC_tab;
+    }
+
+    public INVREC()
+    {
+
+      INVREC_col = new List<stHdrOO4Ocol>
+      {
+        new stHdrOO4Ocol
+        {
+          // Offsets advance by the previous lMaxLen plus two, so InvLoc ends at 17 and Date begins
+          // at 19.
+          siColId = 1,
+          szName = "InvRec",
+          siType = 2,
+          lPrec = 10,
+          lBegPos = 0,
+          lEndPos = 8,
+          lMaxLen = 8
+        },
+        new stHdrOO4Ocol
+        {
+          siColId = 2,
+          szName = "InvLoc",
+          siType = 96,
+          lPrec = 6,
+          lBegPos = 10,
+          lEndPos = 17,
+          lMaxLen = 7
+        },
+        new stHdrOO4Ocol
+        {
+          siColId = 3,
+          szName = "Date",
+          siType = 12,
+          lPrec = 1,
+          lBegPos = 19,
+          lEndPos = 27,
+          lMaxLen = 8
+        },
+        new stHdrOO4Ocol
+        {
+          siColId = 4,
+          szName = "PONumber",
+          siType = 1,
+          lPrec = 20,
+          lBegPos = 29,
+          lEndPos = 50,
+          lMaxLen = 21
+        },
+        new stHdrOO4Ocol
+        {
+          siColId = 5,
+          szName = "PODate",
+          siType = 12,
+          lPrec = 1,
+          lBegPos = 52,
+          lEndPos = 60,
+          lMaxLen = 8
+        },
+        new stHdrOO4Ocol
+        {
+          siColId = 6,
+          szName = "Vendor",
+          siType = 2,
+          lPrec = 10,
+          lBegPos = 62,
+          lEndPos = 70,
+          lMaxLen = 8
+        },
+        new stHdrOO4Ocol
+        {
+          siColId = 7,
+          szName = "Audit",
+          siType = 2,
+          lPrec = 10,
+          lBegPos = 72,
+          lEndPos = 80,
+          lMaxLen = 8
+        }
+      };
+
+      List<stHdrOO4Oindex> _idx = new List<stHdrOO4Oindex>();
+
+      // InvRec alone is the unique key, with no secondary indexes, so lookups by vendor or PO
+      // number are not backed by an index here.
+      _idx.Add(new stHdrOO4Oindex
+      {
+        szTableName = "INVREC",
+        siIdxId = 1,
+        szName = "INVREC_PRIMARY",
+        siPrimary = 1,
+        siUnique = 1,
+        siFldsInKey = 1,
+        lKeyLen = 10,
+        siColIdxId = new short[] { 1 }
+      });
+
+      INVREC_idx = _idx;
+
+      // lRecSize 82 is two past Audit's end at 80, and siNumCol 7 matches the seven columns above.
+      INVREC_tab = new stHdrOO4Otbl
+      {
+        szTableName = "INVREC",
+        siNumCol = 7,
+        lRecSize = 82,
+        lBufSize = 106,
+        pColumn = INVREC_col,
+        siNumIdx = 1,
+        siPrimaryIdx = 0,
+        pIndex = INVREC_idx
+      };
+    }
+
+  
+  }
+}

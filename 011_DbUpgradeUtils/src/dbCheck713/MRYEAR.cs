@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck713
+{
+    /// <summary>
+    /// Expected layout of the MRYEAR table, one row per User and Year pair.
+    /// </summary>
+    public class MRYEAR
+    {
+        public List<stHdrOO4Ocol> MRYEAR_col { get; set; }
+        public List<stHdrOO4Oindex> MRYEAR_idx { get; set; }
+        public stHdrOO4Otbl MRYEAR_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return MRYEAR_tab;
+        }
+
+        public MRYEAR()
+        {
+            // Columns are listed in siColId order, each starting two bytes after the previous
+            // lEndPos. PDFName spans 70..171, its lPrec of 100 plus 1. Resizing any column shifts
+            // all later positions and lRecSize.
+            MRYEAR_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol
+        { siColId = 1, szName = "User", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+                new stHdrOO4Ocol
+        { siColId = 2, szName = "Year", siType = 2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+                new stHdrOO4Ocol
+        { siColId = 3, szName = "DateFrom", siType = 12, lPrec = 1, lBegPos = 20, lEndPos = 28, lMaxLen = 8},
+                new stHdrOO4Ocol
+        { siColId = 4, szName = "DateTo", siType = 12, lPrec = 1, lBegPos = 30, lEndPos = 38, lMaxLen = 8},
+                new stHdrOO4Ocol
+        { siColId = 5, szName = "Status", siType = 2, lPrec = 5, lBegPos = 40, lEndPos = 48, lMaxLen = 8},
+                new stHdrOO4Ocol
+        { siColId = 6, szName = "MedicaidVolumeType", siType = 2, lPrec = 5, lBegPos = 50, lEndPos = 58, lMaxLen = 8},
+                new stHdrOO4Ocol
+        { siColId = 7, szName = "Submitted", siType = 2, lPrec = 5, lBegPos = 60, lEndPos = 68, lMaxLen = 8},
+                new stHdrOO4Ocol
+        { siColId = 8, szName = "PDFName", siType = 1, lPrec = 100, lBegPos = 70, lEndPos = 171, lMaxLen = 101},
+                new stHdrOO4Ocol
+        { siColId = 9, szName = "PDFSummary", siType = 113, lPrec = 1, lBegPos = 173, lEndPos = 657, lMaxLen = 484},
+                new stHdrOO4Ocol
+        { siColId = 10, szName = "Stage", siType = 2, lPrec = 5, lBegPos = 659, lEndPos = 667, lMaxLen = 8}
+            };
+
+            List<stHdrOO4Oindex> ListIdx = new List<stHdrOO4Oindex>();
+            // This is a two-column key on User and Year, siColId 1 and 2. lKeyLen adds 8 + 2 for
+            // each part, giving 20. siFldsInKey must equal the length of siColIdxId.
+            ListIdx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "MRYEAR", siIdxId = 1, szName = "MRYEAR_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 20,
+                siColIdxId = new short[]
+                {
+                    1, 2
+                }
+            });
+            MRYEAR_idx = ListIdx;
+
+
+            // lRecSize is Stage's lEndPos 667 plus 2, giving 669. siPrimaryIdx 0 points at the
+            // only index.
+            MRYEAR_tab = new stHdrOO4Otbl
+            {
+                szTableName = "MRYEAR", siNumCol = 10, lRecSize = 669, lBufSize = 714, pColumn = MRYEAR_col, siNumIdx = 1, siPrimaryIdx = 0,
+                pIndex = MRYEAR_idx
+            };
+        }
+
+    }
+}

@@ -1,0 +1,134 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck713
+{
+    /// <summary>
+    /// Layout of the MUATTEST2 table. It has the same columns, offsets and key as MUATTEST, and
+    /// only the table and index names differ. A change to one layout usually has to be made in all
+    /// three.
+    /// </summary>
+    public class MUATTEST2
+    {
+public List<stHdrOO4Ocol> MUATTEST2_col { get; set; }
+
+public List<stHdrOO4Oindex> MUATTEST2_idx { get; set; }
+
+public stHdrOO4Otbl MUATTEST2_tab { get; set; }
+
+public stHdrOO4Otbl GetTableDefn()
+{
+return MUATTEST2_tab;
+}
+
+
+
+public MUATTEST2()
+
+{
+MUATTEST2_col = new List<stHdrOO4Ocol>()
+{
+new stHdrOO4Ocol()
+{
+// Each column spans lBegPos to lEndPos, which is lMaxLen bytes. The next column begins two bytes
+// after the previous one ends.
+siColId = 1,
+szName = "User",
+siType = 2,
+lPrec = 10,
+lBegPos = 0,
+lEndPos = 8,
+lMaxLen = 8
+},
+new stHdrOO4Ocol()
+{
+siColId = 2,
+szName = "Year",
+siType = 2,
+lPrec = 5,
+lBegPos = 10,
+lEndPos = 18,
+lMaxLen = 8
+},
+new stHdrOO4Ocol()
+{
+siColId = 3,
+szName = "Measure",
+siType = 2,
+lPrec = 5,
+lBegPos = 20,
+lEndPos = 28,
+lMaxLen = 8
+},
+new stHdrOO4Ocol()
+{
+siColId = 4,
+szName = "Core",
+siType = 2,
+lPrec = 5,
+lBegPos = 30,
+lEndPos = 38,
+lMaxLen = 8
+},
+new stHdrOO4Ocol()
+{
+siColId = 5,
+szName = "Attest",
+siType = 2,
+lPrec = 5,
+lBegPos = 40,
+lEndPos = 48,
+lMaxLen = 8
+},
+new stHdrOO4Ocol()
+{
+siColId = 6,
+szName = "Exclusion",
+siType = 2,
+lPrec = 5,
+lBegPos = 50,
+lEndPos = 58,
+lMaxLen = 8
+},
+new stHdrOO4Ocol()
+{
+siColId = 7,
+szName = "SubMeasure",
+siType = 2,
+lPrec = 5,
+lBegPos = 60,
+lEndPos = 68,
+lMaxLen = 8
+}
+};
+MUATTEST2_idx = new List<stHdrOO4Oindex>()
+{
+new stHdrOO4Oindex()
+{
+// The key holds five 8-byte columns, each followed by 2 bytes, so lKeyLen is 50. Attest and
+// Exclusion are not part of it.
+szTableName = "MUATTEST2",
+siIdxId = 1,
+szName = "MUATTEST2_PK",
+siPrimary = 1,
+siUnique = 1,
+siFldsInKey = 5,
+lKeyLen = 50,
+siColIdxId = new short[] {1,2,3,4,7}
+}
+};
+// siNumCol and siNumIdx must match the list counts. lRecSize is 68 + 2 = 70.
+MUATTEST2_tab = new stHdrOO4Otbl()
+{
+szTableName = "MUATTEST2",
+siNumCol = 7,
+lRecSize = 70,
+lBufSize = 106,
+pColumn = MUATTEST2_col,
+siNumIdx = 1,
+siPrimaryIdx = 0,
+pIndex = MUATTEST2_idx
+};
+}
+}
+}

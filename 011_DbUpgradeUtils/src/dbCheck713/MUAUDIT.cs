@@ -1,0 +1,123 @@
+using DbUpgradeUtils.dbCheckShared;
+using System.Collections.Generic;
+
+namespace DbUpgradeUtils.dbCheck713
+{
+    /// <summary>
+    /// Layout of the MUAUDIT table, which logs outside-vendor calls. Each row has an id key, a
+    /// patient, the vendor, the method, parameters and a timestamp.
+    /// </summary>
+    public class MUAUDIT
+    {
+public List<stHdrOO4Ocol> MUAUDIT_col { get; set; }
+
+public List<stHdrOO4Oindex> MUAUDIT_idx { get; set; }
+
+public stHdrOO4Otbl MUAUDIT_tab { get; set; }
+
+public stHdrOO4Otbl GetTableDefn()
+{
+return MUAUDIT_tab;
+}
+
+
+
+public MUAUDIT()
+
+{
+MUAUDIT_col = new List<stHdrOO4Ocol>()
+{
+new stHdrOO4Ocol()
+{
+// For type 1 text columns, lMaxLen is lPrec plus one byte. For example, ApiParams has lPrec 1000
+// and lMaxLen 1001, so it ends at 176 + 1001 = 1177.
+siColId = 1,
+szName = "Id",
+siType = 2,
+lPrec = 10,
+lBegPos = 0,
+lEndPos = 8,
+lMaxLen = 8
+},
+new stHdrOO4Ocol()
+{
+siColId = 2,
+szName = "PatientId",
+siType = 2,
+lPrec = 10,
+lBegPos = 10,
+lEndPos = 18,
+lMaxLen = 8
+},
+new stHdrOO4Ocol()
+{
+siColId = 3,
+szName = "VendorName",
+siType = 1,
+lPrec = 100,
+lBegPos = 20,
+lEndPos = 121,
+lMaxLen = 101
+},
+new stHdrOO4Ocol()
+{
+siColId = 4,
+szName = "MethodName",
+siType = 1,
+lPrec = 50,
+lBegPos = 123,
+lEndPos = 174,
+lMaxLen = 51
+},
+new stHdrOO4Ocol()
+{
+siColId = 5,
+szName = "ApiParams",
+siType = 1,
+lPrec = 1000,
+lBegPos = 176,
+lEndPos = 1177,
+lMaxLen = 1001
+},
+new stHdrOO4Ocol()
+{
+siColId = 6,
+szName = "AuditTimeStamp",
+siType = 0,
+lPrec = 11,
+lBegPos = 1179,
+lEndPos = 1191,
+lMaxLen = 12
+}
+};
+MUAUDIT_idx = new List<stHdrOO4Oindex>()
+{
+new stHdrOO4Oindex()
+{
+// The key is Id alone: 8 bytes plus 2, which gives lKeyLen 10.
+szTableName = "MUAUDIT",
+siIdxId = 1,
+szName = "MUAUDIT_PK",
+siPrimary = 1,
+siUnique = 1,
+siFldsInKey = 1,
+lKeyLen = 10,
+siColIdxId = new short[] {1}
+}
+};
+// lRecSize is AuditTimeStamp's end plus 2, which is 1191 + 2 = 1193. Widening any text column
+// shifts every later offset and this size.
+MUAUDIT_tab = new stHdrOO4Otbl()
+{
+szTableName = "MUAUDIT",
+siNumCol = 6,
+lRecSize = 1193,
+lBufSize = 1206,
+pColumn = MUAUDIT_col,
+siNumIdx = 1,
+siPrimaryIdx = 0,
+pIndex = MUAUDIT_idx
+};
+}
+}
+}

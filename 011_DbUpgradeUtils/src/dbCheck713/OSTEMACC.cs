@@ -1,0 +1,47 @@
+namespace DbUpgradeUtils.dbCheck713
+{
+    using System.Collections.Generic;
+    using DbUpgradeUtils.dbCheckShared;
+    /// <summary>
+    /// Access rows for templates, one per OSTempl and SLevel pair.
+    /// </summary>
+    public class OSTEMACC
+    {
+        public List<stHdrOO4Ocol> OSTEMACC_col { get; set; }
+        public List<stHdrOO4Oindex> OSTEMACC_idx { get; set; }
+        public stHdrOO4Otbl OSTEMACC_tab { get; set; }
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return OSTEMACC_tab;
+        }
+        public OSTEMACC()
+        {
+            // The three 8-long columns sit at 0, 10 and 20, each 10 apart.
+            OSTEMACC_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol {siColId = 1, szName = "OSTempl", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 2, szName = "SLevel", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 3, szName = "Access", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8 }
+            };
+            // The primary key is the pair OSTempl then SLevel, with lKeyLen (8 + 2) + (8 + 2) =
+            // 20. The index is named _PK rather than _PRIMARY, so any lookup by name must use this
+            // exact string.
+            OSTEMACC_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex {szTableName = "OSTEMACC", siIdxId = 1, szName = "OSTEMACC_PK", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 1, 2} }
+            };
+            // lRecSize is 28 + 2 = 30.
+            OSTEMACC_tab = new stHdrOO4Otbl
+            {
+                szTableName = "OSTEMACC",
+                siNumCol = 3,
+                lRecSize = 30,
+                lBufSize = 42,
+                pColumn = OSTEMACC_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = OSTEMACC_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck713;
+
+/// <summary>
+/// Expected layout of the PROCMC table: five columns with a unique primary index on ProcMc.
+/// </summary>
+public class PROCMC
+{
+
+    public List<stHdrOO4Ocol> PROCMC_col { get; set; }
+    public List<stHdrOO4Oindex> PROCMC_idx { get; set; }
+    public stHdrOO4Otbl PROCMC_tab { get; set; }
+
+    public stHdrOO4Otbl GetTableDefn()
+    {
+        return PROCMC_tab;
+    }
+
+    public PROCMC()
+    {
+        PROCMC_col = new List<stHdrOO4Ocol> {
+			new stHdrOO4Ocol() {
+				// Type 96 and type 1 columns take lPrec + 1 bytes (7 -> 8, 30 -> 31). Type 2
+				// columns always take 8 bytes, whatever their lPrec.
+				siColId = 1, szName = "ProcMc", siType = 96, lPrec = 7, lBegPos = 0, lEndPos = 8, lMaxLen = 8
+			},
+			new stHdrOO4Ocol() {
+				siColId = 2, szName = "Description", siType = 1, lPrec = 30, lBegPos = 10, lEndPos = 41, lMaxLen = 31
+			},
+			new stHdrOO4Ocol() {
+				siColId = 3, szName = "MultiSite", siType = 2, lPrec = 5, lBegPos = 43, lEndPos = 51, lMaxLen = 8
+			},
+			new stHdrOO4Ocol() {
+				siColId = 4, szName = "Reviewable", siType = 2, lPrec = 5, lBegPos = 53, lEndPos = 61, lMaxLen = 8
+			},
+			new stHdrOO4Ocol() {
+				siColId = 5, szName = "AlwaysEdit", siType = 2, lPrec = 5, lBegPos = 63, lEndPos = 71, lMaxLen = 8
+			}
+		};
+        List<stHdrOO4Oindex> tempIdx = new List<stHdrOO4Oindex>();
+        // The key length is ProcMc's lMaxLen plus 2: 8 + 2 = 10.
+        tempIdx.Add(new stHdrOO4Oindex()
+        {
+            szTableName = "PROCMC",
+            siIdxId = 1,
+            szName = "PROCMC_PRIMARY",
+            siPrimary = 1,
+            siUnique = 1,
+            siFldsInKey = 1,
+            lKeyLen = 10,
+            siColIdxId = new short[] { 1, },
+        });
+        PROCMC_idx = tempIdx;
+        // lRecSize is the last lEndPos plus 2: 71 + 2 = 73.
+        PROCMC_tab = new stHdrOO4Otbl()
+        {
+            szTableName = "PROCMC",
+            siNumCol = 5,
+            lRecSize = 73,
+            lBufSize = 90,
+            pColumn = PROCMC_col,
+            siNumIdx = 1,
+            siPrimaryIdx = 0,
+            pIndex = PROCMC_idx,
+        };
+    }
+}

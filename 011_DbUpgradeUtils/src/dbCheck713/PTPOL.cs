@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck713
+{
+    /// <summary>
+    /// Layout of the PTPOL table. It holds the same policy columns as PTPOLH, but without PtPolH
+    /// and HistoryType.
+    /// </summary>
+    public class PTPOL
+    {
+
+        public List<stHdrOO4Ocol> PTPOL_col {get;set;}
+        public List<stHdrOO4Oindex> PTPOL_idx {get;set;}
+        public stHdrOO4Otbl PTPOL_tab {get; set;}
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return this.PTPOL_tab;
+        }
+
+        public PTPOL()
+        {
+            // Each column starts 2 bytes after the previous lEndPos. Text columns take lPrec plus
+            // 1 bytes: Policy has lPrec 20, spans 40 to 61 (21 bytes), and LimitBalance then
+            // starts at 63. Columns with siType 12 and siType 2 each take 8 bytes.
+            this.PTPOL_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "PolicyId", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "PolIns", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 3, szName = "Family", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 4, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 5, szName = "Policy", siType = 1, lPrec = 20, lBegPos = 40, lEndPos = 61, lMaxLen = 21 },
+                new stHdrOO4Ocol { siColId = 6, szName = "LimitBalance", siType = 2, lPrec = 0, lBegPos = 63, lEndPos = 71, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 7, szName = "DeductBalance", siType = 2, lPrec = 0, lBegPos = 73, lEndPos = 81, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 8, szName = "ResetDate", siType = 12, lPrec = 1, lBegPos = 83, lEndPos = 91, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 9, szName = "StartDate", siType = 12, lPrec = 1, lBegPos = 93, lEndPos = 101, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 10, szName = "YEResetDate", siType = 12, lPrec = 1, lBegPos = 103, lEndPos = 111, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 11, szName = "MEResetDate", siType = 12, lPrec = 1, lBegPos = 113, lEndPos = 121, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 12, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 123, lEndPos = 131, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 13, szName = "Date", siType = 12, lPrec = 1, lBegPos = 133, lEndPos = 141, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 14, szName = "Time", siType = 2, lPrec = 10, lBegPos = 143, lEndPos = 151, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 15, szName = "User", siType = 2, lPrec = 10, lBegPos = 153, lEndPos = 161, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 16, szName = "StationId", siType = 2, lPrec = 10, lBegPos = 163, lEndPos = 171, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 17, szName = "SharedEntryId", siType = 2, lPrec = 10, lBegPos = 173, lEndPos = 181, lMaxLen = 8 }
+            };
+
+            List<stHdrOO4Oindex> ndx = new List<stHdrOO4Oindex>();
+            // The PRIMARY index is fourth in this list, not first. Any code that looks up the key
+            // must go through siPrimaryIdx rather than assume position 0.
+            ndx.Add(new stHdrOO4Oindex { szTableName = "PTPOL", siIdxId = 1, szName = "PTPOL_PATIENT", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 4 } });
+            // lKeyLen 33 is Family (8 + 2 = 10) plus Policy (21 + 2 = 23). If the Policy width
+            // changes, this value must change with it.
+            ndx.Add(new stHdrOO4Oindex { szTableName = "PTPOL", siIdxId = 2, szName = "PTPOL_POLICY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 33, siColIdxId = new short[] { 3, 5 } });
+            ndx.Add(new stHdrOO4Oindex { szTableName = "PTPOL", siIdxId = 3, szName = "PTPOL_POLINS", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2 } });
+            ndx.Add(new stHdrOO4Oindex { szTableName = "PTPOL", siIdxId = 4, szName = "PTPOL_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+            this.PTPOL_idx = ndx;
+
+            // siPrimaryIdx = 3 is the zero-based position of PTPOL_PRIMARY in the index list
+            // above. lRecSize is 181 + 2 = 183. siNumCol and siNumIdx must match the list counts,
+            // which are 17 and 4.
+            this.PTPOL_tab = new stHdrOO4Otbl() { szTableName = "PTPOL", siNumCol = 17, lRecSize = 183, lBufSize = 274, pColumn = this.PTPOL_col, siNumIdx = 4, siPrimaryIdx = 3, pIndex = this.PTPOL_idx };
+        }
+    }
+}

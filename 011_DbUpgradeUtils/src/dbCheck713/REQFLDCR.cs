@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck713
+{
+    /// <summary>
+    /// Layout definition for the REQFLDCR table in this schema version: four columns, a composite
+    /// primary key and a lookup index on Type.
+    /// </summary>
+    public class REQFLDCR
+    {
+    
+        public List<stHdrOO4Ocol> REQFLDCR_col { get; set; }
+        public List<stHdrOO4Oindex> REQFLDCR_idx { get; set; }
+        public stHdrOO4Otbl REQFLDCR_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return REQFLDCR_tab;
+        }
+
+    
+
+
+public REQFLDCR()
+        {
+            // Columns are numbered 1 to 4 here, and the index key lists below refer to these
+            // numbers.
+            REQFLDCR_col = new List<stHdrOO4Ocol>()
+             {
+             new stHdrOO4Ocol(){
+                 siColId = 1,
+                 szName = "ReqFld",
+                 siType = 2,
+                 lPrec = 10,
+                 lBegPos = 0,
+                 lEndPos = 8,
+                 lMaxLen = 8
+               },
+               new stHdrOO4Ocol(){
+                 siColId = 2,
+                 szName = "Practice",
+                 siType = 2,
+                 lPrec = 10,
+                 lBegPos = 10,
+                 lEndPos = 18,
+                 lMaxLen = 8
+               },
+               new stHdrOO4Ocol(){
+                 siColId = 3,
+                 szName = "Code",
+                 siType = 96,
+                 lPrec = 6,
+                 lBegPos = 20,
+                 lEndPos = 27,
+                 lMaxLen = 7
+               },
+               new stHdrOO4Ocol(){
+                 siColId = 4,
+                 szName = "Type",
+                 siType = 2,
+                 lPrec = 5,
+                 lBegPos = 29,
+                 lEndPos = 37,
+                 lMaxLen = 8
+               }
+            };
+            List<stHdrOO4Oindex> arrIdx = new List<stHdrOO4Oindex>();
+            // Key columns are in the order Type, Practice, Code, ReqFld, not column order, and
+            // comparison must keep that sequence. lKeyLen 39 equals lRecSize because the key spans
+            // every column.
+            arrIdx.Add(
+          new stHdrOO4Oindex() {
+              szTableName = "REQFLDCR",
+              siIdxId = 1,
+              szName = "REQFLDCR_PRIMARY",
+              siPrimary = 1,
+              siUnique = 1,
+              siFldsInKey = 4,
+              lKeyLen = 39,
+              siColIdxId = (new short[] {
+                        4,
+                        2,
+                        3,
+                        1 })
+              });
+            // This is a non-unique index on Type (column 4) alone, 8 bytes plus 2.
+            arrIdx.Add(
+          new stHdrOO4Oindex() {
+              szTableName = "REQFLDCR",
+              siIdxId = 2,
+              szName = "REQFLDCR_TYPE",
+              siPrimary = 0,
+              siUnique = 0,
+              siFldsInKey = 1,
+              lKeyLen = 10,
+              siColIdxId = (new short[] {
+                        4 })
+              });
+            REQFLDCR_idx = arrIdx;
+            // lRecSize 39 is Type's lEndPos of 37 plus 2.
+            REQFLDCR_tab = new stHdrOO4Otbl(){
+                   szTableName = "REQFLDCR",
+                   siNumCol =4,
+                   lRecSize = 39,
+                   lBufSize = 50,
+                   pColumn = REQFLDCR_col,
+                   siNumIdx = 2,
+                   siPrimaryIdx = 0,
+                   pIndex = REQFLDCR_idx
+                };
+
+        }
+    }
+}

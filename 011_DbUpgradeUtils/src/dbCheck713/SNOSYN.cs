@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+using System.Windows.Forms; // for MessageBox()
+using System.Drawing;       // for color definitions
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck713
+{
+    /// <summary>
+    /// Expected layout of the SNOSYN table, compared with the live database before an upgrade.
+    /// </summary>
+    public class SNOSYN
+    {
+        public List<stHdrOO4Ocol> SNOSYN_col { get; set; }
+        public List<stHdrOO4Oindex> SNOSYN_idx { get; set; }
+        public stHdrOO4Otbl SNOSYN_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return SNOSYN_tab;
+        }
+
+        public SNOSYN()
+        {
+            #region loads
+            // Synonym starts at 21, two bytes past SNOCode's end at 19, and takes 255 + 1 = 256
+            // bytes.
+            SNOSYN_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol {siColId = 1,
+                    szName = "SNOCode",
+                    siType = 96,
+                    lPrec = 18,
+                    lBegPos = 0,
+                    lEndPos = 19,
+                    lMaxLen = 19 },
+                new stHdrOO4Ocol {siColId = 2,
+                    szName = "Synonym",
+                    siType = 1,
+                    lPrec = 255,
+                    lBegPos = 21,
+                    lEndPos = 277,
+                    lMaxLen = 256 }
+            };
+
+            // The key covers both columns, so its length equals lRecSize: (19 + 2) + (256 + 2) =
+            // 279.
+            SNOSYN_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex { szTableName = "SNOSYN", siIdxId = 1, szName = "SNOSYN_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 279, siColIdxId = new short[] {1, 2} }
+            };
+
+            // lRecSize is the last lEndPos + 2 (277 + 2 = 279).
+            SNOSYN_tab = new stHdrOO4Otbl
+            {
+                szTableName = "SNOSYN",
+                siNumCol = 2,
+                lRecSize = 279,
+                lBufSize = 282,
+                pColumn = SNOSYN_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = SNOSYN_idx
+            };
+            #endregion
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck713
+{
+    /// <summary>
+    /// Fixed description of the STERBAT table, one row per sterilisation batch.
+    /// </summary>
+    public class STERBAT
+    {
+        #region Properties
+        public List<stHdrOO4Ocol> STERBAT_col {get;set;}
+        public List<stHdrOO4Oindex> STERBAT_idx {get;set;}
+        public stHdrOO4Otbl STERBAT_tab {get;set;}
+        #endregion
+
+        #region Constructor 
+        public STERBAT()
+        {
+            // The text and code columns take lPrec+1 bytes, DispCode 7 and BatchNumber 13, so the
+            // positions after them are not multiples of 10.
+            STERBAT_col = new List<stHdrOO4Ocol>()
+            {
+                new stHdrOO4Ocol {siColId = 1, szName = "SterBat", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 2, szName = "Type", siType = 2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 3, szName = "DispCode", siType = 96, lPrec = 6, lBegPos = 20, lEndPos = 27, lMaxLen = 7 },
+                new stHdrOO4Ocol {siColId = 4, szName = "BatchNumber", siType = 1, lPrec = 12, lBegPos = 29, lEndPos = 42, lMaxLen = 13 },
+                new stHdrOO4Ocol {siColId = 5, szName = "ExpiryDate", siType = 12, lPrec = 1, lBegPos = 44, lEndPos = 52, lMaxLen = 8 },
+                new stHdrOO4Ocol {siColId = 6, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 54, lEndPos = 62, lMaxLen = 8 }
+            };
+
+            STERBAT_idx = new List<stHdrOO4Oindex>()
+            {
+                new stHdrOO4Oindex {szTableName = "STERBAT", siIdxId = 1, szName = "STERBAT_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {1 }}
+            };
+            // The record size of 64 is Audit's end position 62 plus 2; the only index is the
+            // primary, at position 0.
+            STERBAT_tab = new stHdrOO4Otbl
+            {
+                szTableName = "STERBAT",
+                siNumCol = 6,
+                lRecSize = 64,
+                lBufSize = 82,
+                pColumn = STERBAT_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = STERBAT_idx
+            };
+        }
+
+        #endregion
+        #region Methods
+        public stHdrOO4Otbl GetTableDefn() { return this.STERBAT_tab;}
+
+        #endregion
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+using DbUpgradeUtils;
+
+namespace DbUpgradeUtils.dbCheck713
+{
+    /// <summary>
+    /// Layout of TJFTYPE, with one key column.
+    /// </summary>
+    public class TJFTYPE
+    {
+        public List<stHdrOO4Ocol> TJFTYPE_col { get; set; }
+        public List<stHdrOO4Oindex> TJFTYPE_idx { get; set; }
+        public stHdrOO4Otbl TJFTYPE_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return TJFTYPE_tab;
+        }
+
+        public TJFTYPE()
+        {
+            // Description starts at 8 + 2 = 10 and runs 256 bytes to 266. ShortDesp then starts at
+            // 268.
+            TJFTYPE_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "Type", siType = 2, lPrec = 5, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "Description", siType = 1, lPrec = 255, lBegPos = 10, lEndPos = 266, lMaxLen = 256 },
+                new stHdrOO4Ocol { siColId = 3, szName = "ShortDesp", siType = 1, lPrec = 60, lBegPos = 268, lEndPos = 329, lMaxLen = 61 }
+            };
+
+            List<stHdrOO4Oindex> localTJFTYPE_idx = new List<stHdrOO4Oindex>();
+            // The key is Type alone, so lKeyLen = 8 + 2 = 10.
+            localTJFTYPE_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "TJFTYPE",
+                siIdxId = 1,
+                szName = "TJFTYPE_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 1 }
+            });
+            TJFTYPE_idx = localTJFTYPE_idx;
+
+            // lRecSize = 329 + 2 = 331. siNumCol must equal the number of entries in TJFTYPE_col.
+            TJFTYPE_tab = new stHdrOO4Otbl
+            {
+                szTableName = "TJFTYPE",
+                siNumCol = 3,
+                lRecSize = 331,
+                lBufSize = 334,
+                pColumn = TJFTYPE_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = TJFTYPE_idx
+            };
+        }
+    }
+}

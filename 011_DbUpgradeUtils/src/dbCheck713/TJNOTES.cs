@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+using DbUpgradeUtils;
+
+namespace DbUpgradeUtils.dbCheck713
+{
+    /// <summary>
+    /// Layout of TJNOTES. The three-part key lets one TrojanId hold many notes, told apart by Type
+    /// and Sequence.
+    /// </summary>
+    public class TJNOTES
+    {
+        public List<stHdrOO4Ocol> TJNOTES_col { get; set; }
+        public List<stHdrOO4Oindex> TJNOTES_idx { get; set; }
+        public stHdrOO4Otbl TJNOTES_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return TJNOTES_tab;
+        }
+
+        public TJNOTES()
+        {
+            // Notes starts at 28 + 2 = 30 and takes 49 bytes, ending at 79.
+            TJNOTES_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "TrojanId", siType = 96, lPrec = 7, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "Type", siType = 2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 3, szName = "Sequence", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 4, szName = "Notes", siType = 1, lPrec = 48, lBegPos = 30, lEndPos = 79, lMaxLen = 49 }
+            };
+
+            List<stHdrOO4Oindex> localTJNOTES_idx = new List<stHdrOO4Oindex>();
+            // lKeyLen = 3 * 8 + 3 * 2 = 30, covering TrojanId, Type and Sequence.
+            localTJNOTES_idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "TJNOTES",
+                siIdxId = 1,
+                szName = "TJNOTES_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 3,
+                lKeyLen = 30,
+                siColIdxId = new short[] { 1, 2, 3 }
+            });
+            TJNOTES_idx = localTJNOTES_idx;
+
+            // lRecSize = 79 + 2 = 81.
+            TJNOTES_tab = new stHdrOO4Otbl
+            {
+                szTableName = "TJNOTES",
+                siNumCol = 4,
+                lRecSize = 81,
+                lBufSize = 94,
+                pColumn = TJNOTES_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = TJNOTES_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck713
+{
+    /// <summary>
+    /// Column, index and table layout of TRXARCHAMT for this release, read by the upgrade checker.
+    /// </summary>
+    public class TRXARCHAMT
+    {
+        public List<stHdrOO4Ocol> TRXARCHAMT_col { get; set; }
+        public List<stHdrOO4Oindex> TRXARCHAMT_idx { get; set; }
+        public stHdrOO4Otbl TRXARCHAMT_tab { get; set; }
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return TRXARCHAMT_tab;
+        }
+
+        public TRXARCHAMT()
+        {
+            // The same layout rule holds here: lEndPos = lBegPos + 8 and columns sit 10 apart, so
+            // ArchivedAmt ends at 38.
+            TRXARCHAMT_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol() { siColId = 1, szName = "Type", siType = 2, lPrec = 5, lBegPos = 0, lEndPos = 8, lMaxLen = 8 }, 
+                new stHdrOO4Ocol() { siColId = 2, szName = "Id", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 }, 
+                new stHdrOO4Ocol() { siColId = 3, szName = "Treatment", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8 }, 
+                new stHdrOO4Ocol() { siColId = 4, szName = "ArchivedAmt", siType = 2, lPrec = 0, lBegPos = 30, lEndPos = 38, lMaxLen = 8 }, 
+            };
+
+            // The key covers siColId 1, 2 and 3 (Type, Id, Treatment); 3 fields × 10 = lKeyLen 30.
+            TRXARCHAMT_idx = new List<stHdrOO4Oindex>
+            {
+                new stHdrOO4Oindex() 
+                {  szTableName = "TRXARCHAMT", siIdxId = 1, szName = "TRXARCHAMT_PK", siPrimary = 1, siUnique = 1, siFldsInKey = 3, lKeyLen = 30, siColIdxId = new short[] { 1, 2, 3 }  }, 
+            };
+
+            // lRecSize 40 is the last lEndPos (38) plus 2. siPrimaryIdx 0 points at the only
+            // index.
+            TRXARCHAMT_tab = new stHdrOO4Otbl()
+            {
+                szTableName = "TRXARCHAMT",
+                siNumCol = 4,
+                lRecSize = 40,
+                lBufSize = 58,
+                pColumn = TRXARCHAMT_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = TRXARCHAMT_idx
+            };
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
+
+namespace DbUpgradeUtils.dbCheck713
+{
+    /// <summary>
+    /// Expected layout of table UACCESS: a user column plus one 24-character column for each day of
+    /// the week.
+    /// </summary>
+    public class UACCESS
+    {
+        // ===============
+        // table UACCESS
+        public List<stHdrOO4Ocol> UACCESS_col { get; set; }
+        public List<stHdrOO4Oindex> UACCESS_idx { get; set; }
+        public stHdrOO4Otbl UACCESS_tab { get; set; }
+        // ---------------
+
+        public stHdrOO4Otbl GetTableDefn()
+        {
+            return UACCESS_tab;
+        }
+
+        public UACCESS()
+        {
+            // Each day column has lMaxLen 25, which is lPrec 24 plus one, and starts 2 past the
+            // previous end. For example, Sunday runs from 10 to 35, so Monday starts at 37.
+            UACCESS_col = new List<stHdrOO4Ocol>
+            {
+                new stHdrOO4Ocol { siColId = 1, szName = "User", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = "Sunday", siType = 96, lPrec = 24, lBegPos = 10, lEndPos = 35, lMaxLen = 25 },
+                new stHdrOO4Ocol { siColId = 3, szName = "Monday", siType = 96, lPrec = 24, lBegPos = 37, lEndPos = 62, lMaxLen = 25 },
+                new stHdrOO4Ocol { siColId = 4, szName = "Tuesday", siType = 96, lPrec = 24, lBegPos = 64, lEndPos = 89, lMaxLen = 25 },
+                new stHdrOO4Ocol { siColId = 5, szName = "Wednesday", siType = 96, lPrec = 24, lBegPos = 91, lEndPos = 116, lMaxLen = 25 },
+                new stHdrOO4Ocol { siColId = 6, szName = "Thursday", siType = 96, lPrec = 24, lBegPos = 118, lEndPos = 143, lMaxLen = 25 },
+                new stHdrOO4Ocol { siColId = 7, szName = "Friday", siType = 96, lPrec = 24, lBegPos = 145, lEndPos = 170, lMaxLen = 25 },
+                new stHdrOO4Ocol { siColId = 8, szName = "Saturday", siType = 96, lPrec = 24, lBegPos = 172, lEndPos = 197, lMaxLen = 25 },
+            };
+
+            List<stHdrOO4Oindex> glst_Idx = new List<stHdrOO4Oindex>();
+
+            glst_Idx.Add(new stHdrOO4Oindex
+            {
+                szTableName = "UACCESS",
+                siIdxId = 1,
+                szName = "UACCESS_PRIMARY",
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
+                lKeyLen = 10,
+                siColIdxId = new short[] { 1 }
+            });
+            UACCESS_idx = glst_Idx;
+
+            // lRecSize 199 is Saturday's lEndPos, 197, plus 2. siNumCol must equal the 8 entries
+            // in UACCESS_col.
+            UACCESS_tab = new stHdrOO4Otbl
+            {
+                szTableName = "UACCESS",
+                siNumCol = 8,
+                lRecSize = 199,
+                lBufSize = 206,
+                pColumn = UACCESS_col,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
+                pIndex = UACCESS_idx
+            };
+
+
+        }
+
+    }
+}
