@@ -1,6 +1,5 @@
 using DataModel.Aspect;
 using DataModel.Enum.Common;
-using DataModel.Interface.DataTransferObject;
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;

@@ -1,5 +1,4 @@
 using DataModel.DataTransferObject.Common;
-using DataModel.Interface.DataTransferObject;
 using System;
 
 namespace DataModel.DataTransferObject.Appointment

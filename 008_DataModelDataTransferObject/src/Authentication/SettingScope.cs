@@ -1,0 +1,10 @@
+namespace DataModel.DataTransferObject.Authentication
+{
+    /// <summary>
+    /// Whether a setting is shared or a user's own, stored as its number.
+    /// </summary>
+    public enum SettingScope
+    {
+
+    }
+}

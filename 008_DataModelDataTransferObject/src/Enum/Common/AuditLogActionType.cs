@@ -1,0 +1,10 @@
+namespace DataModel.Enum.Common
+{
+    /// <summary>
+    /// The action an audit record logs, stored as its number.
+    /// </summary>
+    public enum AuditLogActionType
+    {
+
+    }
+}

@@ -1,0 +1,10 @@
+namespace DataModel.Enum.Common
+{
+    /// <summary>
+    /// The kind of a fault, stored as its number.
+    /// </summary>
+    public enum FaultType
+    {
+
+    }
+}

@@ -1,0 +1,10 @@
+namespace DataModel.Enum.eForms
+{
+    /// <summary>
+    /// The database type of an eForm parameter value, stored as its number.
+    /// </summary>
+    public enum DbTypeEnum
+    {
+
+    }
+}
