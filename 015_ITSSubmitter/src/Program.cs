@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Resources;
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using System.Net;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
@@ -219,7 +219,7 @@ namespace ITSSubmitter
 				
 				byte[] char64;
 				char64 =Convert.FromBase64String(wsr.Response);
-				HandleResponse(ErrorCode, char64.ToString(), false);
+				HandleResponse(ErrorCode, System.Text.Encoding.UTF8.GetString(char64), false);
 
 			}
 			catch(Exception ex)
