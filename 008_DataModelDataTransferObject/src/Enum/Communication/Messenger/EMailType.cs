@@ -1,0 +1,10 @@
+namespace DataModel.Enum.Communication.Messenger
+{
+    /// <summary>
+    /// Which messages are mailed (MESSAGE.EMailType).
+    /// </summary>
+    public enum EMailType
+    {
+        PriorityOnly = 1
+    }
+}

@@ -1,0 +1,10 @@
+namespace DataModel.Enum.Communication.Messenger
+{
+    /// <summary>
+    /// What a message search returns.
+    /// </summary>
+    public enum MessengerSearchMode
+    {
+        RecInfoTruncBody
+    }
+}
