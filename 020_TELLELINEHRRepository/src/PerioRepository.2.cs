@@ -6,8 +6,6 @@ using System.Data;
 using System.Drawing;
 using TELLELIN.EHR.DatabaseInterface;
 using DataAccessLib.Enum;
-using DataAccessLib.Constant;
-using DataAccessLib.Exception;
 using DataAccessLib.Interface;
 using DataModel.DataTransferObject.EHR.Perio;
 using DataModel.Enum;
@@ -24,7 +22,7 @@ namespace TELLELIN.EHR.Repository
     /// is not already connected, and closes it only in that case. A caller's open connection
     /// therefore stays open afterwards.
     /// </summary>
-    public class PerioRepository
+    public partial class PerioRepository
     {
         #region Perio Condition Display History
 

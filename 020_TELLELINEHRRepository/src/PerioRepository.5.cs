@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using TELLELIN.EHR.DatabaseInterface;
-using TELLELIN.EHR.Resources;
 using TELLELIN.Common.DtoHelper.Common;
 
 namespace TELLELIN.EHR.Repository
@@ -44,7 +43,7 @@ namespace TELLELIN.EHR.Repository
                 // this statement never moves an item to another position; only Cell and LeftRight
                 // change.
                 var sqlUpdate = @"UPDATE PERMEIT SET ""Order"" = :pOrder, ""Cell"" = :pCell,
-            ""LeftRiggt"" = :pLeftRight
+            ""LeftRight"" = :pLeftRight
             WHERE ""PerMeth"" = :pPerMeth and ""Order"" = :pOrder ";
 
                 if (conn.RunNonQuery(sqlUpdate) <= 0)

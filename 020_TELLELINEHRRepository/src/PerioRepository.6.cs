@@ -1,5 +1,4 @@
 using DataAccessLib.Enum;
-using DataAccessLib.Exception;
 using DataAccessLib.Interface;
 using DataModel.DataTransferObject.Common;
 using DataModel.DataTransferObject.EHR.Perio;
@@ -9,13 +8,8 @@ using System;
 using System.Data;
 using System.Linq;
 using System.ServiceModel;
-using TELLELIN.Clinic.DatabaseInterface;
-using TELLELIN.Clinic.DtoHelper.Org;
-using TELLELIN.Clinic.DtoHelper.Pat;
 using TELLELIN.Common.DtoHelper.Common;
 using TELLELIN.EHR.DatabaseInterface;
-using TELLELIN.EHR.DtoHelper.Perio;
-using TELLELIN.EHR.Service;
 
 namespace TELLELIN.EHR.Repository
 {

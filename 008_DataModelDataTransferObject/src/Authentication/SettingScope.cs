@@ -5,6 +5,7 @@ namespace DataModel.DataTransferObject.Authentication
     /// </summary>
     public enum SettingScope
     {
-
+        General = 0,
+        User = 1
     }
 }

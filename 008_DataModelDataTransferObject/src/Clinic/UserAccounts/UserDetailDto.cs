@@ -1,43 +1,22 @@
-using DataModel.DataTransferObject.Common;
 using System.Runtime.Serialization;
 
 namespace DataModel.DataTransferObject.Clinic.UserAccounts
 {
     /// <summary>
-    /// The signed-in user's details, kept in the session by the sites.
+    /// The signed-in user's details, kept in the session by the sites: the account as the
+    /// messenger shows it, plus logon, security level, provider details and permissions.
     /// </summary>
     [DataContract]
-    public class UserDetailDto : BaseDto
+    public class UserDetailDto : UserDto
     {
-        [DataMember]
-        public int Id { get; set; }
-
         [DataMember]
         public string Logon { get; set; }
 
         [DataMember]
-        public string FirstName { get; set; }
+        public SLevelDto SLevel { get; set; } = new SLevelDto();
 
         [DataMember]
-        public string MiddleName { get; set; }
-
-        [DataMember]
-        public string LastName { get; set; }
-
-        [DataMember]
-        public string PreferredName { get; set; }
-
-        [DataMember]
-        public int ProviderId { get; set; }
-
-        [DataMember]
-        public int SLevel { get; set; }
-
-        [DataMember]
-        public bool IsExpired { get; set; }
-
-        [DataMember]
-        public bool IsDeleted { get; set; }
+        public ProviderDetailDto ProviderDetail { get; set; } = new ProviderDetailDto();
 
         [DataMember]
         public bool CanEvaluate { get; set; }
