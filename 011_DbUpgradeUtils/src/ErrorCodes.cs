@@ -27,5 +27,13 @@ namespace DbUpgradeUtils
         ERROR_MESSAGE_OK_CANCEL,
         ERROR_MESSAGE_YES_NO_CANCEL,
         ERROR_MESSAGE_OK,
+        // Other spellings that the upgrade engine, its steps and the forms use.
+        ERROR_RETRY_CANCEL = ERROR_MESSAGE_RETRY_CANCEL,
+        ERROR_ABRT_RETRY_IGNR = ERROR_MESSAGE_ABORT_RETRY_IGNORE,
+        WARNING_OK_CANCEL = ERROR_MESSAGE_OK_CANCEL,
+        QUESTION_YES_NO_CANCEL = ERROR_MESSAGE_YES_NO_CANCEL,
+        INFORMATION_OK = ERROR_MESSAGE_OK,
+        Retry = ERROR_MESSAGE_RETRY_CANCEL,
+        Error = ERROR_MESSAGE_OK,
     }
 }

@@ -69,7 +69,7 @@ namespace DbUpgradeUtils
         /// <param name="minor"></param>
         /// <param name="patch"></param>
         /// <param name="build"></param>
-        public Version(int major, int minor, int patch, int build)
+        public Version(int major, int minor, int patch, int build = 0)
         {
             _v = new System.Version(major, minor, patch, build);
         }

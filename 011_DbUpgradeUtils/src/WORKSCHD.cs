@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using static DbUpgradeUtils.dbCheckShared.dbLoadCommon;
 using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils

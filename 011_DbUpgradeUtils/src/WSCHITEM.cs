@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using static DbUpgradeUtils.dbCheckShared.dbLoadCommon;
 using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils

@@ -2,9 +2,6 @@ using System.Collections.Generic;
 
 namespace DbUpgradeUtils
 {
-    using DBAccess;
-    using Utls;
-    using utils4O;
     using dbCheckShared;
 
     namespace dbCheck709

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheckShared;
-using static DbUpgradeUtils.dbCheckShared.dbCheckSharedClass;
 namespace DbUpgradeUtils
 {
     namespace dbCheck705

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 
 using System.Runtime.CompilerServices;
 
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 
 using DbUpgradeUtils.dbCheckShared;
 

@@ -18,5 +18,31 @@ namespace DbUpgradeUtils.Collections
         Error = 4,
         Warning = 2,
         Info = 0,
+        /// <summary>
+        /// Detail written when verbose logging is on.
+        /// </summary>
+        Debug = 1,
+        // Other spellings that the upgrade engine, its steps and the forms use.
+        DEBUG = Debug,
+        VERBOSE = Debug,
+        Information = Info,
+        INFO = Info,
+        SEV_INFORMATIONAL = Info,
+        InformationalRequired = Info,
+        Notice = Info,
+        NOTIFY_ONLY = Info,
+        MESSAGE = Info,
+        Standard = Info,
+        None = Info,
+        ErrorSeverityLevel_0 = Info,
+        Warn = Warning,
+        WARNING = Warning,
+        SEV_WARNING = Warning,
+        Medium = Warning,
+        ErrorSeverityLevel_2 = Warning,
+        Exception = Error,
+        Critical = Fatal,
+        Severe = Fatal,
+        SEV_FATAL = Fatal,
     }
 }

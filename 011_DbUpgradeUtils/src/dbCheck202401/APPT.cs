@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheckShared;
-using Functions;
 
 namespace DbUpgradeUtils.dbCheck202401
 {

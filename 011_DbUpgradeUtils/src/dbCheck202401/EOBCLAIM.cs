@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Newtonsoft.Json;
 
 namespace DbUpgradeUtils.dbCheck202401
 {

@@ -3,7 +3,6 @@ namespace DbUpgradeUtils.dbCheck202401
     using System;
     using System.Collections.Generic;
     using System.Collections.Generic;
-    using Newtonsoft.Json;
     using System.Windows.Forms;
     using DbUpgradeUtils.dbCheckShared;
 

@@ -1,7 +1,6 @@
 namespace DbUpgradeUtils.dbCheck202401
 {
     using System.Collections.Generic;
-    using Newtonsoft.Json;
     using System.Windows.Forms;
     using DbUpgradeUtils.dbCheckShared;
 

@@ -2,8 +2,6 @@
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheck202401;
 using DbUpgradeUtils.dbCheckShared;
-using static DbUpgradeUtils.dbCheckShared.libHdrOO4OTable;
-using static DbUpgradeUtils.dbCheckShared.libDbU02CommonVariable;
 namespace DbUpgradeUtils.dbCheck202401 {
     //Name of table: PLBCODE.
     public class PLBCODE {

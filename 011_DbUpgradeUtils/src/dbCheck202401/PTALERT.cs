@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using Extract;
 
 using DbUpgradeUtils.dbCheckShared;
 

@@ -1,10 +1,6 @@
 using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
 using System.Windows.Forms;
-using static DbUpgradeUtils.dbCheckShared.dbCheckGlobal;
-using static DbUpgradeUtils.dbCheckShared.dbCheckPub;
-using static DbUpgradeUtils.dbCheckShared.CommonHelper;
-using static DbUpgradeUtils.dbCheckShared.OO4OHelper;
-using static DbUpgradeUtils.dbCheckShared.OO4ODefn;
 
 namespace DbUpgradeUtils.dbCheck202401
 {

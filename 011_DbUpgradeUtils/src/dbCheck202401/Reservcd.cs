@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using BrivoViaUtils;
 using System.Windows.Forms;
 
 using DbUpgradeUtils;

@@ -1,10 +1,8 @@
 using DbUpgradeUtils.dbCheckShared;
 using System;
 using System.Collections.Generic;
-using static DbUpgradeUtils.dbCheckShared.SqlFunctions;
 using stHDR = DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl;
 using stCD = DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol;
-using static DbUpgradeUtils.dbCheckShared.GlobalVars;
 using System.Linq.Expressions;
 
 namespace DbUpgradeUtils.dbCheck202401

@@ -3,7 +3,7 @@ namespace DbUpgradeUtils.dbCheck202401
 
 using System.Collections.Generic;
 
-using static DbUpgradeUtils.dbCheckShared;
+using DbUpgradeUtils.dbCheckShared;
 
 /// <summary>
 /// Expected layout of the PTPERHIS table. It is the PTPERIO layout with an extra leading Id column,

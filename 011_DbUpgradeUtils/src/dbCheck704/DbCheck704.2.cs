@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DbUpgradeUtils.DDLUTL;
-using DbUpgradeUtils.Func;
 using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils.dbCheck704

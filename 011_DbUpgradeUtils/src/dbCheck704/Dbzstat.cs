@@ -1,6 +1,5 @@
 using DbUpgradeUtils.dbCheckShared;
 using System.Collections.Generic;
-using static DbUpgradeUtils.dbCheckShared.Dbcommon;
 
 namespace DbUpgradeUtils.dbCheck704
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheckShared;
-using Newtonsoft.Json;
 
 namespace DbUpgradeUtils.dbCheck704
 {

@@ -4,7 +4,6 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Drawing;
 using DbUpgradeUtils.dbCheckShared;
-using DbUpgradeUtils.dbFrmAssembly704V7505;
 
 namespace DbUpgradeUtils.dbCheck704
 {

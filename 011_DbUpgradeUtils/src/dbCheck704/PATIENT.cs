@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.IO;
-using Newtonsoft.Json;
 using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils.dbCheck704

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using Progress.Open4GL.DynamicAPI;
-using Progress.Open4GL;
-using Progress.Open4GL.Exceptions;
-using Progress.Open4GL.Proxy;
 using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils.dbCheck704

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 
 using DbUpgradeUtils.dbCheckShared;
 

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 
 using DbUpgradeUtils.dbCheckShared;
 

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Data.OleDb;
 using DbUpgradeUtils.dbCheckShared;  // stHdrOO4Otbl
-using dbTypes = DbUpgradeUtils.dbCheckShared.eOO4OdbDataTypes;
-using privozaUtils = DbUpgradeUtils.dbCheckShared.Utils;
 
 namespace DbUpgradeUtils.dbCheck704
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using DbUpgradeUtils.dbCheckShared;  // stHdrOO4Otbl
-using dbTypes = DbUpgradeUtils.dbCheckShared.eOO4OdbDataTypes;
-using privozaUtils = DbUpgradeUtils.dbCheckShared.Utils;
 
 namespace DbUpgradeUtils.dbCheck704
 {

@@ -4,7 +4,6 @@ namespace DbUpgradeUtils.dbCheck704
     using System.Collections.Generic;
     using System.Data.Common;
     using System;
-    using Newtonsoft.Json;
 
     //
     // VKCLMIT is used to hold messages that are associated with particular

@@ -4,7 +4,6 @@ namespace DbUpgradeUtils.dbCheck704
     using System.Collections.Generic;
     using System.Data.Common;
     using System;
-    using Newtonsoft.Json;
 
     //
     // VKCOMM is used to hold claim item messages between Aussie and Medicare.

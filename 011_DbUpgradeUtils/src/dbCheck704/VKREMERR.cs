@@ -4,7 +4,6 @@ namespace DbUpgradeUtils.dbCheck704
     using System.Collections.Generic;
     using System.Data.Common;
     using System;
-    using Newtonsoft.Json;
 
     //
     // This is used to hold error / rejection codes and explaination sent back

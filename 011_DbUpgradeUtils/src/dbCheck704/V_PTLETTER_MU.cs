@@ -4,7 +4,6 @@ namespace DbUpgradeUtils.dbCheck704
     using System.Collections.Generic;
     using System.Data.Common;
     using System;
-    using Newtonsoft.Json;
 
     /// <summary>
     /// Expected layout for V_PTLETTER_MU. The index names do not all follow the table-name prefix

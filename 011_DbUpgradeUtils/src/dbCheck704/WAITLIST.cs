@@ -4,7 +4,6 @@ namespace DbUpgradeUtils.dbCheck704
     using System.Collections.Generic;
     using System.Data.Common;
     using System;
-    using Newtonsoft.Json;
 
     /// <summary>
     /// Expected layout for WAITLIST. Its offsets are WAITLHIS's minus 10, because this table has no

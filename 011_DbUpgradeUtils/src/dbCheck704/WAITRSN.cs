@@ -4,7 +4,6 @@ namespace DbUpgradeUtils.dbCheck704
     using System.Collections.Generic;
     using System.Data.Common;
     using System;
-    using Newtonsoft.Json;
 
     /// <summary>
     /// Expected layout for WAITRSN, the lookup table whose code appears as WaitRsn in WAITLIST and

@@ -3,7 +3,6 @@ using System.Data.OleDb;
 using System.Data.Odbc;
 using System.Data.SqlClient;
 using DbUpgradeUtils.dbCheckShared;
-using static DbUpgradeUtils.Globals;
 
 namespace DbUpgradeUtils.dbCheck704
 {

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Runtime.Remoting.Channels;
 using System.Net.NetworkInformation;
 
-using Newtonsoft.Json.Serialization;
 
 using DbUpgradeUtils.dbCheckShared;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using freeCommonFunctions;
 
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheckShared;

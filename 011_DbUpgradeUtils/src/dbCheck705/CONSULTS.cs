@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using freeCommonFunctions;
 
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheckShared;

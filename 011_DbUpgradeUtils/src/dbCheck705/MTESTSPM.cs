@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using static DbUpgradeUtils.dbCheckShared;
+using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils.dbCheck705
 {

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using static DbUpgradeUtils.dbCheckShared;
+using DbUpgradeUtils.dbCheckShared;
 
 // Program structures
 namespace DbUpgradeUtils.dbCheck705

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheckShared;
-using static DbUpgradeUtils.dbCheckShared.tStaticDbUpgradeUtil;
-using static DbUpgradeUtils.dbCheckShared.tStaticDbUpgradeUtil.tTableType;
 
 namespace DbUpgradeUtils.dbCheck705
 {

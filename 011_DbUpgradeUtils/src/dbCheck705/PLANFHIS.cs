@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheckShared;
-using static DbUpgradeUtils.dbCheckShared.tStaticDbUpgradeUtil;
-using static DbUpgradeUtils.dbCheckShared.tStaticDbUpgradeUtil.tTableType;
 
 namespace DbUpgradeUtils.dbCheck705
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using DbUpgradeUtils.Reports;
 using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils.dbCheck705

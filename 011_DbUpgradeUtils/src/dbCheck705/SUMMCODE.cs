@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DbUpgradeUtils.Reports;
 using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils.dbCheck705

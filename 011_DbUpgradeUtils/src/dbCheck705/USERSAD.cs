@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using static DbUpgradeUtils.dbCheckShared.XfsDataTypeUtil;
 using DbUpgradeUtils.dbCheckShared;
 using System.Data.SqlClient;
 

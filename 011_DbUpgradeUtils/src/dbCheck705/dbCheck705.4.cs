@@ -1,5 +1,4 @@
 using DbUpgradeUtils.dbCheckShared;
-using DbUpgradeUtils.dbUpgradeUtilsShared;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

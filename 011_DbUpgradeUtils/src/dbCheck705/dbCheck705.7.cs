@@ -5,10 +5,7 @@ using System.Linq.Expressions;
 using System.Runtime.InteropServices.ComTypes;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using static DbUpgradeUtils.dbUpgradeUtils;
-using static DbUpgradeUtils.dbCheckShared;
-using static DbUpgradeUtils.sharedExt;
-using static DbUpgradeUtils.shared;
+using DbUpgradeUtils.dbCheckShared;
 
 
 namespace DbUpgradeUtils.dbCheck705

@@ -5,8 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms.Design;
 using DbUpgradeUtils.dbCheckShared;
 
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 
 namespace DbUpgradeUtils.dbCheck705
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using DbUpgradeUtils.dbLegacyDb;
 using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils.dbCheck706

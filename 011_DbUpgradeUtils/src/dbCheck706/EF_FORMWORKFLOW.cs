@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using DbUpgradeUtils.dbLegacyDb;
 using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils.dbCheck706

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheckShared;
-using static DbUpgradeUtils.dbCheckShared.dbCheckHelperFuns;
 
 namespace DbUpgradeUtils.dbCheck706
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheckShared;
-using static DbUpgradeUtils.dbCheckShared.dbCheckHelperFuns;
 
 namespace DbUpgradeUtils.dbCheck706
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheckShared;
-using DbUpgradeUtils.dbCheckClasses;
 using System.Windows.Forms;
 
 namespace DbUpgradeUtils.dbCheck706

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Newtonsoft.Json;
-using static DbUpgradeUtils.clsExceptionHandler;
-using static DbUpgradeUtils.dbCheckShared.dbCheck_shared;
-using static DbUpgradeUtils.dbCheckShared.clsConstants;
 
 
 namespace DbUpgradeUtils.dbCheck706

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using static DbUpgradeUtils.clsExceptionHandler;
-using static DbUpgradeUtils.dbCheckShared.clsConstants;
-using static DbUpgradeUtils.dbCheckShared.dbCheck_shared;
 
 
 namespace DbUpgradeUtils.dbCheck706

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Newtonsoft.Json;
 using DbUpgradeUtils.dbCheckShared;
 namespace DbUpgradeUtils.dbCheck706
 {

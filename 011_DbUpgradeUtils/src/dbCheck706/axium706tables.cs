@@ -3,10 +3,7 @@ using System.Collections.Generic;
 
 
 
-using Log = DbUpgradeUtils.errorLog;
-using DbUpgradeUtils.dbUpgCrypto;
 using DbUpgradeUtils.dbCheckShared;
-using static DbUpgradeUtils.dbCheck.dbCheckUgrUtils;
 
 
 

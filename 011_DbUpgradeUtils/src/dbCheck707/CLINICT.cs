@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DbUpgradeUtils.dbCheckShared;
-using GalbeRia.dbUpgradeMain.StaticClasses;
 
 namespace DbUpgradeUtils.dbCheck707
 {

@@ -1,6 +1,5 @@
 using DbUpgradeUtils.dbCheckShared;
 using System.Collections.Generic;
-using Newtonsoft.Json;
 using System.Windows.Forms;
 
 namespace DbUpgradeUtils.dbCheck707

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheckShared;
-using DbUpgradeUtils.dbCheckUcan;
 using System.Windows.Forms;
 namespace DbUpgradeUtils.dbCheck707
 {

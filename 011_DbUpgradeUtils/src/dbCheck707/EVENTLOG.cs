@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheckShared;
-using DbUpgradeUtils.dbCheckUcan;
 using System.Windows.Forms;
 namespace DbUpgradeUtils.dbCheck707
 {

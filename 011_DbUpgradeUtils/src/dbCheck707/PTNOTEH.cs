@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheckShared;
-using static DbUpgradeUtils.dbCheckShared.CommonUpDnReconstruct;
-using static DbUpgradeUtils.dbCheck707.dbCheck707Connect.clsDatabaseMethods;
-using static DbUpgradeUtils.dbCheck707.clsGlobals;
 using System.Diagnostics.Eventing.Reader;
 
 namespace DbUpgradeUtils.dbCheck707

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using DbUpgradeUtils.dbCheckShared;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Windows;

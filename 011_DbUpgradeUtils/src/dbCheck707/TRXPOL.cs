@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data.Odbc;
 
-using DbUpgradeUtils.Helpers;
 using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils.dbCheck707

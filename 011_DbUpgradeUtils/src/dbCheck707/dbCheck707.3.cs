@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data.Odbc;
 using DbUpgradeUtils.dbCheckShared;
 using System.Windows.Forms;
-using Newtonsoft.Json.Linq;
 
 namespace DbUpgradeUtils.dbCheck707
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.OleDb;              // OleDb and JET4 database access
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using DbUpgradeUtils ;
 using DbUpgradeUtils.dbCheckShared ;  // shared stuff
 using System.Windows;

@@ -1,9 +1,7 @@
 using DbUpgradeUtils.dbCheckShared;
-using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Reflection.Emit;
-using Newtonsoft.Json.Linq;
 
 namespace DbUpgradeUtils.dbCheck707
 {

@@ -1,7 +1,6 @@
 using DbUpgradeUtils.dbCheckShared;
 using System;
 using System.Collections.Generic;
-using static DbUpgradeUtils.dbCheckShared.BasicUtilities;
 
 namespace DbUpgradeUtils.dbCheck707
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Newtonsoft.Json;
 using DbUpgradeUtils.dbCheckShared;
 using DbUpgradeUtils.dbCheck708;
 

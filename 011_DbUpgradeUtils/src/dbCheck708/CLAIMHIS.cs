@@ -1,6 +1,3 @@
-using RecFmt;
-using RecFutils;
-using RecM;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

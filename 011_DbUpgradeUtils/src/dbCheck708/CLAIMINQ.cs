@@ -1,6 +1,3 @@
-using RecFmt;
-using RecFutils;
-using RecM;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DbUpgradeUtils.dbCheckShared;

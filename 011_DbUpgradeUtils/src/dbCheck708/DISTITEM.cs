@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Utils;
 using System.Web;
-using Newtonsoft.Json;
 
 using DbUpgradeUtils.dbCheckShared;
 

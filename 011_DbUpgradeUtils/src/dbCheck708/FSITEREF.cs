@@ -1,9 +1,6 @@
 using System.Collections.Generic;
-using Progress.Data;
 using System.Windows.Forms;
 using DbUpgradeUtils.dbCheckShared;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 
 
 namespace DbUpgradeUtils.dbCheck708

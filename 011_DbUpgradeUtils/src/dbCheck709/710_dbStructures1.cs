@@ -3,8 +3,7 @@ using System.Collections.Generic;
 
 
 
-using static DbUpgradeUtils.dbCheckShared;
-using static DbUpgradeUtils.dbUpgrade_Shared;
+using DbUpgradeUtils.dbCheckShared;
 
 using DbUpgradeUtils.dbCheck709;
 

@@ -8,11 +8,6 @@ using System.Data.SqlClient;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic.FileIO;
 
-using static DbUpgradeUtils.libMain;
-using static DbUpgradeUtils.libConvFD;
-using static DbUpgradeUtils.libCreateIdxDopsql;
-using static DbUpgradeUtils.dbCheckShared.modMakeIniFule4ODBC;
-using static DbUpgradeUtils.dbCheckShared.libSqlSvrNet;
 using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils.dbCheck709

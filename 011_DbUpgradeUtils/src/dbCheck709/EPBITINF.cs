@@ -4,9 +4,7 @@ using DbUpgradeUtils.dbCheckShared;
 
 using System.Runtime.Serialization.Formatters.Binary;
 
-using Newtonsoft.Json;
 
-using ABL;
 
 namespace DbUpgradeUtils.dbCheck709
 {

@@ -5,9 +5,7 @@ using DbUpgradeUtils.dbCheckShared;
 
 using System.Runtime.Serialization.Formatters.Binary;
 
-using Newtonsoft.Json;
 
-using ABL;
 
 namespace DbUpgradeUtils.dbCheck709
 {

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using Newtonsoft.Json;
 using System.Xml.Serialization;
 
 namespace DbUpgradeUtils.dbCheck709

@@ -5,12 +5,8 @@ using System.Data.SqlClient;
 using System.Security.Cryptography;
 using Microsoft.Win32;
 using System.Runtime.Remoting;
-using Newtonsoft.Json.Linq;
 using System.Windows.Forms;
 
-using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
-using Newtonsoft.Json.Serialization;
 using System.Security.Claims;
 
 namespace DbUpgradeUtils.dbCheck709

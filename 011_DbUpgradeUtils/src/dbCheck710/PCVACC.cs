@@ -1,4 +1,3 @@
-using Microsoft.Office.Interop.Excel;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.OleDb;

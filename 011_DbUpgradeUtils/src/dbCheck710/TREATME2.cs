@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using DbUpgradeUtils.dbCheckShared;
-using Newtonsoft.Json;
 
 namespace DbUpgradeUtils.dbCheck710
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using DbUpgradeUtils.dbCheckShared;
-using Newtonsoft.Json;
 
 namespace DbUpgradeUtils.dbCheck710
 

@@ -5,9 +5,7 @@ namespace DbUpgradeUtils.dbCheck710
     using o2= dbCheckShared;
     using dbCheckShared;
     using System.Data.OleDb;
-    using Newtonsoft.Json;
     using System.Collections.Generic;
-    using Newtonsoft.Json.Converters;
 
     //-------------------------------------------------------------------------------------------------------------------------------
 

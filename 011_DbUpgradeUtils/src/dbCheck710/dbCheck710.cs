@@ -5,11 +5,6 @@ using DbUpgradeUtils.dbCheckShared;
 
 using System.Windows.Forms;
 
-using static DbUpgradeUtils.dbCheckShared.StringUtils;
-using static DbUpgradeUtils.dbCheckShared.hdrOO4Tab;
-using static DbUpgradeUtils.dbCheckShared.memHdrOO4Tab;
-using static DbUpgradeUtils.dbCheckShared.memHdrOO4Col;
-using static DbUpgradeUtils.dbCheckShared.memHdrOO4Index;
 
 using exNameLookup = System.Collections.Generic.Dictionary<string, string>;
 

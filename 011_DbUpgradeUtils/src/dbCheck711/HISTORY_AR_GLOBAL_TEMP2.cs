@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.IO.Compression;
-using Line_Data;
-using Newtonsoft.Json;
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheckShared;
 

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Term = DbUpgradeUtils.dbCheck711.Terminal;
-using dbDict = DbUpgradeUtils.dbCheckShared.Dictionary711;
 using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils.dbCheck711

@@ -1,5 +1,4 @@
 using System;
-using Newtonsoft.Json;
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheckShared;
 

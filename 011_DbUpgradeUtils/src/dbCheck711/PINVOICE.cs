@@ -1,4 +1,3 @@
-using Newtonsoft.Json;
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheckShared;
 

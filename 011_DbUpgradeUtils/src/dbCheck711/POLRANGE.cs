@@ -1,7 +1,6 @@
 using DbUpgradeUtils.dbCheckShared;
 using System.Windows.Forms;
 using System;
-using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Linq;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;

@@ -1,5 +1,4 @@
 using DbUpgradeUtils.dbCheckShared;
-using Newtonsoft.Json;
 using System.Collections.Generic;
 
 namespace DbUpgradeUtils.dbCheck711

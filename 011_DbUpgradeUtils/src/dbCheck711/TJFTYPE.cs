@@ -3,7 +3,6 @@ namespace DbUpgradeUtils.dbCheck711
     using System.Collections.Generic;
     using System;
     using System.Data.SqlClient;
-    using Oracle.ManagedDataAccess.Client;
     using DbUpgradeUtils.dbCheckShared;
 
     /// <summary>

@@ -2,7 +2,6 @@ namespace DbUpgradeUtils.dbCheck711
 {
     using System.Collections.Generic;
     using System.Data.SqlClient;
-    using Oracle.ManagedDataAccess.Client;
     using DbUpgradeUtils.dbCheckShared;
 
     /// <summary>

@@ -1,4 +1,3 @@
-using DbUpgradeUtils.dbCheck540;
 using DbUpgradeUtils.dbCheckShared;
 using System;
 using System.Collections.Generic;

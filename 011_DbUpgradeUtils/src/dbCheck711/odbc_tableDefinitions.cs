@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Net.Sockets;
-using Newtonsoft.Json;
 using System.Security.Cryptography;
 using DbUpgradeUtils.dbCheckShared;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.Odbc;
 using System.Windows.Forms;
-using Newtonsoft.Json;
 using System.Diagnostics.Eventing.Reader;
 
 namespace DbUpgradeUtils.dbCheck712

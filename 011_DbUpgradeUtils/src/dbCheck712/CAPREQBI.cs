@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data.Odbc;
 using System.Windows.Forms;
-using Newtonsoft.Json;
 using System.Diagnostics.Eventing.Reader;
 
 namespace DbUpgradeUtils.dbCheck712

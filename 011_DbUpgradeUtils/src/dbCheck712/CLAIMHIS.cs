@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace DbUpgradeUtils.dbCheck712
 {
-    using static dbCheckShared;
+    using DbUpgradeUtils.dbCheckShared;
 
     /// <summary>
     /// Fixed layout of the CLAIMHIS table. It follows the same position and length rules as the

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace DbUpgradeUtils.dbCheck712
 {
-    using static dbCheckShared;
+    using DbUpgradeUtils.dbCheckShared;
 
     /// <summary>
     /// Fixed layout of the CLAIMINQ table. Its Remarks column makes the record far larger than the

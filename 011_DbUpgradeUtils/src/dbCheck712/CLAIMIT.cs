@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace DbUpgradeUtils.dbCheck712
 {
-    using static dbCheckShared;
+    using DbUpgradeUtils.dbCheckShared;
 
     /// <summary>
     /// Fixed layout of the CLAIMIT table. Unlike CLAIMITH, it has no own-id column, and its primary

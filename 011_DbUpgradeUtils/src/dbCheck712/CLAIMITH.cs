@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace DbUpgradeUtils.dbCheck712
 {
-    using static dbCheckShared;
+    using DbUpgradeUtils.dbCheckShared;
 
     /// <summary>
     /// Fixed layout of the CLAIMITH table: the CLAIMIT columns preceded by ClaimItH and ClaimH.

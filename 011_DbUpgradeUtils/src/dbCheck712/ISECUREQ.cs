@@ -1,12 +1,10 @@
 using System.Collections.Generic;
-using System.Windows.Controls;
 using System.Windows.Forms;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Timers;
 using System;
-using Newtonsoft.Json;
-using static DbUpgradeUtils.dbCheckShared;
+using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils.dbCheck712
 {

@@ -8,7 +8,6 @@ using Config = System.Configuration.ConfigurationManager;
 
 using DbUpgradeUtils.dbCheckShared;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
-using Newtonsoft.Json;
 using static System.Net.Mime.MediaTypeNames;
 
 

@@ -7,7 +7,6 @@ using Config = System.Configuration.ConfigurationManager;
 
 using DbUpgradeUtils.dbCheckShared;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
-using Newtonsoft.Json;
 using static System.Net.Mime.MediaTypeNames;
 
 

@@ -13,10 +13,10 @@ namespace DbUpgradeUtils.dbCheck712
     {
         /* The columns of the PROCTBIT table */
         public List<dbCheckShared.stHdrOO4Ocol> PROCTBIT_col { get; set; } = new List<dbCheckShared.stHdrOO4Ocol> {
-            new dbCheckShared.stHdrOO4Ocol { siColId = 1, szName = "ProcTbl", siType = dbCheckShared.ccSIBINARY, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
-            new dbCheckShared.stHdrOO4Ocol { siColId = 2, szName = "Item", siType = dbCheckShared.ccSIBINARY, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
-            new dbCheckShared.stHdrOO4Ocol { siColId = 3, szName = "ProcFrom", siType = dbCheckShared.ccSTRING, lPrec = 7, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
-            new dbCheckShared.stHdrOO4Ocol { siColId = 4, szName = "ProcTo", siType = dbCheckShared.ccSTRING, lPrec = 7, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
+            new dbCheckShared.stHdrOO4Ocol { siColId = 1, szName = "ProcTbl", siType = dbCheckShared.ccTypes.ccSIBINARY, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+            new dbCheckShared.stHdrOO4Ocol { siColId = 2, szName = "Item", siType = dbCheckShared.ccTypes.ccSIBINARY, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 },
+            new dbCheckShared.stHdrOO4Ocol { siColId = 3, szName = "ProcFrom", siType = dbCheckShared.ccTypes.ccSTRING, lPrec = 7, lBegPos = 20, lEndPos = 28, lMaxLen = 8 },
+            new dbCheckShared.stHdrOO4Ocol { siColId = 4, szName = "ProcTo", siType = dbCheckShared.ccTypes.ccSTRING, lPrec = 7, lBegPos = 30, lEndPos = 38, lMaxLen = 8 },
         };
 
         /* The indexes of the PROCTBIT table */

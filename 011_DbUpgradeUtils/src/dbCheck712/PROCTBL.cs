@@ -13,9 +13,9 @@ namespace DbUpgradeUtils.dbCheck712
     {
         /* The columns of the PROCTBL table */
         public List<dbCheckShared.stHdrOO4Ocol> PROCTBL_col { get; set; } = new List<dbCheckShared.stHdrOO4Ocol> {
-            new dbCheckShared.stHdrOO4Ocol { siColId = 1, szName = "ProcTbl", siType = dbCheckShared.ccSIBINARY, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
-            new dbCheckShared.stHdrOO4Ocol { siColId = 2, szName = "Description", siType = dbCheckShared.ccSTRING, lPrec = 30, lBegPos = 10, lEndPos = 41, lMaxLen = 31 },
-            new dbCheckShared.stHdrOO4Ocol { siColId = 3, szName = "Order", siType = dbCheckShared.ccSIBINARY, lPrec = 5, lBegPos = 43, lEndPos = 51, lMaxLen = 8 },
+            new dbCheckShared.stHdrOO4Ocol { siColId = 1, szName = "ProcTbl", siType = dbCheckShared.ccTypes.ccSIBINARY, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+            new dbCheckShared.stHdrOO4Ocol { siColId = 2, szName = "Description", siType = dbCheckShared.ccTypes.ccSTRING, lPrec = 30, lBegPos = 10, lEndPos = 41, lMaxLen = 31 },
+            new dbCheckShared.stHdrOO4Ocol { siColId = 3, szName = "Order", siType = dbCheckShared.ccTypes.ccSIBINARY, lPrec = 5, lBegPos = 43, lEndPos = 51, lMaxLen = 8 },
         };
 
         /* The indexes of the PROCTBL table */

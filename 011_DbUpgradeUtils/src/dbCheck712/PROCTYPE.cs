@@ -12,9 +12,9 @@ namespace DbUpgradeUtils.dbCheck712
     {
         /* The columns of the PROCTYPE table */
         public List<dbCheckShared.stHdrOO4Ocol> PROCTYPE_col { get; set; } = new List<dbCheckShared.stHdrOO4Ocol> {
-            new dbCheckShared.stHdrOO4Ocol { siColId = 1, szName = "Procedure", siType = dbCheckShared.ccSTRING, lPrec = 7, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
-            new dbCheckShared.stHdrOO4Ocol { siColId = 2, szName = "Service", siType = dbCheckShared.ccSTRING, lPrec = 6, lBegPos = 10, lEndPos = 17, lMaxLen = 7 },
-            new dbCheckShared.stHdrOO4Ocol { siColId = 3, szName = "ServiceType", siType = dbCheckShared.ccSTRING, lPrec = 2, lBegPos = 19, lEndPos = 22, lMaxLen = 3 },
+            new dbCheckShared.stHdrOO4Ocol { siColId = 1, szName = "Procedure", siType = dbCheckShared.ccTypes.ccSTRING, lPrec = 7, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+            new dbCheckShared.stHdrOO4Ocol { siColId = 2, szName = "Service", siType = dbCheckShared.ccTypes.ccSTRING, lPrec = 6, lBegPos = 10, lEndPos = 17, lMaxLen = 7 },
+            new dbCheckShared.stHdrOO4Ocol { siColId = 3, szName = "ServiceType", siType = dbCheckShared.ccTypes.ccSTRING, lPrec = 2, lBegPos = 19, lEndPos = 22, lMaxLen = 3 },
         };
 
         /* The indexes of the PROCTYPE table */

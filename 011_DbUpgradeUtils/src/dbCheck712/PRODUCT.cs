@@ -1,6 +1,6 @@
 namespace DbUpgradeUtils.dbCheck712 {
     using System.Collections.Generic;
-    using static DbUpgradeUtils.dbCheckShared;
+    using DbUpgradeUtils.dbCheckShared;
     
     /// <summary>
     /// Fixed layout of the PRODUCT table that the upgrade checks against. Each column record has

@@ -1,6 +1,6 @@
 namespace DbUpgradeUtils.dbCheck712 {
     using System.Collections.Generic;
-    using static DbUpgradeUtils.dbCheckShared;
+    using DbUpgradeUtils.dbCheckShared;
     
     /// <summary>
     /// Fixed layout of PROLIST, with the same position rules as the other tables. Note has lMaxLen

@@ -1,6 +1,6 @@
 namespace DbUpgradeUtils.dbCheck712 {
     using System.Collections.Generic;
-    using static DbUpgradeUtils.dbCheckShared;
+    using DbUpgradeUtils.dbCheckShared;
     
     /// <summary>
     /// History copy of PROLIST. It has the same columns, preceded by its own ProListH key, so every

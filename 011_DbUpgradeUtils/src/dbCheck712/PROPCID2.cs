@@ -1,6 +1,6 @@
 namespace DbUpgradeUtils.dbCheck712 {
     using System.Collections.Generic;
-    using static DbUpgradeUtils.dbCheckShared;
+    using DbUpgradeUtils.dbCheckShared;
     
     /// <summary>
     /// Single-column table whose one column is also its unique primary key.

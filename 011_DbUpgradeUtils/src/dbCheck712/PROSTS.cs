@@ -1,6 +1,6 @@
 namespace DbUpgradeUtils.dbCheck712 {
     using System.Collections.Generic;
-    using static DbUpgradeUtils.dbCheckShared;
+    using DbUpgradeUtils.dbCheckShared;
     
     /// <summary>
     /// Fixed layout of PROSTS. Code is the only text key. The four flag-like columns are siType 2

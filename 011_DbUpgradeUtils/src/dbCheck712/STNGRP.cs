@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheckShared;
-using DbUpgradeUtils.dbUpgrade712;
 namespace DbUpgradeUtils.dbCheck712
 {
     public class STNGRP 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheckShared;
-using DbUpgradeUtils.dbUpgrade712;
 namespace DbUpgradeUtils.dbCheck712
 {
     public class SUMMCODE 

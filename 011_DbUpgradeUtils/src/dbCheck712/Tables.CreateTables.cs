@@ -1,5 +1,4 @@
 using System;
-using DbUpgradeUtils.Utility;
 using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils.dbCheck712

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Mngr = DbUpgradeUtils.cmnObj;
 using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils.dbCheck712

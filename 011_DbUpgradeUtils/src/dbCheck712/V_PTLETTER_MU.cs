@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Mngr = DbUpgradeUtils.cmnObj;
 using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils.dbCheck712

@@ -6,8 +6,6 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using System.Media;
 using System.Timers;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils.dbCheck712 {

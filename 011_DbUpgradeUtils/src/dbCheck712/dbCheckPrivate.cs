@@ -2,7 +2,6 @@ using DbUpgradeUtils.dbCheckShared;
 using System;
 using System.Collections.Generic;
 
-using Newtonsoft.Json.Linq;
 
 
 namespace DbUpgradeUtils.dbCheck712

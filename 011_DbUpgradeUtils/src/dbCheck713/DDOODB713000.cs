@@ -2,7 +2,6 @@ namespace DbUpgradeUtils.dbCheck713 {
     using System.Collections.Generic;
     using System.Data.OleDb;
     using System.Windows.Forms;
-    using Newtonsoft.Json;
     using DbUpgradeUtils.dbCheckShared;
 
     

@@ -19,7 +19,7 @@ namespace DbUpgradeUtils.dbCheck713
             // History is at 0..8. The 2-byte gap after it gives the record size of 10.
             HISTORY_AR_GLOBAL_TEMP4_col = new System.Collections.Generic.List<DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol>
             {
-                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol { siColId = 1, szName = "History", siType = (short)DbUpgradeUtils.dbCheckShared.modEnum.DataType.SQL_DOUBLE, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 }
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol { siColId = 1, szName = "History", siType = (short)DbUpgradeUtils.dbCheckShared.DataType.SQL_DOUBLE, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 }
             };
 
             // With no indexes, siNumIdx is 0 and pIndex is null rather than an empty list. Code

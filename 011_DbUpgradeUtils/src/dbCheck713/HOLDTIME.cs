@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DbUpgradeUtils.dbCheckShared;
-using static DbUpgradeUtils.dbCheckShared.modEnum;
 
 namespace DbUpgradeUtils.dbCheck713
 {

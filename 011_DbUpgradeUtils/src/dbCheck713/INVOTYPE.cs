@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Util;
 using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils.dbCheck713

@@ -1,9 +1,6 @@
 using DbUpgradeUtils.dbCheckShared;
 using System;
 using System.Collections.Generic;
-using static DbUpgradeUtils.Utils4;
-using ILOG;
-using static DbUpgradeUtils.dbCheckForm;
 
 namespace DbUpgradeUtils.dbCheck713
 {

@@ -1,8 +1,5 @@
 using DbUpgradeUtils.dbCheckShared;
 using System.Collections.Generic;
-using static DbUpgradeUtils.Utils4;
-using ILOG;
-using static DbUpgradeUtils.dbCheckForm;
 
 namespace DbUpgradeUtils.dbCheck713
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using static DbUpgradeUtils.dbCheckShared;
+using DbUpgradeUtils.dbCheckShared;
 namespace DbUpgradeUtils.dbCheck713 {
 	/// <summary>
 	/// Expected layout of the TRXMED table at database version 713: 39 columns, two indexes. The

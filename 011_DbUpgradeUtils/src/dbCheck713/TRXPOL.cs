@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using static DbUpgradeUtils.dbCheckShared;
+using DbUpgradeUtils.dbCheckShared;
 namespace DbUpgradeUtils.dbCheck713 {
 	/// <summary>
 	/// Expected layout of the TRXPOL table at version 713: 15 columns, three indexes.

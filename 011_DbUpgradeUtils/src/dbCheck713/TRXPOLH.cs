@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using static DbUpgradeUtils.dbCheckShared;
+using DbUpgradeUtils.dbCheckShared;
 namespace DbUpgradeUtils.dbCheck713 {
 	/// <summary>
 	/// Expected layout of the TRXPOLH table at version 713. It has the TRXPOL columns plus a

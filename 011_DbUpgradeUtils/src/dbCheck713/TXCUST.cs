@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using static DbUpgradeUtils.dbCheckShared;
+using DbUpgradeUtils.dbCheckShared;
 namespace DbUpgradeUtils.dbCheck713 {
 	/// <summary>
 	/// Expected layout of the TXCUST table at version 713: nine columns, one index.

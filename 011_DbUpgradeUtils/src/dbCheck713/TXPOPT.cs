@@ -1,10 +1,7 @@
 using System;
-using dbSchema = DbUpgradeUtils.dbCheck713.dbSchema;
 
 using System.Collections.Generic;
 
-using static DbUpgradeUtils.dbCheckShared.HardCodedStrings;
-using static DbUpgradeUtils.dbCheckShared.sharedSchema_4;
 
 namespace DbUpgradeUtils.dbCheck713
 {

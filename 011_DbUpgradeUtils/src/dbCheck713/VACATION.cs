@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-using static DbUpgradeUtils.dbCheckShared;
+using DbUpgradeUtils.dbCheckShared;
 
 namespace DbUpgradeUtils.dbCheck713
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data.Odbc;
-using Newtonsoft.Json;
 using DbUpgradeUtils;
 using DbUpgradeUtils.dbCheckShared;
 

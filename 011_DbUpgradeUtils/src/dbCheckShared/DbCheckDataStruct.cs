@@ -4,7 +4,7 @@ namespace DbUpgradeUtils.dbCheckShared
 {
     #region dbCheckShared Data Structures
 
-    public class stHdrOO4Ocol
+    public partial class stHdrOO4Ocol
     {
         public int siColId = 0;
         public string szName = "";
@@ -21,6 +21,7 @@ namespace DbUpgradeUtils.dbCheckShared
         public int siReserved5 = 0;
 
         public long lPrec = 0;
+        public long lOffset = 0;
         public long lBegPos = 0;
         public long lEndPos = 0;
         public long lMaxLen = 0;

@@ -16,6 +16,16 @@ namespace DbUpgradeUtils.dbCheckShared
             public string szName { get; set; }
             public short siType { get; set; }
 
+            /// <summary>
+            /// Entry written as (name, source, id[, text...]), the form of the 710 list: the name and
+            /// the id are the entry's key; the source and the texts are not part of an inidef row.
+            /// </summary>
+            public InidefEntry(string szName, string szSource, long lId, params string[] texts)
+            {
+                this.szName = szName;
+                this.lId = lId;
+            }
+
         }
 
         /// <summary>
