@@ -16,9 +16,8 @@ using System.Web.UI.WebControls.WebParts;
 using System.Xml;
 using System.Xml.Serialization;
 using MUDashboardModule.Code.Classes;
-using MUDashboardModule.Code.Utilities;
 using MUDashboardModule.Classes;
-using WebUserLib.Constant;
+using Services = MUDashboardModule.Code.Services;
 using WebUserLib.DataTransferObject;
 using Measure = MUDashboardModule.Code.Classes.Measure;
 
@@ -522,9 +521,9 @@ namespace MUDashboardModule
 
             if (measure.Calculated)
             {
-                // A NotEvaluated result on a calculated measure counts as passed and is shown as
+                // An Excluded result (2) on a calculated measure counts as passed and is shown as
                 // Excluded.
-                if (result == (int) MeasureEvalResult.NotEvaluated)
+                if (result == (int) Result.Excluded)
                 {
                     row.CssClass = row.CssClass + " Passed";
                     spanIcon.CssClass = "SummaryIconPass";
@@ -602,7 +601,7 @@ namespace MUDashboardModule
             else if (measure.Exclusion == null || measure.Exclusion.Length == 0 || !measure.Calculated)
             {
                 //Exception -- CPOE w/ add/assigned patient. Per-Stage Special Cases
-                if ((result == (int) MeasureEvalResult.NotEvaluated) &&
+                if ((result == (int) Result.Excluded) &&
                     (((measure.Number == 1) && (measure.Stage == 1) && !measure.Core) ||
                      ((measure.SubMeasureNumber == 2) && (measure.Stage == 2) && (measure.Core) &&
                       (measure.Number == 6)) ||
@@ -622,7 +621,7 @@ namespace MUDashboardModule
                         passedMenu = passedMenu + 1;
                     }
                 }
-                else if (result == (int) MeasureEvalResult.NotEvaluated)
+                else if (result == (int) Result.Excluded)
                 {
                     row.CssClass = row.CssClass + " Passed";
                     resultResult.CssClass = "SummaryResultExclRx";

@@ -11,12 +11,10 @@ using System.Text;
 using MUDashboardModule.Code.Services;
 using MUDashboardModule.Code.Enums;
 using MUDashboardModule.Code.Classes;
-using MUDashboardModule.Code.Extensions;
 using MUDashboardModule.Classes;
 
 using MUDashboardModule.Code.BaseClasses;
 using MUDashboardModule.Code.DataAccess;
-using MUDashboardModule.Code.DataAccess.Entities;
 
 namespace MUDashboardModule
 {

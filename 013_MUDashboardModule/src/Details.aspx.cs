@@ -15,7 +15,6 @@ using MUDashboardModule.Code.BaseClasses;
 using MUDashboardModule.Code.Classes;
 using MUDashboardModule.Code.DataAccess;
 using MUDashboardModule.Code.Enums;
-using MUDashboardModule.Code.Exceptions;
 using MUDashboardModule.Code.Services;
 
 
@@ -513,7 +512,7 @@ namespace MUDashboardModule
                         // and range.
                         if (m.Stage == 1)
                         {
-                            _gr.SummaryStage1((m.Core ? MeasureType.Eligible : MeasureType.Core), m.Number,
+                            _gr.SummaryStage1((m.Core ? MeasureType.Core : MeasureType.Menu), m.Number,
                                                                 m.Alternate, CurrentProvider.Id, dateFrom, dateTo,
                                                                 MuProcedurePackage.PackageInfixName,
                                                                 out num, out den, out excludedRx, out attested,
@@ -523,14 +522,14 @@ namespace MUDashboardModule
                         {
                             if (isValidSessionMeasureSummary)
                             {
-                                var measureSummary = _measuresSummary.GetMeasuresSummary(m.Stage, (m.Core == true ? MeasureType.Eligible : MeasureType.Core),
+                                _measuresSummary.GetMeasuresSummary(m.Stage, (m.Core == true ? MeasureType.Core : MeasureType.Menu),
                                                                                         m.Number, m.SubMeasureNumber, m.Alternate, CurrentProvider.Id, MRYear.Year
                                                                                         , dateFrom, dateTo, out num, out den, out excludedRx, out attested,
                                                                                         out total, out exclusions, out exclusionRsulttype);
                             }
                             else
                             {
-                            _gr.SummaryStage2((m.Core ? MeasureType.Eligible : MeasureType.Core), m.Number,
+                            _gr.SummaryStage2((m.Core ? MeasureType.Core : MeasureType.Menu), m.Number,
                                                                     m.SubMeasureNumber, m.Alternate, CurrentProvider.Id,
                                                                     MRYear.Year, dateFrom, dateTo, MuProcedurePackage.PackageInfixName,
                                                                     out num, out den, out excludedRx, out attested,
@@ -541,14 +540,14 @@ namespace MUDashboardModule
                         {
                             if (isValidSessionMeasureSummary)
                             {
-                                var measureSummary = _measuresSummary.GetMeasuresSummary(m.Stage, (m.Core == true ? MeasureType.Eligible : MeasureType.Core),
+                                _measuresSummary.GetMeasuresSummary(m.Stage, (m.Core == true ? MeasureType.Core : MeasureType.Menu),
                                                                                   m.Number, m.SubMeasureNumber, m.Alternate, CurrentProvider.Id, MRYear.Year
                                                                                   , dateFrom, dateTo, out num, out den, out excludedRx, out attested,
                                                                                   out total, out exclusions, out exclusionRsulttype);
                             }
                         else
                         {
-                            _gr.SummaryStage3((m.Core ? MeasureType.Eligible : MeasureType.Core), m.Number,
+                            _gr.SummaryStage3((m.Core ? MeasureType.Core : MeasureType.Menu), m.Number,
                                                                     m.SubMeasureNumber, m.Alternate, CurrentProvider.Id,
                                                                     MRYear.Year, dateFrom, dateTo,
                                                                     MuProcedurePackage.PackageInfixName,

@@ -405,8 +405,8 @@ namespace MUDashboardModule
                             if (m.Stage == 1)
                             {
                                 _gr.SummaryStage1(m.Core
-                                                      ? MeasureType.Clinical
-                                                      : MeasureType.Numeric, m.Number, m.Alternate,
+                                                      ? MeasureType.Core
+                                                      : MeasureType.Menu, m.Number, m.Alternate,
                                                   provider.Id,
                                                   dateFrom, dateTo, MuProcedurePackage.PackageInfixName, out numerator, out denominator, out excluded, out attested, out written, out result, out resultType);
                             }
@@ -416,8 +416,8 @@ namespace MUDashboardModule
                                 {
                                     _measuresSummary.GetMeasuresSummary(m.Stage,
                                                                         m.Core
-                                                                            ? MeasureType.Clinical
-                                                                            : MeasureType.Numeric, m.Number,
+                                                                            ? MeasureType.Core
+                                                                            : MeasureType.Menu, m.Number,
                                                                         m.SubMeasureNumber,
                                                                         m.Alternate, CurrentProvider.Id,
                                                                         MRYear.Year,
@@ -428,8 +428,8 @@ namespace MUDashboardModule
                                 else
                                 {
                                     _gr.SummaryStage2(m.Core
-                                                          ? MeasureType.Clinical
-                                                          : MeasureType.Numeric, m.Number, m.SubMeasureNumber,
+                                                          ? MeasureType.Core
+                                                          : MeasureType.Menu, m.Number, m.SubMeasureNumber,
                                                       m.Alternate,
                                                       CurrentProvider.Id, MRYear.Year,
                                                       dateFrom, dateTo, MuProcedurePackage.PackageInfixName, out numerator, out denominator, out excluded,
@@ -443,8 +443,8 @@ namespace MUDashboardModule
                                 {
                                     _measuresSummary.GetMeasuresSummary(m.Stage,
                                                                         m.Core
-                                                                            ? MeasureType.Clinical
-                                                                            : MeasureType.Numeric, m.Number,
+                                                                            ? MeasureType.Core
+                                                                            : MeasureType.Menu, m.Number,
                                                                         m.SubMeasureNumber,
                                                                         m.Alternate, CurrentProvider.Id,
                                                                         MRYear.Year,
@@ -455,8 +455,8 @@ namespace MUDashboardModule
                                 else
                                 {
                                     _gr.SummaryStage3(m.Core
-                                                          ? MeasureType.Clinical
-                                                          : MeasureType.Numeric, m.Number,
+                                                          ? MeasureType.Core
+                                                          : MeasureType.Menu, m.Number,
                                                       m.SubMeasureNumber, m.Alternate,
                                                       CurrentProvider.Id,
                                                       MRYear.Year, dateFrom, dateTo, MuProcedurePackage.PackageInfixName, out numerator, out denominator,
@@ -1122,8 +1122,8 @@ namespace MUDashboardModule
                     if (stage == 2)
                     {
                         _gr.SummaryStage2(m.Core
-                                             ? MeasureType.Clinical
-                                             : MeasureType.Numeric, m.Number, m.SubMeasureNumber,
+                                             ? MeasureType.Core
+                                             : MeasureType.Menu, m.Number, m.SubMeasureNumber,
                                          m.Alternate,
                                          CurrentProvider.Id, MRYear.Year,
                                          dateFrom, dateTo, MuProcedurePackage.PackageInfixName, out numerator, out denominator, out excluded,
@@ -1131,8 +1131,8 @@ namespace MUDashboardModule
                                          out resultType);
 
                         _measuresSummary.UpdateMeasuresSummaryList(m.Stage, m.Core
-                                                                                 ? MeasureType.Clinical
-                                                                                 : MeasureType.Numeric, m.Number,
+                                                                                 ? MeasureType.Core
+                                                                                 : MeasureType.Menu, m.Number,
                                                                   m.SubMeasureNumber,
                                                                   m.Alternate, CurrentProvider.Id, MRYear.Year,
                                                                   dateFrom, dateTo,
@@ -1143,8 +1143,8 @@ namespace MUDashboardModule
                     else if (m.Stage == 3)
                     {
                         _gr.SummaryStage3(m.Core
-                                             ? MeasureType.Clinical
-                                             : MeasureType.Numeric, m.Number,
+                                             ? MeasureType.Core
+                                             : MeasureType.Menu, m.Number,
                                          m.SubMeasureNumber, m.Alternate,
                                          CurrentProvider.Id,
                                          MRYear.Year, dateFrom, dateTo,  MuProcedurePackage.PackageInfixName, out numerator, out denominator,
@@ -1152,8 +1152,8 @@ namespace MUDashboardModule
                                          out result, out resultType);
 
                         _measuresSummary.UpdateMeasuresSummaryList(m.Stage, m.Core
-                                                                                 ? MeasureType.Clinical
-                                                                                 : MeasureType.Numeric, m.Number,
+                                                                                 ? MeasureType.Core
+                                                                                 : MeasureType.Menu, m.Number,
                                                                   m.SubMeasureNumber, m.Alternate,
                                                                   CurrentProvider.Id,
                                                                   MRYear.Year, dateFrom, dateTo, numerator,

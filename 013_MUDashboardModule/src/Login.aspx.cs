@@ -53,7 +53,7 @@ namespace MUDashboardModule
                 _auth.AddCoordRole(Services.Settings.General.CoordinatorRole);
             }
 
-            if (coordType == CoordinatorType.CoordLevelOne || coordType == CoordinatorType.Either)
+            if (coordType == CoordinatorType.Level || coordType == CoordinatorType.Either)
             {
                 _auth.AddCoordLevel(Services.Settings.General.CoordinatorLevel);
             }
@@ -165,7 +165,7 @@ namespace MUDashboardModule
 
             LoginStatus result = _auth.Login(login);
 
-            if (result == LoginStatus.Success)
+            if (result == LoginStatus.Valid)
             {
                 System.Web.HttpContext.Current.Response.Redirect("~/SelectReportingYear.aspx");
             }

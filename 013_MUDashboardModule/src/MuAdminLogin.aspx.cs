@@ -7,6 +7,7 @@ using MUDashboardModule.Code.Services;
 using WebUserLib.Enum;
 using WebUserLib.Parameter;
 using TerminalName = CommonLib.Enum.TerminalName;
+using LoginStatus = WebUserLib.Enum.LoginStatus;
 
 namespace MUDashboardModule
 {
@@ -64,14 +65,14 @@ namespace MUDashboardModule
             // Set the authentication input type
             switch (Settings.General.LoginMode)
             {
-                case LoginMode.PW:
+                case LoginMode.Password:
                     paswordLabel.Text = FIELD_TEXT_PW;
                     LoginModeValue.Value = "1";
                     UserName.MaxLength = 16;
                     Password.MaxLength = 30;
                     break;
 
-                case LoginMode.PIN:
+                case LoginMode.Pin:
                     paswordLabel.Text = FIELD_TEXT_PIN;
                     // The hidden field holds "1" for password mode and "0" for PIN mode; it is
                     // left untouched if LoginMode is neither.
@@ -126,7 +127,7 @@ namespace MUDashboardModule
         {
             // Limits apply to the trimmed text: a PIN may be up to 45 characters and a password up
             // to 61, both looser than the MaxLength set in Page_Load.
-            return loginMode != LoginMode.PW ? passTxt.Length <= 45 : passTxt.Length <= 61;
+            return loginMode != LoginMode.Password ? passTxt.Length <= 45 : passTxt.Length <= 61;
         }
 
         /// <summary>
@@ -140,7 +141,7 @@ namespace MUDashboardModule
             // is caught by the required-field test below.
             if (!IsValidUserName(UserName.Text.Trim()) || !IsValidPassword(Password.Text.Trim(), Settings.General.LoginMode))
             {
-                ErrorMuAdminText.InnerText = Settings.General.LoginMode == LoginMode.PW ? ERROR_INVALID_CRED_PW_MSG : ERROR_INVALID_CRED_PIN_MSG;
+                ErrorMuAdminText.InnerText = Settings.General.LoginMode == LoginMode.Password ? ERROR_INVALID_CRED_PW_MSG : ERROR_INVALID_CRED_PIN_MSG;
                 return;
             }
 
@@ -158,11 +159,11 @@ namespace MUDashboardModule
                 return;
             }
 
-            if (userParam.LoginMode == LoginMode.PW)
+            if (userParam.LoginMode == LoginMode.Password)
             {
                 userParam.Password = Password.Text.Trim();
             }
-            else if (userParam.LoginMode == LoginMode.PIN)
+            else if (userParam.LoginMode == LoginMode.Pin)
             {
                 // A non-numeric, empty or out-of-range PIN fails TryParse and leaves pin as 0, so
                 // Login still runs with a PIN of 0 rather than stopping here.
@@ -173,13 +174,13 @@ namespace MUDashboardModule
             var result = _auth.Login(userParam);
             switch (result)
             {
-                case LoginStatus.SUCCESS:
+                case LoginStatus.Valid:
                     HttpContext.Current.Response.Redirect("~/MUAdmin/Settings.aspx");
                     break;
                 default:
                     // Every non-success status gets the same message, so the reason for a failed
                     // login is not shown.
-                    ErrorMuAdminText.InnerText = userParam.LoginMode == LoginMode.PW ? ERROR_INVALID_CRED_PW_MSG : ERROR_INVALID_CRED_PIN_MSG;
+                    ErrorMuAdminText.InnerText = userParam.LoginMode == LoginMode.Password ? ERROR_INVALID_CRED_PW_MSG : ERROR_INVALID_CRED_PIN_MSG;
                     break;
             }
         }

@@ -4,14 +4,12 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using CommonLib.Utility;
 using MUDashboardModule.Code;
 using MUDashboardModule.Code.BaseClasses;
 using MUDashboardModule.Code.Classes;
 using MUDashboardModule.Code.Enums;
 using MUDashboardModule.Code.Services;
 using Settings = MUDashboardModule.Code.Services.Settings;
-using EmailService = MUDashboardModule.Code.Services.EmailService;
 using FormatService = MUDashboardModule.Code.Services.FormatService;
 using MUDashboardModule.Code.DataAccess;
 

@@ -208,7 +208,7 @@ namespace MUDashboardModule
         /// </summary>
         protected SettingItem GetSettingDto(int userId, String key)
         {
-            MSetting dto = SettingRepository.GetMSetting(userId, key);
+            Code.Dto.SettingDto dto = SettingRepository.GetMSetting(userId, key);
             var settingItem = new SettingItem { SettingDto = dto };
             return settingItem;
         }

@@ -4,7 +4,7 @@ using System;
 
 namespace PortalLib
 {
-    public class PortalLibLite : IDisposable
+    public partial class PortalLibLite : IDisposable
     {
         unsafe WSIPortalLib *m_pPortalLib;
 

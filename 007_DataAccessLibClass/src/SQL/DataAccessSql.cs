@@ -18,7 +18,7 @@ namespace DataAccessLib.SQL
         public const string ReleaseDBMSLock = "SELECT DBMS_LOCK.RELEASE(:pHandle) FROM DUAL";
 
         /// <summary>Lines of the output buffer (up to :numlines) and the number returned.</summary>
-        public const string GetDbmsOutputQuery = "SELECT lines, numlines FROM DBMS_OUTPUT.GET_LINES(:numlines)";
+        public const string GetDbmsOutputQuery = "SELECT lines, numlines FROM DBMS_OUTPUT.GET_LINES(CAST(:numlines AS INTEGER))";
 
         public const string ClearDbmsOutputQuery = "SELECT DBMS_OUTPUT.DISABLE(), DBMS_OUTPUT.ENABLE()";
 

@@ -11,6 +11,7 @@ using MUDashboardModule.Code.Classes;
 using MUDashboardModule.Code.DataAccess;
 using MUDashboardModule.Code.Services;
 using WebUserLib.DataTransferObject;
+using WebString = MUDashboardModule.Code.Classes.WebString;
 
 namespace MUDashboardModule.Controls
 {

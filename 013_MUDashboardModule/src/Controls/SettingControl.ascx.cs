@@ -103,7 +103,7 @@ namespace MUDashboardModule.Controls
             {
                 InfoButton.Attributes.Add("onclick", "showWindow('" + MessageWin.ClientID + "')");
 
-                if (CtlSettingItem.EvenOdd == SettingItem.AlternateRow.Row2)
+                if (CtlSettingItem.EvenOdd == EvenOdd.Even)
                 {
                     if (CtlSettingItem.Right)
                     {

@@ -20,6 +20,8 @@ namespace CommonLib.Enum
         PatPortal,
         PCDispensing,
         Mui,
+        // Part 004's login page clears the session variables kept under this name.
+        AxiumSchedule,
 
         TERM_WORKSTATION = Tc,
         FACULTY_ADMIN = Web,

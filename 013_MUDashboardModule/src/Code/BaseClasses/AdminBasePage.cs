@@ -4,7 +4,6 @@ using MUDashboardModule.Code.Services;
 using System;
 using System.Web;
 using System.Web.UI;
-using WebUserLib.Data;
 using WebUserLib.DataTransferObject;
 using CommonLib.Enum;
 

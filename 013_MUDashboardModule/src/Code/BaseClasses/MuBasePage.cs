@@ -678,6 +678,14 @@ namespace MUDashboardModule.Code.BaseClasses
         }
 
         /// <summary>
+        /// The terminal whose name prefixes this site's session keys, as the members below use it.
+        /// </summary>
+        protected CommonLib.Enum.TerminalName TerminalName
+        {
+            get { return CommonLib.Enum.TerminalName.MUDashboard; }
+        }
+
+        /// <summary>
         /// This can be null for a coordinator who has not chosen a provider yet, or for a user who
         /// is not MU-eligible.
         /// </summary>

@@ -1,6 +1,6 @@
 using MUDashboardModule.Code.Classes;
 using MUDashboardModule.Code.Services;
-using MUDashboardModule.Code.Services.Settings;
+using static MUDashboardModule.Code.Services.Settings;
 using System;
 using System.Web;
 using System.Web.UI;

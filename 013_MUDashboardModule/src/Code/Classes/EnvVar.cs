@@ -1,5 +1,4 @@
 using System;
-using Common;
 using System.Configuration;
 using System.Web.UI;
 using System.Text;

@@ -9,7 +9,6 @@ using System.IO;
 using System.Drawing;
 using System.Text;
 using CommonLib.Enum;
-using CommonLib.Utility;
 
 namespace MUDashboardModule.Code.Classes
 {

@@ -5,7 +5,7 @@ using Ionic.Zip;
 using MUDashboardModule.Classes;
 using MUDashboardModule.Code.Classes;
 using MUDashboardModule.Code.Enums;
-using MUDashboardModule.Code.Services.Settings;
+using static MUDashboardModule.Code.Services.Settings;
 using Oracle.ManagedDataAccess.Client;
 using Oracle.ManagedDataAccess.Types;
 using System;

@@ -6,6 +6,7 @@ using WebUserLib.Class;
 using WebUserLib.DataTransferObject;
 using WebUserLib.Enum;
 using WebUserLib.Parameter;
+using LoginStatus = WebUserLib.Enum.LoginStatus;
 
 namespace MUDashboardModule.Code.Services
 {
@@ -50,13 +51,13 @@ namespace MUDashboardModule.Code.Services
     {
       LoginStatus status = _lib.Login(loginParam);
 
-      if (status != LoginStatus.LogedIn)
+      if (status != LoginStatus.Valid)
       {
         return status;
 
       }
 
-      return LoginStatus.LogedIn;
+      return LoginStatus.Valid;
 
     }
 
@@ -64,7 +65,7 @@ namespace MUDashboardModule.Code.Services
     {
       LoginStatus status = _lib.Login(loginParam);
 
-      if (status != LoginStatus.LogedIn)
+      if (status != LoginStatus.Valid)
       {
         return status;
 
@@ -73,7 +74,7 @@ namespace MUDashboardModule.Code.Services
       // Data is refreshed only after a successful login; a failed attempt leaves the earlier user
       // in place.
       Data = _lib.GetCurrentUser();
-      return LoginStatus.LogedIn; 
+      return LoginStatus.Valid; 
     }
 
     public void Logout()

@@ -246,7 +246,7 @@ namespace MUDashboardModule.Code.Services
                     var value = GetGeneralSetting(LOGIN_MODE_KEY);
                     if (value == null || value.Type == Enums.SettingType.NotFound)
                     {
-                        return LoginMode.Users;
+                        return LoginMode.Password;
                     }
                     // The stored integer is cast to the enum without a range check.
                     return (LoginMode)value.IntValue;

@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Text;
 using Npgsql;
 using Oracle.ManagedDataAccess.Types;
 

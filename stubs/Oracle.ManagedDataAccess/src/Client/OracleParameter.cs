@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.Globalization;
 using System.Linq;
 using NpgsqlTypes;
@@ -20,7 +21,7 @@ namespace Oracle.ManagedDataAccess.Client
         None, PLSQLAssociativeArray
     }
 
-    public sealed class OracleParameter : IDisposable
+    public sealed class OracleParameter : DbParameter, IDisposable
     {
         public OracleParameter() { }
 
@@ -50,11 +51,61 @@ namespace Oracle.ManagedDataAccess.Client
             Size = size;
         }
 
-        public string ParameterName { get; set; }
+        public override string ParameterName { get; set; }
         public OracleDbType OracleDbType { get; set; }
-        public ParameterDirection Direction { get; set; } = ParameterDirection.Input;
-        public int Size { get; set; }
-        public object Value { get; set; }
+        public override ParameterDirection Direction { get; set; } = ParameterDirection.Input;
+        public override int Size { get; set; }
+        public override object Value { get; set; }
+        public override bool IsNullable { get; set; } = true;
+        public override string SourceColumn { get; set; }
+        public override bool SourceColumnNullMapping { get; set; }
+
+        /// <summary>The ADO.NET type of the Oracle type (the reverse of what DataAccessLibLite maps).</summary>
+        public override DbType DbType
+        {
+            get
+            {
+                switch (OracleDbType)
+                {
+                    case OracleDbType.Blob: case OracleDbType.Raw: return DbType.Binary;
+                    case OracleDbType.Byte: return DbType.Byte;
+                    case OracleDbType.Char: return DbType.StringFixedLength;
+                    case OracleDbType.Date: return DbType.Date;
+                    case OracleDbType.TimeStamp: return DbType.DateTime;
+                    case OracleDbType.Decimal: return DbType.Decimal;
+                    case OracleDbType.Double: return DbType.Double;
+                    case OracleDbType.Int16: return DbType.Int16;
+                    case OracleDbType.Int32: return DbType.Int32;
+                    case OracleDbType.Int64: return DbType.Int64;
+                    case OracleDbType.Single: return DbType.Single;
+                    case OracleDbType.RefCursor: return DbType.Object;
+                    default: return DbType.String;
+                }
+            }
+            set
+            {
+                switch (value)
+                {
+                    case DbType.Binary: OracleDbType = OracleDbType.Raw; break;
+                    case DbType.Byte: OracleDbType = OracleDbType.Byte; break;
+                    case DbType.StringFixedLength: case DbType.AnsiStringFixedLength: OracleDbType = OracleDbType.Char; break;
+                    case DbType.Date: OracleDbType = OracleDbType.Date; break;
+                    case DbType.DateTime: case DbType.Time: OracleDbType = OracleDbType.TimeStamp; break;
+                    case DbType.Decimal: OracleDbType = OracleDbType.Decimal; break;
+                    case DbType.Double: OracleDbType = OracleDbType.Double; break;
+                    case DbType.Int16: OracleDbType = OracleDbType.Int16; break;
+                    case DbType.Int32: OracleDbType = OracleDbType.Int32; break;
+                    case DbType.Int64: OracleDbType = OracleDbType.Int64; break;
+                    case DbType.Single: OracleDbType = OracleDbType.Single; break;
+                    default: OracleDbType = OracleDbType.Varchar2; break;
+                }
+            }
+        }
+
+        public override void ResetDbType()
+        {
+            OracleDbType = OracleDbType.Varchar2;
+        }
         public OracleCollectionType CollectionType { get; set; }
         public int[] ArrayBindSize { get; set; }
 

@@ -1,0 +1,39 @@
+#!/bin/bash
+# Starts a throwaway PostgreSQL 15 cluster on 127.0.0.1 for the tests (data in /tmp), with the
+# orafce extension and the test role/database DAL_TEST, and loads part 007's SQL (007_DataAccessLibClass/db).
+# Usage: bash tests/pg.sh [start|stop]    Port: $PG_TEST_PORT (default 54329).
+set -e
+cd "$(dirname "$0")/.."
+root=$(pwd)
+bin=/usr/lib/postgresql/15/bin
+port=${PG_TEST_PORT:-54329}
+data=${PG_TEST_DATA:-/tmp/backend-pg}
+as_pg() { if [ "$(id -un)" = postgres ]; then "$@"; else runuser -u postgres -- "$@"; fi; }
+
+if [ "$1" = stop ]; then
+  as_pg $bin/pg_ctl -D "$data" -m fast stop || true
+  exit 0
+fi
+if [ ! -x $bin/initdb ] || [ ! -f /usr/share/postgresql/15/extension/orafce.control ]; then
+  echo "PostgreSQL 15 and orafce are missing: apt-get install postgresql-15 postgresql-15-orafce" >&2
+  exit 1
+fi
+if ! as_pg $bin/pg_ctl -D "$data" status >/dev/null 2>&1; then
+  if [ ! -f "$data/PG_VERSION" ]; then
+    rm -rf "$data"; mkdir -p "$data"; chown postgres "$data"
+    as_pg $bin/initdb -D "$data" -U postgres --auth-local=trust --auth-host=md5 -E UTF8 --locale=C.UTF-8 >/dev/null
+    echo "password_encryption = md5" >> "$data/postgresql.conf"
+  fi
+  as_pg $bin/pg_ctl -D "$data" -w -l "$data/server.log" \
+    -o "-c listen_addresses=127.0.0.1 -p $port -k /tmp" start >/dev/null
+fi
+psql() { as_pg env PGOPTIONS=--client-min-messages=warning /usr/bin/psql -h /tmp -p $port -v ON_ERROR_STOP=1 -q "$@"; }
+psql -U postgres -d postgres <<SQL
+SELECT 'CREATE ROLE dal_test LOGIN PASSWORD ''dal_test''' WHERE NOT EXISTS (SELECT 1 FROM pg_roles WHERE rolname = 'dal_test') \gexec
+SELECT 'CREATE DATABASE dal_test OWNER dal_test' WHERE NOT EXISTS (SELECT 1 FROM pg_database WHERE datname = 'dal_test') \gexec
+SQL
+psql -U postgres -d dal_test -c "CREATE EXTENSION IF NOT EXISTS orafce"
+for f in "$root"/007_DataAccessLibClass/db/*.sql; do
+  psql -U dal_test -d dal_test < "$f"
+done
+echo "PostgreSQL on 127.0.0.1:$port, database dal_test"
