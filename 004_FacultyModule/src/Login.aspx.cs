@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using DataAccessLib;
-using DataAccessLib.MsSql;
 using DataModel.Enum.Authentication;
 using FacultyModule.Code.Classes;
 using FacultyModule.Code.Services;

@@ -8,11 +8,7 @@ using DataModel.DataTransferObject.Communication.Messenger;
 using DataModel.Enum.Clinic.UserAccounts;
 using DataModel.Enum.Common;
 using DataModel.Enum.Communication.Messenger;
-using axiUmTELLELIN.Client.Server.Clinic;
-using axiUmTELLELIN.Client.Server.Communication;
-using CommonLib.Common;
-using CommonLib.Web.Http;
-using FacultyModule.Resources;
+using Resources;
 using FolderType = DataModel.Enum.Communication.Messenger.FolderType;
 
 namespace FacultyModule.Controllers
@@ -607,7 +603,7 @@ namespace FacultyModule.Controllers
         }
 
 
-        public static List<RecipientDto> SearchRecipients(int userId, string keyword, string matchOn, RecipientType recipType, bool includePatients, string ids, bool cached = false, PagingDto pagingDto = null)
+        public static List<RecipientDto> SearchRecipients(int userId, string keyword, string matchOn, RecipientType recipType, bool includePatients = false, string ids = "", bool cached = false, PagingDto pagingDto = null)
         {
             // The keyword is trimmed and then HTML-decoded, so "&amp;" is searched as "&". A null
             // keyword throws here.

@@ -4,6 +4,7 @@ using System.Text;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using CommonLib.Class;
+using WebString = FacultyModule.Code.Classes.WebString;
 using FacultyModule.Code.Classes;
 using FacultyModule.Code.DataAccess;
 using FacultyModule.Code.Enums;

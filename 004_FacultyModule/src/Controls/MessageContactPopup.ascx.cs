@@ -14,7 +14,7 @@ using DataModel.Enum.Clinic.UserAccounts;
 using CommonLib.DataTransferObject;
 using CommonLib.Enum;
 using FacultyModule.Code.Enums;
-using FacultyModule.Code.Services.Settings;
+using static FacultyModule.Code.Services.Settings;
 using FacultyModule.Controllers;
 
 namespace FacultyModule.Controls

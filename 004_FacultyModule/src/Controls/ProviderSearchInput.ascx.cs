@@ -21,7 +21,7 @@ namespace FacultyModule.Controls
 
         public Control ProviderIdField => ProviderId;
 
-        public Control NameField => ProviderName;
+        public TextBox NameField => ProviderName;
 
         public Control TemporaryFirstName => TempProviderFirstName;
 

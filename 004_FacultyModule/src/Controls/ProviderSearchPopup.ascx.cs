@@ -1,14 +1,16 @@
 using System;
+using FacultyModule.Code.UXItems;
 using System.Data;
 using System.Globalization;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using CommonLib.Class;
+using WebString = FacultyModule.Code.Classes.WebString;
 using FacultyModule.Code.Classes;
 using FacultyModule.Code.DataAccess;
 using FacultyModule.Code.Enums;
-using FacultyModule.Code.Services.Settings;
+using static FacultyModule.Code.Services.Settings;
 
 namespace FacultyModule.Controls
 {

@@ -12,7 +12,6 @@ using FacultyModule.FAAdmin.Classes;
 using FacultyModule.FAAdmin.Controls;
 using FacultyModule.Code.Services;
 
-using DataModel.DataTransferObject.FacultyPortal;
 
 
 namespace FacultyModule.FAAdmin

@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using FacultyModule.Code.Adapter;
 using FacultyModule.Code.BaseClasses;
 using FacultyModule.Code.Classes;
 using FacultyModule.Code.Dto;
 using FacultyModule.Code.Enums;
 using FacultyModule.Code.Services;
-using FacultyModule.Code.Services.Clinic;
-using FacultyModule.Code.Services.Interfaces.Clinic;
 using Library;
 using System.Linq;
 using System.Web.UI;

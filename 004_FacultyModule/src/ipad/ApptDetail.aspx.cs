@@ -167,7 +167,7 @@ namespace FacultyModule.iPad {
                 AppointmentDetail appt = apptDetail.AppointmentDetail;
 
                 // set text values
-                string apptStatus = (appt.Type == Code.Constants.AppointmentType.Active)
+                string apptStatus = (appt.Type == FacultyModule.Controls.AppointmentType.Active)
                     ? (appt.IsConfirmed ? "Confirmed" : "Not Confirmed")
                     : CommonLib.Class.WebFormat.GetEnumDescription(appt.Type);
 

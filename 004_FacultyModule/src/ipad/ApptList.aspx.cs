@@ -1,4 +1,5 @@
 using System;
+using FacultyModule.Code.UXItems;
 using System.Data;
 using System.Linq;
 using System.Globalization;
@@ -13,14 +14,11 @@ using FacultyModule.Code.Classes;
 using FacultyModule.Code.Services;
 using FacultyModule.Code.DataAccess;
 using FacultyModule.Code.BaseClasses;
-using FacultyModule.Code.ServiceAccess;
 using FacultyModule.Masters;
 
 using DataModel.DataTransferObject.Clinic.UserAccounts;
 using CommonLib.Class;
-using FacultyModule.Code.Helper;
-using FacultyModule.NonPracticeNode.Writebacks;
-using FacultyModule.Code.Services.Settings;
+using static FacultyModule.Code.Services.Settings;
 
 using Image = System.Web.UI.WebControls.Image;
 

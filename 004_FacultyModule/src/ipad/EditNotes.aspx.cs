@@ -9,9 +9,8 @@ using DataModel.DataTransferObject.Clinic.UserAccounts;
 using FacultyModule.Code.BaseClasses;
 using FacultyModule.Code.Classes;
 using FacultyModule.Code.Enums;
-using FacultyModule.Code.Services.Settings;
+using static FacultyModule.Code.Services.Settings;
 using FacultyModule.Code.DataAccess;
-using UserSettings = Library.UserSettings;
 using FacultyModule.Code.Services;
 
 namespace FacultyModule.iPad

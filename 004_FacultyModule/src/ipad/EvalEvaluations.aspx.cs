@@ -1,6 +1,7 @@
 namespace FacultyModule.iPad
 {
     using System;
+    using FacultyModule.Code.UXItems;
     using System.Collections.Generic;
     using System.Data;
     using System.Globalization;

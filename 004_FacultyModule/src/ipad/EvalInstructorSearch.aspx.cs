@@ -1,4 +1,5 @@
 using System;
+using FacultyModule.Code.UXItems;
 using System.Data;
 using System.Globalization;
 using System.Web.UI;

@@ -1,4 +1,5 @@
 using System;
+using FacultyModule.Code.UXItems;
 using System.Web;
 using System.Data;
 using System.Collections;
@@ -15,6 +16,7 @@ using System.Web.UI;
 using FacultyModule.Controls;
 using System.Globalization;
 using CommonLib.Class;
+using WebString = FacultyModule.Code.Classes.WebString;
 
 namespace FacultyModule.iPad
 {

@@ -5,6 +5,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using CommonLib.Class;
+using WebString = CommonLib.Class.WebString;
 using FacultyModule.Code.BaseClasses;
 using FacultyModule.Code.Classes;
 using FacultyModule.Code.Enums;
@@ -383,7 +384,7 @@ namespace FacultyModule.ipad
             ContactPopup.CurrUser = CurrUser;
             ContactPopup.UserSettings = UserSettings;
 
-            FirstNameFirst.Value = (UserSettings.NameDisplayFormat == NameDisplayFormat.FirstNameFormat) ? "1" : "0";
+            FirstNameFirst.Value = (UserSettings.NameDisplayFormat == NameFormatType.FirstName) ? "1" : "0";
 
             if (!IsPostBack)
             {

@@ -1,4 +1,5 @@
 using System;
+using FacultyModule.Code.UXItems;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Web;
@@ -10,10 +11,8 @@ using DataModel.DataTransferObject.Clinic.UserAccounts;
 using DataModel.DataTransferObject.Common;
 using DataModel.Enum.Communication.Messenger;
 using DataModel.Enum.Clinic.UserAccounts;
-using DataModel.Enum.Clinic.Scheduling;
 using FacultyModule.Code.BaseClasses;
 using FacultyModule.Code.Classes;
-using FacultyModule.Code.Controls;
 using FacultyModule.Code.Services;
 using FacultyModule.Controllers;
 using MessageSort = DataModel.Enum.Communication.Messenger.MessageSort;

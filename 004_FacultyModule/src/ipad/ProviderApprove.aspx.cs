@@ -1,7 +1,8 @@
 using FacultyModule.Code.BaseClasses;
 using FacultyModule.Code.Classes;
 using FacultyModule.Code.DataAccess;
-using FacultyModule.Code.Services.Settings;
+using FacultyModule.Code.Services;
+using static FacultyModule.Code.Services.Settings;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -14,7 +15,6 @@ using WebUserLib;
 using LibraryName = Library.TELLELINEnvironment;
 using FacultyModule.Code.Enums;
 using NoteType = FacultyModule.Code.Enums.NoteType;
-using PortalLibLite;
 
 namespace FacultyModule.iPad
 {

@@ -1,4 +1,5 @@
 using System;
+using FacultyModule.Code.UXItems;
 using System.Data;
 using System.Globalization;
 using System.Linq;
@@ -10,7 +11,6 @@ using FacultyModule.Code.BaseClasses;
 using FacultyModule.Code.Classes;
 using FacultyModule.Code.DataAccess;
 using FacultyModule.Code.Services;
-using FacultyModule.Code.Services.Enums.Providers;
 using FacultyModule.Masters;
 
 // ReSharper disable once CheckNamespace
@@ -536,7 +536,7 @@ namespace FacultyModule.iPad
         /// </summary>
         private string GetSortBy(string sortOrder)
         {
-            if (UserSettings.NameDisplayFormat == NameFormat.FirstName)
+            if (UserSettings.NameDisplayFormat == Code.Enums.NameFormatType.FirstName)
             {
                 return "FIRST_" + sortOrder.ToUpper();
             }

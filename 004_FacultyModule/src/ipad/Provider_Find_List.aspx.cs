@@ -1,4 +1,5 @@
 using System;
+using FacultyModule.Code.UXItems;
 using System.Data;
 using System.Globalization;
 using System.Linq;
@@ -412,9 +413,9 @@ namespace FacultyModule.iPad
 			return _gr.GetProvFindList(KeywordFindProv, TypeFindProv, param, SearchInactive);
 		}
 		private string GetSortBy(string sortOrder) {
-			// The sort key follows the name display. For example, FirstLastInitial with "DESC"
+			// The sort key follows the name display. For example, FirstName with "DESC"
 			// gives "FIRST_DESC", and any other format gives "LAST_DESC".
-			return UserSettings.NameDisplayFormat != NameDisplayFormat.FirstLastInitial ? "LAST_" + sortOrder.ToUpper() : "FIRST_" + sortOrder.ToUpper();
+			return UserSettings.NameDisplayFormat != Code.Enums.NameFormatType.FirstName ? "LAST_" + sortOrder.ToUpper() : "FIRST_" + sortOrder.ToUpper();
 		}
 
 		private string SortOrder

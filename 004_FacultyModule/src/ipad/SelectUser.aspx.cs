@@ -1,4 +1,5 @@
 using CommonLib.Class;
+using WebString = FacultyModule.Code.Classes.WebString;
 using DataModel.DataTransferObject.Authentication;
 using DataModel.DataTransferObject.Clinic.UserAccounts;
 using DataModel.Enum.Authentication;

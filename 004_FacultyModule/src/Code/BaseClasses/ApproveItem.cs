@@ -6,6 +6,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using CommonLib.Class;
+using WebString = FacultyModule.Code.Classes.WebString;
 using FacultyModule.Code.Classes;
 using FacultyModule.Code.DataAccess;
 

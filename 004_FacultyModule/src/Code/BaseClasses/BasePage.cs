@@ -4,7 +4,7 @@ using FacultyModule.Code.Services;
 using System.Web;
 using System.Web.UI;
 using DataModel.DataTransferObject.Clinic.UserAccounts;
-using FacultyModule.Code.Services.Settings;
+using static FacultyModule.Code.Services.Settings;
 
 namespace FacultyModule.Code.BaseClasses
 {

@@ -2,7 +2,7 @@ using System;
 using FacultyModule.Code.Services;
 using System.Web;
 using System.Web.UI;
-using FacultyModule.Code.Services.Settings;
+using static FacultyModule.Code.Services.Settings;
 using DataModel.DataTransferObject.Clinic.UserAccounts;
 
 namespace FacultyModule.Code.BaseClasses

@@ -9,7 +9,6 @@ using System.Web.Hosting;
 using System.Web.SessionState;
 using System.Data.SqlClient;
 using Oracle.ManagedDataAccess.Client;
-using Library.Security;
 using FacultyModule.Code.Classes;
 
 namespace FacultyModule.Code.Classes

@@ -33,13 +33,13 @@ namespace FacultyModule.Code.Classes
         }
         public static string GlobalAxiumVersion
         {
-            get { return GlobalResources.axiUmVersion.Trim(); }
+            get { return GlobalResources.dorbeTixVersion.Trim(); }
         }
 
         public static int OrderToGetAxiumVersion
         {
             // Throws when the resource value is not an integer.
-            get { return System.Convert.ToInt32(GlobalResources.OrderToGetAxiumVersion.Trim()); }
+            get { return System.Convert.ToInt32(GlobalResources.OrderToGetDorbetixVersion.Trim()); }
         }
     }
 }

@@ -2,15 +2,11 @@ using System;
 using System.Configuration;
 using System.Data;
 using CommonLib.Class;
-using CommonLib.Interface;
 using CommonLib.Parameter;
 using DataAccessLib.Class;
 using DataAccessLib.Interface;
-using FacultyModule.App_Code.Constant;
 using FacultyModule.Code.Dto;
 using FacultyModule.Code.Enums;
-using FacultyModule.Code.Utility;
-using FacultyModule.Dto;
 using ListParam = CommonLib.Parameter.ListParam;
 
 namespace FacultyModule.Code.DataAccess

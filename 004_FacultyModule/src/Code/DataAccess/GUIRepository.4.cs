@@ -1,4 +1,3 @@
-using Axium.Data;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -427,7 +426,10 @@ namespace FacultyModule.Code.DataAccess
         // -------------------
         // -----  Forms  -----
         // -------------------
-        public List<Discipline> GetEvalDisciplList(int providerYear)
+        /// <summary>
+        /// sortType 0 orders the disciplines by description, 1 by discipline id.
+        /// </summary>
+        public List<Discipline> GetEvalDisciplList(int providerYear = 0, int sortType = 1)
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
@@ -438,6 +440,7 @@ namespace FacultyModule.Code.DataAccess
 
             // providerYear is passed to the procedure as vYear.
             cmd_qry.Parameters.Add("vYear", OracleDbType.Int32, 100).Value = providerYear;
+            cmd_qry.Parameters.Add("vSortType", OracleDbType.Int32, 100).Value = sortType;
 
             OracleParameter results_cur = cmd_qry.Parameters.Add("results_cur", OracleDbType.RefCursor, ParameterDirection.Output);
 

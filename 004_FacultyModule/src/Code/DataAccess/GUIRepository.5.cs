@@ -11,7 +11,6 @@ using System.Data.OleDb;
 using Oracle.ManagedDataAccess.Client;
 using Oracle.ManagedDataAccess.Types;
 
-using CommonLib.Function;
 using DataAccessLib.Class;
 using DataAccessLib.Interface;
 

@@ -1,7 +1,6 @@
 using DataAccessLib.Class;
 using DataAccessLib.Interface;
 using FacultyModule.Code.Classes;
-using FacultyModule.Code.DataAccess.DTO;
 using Oracle.ManagedDataAccess.Client;
 using System;
 using System.Collections.Generic;

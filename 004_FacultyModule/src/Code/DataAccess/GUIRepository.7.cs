@@ -52,7 +52,7 @@ namespace FacultyModule.Code.DataAccess
                           MarkingType = ConvertToInt(row["MarkingType"]),
                           Instruction =  ConvertToString(row["Instruction"]),
 
-                          Treatment = new TreatmentItem
+                          Treatment = new TRX
                           {
                               Type = ConvertToInt(row["Type"]),
                               ID = ConvertToInt(row["Id"]),
@@ -63,13 +63,13 @@ namespace FacultyModule.Code.DataAccess
                               Surface = ConvertToString(row["Surface"]),
                               Additional =ConvertToString(row["Additional"]),
                               ChartTrx = ConvertToInt(row["ChartTrx"]),
-                              Procedure = new ProcedureItem
+                              Procedure = new Procedure
                               {
                                   ID = ConvertToString(row["Procedure"]),
                                   Description = ConvertToString(row["ProcDescription"])
                               }
                           },
-                          User = new User
+                          User = new Instructor
                           {
                               ID = ConvertToInt(row["InstID"]),
                               FirstName = ConvertToString(row["InstFirstName"]),
@@ -140,19 +140,19 @@ namespace FacultyModule.Code.DataAccess
                     Order = ConvertToInt(dr["NumDate"]),
                     IsIncomplete = ConvertToBoolean(dr["Incomplete"]),
                     Discipline = ConvertToString(dr["Discipline"]),
-                    Instructor = new User
+                    Instructor = new Instructor
                     {
                         ID = ConvertToInt(dr["InstID"]),
                         FirstName = ConvertToString(dr["InstFirstName"]),
                         LastName = ConvertToString(dr["InstLastName"])
                     },
-                    HeldForUser = new User
+                    HeldForUser = new Instructor
                     {
                         ID = ConvertToInt(dr["HeldID"]),
                         FirstName = ConvertToString(dr["HeldFirstName"]),
                         LastName = ConvertToString(dr["HeldLastName"])
                     },
-                    Provider = new User
+                    Provider = new Provider
                     {
                         Code = ConvertToString(dr["Producer"]),
                         FirstName = ConvertToString(dr["ProvFirstName"]),
@@ -201,7 +201,7 @@ namespace FacultyModule.Code.DataAccess
                         Text = ConvertToString(row["Text"]),
                         Note = ConvertToString(row["Note"]),
                         Item = ConvertToString(row["Item"]),
-                        User = new User
+                        User = new Instructor
                         {
                             ID = ConvertToInt(row["InstID"]),
                             FirstName = ConvertToString(row["InstFirstName"]),
@@ -256,7 +256,7 @@ namespace FacultyModule.Code.DataAccess
                         MarkingType = ConvertToInt(row["MarkingType"]),
                         Instruction = ConvertToString(row["Instruction"]),
 
-                        Treatment = new TreatmentItem
+                        Treatment = new TRX
                         {
                             Type = ConvertToInt(row["Type"]),
                             ID = ConvertToInt(row["Id"]),
@@ -267,13 +267,13 @@ namespace FacultyModule.Code.DataAccess
                             Surface = ConvertToString(row["Surface"]),
                             Additional = ConvertToString(row["Additional"]),
                             ChartTrx = ConvertToInt(row["ChartTrx"]),
-                            Procedure = new ProcedureItem
+                            Procedure = new Procedure
                             {
                                 ID = ConvertToString(row["Procedure"]),
                                 Description = ConvertToString(row["ProcDescription"])
                             }
                         },
-                        User = new User
+                        User = new Instructor
                         {
                             ID = ConvertToInt(row["InstID"]),
                             FirstName = ConvertToString(row["InstFirstName"]),

@@ -7,7 +7,6 @@ using DataModel.DataTransferObject.Common;
 using System.Configuration;
 using System.Web;
 using axiUmTELLELIN.Client;
-using axiUmTELLELIN.Client.Server.Authentication;
 using WebUserLib.Class;
 using Page = System.Web.UI.Page;
 
