@@ -40,6 +40,8 @@ namespace DbUpgradeController
         public DalManager()
         {
             DelayScripts = new List<string>();
+            // Without a mapping every standard tablespace name stands for itself.
+            TablespaceMap = new TablespaceMap();
         }
 
         /// <summary>

@@ -9,7 +9,6 @@ using System.Runtime.InteropServices.ComTypes;
 using System.Text.RegularExpressions;
 using DbUpgradeUtils;
 using DbUpgradeUtils.Interfaces;
-using DbUpgradeUtils.PackageParsers;
 using DbUpgradeUtils.Collections;
 
 namespace DbUpgradeController

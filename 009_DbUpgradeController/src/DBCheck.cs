@@ -230,7 +230,7 @@ namespace DbUpgradeController
             {
                 // BASE VERSION 7.08.00
                 axium_tables = new axium708tables();
-                axium_objects = new axium708objects();
+                axium_objects = new dorbetix708objects();
             }
             else if (version == DBVERSION709)
             {
@@ -266,7 +266,7 @@ namespace DbUpgradeController
             {
                 // BASE VERSION 2024.01.00
                 axium_tables = new axium202401tables();
-                axium_objects = new axium202401objects();
+                axium_objects = new dorbetix202401objects();
             }
             else
             {
@@ -1034,7 +1034,7 @@ namespace DbUpgradeController
                         {
                             if (string.Compare(fldname, m_vstOO4Os[tabidx].pColumn[j - 1].szName, true) == 0)
                             {
-                                pstOO4Op.siColIdxId[pstOO4Op.siFldsInKey++] = m_vstOO4Os[tabidx].pColumn[j - 1].siColId;
+                                pstOO4Op.siColIdxId[pstOO4Op.siFldsInKey++] = (short)m_vstOO4Os[tabidx].pColumn[j - 1].siColId;
                                 // Key length adds each column's lMaxLen plus 2. Example:
                                 // VARCHAR2(10) and NUMBER give (11+2)+(8+2)=23.
                                 pstOO4Op.lKeyLen += m_vstOO4Os[tabidx].pColumn[j - 1].lMaxLen + 2;

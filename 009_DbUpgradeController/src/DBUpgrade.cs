@@ -13,7 +13,7 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using Version = DbUpgradeUtils.Version;
 
 namespace DbUpgradeController
@@ -643,6 +643,7 @@ namespace DbUpgradeController
 			scriptManager.DataSourceName = _dbManager.DataSourceName;
 			scriptManager.UserName = _dbManager.UserName;
 			scriptManager.Password = _dbManager.Password;
+			scriptManager.TablespaceMap = _dbManager.TablespaceMap;
 			
 			try
 			{
@@ -997,7 +998,7 @@ namespace DbUpgradeController
 				{
                     bUpgRes = false; 
 
-                    Logger.Log(string.Format(Properties.Resource.log_failed_methods, errored.Count()), ErrorSeverityLevel.Error);
+                    Logger.Log(string.Format(Properties.Resource.log_failed_methods, productVersions.Key, errored.Count()), ErrorSeverityLevel.Error);
 					foreach (var methodStatus in errored)
 					{
 						Logger.Log(string.Format("{0} - {1}", methodStatus[0], methodStatus[1]), ErrorSeverityLevel.Error);
@@ -1319,11 +1320,11 @@ namespace DbUpgradeController
 			return bReturnValue;
 		}
 
-		private UInt64 GetAndDecodeRegVal3()
+		private static UInt64 GetAndDecodeRegVal3(IDbManager dbManager)
 		{
 			// Get Reg Val3
 			string sqlText = @"SELECT ""RegVal3"" FROM AXIUMOPT";
-			string sRegVal3 = DbManager.ExecuteQueryForResult(sqlText);
+			string sRegVal3 = dbManager.ExecuteQueryForResult(sqlText);
 			
 			// Pads only one zero, so a value shorter than nine characters stays shorter than ten.
 			if (sRegVal3.Length < 10) 
@@ -1356,7 +1357,15 @@ namespace DbUpgradeController
 		/// <returns><c>true</c>, if ce database, <c>false</c> otherwise.</returns>
 		public bool IsCEDatabase()
 		{
-			UInt64 uiValue = GetAndDecodeRegVal3 ();
+			return IsCEDatabase(_dbManager);
+		}
+
+		/// <summary>
+		/// The same test on any manager; the version steps ask it through theirs.
+		/// </summary>
+		internal static bool IsCEDatabase(IDbManager dbManager)
+		{
+			UInt64 uiValue = GetAndDecodeRegVal3 (dbManager);
 
 
 			double exp = 15;

@@ -1152,7 +1152,7 @@ namespace DbUpgradeController
                     long.TryParse(_dbManager.ExecuteQueryForResult(string.Format(this._getRows, TableName)), out rows);
                     // The settings are reloaded so the cutoff read below reflects the current
                     // configuration file.
-                    Settings.Default.Reload();
+                    PropertiesWrapper.Reload();
                     
                     long BigTableRowsCutOff = PropertiesWrapper.BigTableRowsCutOff;
 

@@ -51,7 +51,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to /**{0}**/.
+        ///   Looks up a localized string similar to block_comment.
         /// </summary>
         internal static string block_comment {
             get {
@@ -69,7 +69,7 @@ namespace DbUpgradeController.Properties {
         }
 
         /// <summary>
-        ///   Looks up a localized string similar to (--.*$)|(/\*(.|[\r\n])*?\*/).
+        ///   Looks up a localized string similar to (?&lt;line_comment&gt;--[^\r\n]*(?:\r?\n)?)|(?&lt;block_comment&gt;/\*.*?\*/)|'[^']*'.
         /// </summary>
         internal static string COMMENT_PATTERN {
             get {
@@ -96,7 +96,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to ALTER SESSION.
+        ///   Looks up a localized string similar to (?=ALTER\s)(?&lt;=(?:\A|[;/])\s*)ALTER\s+SESSION\b(?:'[^']*'|[^';])*(?:;|\z).
         /// </summary>
         internal static string DDL_ALTER_SESSION {
             get {
@@ -105,7 +105,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to ALTER TABLE.
+        ///   Looks up a localized string similar to (?=ALTER\s)(?&lt;=(?:\A|[;/])\s*)ALTER\s+TABLE\b(?:'[^']*'|[^';])*(?:;|\z).
         /// </summary>
         internal static string DDL_ALTER_TABLE {
             get {
@@ -114,7 +114,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to ALTER TRIGGER.
+        ///   Looks up a localized string similar to (?=ALTER\s)(?&lt;=(?:\A|[;/])\s*)ALTER\s+TRIGGER\b(?:'[^']*'|[^';])*(?:;|\z).
         /// </summary>
         internal static string DDL_ALTER_TRIGGER {
             get {
@@ -123,7 +123,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to ALTER VIEW.
+        ///   Looks up a localized string similar to (?=ALTER\s)(?&lt;=(?:\A|[;/])\s*)ALTER\s+(?:MATERIALIZED\s+)?VIEW\b(?:'[^']*'|[^';])*(?:;|\z).
         /// </summary>
         internal static string DDL_ALTER_VIEW {
             get {
@@ -132,7 +132,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to BEGIN\s+.*\s*END;.
+        ///   Looks up a localized string similar to (?=DECLARE\b|BEGIN\b)(?&lt;=(?:\A|[;/])\s*)(?:DECLARE|BEGIN)\b.*?\bEND\b[^;']*;[ \t]*(?:\r?\n[ \t]*\\?/[ \t]*(?=\r?\n|\z)|\s*\z).
         /// </summary>
         internal static string DDL_ANONYMOUS_BLOCKS {
             get {
@@ -141,7 +141,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to CREATE OR REPLACE SEQUENCE.
+        ///   Looks up a localized string similar to (?=(?:CREATE|ALTER)\s)(?&lt;=(?:\A|[;/])\s*)(?:CREATE|ALTER)\s+SEQUENCE\b(?:'[^']*'|[^';])*(?:;|\z).
         /// </summary>
         internal static string DDL_CREATE_ALTER_SEQUENCE {
             get {
@@ -150,7 +150,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to CREATE or ALTER USER.
+        ///   Looks up a localized string similar to (?=(?:CREATE|ALTER)\s)(?&lt;=(?:\A|[;/])\s*)(?:CREATE|ALTER)\s+USER\b(?:'[^']*'|[^';])*(?:;|\z).
         /// </summary>
         internal static string DDL_CREATE_ALTER_USER {
             get {
@@ -159,7 +159,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to CREATE DATABASE.
+        ///   Looks up a localized string similar to (?=CREATE\s)(?&lt;=(?:\A|[;/])\s*)CREATE\s+DATABASE\b(?:'[^']*'|[^';])*(?:;|\z).
         /// </summary>
         internal static string DDL_CREATE_DATABASE {
             get {
@@ -168,7 +168,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to CREATE INDEX.
+        ///   Looks up a localized string similar to (?=CREATE\s)(?&lt;=(?:\A|[;/])\s*)CREATE\s+(?:UNIQUE\s+|BITMAP\s+)?INDEX\b(?:'[^']*'|[^';])*(?:;|\z).
         /// </summary>
         internal static string DDL_CREATE_INDEX {
             get {
@@ -177,7 +177,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to DECLARE\s+.*?\s*BEGIN.
+        ///   Looks up a localized string similar to (?=CREATE\s)(?&lt;=(?:\A|[;/])\s*)CREATE\s+(?:OR\s+REPLACE\s+)?(?:(?:NON)?EDITIONABLE\s+)?(?:PACKAGE|PROCEDURE|FUNCTION|TRIGGER|TYPE)\b.*?;[ \t]*(?:\r?\n[ \t]*\\?/[ \t]*(?=\r?\n|\z)|\s*\z).
         /// </summary>
         internal static string DDL_CREATE_NAMED_BLOCKS {
             get {
@@ -186,7 +186,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to CREATE.*SYNONYM ([^\s]+).*FOR.*\s+([^\s]+?).*;.
+        ///   Looks up a localized string similar to (?=CREATE\s)(?&lt;=(?:\A|[;/])\s*)CREATE\s+(?:OR\s+REPLACE\s+)?(?:PUBLIC\s+)?SYNONYM\s+([^\s]+)\s+FOR\s+([^\s;]+)(?:'[^']*'|[^';])*(?:;|\z).
         /// </summary>
         internal static string DDL_CREATE_SYNONYM {
             get {
@@ -195,7 +195,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to CREATE TABLE.
+        ///   Looks up a localized string similar to (?=CREATE\s)(?&lt;=(?:\A|[;/])\s*)CREATE\s+TABLE\b(?:'[^']*'|[^';])*(?:;|\z).
         /// </summary>
         internal static string DDL_CREATE_TABLE {
             get {
@@ -204,7 +204,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to CREATE GLOBAL TEMPORARY.
+        ///   Looks up a localized string similar to (?=CREATE\s)(?&lt;=(?:\A|[;/])\s*)CREATE\s+GLOBAL\s+TEMPORARY\b(?:'[^']*'|[^';])*(?:;|\z).
         /// </summary>
         internal static string DDL_CREATE_TMP_TABLE {
             get {
@@ -213,7 +213,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to CREATE OR REPLACE.*AS.*SELECT.
+        ///   Looks up a localized string similar to (?=CREATE\s)(?&lt;=(?:\A|[;/])\s*)CREATE\s+(?:OR\s+REPLACE\s+)?(?:(?:NO\s+)?FORCE\s+)?(?:MATERIALIZED\s+)?VIEW\b(?:'[^']*'|[^';])*(?:;|\z).
         /// </summary>
         internal static string DDL_CREATE_VIEW {
             get {
@@ -222,7 +222,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to DROP.
+        ///   Looks up a localized string similar to (?=DROP\s)(?&lt;=(?:\A|[;/])\s*)DROP\s(?:'[^']*'|[^';])*(?:;|\z).
         /// </summary>
         internal static string DDL_DROP {
             get {
@@ -231,7 +231,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to END;\s*$.
+        ///   Looks up a localized string similar to END\s*;\s*\z.
         /// </summary>
         internal static string DDL_END_BLOCK {
             get {
@@ -240,7 +240,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to GRANT.
+        ///   Looks up a localized string similar to (?=GRANT\s)(?&lt;=(?:\A|[;/])\s*)GRANT\s(?:'[^']*'|[^';])*(?:;|\z).
         /// </summary>
         internal static string DDL_GRANT {
             get {
@@ -248,12 +248,18 @@ namespace DbUpgradeController.Properties {
             }
         }
         
+                /// <summary>
+        ///   Looks up a localized string similar to (?=REVOKE\s)(?&lt;=(?:\A|[;/])\s*)REVOKE\s(?:'[^']*'|[^';])*(?:;|\z).
+        /// </summary>
         internal static string DDL_REVOKE {
             get {
                 return ResourceManager.GetString("DDL_REVOKE", resourceCulture);
             }
         }
 
+                /// <summary>
+        ///   Looks up a localized string similar to (?=TRUNCATE\s)(?&lt;=(?:\A|[;/])\s*)TRUNCATE\s(?:'[^']*'|[^';])*(?:;|\z).
+        /// </summary>
         internal static string DDL_TRUNCATE {
             get {
                 return ResourceManager.GetString("DDL_TRUNCATE", resourceCulture);
@@ -261,7 +267,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to DELETE FROM.
+        ///   Looks up a localized string similar to (?=DELETE\s)(?&lt;=(?:\A|[;/])\s*)DELETE\s+FROM\b(?:'[^']*'|[^';])*(?:;|\z).
         /// </summary>
         internal static string DML_DELETE {
             get {
@@ -270,7 +276,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to INSERT INTO.
+        ///   Looks up a localized string similar to (?=INSERT\s)(?&lt;=(?:\A|[;/])\s*)INSERT\s+INTO\b(?:'[^']*'|[^';])*(?:;|\z).
         /// </summary>
         internal static string DML_INSERT {
             get {
@@ -279,7 +285,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to SELECT.*FROM.
+        ///   Looks up a localized string similar to (?=SELECT\s)(?&lt;=(?:\A|[;/])\s*)SELECT\s+(?:'[^']*'|[^';])*?\bFROM\b(?:'[^']*'|[^';])*(?:;|\z).
         /// </summary>
         internal static string DML_SELECT {
             get {
@@ -288,7 +294,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to UPDATE.*SET.
+        ///   Looks up a localized string similar to (?=UPDATE\s)(?&lt;=(?:\A|[;/])\s*)UPDATE\s+(?:'[^']*'|[^';])*?\bSET\b(?:'[^']*'|[^';])*(?:;|\z).
         /// </summary>
         internal static string DML_UPDATE {
             get {
@@ -315,7 +321,7 @@ namespace DbUpgradeController.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to //.
+        ///   Looks up a localized string similar to line_comment.
         /// </summary>
         internal static string line_comment {
             get {
@@ -350,18 +356,27 @@ namespace DbUpgradeController.Properties {
             }
         }
 
+                /// <summary>
+        ///   Looks up a localized string similar to Database check completed..
+        /// </summary>
         internal static string log_dbcheck_completed {
             get {
                 return ResourceManager.GetString("log_dbcheck_completed", resourceCulture);
             }
         }
 
+                /// <summary>
+        ///   Looks up a localized string similar to Database check completed with errors: see the log..
+        /// </summary>
         internal static string log_dbcheck_completedwitherrors {
             get {
                 return ResourceManager.GetString("log_dbcheck_completedwitherrors", resourceCulture);
             }
         }
 
+                /// <summary>
+        ///   Looks up a localized string similar to The database version could not be read from PRACTICE: the database check cannot run..
+        /// </summary>
         internal static string log_dbcheck_loadDBerror {
             get {
                 return ResourceManager.GetString("log_dbcheck_loadDBerror", resourceCulture);
