@@ -15,10 +15,10 @@ namespace FacultyModule.Code.Services
         /// </summary>
         public class VersionInfo
         {
-            public VersionInfo(string fullVersion, string axiumVersion)
+            public VersionInfo(string fullVersion, string practiceVersion)
             {
                 FullVersion = fullVersion ?? "";
-                AxiumVersion = axiumVersion ?? "";
+                AxiumVersion = practiceVersion ?? "";
             }
 
             public string FullVersion { get; private set; }
