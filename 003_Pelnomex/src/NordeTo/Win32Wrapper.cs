@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace NordeTo
 {
-    class Win32Wrapper
+    partial class Win32Wrapper
     {
         /// <summary>
         /// Constants and signatures for the user32 calls used by the host window.

@@ -11,7 +11,7 @@ namespace NordeTo
     /// Drives one Word document at a time; close requests go to the caller first, and only Close
     /// moves the state on so Word may really close it.
     /// </summary>
-    public class WordMerge
+    public partial class WordMerge
     {
 
         /// <summary>

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using NordeTo;
 using NordeTo.Properties;
-using DataModel;
 
 namespace Pelnomex.Controls
 {

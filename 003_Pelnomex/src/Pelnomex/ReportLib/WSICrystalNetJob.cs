@@ -6,6 +6,7 @@ using System.Drawing.Printing;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using CrystalDecisions.ReportAppServer.Controllers;
+using NordeTo;
 
 namespace Pelnomex.ReportLib
 {

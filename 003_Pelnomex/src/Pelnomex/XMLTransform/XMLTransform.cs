@@ -9,6 +9,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Security.Cryptography;
 using NordeTo;
+using NordeTo.CCDA;
 
 namespace Pelnomex.XMLTransform
 {
