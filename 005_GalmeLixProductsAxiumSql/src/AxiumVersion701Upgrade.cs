@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using DbUpgradeController;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
@@ -317,12 +317,12 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // EDITAXCD is dropped at most once so it can be recreated below with the NPI and
                 // Company primary key. After that, later runs only create or alter it.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.FixForTheInstangtMappingtable))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.REORDER_EDITAXCD_FIELDS))
                 {
                     if (TableExists("EDITAXCD"))
                         DbManager.ExecuteNonQuery("DROP TABLE EDITAXCD");
 
-                    ScriptExecutedSuccessfully(RunOnceScripts.FixForTheInstangtMappingtable);
+                    ScriptExecutedSuccessfully(RunOnceScripts.REORDER_EDITAXCD_FIELDS);
                 }
 
                 TableHelper tablehelper = new TableHelper(DbManager, "EDITAXCD", TableSpace.Static, false);
@@ -350,7 +350,7 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // The column add and the admin grant run once only. Later upgrades do not re-grant
                 // access that was changed after the first run.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.AddPAdminAccessToSROLE))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.INSERT_SROLE_PADMINACCESS))
                 {
                     TableHelper tablehelper = new TableHelper(DbManager, "SROLE", TableSpace.Blob, false);
                     tablehelper.AddColumn("PAdminAccess", "NUMBER(5)", "Does this role have access to Power Admin? (0=No (default), 1=Yes)", false, "0");
@@ -367,7 +367,7 @@ namespace GalmeLix.Products.AxiumSql
                         Log("Update Admin users to allow access to Power Admin (by default)");
                     }
 
-                    ScriptExecutedSuccessfully(RunOnceScripts.AddPAdminAccessToSROLE);
+                    ScriptExecutedSuccessfully(RunOnceScripts.INSERT_SROLE_PADMINACCESS);
                 }                
             }
             catch (Exception ex)
@@ -808,7 +808,7 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // The reorder is done at most once. The run-once flag is recorded even when the
                 // columns were already in order.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.ReorderEfWorkflowstatusColumns))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.FIX_EFWORKFLOWSTATUS))
                 {
                     // This checks whether DisplayOrder currently sits after Audit in column order.
                     // Only in that case are the columns reordered.
@@ -824,7 +824,7 @@ namespace GalmeLix.Products.AxiumSql
                         DbManager.ExecuteNonQuery(@"ALTER TABLE EF_WORKFLOWSTATUS MODIFY (""Audit"" VISIBLE)");
                     }
 
-                    ScriptExecutedSuccessfully(RunOnceScripts.ReorderEfWorkflowstatusColumns);
+                    ScriptExecutedSuccessfully(RunOnceScripts.FIX_EFWORKFLOWSTATUS);
                 }
             }
             catch (GalmeLixException ex)
@@ -839,7 +839,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             try
             {
-                if (!ScriptHasBeenExecuted(RunOnceScripts.SplitFormWorkflow))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.SPLIT_EFORM_WORKFLOWS))
                 {
                     // Only workflows that are linked to forms with more than one distinct
                     // OrigFormId are returned. A workflow used by a single form family is left
@@ -946,7 +946,7 @@ namespace GalmeLix.Products.AxiumSql
                     }
                     // The run-once flag is set even when no shared workflows were found. The split
                     // is therefore never attempted again on later upgrades.
-                    ScriptExecutedSuccessfully(RunOnceScripts.SplitFormWorkflow);
+                    ScriptExecutedSuccessfully(RunOnceScripts.SPLIT_EFORM_WORKFLOWS);
                 }
             }
             catch (GalmeLixException ex)

@@ -1,5 +1,5 @@
 using DbUpgradeController;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
@@ -339,7 +339,7 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // The run-once marker guards this remapping because it is not idempotent: a second
                 // pass would move a value that is already 2 on to 4.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.Version703RedefineEDIOverUnderPayMode))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.REDEFINEEDIOVERUNDERPAYMODE))
                 {
                     List<string> queries = new List<string>();
                     // Order matters: 2 moves to 4 before 1 moves to 2, so old 1s and old 2s stay
@@ -356,7 +356,7 @@ namespace GalmeLix.Products.AxiumSql
 
                     // The run is recorded only after all four updates have gone through, so a
                     // failure above leaves the remapping eligible to run again.
-                    ScriptExecutedSuccessfully(RunOnceScripts.Version703RedefineEDIOverUnderPayMode);
+                    ScriptExecutedSuccessfully(RunOnceScripts.REDEFINEEDIOVERUNDERPAYMODE);
 
                 }
 
@@ -453,12 +453,12 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // The first run inserts the option. Later runs only refresh its description, so a
                 // rerun does not try to insert the same name twice.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.Version703AddHijriDateSysOpt))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.UNICODESHOWHIJRIDATES))
                 {
                     string query = @"INSERT INTO SYSOPTS VALUES ('ShowHijriDates', '0', 1, 'Show Hijri Dates - UNICODE only.')";
                     this.DbManager.ExecuteInsert(query);
                     this.Log("Adding Hijri date system option.");
-                    ScriptExecutedSuccessfully(RunOnceScripts.Version703AddHijriDateSysOpt);
+                    ScriptExecutedSuccessfully(RunOnceScripts.UNICODESHOWHIJRIDATES);
                 }
                 else
                 {
@@ -667,11 +667,11 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // Runs the id mapping script once only; the marker is set after the script
                 // succeeds.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.Version703UpdatePatientId2MappedId))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.EFORMPATIENTID2MAPPEDID))
                 {
                     this.DbManager.ExecuteScript(this.GetScriptPath("UpdatePatientId2MapperId.sql"), false);
                     this.Log("Executing UpdatePatientId2MapperId.sql. Updating EForms PatientId to MappedId.");
-                    ScriptExecutedSuccessfully(RunOnceScripts.Version703UpdatePatientId2MappedId);
+                    ScriptExecutedSuccessfully(RunOnceScripts.EFORMPATIENTID2MAPPEDID);
                 }
                 
             }
@@ -720,7 +720,7 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // The RACE insert and the comment are tied to one run-once marker, so 'OTHER' is
                 // not inserted twice.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.Version703AddNewOtherRace))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.ADDOTHERTORACE))
                 {
                     this.Log("Add new Other category record to RACE");
                     this.DbManager.ExecuteInsert("INSERT INTO RACE VALUES('OTHER','Other',5,1)");
@@ -733,7 +733,7 @@ namespace GalmeLix.Products.AxiumSql
                         // USType 5 is the new Other category inserted above.
                         this.DbManager.ExecuteInsert("COMMENT ON COLUMN RACE.\"USType\" IS 'US only (0=Am. Indian/Alaskan, 1=Asian, 2=Black/Af. American, 3=Native Hawaiian/Pac. Islander, 4=White, 5=Other)'");
                     }
-                    ScriptExecutedSuccessfully(RunOnceScripts.Version703AddNewOtherRace);
+                    ScriptExecutedSuccessfully(RunOnceScripts.ADDOTHERTORACE);
                 }
             }
             catch (Exception ex)
@@ -1168,11 +1168,11 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // The old 1017 row keyed 'eRxProxyServer' is deleted only once. On later runs the
                 // ProxyServer row under id 1017 is left in place.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.Version703ProxyServerInidefChange))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.UPDATEPROXYSERVERINIDEF))
                 {
                     string deleteIniStr = @"delete from INIDEF where ""Inidef"" = 1017 and ""Key"" = 'eRxProxyServer' ";
                     this.DbManager.ExecuteDelete(deleteIniStr);
-                    ScriptExecutedSuccessfully(RunOnceScripts.Version703ProxyServerInidefChange);
+                    ScriptExecutedSuccessfully(RunOnceScripts.UPDATEPROXYSERVERINIDEF);
                 }
 
                 // Add the new INIDEF Option

@@ -22,7 +22,7 @@ namespace GalmeLix.Products.AxiumSql
 	/// records the new version in each sub-product's settings table and in PRACTICE, then builds
 	/// the data dictionary.
 	/// </summary>
-	public abstract class AxiumVersionUpgrade : VersionUpgrade
+	public abstract partial class AxiumVersionUpgrade : VersionUpgrade
 	{
 		protected override string GetScriptsLocation()
 		{

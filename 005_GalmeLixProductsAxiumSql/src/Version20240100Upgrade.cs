@@ -1,5 +1,5 @@
 using DbUpgradeController;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
@@ -127,7 +127,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             // This step runs once. The mark is written only after the script succeeds, so a failed
             // script runs again on the next upgrade.
-            if (ScriptHasBeenExecuted(RunOnceScripts.Script_CopySettingsFromPAAdmin1ToPAAdmin2))
+            if (ScriptHasBeenExecuted(RunOnceScripts.COPY_SETTINGS_PAADMIN_1_TO_2_VERSION_9))
             {
                 return;
             }
@@ -136,7 +136,7 @@ namespace GalmeLix.Products.AxiumSql
                 Log("Execute script: CREATE_OR_UPDATE_PA_20_ADMIN_SETTINGS.sql");
                 DbManager.ExecuteScript(GetScriptPath("CREATE_OR_UPDATE_PA_20_ADMIN_SETTINGS.sql"));
 
-                ScriptExecutedSuccessfully(RunOnceScripts.Script_CopySettingsFromPAAdmin1ToPAAdmin2);
+                ScriptExecutedSuccessfully(RunOnceScripts.COPY_SETTINGS_PAADMIN_1_TO_2_VERSION_9);
             }
             catch (GalmeLixException ex)
             {
@@ -150,7 +150,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             // This step runs once and is guarded by its own run-once key. Any exception before the
             // mark below lets it repeat, which the NOT EXISTS guards in the block tolerate.
-            if (ScriptHasBeenExecuted(RunOnceScripts.Script_UpdateContactUsPageName))
+            if (ScriptHasBeenExecuted(RunOnceScripts.FIX_CONTACT_US_AND_OAUTH_CLIENT_SECRET_ISSUE))
             {
                 return;
             }
@@ -251,7 +251,7 @@ namespace GalmeLix.Products.AxiumSql
 
                 Log("Fix Contact Us issue on PAAdmin");
 
-                ScriptExecutedSuccessfully(RunOnceScripts.Script_UpdateContactUsPageName);
+                ScriptExecutedSuccessfully(RunOnceScripts.FIX_CONTACT_US_AND_OAUTH_CLIENT_SECRET_ISSUE);
             }
             catch (GalmeLixException ex)
             {
@@ -266,7 +266,7 @@ namespace GalmeLix.Products.AxiumSql
             // This step runs once, so a value changed by staff after the upgrade is not
             // overwritten on later runs. The doubled quotes produce literal double quotes in the
             // stored text.
-            if (ScriptHasBeenExecuted(RunOnceScripts.Script_UpdatePA2FormsUrgentMessageFullAccess))
+            if (ScriptHasBeenExecuted(RunOnceScripts.CHANGE_URGENT_FORM_MESSAGE_FOR_FULL_ACCESS))
             {
                 return;
             }
@@ -281,7 +281,7 @@ namespace GalmeLix.Products.AxiumSql
 
                 Log("Changed Urgent Form Message Full Access for PA 2.0");
 
-                ScriptExecutedSuccessfully(RunOnceScripts.Script_UpdatePA2FormsUrgentMessageFullAccess);
+                ScriptExecutedSuccessfully(RunOnceScripts.CHANGE_URGENT_FORM_MESSAGE_FOR_FULL_ACCESS);
             }
             catch (GalmeLixException ex)
             {
@@ -295,7 +295,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             // This step runs once. Repeating it would overwrite any later change to the setting's
             // text.
-            if (ScriptHasBeenExecuted(RunOnceScripts.Script_UpdateSelfRegistrationSubmitMsg))
+            if (ScriptHasBeenExecuted(RunOnceScripts.UPDATE_SELF_REGISTRATION_SUBMIT_MESSAGE_PA2_V2))
             {
                 return;
             }
@@ -311,7 +311,7 @@ namespace GalmeLix.Products.AxiumSql
 
                 Log("Changed UI.UpdateSelfRegistrationSubmitMessage for PA 2.0");
 
-                ScriptExecutedSuccessfully(RunOnceScripts.Script_UpdateSelfRegistrationSubmitMsg);
+                ScriptExecutedSuccessfully(RunOnceScripts.UPDATE_SELF_REGISTRATION_SUBMIT_MESSAGE_PA2_V2);
             }
             catch (GalmeLixException ex)
             {
@@ -324,7 +324,7 @@ namespace GalmeLix.Products.AxiumSql
         private void UpdateSettingsPAAdmin2()
         {
             // This step runs once per database.
-            if (ScriptHasBeenExecuted(RunOnceScripts.Script_UpdateSettingsValues_PAAdmin2))
+            if (ScriptHasBeenExecuted(RunOnceScripts.HANDLE_SETTINGS_PAADMIN_2_VERSION_7))
             {
                 return;
             }
@@ -343,7 +343,7 @@ namespace GalmeLix.Products.AxiumSql
                 // The run-once mark is written only after both renames and the script succeed. A
                 // failure repeats everything on the next run, and the renames are harmless to
                 // repeat.
-                ScriptExecutedSuccessfully(RunOnceScripts.Script_UpdateSettingsValues_PAAdmin2);
+                ScriptExecutedSuccessfully(RunOnceScripts.HANDLE_SETTINGS_PAADMIN_2_VERSION_7);
             }
             catch (GalmeLixException ex)
             {
@@ -584,20 +584,20 @@ namespace GalmeLix.Products.AxiumSql
             // On the first run only, any existing CAREQUALITY_DOCPULL table is dropped together
             // with its data. The run-once mark is set straight after the drop, so the drop never
             // repeats even if creation below fails.
-            if (!ScriptHasBeenExecuted(RunOnceScripts.Script_AddCQDocPullTable))
+            if (!ScriptHasBeenExecuted(RunOnceScripts.DROP_CQ_DOCPULL))
             {
                 if (TableExists("CAREQUALITY_DOCPULL"))
                 {
                     DbManager.ExecuteNonQuery("DROP TABLE CAREQUALITY_DOCPULL");
                 }
-                ScriptExecutedSuccessfully(RunOnceScripts.Script_AddCQDocPullTable);
+                ScriptExecutedSuccessfully(RunOnceScripts.DROP_CQ_DOCPULL);
             }
             try
             {
                 // The create-or-alter call builds the table on the first run and on later runs
                 // brings it in line with the columns listed here. The two PK columns together form
                 // the primary key.
-                TableHelper helper = new TableHelper(DbManager, "CAREQUALITY_DOCPULL");
+                TableHelper helper = new TableHelper(DbManager, "CAREQUALITY_DOCPULL", TableSpace.Static);
                 helper.AddPKColumn("RedoxPatientId", "VARCHAR2(255 CHAR)", "Primary key component. Ptr to CQ_PATIENT.RedoxPatientId ", "PK");
                 helper.AddPKColumn("OrganizationId", "VARCHAR2(255 CHAR)", "Primary key component. Id of the org rec’d in a LocationQuery response", "PK");
                 helper.AddColumn("LastPullDateTime", "DATE", "Date and time of the last pull/sync from the Carequality network", true, "");
@@ -617,7 +617,7 @@ namespace GalmeLix.Products.AxiumSql
         [Order(613)]
         private void UpdateAX_UPGRADETable()
         {
-            if (ScriptHasBeenExecuted(RunOnceScripts.Script_UpdateAX_UPGRADETable))
+            if (ScriptHasBeenExecuted(RunOnceScripts.UPDATE_AX_UPGRADE_TABLE_MAJOR))
             {
                 return;
             }
@@ -635,7 +635,7 @@ namespace GalmeLix.Products.AxiumSql
                 {
                     Log(@"Updated AX_UPGRADE record for axiUm dbupgrade ");
                 }
-                ScriptExecutedSuccessfully(RunOnceScripts.Script_UpdateAX_UPGRADETable);
+                ScriptExecutedSuccessfully(RunOnceScripts.UPDATE_AX_UPGRADE_TABLE_MAJOR);
             }
             catch (GalmeLixException ex)
             {                
@@ -681,7 +681,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             try
             {
-                TableHelper helper = new TableHelper(DbManager, "AUTO_RECON_RULES");
+                TableHelper helper = new TableHelper(DbManager, "AUTO_RECON_RULES", TableSpace.Static);
                 // Type is the whole primary key, so at most one rule row exists per clinical
                 // record type, 1 to 4.
                 helper.AddPKColumn("Type", "NUMBER(5)", "Primary key component. Clinical record type. 1 - Medical Problems, 2 - Medical Test Results, 3 - Medications, 4 - Medical Allergies", "PK");
@@ -713,7 +713,7 @@ namespace GalmeLix.Products.AxiumSql
                 // first, that step would see no "Type" column.
                 if (TableExists("RECON_TRACKING") && TableHasColumn("RECON_TRACKING", "Type "))
                 {
-                    TableHelper helper = new TableHelper(DbManager, "RECON_TRACKING");
+                    TableHelper helper = new TableHelper(DbManager, "RECON_TRACKING", TableSpace.Static);
                     helper.RenameColumn("Type ", "Type");
                     helper.ExecuteAlterTable();
                 }
@@ -733,7 +733,7 @@ namespace GalmeLix.Products.AxiumSql
                 // The primary key is (Id, Type, PtLetter): one row per clinical record of a given
                 // Type per attachment. The Type codes are 1 = problems, 2 = test results, 3 =
                 // medications, 4 = allergies. ReconType is 0 for automatic and 1 for manual.
-                TableHelper helper = new TableHelper(DbManager, "RECON_TRACKING");
+                TableHelper helper = new TableHelper(DbManager, "RECON_TRACKING", TableSpace.Static);
                 helper.AddPKColumn("Id", "NUMBER(10)", "PK component, ptr to primary key of table referenced by the Type column", "PK");
                 helper.AddPKColumn("Type", "NUMBER(5)", "PK component.  1 - Medical Problems, 2 - Medical Test Results, 3 - Medications, 4 - Allergies", "PK");
                 helper.AddPKColumn("PtLetter", "NUMBER(10)", "PK component - ptr to the attachment record", "PK");
@@ -1237,7 +1237,7 @@ namespace GalmeLix.Products.AxiumSql
             // This step runs once. The mark is set only after the new key has been created, so a
             // failure anywhere above repeats the whole drop-and-recreate on the next run. The
             // existence checks keep that repeat from failing on an already-dropped constraint.
-            if (ScriptHasBeenExecuted(RunOnceScripts.Script_CreateProperPrimaryKeyForEventLog))
+            if (ScriptHasBeenExecuted(RunOnceScripts.EVENTLOG_CHANGEPRIMARYKEY))
             {
                 return;
             }
@@ -1273,7 +1273,7 @@ namespace GalmeLix.Products.AxiumSql
                 DbManager.ExecuteNonQuery(string.Format(query, DbManager.TablespaceMap.GetMapping("TBLSPC_IGROW")));
 
                 Log("Create primary constraint on EVENTLOG table");
-                ScriptExecutedSuccessfully(RunOnceScripts.Script_CreateProperPrimaryKeyForEventLog);
+                ScriptExecutedSuccessfully(RunOnceScripts.EVENTLOG_CHANGEPRIMARYKEY);
             }
             catch (AxiumDBUpgradeErrorException ex)
             {
@@ -1514,7 +1514,7 @@ namespace GalmeLix.Products.AxiumSql
         [Order(1447)]
         private void RenameContactsPageAndSettings()
         {
-            if (ScriptHasBeenExecuted(RunOnceScripts.Script_RenameContactsPageAndSettings))
+            if (ScriptHasBeenExecuted(RunOnceScripts.RENAME_CONTACTS_PAGE_PA2))
             {
                 return;
             }
@@ -1532,7 +1532,7 @@ namespace GalmeLix.Products.AxiumSql
                 DbManager.ExecuteUpdate("UPDATE ISETTING_PA2 SET \"Key\" = 'UI.ContactUsFaxNumber', \"Description\" = 'Contact Us: Organization''s primary fax number displayed on the Contact Us page.' WHERE \"Key\" = 'UI.ContactsFaxNumber'");
 
                 Log("Rename Contacts page to Contact Us page in PANEWPAGE table, and update ISETTING_PA2 table keys and descriptions accordingly");
-                ScriptExecutedSuccessfully(RunOnceScripts.Script_RenameContactsPageAndSettings);
+                ScriptExecutedSuccessfully(RunOnceScripts.RENAME_CONTACTS_PAGE_PA2);
             }
             catch (AxiumDBUpgradeErrorException ex)
             {
@@ -1548,14 +1548,14 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // This step runs once. The <br><br> in Value is HTML for the page, while the
                 // Description keeps the same text without the tags.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.Script_UpdatePA2SelfRegInstructionMessage))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.UPDATE_SELF_REGISTRATION_INSTRUCTION_PA2))
                 {
                     DbManager.ExecuteNonQuery(@"UPDATE ISETTING_PA2 SET ""Value"" = 'Important: You must be an existing patient to request an account. <br><br> To register for an account, please enter your details and click Send Email. You will then receive an email that will allow you to complete the registration process.', 
                         ""Description"" = 'Instruction text for Patient Self Registration. Default value: Important: You must be an existing patient to request an account. To register for an account, please enter your details and click Send Email. You will then receive an email that will allow you to complete the registration process.'
                         WHERE ""Key"" = 'UI.SelfRegistrationInstruction'");
 
                     Log("Update UI.SelfRegistrationInstruction value and description in ISETTING_PA2 table");
-                    ScriptExecutedSuccessfully(RunOnceScripts.Script_UpdatePA2SelfRegInstructionMessage);
+                    ScriptExecutedSuccessfully(RunOnceScripts.UPDATE_SELF_REGISTRATION_INSTRUCTION_PA2);
                 }
             }
             catch (AxiumDBUpgradeErrorException ex)

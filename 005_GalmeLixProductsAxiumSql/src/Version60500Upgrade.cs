@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils;
 using DbUpgradeUtils.Exceptions;
 using System.IO;
@@ -320,9 +320,9 @@ namespace GalmeLix.Products.AxiumSql
                 // Skipped once the Axm60500_284 marker is recorded, so a re-run never overwrites
                 // bar codes users have since edited. The marker is set only when ExecuteNonQuery
                 // reports success; otherwise the backfill runs again next time.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.Axm60500_284) && DbManager.ExecuteNonQuery(@"UPDATE KIT k SET k.""RawBarCode"" = CASE  WHEN k.""RawBarCode"" is NULL AND (SELECT ""KitsBarCoded"" FROM KITTYPE kt WHERE kt.""KitType"" = k.""KitType"") <> 0 THEN k.""Kit"" END"))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.UPDATE_KIT_RAWBARCODE) && DbManager.ExecuteNonQuery(@"UPDATE KIT k SET k.""RawBarCode"" = CASE  WHEN k.""RawBarCode"" is NULL AND (SELECT ""KitsBarCoded"" FROM KITTYPE kt WHERE kt.""KitType"" = k.""KitType"") <> 0 THEN k.""Kit"" END"))
                 {
-                    ScriptExecutedSuccessfully(RunOnceScripts.Axm60500_284);
+                    ScriptExecutedSuccessfully(RunOnceScripts.UPDATE_KIT_RAWBARCODE);
                 }
 
                 // The index goes on only after the column exists and has been backfilled.
@@ -583,13 +583,13 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // The drop of an existing EDITAXCD happens at most once; the marker is recorded
                 // right after, so later runs keep the table and its rows.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.Axm60500_516))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.REORDER_EDITAXCD_FIELDS))
                 {
                     if (TableExists("EDITAXCD"))
                     {
                         DbManager.ExecuteNonQuery("DROP TABLE EDITAXCD");
                     }
-                    ScriptExecutedSuccessfully(RunOnceScripts.Axm60500_516);
+                    ScriptExecutedSuccessfully(RunOnceScripts.REORDER_EDITAXCD_FIELDS);
                 }
 
                 // After the one-time drop, the table is created fresh, or altered if it already

@@ -1,9 +1,7 @@
 using GalmeLix.Products;
-using GalmeLix.Products.Lib;
-using DbUpgradeController.Products.Axium.Sql;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using System;
-using static GalmeLix.Products.Lib.Constants.AxiumVersionNumber;
+using static GalmeLix.Products.DorbetixSql.DorbetixVersionNumber;
 
 namespace GalmeLix.Products.AxiumSql
 {
@@ -31,7 +29,7 @@ namespace GalmeLix.Products.AxiumSql
                 Log(ex);
                 // Logged first, then wrapped so the runner sees an upgrade error with the original
                 // exception inside.
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(ex);
+                throw new AxiumDBUpgradeErrorException(ex);
             }
         }
     }

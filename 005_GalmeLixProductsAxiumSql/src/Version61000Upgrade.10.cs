@@ -1,5 +1,5 @@
 using System;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
@@ -7,7 +7,7 @@ using DbUpgradeController;
 
 namespace GalmeLix.Products.AxiumSql
 {                                                                                             
-    public class Version61000Upgrade : AxiumVersionUpgrade
+    public partial class Version61000Upgrade : AxiumVersionUpgrade
     {
         /// <summary>
         /// Order values set the run sequence across the whole upgrade; each step here depends on
@@ -47,7 +47,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             // Run-once guard: the delete is recorded as done only when ExecuteNonQuery reports
             // success, so a failed attempt is retried on the next upgrade.
-            if (!ScriptHasBeenExecuted(RunOnceScripts.DeleteInidef979))
+            if (!ScriptHasBeenExecuted(RunOnceScripts.DELETE_INIDEF979))
             {
                 try
                 {
@@ -55,7 +55,7 @@ namespace GalmeLix.Products.AxiumSql
 
                     if (DbManager.ExecuteNonQuery("DELETE INIDEF WHERE \"Inidef\" = 979"))
                     {
-                        ScriptExecutedSuccessfully(RunOnceScripts.DeleteInidef979);
+                        ScriptExecutedSuccessfully(RunOnceScripts.DELETE_INIDEF979);
                     }
                 }
                 catch (Exception ex)

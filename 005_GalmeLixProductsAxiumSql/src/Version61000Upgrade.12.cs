@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Exceptions;
 using DbUpgradeController;
 using System.Linq;

@@ -3,12 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using DbUpgradeController;
 using DbUpgradeUtils.Exceptions;
-using DbUpgradeUtils.Version;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 
 namespace GalmeLix.Products.AxiumSql
 {
-    public class Version61000Upgrade : AxiumVersionUpgrade
+    public partial class Version61000Upgrade : AxiumVersionUpgrade
     {
         #region Database changes.
 
@@ -21,7 +20,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             try
             {
-                var table = new TableHelper(DbManager, "ISTICKYNOTE");
+                var table = new TableHelper(DbManager, "ISTICKYNOTE", TableSpace.Static);
 
                 // Table columns (pay attention to the use of quotation marks - important for Oracle, since Oracle is case-sensitive for quoted strings).
                 //
@@ -106,7 +105,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             try
             {
-                var table = new TableHelper(DbManager, "PAPASRES");
+                var table = new TableHelper(DbManager, "PAPASRES", TableSpace.Static);
 
                 // Table columns (pay attention to the use of quotation marks - important for Oracle, since Oracle is case-sensitive for quoted strings).
                 //                           
@@ -156,7 +155,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             try
             {
-                var table = new TableHelper(DbManager, "IUSERPWH");
+                var table = new TableHelper(DbManager, "IUSERPWH", TableSpace.Static);
 
                 // Table columns (pay attention to the use of quotation marks - important for Oracle, since Oracle is case-sensitive for quoted strings).
                 //                           

@@ -2,7 +2,7 @@ namespace GalmeLix.Products.AxiumSql
 {
 	using System;
 	using System.Collections.Generic;
-	using DbUpgradeController.VersionUpgrade;
+	using static DbUpgradeController.VersionUpgrade;
 	using DbUpgradeUtils.Collections;
 	using DbUpgradeUtils.Exceptions;
 
@@ -10,7 +10,7 @@ namespace GalmeLix.Products.AxiumSql
 	/// Any changes specific to this version
 	/// should go in this class as a method
 	/// </summary>
-	public class Version61000Upgrade : AxiumVersionUpgrade
+	public partial class Version61000Upgrade : AxiumVersionUpgrade
 	{
 		/// <summary>
 		/// Order sets where this step runs among the version's upgrade methods. The table must

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using DbUpgradeController.DBType;
-using DbUpgradeUtils.Database;
 
 namespace GalmeLix.Products.AxiumSql
 {
@@ -8,7 +6,7 @@ namespace GalmeLix.Products.AxiumSql
     /// Upgrade steps for this version; the step shown here seeds the ISETTING table with the
     /// portal's default settings and texts.
     /// </summary>
-    public class Version61000Upgrade : AxiumVersionUpgrade
+    public partial class Version61000Upgrade : AxiumVersionUpgrade
     {
         #region MethodsInsertStandartISETTINGs
         /// <summary>
@@ -571,7 +569,7 @@ namespace GalmeLix.Products.AxiumSql
                             // The first failure ends the loop, and the remaining defaults are not
                             // attempted. The error is raised as an upgrade warning that wraps the
                             // original exception.
-                            throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeWarningException(e);
+                            throw new AxiumDBUpgradeWarningException(e);
                         }
                     }
                     // This is reached only when every statement in the list succeeded.

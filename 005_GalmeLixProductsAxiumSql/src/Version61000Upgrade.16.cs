@@ -1,22 +1,20 @@
 using System;
 using System.Collections.Generic;
 using DbUpgradeController;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
-using DbUpgradeUtils.Extensions;
 using DbUpgradeUtils.Interfaces;
 using DbUpgradeUi;
 using Library;
 using System.Windows.Forms;
-using Library.IO;
 
 namespace GalmeLix.Products.AxiumSql
 {
     /// <summary>
     /// Upgrades the AxiumSql database to version 6.1.0.0
     /// </summary>
-    public class Version61000Upgrade : AxiumVersionUpgrade
+    public partial class Version61000Upgrade : AxiumVersionUpgrade
     {
         [Order(6856)]
         private void InsertStandardISECUREQs()

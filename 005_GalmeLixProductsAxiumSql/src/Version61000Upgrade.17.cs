@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using DbUpgradeController;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Collections;
-using DbUpgradeUtils.Database;
 using DbUpgradeUtils.Exceptions;
-using RegenDBManager;
 
 namespace GalmeLix.Products.AxiumSql
 {

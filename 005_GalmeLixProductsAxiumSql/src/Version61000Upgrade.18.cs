@@ -1,22 +1,11 @@
 using System;
 using System.Collections.Generic;
-using DbUpgradeUtils.Utility;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
-using DbUpgradeUtils.UtilityObjects.DatabaseDictionary;
 using DbUpgradeUtils;
 using DbUpgradeController;
-using DbUpgradeController.VersionUpgrade;
-using DbUpgradeUtils.VisualizationModel;
-using static DbUpgradeUtils.UtilityObjects.DatabaseDictionary.DatabaseDict;
-using DbUpgradeUtils.UtilityObjects.DatabaseDictionary.OperationsByTable;
-using DbUpgradeUtils.VisualizationModel.RpSections.ColumnProperties;
-using static DbUpgradeUtils.UtilityObjects.DatabaseDictionary.OperationsByTable.ColumnProperties;
-using DbUpgradeUtils.VisualizationModel.RpSections.TableProperties;
-using DbUpgradeUtils.Settings;
-using static DbUpgradeUtils.UtilityObjects.DatabaseDictionary.OperationsByTable.TableProperties;
+using static DbUpgradeController.VersionUpgrade;
 using System.Windows.Forms;
-using DbUpgradeUtils.UtilityObjects.Actions;
 
 namespace GalmeLix.Products.AxiumSql
 {

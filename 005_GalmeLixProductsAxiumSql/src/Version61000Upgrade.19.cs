@@ -1,12 +1,12 @@
 using DbUpgradeController;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Exceptions;
 using System;
 using System.Collections.Generic;
 
 namespace GalmeLix.Products.AxiumSql
 {
-    public class Version61000Upgrade : AxiumVersionUpgrade
+    public partial class Version61000Upgrade : AxiumVersionUpgrade
     {
         #region [+] FUSERTICKET
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data.Common;
 
 using DbUpgradeUtils;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Exceptions;
 
 using DbUpgradeController;
@@ -15,7 +15,7 @@ namespace GalmeLix.Products.AxiumSql
      * Add a new setting for secret key used for JWTs.
      */
 
-    public class Version61000Upgrade : AxiumVersionUpgrade
+    public partial class Version61000Upgrade : AxiumVersionUpgrade
     {
         #region Forms card 7, all sprints: Questions and lists
 

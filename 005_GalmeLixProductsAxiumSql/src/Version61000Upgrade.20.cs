@@ -5,7 +5,6 @@ using DbUpgradeController;
 using DbUpgradeUtils;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
-using DbUpgradeUtils.Managers;
 
 namespace GalmeLix.Products.AxiumSql
 {
@@ -311,25 +310,25 @@ namespace GalmeLix.Products.AxiumSql
           // The table has no column comments. The primary key Id is declared last, so it ends up
           // as the last column.
           TableHelper tbl = new TableHelper(DbManager, "HIT_PQRI_LOG", TableSpace.Static, false);
-          tbl.AddColumn("IsTest", "NUMBER(5)");
-          tbl.AddColumn("Provider", "CHAR(10 CHAR)");
-          tbl.AddColumn("MeasureName", "CHAR(30 CHAR)");
-          tbl.AddColumn("LogDateTime", "DATE");
-          tbl.AddColumn("RegistryName", "CHAR(100 CHAR)");
-          tbl.AddColumn("RegistryId", "CHAR(9 CHAR)");
-          tbl.AddColumn("SubmissionMethod", "CHAR(1 CHAR)");
-          tbl.AddColumn("NPI", "CHAR(10 CHAR)");
-          tbl.AddColumn("TIN", "CHAR(9 CHAR)");
-          tbl.AddColumn("EncounterFromDate", "DATE");
-          tbl.AddColumn("EncounterToDate", "DATE");
-          tbl.AddColumn("PQRIMeasureNo", "CHAR(4 CHAR)");
-          tbl.AddColumn("EligibleInstances", "NUMBER(10)");
-          tbl.AddColumn("MetInstances", "NUMBER(10)");
-          tbl.AddColumn("ExcludedInstances", "NUMBER(10)");
-          tbl.AddColumn("NotMetInstances", "NUMBER(10)");
-          tbl.AddColumn("Submit", "NUMBER(5)");
-          tbl.AddColumn("SubmitFileResult", "NUMBER(5)");
-          tbl.AddPKColumn("Id", "NUMBER(10)");
+          tbl.AddColumn("IsTest", "NUMBER(5)", "");
+          tbl.AddColumn("Provider", "CHAR(10 CHAR)", "");
+          tbl.AddColumn("MeasureName", "CHAR(30 CHAR)", "");
+          tbl.AddColumn("LogDateTime", "DATE", "");
+          tbl.AddColumn("RegistryName", "CHAR(100 CHAR)", "");
+          tbl.AddColumn("RegistryId", "CHAR(9 CHAR)", "");
+          tbl.AddColumn("SubmissionMethod", "CHAR(1 CHAR)", "");
+          tbl.AddColumn("NPI", "CHAR(10 CHAR)", "");
+          tbl.AddColumn("TIN", "CHAR(9 CHAR)", "");
+          tbl.AddColumn("EncounterFromDate", "DATE", "");
+          tbl.AddColumn("EncounterToDate", "DATE", "");
+          tbl.AddColumn("PQRIMeasureNo", "CHAR(4 CHAR)", "");
+          tbl.AddColumn("EligibleInstances", "NUMBER(10)", "");
+          tbl.AddColumn("MetInstances", "NUMBER(10)", "");
+          tbl.AddColumn("ExcludedInstances", "NUMBER(10)", "");
+          tbl.AddColumn("NotMetInstances", "NUMBER(10)", "");
+          tbl.AddColumn("Submit", "NUMBER(5)", "");
+          tbl.AddColumn("SubmitFileResult", "NUMBER(5)", "");
+          tbl.AddPKColumn("Id", "NUMBER(10)", "");
           if (tbl.ExecuteCreateOrAlterTable("Logging table for PQRI calculation used by Meaningful Use Dashboard measure calculation."))
           {
             Log("Create or update HIT_PQRI_LOG table");

@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using DbUpgradeController;
 using DbUpgradeUtils;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Exceptions;
 using DbUpgradeUtils.Collections;
-using DbUpgradeUtils.Database.Oracle;
 
 namespace GalmeLix.Products.AxiumSql
 {

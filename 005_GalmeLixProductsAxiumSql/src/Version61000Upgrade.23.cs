@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 using DbUpgradeUtils;
 using DbUpgradeUtils.Exceptions;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 #endregion using
 
 namespace GalmeLix.Products.AxiumSql

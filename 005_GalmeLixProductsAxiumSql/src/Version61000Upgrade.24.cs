@@ -1,4 +1,4 @@
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using System;
 using DbUpgradeUtils;
 using DbUpgradeUtils.Collections;

@@ -1,4 +1,4 @@
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
 using System;
@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace GalmeLix.Products.AxiumSql
 {
-    public class Version61000Upgrade : AxiumVersionUpgrade
+    public partial class Version61000Upgrade : AxiumVersionUpgrade
     {
         /// <summary>
         /// Adds the palliative care pick list on the compact edition only. Other editions are left

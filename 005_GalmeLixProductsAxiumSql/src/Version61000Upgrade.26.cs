@@ -3,7 +3,7 @@
 using System;
 using System.Collections.Generic;
 
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Exceptions;
 
 #endregion

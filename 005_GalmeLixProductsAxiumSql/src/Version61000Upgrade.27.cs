@@ -1,8 +1,6 @@
 using System;
 using DbUpgradeController;
-using DbUpgradeController.Analytics;
-using DbUpgradeController.Utility;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using System.Collections.Generic;
 using DbUpgradeUtils.Exceptions;
 

@@ -1,10 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.Collections.Generic;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Collections;
-using DbUpgradeUtils.Connections;
-using DbUpgradeUtils.DbAbstractions;
 using DbUpgradeUtils.Exceptions;
 
 namespace GalmeLix.Products.AxiumSql

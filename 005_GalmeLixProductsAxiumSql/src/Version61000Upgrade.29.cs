@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace GalmeLix.Products.AxiumSql
 {
-    public class Version61000Upgrade : AxiumVersionUpgrade
+    public partial class Version61000Upgrade : AxiumVersionUpgrade
     {
         #region InsertREFREQList()
         /// <summary>
@@ -229,7 +229,7 @@ namespace GalmeLix.Products.AxiumSql
                             Log(ex);
                             // The original exception is passed in, so its details travel with the
                             // warning.
-                            throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeWarningException(ex);
+                            throw new AxiumDBUpgradeWarningException(ex);
                         }
                     }
                     // This is logged only when every statement in the list succeeded, because any
@@ -282,7 +282,7 @@ namespace GalmeLix.Products.AxiumSql
                             Log(sql);
                             Log(ex);
                             // A failure is raised as a warning, the same way as for REFREQ.
-                            throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeWarningException(ex);
+                            throw new AxiumDBUpgradeWarningException(ex);
                         }
                     }
                     Log("Inserted REFRES form list values");
@@ -325,7 +325,7 @@ namespace GalmeLix.Products.AxiumSql
                 // The exception is logged before it is wrapped, so the cause stays in the log even
                 // if the caller handles the error.
                 Log(ex);
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(ex);
+                throw new AxiumDBUpgradeErrorException(ex);
             }
         }
         #endregion
@@ -364,7 +364,7 @@ namespace GalmeLix.Products.AxiumSql
             catch (Exception ex)
             {
                 Log(ex);
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(ex);
+                throw new AxiumDBUpgradeErrorException(ex);
             }
         }
         #endregion

@@ -3,7 +3,7 @@ namespace GalmeLix.Products.AxiumSql
     using System;
     using System.Xml.Serialization;
 
-    using DbUpgradeController.VersionUpgrade;
+    using static DbUpgradeController.VersionUpgrade;
     using DbUpgradeUtils.Exceptions;
     using DbUpgradeController;
     using Library;

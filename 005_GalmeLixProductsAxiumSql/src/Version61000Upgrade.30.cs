@@ -1,10 +1,8 @@
 using System;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using System.Collections.Generic;
 using DbUpgradeUtils.Exceptions;
 using DbUpgradeUtils.Collections;
-using DbUpgradeUtils.Utilities;
-using Axium.Library.Constants.Data;
 
 namespace GalmeLix.Products.AxiumSql
 {
@@ -12,7 +10,7 @@ namespace GalmeLix.Products.AxiumSql
     /// Upgrade steps for this schema version. Each patch method is chosen and sequenced by its
     /// Order attribute, not by where it sits in the file.
     /// </summary>
-    public class Version61000Upgrade : AxiumVersionUpgrade
+    public partial class Version61000Upgrade : AxiumVersionUpgrade
     {
         #region Patch Methods
 

@@ -1,12 +1,12 @@
 using System;
 using DbUpgradeController;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Exceptions;
 using DbUpgradeUtils.Collections;
 
 namespace GalmeLix.Products.AxiumSql
 {
-    public class Version61000Upgrade : AxiumVersionUpgrade
+    public partial class Version61000Upgrade : AxiumVersionUpgrade
     {              
         /// <summary>
         /// + Add / Update static table Z_MU_BMIAGE

@@ -1,20 +1,18 @@
 using System;
 using System.Collections.Generic;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using GalmeLix;
 using DbUpgradeUtils;
 using GalmeLix.Products.AxiumSql;
-using DbUpgradeUtils.Files;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
-using DbUpgradeUtils.Schema;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
 
 
 namespace GalmeLix.Products.AxiumSql
 {
-    public class Version61000Upgrade : AxiumVersionUpgrade
+    public partial class Version61000Upgrade : AxiumVersionUpgrade
     {
         /// <summary>
         /// This method holds one upgrade step. It fills the BMI-for-age reference table once, and

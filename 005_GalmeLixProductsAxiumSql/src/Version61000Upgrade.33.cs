@@ -11,7 +11,7 @@ namespace GalmeLix.Products.AxiumSql
   /// <summary>
   /// Axium SQL upgrade class for AXIUM 6.10 Updates
   /// </summary>
-  public class Version61000Upgrade : AxiumVersionUpgrade
+  public partial class Version61000Upgrade : AxiumVersionUpgrade
   {
     #region Domain Mode stored procedures : MU_CORE_PKG
 
@@ -510,7 +510,7 @@ namespace GalmeLix.Products.AxiumSql
 
         // The backfill is recorded as a run-once script. It is skipped on later runs once
         // ScriptExecutedSuccessfully has marked it.
-        if (!this.ScriptHasBeenExecuted(RunOnceScripts.UpdateKitBarCodes))
+        if (!this.ScriptHasBeenExecuted(RunOnceScripts.UPDATE_KIT_RAWBARCODE))
         {
           // We used this way to allow the upgrade to continue as normal and the next version upgrade to try again
           try
@@ -521,7 +521,7 @@ namespace GalmeLix.Products.AxiumSql
             this.DbManager.ExecuteNonQuery("UPDATE KIT k SET k.\"RawBarCode\" = CASE  WHEN k.\"RawBarCode\" is NULL AND (SELECT \"KitsBarCoded\" FROM KITTYPE kt WHERE kt.\"KitType\" = k.\"KitType\") <> 0 THEN k.\"Kit\" END");
             // The mark is set only after the UPDATE succeeds. A failure leaves it unset, so a
             // later upgrade repeats the backfill.
-            this.ScriptExecutedSuccessfully(RunOnceScripts.UpdateKitBarCodes);
+            this.ScriptExecutedSuccessfully(RunOnceScripts.UPDATE_KIT_RAWBARCODE);
           }
           catch (Exception ex)
           {
@@ -529,7 +529,7 @@ namespace GalmeLix.Products.AxiumSql
             // mark stays unset. The outer catch (Exception) still wraps it in
             // AxiumDBUpgradeErrorException, and the remaining KIT child-table steps in this method
             // are not reached.
-            throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeLogAndContinueException(ex);
+            throw new AxiumDBUpgradeLogAndContinueException(ex);
           }
         }
 

@@ -1,5 +1,5 @@
 using DbUpgradeController;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
 using System;
@@ -9,7 +9,7 @@ using System.Linq;
 
 namespace GalmeLix.Products.AxiumSql
 {
-	public class Version61000Upgrade : AxiumVersionUpgrade
+	public partial class Version61000Upgrade : AxiumVersionUpgrade
 	{
 		[Order(13496)]
 		private void CreateIndicesForInterventionHistory()

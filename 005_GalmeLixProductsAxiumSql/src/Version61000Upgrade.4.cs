@@ -1,6 +1,6 @@
 using System;
 
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
@@ -125,7 +125,7 @@ namespace GalmeLix.Products.AxiumSql
 				// A group is marked as executed only after every table in it has been handled. If
 				// an exception escapes partway through, the marker is never set and the whole
 				// group runs again on the next upgrade.
-				if (!this.ScriptHasBeenExecuted(RunOnceScripts.AlterEF_T_PKs_P1SP9RWM))
+				if (!this.ScriptHasBeenExecuted(RunOnceScripts.FIX_EFORM_T_PRIMARY_KEYS))
 				{
 					#region EF_FORM_T
 					// A table that does not exist is skipped silently, and the group can still be
@@ -189,12 +189,12 @@ namespace GalmeLix.Products.AxiumSql
 
 					// Recorded only after both EF_FORM_T and EF_LISTITEM_T have been processed or
 					// skipped.
-					this.ScriptExecutedSuccessfully(RunOnceScripts.AlterEF_T_PKs_P1SP9RWM);
+					this.ScriptExecutedSuccessfully(RunOnceScripts.FIX_EFORM_T_PRIMARY_KEYS);
 				}
 
 				// This is a separate marker from the first group, so this group can run even when
 				// the first was already recorded on an earlier upgrade.
-				if (!this.ScriptHasBeenExecuted(RunOnceScripts.AlterEF_T_PKs_formsDrowDown))
+				if (!this.ScriptHasBeenExecuted(RunOnceScripts.FIX_EFORM_T_PRIMARY_KEYS2))
 				{
 					#region EF_PAGE_T
 					if (TableExists("EF_PAGE_T"))
@@ -322,7 +322,7 @@ namespace GalmeLix.Products.AxiumSql
 
 					// Recorded only after all four tables in this group have been processed or
 					// skipped.
-					this.ScriptExecutedSuccessfully(RunOnceScripts.AlterEF_T_PKs_formsDrowDown);
+					this.ScriptExecutedSuccessfully(RunOnceScripts.FIX_EFORM_T_PRIMARY_KEYS2);
 				}
 			}
 			catch (AxiumDBUpgradeErrorException ex)

@@ -1,6 +1,6 @@
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using System;
 using System.Data.Common;
 using System.Collections.Generic;
@@ -9,7 +9,7 @@ using DbUpgradeController;
 
 namespace GalmeLix.Products.AxiumSql
 {
-	public class Version61000Upgrade : AxiumVersionUpgrade
+	public partial class Version61000Upgrade : AxiumVersionUpgrade
 	{
 		[Order(2308)]
 		void RemoveAdminGuideIniDef()
@@ -18,7 +18,7 @@ namespace GalmeLix.Products.AxiumSql
 
 			// The run-once marker makes the delete happen only once. The marker is recorded only
 			// after the delete succeeds, so a failed delete is tried again on the next run.
-			if (!ScriptHasBeenExecuted(RunOnceScripts.V61000_RemoveAdminGuide))
+			if (!ScriptHasBeenExecuted(RunOnceScripts.REMOVE_ADMINGUIDE_INIDEF))
 			{
 				try
 				{
@@ -26,7 +26,7 @@ namespace GalmeLix.Products.AxiumSql
 					// kept.
 					DbManager.ExecuteDelete("DELETE FROM INIDEF WHERE \"Inidef\"=972 AND \"Key\" = 'HelpAdminGuide'");
 
-					ScriptExecutedSuccessfully(RunOnceScripts.V61000_RemoveAdminGuide);
+					ScriptExecutedSuccessfully(RunOnceScripts.REMOVE_ADMINGUIDE_INIDEF);
 				}
 				catch (Exception ex) { Log(ex); throw new AxiumDBUpgradeWarningException(ex); }
 			}

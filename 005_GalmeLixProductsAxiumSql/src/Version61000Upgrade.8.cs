@@ -1,5 +1,5 @@
 using System;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Exceptions;
 using GalmeLix.Properties;
 using System.Collections.Generic;
@@ -11,7 +11,7 @@ namespace GalmeLix.Products.AxiumSql
     /// are fatal, warning exceptions are not, and log-and-continue exceptions let the upgrade carry
     /// on.
     /// </summary>
-    public class Version61000Upgrade : AxiumVersionUpgrade
+    public partial class Version61000Upgrade : AxiumVersionUpgrade
     {
         #region UPGRADE METHODS
         [Order(2994)]
@@ -264,7 +264,7 @@ namespace GalmeLix.Products.AxiumSql
 
             // Runs only for Dutch sites and only once: the run-once flag is set only after the
             // update succeeds, so a failure before that point lets a later run retry.
-            if (IsCountry(Country.Dutch) && !ScriptHasBeenExecuted(DbUpgradeUtils.Collections.RunOnceScripts.UPDATE_RESPHIS_SIN))
+            if (IsCountry(Country.Dutch) && !ScriptHasBeenExecuted(DbUpgradeUtils.Collections.RunOnceScripts.INITIALIZE_RESPHIS_SIN))
             {
                 try
                 {
@@ -285,7 +285,7 @@ namespace GalmeLix.Products.AxiumSql
                     {
                         // Marked as done before the cleanup drops, so a failed drop does not cause
                         // the backfill to run again.
-                        ScriptExecutedSuccessfully(DbUpgradeUtils.Collections.RunOnceScripts.UPDATE_RESPHIS_SIN);
+                        ScriptExecutedSuccessfully(DbUpgradeUtils.Collections.RunOnceScripts.INITIALIZE_RESPHIS_SIN);
                         this.Log("resphis.Sin updated.", DbUpgradeUtils.Collections.ErrorSeverityLevel.INFO);
                     }
                     // The index is dropped before the table, and the table drop is attempted only

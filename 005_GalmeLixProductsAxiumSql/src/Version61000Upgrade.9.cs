@@ -2,14 +2,14 @@ using System;
 using System.Linq;
 using System.Data.Odbc;
 using DbUpgradeController;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
 using GalmeLix.Properties;
 
 namespace GalmeLix.Products.AxiumSql
 {
-    public class Version61000Upgrade : AxiumVersionUpgrade
+    public partial class Version61000Upgrade : AxiumVersionUpgrade
     {
         [Order(3533)]
         private void UpdateNEADescriptions()
@@ -221,7 +221,7 @@ namespace GalmeLix.Products.AxiumSql
         [Order(3720)]
         private void InitializeTrustedBSN()
         {
-            var scriptHasBeenExecuted = ScriptHasBeenExecuted(RunOnceScripts.TrustedBSN);
+            var scriptHasBeenExecuted = ScriptHasBeenExecuted(RunOnceScripts.INITIALIZE_TRUSTED_BSN);
             if (!scriptHasBeenExecuted)
             {
                 try
@@ -256,7 +256,7 @@ namespace GalmeLix.Products.AxiumSql
                     }
                     // The marker is set after the script has run, so a failure inside the block
                     // leaves it unset and the step is retried on the next upgrade.
-                    ScriptExecutedSuccessfully(RunOnceScripts.TrustedBSN);
+                    ScriptExecutedSuccessfully(RunOnceScripts.INITIALIZE_TRUSTED_BSN);
                 }
                 catch (Exception ex)
                 {

@@ -4,8 +4,7 @@ using System;
 using DbUpgradeUtils;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
-using DbUpgradeUtils.Model;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 
 namespace GalmeLix.Products.AxiumSql
 {
@@ -14,7 +13,7 @@ namespace GalmeLix.Products.AxiumSql
     /// language tables, views and the audit table they reference. The steps run in ascending Order
     /// value, not in the order they appear in the file.
     /// </summary>
-    public class Version61000Upgrade : AxiumVersionUpgrade
+    public partial class Version61000Upgrade : AxiumVersionUpgrade
     {
         /////
         // Property

@@ -175,7 +175,7 @@ namespace GalmeLix.Products.AxiumSql
                 // The run-once marker makes the drop of an existing EF_ANSWERBINARYHIS table, its
                 // index and trigger happen at most once per database, so history rows written
                 // after that first pass survive later reruns of this step.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.CREATE_EF_ANSWERBINARYHIS))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.DROP_EF_ANSWERBINARYHIS))
                 {
                     // The trigger is dropped before its table so the history script below
                     // recreates it against the rebuilt table rather than leaving one bound to
@@ -198,7 +198,7 @@ namespace GalmeLix.Products.AxiumSql
 
                     // The marker is recorded only after every drop has succeeded; if a drop
                     // throws, the next run retries the whole cleanup.
-                    ScriptExecutedSuccessfully(RunOnceScripts.CREATE_EF_ANSWERBINARYHIS);
+                    ScriptExecutedSuccessfully(RunOnceScripts.DROP_EF_ANSWERBINARYHIS);
                 }
 
                 // The column set is applied with create-or-alter, so it creates the table after

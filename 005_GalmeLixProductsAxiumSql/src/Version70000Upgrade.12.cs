@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using DbUpgradeController;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
 using DbUpgradeUtils;
@@ -56,7 +56,7 @@ namespace GalmeLix.Products.AxiumSql
 
                 // Runs only once per database: after the table is dropped the run-once flag is
                 // recorded, so later upgrades keep the table that CreateOSTEMACC rebuilds.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.RO_APPSEC_SCHEMA))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.DROP_OSTEMACC))
                 {
                     if (TableExists("OSTEMACC"))
                     {
@@ -65,7 +65,7 @@ namespace GalmeLix.Products.AxiumSql
 
                         // The flag is set only when the table existed and was dropped; if OSTEMACC
                         // never existed, this check repeats on every upgrade.
-                        ScriptExecutedSuccessfully(RunOnceScripts.RO_APPSEC_SCHEMA);
+                        ScriptExecutedSuccessfully(RunOnceScripts.DROP_OSTEMACC);
                         
                         // Clears the run-once row with ScriptId 72 so the step that records it
                         // runs again after OSTEMACC has been dropped and rebuilt.
@@ -96,7 +96,7 @@ namespace GalmeLix.Products.AxiumSql
                     // Seeding runs once only. Truncating first keeps the insert from hitting
                     // duplicate primary keys if the table was created but a previous run stopped
                     // before the flag was set.
-                    if (!ScriptHasBeenExecuted(RunOnceScripts.RO_APPSEC_MAPPINGS))
+                    if (!ScriptHasBeenExecuted(RunOnceScripts.INSERT_OSTEMACC_RECORDS))
                     {
                         Log("Truncate OSTEMACC table");
                         DbManager.ExecuteNonQuery("truncate table OSTEMACC");
@@ -105,7 +105,7 @@ namespace GalmeLix.Products.AxiumSql
                         // all at Access 0 (Read Only). For example, 10 templates and 4 levels give
                         // 40 rows.
                         DbManager.ExecuteNonQuery("INSERT INTO OSTEMACC SELECT T.\"OSTempl\", S.\"SLevel\", 0 FROM OSTEMPL T, SLEVEL S");
-                        ScriptExecutedSuccessfully(RunOnceScripts.RO_APPSEC_MAPPINGS);    
+                        ScriptExecutedSuccessfully(RunOnceScripts.INSERT_OSTEMACC_RECORDS);    
                     }
                 }
             }
@@ -141,7 +141,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             try
             {
-                if (!ScriptHasBeenExecuted(RunOnceScripts.RO_PFORM_NULLS))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.FIX_PFORM_NULLS))
                 {
                     // Sets null flags to 0. A log line is written only when rows actually change;
                     // the run-once flag for this step is never recorded here.
@@ -168,7 +168,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             try
             {
-                if (!ScriptHasBeenExecuted(RunOnceScripts.RO_PITEM_NULLS))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.FIX_PITEM_NULLS))
                 {
                     if ((DbManager.ExecuteUpdate("UPDATE PITEM SET \"AnsYes\" = 0 WHERE \"AnsYes\" IS NULL ") > 0))
                     {

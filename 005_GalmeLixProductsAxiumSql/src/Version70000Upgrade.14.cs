@@ -32,7 +32,7 @@ namespace GalmeLix.Products.AxiumSql
                 Log(ex);
                 // Rethrowing as an upgrade error after logging lets the failure stop the upgrade
                 // instead of being swallowed.
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(ex);
+                throw new AxiumDBUpgradeErrorException(ex);
             }
         }
     }

@@ -1,5 +1,4 @@
-using DbUpgradeController.StageInterfaces;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Exceptions;
 
 using DbUpgradeUtils.Collections;

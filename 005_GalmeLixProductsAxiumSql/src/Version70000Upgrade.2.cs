@@ -3,7 +3,7 @@ using System.Data;
 using DbUpgradeController;
 using DbUpgradeUtils.Exceptions;
 using DbUpgradeUtils.Collections;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using System.Collections.Generic;
 
 namespace GalmeLix.Products.AxiumSql
@@ -253,7 +253,7 @@ namespace GalmeLix.Products.AxiumSql
 		{
 			// SCRIPT_ID_58 keeps these inserts from running twice. They are plain INSERTs with no
 			// existence check.
-			if (!ScriptHasBeenExecuted(RunOnceScripts.SCRIPT_ID_58))
+			if (!ScriptHasBeenExecuted(RunOnceScripts.INSERT_EHRACC_MODULES))
 			{
 				try
 				{
@@ -272,7 +272,7 @@ namespace GalmeLix.Products.AxiumSql
 					// This is reached only after all inserts succeed. An error before it leaves
 					// SCRIPT_ID_58 unset, and the rows already inserted are inserted again on a
 					// rerun.
-					ScriptExecutedSuccessfully(RunOnceScripts.SCRIPT_ID_58);
+					ScriptExecutedSuccessfully(RunOnceScripts.INSERT_EHRACC_MODULES);
 				}
 				catch (Exception ex)
 				{
@@ -287,7 +287,7 @@ namespace GalmeLix.Products.AxiumSql
 		[Order(10221)]
 		void FixedBadEHRACCRecords()
 		{
-			if (ScriptHasBeenExecuted(RunOnceScripts.SCRIPT_ID_61)) { return; }
+			if (ScriptHasBeenExecuted(RunOnceScripts.FIX_EHRACC_RECORDS)) { return; }
 
 			try
 			{
@@ -320,7 +320,7 @@ namespace GalmeLix.Products.AxiumSql
 
 				// The marker is recorded only after every update has been issued. A failure part
 				// way leaves it unset, and the next run repeats all of the updates.
-				ScriptExecutedSuccessfully(RunOnceScripts.SCRIPT_ID_61);
+				ScriptExecutedSuccessfully(RunOnceScripts.FIX_EHRACC_RECORDS);
 			}
 			catch (Exception ex)
 			{
@@ -388,7 +388,7 @@ namespace GalmeLix.Products.AxiumSql
 				// This runs once, at Order 10300, before CreatePTCASE (10350) and CreatePTCASEH
 				// (10397). Existing case tables are dropped and then rebuilt with the column
 				// layout defined there.
-				if (!ScriptHasBeenExecuted(RunOnceScripts.SCRIPT_ID_59))
+				if (!ScriptHasBeenExecuted(RunOnceScripts.REMOVE_PTCASETABLES))
 				{
 					// The triggers are dropped first and separately, because each is checked on
 					// its own and may exist even when its table does not.
@@ -437,7 +437,7 @@ namespace GalmeLix.Products.AxiumSql
 						DbManager.ExecuteNonQuery("DROP TABLE PTCASEH");
 					}
 
-					ScriptExecutedSuccessfully(RunOnceScripts.SCRIPT_ID_59);
+					ScriptExecutedSuccessfully(RunOnceScripts.REMOVE_PTCASETABLES);
 				}
 			}
 			catch (Exception ex)

@@ -3,7 +3,7 @@ namespace GalmeLix.Products.AxiumSql
     using DbUpgradeUtils.Collections;
     using DbUpgradeUtils.Exceptions;
     using DbUpgradeController;
-    using DbUpgradeController.VersionUpgrade;
+    using static DbUpgradeController.VersionUpgrade;
     using System;
 
     public partial class Version70000Upgrade : AxiumVersionUpgrade
@@ -66,7 +66,7 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // The old form-assigned triggers are dropped only while the run-once marker is
                 // unset. On later runs the script below replaces its trigger without these drops.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.AutoMsg_FormAssigned))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.DELETE_FORMASSIGNED))
                 {
                     if (TriggerExists("AUTOMSG_FORMASSIGNED"))
                     {

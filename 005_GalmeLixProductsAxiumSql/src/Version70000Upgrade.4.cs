@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using DbUpgradeUtils.Exceptions;
 using DbUpgradeUtils.Collections;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 
 namespace GalmeLix.Products.AxiumSql
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace GalmeLix.Products.AxiumSql
 {
-    public class Version70000Upgrade : AxiumVersionUpgrade
+    public partial class Version70000Upgrade : AxiumVersionUpgrade
     {
         #region Miscellaneous Methods
         /// <summary>
@@ -38,7 +38,7 @@ namespace GalmeLix.Products.AxiumSql
                     Log($"Drop CUSTMSG table at {nameof(RecreateCustMsg)}()");
 
                     var helper = new DbUpgradeController.TableHelper(DbManager, "CUSTMSG", DbUpgradeController.TableSpace.Grow);
-                    helper.AddPKColumn("MessageId", "NUMBER(10)", @"Primary key, internal ID from sequence.", primaryKeyUsage: @"Primary");
+                    helper.AddPKColumn("MessageId", "NUMBER(10)", @"Primary key, internal ID from sequence.", pkSuffix: @"Primary");
                     helper.AddColumn("ProfileId", "NUMBER(10)", @"ID of the FirstAccess profile that this custom message is for.", true);
                     helper.AddColumn("Message", "VARCHAR2(4000 CHAR)", @"Custom message to display.", true);
                     helper.AddColumn("LANGCD", "CHAR(6 CHAR)", @"Language code that this custom message is for. Ptr to LANGCD.LangCd.", true);
@@ -48,12 +48,12 @@ namespace GalmeLix.Products.AxiumSql
                     if (helper.ExecuteCreateOrAlterTable("Custom Message table for FirstAccess"))
                         Log("Create CUSTMSG table");
                 }
-                catch (DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException error)
+                catch (AxiumDBUpgradeErrorException error)
                 {
                     Log(error);
                     // The error is logged, then wrapped and rethrown, so the failure still stops
                     // the upgrade.
-                    throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(error);
+                    throw new AxiumDBUpgradeErrorException(error);
                 }
             }
 
@@ -113,10 +113,10 @@ namespace GalmeLix.Products.AxiumSql
                 query = @"delete from ftksetting where ""Key"" in ('FTK.Profile.CustomMessage', 'FTK.Profile.ChartLockMessage')";
                 DbManager.ExecuteNonQuery(query);
             }
-            catch (DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException error)
+            catch (AxiumDBUpgradeErrorException error)
             {
                 Log(error);
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(error);
+                throw new AxiumDBUpgradeErrorException(error);
             }
         }
 
@@ -135,7 +135,7 @@ namespace GalmeLix.Products.AxiumSql
             }
             catch (Exception error)
             {
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(error);
+                throw new AxiumDBUpgradeErrorException(error);
             }
 
             try
@@ -145,7 +145,7 @@ namespace GalmeLix.Products.AxiumSql
             }
             catch (Exception error)
             {
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(error);
+                throw new AxiumDBUpgradeErrorException(error);
             }
         }
 
@@ -187,7 +187,7 @@ namespace GalmeLix.Products.AxiumSql
                         Log(error);
                         // A failure is logged with the SQL and raised as a warning, not an error.
                         // Any queries after the failing one in this list are skipped.
-                        throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeWarningException(error);
+                        throw new AxiumDBUpgradeWarningException(error);
                     }
                 }
                 Log($@"Inserted default FTKSETTING records");
@@ -206,10 +206,10 @@ namespace GalmeLix.Products.AxiumSql
                 DbManager.ExecuteDelete("DELETE FROM MSGEVENT WHERE \"TriggerName\" = 'AUTOMSG_EFORMASSIGNED' ");
                 Log("Delete MSGEVENT for eForm Assignment");
             }
-            catch (DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException error)
+            catch (AxiumDBUpgradeErrorException error)
             {
                 Log(error);
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(error);
+                throw new AxiumDBUpgradeErrorException(error);
             }
         }
 
@@ -229,10 +229,10 @@ namespace GalmeLix.Products.AxiumSql
                 if (helper.ExecuteAlterTable())
                     Log("Alter PRODUCT table");
             }
-            catch (DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException error)
+            catch (AxiumDBUpgradeErrorException error)
             {
                 Log(error);
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(error);
+                throw new AxiumDBUpgradeErrorException(error);
             }
         }
 
@@ -264,7 +264,7 @@ namespace GalmeLix.Products.AxiumSql
                     Log($@"Could not insert INIDEF :");
                     Log(insertQuery);
                     Log(error);
-                    throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeWarningException(error);
+                    throw new AxiumDBUpgradeWarningException(error);
                 }
             }
 
@@ -284,7 +284,7 @@ namespace GalmeLix.Products.AxiumSql
                     Log($@"Could not insert INIDEF :");
                     Log(insertQuery);
                     Log(error);
-                    throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeWarningException(error);
+                    throw new AxiumDBUpgradeWarningException(error);
                 }
             }
 
@@ -304,7 +304,7 @@ namespace GalmeLix.Products.AxiumSql
                     Log($@"Could not insert INIDEF :");
                     Log(insertQuery);
                     Log(error);
-                    throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeWarningException(error);
+                    throw new AxiumDBUpgradeWarningException(error);
                 }
             }
 
@@ -326,7 +326,7 @@ namespace GalmeLix.Products.AxiumSql
                     Log($@"Could not insert INIDEF :");
                     Log(insertQuery);
                     Log(error);
-                    throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeWarningException(error);
+                    throw new AxiumDBUpgradeWarningException(error);
                 }
             }
         }
@@ -348,10 +348,10 @@ namespace GalmeLix.Products.AxiumSql
                 if (helper.ExecuteAlterTable())
                     Log("Alter SLEVEL table");
             }
-            catch (DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException error)
+            catch (AxiumDBUpgradeErrorException error)
             {
                 Log(error);
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(error);
+                throw new AxiumDBUpgradeErrorException(error);
             }
         }
 
@@ -367,8 +367,8 @@ namespace GalmeLix.Products.AxiumSql
 
                 // Set and Code together form a composite primary key, so one Set holds at most one
                 // stage per single-character code.
-                helper.AddPKColumn("Set", "NUMBER(10)", @"Primary key component, internal ID from sequence.", primaryKeyUsage: @"Primary");
-                helper.AddPKColumn("Code", "CHAR(1 CHAR)", @"Primary key component, single character code for the stage.", primaryKeyUsage: @"Primary");
+                helper.AddPKColumn("Set", "NUMBER(10)", @"Primary key component, internal ID from sequence.", pkSuffix: @"Primary");
+                helper.AddPKColumn("Code", "CHAR(1 CHAR)", @"Primary key component, single character code for the stage.", pkSuffix: @"Primary");
                 helper.AddColumn("ShortDesc", "VARCHAR2(8 CHAR)", @"Short description of the Surgery stage.", true);
                 helper.AddColumn("Description", "VARCHAR2(30 CHAR)", @"Longer description of the Surgery stage.", true);
                 helper.AddColumn("BkgColor", "NUMBER(10)", @"Background color to display for this stage, numeric representation of RGB value.", true);
@@ -396,10 +396,10 @@ namespace GalmeLix.Products.AxiumSql
                 }
 
             }
-            catch (DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException error)
+            catch (AxiumDBUpgradeErrorException error)
             {
                 Log(error);
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(error);
+                throw new AxiumDBUpgradeErrorException(error);
             }
 
         }
@@ -420,10 +420,10 @@ namespace GalmeLix.Products.AxiumSql
                 if (helper.ExecuteAlterTable())
                     Log("Alter AXIUMOPT table");
             }
-            catch (DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException error)
+            catch (AxiumDBUpgradeErrorException error)
             {
                 Log(error);
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(error);
+                throw new AxiumDBUpgradeErrorException(error);
             }
         }
 
@@ -447,7 +447,7 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // A failure here is logged and the upgrade continues, because it only changes
                 // description text.
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeLogAndContinueException(error);
+                throw new AxiumDBUpgradeLogAndContinueException(error);
             }
         }
 
@@ -467,7 +467,7 @@ namespace GalmeLix.Products.AxiumSql
             catch (Exception error)
             {
                 // Description-only update. A failure is logged and the upgrade continues.
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeLogAndContinueException(error);
+                throw new AxiumDBUpgradeLogAndContinueException(error);
             }
         }
 
@@ -487,7 +487,7 @@ namespace GalmeLix.Products.AxiumSql
             catch (Exception error)
             {
                 // Description-only update. A failure is logged and the upgrade continues.
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeLogAndContinueException(error);
+                throw new AxiumDBUpgradeLogAndContinueException(error);
             }
         }
 

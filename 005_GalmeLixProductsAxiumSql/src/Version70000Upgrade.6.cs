@@ -1,8 +1,7 @@
 using System;
-using DbUpgradeUtils.Interface;
 using DbUpgradeUtils.Exceptions;
 using DbUpgradeController;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 
 namespace GalmeLix.Products.AxiumSql
 {

@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Axium.AxiumSQL;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Exceptions;
-using DbUpgradeUtils.Utils;
 using DbUpgradeController;
 using DbUpgradeUtils.Collections;
-using Library.Core.Utilities;
 
 namespace GalmeLix.Products.AxiumSql
 {
@@ -171,7 +168,7 @@ namespace GalmeLix.Products.AxiumSql
 
             // The seed data is guarded by a run-once marker. Without the marker, every rerun would
             // insert another default workflow with a new set of GUIDs.
-            if (!this.ScriptHasBeenExecuted(RunOnceScripts.v70000_CreateEF_WORKFLOWS)) {
+            if (!this.ScriptHasBeenExecuted(RunOnceScripts.CREATE_EFORMS_WORKFLOW)) {
               int usrType;
               // If the query result does not parse as an integer, TryParse leaves usrType at 0.
               // The audit row is then written with UserId 0.
@@ -288,7 +285,7 @@ namespace GalmeLix.Products.AxiumSql
 
               // The marker is recorded only after every insert has succeeded. If any insert
               // throws, the marker is not set and the whole seed runs again on the next attempt.
-              this.ScriptExecutedSuccessfully(RunOnceScripts.v70000_CreateEF_WORKFLOWS);
+              this.ScriptExecutedSuccessfully(RunOnceScripts.CREATE_EFORMS_WORKFLOW);
             }
           }
           catch (AxiumDBUpgradeErrorException ex) {

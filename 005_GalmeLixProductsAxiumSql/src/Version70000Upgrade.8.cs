@@ -1,9 +1,7 @@
 using DbUpgradeController;
-using DbUpgradeController.ScriptGeneration;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
-using DbUpgradeUtils.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,7 +13,7 @@ namespace GalmeLix.Products.AxiumSql
     /// in which the steps run, so new steps need a number that places them correctly against the
     /// others.
     /// </summary>
-    public class Version70000Upgrade : AxiumVersionUpgrade
+    public partial class Version70000Upgrade : AxiumVersionUpgrade
     {
         #region Initial Set up for 2024.01
         #region Update Expert's INIDEF
@@ -74,7 +72,7 @@ namespace GalmeLix.Products.AxiumSql
             catch (Exception catchAllException)
             {
                 Log(catchAllException, "AlterEfCondition");
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(catchAllException);
+                throw new AxiumDBUpgradeErrorException(catchAllException);
             }
         }
 
@@ -130,10 +128,10 @@ namespace GalmeLix.Products.AxiumSql
                 DbManager.ExecuteScript(GetScriptPath("auditlog_PTVITAL.sql"));
                 #endregion
             }
-            catch (DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException e)
+            catch (AxiumDBUpgradeErrorException e)
             {
                 Log(e, "CreatePTVITAL");
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(e);
+                throw new AxiumDBUpgradeErrorException(e);
             }
         }
 
@@ -184,10 +182,10 @@ namespace GalmeLix.Products.AxiumSql
                 DbManager.ExecuteScript(base.GetScriptPath("CREATEPTVITALHIS.sql"));
                 #endregion 
             }
-            catch (DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException e)
+            catch (AxiumDBUpgradeErrorException e)
             {
                 Log(e, "CreatePTVITLH");
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(e);
+                throw new AxiumDBUpgradeErrorException(e);
             }
         }
 
@@ -225,10 +223,10 @@ namespace GalmeLix.Products.AxiumSql
                 DbManager.ExecuteScript(GetScriptPath("auditlog_PTSTAGE.sql"));
                 #endregion
             }
-            catch (DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException e)
+            catch (AxiumDBUpgradeErrorException e)
             {
                 Log(e, "CreatePTSTAGE");
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(e);
+                throw new AxiumDBUpgradeErrorException(e);
             }
         }
 
@@ -264,10 +262,10 @@ namespace GalmeLix.Products.AxiumSql
                 DbManager.ExecuteScript(GetScriptPath("CREATEPTSTAGEHIS.sql"));
                 #endregion
             }
-            catch (DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException e)
+            catch (AxiumDBUpgradeErrorException e)
             {
                 Log(e, "CreatePTSTAGEH");
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(e);
+                throw new AxiumDBUpgradeErrorException(e);
             }
         }
 
@@ -302,10 +300,10 @@ namespace GalmeLix.Products.AxiumSql
                 DbManager.ExecuteScript(GetScriptPath("auditlog_PTVTLART.sql"));
                 #endregion
             }
-            catch (DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException e)
+            catch (AxiumDBUpgradeErrorException e)
             {
                 Log(e, "CreatePTVTLART");
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(e);
+                throw new AxiumDBUpgradeErrorException(e);
             }
         }
 
@@ -340,10 +338,10 @@ namespace GalmeLix.Products.AxiumSql
                 DbManager.ExecuteScript(GetScriptPath("CREATEPTVTLARTHIS.sql"));
                 #endregion
             }
-            catch (DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException e)
+            catch (AxiumDBUpgradeErrorException e)
             {
                 Log(e, "CreatePTVTLARH");
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(e);
+                throw new AxiumDBUpgradeErrorException(e);
             }
         }
 
@@ -379,10 +377,10 @@ namespace GalmeLix.Products.AxiumSql
                 #endregion
 
             }
-            catch (DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException e)
+            catch (AxiumDBUpgradeErrorException e)
             {
                 Log(e, "CreatePTVTLERR");
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(e);
+                throw new AxiumDBUpgradeErrorException(e);
             }
         }
         #endregion
@@ -432,10 +430,10 @@ namespace GalmeLix.Products.AxiumSql
                     }
                 }
             }
-            catch (DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException e)
+            catch (AxiumDBUpgradeErrorException e)
             {
                 Log(e, "FixOSVITMONFieldIfAlreadyExist");
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(e);
+                throw new AxiumDBUpgradeErrorException(e);
             }
         }
 
@@ -471,10 +469,10 @@ namespace GalmeLix.Products.AxiumSql
                 }
                 #endregion
             }
-            catch (DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException e)
+            catch (AxiumDBUpgradeErrorException e)
             {
                 Log(e, "CreateOSVITMON");
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(e);
+                throw new AxiumDBUpgradeErrorException(e);
             }
         }
 
@@ -505,10 +503,10 @@ namespace GalmeLix.Products.AxiumSql
                 }
                 #endregion
             }
-            catch (DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException e)
+            catch (AxiumDBUpgradeErrorException e)
             {
                 Log(e, "AlterOSVITMON");
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(e);
+                throw new AxiumDBUpgradeErrorException(e);
             }
         }
 

@@ -3,7 +3,7 @@ using System.Linq;
 using DbUpgradeController;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 
 namespace GalmeLix.Products.AxiumSql
 {

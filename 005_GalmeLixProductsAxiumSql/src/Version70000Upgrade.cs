@@ -5,7 +5,7 @@ namespace GalmeLix.Products.AxiumSql
     /// <summary>
     /// Upgrade step that only declares its target version; it adds no migration logic of its own.
     /// </summary>
-    public class Version70000Upgrade : AxiumVersionUpgrade
+    public partial class Version70000Upgrade : AxiumVersionUpgrade
     {
 
         #region AxiumVersionUpgrade Impl

@@ -235,7 +235,7 @@ namespace GalmeLix.Products.AxiumSql
                 // The old COVERFRQ is dropped only once, guarded by UPG_5061_COVERFRQ, so a table
                 // rebuilt by a later run is never dropped again. After that the table is created
                 // or altered to the layout below.
-                if (!this.ScriptHasBeenExecuted(RunOnceScripts.UPG_5061_COVERFRQ))
+                if (!this.ScriptHasBeenExecuted(RunOnceScripts.FIX_COVERFRQSEQFLD))
                 {
                     //Drop the old table
                     if (this.TableExists("COVERFRQ"))
@@ -245,7 +245,7 @@ namespace GalmeLix.Products.AxiumSql
                     }
                     // The marker is recorded even when there was no table to drop, so the drop
                     // check happens only on the first run.
-                    this.ScriptExecutedSuccessfully(RunOnceScripts.UPG_5061_COVERFRQ);
+                    this.ScriptExecutedSuccessfully(RunOnceScripts.FIX_COVERFRQSEQFLD);
                 }
 
                 TableHelper thelper = new TableHelper(DbManager, "COVERFRQ", TableSpace.Static);
@@ -932,7 +932,7 @@ namespace GalmeLix.Products.AxiumSql
                 // The first run renames the Hide List keys of rows 42 to 48 and 688 to Col6
                 // through Col13, and inserts row 1010 as Col5. It is guarded by
                 // UPG_5170_REMOVE_STATUS so the INSERT of id 1010 is not repeated.
-                if(!this.ScriptHasBeenExecuted(RunOnceScripts.UPG_5170_REMOVE_STATUS))
+                if(!this.ScriptHasBeenExecuted(RunOnceScripts.UPDATETXHISTORYHIDECOLS))
                 {
                     var queryList = new List<string>();
                     queryList.Add(@"update inidef set ""Key"" = 'Hide List Col6' where ""Inidef"" = 42");
@@ -946,7 +946,7 @@ namespace GalmeLix.Products.AxiumSql
                     queryList.Add(@"INSERT INTO INIDEF VALUES (1010,'EHR','Tx History Options','Hide List Col5',0,'Hide the Pre-Auth column in the Tx History.','0 - No,'||CHR(13)||CHR(10)||'1 - Yes','0','EHR Tx History Options','Hide Columns','','')");
                     Log("Adding new INIDEF for Tx History Hide Columns and updating existing descriptions.", ErrorSeverityLevel.None);
                     DbManager.ExecuteNonQueryCommands(queryList);
-                    ScriptExecutedSuccessfully(RunOnceScripts.UPG_5170_REMOVE_STATUS);
+                    ScriptExecutedSuccessfully(RunOnceScripts.UPDATETXHISTORYHIDECOLS);
                 }
                 else
                 {
@@ -1265,12 +1265,12 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // The CDS_OBJ and CDS_TAB types are created once, guarded by UPG_5196_CDS_PKG,
                 // ahead of CDS_PKG.sql. That script runs on every pass.
-                if (!this.ScriptHasBeenExecuted(RunOnceScripts.UPG_5196_CDS_PKG))
+                if (!this.ScriptHasBeenExecuted(RunOnceScripts.CDS_TYPES))
                 {
                     Log("Create CDS Types", ErrorSeverityLevel.None);
                     DbManager.ExecuteNonQuery(@"CREATE OR REPLACE TYPE CDS_OBJ IS OBJECT (CdsEnc NUMBER(10), Record VARCHAR2(4000 CHAR))");
                     DbManager.ExecuteNonQuery(@"CREATE OR REPLACE TYPE CDS_TAB IS TABLE OF CDS_OBJ");
-                    ScriptExecutedSuccessfully(RunOnceScripts.UPG_5196_CDS_PKG);
+                    ScriptExecutedSuccessfully(RunOnceScripts.CDS_TYPES);
                 }
 
                 Log("Execute script: CDS_PKG.sql", ErrorSeverityLevel.None);
@@ -1653,7 +1653,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             try
             {
-                if (!this.ScriptHasBeenExecuted(RunOnceScripts.UPG_5231_REMOVE_STATUS)) 
+                if (!this.ScriptHasBeenExecuted(RunOnceScripts.REDEFINEEOBPROCESSTYPE)) 
                 {
                     var queryList = new List<string>();
 
@@ -1670,7 +1670,7 @@ namespace GalmeLix.Products.AxiumSql
                     Log("Redefined EOBCLMIT's ProcessType values + AXIUMOPT's AttnRequired field", ErrorSeverityLevel.None);
                     DbManager.ExecuteNonQueryCommands(queryList);
 
-                    ScriptExecutedSuccessfully(RunOnceScripts.UPG_5231_REMOVE_STATUS);
+                    ScriptExecutedSuccessfully(RunOnceScripts.REDEFINEEOBPROCESSTYPE);
                 }
 
                 // Update EOBCLMIT, add comment information
@@ -1821,14 +1821,14 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // The SYSOPTS row is inserted once, guarded by UPG_5246_Add_System_Option, with
                 // the option off ('0').
-                if (!this.ScriptHasBeenExecuted(RunOnceScripts.UPG_5246_Add_System_Option))
+                if (!this.ScriptHasBeenExecuted(RunOnceScripts.UNICODESHOWHIJRIDATES))
                 {
                     string insertCommand = @"INSERT INTO SYSOPTS VALUES ('ShowHijriDates', '0', 1, 'Show Hijri Dates - UNICODE only.')";
                     DbManager.ExecuteInsert(insertCommand);
 
                     Log("Adding Hijri date system option.", ErrorSeverityLevel.None);
 
-                    ScriptExecutedSuccessfully(RunOnceScripts.UPG_5246_Add_System_Option);
+                    ScriptExecutedSuccessfully(RunOnceScripts.UNICODESHOWHIJRIDATES);
                 }
             }
             catch (AxiumDBUpgradeErrorException ex)

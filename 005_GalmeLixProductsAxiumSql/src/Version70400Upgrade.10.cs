@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DbUpgradeController;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Exceptions;
 using DbUpgradeUtils.Interfaces;
 using GalmeLix.Properties;

@@ -1,16 +1,11 @@
-using DbUpgradeController.DbUpgrade;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
-using DbUpgradeUtils.Extensions;
 using System;
 using System.Collections.Generic;
 using GalmeLix.Properties;
 
 using DbUpgradeController;
-using DbUpgradeUtils.Models;
-using DbUpgradeUtils.Enums;
-using DbUpgradeUtils.Federation;
 using static GalmeLix.Products.AxiumSql.AxiumVersionUpgrade;
 
 namespace GalmeLix.Products.AxiumSql
@@ -19,7 +14,7 @@ namespace GalmeLix.Products.AxiumSql
     /// This is the .Net executable code that will make the needed changes to the Database
     /// to upgrade it to the appropriate version of Axium.  
     /// </summary>
-    public class Version70400Upgrade : AxiumVersionUpgrade
+    public partial class Version70400Upgrade : AxiumVersionUpgrade
     {
         /// <summary>
         /// Inserts REFREQ list into formlist

@@ -1,4 +1,4 @@
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Exceptions;
 using System;
 
@@ -8,7 +8,7 @@ namespace GalmeLix.Products.AxiumSql
 	/// Upgrade steps for this version. The methods are private and carry an Order attribute, so
 	/// they are found and sequenced from outside this class rather than called directly.
 	/// </summary>
-	public class Version70400Upgrade : AxiumVersionUpgrade
+	public partial class Version70400Upgrade : AxiumVersionUpgrade
 	{
 		/// <summary>
 		/// Seeds the z-score lookup table with standard normal cumulative probabilities, once, on

@@ -1,9 +1,7 @@
 using DbUpgradeController;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Collections;
-using DbUpgradeUtils.Defaults;
 using DbUpgradeUtils.Exceptions;
-using DbUpgradeUtils.Helpers;
 using System;
 using System.Data.OleDb;
 using System.Windows.Forms;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using DbUpgradeController;
 using DbUpgradeUtils.Collections;
-using DbUpgradeUtils.Utilties;
 using Microsoft.SqlServer.Server;
 using System.Collections.Generic;
 using System.Data.SqlClient;

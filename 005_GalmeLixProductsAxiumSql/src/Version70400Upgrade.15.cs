@@ -275,7 +275,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             // Run-once guard. Without it, every upgrade would reset flags that the application had
             // since set to real values.
-            if (!ScriptHasBeenExecuted(RunOnceScripts.Script90_UpdatePrescripFlags))
+            if (!ScriptHasBeenExecuted(RunOnceScripts.INIT_PRESCRIP_FLAGS))
             {
                 try
                 {
@@ -294,7 +294,7 @@ namespace GalmeLix.Products.AxiumSql
                     EnableTriggers(disableTriggers);
                     // Recorded after triggers are re-enabled, so a completed run never leaves them
                     // off.
-                    ScriptExecutedSuccessfully(RunOnceScripts.Script90_UpdatePrescripFlags);
+                    ScriptExecutedSuccessfully(RunOnceScripts.INIT_PRESCRIP_FLAGS);
                 }
                 catch (Exception e)
                 {
@@ -399,7 +399,7 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // Runs once per database. The DELETE below makes the command list repeatable if
                 // the marker was never written after a failed run.
-                if (ScriptHasBeenExecuted(RunOnceScripts.Script91_AddDefaultGenders)) return;
+                if (ScriptHasBeenExecuted(RunOnceScripts.ADDDEFAULTGENDERCODES)) return;
 
                 List<string> list = new List<string>();
                 // Clears existing rows first so the fixed codes can be inserted without primary
@@ -437,7 +437,7 @@ namespace GalmeLix.Products.AxiumSql
                 DbManager.ExecuteNonQueryCommands(list);
                 // Marked only after the commands succeed. A failure leaves the step to run again
                 // on the next upgrade.
-                this.ScriptExecutedSuccessfully(RunOnceScripts.Script91_AddDefaultGenders);
+                this.ScriptExecutedSuccessfully(RunOnceScripts.ADDDEFAULTGENDERCODES);
             }
             catch (AxiumDBUpgradeErrorException e)
             {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using GalmeLix.Properties;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
 using DbUpgradeController;
@@ -13,7 +13,7 @@ namespace GalmeLix.Products.AxiumSql
     /// step's position relative to every other step, so renumbering can move it ahead of something
     /// it depends on.
     /// </summary>
-    public class Version70400Upgrade : AxiumVersionUpgrade
+    public partial class Version70400Upgrade : AxiumVersionUpgrade
     {
         [Order(7262)]
         private void UpdateDeptPkg()
@@ -73,12 +73,12 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // The delete runs only on the first pass, guarded by the run-once marker; later
                 // reruns skip it and go straight to the insert below.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.AddProxyServerInv1000))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.UPDATEPROXYSERVERINIDEF))
                 {
                     string query = "delete from INIDEF where \"Inidef\" = 1017 and \"Key\" = 'eRxProxyServer' ";
                     DbManager.ExecuteDelete(query);
 
-                    ScriptExecutedSuccessfully(RunOnceScripts.AddProxyServerInv1000);
+                    ScriptExecutedSuccessfully(RunOnceScripts.UPDATEPROXYSERVERINIDEF);
                 }
 
                 Log("Adding INIDEF for Proxy Server");
@@ -104,14 +104,14 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // Run-once guard: the SYSOPTS row is inserted only when this marker is unrecorded,
                 // and the marker is written only after the insert succeeds.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.AddConnectionLostErrors))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.ADDCONNECTIONLOSTERRORS))
                 {
                     string insertQuery = @"INSERT INTO SYSOPTS VALUES ('DatabaseConnectionErrors', 'ORA-03113,ORA-03114,ORA-03115', 0, 'These errors indicate that application has lost connection to Database')";
 
                     DbManager.ExecuteInsert(insertQuery);
                     Log("Added Database Connection Errors system option.");
 
-                    ScriptExecutedSuccessfully(RunOnceScripts.AddConnectionLostErrors);
+                    ScriptExecutedSuccessfully(RunOnceScripts.ADDCONNECTIONLOSTERRORS);
                 }
             }
             catch (AxiumDBUpgradeErrorException ex)
@@ -344,7 +344,7 @@ namespace GalmeLix.Products.AxiumSql
                     Log("Create CCDAPAT table");
                     // The run-once marker is recorded only when the create or alter reports a
                     // change.
-                    ScriptExecutedSuccessfully(RunOnceScripts.CreateCCDAPAT);
+                    ScriptExecutedSuccessfully(RunOnceScripts.FIXCCDAPATINVFLDNAME);
                 }
             }
             catch (AxiumDBUpgradeErrorException ex)
@@ -418,7 +418,7 @@ namespace GalmeLix.Products.AxiumSql
                 }
                 // Unlike CCDAPAT, the marker is recorded even when the table call reports no
                 // change.
-                ScriptExecutedSuccessfully(RunOnceScripts.CreateDirectMessageSentID);
+                ScriptExecutedSuccessfully(RunOnceScripts.FIXDMSGSENTTABLE);
 
             }
             catch (AxiumDBUpgradeErrorException ex)

@@ -1,4 +1,4 @@
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
@@ -9,7 +9,7 @@ namespace GalmeLix.Products.AxiumSql
     /// Upgrade steps for this database version; each private method runs as one step, and its Order
     /// attribute sets the sequence across the upgrade.
     /// </summary>
-    public class Version70400Upgrade : AxiumVersionUpgrade
+    public partial class Version70400Upgrade : AxiumVersionUpgrade
     {
         /// <summary>
         /// Add tables and data for MU3 certification.
@@ -64,7 +64,7 @@ namespace GalmeLix.Products.AxiumSql
                 // Any failure in this step, including a failed drop or create, is wrapped so the
                 // upgrade logs it and carries on; the tables may then be left missing or partly
                 // loaded.
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeLogAndContinueException(ex);
+                throw new AxiumDBUpgradeLogAndContinueException(ex);
             }
         }
 
@@ -105,7 +105,7 @@ namespace GalmeLix.Products.AxiumSql
                     Log(ex);
                     // Unlike the table-rebuild steps, a failure here raises an error exception
                     // rather than a log-and-continue one.
-                    throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(ex);
+                    throw new AxiumDBUpgradeErrorException(ex);
                 }
             }
         }
@@ -129,7 +129,7 @@ namespace GalmeLix.Products.AxiumSql
             }
             catch (Exception ex)
             {
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeLogAndContinueException(ex);
+                throw new AxiumDBUpgradeLogAndContinueException(ex);
             }
         }
 
@@ -152,7 +152,7 @@ namespace GalmeLix.Products.AxiumSql
             }
             catch (Exception ex)
             {
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeLogAndContinueException(ex);
+                throw new AxiumDBUpgradeLogAndContinueException(ex);
             }
         }
 
@@ -175,7 +175,7 @@ namespace GalmeLix.Products.AxiumSql
             }
             catch (Exception ex)
             {
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeLogAndContinueException(ex);
+                throw new AxiumDBUpgradeLogAndContinueException(ex);
             }
         }
 
@@ -193,7 +193,7 @@ namespace GalmeLix.Products.AxiumSql
             }
             catch (Exception ex)
             {
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(ex);
+                throw new AxiumDBUpgradeErrorException(ex);
             }
         }
 
@@ -217,7 +217,7 @@ namespace GalmeLix.Products.AxiumSql
             }
             catch (Exception e)
             {
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(e);
+                throw new AxiumDBUpgradeErrorException(e);
             }
         }
 
@@ -232,7 +232,7 @@ namespace GalmeLix.Products.AxiumSql
             catch (Exception e)
             {
                 Log(e);
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(e);
+                throw new AxiumDBUpgradeErrorException(e);
             }
         }
 
@@ -247,7 +247,7 @@ namespace GalmeLix.Products.AxiumSql
             catch (Exception e)
             {
                 Log(e);
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(e);
+                throw new AxiumDBUpgradeErrorException(e);
             }
         }
 
@@ -262,7 +262,7 @@ namespace GalmeLix.Products.AxiumSql
             catch (Exception e)
             {
                 Log(e);
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(e);
+                throw new AxiumDBUpgradeErrorException(e);
             }
         }
         [Order(8021)]
@@ -291,7 +291,7 @@ namespace GalmeLix.Products.AxiumSql
                         Log(ex);
                         // A failed insert is logged together with the statement text and raised as
                         // a warning, not an error.
-                        throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeWarningException(ex);
+                        throw new AxiumDBUpgradeWarningException(ex);
                     }
                 }
             }
@@ -336,7 +336,7 @@ namespace GalmeLix.Products.AxiumSql
             catch (Exception e)
             {
                 Log(e);
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(e);
+                throw new AxiumDBUpgradeErrorException(e);
             }
         }
 
@@ -361,7 +361,7 @@ namespace GalmeLix.Products.AxiumSql
             }
             catch (Exception e)
             {
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(e);
+                throw new AxiumDBUpgradeErrorException(e);
             }
         }
     }

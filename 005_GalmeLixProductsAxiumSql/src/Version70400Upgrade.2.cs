@@ -1,5 +1,5 @@
 using DbUpgradeController;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
@@ -12,10 +12,10 @@ namespace GalmeLix.Products.AxiumSql
     /// values rise through the file from 529 to 910, so dependent steps come after what they rely
     /// on. For example, the tables are created before the scripts that follow them.
     /// </summary>
-    public class Version70400Upgrade : AxiumVersionUpgrade
+    public partial class Version70400Upgrade : AxiumVersionUpgrade
     {
         /// <summary>
-        /// Runs at most once per database, as tracked by RunOnceScripts.AddRtfColors.
+        /// Runs at most once per database, as tracked by RunOnceScripts.ADDDEFAULTRTFCOLORS.
         /// </summary>
         [Order(529)]
         private void AddDefaultRtfColors()
@@ -24,7 +24,7 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // The run-once guard matters here because rerunning the DELETE would wipe any
                 // colours added after the first run.
-                if (ScriptHasBeenExecuted(RunOnceScripts.AddRtfColors))
+                if (ScriptHasBeenExecuted(RunOnceScripts.ADDDEFAULTRTFCOLORS))
                     return;
 
                 // The block empties RTFCOLOR first and then inserts the fixed palette, so whatever
@@ -48,7 +48,7 @@ namespace GalmeLix.Products.AxiumSql
 	                    "\t                    INSERT INTO RTFCOLOR VALUES (RTFCOLOR_RTFCOLOR_SEQ.NEXTVAL,13217535,13);\r\n" +
 	                    "\t                    INSERT INTO RTFCOLOR VALUES (RTFCOLOR_RTFCOLOR_SEQ.NEXTVAL,10766755,14);\r\n" +
                     "                    END;"))
-                    ScriptExecutedSuccessfully(RunOnceScripts.AddRtfColors);
+                    ScriptExecutedSuccessfully(RunOnceScripts.ADDDEFAULTRTFCOLORS);
                 // This is logged on every path that reaches it, including when ExecuteNonQuery
                 // returns false and the script is not marked as executed.
                 Log("Added default RTF Colors into RTFCOLOR table");
@@ -183,7 +183,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             // The run-once guard encloses the whole body, so an already-executed database makes
             // this method a no-op with no log entry.
-            if (!ScriptHasBeenExecuted(RunOnceScripts.UpdateEhraccForImplant))
+            if (!ScriptHasBeenExecuted(RunOnceScripts.UPDATE_EHRACC_FORIMPLANT))
             {
                 try
                 {
@@ -217,7 +217,7 @@ namespace GalmeLix.Products.AxiumSql
                     // This is marked only after every statement above has succeeded. A failure
                     // part way through leaves the script unmarked, and tabs already shifted to 12
                     // would be shifted again on the next run.
-                    ScriptExecutedSuccessfully(RunOnceScripts.UpdateEhraccForImplant);
+                    ScriptExecutedSuccessfully(RunOnceScripts.UPDATE_EHRACC_FORIMPLANT);
                 }
                 catch (Exception ex)
                 {

@@ -4,10 +4,7 @@ using DbUpgradeController;
 using DbUpgradeUtils;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
-using Db = DbUpgradeController.AxiumDatabaseManager;
-using UF = DbUpgradeController.UpgradeUtils.Functions;
 using _P = GalmeLix.Properties;
-using Config;
 using System.Windows.Forms;
 
 namespace GalmeLix.Products.AxiumSql

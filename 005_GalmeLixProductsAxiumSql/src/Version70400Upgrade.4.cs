@@ -119,7 +119,7 @@ namespace GalmeLix.Products.AxiumSql
                             // A failed insert is raised as a warning rather than an error; the
                             // offending statement and the exception are logged first so the
                             // failing key can be found.
-                            throw new DbUpExceptions.AxiumDBUpgradeWarningException(e);
+                            throw new AxiumDBUpgradeWarningException(e);
                         }
                     }
                     Log("Inserted default MSETTING records");
@@ -179,7 +179,7 @@ namespace GalmeLix.Products.AxiumSql
                 catch (Exception e)
                 {
                     Log(e);
-                    throw new DbUpExceptions.AxiumDBUpgradeErrorException(e);
+                    throw new AxiumDBUpgradeErrorException(e);
                 }
             }
         }
@@ -213,7 +213,7 @@ namespace GalmeLix.Products.AxiumSql
                 catch (Exception e)
                 {
                     Log(e);
-                    throw new DbUpExceptions.AxiumDBUpgradeErrorException(e);
+                    throw new AxiumDBUpgradeErrorException(e);
                 }
             }
         }
@@ -242,7 +242,7 @@ namespace GalmeLix.Products.AxiumSql
                 catch (Exception e)
                 {
                     Log(e);
-                    throw new DbUpExceptions.AxiumDBUpgradeErrorException(e);
+                    throw new AxiumDBUpgradeErrorException(e);
                 }
             }
         }
@@ -276,7 +276,7 @@ namespace GalmeLix.Products.AxiumSql
                 catch (Exception e)
                 {
                     Log(e);
-                    throw new DbUpExceptions.AxiumDBUpgradeErrorException(e);
+                    throw new AxiumDBUpgradeErrorException(e);
                 }
             }
         }
@@ -331,7 +331,7 @@ namespace GalmeLix.Products.AxiumSql
                 catch (Exception e)
                 {
                     Log(e);
-                    throw new DbUpExceptions.AxiumDBUpgradeErrorException(e);
+                    throw new AxiumDBUpgradeErrorException(e);
                 }
             }
         }
@@ -376,10 +376,10 @@ namespace GalmeLix.Products.AxiumSql
                     }
 
                 }
-                catch (DbUpExceptions.AxiumDBUpgradeErrorException e)
+                catch (AxiumDBUpgradeErrorException e)
                 {
                     Log(e);
-                    throw new DbUpExceptions.AxiumDBUpgradeErrorException(e);
+                    throw new AxiumDBUpgradeErrorException(e);
                 }
             }
         }
@@ -414,7 +414,7 @@ namespace GalmeLix.Products.AxiumSql
                 catch (Exception e)
                 {
                     Log(e);
-                    throw new DbUpExceptions.AxiumDBUpgradeErrorException(e);
+                    throw new AxiumDBUpgradeErrorException(e);
                 }
             }
         }
@@ -446,7 +446,7 @@ namespace GalmeLix.Products.AxiumSql
                 catch (Exception e)
                 {
                     Log(e);
-                    throw new DbUpExceptions.AxiumDBUpgradeErrorException(e);
+                    throw new AxiumDBUpgradeErrorException(e);
                 }
             }
         }
@@ -476,7 +476,7 @@ namespace GalmeLix.Products.AxiumSql
                 catch (Exception e)
                 {
                     Log(e);
-                    throw new DbUpExceptions.AxiumDBUpgradeErrorException(e);
+                    throw new AxiumDBUpgradeErrorException(e);
                 }
             }
         }

@@ -4,12 +4,9 @@ using System.Windows.Forms;
 
 using DbUpgradeController;
 using DbUpgradeUtils;
-using DbUpgradeUtils.Utilities;
-using DbUpgradeUtils.Objects;
 using DbUpgradeUtils.Exceptions;
-using DbUpgradeUtils.Enumerations;
 using DbUpgradeUtils.Collections;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using Convert = System.Convert;
 
 

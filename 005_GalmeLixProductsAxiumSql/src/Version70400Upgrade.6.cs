@@ -3,11 +3,8 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 using DbUpgradeUtils;
-using DbUpgradeUtils.DataAccess;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Exceptions;
-using DbUpgradeUtils.Logging;
-using DbUpgradeUtils.Components;
 using System.Data.Odbc;
 using GalmeLix.Properties;
 

@@ -1,4 +1,4 @@
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Collections;
 using GalmeLix.Properties;
 using DbUpgradeUtils.Exceptions;

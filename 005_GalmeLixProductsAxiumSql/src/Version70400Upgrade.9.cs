@@ -1,7 +1,7 @@
 namespace GalmeLix.Products.AxiumSql
 {
 	using System;
-	using DbUpgradeController.VersionUpgrade;
+	using static DbUpgradeController.VersionUpgrade;
 	using DbUpgradeUtils.Collections;
 	using DbUpgradeUtils.Exceptions;
     using GalmeLix.Properties;

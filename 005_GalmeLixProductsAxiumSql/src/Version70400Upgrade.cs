@@ -1,6 +1,5 @@
-using GalmeLix.LibrarySql;
 using DbUpgradeController;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
 using System;
@@ -8,7 +7,7 @@ using System.Collections.Generic;
 
 namespace GalmeLix.Products.AxiumSql
 {
-    public class Version70400Upgrade : AxiumVersionUpgrade
+    public partial class Version70400Upgrade : AxiumVersionUpgrade
     {
         #region Version Initialization
 
@@ -532,12 +531,12 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // A run-once guard. The script is marked executed only after it succeeds, so when
                 // it fails it runs again on the next upgrade.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.UpgradeConvertedClassicFormsForGrid))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.UPGRADECONVERTEDCLASSICFORMSFORGRID))
                 {
                     // The log line is written after the script has finished, not before it starts.
                     DbManager.ExecuteScript(GetScriptPath("UpgradeConvertedClassicFormsForGrid.sql"), false);
                     Log("Executing UpgradeConvertedClassicFormsForGrid.sql. Updating converted eForms to conform to the latest grid configuration.");
-                    ScriptExecutedSuccessfully(RunOnceScripts.UpgradeConvertedClassicFormsForGrid);
+                    ScriptExecutedSuccessfully(RunOnceScripts.UPGRADECONVERTEDCLASSICFORMSFORGRID);
                 }
             }
             catch (AxiumDBUpgradeErrorException e)

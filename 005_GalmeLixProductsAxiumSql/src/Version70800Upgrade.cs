@@ -263,7 +263,7 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // The SREPORT clean-out removes every standard report (CUSTRPT Type 3), their
                 // access rows and the table itself, so it is guarded by a run-once flag.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.CreateSReportTable))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.REWORK_SREPORTTABLE))
                 {
                     if (TableExists("SREPORT"))
                     {
@@ -281,7 +281,7 @@ namespace GalmeLix.Products.AxiumSql
                     }
                     // The run-once flag is set whether or not SREPORT existed, so on later runs an
                     // existing SREPORT is only altered and never cleared again.
-                    ScriptExecutedSuccessfully(RunOnceScripts.CreateSReportTable);
+                    ScriptExecutedSuccessfully(RunOnceScripts.REWORK_SREPORTTABLE);
                 }
 
                 // Not a pk, just an index since SReport file name cannot have duplicates
@@ -363,12 +363,12 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // The conversion runs once per database. The flag is set only after
                 // ConvertSReportList returns, so a failure leads to a full retry on the next run.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.ConvertSReports))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.CONVERT_SREPORTTABLE))
                 {
                     Log("Convert all sreports");
                     ConvertSReportList(SReportFilesList);
 
-                    ScriptExecutedSuccessfully(RunOnceScripts.ConvertSReports);
+                    ScriptExecutedSuccessfully(RunOnceScripts.CONVERT_SREPORTTABLE);
                 }
             }
             catch (Exception ex)
@@ -431,7 +431,7 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // All three conditions must hold. Once the step has run, the flag alone skips it,
                 // even if the table still has an "Error" column.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.ChangeAxiumApiErrLogErrorVarcharToClob) && TableExists("AXIUM_API_ERR_LOG") && TableHasColumn("AXIUM_API_ERR_LOG", "Error"))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.ERR_LOG_VARCHAR_TO_CLOB) && TableExists("AXIUM_API_ERR_LOG") && TableHasColumn("AXIUM_API_ERR_LOG", "Error"))
                 {
                     var tableHelper = new TableHelper(this.DbManager, "AXIUM_API_ERR_LOG", TableSpace.Static, false);
 
@@ -455,7 +455,7 @@ namespace GalmeLix.Products.AxiumSql
 
                     // The step is marked as run even when the first alter returns false, so it is
                     // not tried again.
-                    ScriptExecutedSuccessfully(RunOnceScripts.ChangeAxiumApiErrLogErrorVarcharToClob);
+                    ScriptExecutedSuccessfully(RunOnceScripts.ERR_LOG_VARCHAR_TO_CLOB);
                 }
             }
             catch (AxiumDBUpgradeErrorException agex)
@@ -1598,13 +1598,13 @@ WHERE ""Inidef"" IN (241, 453, 625) ");
                     {
                         // An existing PATINV template is overwritten only once. After that, a
                         // subject or body changed on site is kept on later upgrades.
-                        if (!ScriptHasBeenExecuted(RunOnceScripts.UpdatePatientTemplateInEMAILCD))
+                        if (!ScriptHasBeenExecuted(RunOnceScripts.UPDATE_PATINV_BODY3))
                         {
                             string updateTemplate = string.Format(@"UPDATE EMAILCD SET ""Subject""= {0}, ""BODY""= {1}  WHERE ""EMailCd"" = 'PATINV' ",
                                patientSubjectEmailTemplate, patientBodyEmailTemplate);
                             DbManager.ExecuteUpdate(updateTemplate);
                             Log("'Patient Invitation Template' template's body has been updated.");
-                            ScriptExecutedSuccessfully(RunOnceScripts.UpdatePatientTemplateInEMAILCD);
+                            ScriptExecutedSuccessfully(RunOnceScripts.UPDATE_PATINV_BODY3);
                         }
                     }
                     else if (DbManager.ExecuteInsert(patTemplate) == 1)
@@ -1618,13 +1618,13 @@ WHERE ""Inidef"" IN (241, 453, 625) ");
                     {
                         // REPINV follows the same rule as PATINV, with its own run-once flag, so
                         // each template's one-time overwrite is tracked on its own.
-                        if (!ScriptHasBeenExecuted(RunOnceScripts.UpdateRepTemplateInEMAILCD))
+                        if (!ScriptHasBeenExecuted(RunOnceScripts.UPDATE_REPINV_BODY3))
                         {
                             string updateTemplate = string.Format(@"UPDATE EMAILCD SET ""Subject""= {0}, ""BODY""= {1}  WHERE ""EMailCd"" = 'REPINV' ",
                                 repSubjectEmailTemplate, repBodyEmailTemplate);
                             DbManager.ExecuteUpdate(updateTemplate);
                             Log("'Representative Invitation Template' template's body has been updated.");
-                            ScriptExecutedSuccessfully(RunOnceScripts.UpdateRepTemplateInEMAILCD);
+                            ScriptExecutedSuccessfully(RunOnceScripts.UPDATE_REPINV_BODY3);
                         }
                     }
                     else if (DbManager.ExecuteInsert(repTemplate) == 1)
@@ -1680,7 +1680,7 @@ WHERE ""Inidef"" IN (241, 453, 625) ");
 
                 // The description update above runs on every upgrade. The INIDEF and INIITEM
                 // changes below run once, behind this flag.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.UpdateINIDEFsForXelis))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.CONVERT_XELISIDTOUSE))
                 {
                     // Need to add twain, imaging, scanerid if not already added
                     DbManager.ExecuteUpdate("UPDATE INIDEF SET \"Default\" = '1' WHERE \"Inidef\" = 493 AND EXISTS(SELECT 1 FROM INIDEF WHERE \"Inidef\" = 453 AND UPPER(\"Default\") like '%XELISDENTAL%')");
@@ -1697,7 +1697,7 @@ WHERE ""Inidef"" IN (241, 453, 625) ");
                     DbManager.ExecuteInsert("INSERT INTO INIITEM(SELECT i.\"Iniset\", 492, 1, NULL FROM INIITEM i WHERE i.\"Inidef\" = 241 AND UPPER(i.\"ValueStr\") like '%XELISDENTAL%' AND NOT EXISTS(select 1 from iniitem i2 where i2.\"Iniset\" = i.\"Iniset\" and i2.\"Inidef\" = 492))");
                     DbManager.ExecuteInsert("INSERT INTO INIITEM(SELECT i.\"Iniset\", 630, 1, NULL FROM INIITEM i WHERE i.\"Inidef\" = 625 AND UPPER(i.\"ValueStr\") like '%XELISDENTAL%' AND NOT EXISTS(select 1 from iniitem i2 where i2.\"Iniset\" = i.\"Iniset\" and i2.\"Inidef\" = 630))");
 
-                    ScriptExecutedSuccessfully(RunOnceScripts.UpdateINIDEFsForXelis);
+                    ScriptExecutedSuccessfully(RunOnceScripts.CONVERT_XELISIDTOUSE);
                 }
 
             }
@@ -1886,7 +1886,7 @@ WHERE ""Inidef"" IN (241, 453, 625) ");
             {
                 // This runs once per database. The rebuild is not repeatable: a second run would
                 // find the table already renamed or dropped.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.FixErroLogFieldOrder))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.FIX_ERRLOG_FIELDORDER))
                 {
                     string query = "select count(1) from AXIUM_API_ERR_LOG";
                     string result = DbManager.ExecuteQueryForResult(query);
@@ -1966,7 +1966,7 @@ WHERE ""Inidef"" IN (241, 453, 625) ");
 
                     // The step is marked done only at the end. If it fails part way, the next run
                     // sees it as not done and starts again from the top.
-                    ScriptExecutedSuccessfully(RunOnceScripts.FixErroLogFieldOrder);
+                    ScriptExecutedSuccessfully(RunOnceScripts.FIX_ERRLOG_FIELDORDER);
                 }
             }
             catch (AxiumDBUpgradeErrorException agex)

@@ -1,12 +1,10 @@
 using System;
 using DbUpgradeUtils;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Library.Exceptions;
-using Library.HL7Services;
 
 namespace GalmeLix.Products.AxiumSql
 {

@@ -1,12 +1,10 @@
 using System;
 using DbUpgradeUtils;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Library.Exceptions;
-using Library.HL7Services;
 
 namespace GalmeLix.Products.AxiumSql
 {
@@ -57,7 +55,7 @@ namespace GalmeLix.Products.AxiumSql
         [Order(68)]
         void InsertPAAdminMFASettingsISETTING()
         {
-            if (ScriptHasBeenExecuted(RunOnceScripts.InsertPaAdminAccounts))  
+            if (ScriptHasBeenExecuted(RunOnceScripts.ADD_PAADMIN_MFASETTINGS))  
             {
                 return;
             }
@@ -137,7 +135,7 @@ namespace GalmeLix.Products.AxiumSql
                     DbManager.ExecuteInsert(sql);
 
                     // Marks the script done only after every insert has succeeded.
-                    ScriptExecutedSuccessfully(RunOnceScripts.InsertPaAdminAccounts);
+                    ScriptExecutedSuccessfully(RunOnceScripts.ADD_PAADMIN_MFASETTINGS);
                 }
 				catch (Exception lastExc) 
 				{
@@ -156,7 +154,7 @@ namespace GalmeLix.Products.AxiumSql
         [Order(142)]
         void InsertInvalidEmailForMFAISETTING()
         {
-            if (ScriptHasBeenExecuted(RunOnceScripts.InsertPAAdminMFASetting))  
+            if (ScriptHasBeenExecuted(RunOnceScripts.ADD_PAADMIN_INVALIDMFAEMAILSETTING))  
             {
                 return;
             }
@@ -176,7 +174,7 @@ namespace GalmeLix.Products.AxiumSql
                     Log("Insert new Security.MFAInvalidEmailMessage setting in ISETTING");
                     DbManager.ExecuteInsert(sql);
 
-                    ScriptExecutedSuccessfully(RunOnceScripts.InsertPAAdminMFASetting);
+                    ScriptExecutedSuccessfully(RunOnceScripts.ADD_PAADMIN_INVALIDMFAEMAILSETTING);
                 }
 				catch (Exception lastExc) 
 				{

@@ -1,7 +1,6 @@
 using DbUpgradeController;
 using DbUpgradeUtils;
 using DbUpgradeUtils.Collections;
-using DbUpgradeUtils.Data;
 using DbUpgradeUtils.Exceptions;
 using System;
 using System.Collections.Generic;
@@ -59,7 +58,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             try
             {
-                TableHelper th = new TableHelper(DbManager, "AXIUMOPT");
+                TableHelper th = new TableHelper(DbManager, "AXIUMOPT", TableSpace.Static);
                 // The column holds 0 = No, 1 = Yes. ExecuteAlterTable returns false when no change
                 // was applied, and then nothing is logged.
                 th.AddColumn("RestrictLoginAdmin", "NUMBER(5)", "Restrict access to axiUm to admin users only (0 = No, 1 = Yes).");
@@ -290,7 +289,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             // Run-once step, tracked by the EHRCaseManagementAccess marker rather than by the
             // state of the data.
-            if (ScriptHasBeenExecuted(RunOnceScripts.EHRCaseManagementAccess)) return;
+            if (ScriptHasBeenExecuted(RunOnceScripts.CONVERT_EHRACC_RECORDS)) return;
 
             try
             {
@@ -327,7 +326,7 @@ namespace GalmeLix.Products.AxiumSql
                 // The marker is recorded only after every update and the comment have succeeded. A
                 // failure before this point leaves it unset, so the method runs again on the next
                 // upgrade.
-                ScriptExecutedSuccessfully(RunOnceScripts.EHRCaseManagementAccess);
+                ScriptExecutedSuccessfully(RunOnceScripts.CONVERT_EHRACC_RECORDS);
             }
             catch (Exception ex)
             {
@@ -339,7 +338,7 @@ namespace GalmeLix.Products.AxiumSql
         [VersionUpgrade.Order(374)] // DB SCRIPT - Run once
         private void InsertPAAdminMFASettingsISETTING()
         {
-            if (ScriptHasBeenExecuted(RunOnceScripts.PAAdminMFASettingsISETTING)) return;
+            if (ScriptHasBeenExecuted(RunOnceScripts.ADD_PAADMIN_MFASETTINGS)) return;
 
             // If ISETTING is missing, nothing is inserted and the marker is not written, so this
             // step is tried again on the next upgrade.
@@ -388,7 +387,7 @@ namespace GalmeLix.Products.AxiumSql
 
                     // The marker is written only after all seven inserts succeed. A failure
                     // partway leaves the earlier rows in place with the marker unset.
-                    ScriptExecutedSuccessfully(RunOnceScripts.PAAdminMFASettingsISETTING);
+                    ScriptExecutedSuccessfully(RunOnceScripts.ADD_PAADMIN_MFASETTINGS);
                 }
                 catch (Exception ex)
                 {
@@ -987,7 +986,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             // Run-once step. Dropping ar_recon_saved_data_hdr below discards any saved header
             // rows, so the marker must stop it from running again.
-            if (ScriptHasBeenExecuted(RunOnceScripts.AddedARReconSavedDataHdrTableAndIndices)) return;
+            if (ScriptHasBeenExecuted(RunOnceScripts.Add_AR_ReconSavedDataHdrTable_And_Indices)) return;
 
             try
             {
@@ -1035,7 +1034,7 @@ namespace GalmeLix.Products.AxiumSql
                 DbManager.ExecuteNonQuery(string.Format(idx2, DbManager.TablespaceMap.GetMapping("TBLSPC_IGROW")));
                 DbManager.ExecuteNonQuery(string.Format(idx3, DbManager.TablespaceMap.GetMapping("TBLSPC_IGROW")));
 
-                ScriptExecutedSuccessfully(RunOnceScripts.AddedARReconSavedDataHdrTableAndIndices);
+                ScriptExecutedSuccessfully(RunOnceScripts.Add_AR_ReconSavedDataHdrTable_And_Indices);
             }
             catch (Exception ex)
             {
@@ -1107,7 +1106,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             // Run-once step. Dropping ar_recon_saved_data_dtl below discards any saved detail
             // rows.
-            if (ScriptHasBeenExecuted(RunOnceScripts.AddedARReconSavedDataDtlTableAndIndices)) return;
+            if (ScriptHasBeenExecuted(RunOnceScripts.Add_AR_ReconSavedDataDtlTable_And_Indices)) return;
 
             try
             {
@@ -1137,7 +1136,7 @@ namespace GalmeLix.Products.AxiumSql
 
                 Log("Created ar_recon_saved_data_dtl table");
 
-                ScriptExecutedSuccessfully(RunOnceScripts.AddedARReconSavedDataDtlTableAndIndices);
+                ScriptExecutedSuccessfully(RunOnceScripts.Add_AR_ReconSavedDataDtlTable_And_Indices);
             }
             catch (Exception ex)
             {
@@ -1152,7 +1151,7 @@ namespace GalmeLix.Products.AxiumSql
         private void AddARReconSavedDataHdrSequence()
         {
             // Run-once step, so the sequence numbering is not restarted on later upgrades.
-            if (ScriptHasBeenExecuted(RunOnceScripts.AddedARReconSavedDataHdrSequence)) return;
+            if (ScriptHasBeenExecuted(RunOnceScripts.Add_AR_ReconSavedDataHdr_Sequence)) return;
 
             try
             {
@@ -1166,7 +1165,7 @@ namespace GalmeLix.Products.AxiumSql
                 DbManager.ExecuteNonQuery("CREATE SEQUENCE ar_recon_saved_data_hdr_seq");
                 Log("Created ar_recon_saved_data_hdr_seq sequence");
 
-                ScriptExecutedSuccessfully(RunOnceScripts.AddedARReconSavedDataHdrSequence);
+                ScriptExecutedSuccessfully(RunOnceScripts.Add_AR_ReconSavedDataHdr_Sequence);
             }
             catch (Exception ex)
             {
@@ -1231,7 +1230,7 @@ namespace GalmeLix.Products.AxiumSql
         #region InsertInvalidEmailForMFAISETTING
         private void InsertInvalidEmailForMFAISETTING()
         {
-            if (ScriptHasBeenExecuted(RunOnceScripts.InvalidEmailForMFAISETTING)) return;
+            if (ScriptHasBeenExecuted(RunOnceScripts.ADD_PAADMIN_INVALIDMFAEMAILSETTING)) return;
 
             if (TableExists("ISETTING"))
             {
@@ -1244,7 +1243,7 @@ namespace GalmeLix.Products.AxiumSql
                     Log("Insert new Security.MFAInvalidEmailMessage setting in ISETTING");
                     DbManager.ExecuteInsert(query);
 
-                    ScriptExecutedSuccessfully(RunOnceScripts.InvalidEmailForMFAISETTING);
+                    ScriptExecutedSuccessfully(RunOnceScripts.ADD_PAADMIN_INVALIDMFAEMAILSETTING);
                 }
                 catch (Exception ex)
                 {
@@ -1584,12 +1583,12 @@ namespace GalmeLix.Products.AxiumSql
         {
             try
             {
-                if (ScriptHasBeenExecuted(RunOnceScripts.AlterGradItemInstruction) == false)
+                if (ScriptHasBeenExecuted(RunOnceScripts.TITEM_VARCHAR_TO_CLOB) == false)
                 {
                     if (TableExists("TITEM") && TableHasColumn("TITEM", "Instruction"))
                     {
                         // Create a new temporary column
-                        TableHelper th = new TableHelper(DbManager, "TITEM");
+                        TableHelper th = new TableHelper(DbManager, "TITEM", TableSpace.Static);
                         th.AddColumn("FOO", "CLOB", "Instructions to display on the grading window as a prompt to the instructor");
 
                         // Alter the table, such as adding new fields, changing field sizes and datatypes, copying data out and back in, creating indexes, etc.
@@ -1615,7 +1614,7 @@ namespace GalmeLix.Products.AxiumSql
                         // The marker is recorded even when the first ExecuteAlterTable returns
                         // false. If TITEM or its Instruction column is absent, no marker is
                         // written and the check is repeated next time.
-                        ScriptExecutedSuccessfully(RunOnceScripts.AlterGradItemInstruction);
+                        ScriptExecutedSuccessfully(RunOnceScripts.TITEM_VARCHAR_TO_CLOB);
                     }
                 }
             }

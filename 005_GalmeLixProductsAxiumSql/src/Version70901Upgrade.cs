@@ -1,14 +1,10 @@
 using System;
 using System.Linq;
 using DbUpgradeController;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils;
 using DbUpgradeUtils.Collections;
-using DbUpgradeUtils.Managers;
 using DbUpgradeUtils.Exceptions;
-using DbUpgradeUtils.Helpers;
-using DbUpgradeUtils.DataConversion;
-using DbUpgradeController.Attributes;
 
 namespace GalmeLix.Products.AxiumSql
 {

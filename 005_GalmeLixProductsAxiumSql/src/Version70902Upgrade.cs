@@ -1,6 +1,6 @@
 namespace GalmeLix.Products.AxiumSql
 {
-    using DbUpgradeController.VersionUpgrade;
+    using static DbUpgradeController.VersionUpgrade;
     using DbUpgradeUtils.Collections;
     using DbUpgradeUtils.Exceptions;
     using System;
@@ -303,7 +303,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             // This step runs once per database. Once the flag is recorded, neither AX_PKG is
             // recompiled nor the conversion run again.
-            if (this.ScriptHasBeenExecuted(RunOnceScripts.AllocateLinkConversion))
+            if (this.ScriptHasBeenExecuted(RunOnceScripts.RUN_ALLOCATELINK_CONVERSION))
             {
                 return;
             }
@@ -676,7 +676,7 @@ namespace GalmeLix.Products.AxiumSql
 
                 // The flag is set whenever the block returns. Because the PL/SQL handles its own
                 // errors, this also happens after a conversion that rolled back.
-                this.ScriptExecutedSuccessfully(RunOnceScripts.AllocateLinkConversion);
+                this.ScriptExecutedSuccessfully(RunOnceScripts.RUN_ALLOCATELINK_CONVERSION);
             }
             catch (GalmeLixException e)
             {

@@ -1,5 +1,4 @@
 using DbUpgradeController;
-using DbUpgradeController.DbManagers;
 using DbUpgradeUtils;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
@@ -90,12 +89,12 @@ namespace GalmeLix.Products.AxiumSql
       // unwrapped and the flag stays unset.
       try
       {
-        if (!ScriptHasBeenExecuted(RunOnceScripts.AddNLS_LanguageSysOpt))
+        if (!ScriptHasBeenExecuted(RunOnceScripts.ADD_NLS_LANGUAGE))
         {
           string sql = "INSERT INTO SYSOPTS VALUES ('NLS_LANGUAGE', 'AMERICAN', 0, 'NLS language support helps to store, process, and retrieve data in native languages')";
           DbManager.ExecuteInsert(sql);
           Log("Adding NLS_LANGUAGE system option");
-          ScriptExecutedSuccessfully(RunOnceScripts.AddNLS_LanguageSysOpt);
+          ScriptExecutedSuccessfully(RunOnceScripts.ADD_NLS_LANGUAGE);
         }
       }
       catch (AxiumDBUpgradeErrorException dex)
@@ -1227,7 +1226,7 @@ namespace GalmeLix.Products.AxiumSql
       {
         // Skipped when CAREQUALITY_LOG is missing, and the flag is then not set, so the conversion
         // still runs on a later upgrade once the table exists.
-        if (!ScriptHasBeenExecuted(RunOnceScripts.ChangeCarequalityLogOrganizationOIDDatatype) && TableExists("CAREQUALITY_LOG"))
+        if (!ScriptHasBeenExecuted(RunOnceScripts.CAREQUALITY_LOG_NUMBER_TO_VARCHAR) && TableExists("CAREQUALITY_LOG"))
         {
           TableHelper addTh = new TableHelper(DbManager, "CAREQUALITY_LOG", TableSpace.Static);
           addTh.AddColumn("FOO", "VARCHAR2(255 CHAR)", "Organization Object Identifier", true, "");
@@ -1244,7 +1243,7 @@ namespace GalmeLix.Products.AxiumSql
             }
           }
           // Set whether or not the second ALTER reported a change.
-          ScriptExecutedSuccessfully(RunOnceScripts.ChangeCarequalityLogOrganizationOIDDatatype);
+          ScriptExecutedSuccessfully(RunOnceScripts.CAREQUALITY_LOG_NUMBER_TO_VARCHAR);
         }
       }
       catch (AxiumDBUpgradeErrorException dex)
@@ -1409,12 +1408,12 @@ namespace GalmeLix.Products.AxiumSql
     {
       try
       {
-        if (!ScriptHasBeenExecuted(RunOnceScripts.AddPatchVersionSysOpt))
+        if (!ScriptHasBeenExecuted(RunOnceScripts.Add_PatchVersion_Sysopt))
         {
           string sql = "INSERT INTO SYSOPTS VALUES ('PatchVersion', '', 0, 'Patch version')";
           DbManager.ExecuteInsert(sql);
           Log("Adding PatchVersion system option");
-          ScriptExecutedSuccessfully(RunOnceScripts.AddPatchVersionSysOpt);
+          ScriptExecutedSuccessfully(RunOnceScripts.Add_PatchVersion_Sysopt);
         }
       }
       catch (AxiumDBUpgradeErrorException dex)
@@ -1432,12 +1431,12 @@ namespace GalmeLix.Products.AxiumSql
     {
       try
       {
-        if (!ScriptHasBeenExecuted(RunOnceScripts.AddAutoUpdateStationOption))
+        if (!ScriptHasBeenExecuted(RunOnceScripts.ADD_AUTO_UPDATE))
         {
           string sql = "INSERT INTO INIDEF VALUES (1054, 'General', 'AutoUpdate', 'IncludeInAutoUpdate', 0, 'Option to enable or disable auto-update', '0 - No,'||CHR(13)||CHR(10)||'1 - AutoUpdate with prompt,'||CHR(13)||CHR(10)||'2 - AutoUpdate without prompt', '0','Set manually.','','','')";
           DbManager.ExecuteInsert(sql);
           Log("Adding auto-update station option");
-          ScriptExecutedSuccessfully(RunOnceScripts.AddAutoUpdateStationOption);
+          ScriptExecutedSuccessfully(RunOnceScripts.ADD_AUTO_UPDATE);
         }
       }
       catch (AxiumDBUpgradeErrorException dex)
@@ -1460,7 +1459,7 @@ namespace GalmeLix.Products.AxiumSql
     {
       try
       {
-        if (!ScriptHasBeenExecuted(RunOnceScripts.AddCarequalitySysOpts))
+        if (!ScriptHasBeenExecuted(RunOnceScripts.ADD_CAREQUALITY_SYSOPTS))
         {
           List<string> sql = new List<string>()
           {
@@ -1496,7 +1495,7 @@ namespace GalmeLix.Products.AxiumSql
             }
           }
           Log("Inserted default Carequality SYSOPT records");
-          ScriptExecutedSuccessfully(RunOnceScripts.AddCarequalitySysOpts);
+          ScriptExecutedSuccessfully(RunOnceScripts.ADD_CAREQUALITY_SYSOPTS);
         }
       }
       catch (AxiumDBUpgradeErrorException dex)
@@ -1668,7 +1667,7 @@ namespace GalmeLix.Products.AxiumSql
     {
       try
       {
-        if (!ScriptHasBeenExecuted(RunOnceScripts.AddNewCareQualityNotificationInterventionRecords))
+        if (!ScriptHasBeenExecuted(RunOnceScripts.ADD_CAREQUALITY_INTERVENTION))
         {
           Log("Add new care quality notification intervention records");
           // The INDITEM Value numbers 1, 2 and 3 are the return codes of
@@ -1686,7 +1685,7 @@ namespace GalmeLix.Products.AxiumSql
                            COMMIT;
                        END;";
           DbManager.ExecuteNonQuery(sqlterm);
-          ScriptExecutedSuccessfully(RunOnceScripts.AddNewCareQualityNotificationInterventionRecords);
+          ScriptExecutedSuccessfully(RunOnceScripts.ADD_CAREQUALITY_INTERVENTION);
         }
         else
         {
@@ -1745,7 +1744,7 @@ namespace GalmeLix.Products.AxiumSql
     {
       try
       {
-        if (!ScriptHasBeenExecuted(RunOnceScripts.AddAutoUpdateUrlSysOpt))
+        if (!ScriptHasBeenExecuted(RunOnceScripts.ADD_AUTOUPDATE_BASEADDRESS))
         {
           string sql = @"INSERT INTO SYSOPTS VALUES ('AutoUpdate_BaseAddress', 'http://updates.example/', 0, 'Base address for autoupdate')";
           DbManager.ExecuteInsert(sql);
@@ -1754,7 +1753,7 @@ namespace GalmeLix.Products.AxiumSql
           // match the INDITEM Value codes inserted in
           // AddNewCareQualityNotificationInterventionRecords. pUserID and pPatientID are part of
           // the indicator calling signature but are not read.
-          ScriptExecutedSuccessfully(RunOnceScripts.AddAutoUpdateUrlSysOpt);
+          ScriptExecutedSuccessfully(RunOnceScripts.ADD_AUTOUPDATE_BASEADDRESS);
         }
       }
       catch (AxiumDBUpgradeErrorException dex)
@@ -1769,12 +1768,12 @@ namespace GalmeLix.Products.AxiumSql
     {
       try
       {
-        if (!ScriptHasBeenExecuted(RunOnceScripts.AddAutoUpdateLatestVersionFileSysOpt))
+        if (!ScriptHasBeenExecuted(RunOnceScripts.ADD_AUTOUPDATE_LATESTVERSION))
         {
           string sql = @"INSERT INTO SYSOPTS VALUES ('AutoUpdate_LatestVersion', 'latest_version.txt', 0, 'URL to download file containing latest version info')";
           DbManager.ExecuteInsert(sql);
           Log("Adding system option of file containing autoupdate version info");
-          ScriptExecutedSuccessfully(RunOnceScripts.AddAutoUpdateLatestVersionFileSysOpt);
+          ScriptExecutedSuccessfully(RunOnceScripts.ADD_AUTOUPDATE_LATESTVERSION);
         }
       }
       catch (AxiumDBUpgradeErrorException dex)
@@ -1835,12 +1834,12 @@ namespace GalmeLix.Products.AxiumSql
     {
       try
       {
-        if (!ScriptHasBeenExecuted(RunOnceScripts.AddEmailAuthModeSysOpt))
+        if (!ScriptHasBeenExecuted(RunOnceScripts.ADD_EMAIL_AUTHTYPE))
         {
           string sql = @"INSERT INTO SYSOPTS VALUES ('EmailAuthMode', 0, 1, 'Email authentication mode. 0=Basic. 1=Modern.')";
           DbManager.ExecuteInsert(sql);
           Log("Adding email authentication mode system option");
-          ScriptExecutedSuccessfully(RunOnceScripts.AddEmailAuthModeSysOpt);
+          ScriptExecutedSuccessfully(RunOnceScripts.ADD_EMAIL_AUTHTYPE);
         }
       }
       catch (AxiumDBUpgradeErrorException dex)
@@ -1881,7 +1880,7 @@ namespace GalmeLix.Products.AxiumSql
     [DbUpgradeController.VersionUpgrade.Order(1918)]
     private void InsertOAuthISETTINGGRP()
     {
-      if (ScriptHasBeenExecuted(RunOnceScripts.InsertOAuthISETTINGGRP))
+      if (ScriptHasBeenExecuted(RunOnceScripts.ADD_PAADMIN_OAUTHISETTINGGRP))
         return;
 
       if (TableExists("ISETTINGGRP"))
@@ -1901,7 +1900,7 @@ namespace GalmeLix.Products.AxiumSql
           sql = @"INSERT INTO ISETTINGGRP (""iSettingGrp"", ""ParentId"", ""Priority"", ""Name"") VALUES (88, 85, 0,  'Labels/Messages')";
           DbManager.ExecuteInsert(sql);
 
-          ScriptExecutedSuccessfully(RunOnceScripts.InsertOAuthISETTINGGRP);
+          ScriptExecutedSuccessfully(RunOnceScripts.ADD_PAADMIN_OAUTHISETTINGGRP);
         }
         catch (Exception ex)
         {
@@ -1920,7 +1919,7 @@ namespace GalmeLix.Products.AxiumSql
     [DbUpgradeController.VersionUpgrade.Order(1961)]
     private void InsertPAAdminOAuthISETTING()
     {
-      if (ScriptHasBeenExecuted(RunOnceScripts.InsertPAAdminOAuthISETTING))
+      if (ScriptHasBeenExecuted(RunOnceScripts.ADD_PAADMIN_OAUTHSETTINGS))
         return;
 
       if (TableExists("ISETTING"))
@@ -1948,7 +1947,7 @@ namespace GalmeLix.Products.AxiumSql
           Log("Insert new Misc.OAuthWebServiceURL setting in ISETTING");
           DbManager.ExecuteInsert(sql);
 
-          ScriptExecutedSuccessfully(RunOnceScripts.InsertPAAdminOAuthISETTING);
+          ScriptExecutedSuccessfully(RunOnceScripts.ADD_PAADMIN_OAUTHSETTINGS);
         }
         catch (Exception ex)
         {
@@ -1967,7 +1966,7 @@ namespace GalmeLix.Products.AxiumSql
     [DbUpgradeController.VersionUpgrade.Order(2015)]
     private void InsertPAAdminAuthMode()
     {
-      if (ScriptHasBeenExecuted(RunOnceScripts.InsertPAAdminAuthMode))
+      if (ScriptHasBeenExecuted(RunOnceScripts.ADD_PAADMIN_AUTHMODE))
         return;
 
       if (TableExists("ISETTING"))
@@ -1982,7 +1981,7 @@ namespace GalmeLix.Products.AxiumSql
           Log("Insert new Misc.AuthMode setting in ISETTING");
           DbManager.ExecuteInsert(sql);
 
-          ScriptExecutedSuccessfully(RunOnceScripts.InsertPAAdminAuthMode);
+          ScriptExecutedSuccessfully(RunOnceScripts.ADD_PAADMIN_AUTHMODE);
         }
         catch (Exception ex)
         {
@@ -2150,7 +2149,7 @@ namespace GalmeLix.Products.AxiumSql
     {
       // Rerunning the block is harmless, because the cursor only picks rows with AllocateLink = 0.
       // The flag mainly avoids the full scans on large ALLOCATE/ALLOCATH tables.
-      if (ScriptHasBeenExecuted(RunOnceScripts.AllocateLinkConversionScriptExecuted))
+      if (ScriptHasBeenExecuted(RunOnceScripts.RUN_ALLOCATELINK_CONVERSION))
         return;
 
       // AX_PKG must be compiled before the block runs, because the block calls ax_pkg.LogEvent_P
@@ -2514,7 +2513,7 @@ end CreateAllocateLink_P;
 
         // Reached whenever the block itself does not raise, including a conversion that rolled
         // back internally. The conversion is then never retried by this step.
-        ScriptExecutedSuccessfully(RunOnceScripts.AllocateLinkConversionScriptExecuted);
+        ScriptExecutedSuccessfully(RunOnceScripts.RUN_ALLOCATELINK_CONVERSION);
       }
       catch (GalmeLixException ex)
       {

@@ -1,5 +1,4 @@
-using DbUpgradeController.VersionUpgrade;
-using DbUpgradeController.VersionUpgrade.Base;
+using static DbUpgradeController.VersionUpgrade;
 using System;
 
 
@@ -37,7 +36,7 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // Report update failures are wrapped as log-and-continue, so a bad eobform.rpt
                 // does not stop the remaining steps. This catch does not call Log itself.
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeLogAndContinueException(ex);
+                throw new AxiumDBUpgradeLogAndContinueException(ex);
             }
         }
 
@@ -58,7 +57,7 @@ namespace GalmeLix.Products.AxiumSql
                 Log(ex);
                 // The exception is logged here and then rethrown as an error, unlike the report
                 // steps, which use log-and-continue.
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(ex);
+                throw new AxiumDBUpgradeErrorException(ex);
             }
         }
 
@@ -482,10 +481,10 @@ namespace GalmeLix.Products.AxiumSql
                     ScriptExecutedSuccessfully(DbUpgradeUtils.Collections.RunOnceScripts.ARDEPTRECONCILTable);
                 }
             }
-            catch (DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException ax)
+            catch (AxiumDBUpgradeErrorException ax)
             {
                 Log(ax);
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(ax);
+                throw new AxiumDBUpgradeErrorException(ax);
             }
         }
 
@@ -508,7 +507,7 @@ namespace GalmeLix.Products.AxiumSql
                 Log(ex);
                 // A failure of the package script is raised as a warning, not as an error like the
                 // INIDEF and SYSOPTS steps.
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeWarningException(ex);
+                throw new AxiumDBUpgradeWarningException(ex);
             }
 
         }
@@ -532,10 +531,10 @@ namespace GalmeLix.Products.AxiumSql
                 DbManager.ExecuteNonQuery(@"UPDATE SYSOPTS SET ""Description"" = 'AWS Region endpoint to use' WHERE ""Name"" = 'LiveUpdate_Region'");
                 Log("Update description of LiveUpdate_Region SysOpt");
             }
-            catch (DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException ex)
+            catch (AxiumDBUpgradeErrorException ex)
             {
                 Log(ex);
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(ex);
+                throw new AxiumDBUpgradeErrorException(ex);
             }
         }
 
@@ -552,7 +551,7 @@ namespace GalmeLix.Products.AxiumSql
             catch (Exception ex)
             {
                 Log(ex);
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(ex);
+                throw new AxiumDBUpgradeErrorException(ex);
             }
         }
 
@@ -568,7 +567,7 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // Same handling as the eobform report: the failure is wrapped as log-and-continue,
                 // without a Log call here.
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeLogAndContinueException(ex);
+                throw new AxiumDBUpgradeLogAndContinueException(ex);
             }
         }
 
@@ -587,7 +586,7 @@ namespace GalmeLix.Products.AxiumSql
             catch (DbUpgradeUtils.Exceptions.GalmeLixException ex)
             {
                 Log(ex);
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeWarningException(ex);
+                throw new AxiumDBUpgradeWarningException(ex);
             }
 
         }
@@ -607,7 +606,7 @@ namespace GalmeLix.Products.AxiumSql
             catch (Exception ex)
             {
                 Log(ex);
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(ex);
+                throw new AxiumDBUpgradeErrorException(ex);
             }
         }
 
@@ -661,7 +660,7 @@ namespace GalmeLix.Products.AxiumSql
             catch (Exception ex)
             {
                 Log(ex);
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(ex);
+                throw new AxiumDBUpgradeErrorException(ex);
             }
         }
 
@@ -688,7 +687,7 @@ namespace GalmeLix.Products.AxiumSql
             catch (Exception ex)
             {
                 Log(ex);
-                throw new DbUpgradeUtils.Exceptions.AxiumDBUpgradeErrorException(ex);
+                throw new AxiumDBUpgradeErrorException(ex);
             }
         }
 

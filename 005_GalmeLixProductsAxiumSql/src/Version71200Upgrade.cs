@@ -217,7 +217,7 @@ namespace GalmeLix.Products.AxiumSql
 		{
 			// The marker is written only after the table is rebuilt. If the create fails, the next
 			// run finds no marker and drops and rebuilds the table again.
-			if (ScriptHasBeenExecuted(RunOnceScripts.v71200_UpdateOnlineRequestTable_OnlineRequest))
+			if (ScriptHasBeenExecuted(RunOnceScripts.UPDATE_ONLINE_REQUESTTABLE))
 				return;
 
 			try
@@ -253,7 +253,7 @@ namespace GalmeLix.Products.AxiumSql
                 }
 				// This is written last on purpose. Marking the step done before the create
 				// succeeds would leave a later run with no table and no retry.
-				ScriptExecutedSuccessfully(RunOnceScripts.v71200_UpdateOnlineRequestTable_OnlineRequest);
+				ScriptExecutedSuccessfully(RunOnceScripts.UPDATE_ONLINE_REQUESTTABLE);
 			}
 			catch (Exception e)
 			{
@@ -265,7 +265,7 @@ namespace GalmeLix.Products.AxiumSql
         [VersionUpgrade.Order(284)]
 		void UpdateOnlinePatientTable()
 		{
-			if (ScriptHasBeenExecuted(RunOnceScripts.v71200_UpdateOnlinePatientTable_OnlinePatient))
+			if (ScriptHasBeenExecuted(RunOnceScripts.UPDATE_ONLINE_PATIENTTABLE))
 				return;
 
 			try
@@ -297,7 +297,7 @@ namespace GalmeLix.Products.AxiumSql
                 }
                 // The marker follows the create, so a failed create is retried on the next run,
                 // dropping whatever table then exists.
-                ScriptExecutedSuccessfully(RunOnceScripts.v71200_UpdateOnlinePatientTable_OnlinePatient);
+                ScriptExecutedSuccessfully(RunOnceScripts.UPDATE_ONLINE_PATIENTTABLE);
             }
 			catch (Exception e)
 			{
@@ -397,7 +397,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             try
             {
-                if (!ScriptHasBeenExecuted(RunOnceScripts.v71200_ModifyOnlineRequestCustomizedQuestionTable_StaticTable))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.UPDATE_ONLINE_CUSTOMIZEDQUESTIONSTABLE))
                 {
                     if (TableExists("ONLINE_CUSTOMIZEDQUESTIONS"))
                     {
@@ -406,7 +406,7 @@ namespace GalmeLix.Products.AxiumSql
                     }
                     // The marker is set right after the drop and before the new tables are built.
                     // A failure further down does not cause the old table to be looked for again.
-                    ScriptExecutedSuccessfully(RunOnceScripts.v71200_ModifyOnlineRequestCustomizedQuestionTable_StaticTable);
+                    ScriptExecutedSuccessfully(RunOnceScripts.UPDATE_ONLINE_CUSTOMIZEDQUESTIONSTABLE);
                 }
 
                 TableHelper onlineRequestCustomizedQuestionTable = new TableHelper(DbManager, "ONLINE_CUSTOMIZEDQUESTION", TableSpace.Static);
@@ -622,14 +622,14 @@ namespace GalmeLix.Products.AxiumSql
         {
             // The run-once guard makes the clamp a one-time change. The marker is set only after
             // the update succeeds.
-            if (ScriptHasBeenExecuted(RunOnceScripts.v71200_UpdateIniItemValueForUseSigCapture_IniDef295))
+            if (ScriptHasBeenExecuted(RunOnceScripts.CONVERT_INIITEM_FORUSESIGCAPTURE))
                 return;
             try
             {
                 Log("Updating all INIITEM entries pertaining to UseSigCapture");
 
                 DbManager.ExecuteUpdate(@"UPDATE INIITEM SET ""ValueNum"" = 5 WHERE ""ValueNum"" > 5 AND ""Inidef"" = 295");
-                ScriptExecutedSuccessfully(RunOnceScripts.v71200_UpdateIniItemValueForUseSigCapture_IniDef295);
+                ScriptExecutedSuccessfully(RunOnceScripts.CONVERT_INIITEM_FORUSESIGCAPTURE);
             }
             catch (Exception e)
             {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeController;
 
 using DbUpgradeUtils;
@@ -521,12 +521,12 @@ namespace GalmeLix.Products.AxiumSql
 
           // This runs once per database. The marker is written only when ExecuteNonQuery returns
           // true, so a failed update is tried again on the next run.
-          if (!ScriptHasBeenExecuted(RunOnceScripts.Dbupg60400_Sqlope10879))
+          if (!ScriptHasBeenExecuted(RunOnceScripts.UPDATE_KIT_RAWBARCODE))
           {
             // put other kit types with RawBarCode = NULL
             if (DbManager.ExecuteNonQuery(@"UPDATE KIT k SET k.""RawBarCode"" = CASE  WHEN k.""RawBarCode"" is NULL AND (SELECT ""KitsBarCoded"" FROM KITTYPE kt WHERE kt.""KitType"" = k.""KitType"") <> 0 THEN k.""Kit"" END"))
             {
-              ScriptExecutedSuccessfully(RunOnceScripts.Dbupg60400_Sqlope10879);
+              ScriptExecutedSuccessfully(RunOnceScripts.UPDATE_KIT_RAWBARCODE);
             }
           }
 
@@ -577,14 +577,14 @@ namespace GalmeLix.Products.AxiumSql
 
         // This runs once. The marker is written only after the delete succeeds, so a failed delete
         // is retried next run and is reported as a warning.
-        if (!ScriptHasBeenExecuted(RunOnceScripts.Dbupg60400_rem_helpadmin_inidef))
+        if (!ScriptHasBeenExecuted(RunOnceScripts.REMOVE_ADMINGUIDE_INIDEF))
         {
           try
           {
             string cmdText = @"DELETE FROM INIDEF WHERE ""Inidef""=972 AND ""Key"" = 'HelpAdminGuide'";
 
             DbManager.ExecuteDelete(cmdText);
-            ScriptExecutedSuccessfully(RunOnceScripts.Dbupg60400_rem_helpadmin_inidef);
+            ScriptExecutedSuccessfully(RunOnceScripts.REMOVE_ADMINGUIDE_INIDEF);
           }
           catch (Exception e)
           {

@@ -586,12 +586,12 @@ namespace GalmeLix.Products.AxiumSql
 				// CDS_TAB fails, the flag stays unset and the next run repeats both CREATE OR
 				// REPLACE statements. CDS_TAB is built on CDS_OBJ, so CDS_OBJ must be created
 				// first.
-				if (!this.ScriptHasBeenExecuted(DbUpgradeUtils.Collections.RunOnceScripts.Version_70600_CDS_Types))
+				if (!this.ScriptHasBeenExecuted(DbUpgradeUtils.Collections.RunOnceScripts.CDS_TYPES))
 				{
 					this.Log("Create CDS Types");
 					this.DbManager.ExecuteNonQuery("CREATE OR REPLACE TYPE CDS_OBJ IS OBJECT (CdsEnc NUMBER(10), Record VARCHAR2(4000 CHAR))");
 					this.DbManager.ExecuteNonQuery("CREATE OR REPLACE TYPE CDS_TAB IS TABLE OF CDS_OBJ");
-					this.ScriptExecutedSuccessfully(DbUpgradeUtils.Collections.RunOnceScripts.Version_70600_CDS_Types);
+					this.ScriptExecutedSuccessfully(DbUpgradeUtils.Collections.RunOnceScripts.CDS_TYPES);
 				}
 				// CDS_PKG.sql runs on every upgrade, whether or not the types were created in this
 				// run. It relies on CDS_OBJ/CDS_TAB already existing.
@@ -688,7 +688,7 @@ namespace GalmeLix.Products.AxiumSql
 			{
 				// This step must follow AddNeedAnesVitalsFieldToPTCASEJT (Order 759), which
 				// creates the column it fills.
-				if (!this.ScriptHasBeenExecuted(DbUpgradeUtils.Collections.RunOnceScripts.Version_70600_PTCASEJT_Anes_Vitals_Field))
+				if (!this.ScriptHasBeenExecuted(DbUpgradeUtils.Collections.RunOnceScripts.INITPTCASEJTFIELD))
 				{
 					// Only joint rows of Type 0 that have at least one PTSURG row for that
 					// appointment are set to 1. All other rows keep the column's empty value. The
@@ -696,7 +696,7 @@ namespace GalmeLix.Products.AxiumSql
 					// first run.
 					this.DbManager.ExecuteNonQuery("UPDATE PTCASEJT J set J.\"NeedAnesVitals\" = 1 WHERE J.\"Type\" = 0  AND EXISTS (select 1 from PTSURG S where S.\"Appointment\" = J.\"Id\")");
 					this.Log("Update NeedAnesVitals field in PTCASEJT table");
-					this.ScriptExecutedSuccessfully(DbUpgradeUtils.Collections.RunOnceScripts.Version_70600_PTCASEJT_Anes_Vitals_Field);
+					this.ScriptExecutedSuccessfully(DbUpgradeUtils.Collections.RunOnceScripts.INITPTCASEJTFIELD);
 				}
 			}
 			catch (Exception ex)

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using GalmeLix.Properties;
 using DbUpgradeUtils.Exceptions;
 using DbUpgradeUtils.Collections;
@@ -614,7 +614,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             try
             {
-                if (!ScriptHasBeenExecuted(RunOnceScripts.SplitPatientLetterContent))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.SPLIT_PTLETTER))
                 {
                     Log("---BEGIN Splitting PTLETTER table", ErrorSeverityLevel.Information);
                     // The audit trigger, the materialized view and the materialized view log all
@@ -753,7 +753,7 @@ namespace GalmeLix.Products.AxiumSql
 
                     // The marker is written only after every split step has succeeded. If the run
                     // fails part way, the split is attempted again on the next run.
-                    ScriptExecutedSuccessfully(RunOnceScripts.SplitPatientLetterContent);
+                    ScriptExecutedSuccessfully(RunOnceScripts.SPLIT_PTLETTER);
 
                     Log("---END Splitting PTLETTER table", ErrorSeverityLevel.Information);
                 }
@@ -1284,13 +1284,13 @@ namespace GalmeLix.Products.AxiumSql
         [VersionUpgrade.Order(1280)]
         private void AddDelUserDelDateColumnsToPTPerio()
         {
-            if (!ScriptHasBeenExecuted(RunOnceScripts.Version78300DropDelUserDelDateFromPTPERHIS))
+            if (!ScriptHasBeenExecuted(RunOnceScripts.DELETE_MISORDERED_DELUSER_COL2))
             {
                 var tableHelper = new TableHelper(DbManager, "PTPERHIS", TableSpace.Grow, false);
                 tableHelper.DropColumn("DelUser");
                 tableHelper.DropColumn("DelDate");
                 if (tableHelper.ExecuteAlterTable()) Log("drop DelDate, DelUser field in PTPERIO table", ErrorSeverityLevel.Information);
-                ScriptExecutedSuccessfully(RunOnceScripts.Version78300DropDelUserDelDateFromPTPERHIS);
+                ScriptExecutedSuccessfully(RunOnceScripts.DELETE_MISORDERED_DELUSER_COL2);
             }
 
             // PTPERIO triggers are disabled while the table is altered. They are enabled again
@@ -1570,7 +1570,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             try
             {
-                if (!ScriptHasBeenExecuted(RunOnceScripts.v712031_fieldOrder71002_ChangeErrorVarcharToClobInAxiumApiErrLog))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.ERR_LOG_VARCHAR_TO_CLOB707))
                 {
                     if (TableExists("AXIUM_API_ERR_LOG"))
                     {
@@ -1597,7 +1597,7 @@ namespace GalmeLix.Products.AxiumSql
                             }
                             // The marker is written only if the Error column existed, so a
                             // database without the column is checked again on every run.
-                            ScriptExecutedSuccessfully(RunOnceScripts.v712031_fieldOrder71002_ChangeErrorVarcharToClobInAxiumApiErrLog);
+                            ScriptExecutedSuccessfully(RunOnceScripts.ERR_LOG_VARCHAR_TO_CLOB707);
                         }
                     }
                 }
@@ -1750,7 +1750,7 @@ WHERE ""Inidef"" IN (241, 453, 625) ");
         {
             try
             {
-                if (!ScriptHasBeenExecuted(RunOnceScripts.v713015_fixFieldOrderInErrLog))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.FIX_ERRLOG_FIELDORDER))
                 {
                     string countRecordsInErrorLog = "select count(1) from AXIUM_API_ERR_LOG";
                     string countRecordsInErrorLogResult = (string)(DbManager.ExecuteQueryForResult(countRecordsInErrorLog));
@@ -1809,7 +1809,7 @@ WHERE ""Inidef"" IN (241, 453, 625) ");
                         DbManager.ExecuteNonQuery("DROP TABLE AXIUM_API_ERR_LOG_TMP");
                     }
                     Log("Changed to ensure fields in AXIUM_API_ERR_LOG table are in the right order ", ErrorSeverityLevel.Information);
-                    ScriptExecutedSuccessfully(RunOnceScripts.v713015_fixFieldOrderInErrLog);
+                    ScriptExecutedSuccessfully(RunOnceScripts.FIX_ERRLOG_FIELDORDER);
                 }
             }
             catch (AxiumDBUpgradeErrorException e)

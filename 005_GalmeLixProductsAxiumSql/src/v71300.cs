@@ -1,5 +1,5 @@
 using System;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
@@ -78,7 +78,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             // Runs once. It adds QuestionType and marks every existing question as 0 (custom), so
             // the profile questions loaded later (type 1) can be told apart from them.
-            if (!base.ScriptHasBeenExecuted(RunOnceScripts.OnlineRequest_AddQuestionTypeToCustomQuestion))
+            if (!base.ScriptHasBeenExecuted(RunOnceScripts.ADD_QUESTIONTYPE_TO_CUSTOMQUESTION_TABLE))
             {
                 try
                 {
@@ -104,7 +104,7 @@ namespace GalmeLix.Products.AxiumSql
                         this.Log("Updated QuestionType of current records to 0 (custom).", ErrorSeverityLevel.MESSAGE);
                     }
 
-                    base.ScriptExecutedSuccessfully(RunOnceScripts.OnlineRequest_AddQuestionTypeToCustomQuestion);
+                    base.ScriptExecutedSuccessfully(RunOnceScripts.ADD_QUESTIONTYPE_TO_CUSTOMQUESTION_TABLE);
                 }
                 catch (Exception ex)
                 {
@@ -320,7 +320,7 @@ namespace GalmeLix.Products.AxiumSql
         [Order(339)]
         private void RedoNewOnlineReqSetup()
         {
-            if (!base.ScriptHasBeenExecuted(RunOnceScripts.OnlineRequest_FinishStructureRedesignUpgrade))
+            if (!base.ScriptHasBeenExecuted(RunOnceScripts.CONVERT_ONLINEREQ_PRELOADREDO))
             {
                 try
                 {
@@ -328,7 +328,7 @@ namespace GalmeLix.Products.AxiumSql
                     // ControlId is removed, together with its answers. Answers are deleted before
                     // questions because they point at the question ids. Order 662 can then rebuild
                     // them from the current control definitions.
-                    if (this.ScriptHasBeenExecuted(RunOnceScripts.OnlineRequest_ConvertPatientReqToReqQuestion))
+                    if (this.ScriptHasBeenExecuted(RunOnceScripts.CONVERT_ONLINE_PATIENT_TABLE))
                     {
                         // Clean up previously converted data for re-run of delta script
                         DbManager.ExecuteDelete(@"DELETE FROM ONLINE_REQUEST_ANSWER WHERE ""OnlineRequestQuestionId"" IN
@@ -362,7 +362,7 @@ namespace GalmeLix.Products.AxiumSql
 
                     // The cleanup is recorded only after all three deletes succeed. A failure part
                     // way through repeats the whole cleanup on the next run.
-                    base.ScriptExecutedSuccessfully(RunOnceScripts.OnlineRequest_FinishStructureRedesignUpgrade);
+                    base.ScriptExecutedSuccessfully(RunOnceScripts.CONVERT_ONLINEREQ_PRELOADREDO);
                 }
                 catch (GalmeLixException ex)
                 {
@@ -695,7 +695,7 @@ namespace GalmeLix.Products.AxiumSql
             // ONLINE_REQUEST into question and answer rows keyed to the ONLINE_PATCONTROLDEFN
             // controls. For this reason it must run after PrepopulateNewDefintionTable (order 378)
             // and after the ControlId column is added to ONLINE_REQUEST_QUESTION (order 557).
-            if (!base.ScriptHasBeenExecuted(RunOnceScripts.OnlineRequest_ConvertPatientReqToReqQuestion))
+            if (!base.ScriptHasBeenExecuted(RunOnceScripts.CONVERT_ONLINE_PATIENT_TABLE))
             {
                 // Each legacy field follows the same three steps. A fresh question id is drawn
                 // from the sequence, one question row is copied from the control picked by its
@@ -760,12 +760,12 @@ namespace GalmeLix.Products.AxiumSql
                     // The conversion is recorded before the follow-up markers below. A rerun
                     // therefore skips it, and RedoNewOnlineReqSetup uses the same marker to decide
                     // whether converted rows need cleaning up.
-                    base.ScriptExecutedSuccessfully(RunOnceScripts.OnlineRequest_ConvertPatientReqToReqQuestion);
+                    base.ScriptExecutedSuccessfully(RunOnceScripts.CONVERT_ONLINE_PATIENT_TABLE);
 
                     // Mark future delta scripts as executed
-                    base.ScriptExecutedSuccessfully(RunOnceScripts.OnlineRequest_DateAnswerMM_DD_YYYY_To_YYYY_MM_DD);
-                    base.ScriptExecutedSuccessfully(RunOnceScripts.OnlineRequest_AdditionalQAInsCov);
-                    base.ScriptExecutedSuccessfully(RunOnceScripts.OnlineRequest_AdditionalQAPreferredName);
+                    base.ScriptExecutedSuccessfully(RunOnceScripts.CONVERT_ONLINEREQ_CUSTOMDATEFORMAT);
+                    base.ScriptExecutedSuccessfully(RunOnceScripts.CONVERT_ONLINE_PATIENT_INSCOV);
+                    base.ScriptExecutedSuccessfully(RunOnceScripts.CONVERT_ONLINE_PATIENT_PREFERREDNAME);
                 }
                 catch (GalmeLixException ex)
                 {
@@ -923,7 +923,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             // On a database converted in this upgrade, order 662 has already marked this step as
             // done, so only rows converted earlier are rewritten.
-            if (!base.ScriptHasBeenExecuted(RunOnceScripts.OnlineRequest_DateAnswerMM_DD_YYYY_To_YYYY_MM_DD))
+            if (!base.ScriptHasBeenExecuted(RunOnceScripts.CONVERT_ONLINEREQ_CUSTOMDATEFORMAT))
             {
                 // Runs once. It rewrites birth date answers (control TableId 0, FieldId 7) from
                 // MM/DD/YYYY to YYYY-MM-DD. Blank answers are skipped so TO_DATE is not given an
@@ -940,7 +940,7 @@ namespace GalmeLix.Products.AxiumSql
 
                     DbManager.ExecuteNonQuery(sql);
 
-                    base.ScriptExecutedSuccessfully(RunOnceScripts.OnlineRequest_DateAnswerMM_DD_YYYY_To_YYYY_MM_DD);
+                    base.ScriptExecutedSuccessfully(RunOnceScripts.CONVERT_ONLINEREQ_CUSTOMDATEFORMAT);
                 }
                 catch (GalmeLixException ex)
                 {
@@ -1082,7 +1082,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             // Runs once. It copies the old settings into ISETTING_PA2, which needs the tables from
             // orders 926 and 955 first.
-            if (!base.ScriptHasBeenExecuted(RunOnceScripts.CopySettingsFromPAAdmin1ToPAAdmin2))
+            if (!base.ScriptHasBeenExecuted(RunOnceScripts.COPY_SETTINGS_FROM_PAADMIN1_TO_PAADMIN2))
             {
                 try
                 {
@@ -1090,7 +1090,7 @@ namespace GalmeLix.Products.AxiumSql
 
                     this.DbManager.ExecuteScript(GetScriptPath("CREATE_OR_UPDATE_PA_20_ADMIN_SETTINGS.sql"), false);
 
-                    base.ScriptExecutedSuccessfully(RunOnceScripts.CopySettingsFromPAAdmin1ToPAAdmin2);
+                    base.ScriptExecutedSuccessfully(RunOnceScripts.COPY_SETTINGS_FROM_PAADMIN1_TO_PAADMIN2);
                 }
                 catch (GalmeLixException ex)
                 {
@@ -1112,9 +1112,9 @@ namespace GalmeLix.Products.AxiumSql
 
                 // The value script runs on every upgrade. This run-once record is only marked as
                 // done here, which presumably stops its own step from running later.
-                if (!base.ScriptHasBeenExecuted(RunOnceScripts.VculitePARequireWSDAuthenticationISettingAdded))
+                if (!base.ScriptHasBeenExecuted(RunOnceScripts.HANDLE_SETTINGS_PAADMIN_2))
                 {
-                    base.ScriptExecutedSuccessfully(RunOnceScripts.VculitePARequireWSDAuthenticationISettingAdded);
+                    base.ScriptExecutedSuccessfully(RunOnceScripts.HANDLE_SETTINGS_PAADMIN_2);
                 }
             }
             catch (GalmeLixException ex)
@@ -1164,7 +1164,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             // Runs once. It adds only the insurance coverage question and answer to requests
             // converted before that control existed.
-            if (!base.ScriptHasBeenExecuted(RunOnceScripts.OnlineRequest_AdditionalQAInsCov))
+            if (!base.ScriptHasBeenExecuted(RunOnceScripts.CONVERT_ONLINE_PATIENT_INSCOV))
             {
                 // The cursor loop is the same as the one in the full conversion, but it handles
                 // only the TableId 1 / FieldId -1 coverage control.
@@ -1195,7 +1195,7 @@ namespace GalmeLix.Products.AxiumSql
                     DbManager.ExecuteUpdate(@"UPDATE ONLINE_REQUEST_QUESTION SET ""Order"" = ""Order"" + 1 WHERE ""ControlId"" > 0 AND ""Order"" BETWEEN 301 AND 303");
                     DbManager.ExecuteNonQuery(sql);
 
-                    base.ScriptExecutedSuccessfully(RunOnceScripts.OnlineRequest_AdditionalQAInsCov);
+                    base.ScriptExecutedSuccessfully(RunOnceScripts.CONVERT_ONLINE_PATIENT_INSCOV);
                 }
                 catch (GalmeLixException ex)
                 {
@@ -1211,7 +1211,7 @@ namespace GalmeLix.Products.AxiumSql
             // Runs once. It adds only the preferred name question and answer to requests converted
             // before that control existed. The answer is filled from the legacy FirstName column,
             // as in the full conversion.
-            if (!base.ScriptHasBeenExecuted(RunOnceScripts.OnlineRequest_AdditionalQAPreferredName))
+            if (!base.ScriptHasBeenExecuted(RunOnceScripts.CONVERT_ONLINE_PATIENT_PREFERREDNAME))
             {
                 string sql = @"DECLARE
                  CURSOR C1
@@ -1235,7 +1235,7 @@ namespace GalmeLix.Products.AxiumSql
 
                     DbManager.ExecuteNonQuery(sql);
 
-                    base.ScriptExecutedSuccessfully(RunOnceScripts.OnlineRequest_AdditionalQAPreferredName);
+                    base.ScriptExecutedSuccessfully(RunOnceScripts.CONVERT_ONLINE_PATIENT_PREFERREDNAME);
                 }
                 catch (GalmeLixException ex)
                 {
@@ -1250,7 +1250,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             try
             {
-                if (!base.ScriptHasBeenExecuted(RunOnceScripts.CreateAnalyticsLogTable))
+                if (!base.ScriptHasBeenExecuted(RunOnceScripts.DROP_ANALYTICS_LOG))
                 {
                     // Runs once per database. Any ANALYTICS_LOG table already there is dropped so
                     // the block below recreates it with the current columns. Later runs keep the
@@ -1259,16 +1259,16 @@ namespace GalmeLix.Products.AxiumSql
                     {
                         this.DbManager.ExecuteNonQuery(@"DROP TABLE ANALYTICS_LOG");
                     }
-                    base.ScriptExecutedSuccessfully(RunOnceScripts.CreateAnalyticsLogTable);
+                    base.ScriptExecutedSuccessfully(RunOnceScripts.DROP_ANALYTICS_LOG);
                 }
 
-                if (!base.ScriptHasBeenExecuted(RunOnceScripts.CreateErrorLogTable))
+                if (!base.ScriptHasBeenExecuted(RunOnceScripts.DROP_ANALYTICS_ERROR_LOG))
                 {
                     if (TableExists("ANALYTICS_ERROR_LOG"))
                     {
                         this.DbManager.ExecuteNonQuery(@"DROP TABLE ANALYTICS_ERROR_LOG");
                     }
-                    base.ScriptExecutedSuccessfully(RunOnceScripts.CreateErrorLogTable);
+                    base.ScriptExecutedSuccessfully(RunOnceScripts.DROP_ANALYTICS_ERROR_LOG);
                 }
 
                 // The table is created only when missing. This covers both a fresh database and
@@ -1517,7 +1517,7 @@ namespace GalmeLix.Products.AxiumSql
         [Order(1418)]
         private void UpdateIniDefValueForUseSigCapture()
         {
-            if (!base.ScriptHasBeenExecuted(RunOnceScripts.UpdateIniDefDefaultValue))
+            if (!base.ScriptHasBeenExecuted(RunOnceScripts.CONVERT_INIDEF_FORUSESIGCAPTURE))
             {
                 try
                 {
@@ -1525,7 +1525,7 @@ namespace GalmeLix.Products.AxiumSql
                     // Runs once. It caps the default for INIDEF 295 at 5, and leaves values of 5
                     // or less unchanged. Example: 7 becomes 5, 3 stays 3.
                     DbManager.ExecuteUpdate(@"UPDATE INIDEF SET ""Default"" = 5 WHERE ""Default"" > 5 AND ""Inidef"" = 295");
-                    base.ScriptExecutedSuccessfully(RunOnceScripts.UpdateIniDefDefaultValue);
+                    base.ScriptExecutedSuccessfully(RunOnceScripts.CONVERT_INIDEF_FORUSESIGCAPTURE);
                 }
                 catch (Exception ex)
                 {
@@ -1541,7 +1541,7 @@ namespace GalmeLix.Products.AxiumSql
             try
             {
                 var analyticsKey = TELLELINEncrypt.AdvancedEncrypt("<ANALYTICS_API_KEY>", "<ENCRYPTION_KEY>");
-                if (!base.ScriptHasBeenExecuted(RunOnceScripts.AddAnalyticsAPIKeySysOpts))
+                if (!base.ScriptHasBeenExecuted(RunOnceScripts.ADD_PENDO_API_KEY_SYSOPTS))
                 {
                     // The first run inserts the option and records that it has run. Every later
                     // run overwrites the value, so the stored key always matches the value built
@@ -1549,7 +1549,7 @@ namespace GalmeLix.Products.AxiumSql
                     // is never checked, a row added by other means would make the insert fail.
                     DbManager.ExecuteInsert(@"INSERT INTO SYSOPTS VALUES ('analyticsAPIKey', '" + analyticsKey + "', 0, 'Pendo API Key for Analytics')");
                     this.Log(@"Inserted analyticsAPIKey.", ErrorSeverityLevel.MESSAGE);
-                    base.ScriptExecutedSuccessfully(RunOnceScripts.AddAnalyticsAPIKeySysOpts);
+                    base.ScriptExecutedSuccessfully(RunOnceScripts.ADD_PENDO_API_KEY_SYSOPTS);
                 }
                 else
                 {

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DbUpgradeUtils;
 using DbUpgradeUtils.Interfaces;
+using Collections = DbUpgradeUtils.Collections;
 
 namespace DbUpgradeUi
 {

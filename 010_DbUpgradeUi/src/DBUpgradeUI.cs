@@ -90,10 +90,14 @@ namespace DbUpgradeUi
         {
             // Reading Handle creates the window before InitializeComponent runs. GetSystemMenu
             // with false returns the window menu for editing. The separator and the Properties
-            // item are inserted at positions 5 and 6.
-            IntPtr hMenu = GetSystemMenu(this.Handle, false);
-            InsertMenu(hMenu, 5, MF_BYPOSITION | MF_SEPARATOR, 0, string.Empty); // <-- Add a menu separator
-            InsertMenu(hMenu, 6, MF_BYPOSITION, IDM_CUSTOMITEM1, "Properties");    // <-- Add a custom menu item
+            // item are inserted at positions 5 and 6. User32 exists on Windows only; elsewhere
+            // the window has no Properties item.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                IntPtr hMenu = GetSystemMenu(this.Handle, false);
+                InsertMenu(hMenu, 5, MF_BYPOSITION | MF_SEPARATOR, 0, string.Empty); // <-- Add a menu separator
+                InsertMenu(hMenu, 6, MF_BYPOSITION, IDM_CUSTOMITEM1, "Properties");    // <-- Add a custom menu item
+            }
 
             _dbUpgrade = dbUpgrade;
             _dbUpgrade.IsInteractive = true;

@@ -212,6 +212,12 @@ namespace DbUpgradeUtils.Collections
          /// New scripts go after this member so that existing values stay the same.
          /// </summary>
          FIX_OAUTH_CLIENT_ID_ISSUE, //183
+         // Steps of 005 whose markers match no member above.
+         version70809_ARDEPTRECONCILTables_20150415_01,
+         AddedARGlobalTempTablesAndIndices,
+         ARDEPTRECONCILTable,
+         RunLiveUpdateVerRel,
+         UpdatePtCareViewAndAccess,
     };
 
 }

@@ -1,6 +1,6 @@
 using System;
 using DbUpgradeController;
-using DbUpgradeController.VersionUpgrade;
+using static DbUpgradeController.VersionUpgrade;
 using DbUpgradeUtils.Collections;
 using DbUpgradeUtils.Exceptions;
 using Library;
@@ -87,7 +87,7 @@ namespace GalmeLix.Products.DorbetixSql
                 // Run-once guard. The marker is set only after every statement in the block has
                 // succeeded. If the block fails partway, the whole block runs again next time, so
                 // each drop below first checks that its object exists.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.ArDeptPkgUpdate71100))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.CONVERT_ARDEPTRECTEMPTABLES))
                 {
                     // CREATE TABLE fails if the table already exists, so any earlier definition is
                     // dropped first. A global temporary table holds no lasting data, so nothing is
@@ -494,7 +494,7 @@ namespace GalmeLix.Products.DorbetixSql
                     Log("Updated temporary tables and indices used by AR_DEPT_PKG.sql.", ErrorSeverityLevel.Information,
                         "Update_ARDEPTRECONCILTables");
                     // Reached only when every statement above succeeded.
-                    ScriptExecutedSuccessfully(RunOnceScripts.ArDeptPkgUpdate71100);
+                    ScriptExecutedSuccessfully(RunOnceScripts.CONVERT_ARDEPTRECTEMPTABLES);
                 }
             }
             catch (DorbetixDBUpgradeErrorException e)
@@ -653,17 +653,17 @@ namespace GalmeLix.Products.DorbetixSql
                 // AddSeqPKColumn makes TPartyDef the sequence-backed primary key. TPARTYACC and
                 // TPARTYSTN refer to this value.
                 table.AddSeqPKColumn("TPartyDef", "NUMBER(10)", "Primary key sequence field", "Primary");
-                table.AddColumn("Name", "VARCHAR2(255 CHAR)", "Name of the software", isNullable: true);
-                table.AddColumn("ShortName", "VARCHAR2(20 CHAR)", "Short name of the software", isNullable: true);
-                table.AddColumn("CmdType", "NUMBER(5)", "Command type: 0 - command line, 1 - URL", isNullable: true);
-                table.AddColumn("ExecuteCmd", "VARCHAR2(255 CHAR)", "Command to be executed", isNullable: true);
-                table.AddColumn("CustomProc", "VARCHAR2(255 CHAR)", "Custom procedure to return parameter list", isNullable: true);
-                table.AddColumn("Inactive", "NUMBER(5)", "Allow admin to inactivate/turn off interface: 0 - active, 1 - inactive", isNullable: true);
-                table.AddColumn("PatientBased", "NUMBER(5)", "Interface is patient base: 0 - no, 1 - yes", isNullable: true);
+                table.AddColumn("Name", "VARCHAR2(255 CHAR)", "Name of the software", allowNull: true);
+                table.AddColumn("ShortName", "VARCHAR2(20 CHAR)", "Short name of the software", allowNull: true);
+                table.AddColumn("CmdType", "NUMBER(5)", "Command type: 0 - command line, 1 - URL", allowNull: true);
+                table.AddColumn("ExecuteCmd", "VARCHAR2(255 CHAR)", "Command to be executed", allowNull: true);
+                table.AddColumn("CustomProc", "VARCHAR2(255 CHAR)", "Custom procedure to return parameter list", allowNull: true);
+                table.AddColumn("Inactive", "NUMBER(5)", "Allow admin to inactivate/turn off interface: 0 - active, 1 - inactive", allowNull: true);
+                table.AddColumn("PatientBased", "NUMBER(5)", "Interface is patient base: 0 - no, 1 - yes", allowNull: true);
                 // "Order" is a reserved word in SQL, so this column must always be written quoted.
                 // The step at Order 597 does this.
-                table.AddColumn("Order", "NUMBER(10)", "Display order (in maintenance and navpanel)", isNullable: true);
-                table.AddColumn("StationBased", "NUMBER(5)", "Interface requires station access setup: 0 - no, 1 - yes", isNullable: true);
+                table.AddColumn("Order", "NUMBER(10)", "Display order (in maintenance and navpanel)", allowNull: true);
+                table.AddColumn("StationBased", "NUMBER(5)", "Interface requires station access setup: 0 - no, 1 - yes", allowNull: true);
 
                 if (table.ExecuteCreateOrAlterTable("Table for storing Third Party Integration definition."))
                 {
@@ -729,7 +729,7 @@ namespace GalmeLix.Products.DorbetixSql
                 TableHelper table = new TableHelper(this.DbManager, "TPARTYACC", TableSpace.Medium);
                 table.AddPKColumn("TPartyDef", "NUMBER(10)", "Part of primary key: TPARTYDEF parent Id", "Primary");
                 table.AddPKColumn("SLevel", "NUMBER(10)", "Part of primary key: User SLEVEL Id", "PK");
-                table.AddColumn("Access", "NUMBER(5)", "Level Access - 0 - No, 1 - Yes", isNullable: true);
+                table.AddColumn("Access", "NUMBER(5)", "Level Access - 0 - No, 1 - Yes", allowNull: true);
 
                 if (table.ExecuteCreateOrAlterTable("Table for controlling Third Party Integration access by SLevel."))
                 {
@@ -804,7 +804,7 @@ namespace GalmeLix.Products.DorbetixSql
                 // The column is nullable with no default, so existing reports get NULL. Code
                 // reading this column should treat NULL the same as 0 (active).
                 TableHelper table = new TableHelper(this.DbManager, "SREPORT", TableSpace.Blob);
-                table.AddColumn("Inactive", "NUMBER(5)", "Flag to inactivate Standard Report: 0 - active, 1 - inactive", isNullable: true);
+                table.AddColumn("Inactive", "NUMBER(5)", "Flag to inactivate Standard Report: 0 - active, 1 - inactive", allowNull: true);
 
                 if (table.ExecuteCreateOrAlterTable("SReport Records"))
                 {
@@ -828,7 +828,7 @@ namespace GalmeLix.Products.DorbetixSql
                 TableHelper table = new TableHelper(this.DbManager, "ERXNOTIF", TableSpace.Blob);
                 // The column is nullable with no default, so existing notification rows get NULL
                 // rather than a count of 0.
-                table.AddColumn("RxChange", "NUMBER(5)", "Count of completed prescriptions that changed", isNullable: true);
+                table.AddColumn("RxChange", "NUMBER(5)", "Count of completed prescriptions that changed", allowNull: true);
                 if (table.ExecuteCreateOrAlterTable("eRx Notification Records"))
                 {
                     Log("Update ERXNOTIF table", ErrorSeverityLevel.Information, "AddRxChangeToERXNOTIF");
@@ -1002,7 +1002,7 @@ namespace GalmeLix.Products.DorbetixSql
             try
             {
                 // Run-once guard. The option values below are written on the first run only.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.PopulateLiveUpdaterSysoptsIfEmpty71100))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.UPDATE_LIVEUPDATER_SYSOPTS))
                 {
                     Log("UPDATE LiveUpdater system options if they are empty", ErrorSeverityLevel.Information, "PopulateLiveUpdaterSysoptsIfEmpty");
 
@@ -1042,7 +1042,7 @@ namespace GalmeLix.Products.DorbetixSql
 
                 // This call sits outside the guard, so it runs on every pass, whether or not the
                 // updates above ran.
-                ScriptExecutedSuccessfully(RunOnceScripts.PopulateLiveUpdaterSysoptsIfEmpty71100);
+                ScriptExecutedSuccessfully(RunOnceScripts.UPDATE_LIVEUPDATER_SYSOPTS);
             }
             catch (Exception ex)
             {
@@ -1143,7 +1143,7 @@ namespace GalmeLix.Products.DorbetixSql
         {
             // The guard sits outside the try. A failure inside ScriptHasBeenExecuted is not
             // wrapped as a warning.
-            if (ScriptHasBeenExecuted(RunOnceScripts.ArDeptUpdate71100))
+            if (ScriptHasBeenExecuted(RunOnceScripts.UPDATE_ARREC_RELATEDTABLES))
             {
                 return;
             }
@@ -1159,7 +1159,7 @@ namespace GalmeLix.Products.DorbetixSql
 
                 // Set only after both columns were added. If the second ALTER fails, the first one
                 // fails on the rerun because its column now exists.
-                ScriptExecutedSuccessfully(RunOnceScripts.ArDeptUpdate71100);
+                ScriptExecutedSuccessfully(RunOnceScripts.UPDATE_ARREC_RELATEDTABLES);
             }
             catch (Exception ex)
             {
@@ -1393,25 +1393,25 @@ namespace GalmeLix.Products.DorbetixSql
                 // The id is sequence-backed. ONLINE_PATIENT records are linked to it through the
                 // PatientReqId column in this table.
                 table.AddSeqPKColumn("Id", "NUMBER(10)", "Primary key, sequence field", "Primary");
-                table.AddColumn("CreateDateTime", "DATE", "date and time the request was received and created", isNullable: true);
-                table.AddColumn("Type", "NUMBER(5)", "The type of the request (0 - appt request)", isNullable: true);
+                table.AddColumn("CreateDateTime", "DATE", "date and time the request was received and created", allowNull: true);
+                table.AddColumn("Type", "NUMBER(5)", "The type of the request (0 - appt request)", allowNull: true);
                 // Status is defined here as CHAR(6). The Order 1153 step converts databases where
                 // Status was created as a number.
-                table.AddColumn("Status", "CHAR(6 CHAR)", "The Status of the Online Request; map to STATUS table", isNullable: true);
-                table.AddColumn("PatientReqId", "NUMBER(10)", "Id of the ONLINE_PATIENT record associated with this online request", isNullable: true);
-                table.AddColumn("RequestDateTime", "DATE", "Date and time the request was made from external source ", isNullable: true);
-                table.AddColumn("Reason", "VARCHAR2(255 CHAR)", "Short reason for the request (e.g. checkup, cleaning, toothache, etc.)", isNullable: true);
-                table.AddColumn("Note", "VARCHAR2(4000 CHAR)", "Additional notes about the request", isNullable: true);
-                table.AddColumn("PreferTime", "NUMBER(5)", "Preferred time 0 - all day, 1 - morning, 2 - afternoon", isNullable: true);
-                table.AddColumn("PreferMonday", "NUMBER(5)", "Preferred monday 0 / 1 toggle", isNullable: true);
-                table.AddColumn("PreferTuesday", "NUMBER(5)", "Preferred tuesday 0 / 1 toggle", isNullable: true);
-                table.AddColumn("PreferWednesday", "NUMBER(5)", "Preferred wednesday 0 / 1 toggle", isNullable: true);
-                table.AddColumn("PreferThursday", "NUMBER(5)", "Preferred thursday 0 / 1 toggle", isNullable: true);
-                table.AddColumn("PreferFriday", "NUMBER(5)", "Preferred friday 0 / 1 toggle", isNullable: true);
-                table.AddColumn("PreferSaturday", "NUMBER(5)", "Preferred saturday 0 / 1 toggle", isNullable: true);
-                table.AddColumn("PreferSunday", "NUMBER(5)", "Preferred sunday 0 / 1 toggle", isNullable: true);
-                table.AddColumn("AssignedUser", "NUMBER(10)", "If assigned to a user, points to a USER record", isNullable: true);
-                table.AddColumn("AssignedUGroup", "CHAR(6 CHAR)", "If assigned to a user group, points to a UGROUP record", isNullable: true);
+                table.AddColumn("Status", "CHAR(6 CHAR)", "The Status of the Online Request; map to STATUS table", allowNull: true);
+                table.AddColumn("PatientReqId", "NUMBER(10)", "Id of the ONLINE_PATIENT record associated with this online request", allowNull: true);
+                table.AddColumn("RequestDateTime", "DATE", "Date and time the request was made from external source ", allowNull: true);
+                table.AddColumn("Reason", "VARCHAR2(255 CHAR)", "Short reason for the request (e.g. checkup, cleaning, toothache, etc.)", allowNull: true);
+                table.AddColumn("Note", "VARCHAR2(4000 CHAR)", "Additional notes about the request", allowNull: true);
+                table.AddColumn("PreferTime", "NUMBER(5)", "Preferred time 0 - all day, 1 - morning, 2 - afternoon", allowNull: true);
+                table.AddColumn("PreferMonday", "NUMBER(5)", "Preferred monday 0 / 1 toggle", allowNull: true);
+                table.AddColumn("PreferTuesday", "NUMBER(5)", "Preferred tuesday 0 / 1 toggle", allowNull: true);
+                table.AddColumn("PreferWednesday", "NUMBER(5)", "Preferred wednesday 0 / 1 toggle", allowNull: true);
+                table.AddColumn("PreferThursday", "NUMBER(5)", "Preferred thursday 0 / 1 toggle", allowNull: true);
+                table.AddColumn("PreferFriday", "NUMBER(5)", "Preferred friday 0 / 1 toggle", allowNull: true);
+                table.AddColumn("PreferSaturday", "NUMBER(5)", "Preferred saturday 0 / 1 toggle", allowNull: true);
+                table.AddColumn("PreferSunday", "NUMBER(5)", "Preferred sunday 0 / 1 toggle", allowNull: true);
+                table.AddColumn("AssignedUser", "NUMBER(10)", "If assigned to a user, points to a USER record", allowNull: true);
+                table.AddColumn("AssignedUGroup", "CHAR(6 CHAR)", "If assigned to a user group, points to a UGROUP record", allowNull: true);
 
 
                 if (table.ExecuteCreateOrAlterTable("Details of the online request"))
@@ -1460,7 +1460,7 @@ namespace GalmeLix.Products.DorbetixSql
                     TableHelper table = new TableHelper(this.DbManager, "ONLINE_REQUEST", TableSpace.High);
                     // The column type is changed through TableHelper. This works only because
                     // every row is NULL at this point.
-                    table.ModifyColumn("Status", "CHAR(6 CHAR)", "The Status of the Online Request; map to STATUS table", isNullable: true );
+                    table.ModifyColumn("Status", "CHAR(6 CHAR)", "The Status of the Online Request; map to STATUS table", allowNull: true );
                     if (table.ExecuteCreateOrAlterTable("Update the ONLINE_REQUEST table"))
                     {
                         Log("Alter ONLINE_REQUEST table", ErrorSeverityLevel.Information, "UpdateOnlineRequestTable");
@@ -1485,18 +1485,18 @@ namespace GalmeLix.Products.DorbetixSql
                 TableHelper table = new TableHelper(this.DbManager, "ONLINE_PATIENT", TableSpace.High);
 
                 table.AddSeqPKColumn("Id", "NUMBER(10)", "Primary key, sequence field", "Primary");
-                table.AddColumn("LastName", "VARCHAR2(25 CHAR)", "Last name", isNullable: true);
-                table.AddColumn("FirstName", "VARCHAR2(30 CHAR)", "First name", isNullable: true);
-                table.AddColumn("MiddleName", "VARCHAR2(15 CHAR)", "Middle name", isNullable: true);
-                table.AddColumn("Title", "VARCHAR2(15 CHAR)", "Title", isNullable: true);
-                table.AddColumn("Birth", "DATE", "Date of birth", isNullable: true);
-                table.AddColumn("Sex", "NUMBER(5)", "Gender: 0 - Unknown, 1 - Male, 2 - Female, 3 - Transgender, 4 - Gender X, 5 - Other", isNullable: true);
-                table.AddColumn("MobilePhone", "VARCHAR2(20 CHAR)", "Mobile phone number; Format: xxx-xxx-xxxx", isNullable: true);
-                table.AddColumn("HomePhone", "VARCHAR2(20 CHAR)", "Home phone number; Format: xxx-xxx-xxxx", isNullable: true);
-                table.AddColumn("OfficePhone", "VARCHAR2(20 CHAR)", "Office phone number with extension; Format: xxx-xxx-xxxx-xxxxxx", isNullable: true);
-                table.AddColumn("BestContactNo", "NUMBER(5)", "Preferred number to call: 0 - N/A, 1 - home, 2 - office, 4 - mobile", isNullable: true);
-                table.AddColumn("Email", "VARCHAR2(100 CHAR)", "Email address", isNullable: true);
-                table.AddColumn("Patient", "NUMBER(10)", "points to the corresponding PATIENT record created or referenced", isNullable: true);
+                table.AddColumn("LastName", "VARCHAR2(25 CHAR)", "Last name", allowNull: true);
+                table.AddColumn("FirstName", "VARCHAR2(30 CHAR)", "First name", allowNull: true);
+                table.AddColumn("MiddleName", "VARCHAR2(15 CHAR)", "Middle name", allowNull: true);
+                table.AddColumn("Title", "VARCHAR2(15 CHAR)", "Title", allowNull: true);
+                table.AddColumn("Birth", "DATE", "Date of birth", allowNull: true);
+                table.AddColumn("Sex", "NUMBER(5)", "Gender: 0 - Unknown, 1 - Male, 2 - Female, 3 - Transgender, 4 - Gender X, 5 - Other", allowNull: true);
+                table.AddColumn("MobilePhone", "VARCHAR2(20 CHAR)", "Mobile phone number; Format: xxx-xxx-xxxx", allowNull: true);
+                table.AddColumn("HomePhone", "VARCHAR2(20 CHAR)", "Home phone number; Format: xxx-xxx-xxxx", allowNull: true);
+                table.AddColumn("OfficePhone", "VARCHAR2(20 CHAR)", "Office phone number with extension; Format: xxx-xxx-xxxx-xxxxxx", allowNull: true);
+                table.AddColumn("BestContactNo", "NUMBER(5)", "Preferred number to call: 0 - N/A, 1 - home, 2 - office, 4 - mobile", allowNull: true);
+                table.AddColumn("Email", "VARCHAR2(100 CHAR)", "Email address", allowNull: true);
+                table.AddColumn("Patient", "NUMBER(10)", "points to the corresponding PATIENT record created or referenced", allowNull: true);
 
                 if (table.ExecuteCreateOrAlterTable("Details of the online patient tied to a request"))
                 {
@@ -1564,7 +1564,7 @@ namespace GalmeLix.Products.DorbetixSql
             {
                 TableHelper table = new TableHelper(this.DbManager, "DORBETIX_API_LOG", TableSpace.Static);
                 // A CLOB holds response bodies that are too long for a VARCHAR2.
-                table.AddColumn("RESPONSE", "CLOB", "The raw json body of the api response", isNullable: true);
+                table.AddColumn("RESPONSE", "CLOB", "The raw json body of the api response", allowNull: true);
                 if (table.ExecuteCreateOrAlterTable("Dorbetix API Log"))
                 {
                     Log("Update DORBETIX_API_LOG table", ErrorSeverityLevel.Information, "UpdateDorbetixAPILog");
