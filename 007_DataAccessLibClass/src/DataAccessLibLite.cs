@@ -1214,7 +1214,7 @@ namespace DataAccessLib.Class
         {
             var error = new SqlError
             {
-                OraCode = e.ErrorCode.ToString(),
+                OraCode = "ORA-" + e.Number.ToString("D5"),
                 ErrorText = e.Message,
                 SQL = cmd.CommandText,
                 Data = e.Data,

@@ -173,6 +173,7 @@ namespace DataAccessLib.Tests
             db.AddParamText("pId", DbType.Int32, 1);
             var fault = Assert.Throws<FaultException<SqlError>>(() => db.RunQuery("SELECT * FROM NO_SUCH_TABLE WHERE ID = :pId"));
             db.Close();
+            Assert.Equal("ORA-00942", fault.Detail.OraCode);
             Assert.StartsWith("ORA-00942", fault.Detail.ErrorText);
             Assert.Contains("NO_SUCH_TABLE", fault.Detail.SQL);
             Assert.Equal(1, fault.Detail.Data["pId"]);
