@@ -62,12 +62,7 @@ namespace Library
             }
         }
 
-        public static string AdvancedDecrypt(string value)
-        {
-            return AdvancedDecrypt(value, null);
-        }
-
-        public static string AdvancedDecrypt(string value, string key)
+        public static string AdvancedDecrypt(string value, string key = null)
         {
             if (string.IsNullOrEmpty(value))
             {
