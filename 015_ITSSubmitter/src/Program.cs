@@ -212,14 +212,16 @@ namespace ITSSubmitter
 			try
 			{
 				ToDebug("SendRequest");
-				string strXML = string.Empty;
+				string strXML = File.ReadAllText(strClaimFile);
 				wsr = ws.SendRequest( strUserID, strPassword, strMessageType, strXML );
 
 				ErrorCode = wsr.ErrorCode;
 				
 				byte[] char64;
 				char64 =Convert.FromBase64String(wsr.Response);
-				HandleResponse(ErrorCode, System.Text.Encoding.UTF8.GetString(char64), false);
+				strResponse = System.Text.Encoding.UTF8.GetString(char64);
+				File.WriteAllText(strRes, strResponse);
+				HandleResponse(ErrorCode, strResponse, false);
 
 			}
 			catch(Exception ex)

@@ -128,13 +128,27 @@ namespace ITSSubmitter.Tests
 		}
 
 		[Fact]
-		public void RealTimeRequest_DecodesTheServiceAnswerIntoTheIni()
+		public void RealTimeRequest_SendsTheClaimFileAndWritesTheDecodedAnswer()
 		{
-			// The program always sends an empty request, which the service refuses with code 5.
+			File.WriteAllText(Path.Combine(root, "claim.txt"), Claim);
+
 			Run("", messageType: "270");
 
-			Assert.Contains("ErrorCode=5", Ini);
-			Assert.Contains("RespMessage=The request for message type 270 is empty", Ini);
+			Assert.Equal("Request for message type 270 received, " + Claim.Length + " characters",
+				File.ReadAllText(Path.Combine(app, "PelnomexITSRes.txt")));
+			Assert.DoesNotContain("ErrorCode", Ini);
+		}
+
+		[Fact]
+		public void MissingRequestOrClaimFile_IsLoggedAndNothingIsSent()
+		{
+			Run("6");
+			Run("7");
+
+			string missing = "Could not find file \"" + Path.Combine(root, "claim.txt") + "\"";
+			Assert.Equal(2, Log.Split('\n').Count(l => l.Contains(missing)));
+			Assert.DoesNotContain("SendRequest", ServiceLog);
+			Assert.DoesNotContain("PutFile", ServiceLog);
 		}
 
 		[Fact]
