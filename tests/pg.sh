@@ -1,6 +1,6 @@
 #!/bin/bash
 # Starts a throwaway PostgreSQL 15 cluster on 127.0.0.1 for the tests (data in /tmp), with the
-# orafce extension and the test role/database DAL_TEST, and loads part 007's SQL (007_DataAccessLibClass/db).
+# clinic database dal_test that db/make.sh makes, plus the objects of tests/DataAccessLib.Tests.
 # Usage: bash tests/pg.sh [start|stop]    Port: $PG_TEST_PORT (default 54329).
 set -e
 cd "$(dirname "$0")/.."
@@ -27,13 +27,7 @@ if ! as_pg $bin/pg_ctl -D "$data" status >/dev/null 2>&1; then
   as_pg $bin/pg_ctl -D "$data" -w -l "$data/server.log" \
     -o "-c listen_addresses=127.0.0.1 -p $port -k /tmp" start >/dev/null
 fi
-psql() { as_pg env PGOPTIONS=--client-min-messages=warning /usr/bin/psql -h /tmp -p $port -v ON_ERROR_STOP=1 -q "$@"; }
-psql -U postgres -d postgres <<SQL
-SELECT 'CREATE ROLE dal_test LOGIN PASSWORD ''dal_test''' WHERE NOT EXISTS (SELECT 1 FROM pg_roles WHERE rolname = 'dal_test') \gexec
-SELECT 'CREATE DATABASE dal_test OWNER dal_test' WHERE NOT EXISTS (SELECT 1 FROM pg_database WHERE datname = 'dal_test') \gexec
-SQL
-psql -U postgres -d dal_test -c "CREATE EXTENSION IF NOT EXISTS orafce"
-for f in "$root"/007_DataAccessLibClass/db/*.sql; do
-  psql -U dal_test -d dal_test < "$f"
-done
+PG_TEST_PORT=$port bash db/make.sh dal_test >/dev/null
+as_pg env PGOPTIONS=--client-min-messages=warning /usr/bin/psql -h /tmp -p $port -v ON_ERROR_STOP=1 -q \
+  -U dal_test -d dal_test < tests/DataAccessLib.Tests/dal_test_fixture.sql
 echo "PostgreSQL on 127.0.0.1:$port, database dal_test"

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using Oracle.ManagedDataAccess.Client;
 using PortalLib;
@@ -18,12 +17,6 @@ namespace PortalLib.Tests
         private static readonly string DataSource = Environment.GetEnvironmentVariable("DAL_TEST_DATA_SOURCE") ?? "127.0.0.1:54329/dal_test";
         private static readonly string ConnectionString = "Data Source=" + DataSource + ";User ID=DAL_TEST;Password=dal_test";
         private readonly int _id = new Random().Next(1000000, 2000000000);
-
-        public PortalLibLiteTests()
-        {
-            string schema = Path.Combine(Path.GetDirectoryName(typeof(PortalLibLiteTests).Assembly.Location), "../../../../../017_PortalLib/db/017_portallib.sql");
-            Exec(File.ReadAllText(schema));
-        }
 
         public void Dispose()
         {
@@ -56,7 +49,7 @@ namespace PortalLib.Tests
 
         private void AddTrx(int offset, int chartTrx, string appUser = "NULL")
         {
-            Exec("INSERT INTO TRX (\"Id\", \"ChartTrx\", \"Patient\", \"AppUser\") VALUES (" + (_id + offset) + ", " + chartTrx + ", 1, " + appUser + ")");
+            Exec("INSERT INTO TRX (\"Type\", \"Id\", \"Treatment\", \"ChartTrx\", \"Patient\", \"AppUser\") VALUES (0, " + (_id + offset) + ", 0, " + chartTrx + ", 1, " + appUser + ")");
         }
 
         private static PortalLibLite Connect(string password = "dal_test")

@@ -1,4 +1,4 @@
--- Objects that tests/DataAccessLib.Tests use; tests/pg.sh loads this into the test database.
+-- Objects that tests/DataAccessLib.Tests use; tests/pg.sh loads this into the test database after db/make.sh.
 DROP TABLE IF EXISTS dal_item;
 CREATE TABLE dal_item (id serial PRIMARY KEY, name varchar(50) NOT NULL UNIQUE, code char(4));
 
