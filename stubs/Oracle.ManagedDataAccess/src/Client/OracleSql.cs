@@ -122,7 +122,7 @@ namespace Oracle.ManagedDataAccess.Client
                 }
             }
 
-            string text = sb.ToString();
+            string text = DmlForms(sb.ToString());
             // "... WHERE ROWNUM <= x" or "... AND ROWNUM <= x" closing a (sub)query becomes LIMIT.
             text = Regex.Replace(text, @"\s+(WHERE|AND)\s+ROWNUM\s*(<=|<|=)\s*(@p\d+|\d+)(?=\s*(\)|;|$))", m =>
                 m.Groups[2].Value == "<" ? $" LIMIT ({m.Groups[3].Value}) - 1" : $" LIMIT {m.Groups[3].Value}", RegexOptions.IgnoreCase);
@@ -180,6 +180,25 @@ namespace Oracle.ManagedDataAccess.Client
                 case "current_schema": return "SET search_path = " + value.ToLowerInvariant() + ", public, oracle, pg_catalog";
                 default: return "SET oracle_session." + name + " = " + quoted;
             }
+        }
+
+        /// <summary>Oracle lets DELETE leave out FROM ("DELETE T A WHERE ...") and UPDATE name its SET targets
+        /// through the table's alias ("UPDATE T A SET A."col" = ..."); PostgreSQL wants FROM and bare targets.</summary>
+        private static string DmlForms(string text)
+        {
+            text = Regex.Replace(text, @"^(\s*DELETE)\s+(?!FROM\b)", "$1 FROM ", RegexOptions.IgnoreCase);
+            Match update = Regex.Match(text, @"^\s*UPDATE\s+[\w$#.""]+\s+(?!SET\b)([\w$#]+|""[^""]+"")\s+SET\b", RegexOptions.IgnoreCase);
+            if (!update.Success)
+            {
+                return text;
+            }
+            bool[] top = TopLevel(text);
+            int start = update.Index + update.Length;
+            int end = FindTop(text, top, @"\b(WHERE|RETURNING)\b", start);
+            if (end < 0) end = text.Length;
+            var target = new Regex(@"^(\s*)" + Regex.Escape(update.Groups[1].Value) + @"\s*\.\s*", RegexOptions.IgnoreCase);
+            string set = string.Join(",", SplitTop(text, top, start, end, ",").Select(item => target.Replace(item, "$1")));
+            return text.Substring(0, start) + set + text.Substring(end);
         }
 
         /// <summary>Oracle's old outer-join marks ("X.col (+) = Y.col") become LEFT JOINs: every table with a
