@@ -668,7 +668,7 @@ namespace DbUpgradeController
         {
             try
             {
-                System.Diagnostics.Process.Start(DbUpgradeUtils.PropertiesWrapper.textEditor, fileName);
+                System.Diagnostics.Process.Start(DbUpgradeUtils.PropertiesWrapper.textEditor, "\"" + fileName + "\"");
             }
             catch (Exception ex)
             {

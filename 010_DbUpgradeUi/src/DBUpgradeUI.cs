@@ -66,8 +66,8 @@ namespace DbUpgradeUi
         }
 
         /// <summary>
-        /// Only the user name is restored. A failure reading settings is reported through
-        /// ErrorHandling, and loading continues.
+        /// The last server and user name are restored. A failure reading settings is reported
+        /// through ErrorHandling, and loading continues.
         /// </summary>
         protected override void OnLoad(EventArgs ea)
         {
@@ -77,6 +77,7 @@ namespace DbUpgradeUi
                 {
                     userName.Text = Properties.Settings.Default.defaultUser;
                 }
+                dataSources.Text = Properties.Settings.Default.defaultDatasource;
                 
             }
             catch(Exception exc)

@@ -84,12 +84,13 @@ namespace DbUpgradeUtils
         }
 
         /// <summary>
-        /// Saves the log and opens the file in the configured text editor.
+        /// Saves the log and opens the file in the configured text editor. The name holds a space,
+        /// so it is quoted to reach the editor as one argument.
         /// </summary>
         public void ShowLog()
         {
             SaveLog();
-            System.Diagnostics.Process.Start(PropertiesWrapper.textEditor, _outputFile);
+            System.Diagnostics.Process.Start(PropertiesWrapper.textEditor, "\"" + _outputFile + "\"");
         }
     }
 

@@ -570,6 +570,15 @@ namespace DbUpgradeUtils.Properties {
         }
         
         private void Settings_SettingsLoaded(object sender, global::System.Configuration.SettingsLoadedEventArgs e) {
+            // Mono 6.8 reads the userSettings of the program's config, then puts the defaults back
+            // while merging the per-user file: a setting still at its default takes the config's value.
+            var config = global::System.Configuration.ConfigurationManager.GetSection("userSettings/" + GetType().FullName) as global::System.Configuration.ClientSettingsSection;
+            if (config == null) return;
+            foreach (global::System.Configuration.SettingElement setting in config.Settings) {
+                var value = PropertyValues[setting.Name];
+                if (value != null && setting.Value.ValueXml != null && Equals(value.SerializedValue, value.Property.DefaultValue))
+                    value.SerializedValue = setting.Value.ValueXml.InnerText;
+            }
         }
         
         private void SettingChangingEventHandler(object sender, global::System.Configuration.SettingChangingEventArgs e) {
