@@ -378,7 +378,7 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // The run-once marker makes the drop happen on only one upgrade run. Later runs
                 // skip to the create-or-alter below and keep whatever rows CCDAPAT holds by then.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.FIXCCDAPATINVFLDNAME))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.CCDAPAT_DROP_FOR_CHANGE))
                 {
                     if (TableExists("CCDAPAT"))
                     {
@@ -391,7 +391,7 @@ namespace GalmeLix.Products.AxiumSql
 
                     // The marker is recorded even when CCDAPAT did not exist, so a table created
                     // later by the helper below is never dropped by this block.
-                    ScriptExecutedSuccessfully(RunOnceScripts.FIXCCDAPATINVFLDNAME);
+                    ScriptExecutedSuccessfully(RunOnceScripts.CCDAPAT_DROP_FOR_CHANGE);
                 }
 
                 // The table is rebuilt with a two-column primary key (CCDASch, PatientId). Both
@@ -539,7 +539,7 @@ namespace GalmeLix.Products.AxiumSql
                 // Same run-once pattern as CCDAPAT. DMSGSENT is dropped at most once so it can be
                 // recreated with MsgStatus at VARCHAR2(4000 CHAR). After that the marker keeps
                 // existing sent-message rows.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.FIXDMSGSENTTABLE))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.DMSGSENT_DROP_FOR_CHANGE))
                 {
                     if (TableExists("DMSGSENT"))
                     {
@@ -551,7 +551,7 @@ namespace GalmeLix.Products.AxiumSql
 
                     // The marker is set whether or not the table existed, so a later run never
                     // drops the newly created table.
-                    ScriptExecutedSuccessfully(RunOnceScripts.FIXDMSGSENTTABLE);
+                    ScriptExecutedSuccessfully(RunOnceScripts.DMSGSENT_DROP_FOR_CHANGE);
                 }
 
                 var tblHelper = new TableHelper(DbManager, "DMSGSENT", TableSpace.Medium);

@@ -218,6 +218,9 @@ namespace DbUpgradeUtils.Collections
          ARDEPTRECONCILTable,
          RunLiveUpdateVerRel,
          UpdatePtCareViewAndAccess,
+         // 7.05's drops, apart from 7.04's creates of the same tables.
+         CCDAPAT_DROP_FOR_CHANGE,
+         DMSGSENT_DROP_FOR_CHANGE,
     };
 
 }
