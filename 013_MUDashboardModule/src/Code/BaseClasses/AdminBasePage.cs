@@ -67,21 +67,22 @@ namespace MUDashboardModule.Code.BaseClasses
             Authentication authenticationService = new Authentication(CommonLib.Enum.TerminalName.MUAdmin);
             bool isAuthenticated = authenticationService.IsAuthenticated();
 
-            // The coordinator role or level requirements are added from settings before
-            // redirecting, depending on whether the type is Role, Level or Either.
-            CoordinatorType coordType = Settings.General.CoordinatorType;
+            // The admin role or level requirements are added from settings before redirecting,
+            // depending on whether the type is Role, Level or Either: the dashboard's sign-in
+            // writes the same ticket, so only an MU admin passes.
+            CoordinatorType adminType = Settings.General.AdminType;
 
-            if(coordType == CoordinatorType.Role || coordType == CoordinatorType.Either)
+            if(adminType == CoordinatorType.Role || adminType == CoordinatorType.Either)
             {
-                authenticationService.AddCoordRole(Settings.General.CoordinatorRole);
+                authenticationService.AddAdminRole(Settings.General.AdminRole);
             }
 
-            if(coordType == CoordinatorType.Level || coordType == CoordinatorType.Either)
+            if(adminType == CoordinatorType.Level || adminType == CoordinatorType.Either)
             {
-                authenticationService.AddCoordLevel(Settings.General.CoordinatorLevel);
+                authenticationService.AddAdminLevel(Settings.General.AdminLevel);
             }
 
-            if (!isAuthenticated)
+            if (!isAuthenticated || !authenticationService.IsMUAdmin())
             {
                 Redirect();
             }

@@ -212,6 +212,25 @@ namespace MUDashboardModule.Code.Services
 
     }
 
+    /// <summary>
+    /// Returns false when Data is null. The admin level and role are checked as the configured
+    /// admin type says, in the same way as for coordinators.
+    /// </summary>
+    public bool IsMUAdmin()
+    {
+      if (Data == null)
+      {
+        return false;
+      }
+
+      if ((Settings.General.AdminType == CoordinatorType.Either || Settings.General.AdminType == CoordinatorType.Level) && _lib.IsMuAdminLevel(Data))
+      {
+        return true;
+      }
+
+      return (Settings.General.AdminType == CoordinatorType.Either || Settings.General.AdminType == CoordinatorType.Role) && _lib.HasMuAdminRole(Data);
+    }
+
     public WebUserDto GetWebUserDtoFromId(int userId)
     {
       return _lib.GetUser(userId);

@@ -1,0 +1,1 @@
+<%@ Application Inherits="MUDashboardModule.Global" Language="C#" %>
