@@ -5,6 +5,7 @@
 #   <folder> holds the web root `web/` (markup, web.config, static files) and the built DLLs
 #   (`bin/Debug/net48`, or `bin/` where the folder keeps its own); they are assembled in /tmp/site-<port>/root.
 #   SITE_DB=host:port/database replaces 127.0.0.1:54329/dal_test in the copied web.config.
+#   /javascript/ serves Debian's shared JavaScript libraries (/usr/share/javascript: jQuery, jQuery UI).
 set -e
 cd "$(dirname "$0")/.."
 cmd=$1; src=${2%/}; port=${3:-8080}
@@ -40,6 +41,7 @@ http {
   server {
     listen 127.0.0.1:$port;
     root $root;
+    location ^~ /javascript/ { alias /usr/share/javascript/; }
     location ~* \.(css|js|png|gif|jpg|jpeg|ico|svg|htm|html|woff|woff2|ttf|eot|map)\$ { try_files \$uri =404; }
     location / {
       include /etc/nginx/fastcgi_params;

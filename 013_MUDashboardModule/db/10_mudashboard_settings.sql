@@ -5,7 +5,8 @@
 CREATE SCHEMA IF NOT EXISTS mudashboard_pkg;
 
 -- One setting of a user (0 = the general ones): vType is -1 when there is no such row; the value
--- comes back in the OUT of its type (0 text, 1 number, 2 date).
+-- comes back in the OUT of its type (0 text, 1 number, 2 date). An empty text (NULL, as an empty
+-- string is saved) comes back as ' ', which the site reads as empty.
 CREATE FUNCTION mudashboard_pkg.getmsetting(vuser integer, vkey varchar,
   OUT vtype integer, OUT vtextval varchar, OUT vintval integer, OUT vdateval timestamp,
   OUT vshortdescription varchar, OUT vlongdescription varchar, OUT vdefaultvalue varchar, OUT vrules varchar)
@@ -18,7 +19,7 @@ BEGIN
     RETURN;
   END IF;
   vtype := s."SettingType";
-  vtextval := s."Value";
+  vtextval := coalesce(s."Value", ' ');
   IF s."SettingType" = 1 AND trim(s."Value") ~ '^-?[0-9]+$' THEN
     vintval := trim(s."Value")::integer;
   ELSIF s."SettingType" = 2 AND trim(s."Value") <> '' THEN

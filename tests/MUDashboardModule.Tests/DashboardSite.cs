@@ -33,6 +33,15 @@ namespace MUDashboardModule.Tests
         public readonly List<string> Providers = new List<string>();
         public readonly List<int> ProviderUsers = new List<int>();
 
+        /// <summary>
+        /// The fourteen patients of the first provider (the EP), charts &lt;tag&gt;01..14, in this order. In
+        /// 2024 the EP sees 1-7 on Feb 10 and 8-14 on Sep 15 (1 again on Oct 1); the rows below give each
+        /// measure of Measures.xml and MeasuresX.xml a known count (README, 013).
+        /// </summary>
+        public static readonly string[] PatientNames =
+            { "Adams", "Baker", "Clark", "Davis", "Evans", "Fisher", "Garcia", "Gomez", "Hughes", "Irwin", "Jones", "King", "Lopez", "Moore" };
+        public readonly List<long> Patients = new List<long>();
+
         public DashboardSite()
         {
             Query("INSERT INTO AXIUMOPT (\"RegVal1\", \"EncryptionMethod\") SELECT 'TEST', 0 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM AXIUMOPT)");
@@ -56,6 +65,7 @@ namespace MUDashboardModule.Tests
             AddUser(Coordinator, "Coord", "Carla", coordLevel, null, hash);
             Admin = "a" + tag;
             AddUser(Admin, "Admin", "Adam", adminLevel, null, hash);
+            AddClinicRows(tag, AddUser("r" + tag, "Approver", "Alice", providerLevel, null, hash));
 
             var start = new ProcessStartInfo("bash", "tools/site.sh start 013_MUDashboardModule " + Port)
             {
@@ -74,6 +84,107 @@ namespace MUDashboardModule.Tests
                     throw new InvalidOperationException("tools/site.sh did not start the site: " + output);
                 }
             }
+        }
+
+        /// <summary>
+        /// The EP's clinic year 2024: appointments (also a student's, supervised by the EP, and another
+        /// provider's in the same clinic), Medicaid policies of patients 1-5, 120 prescriptions (every
+        /// third day from Jan 1; approved unless a multiple of 4, sent electronically when 1-7 mod 12),
+        /// three lab orders and two x-rays, documents of education (1-3, 8-12), patient data (4), summaries
+        /// of care sent (5 after the referral, 13 before it) and received (7), referrals out (5, 6, 13) and
+        /// in (7, 14) with reconciliations, web accounts (1-11), their use (2, 9) and a message of 3.
+        /// </summary>
+        private void AddClinicRows(string tag, int approver)
+        {
+            int ep = ProviderUsers[0];
+            string code = "Q" + tag + "01";
+            long clinic = Id("INSERT INTO CLINIC (\"Description\") VALUES (:pText) RETURNING \"Clinic\"", ("pText", Prefix));
+            for (int i = 1; i <= PatientNames.Length; i++)
+            {
+                Patients.Add(Id("INSERT INTO PATIENT (\"Last\", \"First\", \"Chart\", \"Birth\", \"Sex\", \"ContactAt\", \"HomeArea\", \"HomePhone\", \"City\", \"Province\", \"Email\", \"Deleted\") " +
+                    "VALUES (:pLast, :pFirst, :pChart, TO_DATE('1980-06-01', 'YYYY-MM-DD'), :pSex, 1, '555', :pPhone, 'Springfield', 'IL', :pEmail, 0) RETURNING \"Patient\"",
+                    ("pLast", PatientNames[i - 1]), ("pFirst", "First" + i), ("pChart", tag + i.ToString("00")), ("pSex", 1 + i % 2),
+                    ("pPhone", "01000" + i.ToString("00")), ("pEmail", "p" + i + "@example.org")));
+            }
+            const string visit = "INSERT INTO APPOINT (\"Date\", \"Patient\", \"Producer\", \"From\", \"Clinic\", \"Instructor\") VALUES (TO_DATE(:pDate, 'YYYY-MM-DD'), :pPatient, :pCode, 540, :pClinic, NULLIF(:pInstructor, 0))";
+            for (int i = 1; i <= 14; i++)
+            {
+                Exec(visit, ("pDate", i <= 7 ? "2024-02-10" : "2024-09-15"), ("pPatient", Patients[i - 1]), ("pCode", code), ("pClinic", clinic), ("pInstructor", 0));
+            }
+            Exec(visit, ("pDate", "2024-10-01"), ("pPatient", Patients[0]), ("pCode", code), ("pClinic", clinic), ("pInstructor", 0));
+            for (int i = 6; i <= 10; i++)
+            {
+                Exec(visit, ("pDate", "2024-03-05"), ("pPatient", Patients[i - 1]), ("pCode", "Q" + tag + "11"), ("pClinic", clinic), ("pInstructor", ep));
+            }
+            Exec(visit, ("pDate", "2024-04-05"), ("pPatient", Patients[0]), ("pCode", "Q" + tag + "10"), ("pClinic", clinic), ("pInstructor", 0));
+
+            Exec("INSERT INTO INSURANC (\"Company\", \"Name\", \"MedicaidProgram\") SELECT 'MEDCD', 'Medicaid', 1 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM INSURANC WHERE \"Company\" = 'MEDCD')");
+            long plan = Id("INSERT INTO POLINS (\"Company\", \"Description\", \"Deleted\") VALUES ('MEDCD', :pText, 0) RETURNING \"PolIns\"", ("pText", Prefix));
+            for (int i = 1; i <= 5; i++)
+            {
+                Exec("INSERT INTO PTPOL (\"PolIns\", \"Patient\", \"Policy\", \"Deleted\") VALUES (:pPlan, :pPatient, 'M1', 0)", ("pPlan", plan), ("pPatient", Patients[i - 1]));
+            }
+
+            Exec("INSERT INTO PRESCRIP (\"Patient\", \"Date\", \"Provider\", \"DrugDescription\", \"Dose\", \"Total\", \"Refills\", \"ApprovalUser\", \"IsSentEDI\", \"IsPrinted\", \"IsVoided\", \"Deleted\") " +
+                "SELECT p.\"Patient\", TO_DATE('2024-01-01', 'YYYY-MM-DD') + (g - 1) * 3 * INTERVAL '1 day', :pCode, 'Drug ' || TO_CHAR(g, 'FM000'), '1 tab', '10', 0, " +
+                "CASE WHEN MOD(g, 4) <> 0 THEN :pApprover END, CASE WHEN MOD(g, 12) BETWEEN 1 AND 7 THEN 1 ELSE 0 END, 0, 0, 0 " +
+                "FROM generate_series(1, 120) g JOIN PATIENT p ON p.\"Chart\" = :pTag || TO_CHAR(MOD(g - 1, 14) + 1, 'FM00')",
+                ("pCode", code), ("pApprover", approver), ("pTag", tag));
+            foreach (int i in new[] { 1, 2, 8 })
+            {
+                long order = Id("INSERT INTO LABORDER (\"Patient\", \"Date\", \"LabProcedure\", \"Deleted\") VALUES (:pPatient, TO_DATE('2024-02-20', 'YYYY-MM-DD'), 'CROWN', 0) RETURNING \"LabOrder\"", ("pPatient", Patients[i - 1]));
+                Exec("INSERT INTO LABITEM (\"LabOrder\", \"Item\", \"Provider\", \"Date\", \"ApprovalUser\", \"Deleted\") VALUES (:pOrder, 1, :pCode, TO_DATE('2024-02-20', 'YYYY-MM-DD'), NULLIF(:pApprover, 0), 0)",
+                    ("pOrder", order), ("pCode", code), ("pApprover", i == 8 ? 0 : approver));
+            }
+            foreach (int i in new[] { 1, 2 })
+            {
+                Exec("INSERT INTO PTXRAY (\"Patient\", \"DateTaken\", \"Description\", \"User\", \"Deleted\") VALUES (:pPatient, TO_DATE('2024-02-10', 'YYYY-MM-DD'), 'Bitewings', :pUser, 0)",
+                    ("pPatient", Patients[i - 1]), ("pUser", i == 1 ? ep : approver));
+            }
+
+            var letters = new Dictionary<int, long>();
+            foreach (var (i, text, date) in new[] {
+                (1, "MU_EDUCATION", "2024-02-10"), (2, "MU_EDUCATION", "2024-02-10"), (3, "MU_EDUCATION", "2024-02-10"), (8, "MU_EDUCATION", "2024-09-15"),
+                (9, "MU_EDUCATION", "2024-09-15"), (10, "MU_EDUCATION", "2024-09-15"), (11, "MU_EDUCATION", "2024-09-15"), (12, "MU_EDUCATION", "2024-09-15"),
+                (4, "MU_PATIENT_GENERATED", "2024-02-11"), (5, "MU_SUMMARY_OF_CARE", "2024-02-15"), (13, "MU_SUMMARY_OF_CARE", "2024-09-10"),
+                (7, "MU_TOC_RECEIVED", "2024-02-11"), (14, "Referral letter", "2024-09-16") })
+            {
+                letters[i] = Id("INSERT INTO PTLETTER (\"Patient\", \"Description\", \"Date\", \"Deleted\", \"AppUser\") VALUES (:pPatient, :pText, TO_DATE(:pDate, 'YYYY-MM-DD'), 0, :pApprover) RETURNING \"PtLetter\"",
+                    ("pPatient", Patients[i - 1]), ("pText", text), ("pDate", date), ("pApprover", approver));
+            }
+            long referral = Id("INSERT INTO REFERRAL (\"Name\", \"First\", \"Deleted\") VALUES ('Ortho', 'Olive', 0) RETURNING \"Referral\"");
+            foreach (var (i, date, toOther) in new[] { (5, "2024-02-12", 1), (6, "2024-02-12", 1), (13, "2024-09-20", 1), (7, "2024-02-10", 0), (14, "2024-09-15", 0) })
+            {
+                Exec("INSERT INTO PTREFER (\"Patient\", \"Date\", \"Referral\", \"FromToFlag\", \"Deleted\") VALUES (:pPatient, TO_DATE(:pDate, 'YYYY-MM-DD'), :pReferral, :pFlag, 0)",
+                    ("pPatient", Patients[i - 1]), ("pDate", date), ("pReferral", referral), ("pFlag", toOther));
+            }
+            foreach (var (i, type) in new[] { (7, 1), (7, 3), (7, 4), (14, 3) })
+            {
+                Exec("INSERT INTO RECON_TRACKING (\"Id\", \"Type\", \"PtLetter\", \"ReconDate\", \"ReconType\") SELECT \"PtLetter\", :pType, \"PtLetter\", \"Date\", 1 FROM PTLETTER WHERE \"PtLetter\" = :pLetter",
+                    ("pType", type), ("pLetter", letters[i]));
+            }
+            var accounts = new List<long>();
+            for (int i = 1; i <= 11; i++)
+            {
+                accounts.Add(Id("INSERT INTO IUSER (\"Type\", \"Id\", \"UserName\", \"Deleted\") VALUES (0, :pPatient, :pName, 0) RETURNING \"iUser\"", ("pPatient", Patients[i - 1]), ("pName", tag + i)));
+            }
+            foreach (var (i, date) in new[] { (2, "2024-03-01"), (9, "2024-10-01") })
+            {
+                Exec("INSERT INTO PACCDA (\"Patient\", \"Date\", \"User\", \"ActionType\") VALUES (:pPatient, TO_DATE(:pDate, 'YYYY-MM-DD'), :pUser, 0)", ("pPatient", Patients[i - 1]), ("pDate", date), ("pUser", ep));
+            }
+            long message = Id("INSERT INTO MESSAGE (\"Date\", \"Sender\", \"Subject\", \"Deleted\") VALUES (TO_DATE('2024-04-02', 'YYYY-MM-DD'), :pSender, 'Question', 0) RETURNING \"Message\"", ("pSender", accounts[2]));
+            Exec("INSERT INTO MSGSENT (\"Message\", \"User\", \"UGroup\", \"Status\") VALUES (:pMessage, :pUser, ' ', 0)", ("pMessage", message), ("pUser", ep));
+        }
+
+        private static long Id(string sql, params (string Name, object Value)[] values)
+        {
+            return Convert.ToInt64(Exec(sql, values).Rows[0][0]);
+        }
+
+        private static DataTable Exec(string sql, params (string Name, object Value)[] values)
+        {
+            return Query(sql, values.Select(v => v.Value is string ? Param(v.Name, (string)v.Value)
+                : new OracleParameter(v.Name, v.Value is long ? OracleDbType.Int64 : OracleDbType.Int32) { Value = v.Value }).ToArray());
         }
 
         public void Dispose()

@@ -10,7 +10,7 @@ namespace MUDashboardModule.Tests
     /// The dashboard site's jobs, browsed as a user would: sign-in and sign-out, the coordinators'
     /// provider choice, the reporting year and package choice, and the admin settings.
     /// </summary>
-    public class DashboardSiteTests : IClassFixture<DashboardSite>
+    public partial class DashboardSiteTests : IClassFixture<DashboardSite>
     {
         private readonly DashboardSite _site;
 

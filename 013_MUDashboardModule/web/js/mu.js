@@ -129,3 +129,28 @@ function initSettingsForm() {
         if (settingsTrack && settingsChanged) { e.preventDefault(); e.returnValue = ''; }
     });
 }
+
+// Measure pages: the date range pickers (jQuery UI, dates as "Jan 5, 2024", the form the pages parse).
+function setCalendarControl() {
+    if (window.jQuery && jQuery.fn.datepicker) {
+        jQuery('.datePick').datepicker({ dateFormat: 'M d, yy', changeMonth: true, changeYear: true });
+    }
+}
+
+// Measure page answers: the choice is kept for the save; an attestation other than "No" hides the
+// exclusion question, as the page does when it loads.
+function attestRadioClick(value) {
+    el('AttestClicked').value = value;
+    var exclude = el('Exclude');
+    if (exclude) exclude.style.display = String(value) === '0' ? 'block' : 'none';
+}
+function excludeRadioClick(value) {
+    el('ExcludeClicked').value = value;
+}
+
+// Measure lists: the reset button clears the search and lists every row again.
+function resetDetailsSearch() {
+    el('SearchKeyword').value = '';
+    el('SearchAll').checked = true;
+    ClickButton('SearchButton');
+}
