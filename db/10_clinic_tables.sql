@@ -2270,3 +2270,26 @@ CREATE TABLE fischeme (
   "Increment" numeric,
   PRIMARY KEY ("FIScheme")
 );
+-- Clinical approval requests and their items (the lab order service, 006, closes a lab order's item on approval).
+CREATE TABLE capreq (
+  "CApReq" bigint,
+  "ReqType" integer,
+  "User" bigint,
+  "Producer" char(10),
+  "EntryAudit" bigint,
+  "Patient" bigint,
+  "Clinic" bigint,
+  "Chair" bigint,
+  "State" integer,
+  "UpdateAudit" bigint,
+  PRIMARY KEY ("CApReq")
+);
+CREATE TABLE capreqit (
+  "CApReqIt" bigint,
+  "CApReq" bigint,
+  "Type" integer,
+  "Id" bigint,
+  "Status" integer,
+  "UpdateAudit" bigint,
+  PRIMARY KEY ("CApReqIt")
+);

@@ -119,3 +119,7 @@ CREATE SEQUENCE fitemcol_fitemcol_seq;
 CREATE TRIGGER fitemcol_id BEFORE INSERT ON fitemcol FOR EACH ROW EXECUTE FUNCTION clinic_fill_id('FItemCol', 'fitemcol_fitemcol_seq');
 CREATE SEQUENCE pitemcol_pitemcol_seq;
 CREATE TRIGGER pitemcol_id BEFORE INSERT ON pitemcol FOR EACH ROW EXECUTE FUNCTION clinic_fill_id('PItemCol', 'pitemcol_pitemcol_seq');
+CREATE SEQUENCE capreq_capreq_seq;
+CREATE TRIGGER capreq_id BEFORE INSERT ON capreq FOR EACH ROW EXECUTE FUNCTION clinic_fill_id('CApReq', 'capreq_capreq_seq');
+CREATE SEQUENCE capreqit_capreqit_seq;
+CREATE TRIGGER capreqit_id BEFORE INSERT ON capreqit FOR EACH ROW EXECUTE FUNCTION clinic_fill_id('CApReqIt', 'capreqit_capreqit_seq');
