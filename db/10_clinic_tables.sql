@@ -2270,7 +2270,7 @@ CREATE TABLE fischeme (
   "Increment" numeric,
   PRIMARY KEY ("FIScheme")
 );
--- Clinical approval requests and their items (the lab order service, 006, closes a lab order's item on approval).
+-- Clinical approval requests and their items (006's approval of a lab order marks its items approved and closes the request).
 CREATE TABLE capreq (
   "CApReq" bigint,
   "ReqType" integer,

@@ -18,8 +18,8 @@ namespace Connect.Service.Resources
         public const string LabOrderMismatchExternalKey = "The external key {0} belongs to another application.";
         public const string LabOrderNotFoundByExternalKey = "No lab order found for application {0}, case id {1} and external id {2}.";
         public const string LabOrderRequestInvalid = "The lab order request is invalid.";
-        public const string LabUserNotFound = "No user logs on as the calling application {0}.";
         public const string LabOrderWithOpenItemNotFoundByExternalKey = "No lab order with an open item found for application {0}, case id {1} and external id {2}.";
+        public const string LabUserNotFound = "No user logs on as the calling application {0}.";
         public const string PatientNotFound = "The patient was not found.";
         public const string ProviderNotFound = "The provider {0} was not found.";
         public const string UserNotActive = "The user {0} is locked, not yet effective or expired.";
