@@ -2270,3 +2270,26 @@ CREATE TABLE fischeme (
   "Increment" numeric,
   PRIMARY KEY ("FIScheme")
 );
+-- Clinical approval requests and their items (006's approval of a lab order marks its items approved and closes the request).
+CREATE TABLE capreq (
+  "CApReq" bigint,
+  "ReqType" integer,
+  "User" bigint,
+  "Producer" char(10),
+  "EntryAudit" bigint,
+  "Patient" bigint,
+  "Clinic" bigint,
+  "Chair" bigint,
+  "State" integer,
+  "UpdateAudit" bigint,
+  PRIMARY KEY ("CApReq")
+);
+CREATE TABLE capreqit (
+  "CApReqIt" bigint,
+  "CApReq" bigint,
+  "Type" integer,
+  "Id" bigint,
+  "Status" integer,
+  "UpdateAudit" bigint,
+  PRIMARY KEY ("CApReqIt")
+);
