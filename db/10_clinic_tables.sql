@@ -2270,3 +2270,29 @@ CREATE TABLE fischeme (
   "Increment" numeric,
   PRIMARY KEY ("FIScheme")
 );
+CREATE TABLE listitem (
+  "ListCode" char(6),
+  "Description" varchar(50),
+  "Order" bigint,
+  "Type" integer,
+  "ASAScore" integer,
+  "RefCode" varchar(10),
+  PRIMARY KEY ("ListCode", "Type", "Description")
+);
+CREATE TABLE pformevt (
+  "PFormEvt" bigint,
+  "PForm" bigint,
+  "Audit" bigint,
+  "FStatus" char(6),
+  "AssignedUser" bigint,
+  "AssignedUGroup" char(6),
+  "Comment" varchar(4000),
+  PRIMARY KEY ("PFormEvt")
+);
+CREATE TABLE iaccess (
+  "iUser" bigint,
+  "RespiUser" bigint,
+  "Deleted" integer,
+  "Audit" bigint,
+  PRIMARY KEY ("iUser", "RespiUser")
+);

@@ -119,3 +119,5 @@ CREATE SEQUENCE fitemcol_fitemcol_seq;
 CREATE TRIGGER fitemcol_id BEFORE INSERT ON fitemcol FOR EACH ROW EXECUTE FUNCTION clinic_fill_id('FItemCol', 'fitemcol_fitemcol_seq');
 CREATE SEQUENCE pitemcol_pitemcol_seq;
 CREATE TRIGGER pitemcol_id BEFORE INSERT ON pitemcol FOR EACH ROW EXECUTE FUNCTION clinic_fill_id('PItemCol', 'pitemcol_pitemcol_seq');
+CREATE SEQUENCE pformevt_pformevt_seq;
+CREATE TRIGGER pformevt_id BEFORE INSERT ON pformevt FOR EACH ROW EXECUTE FUNCTION clinic_fill_id('PFormEvt', 'pformevt_pformevt_seq');

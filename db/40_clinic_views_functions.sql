@@ -20,3 +20,8 @@ SELECT iu."iUser", 2, p."Last", p."First", p."Prefered", p."Middle", NULL, iu."D
        greatest(iu."Audit", p."Audit")
   FROM iuser iu JOIN patient p ON p."Patient" = iu."Id"
  WHERE iu."Type" = 0;
+
+-- MINUTES_OF_DAY(moment): the minutes since the moment's midnight, as the clinic keeps a time of day
+-- (the inverse of TO_DATETIME).
+CREATE FUNCTION minutes_of_day(moment timestamp) RETURNS integer
+LANGUAGE sql IMMUTABLE AS $$ SELECT (extract(hour FROM moment) * 60 + extract(minute FROM moment))::integer $$;
