@@ -11,6 +11,7 @@ using MessageLib.DataTransferObject;
 using MessageLib.Enum;
 using MessageLib.Repository;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
 using TELLELIN.Common.Repository;
 using TELLELIN.EHR.Repository;
 
@@ -114,7 +115,7 @@ namespace RepositoryExample
 
         private static void Print(string call, object result)
         {
-            Console.WriteLine(call + ": " + JsonConvert.SerializeObject(result, Formatting.Indented));
+            Console.WriteLine(call + ": " + JsonConvert.SerializeObject(result, Formatting.Indented, new StringEnumConverter()));
         }
     }
 }

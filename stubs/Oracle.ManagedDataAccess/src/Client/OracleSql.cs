@@ -105,6 +105,11 @@ namespace Oracle.ManagedDataAccess.Client
                     {
                         sb.Append("CURRENT_TIMESTAMP");
                     }
+                    else if (word.Equals("TRIM", StringComparison.OrdinalIgnoreCase) && Regex.IsMatch(sql.Substring(end), @"^\s*\("))
+                    {
+                        // Oracle's TRIM of blanks gives NULL, as all empty text does (oracle_trim.sql).
+                        sb.Append("ORA_TRIM");
+                    }
                     else if (word.Equals("MINUS", StringComparison.OrdinalIgnoreCase))
                     {
                         sb.Append("EXCEPT");
