@@ -123,3 +123,5 @@ CREATE SEQUENCE capreq_capreq_seq;
 CREATE TRIGGER capreq_id BEFORE INSERT ON capreq FOR EACH ROW EXECUTE FUNCTION clinic_fill_id('CApReq', 'capreq_capreq_seq');
 CREATE SEQUENCE capreqit_capreqit_seq;
 CREATE TRIGGER capreqit_id BEFORE INSERT ON capreqit FOR EACH ROW EXECUTE FUNCTION clinic_fill_id('CApReqIt', 'capreqit_capreqit_seq');
+CREATE SEQUENCE pformevt_pformevt_seq;
+CREATE TRIGGER pformevt_id BEFORE INSERT ON pformevt FOR EACH ROW EXECUTE FUNCTION clinic_fill_id('PFormEvt', 'pformevt_pformevt_seq');
