@@ -2270,6 +2270,55 @@ CREATE TABLE fischeme (
   "Increment" numeric,
   PRIMARY KEY ("FIScheme")
 );
+-- Clinical approval requests and their items (006's approval of a lab order marks its items approved and closes the request).
+CREATE TABLE capreq (
+  "CApReq" bigint,
+  "ReqType" integer,
+  "User" bigint,
+  "Producer" char(10),
+  "EntryAudit" bigint,
+  "Patient" bigint,
+  "Clinic" bigint,
+  "Chair" bigint,
+  "State" integer,
+  "UpdateAudit" bigint,
+  PRIMARY KEY ("CApReq")
+);
+CREATE TABLE capreqit (
+  "CApReqIt" bigint,
+  "CApReq" bigint,
+  "Type" integer,
+  "Id" bigint,
+  "Status" integer,
+  "UpdateAudit" bigint,
+  PRIMARY KEY ("CApReqIt")
+);
+CREATE TABLE listitem (
+  "ListCode" char(6),
+  "Description" varchar(50),
+  "Order" bigint,
+  "Type" integer,
+  "ASAScore" integer,
+  "RefCode" varchar(10),
+  PRIMARY KEY ("ListCode", "Type", "Description")
+);
+CREATE TABLE pformevt (
+  "PFormEvt" bigint,
+  "PForm" bigint,
+  "Audit" bigint,
+  "FStatus" char(6),
+  "AssignedUser" bigint,
+  "AssignedUGroup" char(6),
+  "Comment" varchar(4000),
+  PRIMARY KEY ("PFormEvt")
+);
+CREATE TABLE iaccess (
+  "iUser" bigint,
+  "RespiUser" bigint,
+  "Deleted" integer,
+  "Audit" bigint,
+  PRIMARY KEY ("iUser", "RespiUser")
+);
 -- The measures of the dashboard (013): prescriptions, referrals, x-rays, the patients' access to their
 -- records (PACCDA), reconciliation of received records, and the insurance plans that make a patient a
 -- Medicaid patient (PTPOL -> POLINS -> INSURANC).
