@@ -18,7 +18,6 @@
         <div class="Provider">
             <asp:Label ID="provFullName" runat="server" /> <asp:Label ID="provCode" runat="server" /> <asp:Label ID="provGroup" runat="server" />
             <input type="button" id="btnSelect" runat="server" value="Select provider" onclick="location.href='SelectProvider.aspx';" />
-            <input type="button" value="Reporting years" onclick="location.href='SelectReportingYear.aspx';" />
         </div>
         <h2 id="SummaryTitle" runat="server"></h2>
         <div class="DateControl">
