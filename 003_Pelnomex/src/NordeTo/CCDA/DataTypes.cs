@@ -1,8 +1,14 @@
+using System.ComponentModel;
+using System.Linq;
+using System.Xml;
+using System.Xml.Schema;
 using System.Xml.Serialization;
 
 // HL7 CDA R2 data types (namespace urn:hl7-org:v3) for XmlSerializer, with the members that
-// part 003's C-CDA import reads. Elements and attributes not declared here are skipped when a
-// document is read; every xsi:type a C-CDA value may carry is declared so that reading does not fail.
+// part 003's C-CDA import reads. The other children the schema allows a type are kept as raw XML
+// in their schema place, and undeclared attributes in AnyAttr, so that a value read and written
+// again is unchanged; every xsi:type a C-CDA value may carry is declared so that reading does not
+// fail. An optional attribute with a ...Specified flag is written only when it was read or set.
 namespace NordeTo.CCDA
 {
     [XmlInclude(typeof(BIN)), XmlInclude(typeof(CD)), XmlInclude(typeof(II)), XmlInclude(typeof(URL))]
@@ -11,8 +17,16 @@ namespace NordeTo.CCDA
     [XmlType(Namespace = "urn:hl7-org:v3")]
     public abstract class ANY
     {
-        [XmlAnyElement] public System.Xml.XmlElement[] Any;
-        [XmlAnyAttribute] public System.Xml.XmlAttribute[] AnyAttr;
+        private XmlAttribute[] anyAttr;
+
+        /// <summary>Undeclared attributes; xsi:type is left out, as the serializer writes it from the value's class.</summary>
+        [XmlAnyAttribute]
+        public XmlAttribute[] AnyAttr
+        {
+            get { return anyAttr; }
+            set { anyAttr = value?.Where(a => a.LocalName != "type" || a.NamespaceURI != XmlSchema.InstanceNamespace).ToArray(); }
+        }
+
         [XmlAttribute] public string nullFlavor;
     }
 
@@ -28,6 +42,7 @@ namespace NordeTo.CCDA
     public class ED : BIN
     {
         public TEL reference;
+        [XmlAnyElement("thumbnail", Namespace = Hl7.V3)] public XmlElement[] thumbnail;
         [XmlAttribute] public string mediaType;
         [XmlAttribute] public string language;
         [XmlText] public string[] Text;
@@ -48,6 +63,7 @@ namespace NordeTo.CCDA
     public class BL : ANY
     {
         [XmlAttribute] public bool value;
+        [XmlIgnore] public bool valueSpecified;
     }
 
     [XmlInclude(typeof(TEL))]
@@ -60,6 +76,7 @@ namespace NordeTo.CCDA
     [XmlType(Namespace = "urn:hl7-org:v3")]
     public class TEL : URL
     {
+        [XmlAnyElement("useablePeriod", Namespace = Hl7.V3)] public XmlElement[] useablePeriod;
         [XmlAttribute] public string use;
     }
 
@@ -76,6 +93,7 @@ namespace NordeTo.CCDA
     public class CD : ANY
     {
         public ED originalText;
+        [XmlAnyElement("qualifier", Namespace = Hl7.V3)] public XmlElement[] qualifier;
         [XmlElement("translation")] public CD[] translation;
         [XmlAttribute] public string code;
         [XmlAttribute] public string codeSystem;
@@ -113,6 +131,7 @@ namespace NordeTo.CCDA
     public class IVXB_TS : TS
     {
         [XmlAttribute] public bool inclusive = true;
+        [XmlIgnore] public bool inclusiveSpecified;
     }
 
     [XmlInclude(typeof(IVL_TS)), XmlInclude(typeof(PIVL_TS)), XmlInclude(typeof(EIVL_TS))]
@@ -154,6 +173,7 @@ namespace NordeTo.CCDA
         public IVL_TS phase;
         public PQ period;
         [XmlAttribute] public bool institutionSpecified;
+        [XmlIgnore] public bool institutionSpecifiedSpecified;
     }
 
     /// <summary>A time tied to an event, such as before meals.</summary>
@@ -168,14 +188,17 @@ namespace NordeTo.CCDA
     [XmlType(Namespace = "urn:hl7-org:v3")]
     public class PQ : QTY
     {
+        [XmlAnyElement("translation", Namespace = Hl7.V3)] public XmlElement[] translation;
         [XmlAttribute] public string value;
-        [XmlAttribute] public string unit = "1";
+        /// <summary>"1", the schema's default, when the document gives no unit.</summary>
+        [XmlAttribute, DefaultValue("1")] public string unit = "1";
     }
 
     [XmlType(Namespace = "urn:hl7-org:v3")]
     public class IVXB_PQ : PQ
     {
         [XmlAttribute] public bool inclusive = true;
+        [XmlIgnore] public bool inclusiveSpecified;
     }
 
     /// <summary>An interval of quantities: low, high, center or width, in document order.</summary>
@@ -254,6 +277,7 @@ namespace NordeTo.CCDA
         public ENXP[] Items;
 
         [XmlText] public string[] Text;
+        [XmlAnyElement("validTime", Namespace = Hl7.V3)] public XmlElement[] validTime;
         [XmlAttribute] public string use;
     }
 
@@ -287,6 +311,9 @@ namespace NordeTo.CCDA
         public ADXP[] Items;
 
         [XmlText] public string[] Text;
+        [XmlAnyElement("useablePeriod", Namespace = Hl7.V3)] public XmlElement[] useablePeriod;
+        /// <summary>Address parts not declared above (house number, unit, post box...).</summary>
+        [XmlAnyElement] public XmlElement[] Any;
         [XmlAttribute] public string use;
     }
 }
