@@ -1,9 +1,11 @@
 // Stand-in for CrystalDecisions.CrystalReports.Engine (SAP Crystal Reports runtime), which no
 // package registry serves. A report engine and renderer is not rebuilt: this plain stand-in
 // keeps a report's definition (tables, formulas, parameters, selection, print options) in
-// memory, and "renders" a report as a one-page text listing of its file, selection formula and
-// parameter values, which it prints or writes to disk. The .rpt format is not read, so a loaded
-// report starts with an empty definition. Only the members part 003 calls are here.
+// memory, and "renders" a report as a one-page text listing of its file, selection formula,
+// formulas and parameter values, which it prints or writes to disk. The .rpt format is not read:
+// a report file that holds the definition as XML (Report with Table, Parameter, Formula and
+// Selection elements) loads with it, any other file with an empty definition. Only the members
+// part 003 calls are here.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -11,6 +13,7 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Xml.Linq;
 using CrystalDecisions.ReportAppServer.ClientDoc;
 using CrystalDecisions.Shared;
 using PaperSize = CrystalDecisions.Shared.PaperSize;
@@ -167,7 +170,38 @@ namespace CrystalDecisions.CrystalReports.Engine
                 throw new LoadSaveReportException("Load report failed: " + fileName);
             FileName = fileName;
             Name = Path.GetFileNameWithoutExtension(fileName);
+            ReadDefinition(fileName);
             IsLoaded = true;
+        }
+
+        /// <summary>
+        /// Reads the tables (Name, Location), parameters (Name, Kind), formulas (Name, text) and
+        /// selection formula of a report file written as XML; a file that is not XML is left as it is.
+        /// </summary>
+        private void ReadDefinition(string fileName)
+        {
+            XElement report;
+            try
+            {
+                report = XDocument.Load(fileName).Root;
+            }
+            catch (System.Xml.XmlException)
+            {
+                return;
+            }
+            if (report.Name != "Report")
+                return;
+            foreach (XElement table in report.Elements("Table"))
+                Database.Tables.Add(new Table { Name = (string)table.Attribute("Name"), Location = (string)table.Attribute("Location") });
+            foreach (XElement parameter in report.Elements("Parameter"))
+                DataDefinition.ParameterFields.Add(new ParameterFieldDefinition
+                {
+                    Name = (string)parameter.Attribute("Name"),
+                    ParameterValueKind = (ParameterValueKind)Enum.Parse(typeof(ParameterValueKind), (string)parameter.Attribute("Kind") ?? "StringParameter")
+                });
+            foreach (XElement formula in report.Elements("Formula"))
+                DataDefinition.FormulaFields.Add(new FormulaFieldDefinition { Name = (string)formula.Attribute("Name"), Text = formula.Value });
+            DataDefinition.RecordSelectionFormula = (string)report.Element("Selection") ?? "";
         }
 
         /// <summary>Drops the data kept with the report, so the next render reads again.</summary>
@@ -187,6 +221,8 @@ namespace CrystalDecisions.CrystalReports.Engine
             List<string> lines = new List<string> { FileName };
             if (!string.IsNullOrEmpty(DataDefinition.RecordSelectionFormula))
                 lines.Add("Selection: " + DataDefinition.RecordSelectionFormula);
+            foreach (FormulaFieldDefinition f in DataDefinition.FormulaFields)
+                lines.Add("{@" + f.Name + "} = " + f.Text);
             foreach (ParameterFieldDefinition p in DataDefinition.ParameterFields)
                 lines.Add(p.Name + " = " + string.Join(", ", p.CurrentValues.Select(v => v.ToString())));
             HasSavedData = true;

@@ -1,7 +1,7 @@
 // Stand-in for the dental attachment clearinghouse's transaction web service, the server that
 // part 003's NordeTo.wsTransactions.FATransactions proxy calls. The clearinghouse is not rebuilt:
-// this small replacement serves its reference tables and payor rules from constants.xml beside
-// the assembly, keeps the attachments it is sent in memory, and answers status searches from
+// this small replacement serves its reference tables and payor rules from App_Data/constants.xml
+// of its web root, keeps the attachments it is sent in memory, and answers status searches from
 // them (an attachment it holds is reported received, with its reference number as the PWK).
 using System;
 using System.Collections.Generic;
@@ -37,8 +37,7 @@ namespace FATransactions
             {
                 if (data == null)
                 {
-                    // CodeBase is the assembly's own folder, also when the host runs a shadow copy.
-                    string file = Path.Combine(Path.GetDirectoryName(new Uri(typeof(FATransactionsService).Assembly.CodeBase).LocalPath), "constants.xml");
+                    string file = Path.Combine(System.Web.HttpRuntime.AppDomainAppPath, "App_Data", "constants.xml");
                     using (StreamReader reader = new StreamReader(file))
                         data = (ServiceData)new XmlSerializer(typeof(ServiceData)).Deserialize(reader);
                 }

@@ -2,13 +2,15 @@
 // Word is a whole program and is not rebuilt: this plain stand-in opens a .docx through
 // DocumentFormat.OpenXml as plain text (paragraphs separated by '\r'), with tables and pictures
 // as objects in that text, supports Find (with Word wildcards), replacing text, inserting tables
-// and pasting a picture from the clipboard, and saves the result as a .docx of plain paragraphs,
-// tables and pictures (the original formatting is not kept). It has no window. Only the members
-// part 003 calls are here.
+// and pasting a picture from the clipboard (under Mono, from this program's own clipboard store,
+// as Mono's clipboard does not hand pictures back), and saves the result as a .docx of plain
+// paragraphs, tables and pictures (the original formatting is not kept). It has no window. Only
+// the members part 003 calls are here.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 
@@ -186,12 +188,23 @@ namespace Microsoft.Office.Interop.Word
         /// <summary>Puts the clipboard's picture in place of the range.</summary>
         public void Paste()
         {
-            Image image = System.Windows.Forms.Clipboard.GetImage();
+            Image image = System.Windows.Forms.Clipboard.GetImage() ?? MonoClipboardImage();
             if (image == null)
                 throw new InvalidOperationException("The clipboard holds no picture.");
             Text = "";
             Store.InsertObject(start, new Bitmap(image));
             end = start + 1;
+        }
+
+        /// <summary>
+        /// The picture this program put on the clipboard, which Mono's X11 clipboard keeps
+        /// (XplatUIX11.Clipboard.image_source) but does not hand back; null elsewhere.
+        /// </summary>
+        private static Image MonoClipboardImage()
+        {
+            const BindingFlags all = BindingFlags.Static | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+            object data = typeof(System.Windows.Forms.Control).Assembly.GetType("System.Windows.Forms.XplatUIX11")?.GetField("Clipboard", all)?.GetValue(null);
+            return data?.GetType().GetField("image_source", all)?.GetValue(data) as Image;
         }
     }
 

@@ -1,7 +1,7 @@
 // Stand-in for the Topaz SigPlusNET signature-pad control (assembly SigPlusNET, class
 // Topaz.SigPlusNET), which no package registry serves. A signature pad is a device: this plain
-// stand-in is a control that takes the signature from the mouse while the tablet state is on,
-// and reports no pad attached and no LCD (there is no vendor driver here). Only the members part
+// stand-in is a control that takes the signature from the mouse while the tablet state is on, so
+// the mouse is its pad; it reports no LCD (there is no vendor driver here). Only the members part
 // 001 calls are here.
 using System;
 using System.Collections.Generic;
@@ -25,8 +25,8 @@ namespace Topaz
             DoubleBuffered = true;
         }
 
-        /// <summary>True when a pad answers on its port; no pad driver here.</summary>
-        public bool TabletConnectQuery() { return false; }
+        /// <summary>True when the pad answers: here the pad is the mouse.</summary>
+        public bool TabletConnectQuery() { return SystemInformation.MousePresent; }
 
         public void SetVisible(bool visible) { Visible = visible; }
 

@@ -13,11 +13,15 @@ namespace TalbeRelBrowser
     public class EmbeddedBrowserHelper
     {
         /// <summary>
-        /// Opens the URL with the program the system has for it.
+        /// Opens the URL with the program the system has for it: on Linux the system's opener
+        /// xdg-open, as Mono's shell execute opens no URL there.
         /// </summary>
         public static void OpenUrlInDefaultBrowser(string url)
         {
-            Process.Start(new ProcessStartInfo(url) { UseShellExecute = true });
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start(new ProcessStartInfo("xdg-open", "\"" + url + "\"") { UseShellExecute = false });
+            else
+                Process.Start(new ProcessStartInfo(url) { UseShellExecute = true });
         }
 
         /// <summary>

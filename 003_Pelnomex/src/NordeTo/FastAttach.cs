@@ -389,13 +389,13 @@ namespace NordeTo
         }
 
         /// <summary>
-        /// Returns -1 until CheckAttachmentStatus has stored a response. Reads only the first
-        /// status entry and throws if that array is empty.
+        /// Returns -1 until CheckAttachmentStatus has stored a response that found an
+        /// attachment. Reads only the first status entry.
         /// </summary>
         public int GetAttachmentStatus()
         {
             int nResult = -1;
-            if (statusResponse != null)
+            if (statusResponse != null && statusResponse.statusResponses != null && statusResponse.statusResponses.Length > 0)
             {
                 StatusResponse response = statusResponse.statusResponses[0];
                 nResult = response.statusType;
@@ -404,13 +404,13 @@ namespace NordeTo
         }
 
         /// <summary>
-        /// Returns "" until a status response exists. Otherwise it returns the pwk value of the
-        /// first status entry.
+        /// Returns "" until a status response that found an attachment exists. Otherwise it
+        /// returns the pwk value of the first status entry.
         /// </summary>
         public string GetNEANumber()
         {
             string strResult = "";
-            if (statusResponse != null)
+            if (statusResponse != null && statusResponse.statusResponses != null && statusResponse.statusResponses.Length > 0)
             {
                 StatusResponse response = statusResponse.statusResponses[0];
                 strResult = response.pwk;

@@ -45,8 +45,7 @@ namespace Pelnomex.Controls
 		{
 			base.OnPaint(e);
 
-			Point p = Cursor.Position;
-			NordeTo.Win32Wrapper.ScreenToClient(Parent.Handle, ref p);
+			Point p = Parent.PointToClient(Cursor.Position);
 			// The button's left edge in toolstrip client coordinates is hard-coded as 72, the
 			// width of the three 24-pixel buttons before it. Hover is tested against the cursor
 			// position on each paint.

@@ -33,11 +33,17 @@ namespace Pelnomex.Controls
             title.Width = 150;
             header.Controls.AddRange(new Control[] { previous, title, next });
             days.Dock = DockStyle.Fill;
+            // Seven equal day columns and six equal week rows; each day keeps its own cell, so the
+            // hidden days before the 1st and after the last keep the weekdays in place.
+            for (int c = 0; c < 7; c++)
+                days.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f / 7));
+            for (int r = 0; r < 6; r++)
+                days.RowStyles.Add(new RowStyle(SizeType.Percent, 100f / 6));
             for (int i = 0; i < 42; i++)
             {
                 Button b = new Button { Dock = DockStyle.Fill, Margin = new Padding(0), FlatStyle = FlatStyle.Flat };
                 b.Click += (s, e) => PickDay((int)((Button)s).Tag);
-                days.Controls.Add(b);
+                days.Controls.Add(b, i % 7, i / 7);
             }
             for (int m = 1; m <= 12; m++)
             {
