@@ -2,6 +2,8 @@
 # Runs the xunit test assemblies under mono and prints "N passed, N failed".
 # Usage: bash tests/run.sh [--build] [Name.Tests ...]   (no names: every tests/*.Tests project)
 cd "$(dirname "$0")/.."
+# The desktop tests (001 to 003) show windows: without a display, run under Xvfb.
+[ -z "$DISPLAY" ] && command -v xvfb-run >/dev/null && exec xvfb-run -a bash tests/run.sh "$@"
 if [ "$1" = "--build" ]; then
   shift
   dotnet build BackEnd.sln -nologo -v q -nodeReuse:false || exit 1

@@ -1,0 +1,14 @@
+#!/bin/sh
+# Plays the signer for the example's signature job (J1) with xdotool: waits for the capture
+# dialog, draws a signature on the pad with the mouse, types the signer's name and presses Accept.
+# The dialog is laid out for a client area of 625x287, which WinForms scales to the window's.
+w=$(xdotool search --sync --name '^Capture$' | head -1)
+sleep 1
+client=$(xwininfo -children -id "$w" | awk '/^ +0x/ {print $1; exit}')
+eval "$(xdotool getwindowgeometry --shell "$client")"
+at() { xdotool mousemove --window "$client" $(($1 * WIDTH / 625)) $(($2 * HEIGHT / 287)); }
+at 90 110; xdotool mousedown 1
+for p in "120 80" "150 140" "190 85" "230 140" "270 90" "320 120" "380 100"; do at $p; sleep 0.05; done
+xdotool mouseup 1
+at 300 18; xdotool click 1; sleep 0.2; xdotool type "${SIGNER:-Marta Okafor}"
+at 172 262; xdotool click 1
