@@ -2,7 +2,8 @@
 # Plays the signer for the example's signature job (J1) with xdotool: waits for the capture
 # dialog, draws a signature on the pad with the mouse, types the signer's name and presses Accept.
 # The dialog is laid out for a client area of 625x287, which WinForms scales to the window's.
-w=$(xdotool search --sync --name '^Capture$' | head -1)
+w=$(xdotool search --sync --limit 1 --name '^Capture$')
+[ -n "$w" ] || exit 1
 sleep 1
 client=$(xwininfo -children -id "$w" | awk '/^ +0x/ {print $1; exit}')
 eval "$(xdotool getwindowgeometry --shell "$client")"

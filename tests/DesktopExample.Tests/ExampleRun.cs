@@ -19,8 +19,9 @@ namespace DesktopExample.Tests
 		public static readonly string Repo = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(ExampleRun).Assembly.Location), "..", "..", "..", "..", ".."));
 		public static readonly string Input = Path.Combine(Repo, "examples", "DesktopExample", "input");
 		readonly string root = Path.Combine(Path.GetTempPath(), "desktop-example-" + Guid.NewGuid().ToString("N"));
-		readonly int faPort = Port("DESKTOP_TEST_FA_PORT", 18281), miPacsPort = Port("DESKTOP_TEST_MIPACS_PORT", 18282), validatorPort = Port("DESKTOP_TEST_VALIDATOR_PORT", 18283);
+		readonly int faPort = Port("DESKTOP_TEST_FA_PORT", 18237), miPacsPort = Port("DESKTOP_TEST_MIPACS_PORT", 18238), validatorPort = Port("DESKTOP_TEST_VALIDATOR_PORT", 18239);
 		readonly List<Process> started = new List<Process>();
+		readonly Process signer;
 
 		public readonly string Output, Opened;
 		public readonly Dictionary<string, string> Lines = new Dictionary<string, string>();
@@ -42,7 +43,7 @@ namespace DesktopExample.Tests
 			WaitFor("http://127.0.0.1:" + faPort + "/FastAttach/FATransactions.asmx?WSDL");
 			WaitFor("http://127.0.0.1:" + miPacsPort + "/MiPACSWorklist.asmx?WSDL");
 
-			started.Add(Start("sh", Quote(Path.Combine(Repo, "examples", "DesktopExample", "sign.sh")), root));
+			signer = Start("sh", Quote(Path.Combine(Repo, "examples", "DesktopExample", "sign.sh")), root);
 			Process example = Start("mono", "DesktopExample.exe " + Quote(Output), app, p => p.EnvironmentVariables["BROWSER"] = "sh " + browser);
 			started.Add(example);
 			var read = example.StandardOutput.ReadToEndAsync();
@@ -58,7 +59,10 @@ namespace DesktopExample.Tests
 
 		public void Dispose()
 		{
-			foreach (Process p in started.Where(p => !p.HasExited))
+			// When no dialog came, the signer still waits for one in its child (xdotool): end both.
+			if (!signer.HasExited)
+				Start("pkill", "-P " + signer.Id, root).WaitForExit();
+			foreach (Process p in started.Append(signer).Where(p => !p.HasExited))
 				p.Kill();
 			Site("stop", "FATransactions", faPort);
 			Site("stop", "MiPACSWorklist", miPacsPort);
@@ -86,7 +90,7 @@ namespace DesktopExample.Tests
 
 		static Process Start(string program, string args, string workDir, Action<ProcessStartInfo> setup = null)
 		{
-			ProcessStartInfo psi = new ProcessStartInfo(program, args) { UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = workDir };
+			ProcessStartInfo psi = new ProcessStartInfo(program, args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, WorkingDirectory = workDir };
 			psi.EnvironmentVariables["MONO_IOMAP"] = "all";
 			setup?.Invoke(psi);
 			return Process.Start(psi);
