@@ -2139,6 +2139,40 @@ CREATE TABLE muattest3 (
   "SubMeasure" integer,
   PRIMARY KEY ("User", "Year", "Measure", "Core", "SubMeasure")
 );
+CREATE TABLE cqmvalset (
+  "cqm" char(3),
+  "nqf" varchar(32),
+  "Title" varchar(255),
+  "NeutralId" char(36),
+  "SpecificId" char(36),
+  "Version" integer,
+  PRIMARY KEY ("cqm")
+);
+CREATE TABLE qrdavalset (
+  "CQMId" varchar(10),
+  "DataElement" integer,
+  "uid" varchar(100),
+  "Code" char(18)
+);
+CREATE TABLE ptvital (
+  "PtVital" bigint,
+  "Appointment" bigint,
+  "EntryMode" integer,
+  "EntryTime" timestamp(0),
+  "Error" char(7),
+  "Artifact" char(7),
+  "HeartRate" integer,
+  "Temperature" integer,
+  "RespRate" integer,
+  "SystolicBP" integer,
+  "DiastolicBP" integer,
+  "SpO2" integer,
+  "eco2" integer,
+  "Audit" bigint,
+  "VitMon" char(6),
+  "Deleted" integer,
+  PRIMARY KEY ("PtVital")
+);
 CREATE TABLE iptform (
   "iPtForm" bigint,
   "Patient" bigint,

@@ -99,6 +99,8 @@ CREATE SEQUENCE ptalert_ptalert_seq;
 CREATE TRIGGER ptalert_id BEFORE INSERT ON ptalert FOR EACH ROW EXECUTE FUNCTION clinic_fill_id('PtAlert', 'ptalert_ptalert_seq');
 CREATE SEQUENCE medalert_medalert_seq;
 CREATE TRIGGER medalert_id BEFORE INSERT ON medalert FOR EACH ROW EXECUTE FUNCTION clinic_fill_id('MedAlert', 'medalert_medalert_seq');
+CREATE SEQUENCE ptvital_ptvital_seq;
+CREATE TRIGGER ptvital_id BEFORE INSERT ON ptvital FOR EACH ROW EXECUTE FUNCTION clinic_fill_id('PtVital', 'ptvital_ptvital_seq');
 CREATE SEQUENCE ptprb_ptprb_seq;
 CREATE TRIGGER ptprb_id BEFORE INSERT ON ptprb FOR EACH ROW EXECUTE FUNCTION clinic_fill_id('PtPrb', 'ptprb_ptprb_seq');
 CREATE SEQUENCE ptneed_ptneed_seq;

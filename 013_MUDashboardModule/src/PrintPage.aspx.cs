@@ -165,8 +165,6 @@ namespace MUDashboardModule
                         RedirectStandardInput = true,
                     };
 
-                    string htmlPage = "";
-
                     p.Start();
                     p.StandardInput.AutoFlush = true;
 
@@ -188,15 +186,13 @@ namespace MUDashboardModule
                     // Output is read to the end before WaitForExit. If the process filled the
                     // output pipe while nobody read it, it would block and the wait would time
                     // out.
-                    htmlPage = p.StandardOutput.ReadToEnd();
+                    var pdf = new System.IO.MemoryStream();
+                    p.StandardOutput.BaseStream.CopyTo(pdf);
 
                     //generate the new pdf or print the pdf
                     if (p.WaitForExit(60000)) 
                     {
-                        // The bytes are produced with the same encoding the output reader used to
-                        // decode them.
-                        var enc = p.StandardOutput.CurrentEncoding;
-                        byte[]    b = enc.GetBytes(htmlPage);
+                        byte[]    b = pdf.ToArray();
 
                         // On save, the period is marked as submitted and the PDF is stored with it
                         // before redirecting. Later requests then take the stored-copy branch
@@ -1347,9 +1343,7 @@ namespace MUDashboardModule
                     Match m = rExpression.Match(match.Value);
                     if (m.Success)
                     {
-                        // The extracted value is lower-cased, so the rewritten URL is lower case
-                        // even when the original was not.
-                        string replace = m.Value.ToLower().Replace(attr + "=", "").Replace("\"", "");
+                        string replace = m.Value.Replace(attr + "=", "").Replace("\"", "");
 
                         if (!replace.ToLower().Contains(ctx.Request.Url.Scheme + "://"))
                         {
