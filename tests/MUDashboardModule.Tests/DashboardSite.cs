@@ -129,6 +129,8 @@ namespace MUDashboardModule.Tests
         public Uri Url;
         public int Status;
         public string Html;
+        public byte[] Body;
+        public string ContentType;
 
         public string Path => Url.AbsolutePath;
 
@@ -211,13 +213,14 @@ namespace MUDashboardModule.Tests
                     response = (HttpWebResponse)e.Response;
                 }
                 using (response)
-                using (var reader = new StreamReader(response.GetResponseStream()))
+                using (var body = new MemoryStream())
                 {
+                    response.GetResponseStream().CopyTo(body);
                     int status = (int)response.StatusCode;
-                    string html = reader.ReadToEnd();
+                    string html = Encoding.UTF8.GetString(body.ToArray());
                     if (status < 300 || status >= 400)
                     {
-                        return new Page { Url = url, Status = status, Html = html };
+                        return new Page { Url = url, Status = status, Html = html, Body = body.ToArray(), ContentType = response.ContentType };
                     }
                     url = new Uri(url, response.Headers["Location"]);
                     form = null;

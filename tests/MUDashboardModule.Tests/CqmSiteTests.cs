@@ -1,0 +1,288 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
+using Ionic.Zip;
+using Oracle.ManagedDataAccess.Client;
+using Xunit;
+
+// The test classes share one site port: each starts and stops the site with its fixture, one after
+// the other.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MUDashboardModule.Tests
+{
+    /// <summary>
+    /// The CQM jobs of the dashboard site, browsed as a provider of the Stage 3 package: the CQM
+    /// dashboard's counts, the QRDA III export of checked measures, the QRDA I export of checked
+    /// patients, the printed summary (PDF) and the submission of a year.
+    /// </summary>
+    public class CqmSiteTests : IClassFixture<DashboardSite>
+    {
+        private static readonly XNamespace Hl7 = "urn:hl7-org:v3";
+        private static readonly object RowsLock = new object();
+        private static CqmRows _rows;
+        private readonly DashboardSite _site;
+
+        public CqmSiteTests(DashboardSite site)
+        {
+            _site = site;
+            lock (RowsLock)
+            {
+                if (_rows == null || _rows.Site != site)
+                {
+                    _rows = new CqmRows(site);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Signs the provider in, opens a reporting year with the Stage 3 package and sets the year
+        /// 2023 as its period on the CQM dashboard, which the page then shows.
+        /// </summary>
+        private Page OpenCqmDashboard(Browser browser, int year)
+        {
+            Page years = browser.SignIn("Login.aspx", _site.Providers[CqmRows.Provider], DashboardSite.PASSWORD);
+            Page saved = browser.Post(years, "SelectedYear", year.ToString(), "SelectedStage", "2", "SetStageBtn", "Set package");
+            browser.Post(saved, "SelectedYear", year.ToString(), "SelectedStage", "2", "SearchSelectBtn", "Open");
+            Page cqm = browser.Get("DashboardCQM.aspx");
+            return browser.Post(cqm, "datePickFrom", "Jan 1, 2023", "datePickTo", "Dec 31, 2023", "LoadSummaryBtn", "Refresh");
+        }
+
+        /// <summary>The CQM list's rows: name, percentage, exceptions, exclusions and numerator/denominator.</summary>
+        private static string[][] CqmRowsOf(Page page)
+        {
+            string Cell(string row, string css) =>
+                WebUtility.HtmlDecode(Regex.Replace(Regex.Match(row, "class=\"" + css + "\">(.*?)</div>", RegexOptions.Singleline).Groups[1].Value, "<[^>]*>", "")).Trim();
+            return Regex.Split(page.Html, "<div class=\"CQMListRow(?:Linked)?\">").Skip(1)
+                .Select(r => new[] { Cell(r, "DetailCQMName"), Cell(r, "DetailCQMPercent"), Cell(r, "DetailCQMException"), Cell(r, "DetailCQMExclusion"), Cell(r, "DetailCQMResult") })
+                .ToArray();
+        }
+
+        private static string Run(string command, string arguments, string path)
+        {
+            var start = new ProcessStartInfo(command, arguments + " " + path) { UseShellExecute = false, RedirectStandardOutput = true };
+            using (var p = Process.Start(start))
+            {
+                string output = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return output;
+            }
+        }
+
+        [Fact]
+        public void CqmDashboardCountsTheProvidersPatients()
+        {
+            Page cqm = OpenCqmDashboard(new Browser(_site.Url), 4);
+            Assert.Equal("/DashboardCQM.aspx", cqm.Path);
+            Assert.Equal(new[]
+            {
+                // The visit of 2022 and the cancelled one do not count; the strata split 0-20 by age.
+                new[] { "Primary caries prevention (fluoride varnish), ages 0-20", "50.0%", "", "", "1/2" },
+                new[] { "Stratum 1: ages 0-5", "100.0%", "", "", "1/1" },
+                new[] { "Stratum 2: ages 6-12", "0.0%", "", "", "0/0" },
+                new[] { "Stratum 3: ages 13-20", "0.0%", "", "", "0/1" },
+                new[] { "Children who have dental decay or cavities", "50.0%", "", "", "1/2" },
+                // Of two adults with two visits, one is screened and one has a limited life expectancy.
+                new[] { "Tobacco use: screening and cessation intervention", "100.0%", "1", "", "1/1" },
+                // Of three with hypertension, one has end stage renal disease, one a reading of 150/95.
+                new[] { "Controlling high blood pressure", "50.0%", "", "1", "1/2" },
+            }, CqmRowsOf(cqm));
+        }
+
+        [Fact]
+        public void QrdaIIIExportHoldsTheCheckedMeasuresAndTheirCounts()
+        {
+            var browser = new Browser(_site.Url);
+            Page cqm = OpenCqmDashboard(browser, 4);
+            Page export = browser.Post(cqm, "CheckedCQMs", "74,75", "ExportBtn", "Export QRDA III");
+            Assert.StartsWith("text/xml", export.ContentType);
+
+            var measures = XDocument.Parse(export.Html.TrimStart('\uFEFF')).Descendants(Hl7 + "organizer").ToList();
+            Assert.Equal(new[] { "0B81B6BA-3B30-41BF-A2F3-95BDC9F558F2", "61947125-4376-4A7B-AB7A-AC2BE9BD9138" },
+                measures.Select(m => (string)m.Descendants(Hl7 + "setId").Single().Attribute("root")));
+            foreach (var measure in measures)
+            {
+                // The measure's own counts, not those of its strata.
+                var counts = measure.Elements(Hl7 + "component").Select(c => c.Element(Hl7 + "observation"))
+                    .ToDictionary(o => (string)o.Element(Hl7 + "value").Attribute("code"),
+                                  o => (string)o.Element(Hl7 + "entryRelationship").Descendants(Hl7 + "value").Single().Attribute("value"));
+                Assert.Equal(new[] { "2", "2", "1" }, new[] { counts["IPP"], counts["DENOM"], counts["NUMER"] });
+            }
+        }
+
+        [Fact]
+        public void ExportWithNothingCheckedGivesTheExportsError()
+        {
+            var browser = new Browser(_site.Url);
+            Page cqm = OpenCqmDashboard(browser, 4);
+            Page refused = browser.Post(cqm, "CheckedCQMs", "", "ExportBtn", "Export QRDA III");
+            Assert.Equal("/DashboardCQM.aspx", refused.Path);
+            Assert.Equal("?Error=1", refused.Url.Query);
+            Assert.Equal("The QRDA export failed (error 1): no measure was checked.", refused.Text("ExportError"));
+        }
+
+        [Fact]
+        public void QrdaIExportGivesOnePatientsXmlOrAZipOfTwo()
+        {
+            var browser = new Browser(_site.Url);
+            OpenCqmDashboard(browser, 4);
+            Page details = browser.Get("DetailsCQM.aspx?stage=3&number=74a&type=CMS74v3");
+            Assert.Equal(new[] { _rows.Child, _rows.Teen }.OrderBy(p => p).Select(p => p.ToString()),
+                Regex.Matches(details.Html, "id=\"(\\d+)#[0-9a-f]{32}\"").Cast<Match>().Select(m => m.Groups[1].Value).OrderBy(p => p));
+
+            Page one = browser.Post(details, "CheckedPatients", _rows.Child.ToString(), "ExportBtn", "Export QRDA I");
+            Assert.StartsWith("text/xml", one.ContentType);
+            var patient = XDocument.Parse(one.Html.TrimStart('\uFEFF')).Descendants(Hl7 + "patient").Single();
+            Assert.Equal(_site.Prefix + "Kid", (string)patient.Descendants(Hl7 + "family").Single());
+
+            Page two = browser.Post(details, "CheckedPatients", _rows.Child + "," + _rows.Teen, "ExportBtn", "Export QRDA I");
+            Assert.Equal("application/zip", two.ContentType);
+            using (var zip = ZipFile.Read(new MemoryStream(two.Body)))
+            {
+                Assert.Equal(new[] { "_" + _rows.Child + "_", "_" + _rows.Teen + "_" },
+                    zip.Entries.Select(e => Regex.Match(e.FileName, "_\\d+_").Value).OrderBy(n => n));
+            }
+        }
+
+        [Fact]
+        public void PrintGivesAPdfWithTheProviderAndAPercentage()
+        {
+            var browser = new Browser(_site.Url);
+            OpenCqmDashboard(browser, 4);
+            Page print = browser.Get("Print.aspx");
+            Assert.Equal("%PDF", Encoding.ASCII.GetString(print.Body, 0, 4));
+
+            string pdf = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllBytes(pdf, print.Body);
+                string text = Regex.Replace(Run("pdftotext", "-layout", pdf + " -"), "\\s+", " ");
+                Assert.Contains(_site.Prefix + "12, First12", text);
+                Assert.Contains("Primary caries prevention (fluoride varnish), ages 0-20 50.0%", text);
+                // The pass and fail icons (15 x 15) are fetched by their own, mixed-case, names.
+                Assert.Contains(Run("pdfimages", "-list", pdf).Split('\n'), l => Regex.IsMatch(l, "^\\s*\\d+\\s+\\d+\\s+image\\s+15\\s+15\\s"));
+            }
+            finally
+            {
+                File.Delete(pdf);
+            }
+        }
+
+        [Fact]
+        public void SubmittingAYearStoresItsPdfAndPrintsItAgain()
+        {
+            var browser = new Browser(_site.Url);
+            OpenCqmDashboard(browser, 5);
+            // The objectives dashboard decides whether a year passes; here the year is taken as passed.
+            DashboardSite.Query("UPDATE MRYEAR SET \"Status\" = 1 WHERE \"User\" = " + _site.ProviderUsers[CqmRows.Provider] + " AND \"Year\" = 5");
+
+            Page years = browser.Get("SelectReportingYear.aspx?s=submit&year=5&from=20230101&to=20231231");
+            Assert.Equal("/SelectReportingYear.aspx", years.Path);
+            Assert.Contains("SelectYear(event, 5, 1);", years.Html);
+            var stored = DashboardSite.Query("SELECT \"Submitted\", \"PDFSummary\" FROM MRYEAR WHERE \"User\" = " + _site.ProviderUsers[CqmRows.Provider] + " AND \"Year\" = 5").Rows[0];
+            Assert.Equal("1", stored[0].ToString());
+
+            Page print = browser.Get("Print.aspx?year=5");
+            Assert.Equal("%PDF", Encoding.ASCII.GetString(print.Body, 0, 4));
+            Assert.Equal((byte[])stored[1], print.Body);
+        }
+
+        /// <summary>
+        /// The clinic rows of the provider (of 2023, the period the tests set): patients with their
+        /// visits, a fluoride varnish treatment, medical alerts (caries, tobacco use, limited life
+        /// expectancy, hypertension, end stage renal disease) and blood pressure readings.
+        /// </summary>
+        private sealed class CqmRows
+        {
+            public const int Provider = 11;
+            public readonly DashboardSite Site;
+            public readonly long Child, Teen;
+
+            public CqmRows(DashboardSite site)
+            {
+                Site = site;
+                string code = DashboardSite.Query("SELECT \"Producer\" FROM USERS WHERE \"User\" = " + site.ProviderUsers[Provider]).Rows[0][0].ToString();
+                long caries = Alert("Dental caries", "95254009"), smoker = Alert("Smoker", "77176002"), terminal = Alert("Terminal illness", "300936002"),
+                     hypertension = Alert("Essential hypertension", "59621000"), esrd = Alert("End stage renal disease", "46177005");
+
+                Child = Patient(site, "Kid", "2020-06-01");
+                Visit(Child, code, "2023-03-01", null);
+                DashboardSite.Query("INSERT INTO TRX (\"Type\", \"Id\", \"Treatment\", \"Patient\", \"Date\", \"Procedure\", \"Deleted\") " +
+                    "VALUES (1, :pId, 1, :pPatient, DATE '2023-03-01', 'D1206', 0)", Number("pId", Child), Number("pPatient", Child));
+                Teen = Patient(site, "Teen", "2008-06-01");
+                Visit(Teen, code, "2023-04-01", null);
+                PatientAlert(Teen, caries, "2023-04-01");
+                Visit(Patient(site, "Gone", "2015-01-01"), code, "2022-12-30", null);
+                Visit(Patient(site, "Cancelled", "2012-01-01"), code, "2023-05-05", "CANC");
+
+                long adult = Patient(site, "Adult", "1980-01-01");
+                Visit(adult, code, "2023-02-01", null);
+                Visit(adult, code, "2023-05-01", null);
+                PatientAlert(adult, smoker, "2023-02-01");
+                long elder = Patient(site, "Elder", "1950-01-01");
+                Visit(elder, code, "2023-02-10", null);
+                Reading(Visit(elder, code, "2023-06-10", null), 130, 85);
+                PatientAlert(elder, terminal, "2023-06-10");
+                PatientAlert(elder, hypertension, "2020-01-01");
+                long renal = Patient(site, "Renal", "1960-01-01");
+                Reading(Visit(renal, code, "2023-07-01", null), 120, 80);
+                PatientAlert(renal, hypertension, "2019-01-01");
+                PatientAlert(renal, esrd, "2021-01-01");
+                long high = Patient(site, "High", "1975-01-01");
+                Reading(Visit(high, code, "2023-08-01", null), 150, 95);
+                PatientAlert(high, hypertension, "2018-01-01");
+            }
+
+            private static OracleParameter Number(string name, long value)
+            {
+                return new OracleParameter(name, OracleDbType.Int64) { Value = value };
+            }
+
+            private static OracleParameter Text(string name, string value)
+            {
+                return new OracleParameter(name, OracleDbType.Varchar2) { Value = (object)value ?? DBNull.Value };
+            }
+
+            private static long Id(string sql, params OracleParameter[] parameters)
+            {
+                return Convert.ToInt64(DashboardSite.Query(sql, parameters).Rows[0][0]);
+            }
+
+            private static long Alert(string description, string snomed)
+            {
+                return Id("INSERT INTO MEDALERT (\"Description\", \"SNOCode\") VALUES (:pDescription, :pCode) RETURNING \"MedAlert\"",
+                    Text("pDescription", description), Text("pCode", snomed));
+            }
+
+            private static long Patient(DashboardSite site, string last, string birth)
+            {
+                return Id("INSERT INTO PATIENT (\"Last\", \"First\", \"Chart\", \"Birth\", \"Sex\", \"ContactAt\", \"Deleted\") " +
+                    "VALUES (:pLast, :pFirst, :pChart, TO_DATE(:pBirth, 'YYYY-MM-DD'), 2, 1, 0) RETURNING \"Patient\"",
+                    Text("pLast", site.Prefix + last), Text("pFirst", last + "first"), Text("pChart", last.Substring(0, 3) + site.Prefix.Substring(2, 4)), Text("pBirth", birth));
+            }
+
+            private static long Visit(long patient, string code, string date, string cancel)
+            {
+                return Id("INSERT INTO APPOINT (\"Date\", \"Patient\", \"Producer\", \"Cancel\") VALUES (TO_DATE(:pDate, 'YYYY-MM-DD'), :pPatient, :pCode, :pCancel) RETURNING \"Appointment\"",
+                    Text("pDate", date), Number("pPatient", patient), Text("pCode", code), Text("pCancel", cancel));
+            }
+
+            private static void PatientAlert(long patient, long alert, string onset)
+            {
+                DashboardSite.Query("INSERT INTO PTALERT (\"Patient\", \"MedAlert\", \"OnsetDate\", \"Deleted\") VALUES (:pPatient, :pAlert, TO_DATE(:pOnset, 'YYYY-MM-DD'), 0)",
+                    Number("pPatient", patient), Number("pAlert", alert), Text("pOnset", onset));
+            }
+
+            private static void Reading(long appointment, int systolic, int diastolic)
+            {
+                DashboardSite.Query("INSERT INTO PTVITAL (\"Appointment\", \"SystolicBP\", \"DiastolicBP\", \"Deleted\") VALUES (:pAppointment, :pSystolic, :pDiastolic, 0)",
+                    Number("pAppointment", appointment), Number("pSystolic", systolic), Number("pDiastolic", diastolic));
+            }
+        }
+    }
+}
