@@ -3,8 +3,11 @@
 <html>
 <head runat="server">
     <title></title>
+    <link rel="stylesheet" href="/javascript/jquery-ui/themes/base/jquery-ui.min.css" />
     <link rel="stylesheet" href="css/mu.css" />
     <link rel="stylesheet" href="css/cqm.css" />
+    <script type="text/javascript" src="/javascript/jquery/jquery.min.js"></script>
+    <script type="text/javascript" src="/javascript/jquery-ui/jquery-ui.min.js"></script>
     <script type="text/javascript" src="js/mu.js"></script>
 </head>
 <body id="HtmlBody" runat="server" class="Print">

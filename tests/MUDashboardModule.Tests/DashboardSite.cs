@@ -176,12 +176,12 @@ namespace MUDashboardModule.Tests
             Exec("INSERT INTO MSGSENT (\"Message\", \"User\", \"UGroup\", \"Status\") VALUES (:pMessage, :pUser, ' ', 0)", ("pMessage", message), ("pUser", ep));
         }
 
-        private static long Id(string sql, params (string Name, object Value)[] values)
+        internal static long Id(string sql, params (string Name, object Value)[] values)
         {
             return Convert.ToInt64(Exec(sql, values).Rows[0][0]);
         }
 
-        private static DataTable Exec(string sql, params (string Name, object Value)[] values)
+        internal static DataTable Exec(string sql, params (string Name, object Value)[] values)
         {
             return Query(sql, values.Select(v => v.Value is string ? Param(v.Name, (string)v.Value)
                 : new OracleParameter(v.Name, v.Value is long ? OracleDbType.Int64 : OracleDbType.Int32) { Value = v.Value }).ToArray());

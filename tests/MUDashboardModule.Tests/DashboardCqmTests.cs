@@ -7,38 +7,21 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using Ionic.Zip;
-using Oracle.ManagedDataAccess.Client;
 using Xunit;
-
-// The test classes share one site port: each starts and stops the site with its fixture, one after
-// the other.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace MUDashboardModule.Tests
 {
     /// <summary>
-    /// The CQM jobs of the dashboard site, browsed as a provider of the Stage 3 package: the CQM
-    /// dashboard's counts, the QRDA III export of checked measures, the QRDA I export of checked
-    /// patients, the printed summary (PDF) and the submission of a year.
+    /// The CQM jobs of the dashboard site, browsed as a provider of the Stage 3 package (the fixture's
+    /// twelfth provider, over rows of its own): the CQM dashboard's counts, the QRDA III export of
+    /// checked measures, the QRDA I export of checked patients, the printed summary (PDF) and the
+    /// submission of a year.
     /// </summary>
-    public class CqmSiteTests : IClassFixture<DashboardSite>
+    public partial class DashboardSiteTests
     {
         private static readonly XNamespace Hl7 = "urn:hl7-org:v3";
         private static readonly object RowsLock = new object();
         private static CqmRows _rows;
-        private readonly DashboardSite _site;
-
-        public CqmSiteTests(DashboardSite site)
-        {
-            _site = site;
-            lock (RowsLock)
-            {
-                if (_rows == null || _rows.Site != site)
-                {
-                    _rows = new CqmRows(site);
-                }
-            }
-        }
 
         /// <summary>
         /// Signs the provider in, opens a reporting year with the Stage 3 package and sets the year
@@ -46,6 +29,13 @@ namespace MUDashboardModule.Tests
         /// </summary>
         private Page OpenCqmDashboard(Browser browser, int year)
         {
+            lock (RowsLock)
+            {
+                if (_rows == null || _rows.Site != _site)
+                {
+                    _rows = new CqmRows(_site);
+                }
+            }
             Page years = browser.SignIn("Login.aspx", _site.Providers[CqmRows.Provider], DashboardSite.PASSWORD);
             Page saved = browser.Post(years, "SelectedYear", year.ToString(), "SelectedStage", "2", "SetStageBtn", "Set package");
             browser.Post(saved, "SelectedYear", year.ToString(), "SelectedStage", "2", "SearchSelectBtn", "Open");
@@ -211,77 +201,62 @@ namespace MUDashboardModule.Tests
                      hypertension = Alert("Essential hypertension", "59621000"), esrd = Alert("End stage renal disease", "46177005");
 
                 Child = Patient(site, "Kid", "2020-06-01");
-                Visit(Child, code, "2023-03-01", null);
-                DashboardSite.Query("INSERT INTO TRX (\"Type\", \"Id\", \"Treatment\", \"Patient\", \"Date\", \"Procedure\", \"Deleted\") " +
-                    "VALUES (1, :pId, 1, :pPatient, DATE '2023-03-01', 'D1206', 0)", Number("pId", Child), Number("pPatient", Child));
+                Visit(Child, code, "2023-03-01", "");
+                DashboardSite.Exec("INSERT INTO TRX (\"Type\", \"Id\", \"Treatment\", \"Patient\", \"Date\", \"Procedure\", \"Deleted\") " +
+                    "VALUES (1, :pId, 1, :pPatient, DATE '2023-03-01', 'D1206', 0)", ("pId", Child), ("pPatient", Child));
                 Teen = Patient(site, "Teen", "2008-06-01");
-                Visit(Teen, code, "2023-04-01", null);
+                Visit(Teen, code, "2023-04-01", "");
                 PatientAlert(Teen, caries, "2023-04-01");
-                Visit(Patient(site, "Gone", "2015-01-01"), code, "2022-12-30", null);
+                Visit(Patient(site, "Gone", "2015-01-01"), code, "2022-12-30", "");
                 Visit(Patient(site, "Cancelled", "2012-01-01"), code, "2023-05-05", "CANC");
 
                 long adult = Patient(site, "Adult", "1980-01-01");
-                Visit(adult, code, "2023-02-01", null);
-                Visit(adult, code, "2023-05-01", null);
+                Visit(adult, code, "2023-02-01", "");
+                Visit(adult, code, "2023-05-01", "");
                 PatientAlert(adult, smoker, "2023-02-01");
                 long elder = Patient(site, "Elder", "1950-01-01");
-                Visit(elder, code, "2023-02-10", null);
-                Reading(Visit(elder, code, "2023-06-10", null), 130, 85);
+                Visit(elder, code, "2023-02-10", "");
+                Reading(Visit(elder, code, "2023-06-10", ""), 130, 85);
                 PatientAlert(elder, terminal, "2023-06-10");
                 PatientAlert(elder, hypertension, "2020-01-01");
                 long renal = Patient(site, "Renal", "1960-01-01");
-                Reading(Visit(renal, code, "2023-07-01", null), 120, 80);
+                Reading(Visit(renal, code, "2023-07-01", ""), 120, 80);
                 PatientAlert(renal, hypertension, "2019-01-01");
                 PatientAlert(renal, esrd, "2021-01-01");
                 long high = Patient(site, "High", "1975-01-01");
-                Reading(Visit(high, code, "2023-08-01", null), 150, 95);
+                Reading(Visit(high, code, "2023-08-01", ""), 150, 95);
                 PatientAlert(high, hypertension, "2018-01-01");
-            }
-
-            private static OracleParameter Number(string name, long value)
-            {
-                return new OracleParameter(name, OracleDbType.Int64) { Value = value };
-            }
-
-            private static OracleParameter Text(string name, string value)
-            {
-                return new OracleParameter(name, OracleDbType.Varchar2) { Value = (object)value ?? DBNull.Value };
-            }
-
-            private static long Id(string sql, params OracleParameter[] parameters)
-            {
-                return Convert.ToInt64(DashboardSite.Query(sql, parameters).Rows[0][0]);
             }
 
             private static long Alert(string description, string snomed)
             {
-                return Id("INSERT INTO MEDALERT (\"Description\", \"SNOCode\") VALUES (:pDescription, :pCode) RETURNING \"MedAlert\"",
-                    Text("pDescription", description), Text("pCode", snomed));
+                return DashboardSite.Id("INSERT INTO MEDALERT (\"Description\", \"SNOCode\") VALUES (:pDescription, :pCode) RETURNING \"MedAlert\"",
+                    ("pDescription", description), ("pCode", snomed));
             }
 
             private static long Patient(DashboardSite site, string last, string birth)
             {
-                return Id("INSERT INTO PATIENT (\"Last\", \"First\", \"Chart\", \"Birth\", \"Sex\", \"ContactAt\", \"Deleted\") " +
+                return DashboardSite.Id("INSERT INTO PATIENT (\"Last\", \"First\", \"Chart\", \"Birth\", \"Sex\", \"ContactAt\", \"Deleted\") " +
                     "VALUES (:pLast, :pFirst, :pChart, TO_DATE(:pBirth, 'YYYY-MM-DD'), 2, 1, 0) RETURNING \"Patient\"",
-                    Text("pLast", site.Prefix + last), Text("pFirst", last + "first"), Text("pChart", last.Substring(0, 3) + site.Prefix.Substring(2, 4)), Text("pBirth", birth));
+                    ("pLast", site.Prefix + last), ("pFirst", last + "first"), ("pChart", last.Substring(0, 3) + site.Prefix.Substring(2, 4)), ("pBirth", birth));
             }
 
             private static long Visit(long patient, string code, string date, string cancel)
             {
-                return Id("INSERT INTO APPOINT (\"Date\", \"Patient\", \"Producer\", \"Cancel\") VALUES (TO_DATE(:pDate, 'YYYY-MM-DD'), :pPatient, :pCode, :pCancel) RETURNING \"Appointment\"",
-                    Text("pDate", date), Number("pPatient", patient), Text("pCode", code), Text("pCancel", cancel));
+                return DashboardSite.Id("INSERT INTO APPOINT (\"Date\", \"Patient\", \"Producer\", \"Cancel\") VALUES (TO_DATE(:pDate, 'YYYY-MM-DD'), :pPatient, :pCode, :pCancel) RETURNING \"Appointment\"",
+                    ("pDate", date), ("pPatient", patient), ("pCode", code), ("pCancel", cancel));
             }
 
             private static void PatientAlert(long patient, long alert, string onset)
             {
-                DashboardSite.Query("INSERT INTO PTALERT (\"Patient\", \"MedAlert\", \"OnsetDate\", \"Deleted\") VALUES (:pPatient, :pAlert, TO_DATE(:pOnset, 'YYYY-MM-DD'), 0)",
-                    Number("pPatient", patient), Number("pAlert", alert), Text("pOnset", onset));
+                DashboardSite.Exec("INSERT INTO PTALERT (\"Patient\", \"MedAlert\", \"OnsetDate\", \"Deleted\") VALUES (:pPatient, :pAlert, TO_DATE(:pOnset, 'YYYY-MM-DD'), 0)",
+                    ("pPatient", patient), ("pAlert", alert), ("pOnset", onset));
             }
 
             private static void Reading(long appointment, int systolic, int diastolic)
             {
-                DashboardSite.Query("INSERT INTO PTVITAL (\"Appointment\", \"SystolicBP\", \"DiastolicBP\", \"Deleted\") VALUES (:pAppointment, :pSystolic, :pDiastolic, 0)",
-                    Number("pAppointment", appointment), Number("pSystolic", systolic), Number("pDiastolic", diastolic));
+                DashboardSite.Exec("INSERT INTO PTVITAL (\"Appointment\", \"SystolicBP\", \"DiastolicBP\", \"Deleted\") VALUES (:pAppointment, :pSystolic, :pDiastolic, 0)",
+                    ("pAppointment", appointment), ("pSystolic", systolic), ("pDiastolic", diastolic));
             }
         }
     }

@@ -130,9 +130,9 @@ LANGUAGE sql STABLE AS $$
     FROM mu_cqm_pkg.cqmpatients(vcqm, vuser, vdatestart, vdateend)
 $$;
 
--- The patients of a measure with the columns the lists read, those whose chart, last or first name
--- (vSearchOn 0, 1, 2) starts with vSearchString, of the kind vType asks: 0 all, 1 in the numerator,
--- 2 in the denominator only, 3 counted in the measure.
+-- The patients of a measure as the lists show them (MUDASHBOARD_PKG.PATIENT_INFO), those whose chart,
+-- last or first name (vSearchOn 0, 1, 2) starts with vSearchString, of the kind vType asks: 0 all,
+-- 1 in the numerator, 2 in the denominator only, 3 counted in the measure.
 CREATE FUNCTION mu_cqm_pkg.cqmlist(vcqm varchar, vuser integer, vdatestart timestamp, vdateend timestamp,
   vsearchstring varchar, vsearchon integer, vtype integer)
 RETURNS TABLE ("Patient" bigint, "First" char(30), "Last" char(25), "Chart" char(10), "Prefered" char(30),
@@ -141,14 +141,9 @@ RETURNS TABLE ("Patient" bigint, "First" char(30), "Last" char(25), "Chart" char
   "Phone" char(8), "Ext" varchar(6), "ContactAt" integer, "ContactTime" char(15), "Email" varchar(100),
   "Flag" integer, "Ex" integer, "Exc" integer, "Denom" integer)
 LANGUAGE sql STABLE AS $$
-  SELECT p."Patient", p."First", p."Last", p."Chart", p."Prefered", extract(year FROM age(p."Birth"::date))::integer,
-         p."Birth", p."Sex", p."Address1", p."Address2", p."City", p."Province", p."Postal", p."AddressOther", p."Country",
-         CASE p."ContactAt" WHEN 2 THEN p."WorkArea" WHEN 3 THEN p."OtherArea" WHEN 4 THEN p."MobileArea" ELSE p."HomeArea" END,
-         CASE p."ContactAt" WHEN 2 THEN p."WorkPhone" WHEN 3 THEN p."OtherPhone" WHEN 4 THEN p."MobilePhone" ELSE p."HomePhone" END,
-         CASE p."ContactAt" WHEN 2 THEN p."WorkExt" WHEN 3 THEN p."OtherExt" WHEN 4 THEN NULL ELSE p."HomeExt" END,
-         p."ContactAt", p."ContactTime", p."Email", c."Flag", c."Ex", c."Exc", c."Denom"
+  SELECT p.*, c."Flag", c."Ex", c."Exc", c."Denom"
     FROM mu_cqm_pkg.cqmpatients(vcqm, vuser, vdatestart, vdateend) c
-    JOIN patient p ON p."Patient" = c."Patient"
+    JOIN mudashboard_pkg.patient_info p ON p."Patient" = c."Patient"
    WHERE (coalesce(trim(vsearchstring), '') = ''
           OR upper(trim(CASE vsearchon WHEN 0 THEN p."Chart" WHEN 2 THEN p."First" ELSE p."Last" END))
              LIKE upper(trim(vsearchstring)) || '%')
