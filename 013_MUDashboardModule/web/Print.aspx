@@ -24,7 +24,6 @@
             <asp:Panel ID="MuListScroll" runat="server" />
             <asp:Panel ID="MuListEmpty" runat="server" CssClass="ListEmpty">No reporting period is set.</asp:Panel>
         </asp:Panel>
-        <h2>Menu objectives</h2>
         <asp:Panel ID="MuList2" runat="server" CssClass="MUListPrint">
             <asp:Panel ID="MuListScroll2" runat="server" />
             <asp:Panel ID="MuListEmpty2" runat="server" CssClass="ListEmpty">No reporting period is set.</asp:Panel>
