@@ -176,12 +176,12 @@ namespace MUDashboardModule.Tests
             Exec("INSERT INTO MSGSENT (\"Message\", \"User\", \"UGroup\", \"Status\") VALUES (:pMessage, :pUser, ' ', 0)", ("pMessage", message), ("pUser", ep));
         }
 
-        private static long Id(string sql, params (string Name, object Value)[] values)
+        internal static long Id(string sql, params (string Name, object Value)[] values)
         {
             return Convert.ToInt64(Exec(sql, values).Rows[0][0]);
         }
 
-        private static DataTable Exec(string sql, params (string Name, object Value)[] values)
+        internal static DataTable Exec(string sql, params (string Name, object Value)[] values)
         {
             return Query(sql, values.Select(v => v.Value is string ? Param(v.Name, (string)v.Value)
                 : new OracleParameter(v.Name, v.Value is long ? OracleDbType.Int64 : OracleDbType.Int32) { Value = v.Value }).ToArray());
@@ -240,6 +240,8 @@ namespace MUDashboardModule.Tests
         public Uri Url;
         public int Status;
         public string Html;
+        public byte[] Body;
+        public string ContentType;
 
         public string Path => Url.AbsolutePath;
 
@@ -322,13 +324,14 @@ namespace MUDashboardModule.Tests
                     response = (HttpWebResponse)e.Response;
                 }
                 using (response)
-                using (var reader = new StreamReader(response.GetResponseStream()))
+                using (var body = new MemoryStream())
                 {
+                    response.GetResponseStream().CopyTo(body);
                     int status = (int)response.StatusCode;
-                    string html = reader.ReadToEnd();
+                    string html = Encoding.UTF8.GetString(body.ToArray());
                     if (status < 300 || status >= 400)
                     {
-                        return new Page { Url = url, Status = status, Html = html };
+                        return new Page { Url = url, Status = status, Html = html, Body = body.ToArray(), ContentType = response.ContentType };
                     }
                     url = new Uri(url, response.Headers["Location"]);
                     form = null;
