@@ -2270,3 +2270,9 @@ CREATE TABLE fischeme (
   "Increment" numeric,
   PRIMARY KEY ("FIScheme")
 );
+CREATE TABLE dtemplat (
+  "Discipline" char(6),
+  "Year" bigint,
+  "Template" char(6),
+  PRIMARY KEY ("Discipline", "Year")
+);

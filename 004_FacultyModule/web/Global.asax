@@ -1,0 +1,1 @@
+<%@ Application Inherits="FacultyModule.Global" Language="C#" %>
