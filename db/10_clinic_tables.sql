@@ -2664,3 +2664,9 @@ CREATE TABLE insuranc (
   "OnlyCoveredOnClaim" integer,
   PRIMARY KEY ("Company")
 );
+CREATE TABLE dtemplat (
+  "Discipline" char(6),
+  "Year" bigint,
+  "Template" char(6),
+  PRIMARY KEY ("Discipline", "Year")
+);
