@@ -7,6 +7,7 @@ using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 using Oracle.ManagedDataAccess.Client;
+using Xunit;
 
 namespace FacultyModule.Tests
 {
@@ -17,6 +18,9 @@ namespace FacultyModule.Tests
     /// </summary>
     public sealed class SiteFixture : IDisposable
     {
+        /// <summary>The test classes share one fixture, and so one database and site, in this collection.</summary>
+        public const string Collection = "Site";
+
         public const string Password = "secret";
         // SHA-1 of "secret" in upper-case hex: the password scheme of a database without the
         // advanced encryption option.
@@ -107,6 +111,11 @@ namespace FacultyModule.Tests
                 return command.ExecuteScalar();
             }
         }
+    }
+
+    [CollectionDefinition(SiteFixture.Collection)]
+    public sealed class SiteCollection : ICollectionFixture<SiteFixture>
+    {
     }
 
     /// <summary>

@@ -9,7 +9,8 @@ namespace FacultyModule.Tests
     /// The jobs of part 004's sign-in, settings, admin settings and image reader, through the site
     /// hosted by nginx and fastcgi-mono-server4.
     /// </summary>
-    public class SiteTests : IClassFixture<SiteFixture>
+    [Collection(SiteFixture.Collection)]
+    public class SiteTests
     {
         private static Browser.Page SignIn(Browser browser, string logon, string password = SiteFixture.Password)
         {
