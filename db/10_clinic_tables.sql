@@ -2670,3 +2670,13 @@ CREATE TABLE dtemplat (
   "Template" char(6),
   PRIMARY KEY ("Discipline", "Year")
 );
+
+-- Patient types (2024.01): a patient of a type with "StartChkRequired" needs a start check (004).
+CREATE TABLE pattype (
+  "PatType" char(6),
+  "Description" char(30),
+  "Inactive" integer,
+  "StartChkRequired" integer,
+  "RecallTypeLimit" integer,
+  PRIMARY KEY ("PatType")
+);

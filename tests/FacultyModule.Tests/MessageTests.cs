@@ -1,0 +1,111 @@
+using System;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace FacultyModule.Tests
+{
+    /// <summary>
+    /// The message jobs of part 004 (compose, the lists, reading, moving, deleting) through the
+    /// hosted site, between instructor 1001 (apptinst) and user 1002 (msgpeer, folder 1081 "Chairs").
+    /// </summary>
+    [Collection(SiteFixture.Collection)]
+    public class MessageTests
+    {
+        private const string Inbox = "/iPad/MessageList.aspx?s=MessageInboxList";
+
+        public MessageTests()
+        {
+            ApptRows.Insert();
+        }
+
+        /// <summary>Sends a message from the compose page with the recipient fields its recipients window fills.</summary>
+        private static Browser.Page Send(Browser browser, string recipient, string subject, string text)
+        {
+            var compose = browser.Get("/iPad/MessageCompose.aspx?s=MessageInboxList&a=C");
+            return browser.Post(compose, "RecipientListToFieldComp=" + recipient.Split(new[] { "[us]" }, StringSplitOptions.None)[0] + "[is]",
+                "RecipientListAllFieldComp=" + recipient + "[is]", "SubjectInput=" + subject, "MessageTextInput=" + text, "myButton=Send");
+        }
+
+        /// <summary>The id of the listed message with the subject (its check box's value).</summary>
+        private static string MessageId(string list, string subject)
+        {
+            return list.Split(new[] { "name=\"messageCheckBox\" value=\"" }, StringSplitOptions.None).Skip(1)
+                .Where(row => row.Contains(">" + subject + "<")).Select(row => row.Substring(0, row.IndexOf('"'))).SingleOrDefault();
+        }
+
+        [Fact]
+        public void AMessageComposedToAnotherUserIsInTheirInboxAndTheSendersSentList()
+        {
+            using (var browser = new Browser())
+            {
+                // The recipients window lists users by their audit ids, which every user of a clinic
+                // database has; the other tests' users are given theirs.
+                SiteFixture.Exec("UPDATE users SET \"Audit\" = \"User\" WHERE \"Audit\" IS NULL");
+                ApptRows.SignIn(browser, "apptinst");
+                var compose = browser.Get("/iPad/MessageCompose.aspx?s=MessageInboxList&a=C");
+                // The recipients window finds the user by last name.
+                var found = ApptRows.AsyncClick(browser, compose, "SearchUpdatePanel", "SearchButton",
+                    ApptRows.Name(compose, "KeywordField") + "=Peer", ApptRows.Name(compose, "RecipientUserDropDown") + "=LastName").Body;
+                var recipient = System.Net.WebUtility.HtmlDecode(Regex.Match(found, "value=\"(1002\\[us\\]U[^\"]*)\"").Groups[1].Value);
+                Assert.StartsWith("1002[us]U[us]", recipient);
+
+                var sent = browser.Post(compose, "RecipientListToFieldComp=1002[is]", "RecipientListAllFieldComp=" + recipient + "[is]",
+                    "SubjectInput=Chair 2 is free", "MessageTextInput=Please take chair 2.", "myButton=Send");
+                Assert.Equal("/iPad/MessageList.aspx?s=MessageInboxList", sent.Location);
+                var outbox = browser.Get("/iPad/MessageList.aspx?s=MessageSentList").Body;
+                Assert.NotNull(MessageId(outbox, "Chair 2 is free"));
+                Assert.Contains(">Mark Peer<", outbox);
+            }
+            using (var browser = new Browser())
+            {
+                ApptRows.SignIn(browser, "msgpeer");
+                var inbox = browser.Get(Inbox).Body;
+                Assert.NotNull(MessageId(inbox, "Chair 2 is free"));
+                Assert.Contains(">Ivy Instructor<", inbox);
+            }
+        }
+
+        [Fact]
+        public void AMessageReadsMovesToAFolderAndDeletes()
+        {
+            using (var browser = new Browser())
+            {
+                ApptRows.SignIn(browser, "apptinst");
+                Assert.Equal("/iPad/MessageList.aspx?s=MessageInboxList", Send(browser, "1002[us]U[us]TWFyaw==[us]UGVlcg==", "Instruments ready", "Tray 4 is sterilised.").Location);
+            }
+            using (var browser = new Browser())
+            {
+                ApptRows.SignIn(browser, "msgpeer");
+                var inbox = browser.Get(Inbox);
+                var id = MessageId(inbox.Body, "Instruments ready");
+                var row = inbox.Body.Split(new[] { "name=\"messageCheckBox\" value=\"" + id + "\"" }, StringSplitOptions.None)[0];
+                Assert.Contains("rowDivMsgNew", row.Substring(row.LastIndexOf("<div", StringComparison.Ordinal)));
+
+                // Reading marks it read; a reply starts with its sender and subject.
+                var encoded = Uri.EscapeDataString(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(id)));
+                var view = browser.Get("/iPad/MessageView.aspx?s=MessageInboxList&FolderID=&Message=" + encoded);
+                Assert.Contains("Tray 4 is sterilised.", view.Body);
+                inbox = browser.Get(Inbox);
+                row = inbox.Body.Split(new[] { "name=\"messageCheckBox\" value=\"" + id + "\"" }, StringSplitOptions.None)[0];
+                Assert.Contains("rowDivMsgRead", row.Substring(row.LastIndexOf("<div", StringComparison.Ordinal)));
+                var reply = browser.Get("/iPad/MessageCompose.aspx?s=MessageInboxList&a=R&MessageID=" + encoded);
+                Assert.Equal("Re: Instruments ready", Browser.FormFields(reply.Body)["SubjectInput"]);
+                Assert.Equal("1001[is]", Browser.FormFields(reply.Body)["RecipientListToFieldComp"]);
+
+                // The move window lists the folder; moving takes the message out of the inbox into it.
+                var folders = browser.Get("/iPad/MessageMove.aspx?s=MessageInboxList").Body;
+                Assert.Contains("submitMessages('Move', 1081)", folders);
+                Assert.Contains(">Chairs<", folders);
+                inbox = browser.Post(inbox, "messageCheckBox=" + id, ApptRows.Name(inbox, "submitType") + "=Move", ApptRows.Name(inbox, "moveTo") + "=1081");
+                Assert.Null(MessageId(inbox.Body, "Instruments ready"));
+                var folder = browser.Get(Inbox + "&FolderID=" + Uri.EscapeDataString(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("1081"))));
+                Assert.Equal(id, MessageId(folder.Body, "Instruments ready"));
+
+                folder = browser.Post(folder, "messageCheckBox=" + id, ApptRows.Name(folder, "submitType") + "=Delete");
+                Assert.Null(MessageId(folder.Body, "Instruments ready"));
+                Assert.Null(MessageId(browser.Get(Inbox).Body, "Instruments ready"));
+            }
+        }
+    }
+}
