@@ -8,7 +8,9 @@ using System.Configuration;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using CefSharp.WinForms;
 using CEFSharpCapture;
 using CrystalDecisions.Shared;
@@ -17,6 +19,7 @@ using Pelnomex.Controls;
 using Pelnomex.HTTPBridge;
 using Pelnomex.InfoButtonInterface;
 using Pelnomex.MiPACSWorklistInterface;
+using Pelnomex.eRxJalraBex;
 using Pelnomex.ReportLib;
 using Pelnomex.XMLTransform;
 using TalbeRelBrowser;
@@ -49,6 +52,12 @@ namespace DesktopExample
                 Job("J6 Hijri calendar", Hijri),
                 Job("J5 Format toolbar", FormatToolbarJob),
                 Job("J13 Info button", InfoButtonJob),
+                Job("J1 Scriptel signature", ScriptelSignature),
+                Job("J2 ePad signature", EPadSignature),
+                Job("J12 e-prescribing", EPrescribing),
+                Job("J12 e-prescribing errors", EPrescribingErrors),
+                Job("J15 GP registration", GpRegistration),
+                Job("J15 GP refusals", GpRefusals),
             };
             int failed = 0;
             foreach (var job in jobs)
@@ -310,6 +319,139 @@ namespace DesktopExample
             {
                 InfoButtonWrapper.Destroy(info);
             }
+        }
+
+        /// <summary>Runs a call with standard output muted: the library writes there too (a capture dialog its JSON reply, HTTPBridge the HTTP status line).</summary>
+        static T Muted<T>(Func<T> call)
+        {
+            TextWriter console = Console.Out;
+            Console.SetOut(TextWriter.Null);
+            try
+            {
+                return call();
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+        }
+
+        static string ScriptelSignature()
+        {
+            using (ChromiumWebBrowser browser = new ChromiumWebBrowser(""))
+            {
+                browser.CreateControl();
+                ScriptClass script = new ScriptClass(null, browser, (int)eTabletTypes.eSigPad_SCRIPTELPRO);
+                SignatureResponse reply = Muted(() => script.captureSign("{\"imageFormat\":2,\"signeeId\":\"PT-1047\",\"isPatient\":0,\"nameRequired\":1}"));
+                if (!reply.isSigned)
+                    return "not signed: " + reply.errorMsg;
+                string png = Path.Combine(output, "scriptel-signature.png");
+                File.WriteAllBytes(png, Convert.FromBase64String(reply.imageData));
+                return string.Format("signed by {0} for {1}, pad connected {2}; {3}", reply.Name, reply.signeeId, reply.isConnected, Path.GetFileName(png));
+            }
+        }
+
+        static string EPadSignature()
+        {
+            EPadNet pad = new EPadNet();
+            if (!pad.Init())
+                return "no tablet attached";
+            try
+            {
+                // The host's dialog: the pad's picture and an OK button.
+                using (Form host = new Form { Text = "ePad signature", ClientSize = new Size(260, 210), StartPosition = FormStartPosition.Manual, Location = new Point(420, 300), ShowInTaskbar = false })
+                {
+                    PictureBox picture = pad.GetPicBox();
+                    host.Controls.Add(picture);
+                    host.Controls.Add(new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(92, 175) });
+                    pad.Size(20, 15, 220, 150);
+                    host.ShowDialog();
+                    host.Controls.Remove(picture);
+                }
+                pad.Save();
+                string bmp = Path.Combine(output, "epad-signature.bmp");
+                File.WriteAllBytes(bmp, pad.GetSigBytes());
+                return string.Format("signed {0}, {1} bytes of BMP; {2}", pad.IsModified(), pad.GetSigByteCount(), Path.GetFileName(bmp));
+            }
+            finally
+            {
+                pad.Close();
+            }
+        }
+
+        static eRxJalraBex EPrescribingEngine(string password)
+        {
+            string engine = Setting("EPrescribingEngineUrl");
+            eRxJalraBex erx = new eRxJalraBex { EngineUploadURL = engine + "upload", EngineDownloadURL = engine + "download", WebBrowserURL = engine + "signon" };
+            erx.SetCredentials(Setting("EPrescribingVendor"), password, "Springfield Dental School Clinic", "DesktopExample", "1.0", "springfield-clinic", 7);
+            return erx;
+        }
+
+        static bool SendMarta(eRxJalraBex erx)
+        {
+            return Muted(() => erx.SendPatient(1047, "Marta", "Okafor", "Louise", "04/22/1978", "F", "", "", "en", "217-555-0147",
+                "12 Elm Street", "", "Springfield", "IL", "62701", "", 0, eRxJalraBex.eRxReview.Unknown));
+        }
+
+        static string EPrescribing()
+        {
+            // The host's main window, which owns the sign-on window.
+            Form host = new Form { Text = "Host", ClientSize = new Size(200, 60), StartPosition = FormStartPosition.Manual, Location = new Point(1000, 20), ShowInTaskbar = false };
+            host.Show();
+            eRxJalraBex erx = EPrescribingEngine(Setting("EPrescribingVendorPassword"));
+            erx.SetParentWindow(host.Handle);
+            bool sent = SendMarta(erx);
+            string error = erx.ErrorCode + " " + erx.ErrorText;
+            bool signedOn = erx.SingleSignOn(1047, eRxJalraBex.eRxMode.Patient, "");
+            // The sign-on window shows the engine's page once it has come in.
+            Control page = Application.OpenForms.OfType<EmbeddedBrowserWindow>().Single().Controls.OfType<ChromiumWebBrowser>().Single();
+            for (int i = 0; i < 50 && page.Text.StartsWith("http"); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(100);
+            }
+            return string.Format("patient 1047 sent {0}{1}; sign-on {2}, the engine shows \"{3}\"", sent, sent ? "" : " (" + error + ")", signedOn, page.Text);
+        }
+
+        static string EPrescribingErrors()
+        {
+            eRxJalraBex wrong = EPrescribingEngine("not-the-password");
+            bool sent = SendMarta(wrong);
+            eRxJalraBex erx = EPrescribingEngine(Setting("EPrescribingVendorPassword"));
+            bool medication = Muted(() => erx.SendMedication(88, "", 2001, 7, "", "Amoxicillin 500 MG Oral Capsule", "500 mg", "21", "one capsule three times a day", 0, "", "03/15/2024", "", false));
+            return string.Format("patient sent with a wrong password {0}: error {1} \"{2}\"; medication of patient 2001, never sent, {3}: error {4} \"{5}\"",
+                sent, wrong.ErrorCode, wrong.ErrorText, medication, erx.ErrorCode, erx.ErrorText);
+        }
+
+        static Pelnomex.SOAPAPI.Patient Patient(string chart, string bsn, string mobile)
+        {
+            return new Pelnomex.SOAPAPI.Patient("1047", "1978-04-22", "F", "Marta Okafor", "Keizersgracht 12", "1015 CJ", "Amsterdam", "020-5550147", mobile, bsn, "N", chart);
+        }
+
+        static bool Register(Pelnomex.SOAPAPI.SOAP_ACTION action, Pelnomex.SOAPAPI.Patient patient)
+        {
+            Pelnomex.SOAPAPI.GeneralPractitioner gp = new Pelnomex.SOAPAPI.GeneralPractitioner("GP-0088", "H. de Vries", "Prinsengracht 200", "1016 HG", "Amsterdam", "020-5550188", "", "praktijk@example.org");
+            return new Pelnomex.SOAPAPI.SOAPAPI().POSTRVCRequest((int)action, "frontdesk", Setting("GpRegistrationUrl"), patient, gp);
+        }
+
+        static string GpRegistration()
+        {
+            bool added = Register(Pelnomex.SOAPAPI.SOAP_ACTION.Add, Patient("PT-1047", "111222333", "06-12345678"));
+            bool updated = Register(Pelnomex.SOAPAPI.SOAP_ACTION.Update, Patient("PT-1047", "111222333", "06-87654321"));
+            // What the service holds under the ID, asked from it directly.
+            XElement held;
+            using (WebClient client = new WebClient())
+                held = XElement.Parse(client.DownloadString(Setting("GpRegistrationUrl") + "?id=PT-1047"));
+            return string.Format("PT-1047 added {0}, new mobile sent {1}; the service holds {2}, born {3}, BSN {4}, mobile {5}, registered by {6}",
+                added, updated, (string)held.Element("Name"), (string)held.Element("Birthdate"), (string)held.Element("BSN"), (string)held.Element("Mobile"), (string)held.Attribute("registeredBy"));
+        }
+
+        static string GpRefusals()
+        {
+            bool again = Register(Pelnomex.SOAPAPI.SOAP_ACTION.Add, Patient("PT-1047", "111222333", "06-12345678"));
+            bool badBsn = Register(Pelnomex.SOAPAPI.SOAP_ACTION.Add, Patient("PT-2001", "123456789", "06-12345678"));
+            bool unknown = Register(Pelnomex.SOAPAPI.SOAP_ACTION.Delete, Patient("PT-3001", "", ""));
+            return string.Format("PT-1047 added again {0}; PT-2001 with BSN 123456789 added {1}; PT-3001, never added, deleted {2}", again, badBsn, unknown);
         }
     }
 }

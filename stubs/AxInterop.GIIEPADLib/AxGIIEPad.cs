@@ -1,9 +1,12 @@
 // Stand-in for the ePad signature-tablet ActiveX control (AxGIIEPADLib.AxGIIEPad), which no
 // package registry serves and which needs the vendor's COM driver. A tablet is a device: this
-// plain stand-in is a control with no tablet provider installed, so it reports no devices and
-// raises no pen data. Only the members part 003 calls are here.
+// plain stand-in has one tablet provider installed, whose one tablet is the mouse. The tablet's
+// surface is a window titled "ePad tablet", open while a connection is; each mouse move over it
+// raises pen data in tablet units (its pixels), touching while the left button is down. Only the
+// members part 003 calls are here.
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace AxGIIEPADLib
@@ -21,9 +24,10 @@ namespace AxGIIEPADLib
 
     public class AxGIIEPad : Control, ISupportInitialize
     {
-        private static readonly string[] installedProviders = new string[0];
+        private static readonly string[] installedProviders = { "GIIEPad.MouseTablet" };
         private string openProvider;
         private bool connected;
+        private Form tablet;
 
         public event _DGIIEPadEvents_PadDataEventHandler PadData;
 
@@ -42,19 +46,38 @@ namespace AxGIIEPADLib
         }
 
         public void OpenProvider(ref string classId) { openProvider = classId; }
-        public void CloseProvider() { openProvider = null; connected = false; }
+        public void CloseProvider() { openProvider = null; CloseConnection(); }
 
-        /// <summary>Tablets attached through the open provider: none without a provider.</summary>
-        public short GetNumDevices() { return 0; }
+        /// <summary>Tablets attached through the open provider: the mouse, for the installed provider.</summary>
+        public short GetNumDevices()
+        {
+            return (short)(Array.IndexOf(installedProviders, openProvider) >= 0 && SystemInformation.MousePresent ? 1 : 0);
+        }
 
         public void OpenConnection(short device)
         {
             if (string.IsNullOrEmpty(openProvider) || device >= GetNumDevices())
                 throw new InvalidOperationException("No ePad tablet is attached.");
+            tablet = new Form { Text = "ePad tablet", ClientSize = new Size(400, 200), BackColor = Color.White, ShowInTaskbar = false,
+                                FormBorderStyle = FormBorderStyle.FixedToolWindow, StartPosition = FormStartPosition.Manual, Location = Point.Empty };
+            tablet.MouseMove += (s, e) => Pen(e, e.Button == MouseButtons.Left);
+            tablet.MouseDown += (s, e) => Pen(e, e.Button == MouseButtons.Left);
+            tablet.MouseUp += (s, e) => Pen(e, false);
+            tablet.Show();
             connected = true;
         }
 
-        public void CloseConnection() { connected = false; }
+        private void Pen(MouseEventArgs e, bool touch)
+        {
+            PadData?.Invoke(this, new _DGIIEPadEvents_PadDataEvent(e.X, e.Y, touch));
+        }
+
+        public void CloseConnection()
+        {
+            connected = false;
+            if (tablet != null && !tablet.IsDisposed) tablet.Close();
+            tablet = null;
+        }
 
         private void RequireConnection()
         {
@@ -62,10 +85,21 @@ namespace AxGIIEPADLib
         }
 
         public int ConnGetDataRangeMinX() { RequireConnection(); return 0; }
-        public int ConnGetDataRangeMaxX() { RequireConnection(); return 0; }
+        public int ConnGetDataRangeMaxX() { RequireConnection(); return tablet.ClientSize.Width; }
         public int ConnGetDataRangeMinY() { RequireConnection(); return 0; }
-        public int ConnGetDataRangeMaxY() { RequireConnection(); return 0; }
-        public double ConnGetPhysicalX() { RequireConnection(); return 0; }
-        public double ConnGetPhysicalY() { RequireConnection(); return 0; }
+        public int ConnGetDataRangeMaxY() { RequireConnection(); return tablet.ClientSize.Height; }
+
+        /// <summary>The tablet's width in inches, from the screen's resolution.</summary>
+        public double ConnGetPhysicalX()
+        {
+            RequireConnection();
+            using (Graphics g = tablet.CreateGraphics()) return tablet.ClientSize.Width / g.DpiX;
+        }
+
+        public double ConnGetPhysicalY()
+        {
+            RequireConnection();
+            using (Graphics g = tablet.CreateGraphics()) return tablet.ClientSize.Height / g.DpiY;
+        }
     }
 }

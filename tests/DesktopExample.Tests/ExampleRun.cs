@@ -13,6 +13,8 @@ namespace DesktopExample.Tests
 	/// loopback ports from DESKTOP_TEST_FA_PORT, DESKTOP_TEST_MIPACS_PORT and
 	/// DESKTOP_TEST_VALIDATOR_PORT, the program's .config pointing at them, sign.sh playing the
 	/// signer on the display the tests run with, and BROWSER recording what the info button opens.
+	/// The e-prescribing engine and the GP registration service take DESKTOP_TEST_ERX_PORT and
+	/// DESKTOP_TEST_GP_PORT.
 	/// </summary>
 	public class ExampleRun : IDisposable
 	{
@@ -20,6 +22,7 @@ namespace DesktopExample.Tests
 		public static readonly string Input = Path.Combine(Repo, "examples", "DesktopExample", "input");
 		readonly string root = Path.Combine(Path.GetTempPath(), "desktop-example-" + Guid.NewGuid().ToString("N"));
 		readonly int faPort = Port("DESKTOP_TEST_FA_PORT", 18281), miPacsPort = Port("DESKTOP_TEST_MIPACS_PORT", 18282), validatorPort = Port("DESKTOP_TEST_VALIDATOR_PORT", 18283);
+		readonly int erxPort = Port("DESKTOP_TEST_ERX_PORT", 8291), gpPort = Port("DESKTOP_TEST_GP_PORT", 8292);
 		readonly List<Process> started = new List<Process>();
 
 		public readonly string Output, Opened;
@@ -33,12 +36,17 @@ namespace DesktopExample.Tests
 			Copy(Path.Combine(Repo, "examples", "DesktopExample", "bin", "Debug", "net48"), app);
 			string config = Path.Combine(app, "DesktopExample.exe.config");
 			File.WriteAllText(config, File.ReadAllText(config).Replace(":8091/", ":" + faPort + "/").Replace(":8092/", ":" + miPacsPort + "/").Replace(":8093/", ":" + validatorPort + "/"));
+			File.WriteAllText(config, File.ReadAllText(config).Replace(":8094/", ":" + erxPort + "/").Replace(":8095/", ":" + gpPort + "/"));
 			string browser = Path.Combine(root, "browser.sh");
 			File.WriteAllText(browser, "#!/bin/sh\necho \"$1\" >> '" + Opened + "'\n");
 
 			Site("start", "FATransactions", faPort);
 			Site("start", "MiPACSWorklist", miPacsPort);
 			started.Add(Start("mono", Quote(Path.Combine(Repo, "stubs", "CCDAValidator", "bin", "Debug", "net48", "CCDAValidator.exe")) + " " + validatorPort, root));
+			string vendors = Path.Combine(root, "vendors.txt");
+			File.WriteAllText(vendors, "springfield-dental=Incisor#7\n");
+			started.Add(Start("mono", Quote(Path.Combine(Repo, "stubs", "EPrescribingEngine", "bin", "Debug", "net48", "EPrescribingEngine.exe")) + " " + erxPort + " " + Quote(vendors), root));
+			started.Add(Start("mono", Quote(Path.Combine(Repo, "stubs", "RVCService", "bin", "Debug", "net48", "RVCService.exe")) + " " + gpPort + " " + Quote(Path.Combine(root, "gp-store")), root));
 			WaitFor("http://127.0.0.1:" + faPort + "/FastAttach/FATransactions.asmx?WSDL");
 			WaitFor("http://127.0.0.1:" + miPacsPort + "/MiPACSWorklist.asmx?WSDL");
 

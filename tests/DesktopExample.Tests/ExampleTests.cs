@@ -199,5 +199,54 @@ namespace DesktopExample.Tests
 			Assert.Equal("https://connect.medlineplus.gov/application?mainSearchCriteria.v.cs=2.16.840.1.113883.6.88&mainSearchCriteria.v.c=197806&mainSearchCriteria.v.dn=Ibuprofen%20400%20MG%20Oral%20Tablet",
 				File.ReadAllText(run.Opened).Trim());
 		}
+
+		/// <summary>True when the picture holds dark ink.</summary>
+		static bool Inked(string file)
+		{
+			using (Bitmap picture = new Bitmap(file))
+				return Enumerable.Range(0, picture.Width).SelectMany(x => Enumerable.Range(0, picture.Height).Select(y => picture.GetPixel(x, y))).Any(c => c.R < 100 && c.A > 0);
+		}
+
+		[Fact]
+		public void ScriptelPad_SignatureDrawnOnThePadComesBackSigned()
+		{
+			Assert.Equal("signed by Marta Okafor for PT-1047, pad connected True; scriptel-signature.png", Line("J1 Scriptel signature"));
+			Assert.True(Inked(Out("scriptel-signature.png")));
+		}
+
+		[Fact]
+		public void EPad_SignatureDrawnOnTheTabletIsSavedAsABitmap()
+		{
+			Assert.Matches(@"^signed True, \d+ bytes of BMP; epad-signature.bmp$", Line("J2 ePad signature"));
+			Assert.True(Inked(Out("epad-signature.bmp")));
+		}
+
+		/// <summary>The sign-on page comes from the engine only when the MAC and time it checks are right, and names the patient sent before.</summary>
+		[Fact]
+		public void EPrescribing_SendsThePatientAndSignsOnToItsScreen()
+		{
+			Assert.Equal("patient 1047 sent True; sign-on True, the engine shows \"Signed on: user 7 of springfield-clinic, patient screen of Marta Okafor (1047)\"",
+				Line("J12 e-prescribing"));
+		}
+
+		[Fact]
+		public void EPrescribing_CommandAndRecordErrorsComeBackWithTheEnginesCodeAndText()
+		{
+			Assert.Equal("patient sent with a wrong password False: error 2 \"Unknown vendor or wrong password\"; "
+				+ "medication of patient 2001, never sent, False: error 5 \"Patient 2001 of Medication 88 was not sent\"", Line("J12 e-prescribing errors"));
+		}
+
+		[Fact]
+		public void GpRegistration_RegistersThePatientAndTheServiceHoldsItsLatestDetails()
+		{
+			Assert.Equal("PT-1047 added True, new mobile sent True; the service holds Marta Okafor, born 1978-04-22, BSN 111222333, mobile 06-87654321, registered by frontdesk",
+				Line("J15 GP registration"));
+		}
+
+		[Fact]
+		public void GpRegistration_RefusesADuplicateABadBsnAndAnUnknownPatient()
+		{
+			Assert.Equal("PT-1047 added again False; PT-2001 with BSN 123456789 added False; PT-3001, never added, deleted False", Line("J15 GP refusals"));
+		}
 	}
 }
