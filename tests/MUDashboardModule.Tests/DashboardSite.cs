@@ -1,0 +1,378 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.RegularExpressions;
+using Library;
+using Oracle.ManagedDataAccess.Client;
+
+namespace MUDashboardModule.Tests
+{
+    /// <summary>
+    /// The dashboard site (013) started through tools/site.sh on 127.0.0.1:$MU_SITE_PORT (default
+    /// 8013) against the clinic database of tests/pg.sh ($DAL_TEST_DATA_SOURCE, default
+    /// 127.0.0.1:54329/dal_test), with its own users: twelve MU-eligible providers whose last names
+    /// start with a prefix of this run, a coordinator and an admin, each of a security level of its
+    /// own that the MU.General.* settings name.
+    /// </summary>
+    public sealed class DashboardSite : IDisposable
+    {
+        public const string PASSWORD = "Molar#42";
+        private static readonly string DataSource = Environment.GetEnvironmentVariable("DAL_TEST_DATA_SOURCE") ?? "127.0.0.1:54329/dal_test";
+        private static readonly string Port = Environment.GetEnvironmentVariable("MU_SITE_PORT") ?? "8013";
+        private static readonly string Root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(DashboardSite).Assembly.Location), "../../../../.."));
+
+        public readonly string Url = "http://127.0.0.1:" + Port + "/";
+        public readonly string Prefix = "Zq" + new string(Guid.NewGuid().ToString("N").Where(char.IsLetter).Take(6).ToArray()).PadRight(6, 'x');
+        public readonly string Coordinator, Admin;
+        public readonly List<string> Providers = new List<string>();
+        public readonly List<int> ProviderUsers = new List<int>();
+
+        /// <summary>
+        /// The fourteen patients of the first provider (the EP), charts &lt;tag&gt;01..14, in this order. In
+        /// 2024 the EP sees 1-7 on Feb 10 and 8-14 on Sep 15 (1 again on Oct 1); the rows below give each
+        /// measure of Measures.xml and MeasuresX.xml a known count (README, 013).
+        /// </summary>
+        public static readonly string[] PatientNames =
+            { "Adams", "Baker", "Clark", "Davis", "Evans", "Fisher", "Garcia", "Gomez", "Hughes", "Irwin", "Jones", "King", "Lopez", "Moore" };
+        public readonly List<long> Patients = new List<long>();
+
+        public DashboardSite()
+        {
+            Query("INSERT INTO AXIUMOPT (\"RegVal1\", \"EncryptionMethod\") SELECT 'TEST', 0 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM AXIUMOPT)");
+            bool aes = Query("SELECT \"EncryptionMethod\" FROM AXIUMOPT").Rows[0][0].ToString() == "1";
+            string hash = aes ? TELLELINEncrypt.Encrypt(PASSWORD) : BitConverter.ToString(SHA1.Create().ComputeHash(Encoding.UTF8.GetBytes(PASSWORD))).Replace("-", "");
+            int adminLevel = Level("MU admin"), coordLevel = Level("MU coordinator"), providerLevel = Level("Provider");
+            Setting("MU.General.AdminLevel", adminLevel);
+            Setting("MU.General.CoordinatorLevel", coordLevel);
+            Setting("MU.General.LoginMode", 0);
+
+            string tag = Prefix.Substring(2).ToLowerInvariant();
+            for (int i = 1; i <= 12; i++)
+            {
+                string code = "Q" + tag + i.ToString("00");
+                Query("INSERT INTO PRODUCER (\"Producer\", \"LastName\", \"FirstName\", \"PGroup\", \"Inactive\", \"MUEligible\") VALUES (:pCode, :pLast, :pFirst, 'G1', 0, 1)",
+                    Param("pCode", code), Param("pLast", Prefix + i.ToString("00")), Param("pFirst", "First" + i));
+                ProviderUsers.Add(AddUser("p" + tag + i.ToString("00"), Prefix + i.ToString("00"), "First" + i, providerLevel, code, hash));
+                Providers.Add("p" + tag + i.ToString("00"));
+            }
+            Coordinator = "c" + tag;
+            AddUser(Coordinator, "Coord", "Carla", coordLevel, null, hash);
+            Admin = "a" + tag;
+            AddUser(Admin, "Admin", "Adam", adminLevel, null, hash);
+            AddClinicRows(tag, AddUser("r" + tag, "Approver", "Alice", providerLevel, null, hash));
+
+            var start = new ProcessStartInfo("bash", "tools/site.sh start 013_MUDashboardModule " + Port)
+            {
+                WorkingDirectory = Root,
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            };
+            start.EnvironmentVariables["SITE_DB"] = DataSource;
+            using (var p = Process.Start(start))
+            {
+                string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
+                p.WaitForExit();
+                if (p.ExitCode != 0)
+                {
+                    throw new InvalidOperationException("tools/site.sh did not start the site: " + output);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The EP's clinic year 2024: appointments (also a student's, supervised by the EP, and another
+        /// provider's in the same clinic), Medicaid policies of patients 1-5, 120 prescriptions (every
+        /// third day from Jan 1; approved unless a multiple of 4, sent electronically when 1-7 mod 12),
+        /// three lab orders and two x-rays, documents of education (1-3, 8-12), patient data (4), summaries
+        /// of care sent (5 after the referral, 13 before it) and received (7), referrals out (5, 6, 13) and
+        /// in (7, 14) with reconciliations, web accounts (1-11), their use (2, 9) and a message of 3.
+        /// </summary>
+        private void AddClinicRows(string tag, int approver)
+        {
+            int ep = ProviderUsers[0];
+            string code = "Q" + tag + "01";
+            long clinic = Id("INSERT INTO CLINIC (\"Description\") VALUES (:pText) RETURNING \"Clinic\"", ("pText", Prefix));
+            for (int i = 1; i <= PatientNames.Length; i++)
+            {
+                Patients.Add(Id("INSERT INTO PATIENT (\"Last\", \"First\", \"Chart\", \"Birth\", \"Sex\", \"ContactAt\", \"HomeArea\", \"HomePhone\", \"City\", \"Province\", \"Email\", \"Deleted\") " +
+                    "VALUES (:pLast, :pFirst, :pChart, TO_DATE('1980-06-01', 'YYYY-MM-DD'), :pSex, 1, '555', :pPhone, 'Springfield', 'IL', :pEmail, 0) RETURNING \"Patient\"",
+                    ("pLast", PatientNames[i - 1]), ("pFirst", "First" + i), ("pChart", tag + i.ToString("00")), ("pSex", 1 + i % 2),
+                    ("pPhone", "01000" + i.ToString("00")), ("pEmail", "p" + i + "@example.org")));
+            }
+            const string visit = "INSERT INTO APPOINT (\"Date\", \"Patient\", \"Producer\", \"From\", \"Clinic\", \"Instructor\") VALUES (TO_DATE(:pDate, 'YYYY-MM-DD'), :pPatient, :pCode, 540, :pClinic, NULLIF(:pInstructor, 0))";
+            for (int i = 1; i <= 14; i++)
+            {
+                Exec(visit, ("pDate", i <= 7 ? "2024-02-10" : "2024-09-15"), ("pPatient", Patients[i - 1]), ("pCode", code), ("pClinic", clinic), ("pInstructor", 0));
+            }
+            Exec(visit, ("pDate", "2024-10-01"), ("pPatient", Patients[0]), ("pCode", code), ("pClinic", clinic), ("pInstructor", 0));
+            for (int i = 6; i <= 10; i++)
+            {
+                Exec(visit, ("pDate", "2024-03-05"), ("pPatient", Patients[i - 1]), ("pCode", "Q" + tag + "11"), ("pClinic", clinic), ("pInstructor", ep));
+            }
+            Exec(visit, ("pDate", "2024-04-05"), ("pPatient", Patients[0]), ("pCode", "Q" + tag + "10"), ("pClinic", clinic), ("pInstructor", 0));
+
+            Exec("INSERT INTO INSURANC (\"Company\", \"Name\", \"MedicaidProgram\") SELECT 'MEDCD', 'Medicaid', 1 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM INSURANC WHERE \"Company\" = 'MEDCD')");
+            long plan = Id("INSERT INTO POLINS (\"Company\", \"Description\", \"Deleted\") VALUES ('MEDCD', :pText, 0) RETURNING \"PolIns\"", ("pText", Prefix));
+            for (int i = 1; i <= 5; i++)
+            {
+                Exec("INSERT INTO PTPOL (\"PolIns\", \"Patient\", \"Policy\", \"Deleted\") VALUES (:pPlan, :pPatient, 'M1', 0)", ("pPlan", plan), ("pPatient", Patients[i - 1]));
+            }
+
+            Exec("INSERT INTO PRESCRIP (\"Patient\", \"Date\", \"Provider\", \"DrugDescription\", \"Dose\", \"Total\", \"Refills\", \"ApprovalUser\", \"IsSentEDI\", \"IsPrinted\", \"IsVoided\", \"Deleted\") " +
+                "SELECT p.\"Patient\", TO_DATE('2024-01-01', 'YYYY-MM-DD') + (g - 1) * 3 * INTERVAL '1 day', :pCode, 'Drug ' || TO_CHAR(g, 'FM000'), '1 tab', '10', 0, " +
+                "CASE WHEN MOD(g, 4) <> 0 THEN :pApprover END, CASE WHEN MOD(g, 12) BETWEEN 1 AND 7 THEN 1 ELSE 0 END, 0, 0, 0 " +
+                "FROM generate_series(1, 120) g JOIN PATIENT p ON p.\"Chart\" = :pTag || TO_CHAR(MOD(g - 1, 14) + 1, 'FM00')",
+                ("pCode", code), ("pApprover", approver), ("pTag", tag));
+            foreach (int i in new[] { 1, 2, 8 })
+            {
+                long order = Id("INSERT INTO LABORDER (\"Patient\", \"Date\", \"LabProcedure\", \"Deleted\") VALUES (:pPatient, TO_DATE('2024-02-20', 'YYYY-MM-DD'), 'CROWN', 0) RETURNING \"LabOrder\"", ("pPatient", Patients[i - 1]));
+                Exec("INSERT INTO LABITEM (\"LabOrder\", \"Item\", \"Provider\", \"Date\", \"ApprovalUser\", \"Deleted\") VALUES (:pOrder, 1, :pCode, TO_DATE('2024-02-20', 'YYYY-MM-DD'), NULLIF(:pApprover, 0), 0)",
+                    ("pOrder", order), ("pCode", code), ("pApprover", i == 8 ? 0 : approver));
+            }
+            foreach (int i in new[] { 1, 2 })
+            {
+                Exec("INSERT INTO PTXRAY (\"Patient\", \"DateTaken\", \"Description\", \"User\", \"Deleted\") VALUES (:pPatient, TO_DATE('2024-02-10', 'YYYY-MM-DD'), 'Bitewings', :pUser, 0)",
+                    ("pPatient", Patients[i - 1]), ("pUser", i == 1 ? ep : approver));
+            }
+
+            var letters = new Dictionary<int, long>();
+            foreach (var (i, text, date) in new[] {
+                (1, "MU_EDUCATION", "2024-02-10"), (2, "MU_EDUCATION", "2024-02-10"), (3, "MU_EDUCATION", "2024-02-10"), (8, "MU_EDUCATION", "2024-09-15"),
+                (9, "MU_EDUCATION", "2024-09-15"), (10, "MU_EDUCATION", "2024-09-15"), (11, "MU_EDUCATION", "2024-09-15"), (12, "MU_EDUCATION", "2024-09-15"),
+                (4, "MU_PATIENT_GENERATED", "2024-02-11"), (5, "MU_SUMMARY_OF_CARE", "2024-02-15"), (13, "MU_SUMMARY_OF_CARE", "2024-09-10"),
+                (7, "MU_TOC_RECEIVED", "2024-02-11"), (14, "Referral letter", "2024-09-16") })
+            {
+                letters[i] = Id("INSERT INTO PTLETTER (\"Patient\", \"Description\", \"Date\", \"Deleted\", \"AppUser\") VALUES (:pPatient, :pText, TO_DATE(:pDate, 'YYYY-MM-DD'), 0, :pApprover) RETURNING \"PtLetter\"",
+                    ("pPatient", Patients[i - 1]), ("pText", text), ("pDate", date), ("pApprover", approver));
+            }
+            long referral = Id("INSERT INTO REFERRAL (\"Name\", \"First\", \"Deleted\") VALUES ('Ortho', 'Olive', 0) RETURNING \"Referral\"");
+            foreach (var (i, date, toOther) in new[] { (5, "2024-02-12", 1), (6, "2024-02-12", 1), (13, "2024-09-20", 1), (7, "2024-02-10", 0), (14, "2024-09-15", 0) })
+            {
+                Exec("INSERT INTO PTREFER (\"Patient\", \"Date\", \"Referral\", \"FromToFlag\", \"Deleted\") VALUES (:pPatient, TO_DATE(:pDate, 'YYYY-MM-DD'), :pReferral, :pFlag, 0)",
+                    ("pPatient", Patients[i - 1]), ("pDate", date), ("pReferral", referral), ("pFlag", toOther));
+            }
+            foreach (var (i, type) in new[] { (7, 1), (7, 3), (7, 4), (14, 3) })
+            {
+                Exec("INSERT INTO RECON_TRACKING (\"Id\", \"Type\", \"PtLetter\", \"ReconDate\", \"ReconType\") SELECT \"PtLetter\", :pType, \"PtLetter\", \"Date\", 1 FROM PTLETTER WHERE \"PtLetter\" = :pLetter",
+                    ("pType", type), ("pLetter", letters[i]));
+            }
+            var accounts = new List<long>();
+            for (int i = 1; i <= 11; i++)
+            {
+                accounts.Add(Id("INSERT INTO IUSER (\"Type\", \"Id\", \"UserName\", \"Deleted\") VALUES (0, :pPatient, :pName, 0) RETURNING \"iUser\"", ("pPatient", Patients[i - 1]), ("pName", tag + i)));
+            }
+            foreach (var (i, date) in new[] { (2, "2024-03-01"), (9, "2024-10-01") })
+            {
+                Exec("INSERT INTO PACCDA (\"Patient\", \"Date\", \"User\", \"ActionType\") VALUES (:pPatient, TO_DATE(:pDate, 'YYYY-MM-DD'), :pUser, 0)", ("pPatient", Patients[i - 1]), ("pDate", date), ("pUser", ep));
+            }
+            long message = Id("INSERT INTO MESSAGE (\"Date\", \"Sender\", \"Subject\", \"Deleted\") VALUES (TO_DATE('2024-04-02', 'YYYY-MM-DD'), :pSender, 'Question', 0) RETURNING \"Message\"", ("pSender", accounts[2]));
+            Exec("INSERT INTO MSGSENT (\"Message\", \"User\", \"UGroup\", \"Status\") VALUES (:pMessage, :pUser, ' ', 0)", ("pMessage", message), ("pUser", ep));
+        }
+
+        internal static long Id(string sql, params (string Name, object Value)[] values)
+        {
+            return Convert.ToInt64(Exec(sql, values).Rows[0][0]);
+        }
+
+        internal static DataTable Exec(string sql, params (string Name, object Value)[] values)
+        {
+            return Query(sql, values.Select(v => v.Value is string ? Param(v.Name, (string)v.Value)
+                : new OracleParameter(v.Name, v.Value is long ? OracleDbType.Int64 : OracleDbType.Int32) { Value = v.Value }).ToArray());
+        }
+
+        public void Dispose()
+        {
+            var stop = new ProcessStartInfo("bash", "tools/site.sh stop 013_MUDashboardModule " + Port) { WorkingDirectory = Root, UseShellExecute = false };
+            using (var p = Process.Start(stop))
+            {
+                p.WaitForExit();
+            }
+        }
+
+        private static int Level(string description)
+        {
+            return Convert.ToInt32(Query("INSERT INTO SLEVEL (\"Description\", \"Deleted\") VALUES (:pDescription, 0) RETURNING \"SLevel\"", Param("pDescription", description)).Rows[0][0]);
+        }
+
+        private static void Setting(string key, int value)
+        {
+            Query("UPDATE MSETTING SET \"Value\" = :pValue WHERE \"User\" = 0 AND \"Key\" = :pKey", Param("pValue", value.ToString()), Param("pKey", key));
+        }
+
+        private static int AddUser(string logon, string last, string first, int level, string producer, string hash)
+        {
+            return Convert.ToInt32(Query(
+                "INSERT INTO USERS (\"Logon\", \"Name\", \"First\", \"Password\", \"Level\", \"Producer\", \"Deleted\", \"Locked\") " +
+                "VALUES (:pLogon, :pLast, :pFirst, :pHash, :pLevel, :pProducer, 0, 0) RETURNING \"User\"",
+                Param("pLogon", logon), Param("pLast", last), Param("pFirst", first), Param("pHash", hash),
+                new OracleParameter("pLevel", OracleDbType.Int32) { Value = level }, Param("pProducer", producer)).Rows[0][0]);
+        }
+
+        private static OracleParameter Param(string name, string value)
+        {
+            return new OracleParameter(name, OracleDbType.Varchar2) { Value = (object)value ?? DBNull.Value };
+        }
+
+        public static DataTable Query(string sql, params OracleParameter[] parameters)
+        {
+            using (var connection = new OracleConnection("Data Source=" + DataSource + ";User ID=DAL_TEST;Password=dal_test"))
+            using (var command = new OracleCommand(sql, connection) { BindByName = true })
+            {
+                connection.Open();
+                foreach (var p in parameters) command.Parameters.Add(p);
+                var ds = new DataSet();
+                new OracleDataAdapter(command).Fill(ds);
+                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
+            }
+        }
+    }
+
+    /// <summary>A page as the browser got it, after following the redirects.</summary>
+    public sealed class Page
+    {
+        public Uri Url;
+        public int Status;
+        public string Html;
+        public byte[] Body;
+        public string ContentType;
+
+        public string Path => Url.AbsolutePath;
+
+        /// <summary>The text of the element with this id (tags removed, trimmed).</summary>
+        public string Text(string id)
+        {
+            var m = Regex.Match(Html, "<(\\w+)[^>]* id=\"" + Regex.Escape(id) + "\"[^>]*>(.*?)</\\1>", RegexOptions.Singleline);
+            return m.Success ? WebUtility.HtmlDecode(Regex.Replace(m.Groups[2].Value, "<[^>]*>", "")).Trim() : null;
+        }
+
+        /// <summary>The name of the first form field or button whose name ends with this text.</summary>
+        public string Field(string suffix)
+        {
+            return Regex.Matches(Html, "name=\"([^\"]+)\"").Cast<Match>().Select(m => m.Groups[1].Value).First(n => n.EndsWith(suffix));
+        }
+    }
+
+    /// <summary>
+    /// A browser with its cookies: it follows redirects and posts a form back with every field as the
+    /// page rendered it (__VIEWSTATE and __EVENTVALIDATION included), changed where a test says so.
+    /// </summary>
+    public sealed class Browser
+    {
+        private readonly CookieContainer _cookies = new CookieContainer();
+        private readonly Uri _site;
+
+        public Browser(string site)
+        {
+            _site = new Uri(site);
+        }
+
+        public Page Get(string path)
+        {
+            return Send(new Uri(_site, path), null);
+        }
+
+        /// <summary>Posts the page's form; nameValues are pairs of field name and value (a button's name to click it).</summary>
+        public Page Post(Page page, params string[] nameValues)
+        {
+            var fields = Fields(page.Html);
+            for (int i = 0; i < nameValues.Length; i += 2)
+            {
+                fields[nameValues[i]] = nameValues[i + 1];
+            }
+            return Send(page.Url, fields);
+        }
+
+        /// <summary>Signs in on a sign-in page (Login.aspx or MUAdmin/Login.aspx).</summary>
+        public Page SignIn(string loginPath, string logon, string password)
+        {
+            return Post(Get(loginPath), "UserName", logon, "Password", password, "submitButton", "Sign in");
+        }
+
+        private Page Send(Uri url, IDictionary<string, string> form)
+        {
+            for (int hop = 0; hop < 10; hop++)
+            {
+                var request = (HttpWebRequest)WebRequest.Create(url);
+                request.Proxy = null;
+                request.AllowAutoRedirect = false;
+                request.CookieContainer = _cookies;
+                request.Timeout = 180000;
+                if (form != null)
+                {
+                    byte[] body = Encoding.UTF8.GetBytes(string.Join("&", form.Select(f => Uri.EscapeDataString(f.Key) + "=" + Uri.EscapeDataString(f.Value))));
+                    request.Method = "POST";
+                    request.ContentType = "application/x-www-form-urlencoded";
+                    using (var stream = request.GetRequestStream())
+                    {
+                        stream.Write(body, 0, body.Length);
+                    }
+                }
+                HttpWebResponse response;
+                try
+                {
+                    response = (HttpWebResponse)request.GetResponse();
+                }
+                catch (WebException e) when (e.Response != null)
+                {
+                    response = (HttpWebResponse)e.Response;
+                }
+                using (response)
+                using (var body = new MemoryStream())
+                {
+                    response.GetResponseStream().CopyTo(body);
+                    int status = (int)response.StatusCode;
+                    string html = Encoding.UTF8.GetString(body.ToArray());
+                    if (status < 300 || status >= 400)
+                    {
+                        return new Page { Url = url, Status = status, Html = html, Body = body.ToArray(), ContentType = response.ContentType };
+                    }
+                    url = new Uri(url, response.Headers["Location"]);
+                    form = null;
+                }
+            }
+            throw new InvalidOperationException("too many redirects from " + url);
+        }
+
+        /// <summary>The fields a browser posts: enabled inputs (checked boxes only) and the selected option of each list.</summary>
+        public static Dictionary<string, string> Fields(string html)
+        {
+            var fields = new Dictionary<string, string>();
+            foreach (Match m in Regex.Matches(html, "<input\\b([^>]*)>"))
+            {
+                var a = Attributes(m.Groups[1].Value);
+                string type = a.ContainsKey("type") ? a["type"].ToLowerInvariant() : "text";
+                if (!a.ContainsKey("name") || a.ContainsKey("disabled") || type == "submit" || type == "button" || type == "image"
+                    || (type == "checkbox" || type == "radio") && !a.ContainsKey("checked"))
+                {
+                    continue;
+                }
+                fields[a["name"]] = a.ContainsKey("value") ? a["value"] : type == "checkbox" || type == "radio" ? "on" : "";
+            }
+            foreach (Match m in Regex.Matches(html, "<select\\b([^>]*)>(.*?)</select>", RegexOptions.Singleline))
+            {
+                var a = Attributes(m.Groups[1].Value);
+                var options = Regex.Matches(m.Groups[2].Value, "<option\\b([^>]*)>").Cast<Match>().Select(o => Attributes(o.Groups[1].Value)).ToList();
+                var selected = options.FirstOrDefault(o => o.ContainsKey("selected")) ?? options.FirstOrDefault();
+                if (a.ContainsKey("name") && !a.ContainsKey("disabled") && selected != null)
+                {
+                    fields[a["name"]] = selected["value"];
+                }
+            }
+            return fields;
+        }
+
+        private static Dictionary<string, string> Attributes(string tag)
+        {
+            return Regex.Matches(tag, "([\\w-]+)=\"([^\"]*)\"").Cast<Match>()
+                .GroupBy(m => m.Groups[1].Value.ToLowerInvariant())
+                .ToDictionary(g => g.Key, g => WebUtility.HtmlDecode(g.First().Groups[2].Value));
+        }
+    }
+}
