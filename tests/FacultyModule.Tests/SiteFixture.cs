@@ -52,9 +52,14 @@ namespace FacultyModule.Tests
             Run("tools/site.sh start 004_FacultyModule " + Port, true);
         }
 
+        /// <summary>
+        /// Stops the site and leaves a fresh database, without these tests' rows, to the test
+        /// assemblies that run after this one.
+        /// </summary>
         public void Dispose()
         {
             Run("tools/site.sh stop 004_FacultyModule " + Port, true);
+            Run("db/make.sh " + Database, false);
         }
 
         private void Run(string script, bool site)
