@@ -127,32 +127,37 @@ BEGIN
          WHERE a."Appointment" = vApptId;
 END $$;
 
--- A user as a provider: names, provider code, year, grading and start-check requirements and the
--- user's security level (no provider code: the provider's columns are empty).
+-- A provider: the user vUserId (without a provider code the provider's columns are empty), or the
+-- provider of code vProducer (with the user that holds the code): names, code, year, grading and
+-- start-check requirements, and the user's security level.
+CREATE OR REPLACE FUNCTION fportal_pkg.provider_row(vUserId integer, vProducer text)
+RETURNS TABLE ("User" bigint, "First" text, "Last" text, "Producer" text, "Year" bigint, "RequireGrading" integer,
+               "RequireStartCheck" integer, "StartCheckMinutes" integer, "SLevel" bigint)
+LANGUAGE sql STABLE AS $$
+    SELECT u."User", coalesce(nullif(rtrim(p."FirstName"), ''), rtrim(u."First")), coalesce(nullif(rtrim(p."LastName"), ''), rtrim(u."Name")),
+           coalesce(rtrim(p."Producer"), ''), p."Year", coalesce(p."RequireGrading", 0), coalesce(p."RequireStartCheck", 0),
+           coalesce(p."StartCheckMinutes", 0), u."Level"
+      FROM users u LEFT JOIN producer p ON p."Producer" = u."Producer"
+     WHERE vProducer IS NULL AND u."User" = vUserId
+    UNION ALL
+    SELECT u."User", coalesce(nullif(rtrim(p."FirstName"), ''), rtrim(u."First")), coalesce(nullif(rtrim(p."LastName"), ''), rtrim(u."Name")),
+           rtrim(p."Producer"), p."Year", coalesce(p."RequireGrading", 0), coalesce(p."RequireStartCheck", 0),
+           coalesce(p."StartCheckMinutes", 0), u."Level"
+      FROM producer p
+      LEFT JOIN LATERAL (SELECT * FROM users WHERE "Producer" = p."Producer" ORDER BY coalesce("Deleted", 0), "User" LIMIT 1) u ON true
+     WHERE trim(p."Producer") = trim(vProducer);
+$$;
+
 CREATE OR REPLACE FUNCTION fportal_pkg.getprovdetail(vUserId integer, OUT results_cur refcursor)
 LANGUAGE plpgsql AS $$
 BEGIN
-    OPEN results_cur FOR
-        SELECT u."User", coalesce(nullif(rtrim(p."FirstName"), ''), rtrim(u."First")) AS "First",
-               coalesce(nullif(rtrim(p."LastName"), ''), rtrim(u."Name")) AS "Last", coalesce(rtrim(p."Producer"), '') AS "Producer",
-               p."Year", coalesce(p."RequireGrading", 0) AS "RequireGrading", coalesce(p."RequireStartCheck", 0) AS "RequireStartCheck",
-               coalesce(p."StartCheckMinutes", 0) AS "StartCheckMinutes", u."Level" AS "SLevel"
-          FROM users u LEFT JOIN producer p ON p."Producer" = u."Producer"
-         WHERE u."User" = vUserId;
+    OPEN results_cur FOR SELECT * FROM fportal_pkg.provider_row(vUserId, NULL);
 END $$;
 
--- The provider of a code, with the user that holds the code.
 CREATE OR REPLACE FUNCTION fportal_pkg.getprovdetailwithcode(vProducer text, OUT results_cur refcursor)
 LANGUAGE plpgsql AS $$
 BEGIN
-    OPEN results_cur FOR
-        SELECT u."User", coalesce(nullif(rtrim(p."FirstName"), ''), rtrim(u."First")) AS "First",
-               coalesce(nullif(rtrim(p."LastName"), ''), rtrim(u."Name")) AS "Last", rtrim(p."Producer") AS "Producer",
-               p."Year", coalesce(p."RequireGrading", 0) AS "RequireGrading", coalesce(p."RequireStartCheck", 0) AS "RequireStartCheck",
-               coalesce(p."StartCheckMinutes", 0) AS "StartCheckMinutes", u."Level" AS "SLevel"
-          FROM producer p
-          LEFT JOIN LATERAL (SELECT * FROM users WHERE "Producer" = p."Producer" ORDER BY coalesce("Deleted", 0), "User" LIMIT 1) u ON true
-         WHERE trim(p."Producer") = trim(vProducer);
+    OPEN results_cur FOR SELECT * FROM fportal_pkg.provider_row(NULL, coalesce(vProducer, ''));
 END $$;
 
 CREATE OR REPLACE FUNCTION fportal_pkg.getinstructordetail(vUserId integer, OUT results_cur refcursor)
@@ -364,65 +369,56 @@ BEGIN
          WHERE d."Complaint" = vChartTrx ORDER BY d."LineNum", d."Auto";
 END $$;
 
--- A treatment or ortho note's details (NOTES2 "Auto"): vNoteText its text, vDescription its
--- kind and code; its custom fields are named by the custom types 10 and 11.
+-- The columns of a note's details (NOTES2 "Auto"); its custom fields are named by the custom
+-- types 10 and 11.
+CREATE OR REPLACE FUNCTION fportal_pkg.note_row(vAuto bigint, vCountryName text)
+RETURNS TABLE ("NoteCode" text, "TxId" bigint, "Phase" text, "Sequence" integer, "Site" text, "Status" integer,
+               "PatientFirstName" text, "PatientLastName" text, "PatientChart" text, "PatientAgeSex" text, "EntryDate" text, "Date" text,
+               "EntryUserFirstName" text, "EntryUserLastName" text, "EntryUserIsProvider" integer, "EntryUserProvId" text,
+               "AppDate" text, "AppUserFirstName" text, "AppUserLastName" text, "AppUserIsProvider" integer, "AppUserProvId" text,
+               "Custom1Name" text, "Custom1Val" text, "Custom2Name" text, "Custom2Val" text)
+LANGUAGE sql STABLE AS $$
+    SELECT coalesce(rtrim(n."Code"), ''), coalesce(n."TxId", 0), coalesce(trim(n."Phase"), ''), coalesce(n."Seq", 0),
+           coalesce(n."Site"::text, ''), coalesce(n."Status", 0), rtrim(pt."First"), rtrim(pt."Last"), coalesce(rtrim(pt."Chart"), ''),
+           fportal_pkg.age_sex(pt."Sex", pt."Birth"), coalesce(fportal_pkg.day_text(coalesce(n."AddDateTime", n."Date"), vCountryName), ''),
+           coalesce(fportal_pkg.day_text(n."Date", vCountryName), ''), e.first, e.last, e.isprov, e.provid,
+           fportal_pkg.day_text(n."AppDate", vCountryName), ap.first, ap.last, ap.isprov, ap.provid,
+           coalesce(rtrim(c1."Description"), ''), coalesce(rtrim(n."Custom1"), ''), coalesce(rtrim(c2."Description"), ''), coalesce(rtrim(n."Custom2"), '')
+      FROM notes2 n
+      LEFT JOIN patient pt ON pt."Patient" = n."PId"
+      LEFT JOIN custtype c1 ON c1."Type" = 10 LEFT JOIN custtype c2 ON c2."Type" = 11
+      CROSS JOIN LATERAL fportal_pkg.user_names(n."User") e
+      CROSS JOIN LATERAL fportal_pkg.user_names(n."AppUser") ap
+     WHERE n."Auto" = vAuto;
+$$;
+
+-- A treatment or ortho note's details: vNoteText its text, vDescription its kind and code.
 CREATE OR REPLACE FUNCTION fportal_pkg.getlinedetailnote(vAuto integer, vCountryName text,
     OUT vNoteText text, OUT vDescription text, OUT results_cur refcursor)
 LANGUAGE plpgsql AS $$
 BEGIN
     SELECT coalesce(n."Text", ''), CASE n."Type" WHEN 3 THEN 'Ortho Note' ELSE 'Tx Note' END || coalesce(' ' || nullif(trim(n."Code"), ''), '')
       INTO vNoteText, vDescription FROM notes2 n WHERE n."Auto" = vAuto;
-    OPEN results_cur FOR
-        SELECT coalesce(rtrim(n."Code"), '') AS "NoteCode", coalesce(n."TxId", 0) AS "TxId", coalesce(trim(n."Phase"), '') AS "Phase",
-               coalesce(n."Seq", 0) AS "Sequence", coalesce(n."Site"::text, '') AS "Site", coalesce(n."Status", 0) AS "Status",
-               rtrim(pt."First") AS "PatientFirstName", rtrim(pt."Last") AS "PatientLastName", coalesce(rtrim(pt."Chart"), '') AS "PatientChart",
-               fportal_pkg.age_sex(pt."Sex", pt."Birth") AS "PatientAgeSex",
-               coalesce(fportal_pkg.day_text(coalesce(n."AddDateTime", n."Date"), vCountryName), '') AS "EntryDate",
-               e.first AS "EntryUserFirstName", e.last AS "EntryUserLastName", e.isprov AS "EntryUserIsProvider", e.provid AS "EntryUserProvId",
-               fportal_pkg.day_text(n."AppDate", vCountryName) AS "AppDate", ap.first AS "AppUserFirstName", ap.last AS "AppUserLastName",
-               ap.isprov AS "AppUserIsProvider", ap.provid AS "AppUserProvId",
-               coalesce(rtrim(c1."Description"), '') AS "Custom1Name", coalesce(rtrim(n."Custom1"), '') AS "Custom1Val",
-               coalesce(rtrim(c2."Description"), '') AS "Custom2Name", coalesce(rtrim(n."Custom2"), '') AS "Custom2Val"
-          FROM notes2 n
-          LEFT JOIN patient pt ON pt."Patient" = n."PId"
-          LEFT JOIN custtype c1 ON c1."Type" = 10 LEFT JOIN custtype c2 ON c2."Type" = 11
-          CROSS JOIN LATERAL fportal_pkg.user_names(n."User") e
-          CROSS JOIN LATERAL fportal_pkg.user_names(n."AppUser") ap
-         WHERE n."Auto" = vAuto;
+    OPEN results_cur FOR SELECT * FROM fportal_pkg.note_row(vAuto, vCountryName);
 END $$;
 
 -- A SOAP note's details: its four sections (NOTES2 rows of type 4 sharing "OtherId", "SectionNo"
--- 1 subjective, 2 objective, 3 assessment, 4 plan).
+-- 1 subjective, 2 objective, 3 assessment, 4 plan); the other columns are its first section's.
 CREATE OR REPLACE FUNCTION fportal_pkg.getlinedetailsoapnote(vOtherId integer, vCountryName text,
     OUT vNoteTextS text, OUT vNoteTextO text, OUT vNoteTextA text, OUT vNoteTextP text, OUT vDescription text, OUT results_cur refcursor)
 LANGUAGE plpgsql AS $$
+DECLARE
+    first bigint;
 BEGIN
     SELECT coalesce(string_agg(n."Text", E'\n') FILTER (WHERE n."SectionNo" = 1), ''),
            coalesce(string_agg(n."Text", E'\n') FILTER (WHERE n."SectionNo" = 2), ''),
            coalesce(string_agg(n."Text", E'\n') FILTER (WHERE n."SectionNo" = 3), ''),
            coalesce(string_agg(n."Text", E'\n') FILTER (WHERE n."SectionNo" = 4), ''),
-           'SOAP Note' || coalesce(' ' || nullif(trim(min(n."Code")), ''), '')
-      INTO vNoteTextS, vNoteTextO, vNoteTextA, vNoteTextP, vDescription
+           'SOAP Note' || coalesce(' ' || nullif(trim(min(n."Code")), ''), ''),
+           (array_agg(n."Auto" ORDER BY n."SectionNo", n."Auto"))[1]
+      INTO vNoteTextS, vNoteTextO, vNoteTextA, vNoteTextP, vDescription, first
       FROM notes2 n WHERE n."OtherId" = vOtherId AND n."Type" = 4 AND n."DeletionDate" IS NULL;
-    OPEN results_cur FOR
-        SELECT coalesce(rtrim(n."Code"), '') AS "NoteCode", coalesce(n."TxId", 0) AS "TxId", coalesce(trim(n."Phase"), '') AS "Phase",
-               coalesce(n."Seq", 0) AS "Sequence",
-               rtrim(pt."First") AS "PatientFirstName", rtrim(pt."Last") AS "PatientLastName", coalesce(rtrim(pt."Chart"), '') AS "PatientChart",
-               fportal_pkg.age_sex(pt."Sex", pt."Birth") AS "PatientAgeSex",
-               coalesce(fportal_pkg.day_text(coalesce(n."AddDateTime", n."Date"), vCountryName), '') AS "EntryDate",
-               coalesce(fportal_pkg.day_text(n."Date", vCountryName), '') AS "Date",
-               e.first AS "EntryUserFirstName", e.last AS "EntryUserLastName", e.isprov AS "EntryUserIsProvider", e.provid AS "EntryUserProvId",
-               fportal_pkg.day_text(n."AppDate", vCountryName) AS "AppDate", ap.first AS "AppUserFirstName", ap.last AS "AppUserLastName",
-               ap.isprov AS "AppUserIsProvider", ap.provid AS "AppUserProvId",
-               coalesce(rtrim(c1."Description"), '') AS "Custom1Name", coalesce(rtrim(n."Custom1"), '') AS "Custom1Val",
-               coalesce(rtrim(c2."Description"), '') AS "Custom2Name", coalesce(rtrim(n."Custom2"), '') AS "Custom2Val"
-          FROM notes2 n
-          LEFT JOIN patient pt ON pt."Patient" = n."PId"
-          LEFT JOIN custtype c1 ON c1."Type" = 10 LEFT JOIN custtype c2 ON c2."Type" = 11
-          CROSS JOIN LATERAL fportal_pkg.user_names(n."User") e
-          CROSS JOIN LATERAL fportal_pkg.user_names(n."AppUser") ap
-         WHERE n."OtherId" = vOtherId AND n."Type" = 4 AND n."DeletionDate" IS NULL
-         ORDER BY n."SectionNo", n."Auto" LIMIT 1;
+    OPEN results_cur FOR SELECT * FROM fportal_pkg.note_row(first, vCountryName);
 END $$;
 
 -- The custom fields of an ortho treatment's chart line (CHARTLNK of the chart treatment vOrthoId)
