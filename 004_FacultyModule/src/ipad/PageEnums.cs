@@ -1,18 +1,20 @@
 namespace FacultyModule.iPad
 {
     /// <summary>
-    /// The kind of an approval line, the first field of its key ("type_chartTrx_chartLnk_..."):
-    /// planned and completed treatments (0 and 1) go through the approval library's validation.
+    /// The kind of an appointment's approval line, the first field of its key
+    /// ("type_chartTrx_chartLnk_..."), numbered as the appointment lines give them and as
+    /// ApptApprove2 and EditNotes read them: planned and completed treatments (0 and 1) go through
+    /// the approval library's validation; 2 and 3 are notes, 4 a SOAP note, 14 and 15 ortho visits.
     /// </summary>
     public enum EncapsulateType
     {
         TxPlanned = 0,
-        TxCompleted,
-        ClinicalNote,
-        SoapNote,
-        OrthoNote,
-        OrthoVisit,
-        ExtOrtho
+        TxCompleted = 1,
+        SoapNote = 2,
+        OrthoNote = 3,
+        ClinicalNote = 4,
+        OrthoVisit = 14,
+        ExtOrtho = 15
     }
 
     /// <summary>

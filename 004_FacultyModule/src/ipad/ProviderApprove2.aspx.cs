@@ -137,7 +137,7 @@ namespace FacultyModule.iPad
                     case 0:     // treatment
                     case 1:     // treatment
                     case 2:     // treatment
-                        portalDll.Add(patx, cx, idx, type, px);
+                        portalDll.Add(px, cx, idx, type, patx);
                         break;
 
                     case 3:     // note
