@@ -44,6 +44,19 @@ LANGUAGE sql STABLE AS $$
       LEFT JOIN custcode cc ON cc."Type" = vType AND cc."Code" = vCode
 $$;
 
+-- The people of a line as the details name them: the patient, the user who entered it and the one
+-- who approved it last.
+CREATE OR REPLACE FUNCTION fportal_pkg.linepeople(vPatient bigint, vEntryUser bigint, vAppUser bigint)
+RETURNS TABLE ("PatientFirstName" text, "PatientLastName" text, "PatientChart" text, "PatientAgeSex" text,
+               "EntryUserId" bigint, "EntryUserFirstName" text, "EntryUserLastName" text, "EntryUserIsProvider" integer,
+               "EntryUserProvId" text, "AppUserFirstName" text, "AppUserLastName" text, "AppUserIsProvider" integer,
+               "AppUserProvId" text)
+LANGUAGE sql STABLE AS $$
+    SELECT pt."First", pt."Last", pt."Chart", pt."AgeSex", coalesce(vEntryUser, 0),
+           eu."First", eu."Last", eu."IsProvider", eu."ProvId", au."First", au."Last", au."IsProvider", au."ProvId"
+      FROM fportal_pkg.linepatient(vPatient) pt, fportal_pkg.lineuser(vEntryUser) eu, fportal_pkg.lineuser(vAppUser) au
+$$;
+
 -- A treatment (TRX "ChartTrx" = vChartTrx) on its chart line vChartLnk. "ChartLnk" is empty when
 -- the treatment or its chart line is missing, or when it is approved already: the pages then call
 -- it invalid. vOrthoNote is the treatment's ortho note (NOTES2 type 3).
@@ -64,11 +77,7 @@ BEGIN
                to_char(coalesce(t."TreatmentDate", t."Date"), 'MM/DD/YYYY') AS "TxDate", t."Id"::text AS "TxId",
                rtrim(t."Phase") AS "Phase", t."Seq"::text AS "Sequence", rtrim(c."Discipline") AS "Discipline",
                rtrim(t."Producer") AS "Producer", rtrim(pr."FirstName") AS "ProducerFirstName", rtrim(pr."LastName") AS "ProducerLastName",
-               pt."First" AS "PatientFirstName", pt."Last" AS "PatientLastName", pt."Chart" AS "PatientChart", pt."AgeSex" AS "PatientAgeSex",
-               to_char(coalesce(t."CreationDate", t."Date"), 'MM/DD/YYYY') AS "EntryDate", coalesce(t."EntryUser", t."User", 0) AS "EntryUserId",
-               eu."First" AS "EntryUserFirstName", eu."Last" AS "EntryUserLastName", eu."IsProvider" AS "EntryUserIsProvider", eu."ProvId" AS "EntryUserProvId",
-               to_char(t."AppDate", 'MM/DD/YYYY') AS "AppDate",
-               au."First" AS "AppUserFirstName", au."Last" AS "AppUserLastName", au."IsProvider" AS "AppUserIsProvider", au."ProvId" AS "AppUserProvId",
+               pp.*, to_char(coalesce(t."CreationDate", t."Date"), 'MM/DD/YYYY') AS "EntryDate", to_char(t."AppDate", 'MM/DD/YYYY') AS "AppDate",
                to_char(g."Date", 'MM/DD/YYYY') AS "EvalDate", rtrim(g."Template") AS "EvalForm",
                gu."First" AS "EvalUserFirstName", gu."Last" AS "EvalUserLastName", gu."IsProvider" AS "EvalUserIsProvider", gu."ProvId" AS "EvalUserProvId",
                t."Grading"::text AS "Grading", coalesce(p."IsOrthoFee", 0) AS "IsOrthoTreatment",
@@ -81,9 +90,7 @@ BEGIN
           LEFT JOIN procedur p ON p."Procedure" = t."Procedure"
           LEFT JOIN producer pr ON pr."Producer" = t."Producer"
           LEFT JOIN grading g ON g."Grading" = t."Grading"
-          LEFT JOIN LATERAL fportal_pkg.linepatient(t."Patient") pt ON true
-          LEFT JOIN LATERAL fportal_pkg.lineuser(coalesce(t."EntryUser", t."User")) eu ON true
-          LEFT JOIN LATERAL fportal_pkg.lineuser(t."AppUser") au ON true
+          LEFT JOIN LATERAL fportal_pkg.linepeople(t."Patient", coalesce(t."EntryUser", t."User"), t."AppUser") pp ON true
           LEFT JOIN LATERAL fportal_pkg.lineuser(g."Instructor") gu ON true
           LEFT JOIN LATERAL fportal_pkg.linecustom(1, c."Custom1") c1 ON true
           LEFT JOIN LATERAL fportal_pkg.linecustom(2, c."Custom2") c2 ON true
@@ -121,16 +128,14 @@ LANGUAGE sql STABLE AS $$
     SELECT rtrim(n."Code"), coalesce(n."TxId", 0), rtrim(n."Phase"), n."Seq"::text,
            CASE WHEN n."DeletionDate" IS NOT NULL THEN 'D' ELSE '' END,
            CASE WHEN coalesce(n."Site", 0) <> 0 THEN n."Site"::text END,
-           pt."First", pt."Last", pt."Chart", pt."AgeSex",
-           to_char(coalesce(n."AddDateTime", n."Date"), 'MM/DD/YYYY'), coalesce(n."User", 0),
-           eu."First", eu."Last", eu."IsProvider", eu."ProvId",
-           to_char(n."AppDate", 'MM/DD/YYYY'), au."First", au."Last", au."IsProvider", au."ProvId",
+           pp."PatientFirstName", pp."PatientLastName", pp."PatientChart", pp."PatientAgeSex",
+           to_char(coalesce(n."AddDateTime", n."Date"), 'MM/DD/YYYY'), pp."EntryUserId", pp."EntryUserFirstName",
+           pp."EntryUserLastName", pp."EntryUserIsProvider", pp."EntryUserProvId", to_char(n."AppDate", 'MM/DD/YYYY'),
+           pp."AppUserFirstName", pp."AppUserLastName", pp."AppUserIsProvider", pp."AppUserProvId",
            c1."Name", c1."Val", c2."Name", c2."Val", upper(to_char(n."Date", 'DD-Mon-YYYY'))
       FROM (SELECT 1) one
       LEFT JOIN notes2 n ON n."Auto" = vAuto
-      LEFT JOIN LATERAL fportal_pkg.linepatient(n."PId") pt ON true
-      LEFT JOIN LATERAL fportal_pkg.lineuser(n."User") eu ON true
-      LEFT JOIN LATERAL fportal_pkg.lineuser(n."AppUser") au ON true
+      LEFT JOIN LATERAL fportal_pkg.linepeople(n."PId", n."User", n."AppUser") pp ON true
       LEFT JOIN LATERAL fportal_pkg.linecustom(10, n."Custom1") c1 ON true
       LEFT JOIN LATERAL fportal_pkg.linecustom(11, n."Custom2") c2 ON true
 $$;
@@ -187,10 +192,10 @@ RETURNS TABLE ("ChartLnk" bigint, "Status" text, "PrevStatus" integer, "Site" te
 LANGUAGE sql STABLE AS $$
     SELECT c."Id", rtrim(c."Status"), t2."Status", rtrim(c."Site"), rtrim(c."Surface"), to_char(c."TxDate", 'MM/DD/YYYY'),
            coalesce(c."Unit", t2."Unit"), rtrim(c."Producer"), rtrim(pr."FirstName"), rtrim(pr."LastName"), rtrim(c."Discipline"),
-           pt."First", pt."Last", pt."Chart", pt."AgeSex",
-           to_char(coalesce(t2."AddDateTime", c."TxDate"), 'MM/DD/YYYY'), coalesce(t2."User", c."User", 0),
-           eu."First", eu."Last", eu."IsProvider", eu."ProvId",
-           to_char(t2."AppDate", 'MM/DD/YYYY'), au."First", au."Last", au."IsProvider", au."ProvId",
+           pp."PatientFirstName", pp."PatientLastName", pp."PatientChart", pp."PatientAgeSex",
+           to_char(coalesce(t2."AddDateTime", c."TxDate"), 'MM/DD/YYYY'), pp."EntryUserId", pp."EntryUserFirstName",
+           pp."EntryUserLastName", pp."EntryUserIsProvider", pp."EntryUserProvId", to_char(t2."AppDate", 'MM/DD/YYYY'),
+           pp."AppUserFirstName", pp."AppUserLastName", pp."AppUserIsProvider", pp."AppUserProvId",
            c1."Name", c1."Val", c2."Name", c2."Val",
            rtrim(c."Procedure") || ' - ' || coalesce(rtrim(p."Description"), '')
       FROM (SELECT 1) one
@@ -199,9 +204,7 @@ LANGUAGE sql STABLE AS $$
                                          WHERE x."Auto" = vAuto AND (vChartLnk = 0 OR x."Id" = vChartLnk))
       LEFT JOIN procedur p ON p."Procedure" = c."Procedure"
       LEFT JOIN producer pr ON pr."Producer" = c."Producer"
-      LEFT JOIN LATERAL fportal_pkg.linepatient(c."Patient") pt ON true
-      LEFT JOIN LATERAL fportal_pkg.lineuser(coalesce(t2."User", c."User")) eu ON true
-      LEFT JOIN LATERAL fportal_pkg.lineuser(t2."AppUser") au ON true
+      LEFT JOIN LATERAL fportal_pkg.linepeople(c."Patient", coalesce(t2."User", c."User"), t2."AppUser") pp ON true
       LEFT JOIN LATERAL fportal_pkg.linecustom(1, c."Custom1") c1 ON true
       LEFT JOIN LATERAL fportal_pkg.linecustom(2, c."Custom2") c2 ON true
 $$;
@@ -265,18 +268,12 @@ BEGIN
         SELECT rtrim(f."FormCode") AS "FormCode", f."PForm", f."Patient",
                coalesce(rtrim(fs."Description"), rtrim(f."FStatus")) AS "Status", to_char(f."Date", 'MM/DD/YYYY') AS "TxDate",
                asg."First" AS "AssignedUserFirstName", asg."Last" AS "AssignedUserLastName",
-               pt."First" AS "PatientFirstName", pt."Last" AS "PatientLastName", pt."Chart" AS "PatientChart", pt."AgeSex" AS "PatientAgeSex",
-               to_char(coalesce(f."CreatedDate", f."Date"), 'MM/DD/YYYY') AS "EntryDate", coalesce(f."User", 0) AS "EntryUserId",
-               eu."First" AS "EntryUserFirstName", eu."Last" AS "EntryUserLastName", eu."IsProvider" AS "EntryUserIsProvider", eu."ProvId" AS "EntryUserProvId",
-               to_char(f."LastAppDate", 'MM/DD/YYYY') AS "AppDate",
-               au."First" AS "AppUserFirstName", au."Last" AS "AppUserLastName", au."IsProvider" AS "AppUserIsProvider", au."ProvId" AS "AppUserProvId"
+               pp.*, to_char(coalesce(f."CreatedDate", f."Date"), 'MM/DD/YYYY') AS "EntryDate", to_char(f."LastAppDate", 'MM/DD/YYYY') AS "AppDate"
           FROM (SELECT 1) one
           LEFT JOIN pform f ON f."PForm" = vAuto
           LEFT JOIN fstatus fs ON fs."FormCode" = f."FormCode" AND fs."FStatus" = f."FStatus"
-          LEFT JOIN LATERAL fportal_pkg.linepatient(f."Patient") pt ON true
           LEFT JOIN LATERAL fportal_pkg.lineuser(f."AssignedUser") asg ON true
-          LEFT JOIN LATERAL fportal_pkg.lineuser(f."User") eu ON true
-          LEFT JOIN LATERAL fportal_pkg.lineuser(f."LastAppUser") au ON true;
+          LEFT JOIN LATERAL fportal_pkg.linepeople(f."Patient", f."User", f."LastAppUser") pp ON true;
 END $$;
 
 -- A perio chart (PTPERIO): "Status" 1 when the exam is complete.
@@ -287,17 +284,11 @@ BEGIN
       FROM ptperio p LEFT JOIN perexam e ON e."PerExam" = p."PerExam" WHERE p."PtPerio" = vPtPerio;
     OPEN results_cur FOR
         SELECT to_char(p."ChartDate", 'MM/DD/YYYY') AS "Date", coalesce(p."Completed", 0)::text AS "Status",
-               pt."First" AS "PatientFirstName", pt."Last" AS "PatientLastName", pt."Chart" AS "PatientChart", pt."AgeSex" AS "PatientAgeSex",
-               to_char(p."ChartDate", 'MM/DD/YYYY') AS "EntryDate", coalesce(u."User", 0) AS "EntryUserId",
-               eu."First" AS "EntryUserFirstName", eu."Last" AS "EntryUserLastName", eu."IsProvider" AS "EntryUserIsProvider", eu."ProvId" AS "EntryUserProvId",
-               to_char(p."AppDate", 'MM/DD/YYYY') AS "AppDate",
-               au."First" AS "AppUserFirstName", au."Last" AS "AppUserLastName", au."IsProvider" AS "AppUserIsProvider", au."ProvId" AS "AppUserProvId"
+               pp.*, to_char(p."ChartDate", 'MM/DD/YYYY') AS "EntryDate", to_char(p."AppDate", 'MM/DD/YYYY') AS "AppDate"
           FROM (SELECT 1) one
           LEFT JOIN ptperio p ON p."PtPerio" = vPtPerio
           LEFT JOIN LATERAL (SELECT "User" FROM users WHERE "Producer" = p."Provider" ORDER BY "User" LIMIT 1) u ON true
-          LEFT JOIN LATERAL fportal_pkg.linepatient(p."Patient") pt ON true
-          LEFT JOIN LATERAL fportal_pkg.lineuser(u."User") eu ON true
-          LEFT JOIN LATERAL fportal_pkg.lineuser(p."AppUser") au ON true;
+          LEFT JOIN LATERAL fportal_pkg.linepeople(p."Patient", u."User", p."AppUser") pp ON true;
 END $$;
 
 -- A letter (PTLETTER): "Status" 0 draft, 1 final, 2 attachment.
@@ -307,14 +298,8 @@ BEGIN
     SELECT rtrim(l."Description") INTO vDescription FROM ptletter l WHERE l."PtLetter" = vPtLetter;
     OPEN results_cur FOR
         SELECT to_char(l."Date", 'MM/DD/YYYY') AS "Date", coalesce(l."Status", 0)::text AS "Status", l."FileExt" AS "FileType",
-               pt."First" AS "PatientFirstName", pt."Last" AS "PatientLastName", pt."Chart" AS "PatientChart", pt."AgeSex" AS "PatientAgeSex",
-               to_char(coalesce(l."AddDateTime", l."Date"), 'MM/DD/YYYY') AS "EntryDate", coalesce(l."User", 0) AS "EntryUserId",
-               eu."First" AS "EntryUserFirstName", eu."Last" AS "EntryUserLastName", eu."IsProvider" AS "EntryUserIsProvider", eu."ProvId" AS "EntryUserProvId",
-               to_char(l."AppDate", 'MM/DD/YYYY') AS "AppDate",
-               au."First" AS "AppUserFirstName", au."Last" AS "AppUserLastName", au."IsProvider" AS "AppUserIsProvider", au."ProvId" AS "AppUserProvId"
+               pp.*, to_char(coalesce(l."AddDateTime", l."Date"), 'MM/DD/YYYY') AS "EntryDate", to_char(l."AppDate", 'MM/DD/YYYY') AS "AppDate"
           FROM (SELECT 1) one
           LEFT JOIN ptletter l ON l."PtLetter" = vPtLetter
-          LEFT JOIN LATERAL fportal_pkg.linepatient(l."Patient") pt ON true
-          LEFT JOIN LATERAL fportal_pkg.lineuser(l."User") eu ON true
-          LEFT JOIN LATERAL fportal_pkg.lineuser(l."AppUser") au ON true;
+          LEFT JOIN LATERAL fportal_pkg.linepeople(l."Patient", l."User", l."AppUser") pp ON true;
 END $$;
