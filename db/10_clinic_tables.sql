@@ -2670,3 +2670,15 @@ CREATE TABLE dtemplat (
   "Template" char(6),
   PRIMARY KEY ("Discipline", "Year")
 );
+CREATE TABLE titempr (
+  "TItemPr" bigint,
+  "Item" bigint,
+  "ProcFrom" char(7),
+  "ProcTo" char(7),
+  PRIMARY KEY ("TItemPr")
+);
+CREATE TABLE question (
+  "Question" char(6),
+  "Description" char(40),
+  PRIMARY KEY ("Question")
+);

@@ -141,3 +141,5 @@ CREATE SEQUENCE ptpol_policyid_seq;
 CREATE TRIGGER ptpol_id BEFORE INSERT ON ptpol FOR EACH ROW EXECUTE FUNCTION clinic_fill_id('PolicyId', 'ptpol_policyid_seq');
 CREATE SEQUENCE polins_polins_seq;
 CREATE TRIGGER polins_id BEFORE INSERT ON polins FOR EACH ROW EXECUTE FUNCTION clinic_fill_id('PolIns', 'polins_polins_seq');
+CREATE SEQUENCE titempr_titempr_seq;
+CREATE TRIGGER titempr_id BEFORE INSERT ON titempr FOR EACH ROW EXECUTE FUNCTION clinic_fill_id('TItemPr', 'titempr_titempr_seq');
