@@ -48,7 +48,7 @@
             <asp:Button ID="Grading" runat="server" Text="Grading" OnClick="SortClick" />
         </div>
         <asp:Panel ID="List" runat="server" CssClass="ListBody">
-            <asp:Panel ID="ListScroll" runat="server" />
+            <asp:Panel ID="ListScroll" runat="server" EnableViewState="false" />
         </asp:Panel>
         <asp:Panel ID="ListEmpty" runat="server" CssClass="EmptyList">No providers were found.</asp:Panel>
         <asp:Panel ID="PaginationPanel" runat="server" CssClass="Pagination" />

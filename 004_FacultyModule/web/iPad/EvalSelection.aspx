@@ -31,7 +31,7 @@
         <asp:Panel ID="PatientListBody" runat="server" CssClass="ListBody">
             <asp:Panel ID="PatientListMask" runat="server" CssClass="Eval_ListMask" />
             <asp:Panel ID="PatientListTopIndicator" runat="server" CssClass="TopIndicator" />
-            <asp:Panel ID="PatientListScroll" runat="server" />
+            <asp:Panel ID="PatientListScroll" runat="server" EnableViewState="false" />
             <asp:Panel ID="PatientListBottomIndicator" runat="server" CssClass="BottomIndicator" />
         </asp:Panel>
         <asp:Panel ID="EvalButtons" runat="server" CssClass="Eval_Buttons">
@@ -56,7 +56,7 @@
             </asp:Panel>
             <asp:Panel ID="TemplateListBody" runat="server" CssClass="ListBody">
                 <asp:Panel ID="TemplateListTopIndicator" runat="server" CssClass="TopIndicator" />
-                <asp:Panel ID="TemplateListScroll" runat="server" />
+                <asp:Panel ID="TemplateListScroll" runat="server" EnableViewState="false" />
                 <asp:Panel ID="TemplateListBottomIndicator" runat="server" CssClass="BottomIndicator" />
             </asp:Panel>
         </asp:Panel>
@@ -75,7 +75,7 @@
                     </asp:Panel>
                     <asp:Panel ID="ExistingListBody" runat="server" CssClass="ListBody">
                         <asp:Panel ID="ExistingListTopIndicator" runat="server" CssClass="TopIndicator" />
-                        <asp:Panel ID="ExistingListScroll" runat="server" />
+                        <asp:Panel ID="ExistingListScroll" runat="server" EnableViewState="false" />
                         <asp:Panel ID="ExistingListBottomIndicator" runat="server" CssClass="BottomIndicator" />
                     </asp:Panel>
                 </asp:Panel>
@@ -92,7 +92,7 @@
                     </asp:Panel>
                     <asp:Panel ID="GeneralListBody" runat="server" CssClass="ListBody">
                         <asp:Panel ID="GeneralListTopIndicator" runat="server" CssClass="TopIndicator" />
-                        <asp:Panel ID="GeneralListScroll" runat="server" />
+                        <asp:Panel ID="GeneralListScroll" runat="server" EnableViewState="false" />
                         <asp:Panel ID="GeneralListBottomIndicator" runat="server" CssClass="BottomIndicator" />
                     </asp:Panel>
                 </asp:Panel>
@@ -110,7 +110,7 @@
                     </asp:Panel>
                     <asp:Panel ID="CumulativeListBody" runat="server" CssClass="ListBody">
                         <asp:Panel ID="CumulativeListTopIndicator" runat="server" CssClass="TopIndicator" />
-                        <asp:Panel ID="CumulativeListScroll" runat="server" />
+                        <asp:Panel ID="CumulativeListScroll" runat="server" EnableViewState="false" />
                         <asp:Panel ID="CumulativeListBottomIndicator" runat="server" CssClass="BottomIndicator" />
                     </asp:Panel>
                 </asp:Panel>

@@ -93,7 +93,7 @@
         <asp:Panel ID="SchemeContent" runat="server" CssClass="Eval_SideContent">
             <asp:Panel ID="SchemeTitle" runat="server" CssClass="Eval_SideTitle" />
             <asp:Panel ID="SchemeList" runat="server">
-                <asp:Panel ID="SchemeScroll" runat="server" />
+                <asp:Panel ID="SchemeScroll" runat="server" EnableViewState="false" />
             </asp:Panel>
         </asp:Panel>
         <asp:Panel ID="CommentHeader" runat="server" CssClass="Eval_SideHeader">
@@ -103,14 +103,14 @@
             </asp:Panel>
         </asp:Panel>
         <asp:Panel ID="CommentContent" runat="server" CssClass="Eval_SideContent">
-            <asp:Panel ID="CommentScroll" runat="server" />
+            <asp:Panel ID="CommentScroll" runat="server" EnableViewState="false" />
         </asp:Panel>
         <asp:Panel ID="InstructionHeader" runat="server" CssClass="Eval_SideHeader">
             <asp:Panel ID="InstructionHeaderText" runat="server">Instructions</asp:Panel>
         </asp:Panel>
         <asp:Panel ID="InstructionContent" runat="server" CssClass="Eval_SideContent">
             <asp:Panel ID="InstructionList" runat="server">
-                <asp:Panel ID="InstructionScroll" runat="server" />
+                <asp:Panel ID="InstructionScroll" runat="server" EnableViewState="false" />
             </asp:Panel>
         </asp:Panel>
     </asp:Panel>
@@ -126,13 +126,13 @@
         </asp:Panel>
         <asp:Panel ID="QuestionList" runat="server" CssClass="ListBody">
             <asp:Panel ID="TopIndicator" runat="server" CssClass="TopIndicator" />
-            <asp:Panel ID="QuestionScroll" runat="server" />
+            <asp:Panel ID="QuestionScroll" runat="server" EnableViewState="false" />
             <asp:Panel ID="BottomIndicator" runat="server" CssClass="BottomIndicator" />
         </asp:Panel>
     </asp:Panel>
 </asp:Content>
 <asp:Content ContentPlaceHolderID="WindowPopup" runat="server">
-    <asp:Panel ID="CommentWindow" runat="server" CssClass="Eval_CommentWindow" />
+    <asp:Panel ID="CommentWindow" runat="server" EnableViewState="false" CssClass="Eval_CommentWindow" />
     <asp:Panel ID="CumulativeWindow" runat="server" CssClass="Eval_PopupWindow" style="display: none">
         <div class="Eval_PopupWindowHeader">
             <div class="WindowTitle">Previous answers</div>
@@ -141,7 +141,7 @@
                 <asp:Button ID="CumulativeSelectButton" runat="server" Text="Insert" CssClass="OrangeButton" OnClientClick="InsertCumulative(); return false;" />
             </div>
         </div>
-        <asp:Panel ID="CumulativeScroll" runat="server" CssClass="Eval_PopupWindowBody" />
+        <asp:Panel ID="CumulativeScroll" runat="server" EnableViewState="false" CssClass="Eval_PopupWindowBody" />
     </asp:Panel>
     <fm:ProviderSearchPopup ID="ProviderPopup" runat="server" />
     <asp:Panel ID="EvalInstructorSearchWindow" runat="server" CssClass="Eval_PopupWindow" style="display: none">
@@ -178,7 +178,7 @@
                         <asp:Button ID="Instructor_Provider" runat="server" Text="Provider" OnClick="InstructorSortClick" />
                     </asp:Panel>
                     <asp:Panel ID="InstructorList" runat="server" CssClass="ListBody">
-                        <asp:Panel ID="InstructorListScroll" runat="server" />
+                        <asp:Panel ID="InstructorListScroll" runat="server" EnableViewState="false" />
                     </asp:Panel>
                     <asp:Panel ID="InstructorListEmpty" runat="server" CssClass="EmptyList" Visible="false">No instructors were found.</asp:Panel>
                     <asp:HiddenField ID="InstructorSearchPage" runat="server" Value="1" />
