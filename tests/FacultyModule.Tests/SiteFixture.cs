@@ -222,8 +222,10 @@ namespace FacultyModule.Tests
 
         private static Dictionary<string, string> Attributes(string text)
         {
-            return Regex.Matches(text, "([\\w:-]+)=\"([^\"]*)\"").Cast<Match>()
-                .ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
+            // An attribute written twice (Mono renders a button's OnClientClick beside its onclick
+            // attribute) counts once, the first, as in a browser.
+            return Regex.Matches(text, "([\\w:-]+)=\"([^\"]*)\"").Cast<Match>().GroupBy(m => m.Groups[1].Value)
+                .ToDictionary(g => g.Key, g => WebUtility.HtmlDecode(g.First().Groups[2].Value));
         }
 
         public void Dispose()
