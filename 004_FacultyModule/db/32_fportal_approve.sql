@@ -1,7 +1,8 @@
 -- The faculty portal's (004) FPORTAL_PKG, approving an appointment's or a provider's entries (see
 -- 30_fportal_line_details.sql for the entries): the checks before approving, approving notes, SOAP
--- notes and ortho visits, editing notes on approval, and the treatments' TRX rows. Treatments
--- themselves are approved by the approval library (017), which stamps TRX "AppUser"/"AppDate".
+-- notes and ortho visits, and editing notes on approval. Treatments themselves are approved by the
+-- approval library (017), which stamps TRX "AppUser"/"AppDate"; their TRX rows (GetTrx, GetTrx2) and
+-- the server's time (GetServerTime) are in 40_fportal_eval_lookups.sql.
 -- An approval gives 0 when it stamped the entry and 2 when there was nothing to stamp (approved
 -- already, deleted or missing).
 
@@ -89,47 +90,6 @@ BEGIN
        AND (t."Auto" = vAuto OR coalesce(vAuto, 0) = 0 AND t."Auto" IN (SELECT "Auto" FROM chartlnk WHERE "Id" = vChartLnk));
     GET DIAGNOSTICS vResult = ROW_COUNT;
 END $$;
-
--- A treatment's TRX row with its procedure, provider and patient.
-CREATE OR REPLACE FUNCTION fportal_pkg.trxrows()
-RETURNS TABLE ("Type" integer, "Id" bigint, "Treatment" integer, "ChartTrx" bigint, "Status" text, "Site" text,
-               "Site2" text, "Surface" text, "Additional" text, "Procedure" text, "ProcDescription" text,
-               "RequireGrading" integer, "RelValue" numeric, "ProvID" bigint, "ProvFirstName" text, "ProvLastName" text,
-               "Producer" text, "ProvYear" bigint, "Patient" bigint, "PatFirstName" text, "PatLastName" text, "Chart" text)
-LANGUAGE sql STABLE AS $$
-    SELECT t."Type", t."Id", t."Treatment", t."ChartTrx", rtrim(t."Status"), rtrim(t."Site"), rtrim(t."Site2"),
-           rtrim(t."Surface"), rtrim(t."Additional"), rtrim(t."Procedure"), coalesce(rtrim(p."Description"), rtrim(t."Description")),
-           coalesce(p."RequireGrading", 0), p."RelValue", u."User", rtrim(pr."FirstName"), rtrim(pr."LastName"),
-           rtrim(t."Producer"), pr."Year", t."Patient", rtrim(pt."First"), rtrim(pt."Last"), rtrim(pt."Chart")
-      FROM trx t
-      LEFT JOIN procedur p ON p."Procedure" = t."Procedure"
-      LEFT JOIN producer pr ON pr."Producer" = t."Producer"
-      LEFT JOIN LATERAL (SELECT "User" FROM users WHERE "Producer" = t."Producer" ORDER BY "User" LIMIT 1) u ON true
-      LEFT JOIN patient pt ON pt."Patient" = t."Patient"
-     WHERE coalesce(t."Deleted", 0) = 0
-$$;
-
--- The treatment with the given key.
-CREATE OR REPLACE FUNCTION fportal_pkg.gettrx(vType integer, vId integer, vTreatment integer, OUT results_cur refcursor)
-LANGUAGE plpgsql AS $$
-BEGIN
-    OPEN results_cur FOR
-        SELECT * FROM fportal_pkg.trxrows() r WHERE r."Type" = vType AND r."Id" = vId AND r."Treatment" = vTreatment;
-END $$;
-
--- The treatments of a chart treatment (TRX "ChartTrx").
-CREATE OR REPLACE FUNCTION fportal_pkg.gettrx2(vChartTrx integer, OUT results_cur refcursor)
-LANGUAGE plpgsql AS $$
-BEGIN
-    OPEN results_cur FOR
-        SELECT * FROM fportal_pkg.trxrows() r WHERE r."ChartTrx" = vChartTrx ORDER BY r."Type", r."Id", r."Treatment";
-END $$;
-
--- The database server's date and time, as DD-MON-YYYY HH24:MI:SS (the station is the site's).
-CREATE OR REPLACE FUNCTION fportal_pkg.getservertime(stationId integer, OUT vResult text)
-LANGUAGE sql STABLE AS $$
-    SELECT upper(to_char(localtimestamp, 'DD-Mon-YYYY HH24:MI:SS'))
-$$;
 
 -- The codes a note's custom field may hold (CUSTCODE of the field's type), active ones.
 CREATE OR REPLACE FUNCTION fportal_pkg.getcustomcodes(vType integer, OUT results_cur refcursor)

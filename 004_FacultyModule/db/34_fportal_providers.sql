@@ -1,15 +1,8 @@
 -- The faculty portal's (004) FPORTAL_PKG, the providers: the lists (mine, today's, find), their
 -- unapproved counts, a provider's unapproved lines (see 30_fportal_line_details.sql for the entries),
--- the provider's details, and the lists the search offers (types, groups).
+-- and the lists the search offers (types, groups). The pages of a list are counted by
+-- fportal_pkg.pages, and the provider's details (GetProvDetail) given, in 40_fportal_eval_lookups.sql.
 -- A provider is a USERS row with a provider code ("Producer"), or a PRODUCER row without a user.
-
--- One page of rows: the page asked for (1 when out of range) and the number of pages (at least 1).
-CREATE OR REPLACE FUNCTION fportal_pkg.listpage(vRows bigint, vNumRows integer, vPage integer,
-    OUT vCurrentPage integer, OUT vTotalPage integer)
-LANGUAGE sql IMMUTABLE AS $$
-    SELECT CASE WHEN vPage BETWEEN 1 AND t THEN vPage ELSE CASE WHEN vPage > t THEN t ELSE 1 END END, t
-      FROM (SELECT greatest(1, ceil(vRows::numeric / greatest(coalesce(vNumRows, 20), 1))::integer) AS t) x
-$$;
 
 -- The providers with an appointment today in the clinic (0: any) and session (0: any; the session's
 -- times hold the appointment's start), only those whose appointment names the user as instructor
@@ -48,7 +41,7 @@ DECLARE
 BEGIN
     SELECT count(*) INTO n FROM fportal_pkg.providerstoday(vMine, vUserId, vClinicId, vClinicTimeId,
         vSearchKeyword, vSearchType, vProviderType, vProviderGroup);
-    SELECT l.vCurrentPage, l.vTotalPage INTO vCurrentPage, vTotalPage FROM fportal_pkg.listpage(n, vNumRows, vPage) l;
+    SELECT l.vCurrentPage, l.vTotalPage INTO vCurrentPage, vTotalPage FROM fportal_pkg.pages(n, vNumRows, vPage) l;
     OPEN vResults FOR
         SELECT * FROM fportal_pkg.providerstoday(vMine, vUserId, vClinicId, vClinicTimeId,
                           vSearchKeyword, vSearchType, vProviderType, vProviderGroup) r
@@ -107,7 +100,7 @@ DECLARE
     n bigint;
 BEGIN
     SELECT count(*) INTO n FROM fportal_pkg.providersfound(vFilterKeyword, vFilterField, vSearchInactive);
-    SELECT l.vCurrentPage, l.vTotalPage INTO vCurrentPage, vTotalPage FROM fportal_pkg.listpage(n, vNumRows, vPage) l;
+    SELECT l.vCurrentPage, l.vTotalPage INTO vCurrentPage, vTotalPage FROM fportal_pkg.pages(n, vNumRows, vPage) l;
     OPEN results_cur FOR
         SELECT * FROM fportal_pkg.providersfound(vFilterKeyword, vFilterField, vSearchInactive) r
          ORDER BY CASE WHEN vOrderDirection = 'FIRST_ASC' THEN r."FirstName" END,
@@ -249,31 +242,6 @@ BEGIN
          WHERE coalesce(vHideConsent, 0) = 0 OR l."TxHasReqConsent" = 1
          ORDER BY CASE WHEN vSortDir = 0 THEN p."First" ELSE p."Last" END,
                   CASE WHEN vSortDir = 0 THEN p."Last" ELSE p."First" END, l."Patient", l."TxDate", l."LineType", l."ItemKey";
-END $$;
-
--- A provider's details, by user (vUserId) or by provider code (vProducer).
-CREATE OR REPLACE FUNCTION fportal_pkg.provdetail(vUserId integer, vProducer text)
-RETURNS TABLE ("User" bigint, "First" text, "Last" text, "Producer" text, "Year" bigint, "RequireGrading" integer,
-               "RequireStartCheck" integer, "StartCheckMinutes" integer, "SLevel" bigint)
-LANGUAGE sql STABLE AS $$
-    SELECT u."User", coalesce(rtrim(p."FirstName"), rtrim(u."First")), coalesce(rtrim(p."LastName"), rtrim(u."Name")),
-           rtrim(p."Producer"), p."Year", coalesce(p."RequireGrading", 0), coalesce(p."RequireStartCheck", 0), coalesce(p."StartCheckMinutes", 0), u."Level"
-      FROM producer p
-      FULL JOIN users u ON u."Producer" = p."Producer"
-     WHERE CASE WHEN vProducer IS NULL THEN u."User" = vUserId ELSE btrim(p."Producer") = btrim(vProducer) END
-     ORDER BY u."User" LIMIT 1
-$$;
-
-CREATE OR REPLACE FUNCTION fportal_pkg.getprovdetail(vUserId integer, OUT results_cur refcursor)
-LANGUAGE plpgsql AS $$
-BEGIN
-    OPEN results_cur FOR SELECT * FROM fportal_pkg.provdetail(vUserId, NULL);
-END $$;
-
-CREATE OR REPLACE FUNCTION fportal_pkg.getprovdetailwithcode(vProducer text, OUT results_cur refcursor)
-LANGUAGE plpgsql AS $$
-BEGIN
-    OPEN results_cur FOR SELECT * FROM fportal_pkg.provdetail(NULL, coalesce(vProducer, ''));
 END $$;
 
 -- Whether a treatment (TRX "ChartTrx") was evaluated today: 0 no, 1 by the instructor, 2 by another.
