@@ -2670,6 +2670,18 @@ CREATE TABLE dtemplat (
   "Template" char(6),
   PRIMARY KEY ("Discipline", "Year")
 );
+CREATE TABLE titempr (
+  "TItemPr" bigint,
+  "Item" bigint,
+  "ProcFrom" char(7),
+  "ProcTo" char(7),
+  PRIMARY KEY ("TItemPr")
+);
+CREATE TABLE question (
+  "Question" char(6),
+  "Description" char(40),
+  PRIMARY KEY ("Question")
+);
 
 -- Patient types (2024.01): a patient of a type with "StartChkRequired" needs a start check (004).
 CREATE TABLE pattype (
