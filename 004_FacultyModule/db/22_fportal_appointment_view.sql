@@ -90,7 +90,7 @@ BEGIN
     OPEN results_cur FOR
         SELECT rtrim(a."Code") AS "APPTCODE", coalesce(rtrim(d."Description"), rtrim(ac."Discipline"), '') AS "APPTDISCIPLINE",
                coalesce(rtrim(c."Description"), '') AS "APPTCLINIC", coalesce(c."StartChkMethod", 0) AS "APPTCLINICSTARTCHKMETHOD",
-               a."Chair" AS "APPTCHAIRID", coalesce(rtrim(ch."Name"), '') AS "APPTCHAIR",
+               coalesce(a."Chair", 0) AS "APPTCHAIRID", coalesce(rtrim(ch."Name"), '') AS "APPTCHAIR",
                (ARRAY['Active', 'Checked In', 'Checked Out', 'Pending', 'Rescheduled', 'Failed', 'Cancelled', 'Deleted',
                       'Requested', 'Ortho', 'Planned'])[coalesce(a."Type", 0) + 1] AS "APPTTYPE",
                to_char(a."Date", 'MM/DD/YYYY') AS "APPTDATE",
