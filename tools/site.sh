@@ -25,7 +25,7 @@ rm -rf "$run"; mkdir -p "$root/bin" "$run/tmp"
 cp -r "$src/web/." "$root/"
 if [ -d "$src/bin/Debug/net48" ]; then bin="$src/bin/Debug/net48"; else bin="$src/bin"; fi
 cp "$bin"/*.dll "$root/bin/"
-[ -n "$SITE_DB" ] && sed -i "s#127\.0\.0\.1:54329/dal_test#$SITE_DB#g" "$root/web.config"
+[ -n "$SITE_DB" ] && [ -f "$root/web.config" ] && sed -i "s#127\.0\.0\.1:54329/dal_test#$SITE_DB#g" "$root/web.config"
 
 cat > "$run/nginx.conf" <<CONF
 worker_processes 1;
