@@ -50,6 +50,8 @@ namespace DesktopExample.Tests
 			started.Add(Start("mono", Quote(Path.Combine(Repo, "stubs", "RVCService", "bin", "Debug", "net48", "RVCService.exe")) + " " + gpPort + " " + Quote(Path.Combine(root, "gp-store")), root));
 			WaitFor("http://127.0.0.1:" + faPort + "/FastAttach/FATransactions.asmx?WSDL");
 			WaitFor("http://127.0.0.1:" + miPacsPort + "/MiPACSWorklist.asmx?WSDL");
+			foreach (int port in new[] { validatorPort, erxPort, gpPort })
+				WaitFor("http://127.0.0.1:" + port + "/");
 
 			signer = Start("sh", Quote(Path.Combine(Repo, "examples", "DesktopExample", "sign.sh")), root);
 			Process example = Start("mono", "DesktopExample.exe " + Quote(Output), app, p => p.EnvironmentVariables["BROWSER"] = "sh " + browser);
@@ -123,6 +125,10 @@ namespace DesktopExample.Tests
 					using (WebClient client = new WebClient())
 						client.DownloadString(url);
 					return;
+				}
+				catch (WebException e) when (e.Response != null)
+				{
+					return;	// the server answers, if only with an error
 				}
 				catch (WebException) when (i < 100)
 				{
