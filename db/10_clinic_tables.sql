@@ -1439,11 +1439,6 @@ CREATE TABLE apptrx (
   "Date" timestamp(0),
   PRIMARY KEY ("AppTrx")
 );
-CREATE TABLE apptprov (
-  "Appointment" bigint,
-  "Provider" char(10),
-  PRIMARY KEY ("Appointment", "Provider")
-);
 CREATE TABLE apptcode (
   "ApptCode" char(15),
   "Name" char(63),
@@ -1480,23 +1475,6 @@ CREATE TABLE apptcode (
   "PrimaryExclusive" integer,
   "SecondaryExclusive" integer,
   PRIMARY KEY ("ApptCode")
-);
-CREATE TABLE checkin (
-  "CheckIn" bigint,
-  "Patient" bigint,
-  "IsIn" integer,
-  "DateIn" timestamp(0),
-  "TimeIn" bigint,
-  "DateOut" timestamp(0),
-  "TimeOut" bigint,
-  "User" bigint,
-  "Appointment" bigint,
-  "OrderId" bigint,
-  "UserIn" bigint,
-  "SignInDate" timestamp(0),
-  "SignInTime" bigint,
-  "SignInUser" bigint,
-  PRIMARY KEY ("CheckIn")
 );
 CREATE TABLE chair (
   "Chair" bigint,
@@ -1646,44 +1624,6 @@ CREATE TABLE treatme2 (
   "Unit" numeric,
   PRIMARY KEY ("Auto")
 );
-CREATE TABLE trxaddl (
-  "Type" integer,
-  "Id" bigint,
-  "Treatment" integer,
-  "IsProsthetics" integer,
-  "IsInitialPlacement" integer,
-  "InitialPlacementDate" timestamp(0),
-  "IsOrthodontics" integer,
-  "IsOrthoReplacement" integer,
-  "OrthoReplacementDate" timestamp(0),
-  "OrthoTotalMonths" integer,
-  "OrthoMonthsLeft" integer,
-  "ProstheticArch" integer,
-  "PriorProsthMaterial" integer,
-  "ProcType" varchar(5),
-  "MtlFwdEmail" integer,
-  "MtlFwdCorrespond" integer,
-  "MtlFwdModels" integer,
-  "MtlFwdXrays" integer,
-  "MtlFwdImages" integer,
-  "DiagnosticCode" char(6),
-  "InstitutionCode" char(6),
-  "Referral" bigint,
-  "ReferralCDANo" varchar(10),
-  "ReferralReason" char(2),
-  "OrthoStartDate" timestamp(0),
-  "OrthoFirstFee" numeric,
-  "OrthoDiagFee" numeric,
-  "OrthoInitPmt" numeric,
-  "OrthoPmtMode" integer,
-  "OrthoDuration" integer,
-  "OrthoNumPmts" integer,
-  "OrthoPmtAmt" numeric,
-  "ChartLnk" bigint,
-  "NeedAddlSiteInfo" integer,
-  "AdditionalSiteInfo" varchar(15),
-  PRIMARY KEY ("Type", "Id", "Treatment")
-);
 CREATE TABLE custcode (
   "Type" integer,
   "Code" char(6),
@@ -1699,12 +1639,6 @@ CREATE TABLE custtype (
   "RequiredField" integer,
   "IsLocation" integer,
   PRIMARY KEY ("Type")
-);
-CREATE TABLE reqfld (
-  "ReqFld" bigint,
-  "Description" varchar(50),
-  "Type" integer,
-  PRIMARY KEY ("ReqFld")
 );
 CREATE TABLE grading (
   "Grading" bigint,
@@ -1877,24 +1811,6 @@ CREATE TABLE medalert (
   "RcopiaID" varchar(32),
   "SNOCode" char(18),
   PRIMARY KEY ("MedAlert")
-);
-CREATE TABLE ptprb (
-  "PtPrb" bigint,
-  "Patient" bigint,
-  "Problem" char(7),
-  "Description" varchar(50),
-  "ShortDesc" varchar(20),
-  "Site" char(3),
-  "Surface" char(6),
-  "Note" varchar(4000),
-  "Status" char(6),
-  "AreaFound" integer,
-  "AppUser" bigint,
-  "AppDateTime" timestamp(0),
-  "Deleted" integer,
-  "Audit" bigint,
-  "Date" timestamp(0),
-  PRIMARY KEY ("PtPrb")
 );
 CREATE TABLE ptneed (
   "PtNeed" bigint,
@@ -2108,16 +2024,6 @@ CREATE TABLE mryear (
   "PDFSummary" bytea,
   "Stage" integer,
   PRIMARY KEY ("User", "Year")
-);
-CREATE TABLE muattest (
-  "User" bigint,
-  "Year" integer,
-  "Measure" integer,
-  "Core" integer,
-  "Attest" integer,
-  "Exclusion" integer,
-  "SubMeasure" integer,
-  PRIMARY KEY ("User", "Year", "Measure", "Core", "SubMeasure")
 );
 CREATE TABLE muattest2 (
   "User" bigint,

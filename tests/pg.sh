@@ -4,7 +4,6 @@
 # Usage: bash tests/pg.sh [start|stop]    Port: $PG_TEST_PORT (default 54329).
 set -e
 cd "$(dirname "$0")/.."
-root=$(pwd)
 bin=/usr/lib/postgresql/15/bin
 port=${PG_TEST_PORT:-54329}
 data=${PG_TEST_DATA:-/tmp/backend-pg}

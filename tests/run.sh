@@ -17,7 +17,7 @@ for n in "${names[@]}"; do
   dll=tests/$n/bin/Debug/net48/$n.dll
   if [ ! -f "$dll" ]; then echo "missing $dll"; failed=$((failed+1)); rc=1; continue; fi
   # Each assembly starts on a fresh test database, so that one's rows do not meet another's.
-  bash tests/pg.sh >/dev/null 2>&1 || true
+  bash tests/pg.sh >/dev/null || echo "tests/pg.sh failed: $n runs without a fresh database"
   out=$(cd "$(dirname "$dll")" && mono "$runner" "$n.dll" -noappdomain 2>&1); r=$?
   echo "$out"
   line=$(echo "$out" | grep -E "=== TEST EXECUTION SUMMARY ===" -A 50 | grep -E "Total: [0-9]+" | tail -1)
