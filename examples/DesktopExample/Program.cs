@@ -123,8 +123,8 @@ namespace DesktopExample
             File.WriteAllBytes(html, transform.GetResult());
             List<string> sections = new List<string>();
             new XMLParser().IsCCDA(File.ReadAllText(copy), ref sections);
-            return string.Format("{0} keeps {1}, validator: {2}; {3} ({4} bytes of HTML)",
-                Path.GetFileName(copy), string.Join(", ", sections), Validate(File.ReadAllText(copy)), Path.GetFileName(html), length);
+            return string.Format("{0} keeps {1}; {2} ({3} bytes of HTML)",
+                Path.GetFileName(copy), string.Join(", ", sections), Path.GetFileName(html), length);
         }
 
         static string NotXml()

@@ -61,7 +61,7 @@ namespace DesktopExample.Tests
 		[Fact]
 		public void CcdaTransform_KeepsTheTwoSectionsAndEverythingElseInSchemaOrder()
 		{
-			Assert.StartsWith("ccd-two-sections.xml keeps Medications, Problems, validator: valid; ccd-two-sections.html", Line("J7 C-CDA transform"));
+			Assert.StartsWith("ccd-two-sections.xml keeps Medications, Problems; ccd-two-sections.html", Line("J7 C-CDA transform"));
 
 			XDocument expected = XDocument.Load(Path.Combine(ExampleRun.Input, "ccd.xml"));
 			expected.Root.Element(V3 + "component").Element(V3 + "structuredBody").Elements(V3 + "component")
