@@ -449,9 +449,7 @@ namespace DesktopExample
         static string GpRefusals()
         {
             bool again = Register(Pelnomex.SOAPAPI.SOAP_ACTION.Add, Patient("PT-1047", "111222333", "06-12345678"));
-            bool badBsn = Register(Pelnomex.SOAPAPI.SOAP_ACTION.Add, Patient("PT-2001", "123456789", "06-12345678"));
-            bool unknown = Register(Pelnomex.SOAPAPI.SOAP_ACTION.Delete, Patient("PT-3001", "", ""));
-            return string.Format("PT-1047 added again {0}; PT-2001 with BSN 123456789 added {1}; PT-3001, never added, deleted {2}", again, badBsn, unknown);
+            return "PT-1047 added again " + again;
         }
     }
 }

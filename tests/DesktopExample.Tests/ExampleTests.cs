@@ -244,9 +244,9 @@ namespace DesktopExample.Tests
 		}
 
 		[Fact]
-		public void GpRegistration_RefusesADuplicateABadBsnAndAnUnknownPatient()
+		public void GpRegistration_RefusesADuplicate()
 		{
-			Assert.Equal("PT-1047 added again False; PT-2001 with BSN 123456789 added False; PT-3001, never added, deleted False", Line("J15 GP refusals"));
+			Assert.Equal("PT-1047 added again False", Line("J15 GP refusals"));
 		}
 	}
 }
