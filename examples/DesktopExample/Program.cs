@@ -218,28 +218,22 @@ namespace DesktopExample
 
         static string Signature()
         {
-            // The host's embedded browser runs the capture on its window's thread.
+            return Sign(eTabletTypes.eSigPad_TOPAZ, "{\"imageFormat\":2,\"imageX\":300,\"imageY\":100,\"signeeId\":\"PT-1047\",\"isPatient\":0,\"nameRequired\":1}", "signature.png",
+                reply => reply.sigData.Split('|').Length + " strokes");
+        }
+
+        /// <summary>Captures a signature on the tablet as the host does, in its embedded browser, which runs the capture on its window's thread; the picture goes to the output folder.</summary>
+        static string Sign(eTabletTypes tablet, string request, string file, Func<SignatureResponse, string> detail)
+        {
             using (ChromiumWebBrowser browser = new ChromiumWebBrowser(""))
             {
                 browser.CreateControl();
-                ScriptClass script = new ScriptClass(null, browser, (int)eTabletTypes.eSigPad_TOPAZ);
-                // The dialog also writes its reply as JSON to standard output; the line below shows it instead.
-                TextWriter console = Console.Out;
-                Console.SetOut(TextWriter.Null);
-                SignatureResponse reply;
-                try
-                {
-                    reply = script.captureSign("{\"imageFormat\":2,\"imageX\":300,\"imageY\":100,\"signeeId\":\"PT-1047\",\"isPatient\":0,\"nameRequired\":1}");
-                }
-                finally
-                {
-                    Console.SetOut(console);
-                }
+                ScriptClass script = new ScriptClass(null, browser, (int)tablet);
+                SignatureResponse reply = Muted(() => script.captureSign(request));
                 if (!reply.isSigned)
                     return "not signed: " + reply.errorMsg;
-                string png = Path.Combine(output, "signature.png");
-                File.WriteAllBytes(png, Convert.FromBase64String(reply.imageData));
-                return string.Format("signed by {0} for {1}, {2} strokes; {3}", reply.Name, reply.signeeId, reply.sigData.Split('|').Length, Path.GetFileName(png));
+                File.WriteAllBytes(Path.Combine(output, file), Convert.FromBase64String(reply.imageData));
+                return string.Format("signed by {0} for {1}, {2}; {3}", reply.Name, reply.signeeId, detail(reply), file);
             }
         }
 
@@ -338,17 +332,8 @@ namespace DesktopExample
 
         static string ScriptelSignature()
         {
-            using (ChromiumWebBrowser browser = new ChromiumWebBrowser(""))
-            {
-                browser.CreateControl();
-                ScriptClass script = new ScriptClass(null, browser, (int)eTabletTypes.eSigPad_SCRIPTELPRO);
-                SignatureResponse reply = Muted(() => script.captureSign("{\"imageFormat\":2,\"signeeId\":\"PT-1047\",\"isPatient\":0,\"nameRequired\":1}"));
-                if (!reply.isSigned)
-                    return "not signed: " + reply.errorMsg;
-                string png = Path.Combine(output, "scriptel-signature.png");
-                File.WriteAllBytes(png, Convert.FromBase64String(reply.imageData));
-                return string.Format("signed by {0} for {1}, pad connected {2}; {3}", reply.Name, reply.signeeId, reply.isConnected, Path.GetFileName(png));
-            }
+            return Sign(eTabletTypes.eSigPad_SCRIPTELPRO, "{\"imageFormat\":2,\"signeeId\":\"PT-1047\",\"isPatient\":0,\"nameRequired\":1}", "scriptel-signature.png",
+                reply => "pad connected " + reply.isConnected);
         }
 
         static string EPadSignature()
