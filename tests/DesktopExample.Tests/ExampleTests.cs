@@ -143,10 +143,8 @@ namespace DesktopExample.Tests
 		{
 			Assert.Equal("signed by Marta Okafor for PT-1047, 1 strokes; signature.png", Line("J1 Signature"));
 			using (Bitmap png = new Bitmap(Out("signature.png")))
-			{
 				Assert.Equal(new Size(300, 100), png.Size);
-				Assert.Contains(Enumerable.Range(0, 300).SelectMany(x => Enumerable.Range(0, 100).Select(y => png.GetPixel(x, y))), c => c.R < 100 && c.A > 0);
-			}
+			Assert.True(Inked(Out("signature.png")));
 		}
 
 		[Fact]
