@@ -35,6 +35,13 @@ namespace NordeTo
         /// </summary>
         AttachmentStatusResponse statusResponse;
         /// <summary>
+        /// The first status entry of statusResponse; null until a search has found an attachment.
+        /// </summary>
+        StatusResponse FirstStatus
+        {
+            get { return statusResponse != null && statusResponse.statusResponses != null && statusResponse.statusResponses.Length > 0 ? statusResponse.statusResponses[0] : null; }
+        }
+        /// <summary>
         /// Filled by GetProcRequireAttachment and read by GetProcReqAttachCount.
         /// </summary>
         public PayorRequirementResult requirementResults;
@@ -395,9 +402,9 @@ namespace NordeTo
         public int GetAttachmentStatus()
         {
             int nResult = -1;
-            if (statusResponse != null && statusResponse.statusResponses != null && statusResponse.statusResponses.Length > 0)
+            StatusResponse response = FirstStatus;
+            if (response != null)
             {
-                StatusResponse response = statusResponse.statusResponses[0];
                 nResult = response.statusType;
             }
             return nResult;
@@ -410,9 +417,9 @@ namespace NordeTo
         public string GetNEANumber()
         {
             string strResult = "";
-            if (statusResponse != null && statusResponse.statusResponses != null && statusResponse.statusResponses.Length > 0)
+            StatusResponse response = FirstStatus;
+            if (response != null)
             {
-                StatusResponse response = statusResponse.statusResponses[0];
                 strResult = response.pwk;
             }
             return strResult;
