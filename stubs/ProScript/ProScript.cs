@@ -70,17 +70,16 @@ namespace ProScript
     public class Region
     {
         private readonly int number;
-        private readonly int x1, y1;
         private bool visible = true, hasFrame = true;
 
         public Region(int number, int x1, int y1, int x2, int y2)
         {
-            this.number = number; this.x1 = x1; this.y1 = y1;
+            this.number = number;
             Bounds = Rectangle.FromLTRB(x1, y1, x2, y2);
         }
         public int GetNumber() { return number; }
-        public int GetX1() { return x1; }
-        public int GetY1() { return y1; }
+        public int GetX1() { return Bounds.X; }
+        public int GetY1() { return Bounds.Y; }
         public void SetVisible(bool value) { visible = value; }
         public void SetHasFrame(bool value) { hasFrame = value; }
 
