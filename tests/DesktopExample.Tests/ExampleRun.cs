@@ -36,8 +36,8 @@ namespace DesktopExample.Tests
 			Opened = Path.Combine(root, "opened.txt");
 			Copy(Path.Combine(Repo, "examples", "DesktopExample", "bin", "Debug", "net48"), app);
 			string config = Path.Combine(app, "DesktopExample.exe.config");
-			File.WriteAllText(config, File.ReadAllText(config).Replace(":8091/", ":" + faPort + "/").Replace(":8092/", ":" + miPacsPort + "/").Replace(":8093/", ":" + validatorPort + "/"));
-			File.WriteAllText(config, File.ReadAllText(config).Replace(":8094/", ":" + erxPort + "/").Replace(":8096/", ":" + gpPort + "/"));
+			File.WriteAllText(config, File.ReadAllText(config).Replace(":8091/", ":" + faPort + "/").Replace(":8092/", ":" + miPacsPort + "/").Replace(":8093/", ":" + validatorPort + "/")
+				.Replace(":8094/", ":" + erxPort + "/").Replace(":8096/", ":" + gpPort + "/"));
 			string browser = Path.Combine(root, "browser.sh");
 			File.WriteAllText(browser, "#!/bin/sh\necho \"$1\" >> '" + Opened + "'\n");
 
