@@ -50,26 +50,34 @@ namespace NordeTo.CCDA
         [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 
+    /// <summary>
+    /// What the CDA classes whose children start with realmCode, typeId and templateId share:
+    /// those three kept as written, and undeclared attributes. XmlSerializer writes a base class's
+    /// members first, so they stay ahead of the class's own children.
+    /// </summary>
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040RecordTarget
+    public abstract class POCD_MT000040Headed
     {
         [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
-        public POCD_MT000040PatientRole patientRole;
-        [XmlAnyElement] public XmlElement[] Any;
         [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040PatientRole
+    public class POCD_MT000040RecordTarget : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
+        public POCD_MT000040PatientRole patientRole;
+        [XmlAnyElement] public XmlElement[] Any;
+    }
+
+    [XmlType(Namespace = Hl7.V3)]
+    public class POCD_MT000040PatientRole : POCD_MT000040Headed
+    {
         [XmlElement("id")] public II[] id;
         [XmlElement("addr")] public AD[] addr;
         [XmlElement("telecom")] public TEL[] telecom;
         public POCD_MT000040Patient patient;
         [XmlAnyElement("providerOrganization", Namespace = Hl7.V3)] public XmlElement[] providerOrganization;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 
     [XmlType(Namespace = Hl7.V3)]
@@ -90,46 +98,38 @@ namespace NordeTo.CCDA
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040Custodian
+    public class POCD_MT000040Custodian : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         public POCD_MT000040AssignedCustodian assignedCustodian;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040AssignedCustodian
+    public class POCD_MT000040AssignedCustodian : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         public POCD_MT000040CustodianOrganization representedCustodianOrganization;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040CustodianOrganization
+    public class POCD_MT000040CustodianOrganization : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         [XmlElement("id")] public II[] id;
         public ON name;
         public TEL telecom;
         public AD addr;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040Organization
+    public class POCD_MT000040Organization : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         [XmlElement("id")] public II[] id;
         [XmlElement("name")] public ON[] name;
         [XmlElement("telecom")] public TEL[] telecom;
         [XmlElement("addr")] public AD[] addr;
         [XmlAnyElement("standardIndustryClassCode", Namespace = Hl7.V3), XmlAnyElement("asOrganizationPartOf", Namespace = Hl7.V3)] public XmlElement[] tail;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 
     [XmlType(Namespace = Hl7.V3)]
@@ -143,9 +143,8 @@ namespace NordeTo.CCDA
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040AssignedEntity
+    public class POCD_MT000040AssignedEntity : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         [XmlElement("id")] public II[] id;
         public CE code;
         [XmlElement("addr")] public AD[] addr;
@@ -153,7 +152,6 @@ namespace NordeTo.CCDA
         [XmlAnyElement("assignedPerson", Namespace = Hl7.V3)] public XmlElement[] assignedPerson;
         public POCD_MT000040Organization representedOrganization;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 
     public enum ActParticipationPhysicalPerformer
@@ -162,43 +160,36 @@ namespace NordeTo.CCDA
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040Performer2
+    public class POCD_MT000040Performer2 : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         public IVL_TS time;
         [XmlAnyElement("modeCode", Namespace = Hl7.V3)] public XmlElement[] modeCode;
         public POCD_MT000040AssignedEntity assignedEntity;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
         [XmlAttribute] public ActParticipationPhysicalPerformer typeCode;
         [XmlIgnore] public bool typeCodeSpecified;
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040PlayingEntity
+    public class POCD_MT000040PlayingEntity : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         public CE code;
         [XmlAnyElement("quantity", Namespace = Hl7.V3)] public XmlElement[] quantity;
         [XmlElement("name")] public PN[] name;
         [XmlAnyElement("desc", Namespace = Hl7.V3)] public XmlElement[] desc;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040Device
+    public class POCD_MT000040Device : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         public CE code;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040ParticipantRole
+    public class POCD_MT000040ParticipantRole : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         [XmlElement("id")] public II[] id;
         public CE code;
         [XmlAnyElement("addr", Namespace = Hl7.V3), XmlAnyElement("telecom", Namespace = Hl7.V3)] public XmlElement[] addrAndTelecom;
@@ -207,40 +198,33 @@ namespace NordeTo.CCDA
         public object Item;
         [XmlAnyElement("scopingEntity", Namespace = Hl7.V3)] public XmlElement[] scopingEntity;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040Participant2
+    public class POCD_MT000040Participant2 : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         public IVL_TS time;
         [XmlAnyElement("awarenessCode", Namespace = Hl7.V3)] public XmlElement[] awarenessCode;
         public POCD_MT000040ParticipantRole participantRole;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
         [XmlAttribute] public string typeCode;
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040Component2
+    public class POCD_MT000040Component2 : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         [XmlElement("nonXMLBody", typeof(POCD_MT000040NonXMLBody))]
         [XmlElement("structuredBody", typeof(POCD_MT000040StructuredBody))]
         public object Item;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040NonXMLBody
+    public class POCD_MT000040NonXMLBody : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         public ED text;
         [XmlAnyElement("confidentialityCode", Namespace = Hl7.V3), XmlAnyElement("languageCode", Namespace = Hl7.V3)] public XmlElement[] tail;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 
     [XmlType(Namespace = Hl7.V3)]
@@ -253,21 +237,17 @@ namespace NordeTo.CCDA
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040Component3
+    public class POCD_MT000040Component3 : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         public POCD_MT000040Section section;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040Component5
+    public class POCD_MT000040Component5 : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         public POCD_MT000040Section section;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 
     [XmlType(Namespace = Hl7.V3)]
@@ -289,9 +269,8 @@ namespace NordeTo.CCDA
 
     /// <summary>One clinical statement of a section.</summary>
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040Entry
+    public class POCD_MT000040Entry : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         [XmlElement("act", typeof(POCD_MT000040Act))]
         [XmlElement("encounter", typeof(POCD_MT000040Encounter))]
         [XmlElement("observation", typeof(POCD_MT000040Observation))]
@@ -301,7 +280,6 @@ namespace NordeTo.CCDA
         [XmlElement("supply", typeof(POCD_MT000040Supply))]
         public object Item;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
         [XmlAttribute] public string typeCode;
     }
 
@@ -442,24 +420,20 @@ namespace NordeTo.CCDA
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040ReferenceRange
+    public class POCD_MT000040ReferenceRange : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         public POCD_MT000040ObservationRange observationRange;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040ObservationRange
+    public class POCD_MT000040ObservationRange : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         public CD code;
         public ED text;
         public ANY value;
         public CE interpretationCode;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 
     [XmlType(Namespace = Hl7.V3)]
@@ -520,12 +494,10 @@ namespace NordeTo.CCDA
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040Consumable
+    public class POCD_MT000040Consumable : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         public POCD_MT000040ManufacturedProduct manufacturedProduct;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 
     [XmlType(Namespace = Hl7.V3)]
@@ -543,23 +515,19 @@ namespace NordeTo.CCDA
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040LabeledDrug
+    public class POCD_MT000040LabeledDrug : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         public CE code;
         public EN name;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 
     [XmlType(Namespace = Hl7.V3)]
-    public class POCD_MT000040Material
+    public class POCD_MT000040Material : POCD_MT000040Headed
     {
-        [XmlAnyElement("realmCode", Namespace = Hl7.V3), XmlAnyElement("typeId", Namespace = Hl7.V3), XmlAnyElement("templateId", Namespace = Hl7.V3)] public XmlElement[] head;
         public CE code;
         public EN name;
         public ST lotNumberText;
         [XmlAnyElement] public XmlElement[] Any;
-        [XmlAnyAttribute] public XmlAttribute[] AnyAttr;
     }
 }
