@@ -6,7 +6,8 @@ LANGUAGE sql IMMUTABLE AS $$ SELECT date_trunc('day', day) + coalesce(minutes, 0
 
 -- USER_VIEW: everyone who can send or receive a message. Staff users are USERS rows (type 1, a
 -- provider, when they have a provider code, else 0); patients are their web accounts (IUSER rows of
--- type 0, keyed by "iUser") with their PATIENT names (type 2).
+-- type 0, keyed by "iUser") with their PATIENT names (type 2). An id held by both is the staff
+-- user's: one row per id, as the messages' sender and recipient joins on it need.
 CREATE VIEW user_view AS
 SELECT u."User",
        CASE WHEN coalesce(trim(u."Producer"), '') = '' THEN 0 ELSE 1 END AS "Type",
@@ -19,7 +20,7 @@ UNION ALL
 SELECT iu."iUser", 2, p."Last", p."First", p."Prefered", p."Middle", NULL, iu."Deleted", 0,
        greatest(iu."Audit", p."Audit")
   FROM iuser iu JOIN patient p ON p."Patient" = iu."Id"
- WHERE iu."Type" = 0;
+ WHERE iu."Type" = 0 AND NOT EXISTS (SELECT 1 FROM users u WHERE u."User" = iu."iUser");
 
 -- MINUTES_OF_DAY(moment): the minutes since the moment's midnight, as the clinic keeps a time of day
 -- (the inverse of TO_DATETIME).

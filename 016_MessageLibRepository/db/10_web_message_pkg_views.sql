@@ -3,24 +3,21 @@
 -- sender's copy: "UMsgFld" its folder, 0 the built-in one, "Deleted" when the sender deleted it) and
 -- MSGSENT (one row per recipient user: "Status" 0 unread, 1 read, 2 deleted; "UMsgFld" the
 -- recipient's folder; "RecType" the delivery, 0 to, 1 copy, 2 blind copy; "UGroup" the group it came
--- through, 'None' when addressed to the user). A person is a staff user (USERS) or a patient's web
--- account (IUSER of type 0); an id held by both is the staff user's. A web user also acts for the web
--- users it represents (IACCESS: "RespiUser" represents "iUser").
+-- through, 'None' when addressed to the user). A person is a row of USER_VIEW: a staff user (USERS)
+-- or a patient's web account (IUSER of type 0). A web user also acts for the web users it represents
+-- (IACCESS: "RespiUser" represents "iUser").
 CREATE SCHEMA web_message_pkg;
 
 CREATE VIEW web_message_pkg.person AS
-SELECT u."User" AS "Id", 0 AS "Kind", u."Name" AS "LastName", u."First" AS "FirstName", u."Preferred" AS "PreferredName",
-       u."Producer" AS "ProdCode", pr."PGroup", g."Description" AS "PGroupDescription", coalesce(u."Deleted", 0) AS "Deleted",
-       CASE WHEN u."ExpDate" < date_trunc('day', localtimestamp) THEN 1 ELSE 0 END AS "Expired",
-       u."User" AS "UserId", 0::bigint AS "PatientId", coalesce(u."MsgAccess", 0) AS "MsgAccess", coalesce(u."Locked", 0) AS "Locked"
-  FROM users u
-  LEFT JOIN producer pr ON pr."Producer" = u."Producer"
-  LEFT JOIN pgroup g ON g."PGroup" = pr."PGroup"
-UNION ALL
-SELECT iu."iUser", 2, p."Last", p."First", p."Prefered", NULL, NULL, NULL, coalesce(iu."Deleted", 0), 0,
-       0, iu."Id", coalesce(iu."MsgAccess", 0), coalesce(iu."IsLocked", 0)
-  FROM iuser iu JOIN patient p ON p."Patient" = iu."Id"
- WHERE iu."Type" = 0 AND NOT EXISTS (SELECT 1 FROM users u WHERE u."User" = iu."iUser");
+SELECT uv."User" AS "Id", CASE WHEN uv."Type" = 2 THEN 2 ELSE 0 END AS "Kind", uv."Last" AS "LastName", uv."First" AS "FirstName",
+       uv."Preferred" AS "PreferredName", uv."Provider" AS "ProdCode", pr."PGroup", g."Description" AS "PGroupDescription",
+       coalesce(uv."Deleted", 0) AS "Deleted", uv."Expired", coalesce(u."User", 0) AS "UserId", coalesce(iu."Id", 0) AS "PatientId",
+       coalesce(u."MsgAccess", iu."MsgAccess", 0) AS "MsgAccess", coalesce(u."Locked", iu."IsLocked", 0) AS "Locked"
+  FROM user_view uv
+  LEFT JOIN users u ON uv."Type" <> 2 AND u."User" = uv."User"
+  LEFT JOIN iuser iu ON uv."Type" = 2 AND iu."iUser" = uv."User"
+  LEFT JOIN producer pr ON pr."Producer" = uv."Provider"
+  LEFT JOIN pgroup g ON g."PGroup" = pr."PGroup";
 
 -- A message with its sender and its number of unread recipients.
 CREATE VIEW web_message_pkg.message_row AS

@@ -46,13 +46,12 @@ END $$;
 
 -- Staff users with messaging, with their security level.
 CREATE VIEW web_message_pkg.staff AS
-SELECT u."User", u."First", u."Name", u."Producer", pr."PGroup", g."Description", u."Level", l."Description" AS "TypeLevel",
-       u."IsInstructor"
-  FROM users u
-  LEFT JOIN producer pr ON pr."Producer" = u."Producer"
-  LEFT JOIN pgroup g ON g."PGroup" = pr."PGroup"
+SELECT p."Id" AS "User", p."FirstName" AS "First", p."LastName" AS "Name", p."ProdCode" AS "Producer", p."PGroup",
+       p."PGroupDescription" AS "Description", u."Level", l."Description" AS "TypeLevel", u."IsInstructor"
+  FROM web_message_pkg.person p
+  JOIN users u ON u."User" = p."UserId"
   LEFT JOIN slevel l ON l."SLevel" = u."Level"
- WHERE coalesce(u."Deleted", 0) = 0 AND coalesce(u."MsgAccess", 0) <> 0;
+ WHERE p."Kind" = 0 AND p."Deleted" = 0 AND p."MsgAccess" <> 0;
 
 -- The staff a patient may write to: its appointments' providers, its own providers, faculty and
 -- administrative staff (no provider code), as allowed; within the security levels of
