@@ -26,3 +26,12 @@ SELECT iu."iUser", 2, p."Last", p."First", p."Prefered", p."Middle", NULL, iu."D
 -- (the inverse of TO_DATETIME).
 CREATE FUNCTION minutes_of_day(moment timestamp) RETURNS integer
 LANGUAGE sql IMMUTABLE AS $$ SELECT (extract(hour FROM moment) * 60 + extract(minute FROM moment))::integer $$;
+
+-- PAGE_CLAMP(row_count, rows_per_page, page): the number of pages of row_count rows (0 without rows;
+-- rows_per_page below 1 counts as 1) and page moved into 1 .. that number (1 without rows), for the
+-- paged searches and lists.
+CREATE FUNCTION page_clamp(row_count bigint, rows_per_page bigint, INOUT page integer, OUT pages integer)
+LANGUAGE sql IMMUTABLE AS $$
+  SELECT least(greatest(coalesce(page, 1), 1), greatest(n, 1)), n
+    FROM (SELECT ceil(row_count::numeric / greatest(rows_per_page, 1))::integer AS n) c
+$$;

@@ -79,10 +79,9 @@ DECLARE
 BEGIN
   EXECUTE 'SELECT count(*) FROM (' || vsql || ') q' INTO n USING vargs;
   per := CASE WHEN coalesce(vitemsperpage, 0) > 0 THEN vitemsperpage ELSE greatest(n, 1) END;
-  vtotalpages := ceil(n::numeric / per);
-  vpage := least(greatest(coalesce(vpage, 1), 1), greatest(vtotalpages, 1));
-  OPEN vresult FOR EXECUTE 'SELECT * FROM (' || vsql || ') q ORDER BY ' || vorder
-    || ' LIMIT ' || per || ' OFFSET ' || (vpage - 1) * per USING vargs;
+  SELECT * INTO vpage, vtotalpages FROM page_clamp(n, per, vpage);
+  OPEN vresult FOR EXECUTE 'SELECT * FROM (' || vsql || ') q ORDER BY ' || vorder || ' LIMIT $2 OFFSET $3'
+    USING vargs, per, (vpage - 1) * per;
 END $$;
 
 -- One page of messages of view vview ("received" or "sent") owned by vowners, in folder vfolderid
