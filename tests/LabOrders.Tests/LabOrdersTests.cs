@@ -51,13 +51,13 @@ namespace LabOrders.Tests
         }
 
         private static string Notes(int order) =>
-            string.Join("|", Query($"SELECT \"Text\" FROM NOTES2 WHERE \"OtherId\" = {order} ORDER BY \"Auto\"").Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
+            string.Join("|", Query("SELECT \"Text\" FROM NOTES2 WHERE \"OtherId\" = :p0 ORDER BY \"Auto\"", order).Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
 
         [Fact]
         public void AddSavesTheOrderMovesTheWaitingTreatmentsNotesItAndNotifiesTheHub()
         {
-            Query($"INSERT INTO LABTTRX (\"Patient\", \"OrigRecNo\", \"PtCaseId\") VALUES ({_patient}, 7001, 0)");
-            Query($"INSERT INTO LABTTRX (\"Patient\", \"OrigRecNo\", \"PtCaseId\") VALUES ({_patient}, 7002, 88)");
+            Query("INSERT INTO LABTTRX (\"Patient\", \"OrigRecNo\", \"PtCaseId\") VALUES (:p0, 7001, 0)", _patient);
+            Query("INSERT INTO LABTTRX (\"Patient\", \"OrigRecNo\", \"PtCaseId\") VALUES (:p0, 7002, 88)", _patient);
 
             var run = _lab.Run("add", Request());
 
@@ -65,13 +65,13 @@ namespace LabOrders.Tests
             var order = JObject.Parse(run.Output);
             int id = (int)order["Id"];
             Assert.Equal(_case, (string)order["CaseId"]);
-            Assert.Equal(_lab.LabUser.ToString(), Query($"SELECT \"User\" FROM LABORDER WHERE \"LabOrder\" = {id} AND \"Patient\" = {_patient}").Rows[0][0].ToString());
-            Assert.Equal($"{_lab.App} X1 Crown", string.Join(" ", Query($"SELECT * FROM LABOEXT WHERE \"LabOrder\" = {id}").Rows[0].ItemArray.Skip(1).Take(3)));
-            Assert.Equal("7001,7002", string.Join(",", Query($"SELECT \"OrigRecNo\" FROM LABOTRX WHERE \"LabOrder\" = {id} ORDER BY 1").Rows.Cast<System.Data.DataRow>().Select(r => r[0])));
-            Assert.Empty(Query($"SELECT 1 FROM LABTTRX WHERE \"Patient\" = {_patient}").Rows);
-            Assert.Single(Query($"SELECT 1 FROM PTCASEJT WHERE \"PtCase\" = 88 AND \"Type\" = 7 AND \"Id\" = {id}").Rows);
+            Assert.Equal(_lab.LabUser.ToString(), Query("SELECT \"User\" FROM LABORDER WHERE \"LabOrder\" = :p0 AND \"Patient\" = :p1", id, _patient).Rows[0][0].ToString());
+            Assert.Equal($"{_lab.App} X1 Crown", string.Join(" ", Query("SELECT * FROM LABOEXT WHERE \"LabOrder\" = :p0", id).Rows[0].ItemArray.Skip(1).Take(3)));
+            Assert.Equal("7001,7002", string.Join(",", Query("SELECT \"OrigRecNo\" FROM LABOTRX WHERE \"LabOrder\" = :p0 ORDER BY 1", id).Rows.Cast<System.Data.DataRow>().Select(r => r[0])));
+            Assert.Empty(Query("SELECT 1 FROM LABTTRX WHERE \"Patient\" = :p0", _patient).Rows);
+            Assert.Single(Query("SELECT 1 FROM PTCASEJT WHERE \"PtCase\" = 88 AND \"Type\" = 7 AND \"Id\" = :p0", id).Rows);
             Assert.Equal($"Crown: Order {id}, Item 1: eLab is In-Progress", Notes(id));
-            Assert.Single(Query($"SELECT 1 FROM CUSTEVNT WHERE \"EventType\" = 1 AND \"Key1\" = {id} AND \"Key2\" = 1").Rows);
+            Assert.Single(Query("SELECT 1 FROM CUSTEVNT WHERE \"EventType\" = 1 AND \"Key1\" = :p0 AND \"Key2\" = 1", id).Rows);
             var notification = File.ReadAllLines(_lab.HubRecord).Select(JObject.Parse)
                 .Single(n => (string)n["Arguments"][0]["Identifiers"][0] == $"{_patient}<+>ReloadLabs");
             Assert.Equal("Notify", (string)notification["Method"]);
@@ -102,24 +102,24 @@ namespace LabOrders.Tests
 
             Assert.True(run.Exit == 0, run.Error);
             Assert.Equal(2, (int)JObject.Parse(run.Output)["CurrentItem"]);
-            Assert.Equal("Crown 14|Crown 14, shade A2", string.Join("|", Query($"SELECT \"Text\" FROM LABITEM WHERE \"LabOrder\" = {id} ORDER BY \"Item\"").Rows.Cast<System.Data.DataRow>().Select(r => r[0])));
-            Assert.Single(Query($"SELECT 1 FROM CUSTEVNT WHERE \"EventType\" = 1 AND \"Key1\" = {id} AND \"Key2\" = 2").Rows);
+            Assert.Equal("Crown 14|Crown 14, shade A2", string.Join("|", Query("SELECT \"Text\" FROM LABITEM WHERE \"LabOrder\" = :p0 ORDER BY \"Item\"", id).Rows.Cast<System.Data.DataRow>().Select(r => r[0])));
+            Assert.Single(Query("SELECT 1 FROM CUSTEVNT WHERE \"EventType\" = 1 AND \"Key1\" = :p0 AND \"Key2\" = 2", id).Rows);
         }
 
         [Fact]
         public void ApproveOfACompletedOrderStampsTheItemAndClosesItsApprovalRequest()
         {
             int id = Add(status: 2);
-            int request = Convert.ToInt32(Query($"INSERT INTO CAPREQ (\"ReqType\", \"Patient\", \"State\") VALUES (0, {_patient}, 0) RETURNING \"CApReq\"").Rows[0][0]);
-            Query($"INSERT INTO CAPREQIT (\"CApReq\", \"Type\", \"Id\", \"Status\") VALUES ({request}, 12, {id}, 0)");
-            int approver = Convert.ToInt32(Query($"INSERT INTO USERS (\"Logon\", \"Deleted\", \"Locked\") VALUES ('B{_case}', 0, 0) RETURNING \"User\"").Rows[0][0]);
+            int request = Convert.ToInt32(Query("INSERT INTO CAPREQ (\"ReqType\", \"Patient\", \"State\") VALUES (0, :p0, 0) RETURNING \"CApReq\"", _patient).Rows[0][0]);
+            Query("INSERT INTO CAPREQIT (\"CApReq\", \"Type\", \"Id\", \"Status\") VALUES (:p0, 12, :p1, 0)", request, id);
+            int approver = Convert.ToInt32(Query("INSERT INTO USERS (\"Logon\", \"Deleted\", \"Locked\") VALUES (:p0, 0, 0) RETURNING \"User\"", "B" + _case).Rows[0][0]);
 
             var run = _lab.Run("approve", _key, Audit(approver));
 
             Assert.True(run.Exit == 0, run.Error);
-            Assert.Equal(approver.ToString(), Query($"SELECT \"ApprovalUser\" FROM LABITEM WHERE \"LabOrder\" = {id} AND \"Item\" = 1").Rows[0][0].ToString());
-            Assert.Equal("1", Query($"SELECT \"Status\" FROM CAPREQIT WHERE \"CApReq\" = {request}").Rows[0][0].ToString());
-            Assert.Equal("2", Query($"SELECT \"State\" FROM CAPREQ WHERE \"CApReq\" = {request}").Rows[0][0].ToString());
+            Assert.Equal(approver.ToString(), Query("SELECT \"ApprovalUser\" FROM LABITEM WHERE \"LabOrder\" = :p0 AND \"Item\" = 1", id).Rows[0][0].ToString());
+            Assert.Equal("1", Query("SELECT \"Status\" FROM CAPREQIT WHERE \"CApReq\" = :p0", request).Rows[0][0].ToString());
+            Assert.Equal("2", Query("SELECT \"State\" FROM CAPREQ WHERE \"CApReq\" = :p0", request).Rows[0][0].ToString());
             Assert.EndsWith("eLab is Completed", Notes(id));
         }
 
@@ -131,9 +131,9 @@ namespace LabOrders.Tests
             var run = _lab.Run("redo", _key, Audit(0));
 
             Assert.True(run.Exit == 0, run.Error);
-            var items = Query($"SELECT \"Item\", \"Deleted\", \"Redo\", \"RedoItem\" FROM LABITEM WHERE \"LabOrder\" = {id} ORDER BY \"Item\"");
+            var items = Query("SELECT \"Item\", \"Deleted\", \"Redo\", \"RedoItem\" FROM LABITEM WHERE \"LabOrder\" = :p0 ORDER BY \"Item\"", id);
             Assert.Equal("1 1 0 0|2 0 1 1", string.Join("|", items.Rows.Cast<System.Data.DataRow>().Select(r => string.Join(" ", r.ItemArray))));
-            Assert.Equal("2 2", string.Join(" ", Query($"SELECT \"CurrentItem\", \"LabOut\" FROM LABORDER WHERE \"LabOrder\" = {id}").Rows[0].ItemArray));
+            Assert.Equal("2 2", string.Join(" ", Query("SELECT \"CurrentItem\", \"LabOut\" FROM LABORDER WHERE \"LabOrder\" = :p0", id).Rows[0].ItemArray));
             Assert.EndsWith($"Order {id}, Item 2: eLab needs to be Redone", Notes(id));
         }
 
@@ -147,7 +147,7 @@ namespace LabOrders.Tests
             var run = _lab.Run("document", _key, file);
 
             Assert.True(run.Exit == 0, run.Error);
-            var details = Query($"SELECT D.\"AtTab\", D.\"Description\", C.CONTENT FROM PTLDETAILS D JOIN PTLCONTENT C ON C.\"PtLetter\" = D.\"PtLetter\" WHERE D.\"Patient\" = {_patient}").Rows.Cast<System.Data.DataRow>().Single();
+            var details = Query("SELECT D.\"AtTab\", D.\"Description\", C.CONTENT FROM PTLDETAILS D JOIN PTLCONTENT C ON C.\"PtLetter\" = D.\"PtLetter\" WHERE D.\"Patient\" = :p0", _patient).Rows.Cast<System.Data.DataRow>().Single();
             Assert.Equal("4", details[0].ToString());
             Assert.Equal($"Lab Case Document ({_case})", details[1]);
             Assert.Equal(File.ReadAllBytes(file), (byte[])details[2]);
@@ -178,7 +178,7 @@ namespace LabOrders.Tests
             var run = _lab.Run("delete", _key, Audit(0));
 
             Assert.True(run.Exit == 0, run.Error);
-            Assert.Equal("1", Query($"SELECT \"Deleted\" FROM LABORDER WHERE \"LabOrder\" = {id}").Rows[0][0].ToString());
+            Assert.Equal("1", Query("SELECT \"Deleted\" FROM LABORDER WHERE \"LabOrder\" = :p0", id).Rows[0][0].ToString());
             Assert.NotEqual(id, Add());
         }
 
@@ -202,7 +202,7 @@ namespace LabOrders.Tests
             Assert.Equal(1, run.Exit);
             Assert.Equal("NotFoundException", (string)JObject.Parse(run.Error)["Error"]);
             Assert.Equal("The patient was not found.", (string)JObject.Parse(run.Error)["Message"]);
-            Assert.Empty(Query($"SELECT 1 FROM LABORDER O JOIN LABOEXT E ON E.\"LabOrder\" = O.\"LabOrder\" WHERE O.\"CaseNo\" = '{_case}'").Rows);
+            Assert.Empty(Query("SELECT 1 FROM LABORDER O JOIN LABOEXT E ON E.\"LabOrder\" = O.\"LabOrder\" WHERE O.\"CaseNo\" = :p0", _case).Rows);
         }
     }
 }

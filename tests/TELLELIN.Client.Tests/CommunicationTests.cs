@@ -30,12 +30,17 @@ namespace TELLELIN.Client.Tests
             Query("UPDATE AXIUMOPT SET \"MsgEncryption\" = 1");
         }
 
-        private static DataTable Query(string sql)
+        /// <summary>
+        /// Runs one statement with the values bound as :p0, :p1 ...; gives its rows.
+        /// </summary>
+        private static DataTable Query(string sql, params object[] values)
         {
             using (var connection = new OracleConnection(ConnectionString))
-            using (var command = new OracleCommand(sql, connection))
+            using (var command = new OracleCommand(sql, connection) { BindByName = true })
             {
                 connection.Open();
+                for (int i = 0; i < values.Length; i++)
+                    command.Parameters.Add(new OracleParameter("p" + i, values[i] is int ? OracleDbType.Int32 : OracleDbType.Varchar2) { Value = values[i] });
                 var ds = new DataSet();
                 new OracleDataAdapter(command).Fill(ds);
                 return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
@@ -46,7 +51,7 @@ namespace TELLELIN.Client.Tests
         {
             string logon = "M" + Guid.NewGuid().ToString("N").Substring(0, 12);
             return Convert.ToInt32(Query("INSERT INTO USERS (\"Logon\", \"Name\", \"First\", \"Level\", \"Deleted\", \"Locked\", \"MsgAccess\") " +
-                "VALUES ('" + logon + "', '" + name + "', 'Sam', 1, 0, 0, 1) RETURNING \"User\"").Rows[0][0]);
+                "VALUES (:p0, :p1, 'Sam', 1, 0, 0, 1) RETURNING \"User\"", logon, name).Rows[0][0]);
         }
 
         private static MessengerClient Client(int userId)
@@ -88,7 +93,7 @@ namespace TELLELIN.Client.Tests
                 Assert.True(client.WriteMessage(ref message, DataOperation.Add, verification));
             }
 
-            DataRow stored = Query("SELECT \"Subject\", \"TEXT\", \"HashValue\" FROM MESSAGE WHERE \"Message\" = " + message.Id).Rows[0];
+            DataRow stored = Query("SELECT \"Subject\", \"TEXT\", \"HashValue\" FROM MESSAGE WHERE \"Message\" = :p0", message.Id).Rows[0];
             Assert.StartsWith("\u0006", stored["Subject"].ToString());
             Assert.DoesNotContain("margins", stored["TEXT"].ToString());
             Assert.NotEmpty(stored["HashValue"].ToString());
@@ -113,7 +118,7 @@ namespace TELLELIN.Client.Tests
             }
 
             // A stored text that no longer matches its hash is not shown.
-            Query("UPDATE MESSAGE SET \"TEXT\" = \"Subject\" WHERE \"Message\" = " + message.Id);
+            Query("UPDATE MESSAGE SET \"TEXT\" = \"Subject\" WHERE \"Message\" = :p0", message.Id);
             using (var client = Client(recipient))
             {
                 Assert.Equal("This message has become corrupted. Please contact your administrator.", client.GetMessageDetail(message.Id).Text);

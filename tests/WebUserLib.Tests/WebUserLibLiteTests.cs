@@ -38,7 +38,9 @@ namespace WebUserLib.Tests
                 new OracleParameter("pPassword", OracleDbType.Varchar2) { Value = Encrypt(PASSWORD, method) },
                 new OracleParameter("pPin", OracleDbType.Varchar2) { Value = Encrypt(PIN.ToString(), method) }).Rows[0][0]);
             string allDay = new string('1', 24);
-            Query("INSERT INTO UACCESS VALUES (" + _user + ", '" + allDay + "', '" + allDay + "', '" + allDay + "', '" + allDay + "', '" + allDay + "', '" + allDay + "', '" + allDay + "')");
+            Query("INSERT INTO UACCESS VALUES (:pUser, :pDay, :pDay, :pDay, :pDay, :pDay, :pDay, :pDay)",
+                new OracleParameter("pUser", OracleDbType.Int32) { Value = _user },
+                new OracleParameter("pDay", OracleDbType.Varchar2) { Value = allDay });
         }
 
         private static string Encrypt(string value, EncryptionMethod method)
@@ -78,7 +80,8 @@ namespace WebUserLib.Tests
 
         private DataTable Log()
         {
-            return Query("SELECT \"Action\", \"Terminal\", \"iUser\", \"Date\", \"Time\" FROM ILOG WHERE \"UserName\" = '" + _logon + "' ORDER BY \"iLog\"");
+            return Query("SELECT \"Action\", \"Terminal\", \"iUser\", \"Date\", \"Time\" FROM ILOG WHERE \"UserName\" = :pLogon ORDER BY \"iLog\"",
+                new OracleParameter("pLogon", OracleDbType.Varchar2) { Value = _logon });
         }
 
         [Fact]
@@ -88,7 +91,8 @@ namespace WebUserLib.Tests
             Assert.Equal(LoginStatus.Valid, Site(context).Login(new LoginParam { LoginMode = LoginMode.Password, Logon = " " + _logon + " ", Password = PASSWORD }));
 
             string ticket = context.Response.Cookies["Ticket"].Value;
-            DataTable row = Query("SELECT \"User\", \"Date\" FROM FUSERTICKET WHERE \"Id\" = " + int.Parse(ticket));
+            DataTable row = Query("SELECT \"User\", \"Date\" FROM FUSERTICKET WHERE \"Id\" = :pId",
+                new OracleParameter("pId", OracleDbType.Int32) { Value = int.Parse(ticket) });
             Assert.Equal(_user, Convert.ToInt32(row.Rows[0]["User"]));
             Assert.Equal(DateTime.Today, Convert.ToDateTime(row.Rows[0]["Date"]));
 
