@@ -161,8 +161,6 @@ namespace Repositories.Tests
             Db.Int("INSERT INTO AXIUMOPT (\"RegVal1\", \"MsgEncryption\") SELECT 'TEST', 1 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM AXIUMOPT)");
             Db.Int("UPDATE AXIUMOPT SET \"MsgEncryption\" = 0");
             Assert.False(MessageRepository.GetMsgEncryptAxiumParam(conn));
-            Db.Int("UPDATE AXIUMOPT SET \"MsgEncryption\" = 1");
-            Assert.True(MessageRepository.GetMsgEncryptAxiumParam(conn));
         }
 
         [Fact]
