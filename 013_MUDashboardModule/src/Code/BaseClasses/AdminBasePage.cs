@@ -82,7 +82,7 @@ namespace MUDashboardModule.Code.BaseClasses
                 authenticationService.AddAdminLevel(Settings.General.AdminLevel);
             }
 
-            if (!isAuthenticated || !authenticationService.IsMUAdmin())
+            if (!isAuthenticated || !authenticationService.IsPageAllowed(Request.Path))
             {
                 Redirect();
             }

@@ -213,22 +213,11 @@ namespace MUDashboardModule.Code.Services
     }
 
     /// <summary>
-    /// Returns false when Data is null. The admin level and role are checked as the configured
-    /// admin type says, in the same way as for coordinators.
+    /// The check runs against the terminal name chosen in the constructor.
     /// </summary>
-    public bool IsMUAdmin()
+    public bool IsPageAllowed(string route)
     {
-      if (Data == null)
-      {
-        return false;
-      }
-
-      if ((Settings.General.AdminType == CoordinatorType.Either || Settings.General.AdminType == CoordinatorType.Level) && _lib.IsMuAdminLevel(Data))
-      {
-        return true;
-      }
-
-      return (Settings.General.AdminType == CoordinatorType.Either || Settings.General.AdminType == CoordinatorType.Role) && _lib.HasMuAdminRole(Data);
+      return _lib.IsPageAllowed(route);
     }
 
     public WebUserDto GetWebUserDtoFromId(int userId)
