@@ -4,7 +4,7 @@
 --
 -- The EP is a user (USERS."User") whose provider code (USERS."Producer") the clinic rows carry. The
 -- period runs from the start day to the end day, both whole. What the clinic rows mean here:
---   seen patients      patients with an appointment (APPOINT) of the EP in the period;
+--   seen patients      patients with a visit of the EP in the period (mudashboard_pkg.visits);
 --   medication orders  the EP's prescriptions (PRESCRIP."Provider") in the period, neither voided nor
 --                      deleted; entered by CPOE when approved by a user ("ApprovalUser"), sent
 --                      electronically when "IsSentEDI" is 1;
@@ -23,6 +23,19 @@
 --                      downloaded or transmitted), secure messages MESSAGE/MSGSENT between the
 --                      patient's account and the EP.
 CREATE SCHEMA IF NOT EXISTS mudashboardx_pkg;
+
+-- The visits of the EP (USERS."User" vuser) in the period, from the start day to the end day, both
+-- whole: the appointments (APPOINT) with the EP's provider code as producer, not cancelled, of a
+-- patient not deleted. The patients seen are the patients of these visits; the measures, the CQMs
+-- and the QRDA documents all take them from here.
+CREATE FUNCTION mudashboard_pkg.visits(vuser integer, vstart timestamp, vend timestamp)
+RETURNS SETOF appoint LANGUAGE sql STABLE AS $$
+  SELECT a.* FROM appoint a
+    JOIN users u ON trim(u."Producer") = trim(a."Producer")
+    JOIN patient p ON p."Patient" = a."Patient"
+   WHERE u."User" = vuser AND a."Date" >= date_trunc('day', vstart) AND a."Date" < date_trunc('day', vend) + interval '1 day'
+     AND coalesce(trim(a."Cancel"), '') = '' AND coalesce(p."Deleted", 0) = 0
+$$;
 
 -- Whether a patient has a letter of this kind (a description starting with vkind) dated from vfrom
 -- up to (not including) vto.
@@ -72,7 +85,7 @@ BEGIN
       SELECT x."PtXRay", x."Patient", (x."User" = vuser)::integer, x."DateTaken"::timestamp, x."Description", x."User"
         FROM ptxray x
        WHERE x."DateTaken" >= d0 AND x."DateTaken" < d1 AND coalesce(x."Deleted", 0) = 0
-         AND x."Patient" IN (SELECT a."Patient" FROM appoint a WHERE trim(a."Producer") = code AND a."Date" >= d0 AND a."Date" < d1);
+         AND x."Patient" IN (SELECT v."Patient" FROM mudashboard_pkg.visits(vuser, vstart, vend) v);
   ELSIF vrule = 'soc_referral' THEN
     RETURN QUERY
       SELECT f."PtRefer", f."Patient", coalesce(s.found, false)::integer, f."Date"::timestamp,
@@ -86,12 +99,11 @@ BEGIN
                               AND l."Date" >= date_trunc('day', f."Date") AND l."Date" < d1
                             ORDER BY l."Date" LIMIT 1) s ON true
        WHERE f."FromToFlag" = 1 AND coalesce(f."Deleted", 0) = 0 AND f."Date" >= d0 AND f."Date" < d1
-         AND f."Patient" IN (SELECT a."Patient" FROM appoint a WHERE trim(a."Producer") = code AND a."Date" >= d0 AND a."Date" < d1);
+         AND f."Patient" IN (SELECT v."Patient" FROM mudashboard_pkg.visits(vuser, vstart, vend) v);
   ELSE
     -- Patient rules: the seen patients (those referred out or in, for the referral rules).
     RETURN QUERY
-      WITH seen AS (SELECT DISTINCT a."Patient" AS p FROM appoint a
-                     WHERE trim(a."Producer") = code AND a."Date" >= d0 AND a."Date" < d1),
+      WITH seen AS (SELECT DISTINCT v."Patient" AS p FROM mudashboard_pkg.visits(vuser, vstart, vend) v),
            referred AS (SELECT f."Patient" AS p, f."FromToFlag" AS dir, min(f."Date") AS since FROM ptrefer f
                          WHERE coalesce(f."Deleted", 0) = 0 AND f."Date" >= d0 AND f."Date" < d1
                          GROUP BY f."Patient", f."FromToFlag")

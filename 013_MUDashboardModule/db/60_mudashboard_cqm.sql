@@ -12,18 +12,14 @@ CREATE SCHEMA IF NOT EXISTS mu_cqm_pkg;
 CREATE SCHEMA IF NOT EXISTS mu_cqmx_pkg;
 CREATE SCHEMA IF NOT EXISTS mudashboardx_pkg;
 
--- The patients the provider (USERS."User" vUser) saw in the period: an appointment with them as
--- producer, not cancelled, on a day from vDateStart to vDateEnd; with the age at the start of the
--- period and the number of such visits.
+-- The patients the provider (USERS."User" vUser) saw in the period (mudashboard_pkg.visits), with
+-- the age at the start of the period and the number of visits.
 CREATE FUNCTION mu_cqm_pkg.seen(vuser integer, vdatestart timestamp, vdateend timestamp)
 RETURNS TABLE ("Patient" bigint, "Age" integer, "Visits" integer)
 LANGUAGE sql STABLE AS $$
   SELECT p."Patient", extract(year FROM age(vdatestart::date, p."Birth"::date))::integer, count(*)::integer
-    FROM users u
-    JOIN appoint a ON a."Producer" = u."Producer"
+    FROM mudashboard_pkg.visits(vuser, vdatestart, vdateend) a
     JOIN patient p ON p."Patient" = a."Patient"
-   WHERE u."User" = vuser AND a."Date" >= vdatestart::date AND a."Date" < vdateend::date + 1
-     AND coalesce(trim(a."Cancel"), '') = '' AND coalesce(p."Deleted", 0) = 0
    GROUP BY p."Patient", p."Birth"
 $$;
 

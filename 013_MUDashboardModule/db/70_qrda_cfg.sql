@@ -231,9 +231,8 @@ RETURNS xml LANGUAGE sql STABLE AS $$
               xmlelement(name "statusCode", xmlattributes('completed' AS code)),
               xmlelement(name "effectiveTime", xmlelement(name low, xmlattributes(to_char(a."Date", 'YYYYMMDD') AS value)))))
               ORDER BY a."Date", a."Appointment")
-       FROM appoint a JOIN users u ON u."Producer" = a."Producer"
-      WHERE u."User" = vuser AND a."Patient" = vpatient AND a."Date" >= vfrom::date AND a."Date" < vto::date + 1
-        AND coalesce(trim(a."Cancel"), '') = ''),
+       FROM mudashboard_pkg.visits(vuser, vfrom, vto) a
+      WHERE a."Patient" = vpatient),
     (SELECT xmlagg(xmlelement(name entry, xmlelement(name procedure, xmlattributes('PROC' AS "classCode", 'EVN' AS "moodCode"),
               xmlelement(name "templateId", xmlattributes('2.16.840.1.113883.10.20.24.3.64' AS root)),
               xmlelement(name code, xmlattributes(trim(t."Procedure") AS code, '2.16.840.1.113883.6.13' AS "codeSystem")),
