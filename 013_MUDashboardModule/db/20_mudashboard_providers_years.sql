@@ -2,6 +2,26 @@
 -- coordinators and the reporting years (MRYEAR), and the measure packages offered for a year
 -- (MU_PROCSETTING; the year page preselects package Id 2 where a year has none).
 
+-- Whether a field starts with the search text (case and outer blanks aside); an empty search text
+-- lets every field through. The searches of the provider, measure and CQM lists use it.
+CREATE FUNCTION mudashboard_pkg.fieldstarts(vfield text, vsearchstring text)
+RETURNS boolean LANGUAGE sql IMMUTABLE AS $$
+  SELECT coalesce(trim(vsearchstring), '') = '' OR upper(trim(vfield)) LIKE upper(trim(vsearchstring)) || '%'
+$$;
+
+-- The paging of a list of vTotal rows shown vNumRows (10 when not given) at a time: the page size,
+-- the number of pages (0 when the list is empty), vPage kept within 1..that number, and the rows
+-- before that page.
+CREATE FUNCTION mudashboard_pkg.paging(vtotal integer, vnumrows integer, vpage integer,
+  OUT pagesize integer, OUT totalpages integer, OUT currentpage integer, OUT skiprows integer)
+LANGUAGE plpgsql IMMUTABLE AS $$
+BEGIN
+  pagesize := greatest(coalesce(vnumrows, 10), 1);
+  totalpages := (vtotal + pagesize - 1) / pagesize;
+  currentpage := greatest(1, least(coalesce(vpage, 1), totalpages));
+  skiprows := (currentpage - 1) * pagesize;
+END $$;
+
 -- The MU-eligible providers (USERS with a PRODUCER row whose MUEligible is 1) that a search finds.
 -- vSearchOn names the field the text starts: 0 provider code, 1 last name, 2 first name, 4 group;
 -- vSearchInactive -1 all, 0 active, 1 inactive; expired and deleted users only when asked for (1).
@@ -13,9 +33,8 @@ LANGUAGE sql STABLE AS $$
   SELECT u."User", p."Producer", p."LastName", p."FirstName", p."PGroup", coalesce(p."Inactive", 0), p."Year", p."RequireGrading"
     FROM users u JOIN producer p ON p."Producer" = u."Producer"
    WHERE p."MUEligible" = 1
-     AND (coalesce(trim(vsearchstring), '') = ''
-          OR upper(trim(CASE vsearchon WHEN 0 THEN p."Producer" WHEN 2 THEN p."FirstName" WHEN 4 THEN p."PGroup" ELSE p."LastName" END))
-             LIKE upper(trim(vsearchstring)) || '%')
+     AND mudashboard_pkg.fieldstarts(CASE vsearchon WHEN 0 THEN p."Producer" WHEN 2 THEN p."FirstName" WHEN 4 THEN p."PGroup" ELSE p."LastName" END,
+                                     vsearchstring)
      AND (vsearchinactive < 0 OR (vsearchinactive = 0) = (coalesce(p."Inactive", 0) = 0))
      AND (vsearchexpired = 1 OR u."ExpDate" IS NULL OR u."ExpDate" >= date_trunc('day', localtimestamp))
      AND (vsearchdeleted = 1 OR coalesce(u."Deleted", 0) = 0)
@@ -29,18 +48,19 @@ CREATE FUNCTION mudashboard_pkg.doprovidersearch(vsearchstring varchar, vsearcho
   OUT vcurrentpage integer, OUT vtotalpage integer, OUT results_cur refcursor)
 LANGUAGE plpgsql AS $$
 DECLARE
-  pagesize integer := greatest(coalesce(vnumrows, 10), 1);
+  pg record;
   sortcol text := CASE vsortby WHEN 1 THEN '"LastName"' WHEN 2 THEN '"FirstName"' WHEN 3 THEN '"Year"'
                     WHEN 4 THEN '"PGroup"' WHEN 5 THEN '"RequireGrading"' WHEN 6 THEN '"Inactive"' ELSE '"Producer"' END;
 BEGIN
-  SELECT (count(*)::integer + pagesize - 1) / pagesize INTO vtotalpage
-    FROM mudashboard_pkg.providers(vsearchstring, vsearchon, vsearchinactive, vsearchexpired, vsearchdeleted);
-  vcurrentpage := greatest(1, least(coalesce(vpage, 1), vtotalpage));
+  SELECT * INTO pg FROM mudashboard_pkg.paging((SELECT count(*)::integer
+    FROM mudashboard_pkg.providers(vsearchstring, vsearchon, vsearchinactive, vsearchexpired, vsearchdeleted)), vnumrows, vpage);
+  vtotalpage := pg.totalpages;
+  vcurrentpage := pg.currentpage;
   OPEN results_cur FOR EXECUTE format(
     'SELECT "User", "Producer", "LastName", "FirstName", "PGroup", "Inactive"
        FROM mudashboard_pkg.providers($1, $2, $3, $4, $5) ORDER BY %s %s, "Producer" LIMIT $6 OFFSET $7',
     sortcol, CASE WHEN vsortdir = 0 THEN 'ASC' ELSE 'DESC' END)
-    USING vsearchstring, vsearchon, vsearchinactive, vsearchexpired, vsearchdeleted, pagesize, (vcurrentpage - 1) * pagesize;
+    USING vsearchstring, vsearchon, vsearchinactive, vsearchexpired, vsearchdeleted, pg.pagesize, pg.skiprows;
 END $$;
 
 -- The reporting years (program years 2..6) of a provider's user.

@@ -24,8 +24,8 @@ CREATE FUNCTION mudashboard_pkg.details(vlist varchar, vrule varchar, vuser inte
   OUT vcurrentpage integer, OUT vtotalpage integer, OUT muweakcursor refcursor)
 LANGUAGE plpgsql AS $$
 DECLARE
-  pagesize integer := greatest(coalesce(vnumrows, 10), 1);
   total integer;
+  pg record;
   src text := CASE vlist
     WHEN 'patients' THEN
       'SELECT p.*, m.flag AS "Flag", m.id AS "RowId", p."Last"::text AS "SortName", NULL::timestamp AS "SortDate"
@@ -45,19 +45,19 @@ DECLARE
          FROM mudashboard_pkg.measure_rows($1, $2, $3, $4) m JOIN mudashboard_pkg.patient_info p ON p."Patient" = m.patient
          LEFT JOIN users au ON au."User" = m.appruser'
   END;
-  filter text := ' WHERE (coalesce(trim($5), '''') = '''' OR upper(trim(CASE $6 WHEN 0 THEN "Chart"::text WHEN 2 THEN "First"::text
-                         ELSE "SortName" END)) LIKE upper(trim($5)) || ''%'')
+  filter text := ' WHERE mudashboard_pkg.fieldstarts(CASE $6 WHEN 0 THEN "Chart"::text WHEN 2 THEN "First"::text ELSE "SortName" END, $5)
                      AND ($7 NOT IN (1, 2) OR "Flag" = CASE $7 WHEN 1 THEN 1 ELSE 0 END)';
   sortcol text := CASE vsortby WHEN 1 THEN 'upper("SortName")' WHEN 2 THEN 'upper("First")' WHEN 3 THEN '"Flag"'
                     WHEN 4 THEN '"SortDate"' ELSE 'upper("Chart")' END;
 BEGIN
   EXECUTE 'SELECT count(*) FROM (' || src || ') s' || filter INTO total
     USING vrule, vuser, vdatestart, vdateend, vsearchstring, vsearchon, vtype;
-  vtotalpage := (total + pagesize - 1) / pagesize;
-  vcurrentpage := greatest(1, least(coalesce(vpage, 1), vtotalpage));
+  SELECT * INTO pg FROM mudashboard_pkg.paging(total, vnumrows, vpage);
+  vtotalpage := pg.totalpages;
+  vcurrentpage := pg.currentpage;
   OPEN muweakcursor FOR EXECUTE 'SELECT * FROM (' || src || ') s' || filter || ' ORDER BY ' || sortcol
       || CASE WHEN vsortdir = 0 THEN ' ASC' ELSE ' DESC' END || ', upper("Chart"), "RowId" LIMIT $8 OFFSET $9'
-    USING vrule, vuser, vdatestart, vdateend, vsearchstring, vsearchon, vtype, pagesize, (vcurrentpage - 1) * pagesize;
+    USING vrule, vuser, vdatestart, vdateend, vsearchstring, vsearchon, vtype, pg.pagesize, pg.skiprows;
 END $$;
 
 -- The lists by the names the measure files give them: package, function, list and the measure's rule.

@@ -140,9 +140,7 @@ LANGUAGE sql STABLE AS $$
   SELECT p.*, c."Flag", c."Ex", c."Exc", c."Denom"
     FROM mu_cqm_pkg.cqmpatients(vcqm, vuser, vdatestart, vdateend) c
     JOIN mudashboard_pkg.patient_info p ON p."Patient" = c."Patient"
-   WHERE (coalesce(trim(vsearchstring), '') = ''
-          OR upper(trim(CASE vsearchon WHEN 0 THEN p."Chart" WHEN 2 THEN p."First" ELSE p."Last" END))
-             LIKE upper(trim(vsearchstring)) || '%')
+   WHERE mudashboard_pkg.fieldstarts(CASE vsearchon WHEN 0 THEN p."Chart" WHEN 2 THEN p."First" ELSE p."Last" END, vsearchstring)
      AND CASE vtype WHEN 1 THEN c."Flag" = 1 WHEN 2 THEN c."Denom" = 1 AND c."Flag" = 0 WHEN 3 THEN c."Denom" = 1 ELSE true END
 $$;
 
@@ -161,15 +159,16 @@ CREATE FUNCTION mu_cqm_pkg.cqmdetails(vcqm varchar, vuser integer, vdatestart ti
   vpage integer, OUT vcurrentpage integer, OUT vtotalpage integer, OUT muweakcursor refcursor)
 LANGUAGE plpgsql AS $$
 DECLARE
-  pagesize integer := greatest(coalesce(vnumrows, 10), 1);
+  pg record;
 BEGIN
-  SELECT (count(*)::integer + pagesize - 1) / pagesize INTO vtotalpage
-    FROM mu_cqm_pkg.cqmlist(vcqm, vuser, vdatestart, vdateend, vsearchstring, vsearchon, vtype);
-  vcurrentpage := greatest(1, least(coalesce(vpage, 1), vtotalpage));
+  SELECT * INTO pg FROM mudashboard_pkg.paging((SELECT count(*)::integer
+    FROM mu_cqm_pkg.cqmlist(vcqm, vuser, vdatestart, vdateend, vsearchstring, vsearchon, vtype)), vnumrows, vpage);
+  vtotalpage := pg.totalpages;
+  vcurrentpage := pg.currentpage;
   OPEN muweakcursor FOR EXECUTE format(
     'SELECT * FROM mu_cqm_pkg.cqmlist($1, $2, $3, $4, $5, $6, $7) ORDER BY %s LIMIT $8 OFFSET $9',
     mu_cqm_pkg.cqmorder(vsortby, vsortdir))
-    USING vcqm, vuser, vdatestart, vdateend, vsearchstring, vsearchon, vtype, pagesize, (vcurrentpage - 1) * pagesize;
+    USING vcqm, vuser, vdatestart, vdateend, vsearchstring, vsearchon, vtype, pg.pagesize, pg.skiprows;
 END $$;
 
 -- The whole list of a measure, sorted as the paged one.
