@@ -10,7 +10,6 @@
 -- (PTALERT -> MEDALERT."SNOCode") and against the procedure code of a patient's treatments (TRX).
 CREATE SCHEMA IF NOT EXISTS mu_cqm_pkg;
 CREATE SCHEMA IF NOT EXISTS mu_cqmx_pkg;
-CREATE SCHEMA IF NOT EXISTS mudashboardx_pkg;
 
 -- The patients the provider (USERS."User" vUser) saw in the period (mudashboard_pkg.visits), with
 -- the age at the start of the period and the number of visits.

@@ -50,7 +50,7 @@
                     <asp:RadioButton ID="SearchNumerator" runat="server" GroupName="NumDen" Text="Numerator" />
                     <asp:RadioButton ID="SearchDenominator" runat="server" GroupName="NumDen" Text="Not in numerator" />
                     <asp:Button ID="SearchButton" runat="server" Text="Search" OnClick="RefreshClick" OnClientClick="disableControls();" />
-                    <asp:Button ID="SearchResetBtn" runat="server" Text="Reset" OnClientClick="resetDetailsSearch(); return false;" />
+                    <asp:Button ID="SearchResetBtn" runat="server" Text="Reset" OnClientClick="clearSearchWindow('SearchKeyword', 'SearchOn', 'SearchAll'); return false;" />
                     <asp:HiddenField ID="DefaultOn" runat="server" Value="1" />
                 </asp:Panel>
                 <asp:Panel ID="PaginationPanel" runat="server" CssClass="PaginationPanel" />

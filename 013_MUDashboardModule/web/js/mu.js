@@ -58,6 +58,8 @@ function SelectSearchUser(user, provider, first, last, userId, providerId, first
     el(lastId).value = last;
     el(selectBtnId).disabled = false;
 }
+// The reset buttons of the provider search and of the measure and CQM lists: no search text, on
+// last names, over every row.
 function clearSearchWindow(keywordId, onId, allId) {
     el(keywordId).value = '';
     el(onId).selectedIndex = 1;
@@ -146,11 +148,4 @@ function attestRadioClick(value) {
 }
 function excludeRadioClick(value) {
     el('ExcludeClicked').value = value;
-}
-
-// Measure lists: the reset button clears the search and lists every row again.
-function resetDetailsSearch() {
-    el('SearchKeyword').value = '';
-    el('SearchAll').checked = true;
-    ClickButton('SearchButton');
 }
