@@ -169,12 +169,13 @@ namespace MUDashboardModule.Tests
             var browser = new Browser(_site.Url);
             OpenCqmDashboard(browser, 5);
             // The objectives dashboard decides whether a year passes; here the year is taken as passed.
-            DashboardSite.Query("UPDATE MRYEAR SET \"Status\" = 1 WHERE \"User\" = " + _site.ProviderUsers[CqmRows.Provider] + " AND \"Year\" = 5");
+            DashboardSite.Exec("UPDATE MRYEAR SET \"Status\" = 1 WHERE \"User\" = :pUser AND \"Year\" = :pYear", ("pUser", _site.ProviderUsers[CqmRows.Provider]), ("pYear", 5));
 
             Page years = browser.Get("SelectReportingYear.aspx?s=submit&year=5&from=20230101&to=20231231");
             Assert.Equal("/SelectReportingYear.aspx", years.Path);
             Assert.Contains("SelectYear(event, 5, 1);", years.Html);
-            var stored = DashboardSite.Query("SELECT \"Submitted\", \"PDFSummary\" FROM MRYEAR WHERE \"User\" = " + _site.ProviderUsers[CqmRows.Provider] + " AND \"Year\" = 5").Rows[0];
+            var stored = DashboardSite.Exec("SELECT \"Submitted\", \"PDFSummary\" FROM MRYEAR WHERE \"User\" = :pUser AND \"Year\" = :pYear",
+                ("pUser", _site.ProviderUsers[CqmRows.Provider]), ("pYear", 5)).Rows[0];
             Assert.Equal("1", stored[0].ToString());
 
             Page print = browser.Get("Print.aspx?year=5");
@@ -196,7 +197,7 @@ namespace MUDashboardModule.Tests
             public CqmRows(DashboardSite site)
             {
                 Site = site;
-                string code = DashboardSite.Query("SELECT \"Producer\" FROM USERS WHERE \"User\" = " + site.ProviderUsers[Provider]).Rows[0][0].ToString();
+                string code = DashboardSite.Exec("SELECT \"Producer\" FROM USERS WHERE \"User\" = :pUser", ("pUser", site.ProviderUsers[Provider])).Rows[0][0].ToString();
                 long caries = Alert("Dental caries", "95254009"), smoker = Alert("Smoker", "77176002"), terminal = Alert("Terminal illness", "300936002"),
                      hypertension = Alert("Essential hypertension", "59621000"), esrd = Alert("End stage renal disease", "46177005");
 

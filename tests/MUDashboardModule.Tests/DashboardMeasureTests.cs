@@ -50,7 +50,7 @@ namespace MUDashboardModule.Tests
 
         private string Year(int year, string column)
         {
-            return DashboardSite.Query("SELECT \"" + column + "\" FROM MRYEAR WHERE \"User\" = " + _site.ProviderUsers[0] + " AND \"Year\" = " + year).Rows[0][0].ToString();
+            return DashboardSite.Exec("SELECT \"" + column + "\" FROM MRYEAR WHERE \"User\" = :pUser AND \"Year\" = :pYear", ("pUser", _site.ProviderUsers[0]), ("pYear", year)).Rows[0][0].ToString();
         }
 
         [Fact]
@@ -148,7 +148,8 @@ namespace MUDashboardModule.Tests
             Page info = browser.Get(phi);
             Assert.Equal("Not Attested", info.Text("SummResult"));
             Assert.Equal("Attested", browser.Post(info, "AttestRadios", "1", "AttestSave", "Save").Text("SummResult"));
-            Assert.Equal("1", DashboardSite.Query("SELECT \"Attest\" FROM MUATTEST2 WHERE \"User\" = " + _site.ProviderUsers[0] + " AND \"Year\" = 3 AND \"Measure\" = 1").Rows[0][0].ToString());
+            Assert.Equal("1", DashboardSite.Exec("SELECT \"Attest\" FROM MUATTEST2 WHERE \"User\" = :pUser AND \"Year\" = :pYear AND \"Measure\" = :pMeasure",
+                ("pUser", _site.ProviderUsers[0]), ("pYear", 3), ("pMeasure", 1)).Rows[0][0].ToString());
             string[] measures = Measures(browser.Get("Dashboard.aspx"));
             Assert.Contains("Protect Patient Health Information: Attested pass", measures);
             Assert.Contains("Total Passed: 11/16 fail", measures);

@@ -78,7 +78,8 @@ namespace MUDashboardModule.Tests
 
             Page dashboard = browser.Post(saved, "SelectedYear", "3", "SelectedStage", "1", "SearchSelectBtn", "Open");
             Assert.Equal("/Dashboard.aspx", dashboard.Path);
-            var chosen = DashboardSite.Query("SELECT \"Stage\", \"PackSetId\" FROM MU_PROC_MRYEAR WHERE \"User\" = " + _site.ProviderUsers[1] + " AND \"Year\" = 3").Rows;
+            var chosen = DashboardSite.Exec("SELECT \"Stage\", \"PackSetId\" FROM MU_PROC_MRYEAR WHERE \"User\" = :pUser AND \"Year\" = :pYear",
+                ("pUser", _site.ProviderUsers[1]), ("pYear", 3)).Rows;
             Assert.Equal(new[] { "2", "1" }, new[] { chosen[0][0].ToString(), chosen[0][1].ToString() });
         }
 
