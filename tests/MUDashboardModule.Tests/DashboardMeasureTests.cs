@@ -8,7 +8,7 @@ namespace MUDashboardModule.Tests
 {
     /// <summary>
     /// The measure pages, browsed by the EP (the first provider) over the fixture's clinic rows of 2024:
-    /// the dashboard of each package, a narrower period, the answers on a measure's page and a measure's
+    /// the dashboard of each package (and a narrower period), the answers on a measure's page and a measure's
     /// list. Each test takes a program year of its own, as answers and periods are kept per year.
     /// </summary>
     public partial class DashboardSiteTests
@@ -88,6 +88,14 @@ namespace MUDashboardModule.Tests
             Page again = browser.Get("Dashboard.aspx");
             Assert.Matches(new Regex("id=\"MedicaidVolume_Faculty\">.*?title=\"Faculty - 6/20, Threshold: 30%\".*?30%", RegexOptions.Singleline), again.Html);
             Assert.Contains("id=\"MedicaidVolume_EP\" style=\"display:none;\"", again.Html);
+
+            // Up to June 30 the EP saw patients 1-7 (education given to 1-3) and wrote 61 prescriptions,
+            // fewer than 100: the order measures are then excluded. The period is saved for the year.
+            string[] half = Measures(browser.Post(again, "datePickFrom", "Jan 1, 2024", "datePickTo", "Jun 30, 2024", "LoadSummaryBtn", "Load Summary"));
+            Assert.Contains("Patient-Specific Education: 3/7 42.9% pass", half);
+            Assert.Contains("Medication Orders: Excluded (61 written) pass", half);
+            Assert.Contains("Electronic Prescribing: Excluded (61 written) pass", half);
+            Assert.Equal("2024-06-30", DateTime.Parse(Year(4, "DateTo")).ToString("yyyy-MM-dd"));
         }
 
         [Fact]
@@ -118,25 +126,6 @@ namespace MUDashboardModule.Tests
                 "Clinical Data Registry Reporting: Not Attested fail",
                 "Total Passed: 8/20 fail"
             }, Measures(dashboard));
-        }
-
-        [Fact]
-        public void NarrowerRangeChangesTheCounts()
-        {
-            var browser = new Browser(_site.Url);
-            Page full = OpenDashboard(browser, 2, 1);
-            string[] year = Measures(full);
-            Assert.Contains("Patient-Specific Education: 8/14 57.1% pass", year);
-            Assert.Contains("Medication Orders: 90/120 75.0% pass", year);
-
-            // Up to June 30 the EP saw patients 1-7 (education given to 1-3) and wrote 61 prescriptions,
-            // fewer than 100: the order measures are then excluded.
-            Page half = browser.Post(full, "datePickFrom", "Jan 1, 2024", "datePickTo", "Jun 30, 2024", "LoadSummaryBtn", "Load Summary");
-            string[] measures = Measures(half);
-            Assert.Contains("Patient-Specific Education: 3/7 42.9% pass", measures);
-            Assert.Contains("Medication Orders: Excluded (61 written) pass", measures);
-            Assert.Contains("Electronic Prescribing: Excluded (61 written) pass", measures);
-            Assert.Equal("2024-06-30", DateTime.Parse(Year(2, "DateTo")).ToString("yyyy-MM-dd"));
         }
 
         [Fact]
