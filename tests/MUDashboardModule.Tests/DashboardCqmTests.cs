@@ -20,8 +20,6 @@ namespace MUDashboardModule.Tests
     public partial class DashboardSiteTests
     {
         private static readonly XNamespace Hl7 = "urn:hl7-org:v3";
-        private static readonly object RowsLock = new object();
-        private static CqmRows _rows;
 
         /// <summary>
         /// Signs the provider in, opens a reporting year with the Stage 3 package and sets the year
@@ -29,14 +27,7 @@ namespace MUDashboardModule.Tests
         /// </summary>
         private Page OpenCqmDashboard(Browser browser, int year)
         {
-            lock (RowsLock)
-            {
-                if (_rows == null || _rows.Site != _site)
-                {
-                    _rows = new CqmRows(_site);
-                }
-            }
-            Page years = browser.SignIn("Login.aspx", _site.Providers[CqmRows.Provider], DashboardSite.PASSWORD);
+            Page years = browser.SignIn("Login.aspx", _site.Providers[DashboardSite.CqmProvider], DashboardSite.PASSWORD);
             Page saved = browser.Post(years, "SelectedYear", year.ToString(), "SelectedStage", "2", "SetStageBtn", "Set package");
             browser.Post(saved, "SelectedYear", year.ToString(), "SelectedStage", "2", "SearchSelectBtn", "Open");
             Page cqm = browser.Get("DashboardCQM.aspx");
@@ -122,19 +113,19 @@ namespace MUDashboardModule.Tests
             var browser = new Browser(_site.Url);
             OpenCqmDashboard(browser, 4);
             Page details = browser.Get("DetailsCQM.aspx?stage=3&number=74a&type=CMS74v3");
-            Assert.Equal(new[] { _rows.Child, _rows.Teen }.OrderBy(p => p).Select(p => p.ToString()),
+            Assert.Equal(new[] { _site.Child, _site.Teen }.OrderBy(p => p).Select(p => p.ToString()),
                 Regex.Matches(details.Html, "id=\"(\\d+)#[0-9a-f]{32}\"").Cast<Match>().Select(m => m.Groups[1].Value).OrderBy(p => p));
 
-            Page one = browser.Post(details, "CheckedPatients", _rows.Child.ToString(), "ExportBtn", "Export QRDA I");
+            Page one = browser.Post(details, "CheckedPatients", _site.Child.ToString(), "ExportBtn", "Export QRDA I");
             Assert.StartsWith("text/xml", one.ContentType);
             var patient = XDocument.Parse(one.Html.TrimStart('\uFEFF')).Descendants(Hl7 + "patient").Single();
             Assert.Equal(_site.Prefix + "Kid", (string)patient.Descendants(Hl7 + "family").Single());
 
-            Page two = browser.Post(details, "CheckedPatients", _rows.Child + "," + _rows.Teen, "ExportBtn", "Export QRDA I");
+            Page two = browser.Post(details, "CheckedPatients", _site.Child + "," + _site.Teen, "ExportBtn", "Export QRDA I");
             Assert.Equal("application/zip", two.ContentType);
             using (var zip = ZipFile.Read(new MemoryStream(two.Body)))
             {
-                Assert.Equal(new[] { "_" + _rows.Child + "_", "_" + _rows.Teen + "_" },
+                Assert.Equal(new[] { "_" + _site.Child + "_", "_" + _site.Teen + "_" },
                     zip.Entries.Select(e => Regex.Match(e.FileName, "_\\d+_").Value).OrderBy(n => n));
             }
         }
@@ -169,96 +160,18 @@ namespace MUDashboardModule.Tests
             var browser = new Browser(_site.Url);
             OpenCqmDashboard(browser, 5);
             // The objectives dashboard decides whether a year passes; here the year is taken as passed.
-            DashboardSite.Exec("UPDATE MRYEAR SET \"Status\" = 1 WHERE \"User\" = :pUser AND \"Year\" = :pYear", ("pUser", _site.ProviderUsers[CqmRows.Provider]), ("pYear", 5));
+            DashboardSite.Exec("UPDATE MRYEAR SET \"Status\" = 1 WHERE \"User\" = :pUser AND \"Year\" = :pYear", ("pUser", _site.ProviderUsers[DashboardSite.CqmProvider]), ("pYear", 5));
 
             Page years = browser.Get("SelectReportingYear.aspx?s=submit&year=5&from=20230101&to=20231231");
             Assert.Equal("/SelectReportingYear.aspx", years.Path);
             Assert.Contains("SelectYear(event, 5, 1);", years.Html);
             var stored = DashboardSite.Exec("SELECT \"Submitted\", \"PDFSummary\" FROM MRYEAR WHERE \"User\" = :pUser AND \"Year\" = :pYear",
-                ("pUser", _site.ProviderUsers[CqmRows.Provider]), ("pYear", 5)).Rows[0];
+                ("pUser", _site.ProviderUsers[DashboardSite.CqmProvider]), ("pYear", 5)).Rows[0];
             Assert.Equal("1", stored[0].ToString());
 
             Page print = browser.Get("Print.aspx?year=5");
             Assert.Equal("%PDF", Encoding.ASCII.GetString(print.Body, 0, 4));
             Assert.Equal((byte[])stored[1], print.Body);
-        }
-
-        /// <summary>
-        /// The clinic rows of the provider (of 2023, the period the tests set): patients with their
-        /// visits, a fluoride varnish treatment, medical alerts (caries, tobacco use, limited life
-        /// expectancy, hypertension, end stage renal disease) and blood pressure readings.
-        /// </summary>
-        private sealed class CqmRows
-        {
-            public const int Provider = 11;
-            public readonly DashboardSite Site;
-            public readonly long Child, Teen;
-
-            public CqmRows(DashboardSite site)
-            {
-                Site = site;
-                string code = DashboardSite.Exec("SELECT \"Producer\" FROM USERS WHERE \"User\" = :pUser", ("pUser", site.ProviderUsers[Provider])).Rows[0][0].ToString();
-                long caries = Alert("Dental caries", "95254009"), smoker = Alert("Smoker", "77176002"), terminal = Alert("Terminal illness", "300936002"),
-                     hypertension = Alert("Essential hypertension", "59621000"), esrd = Alert("End stage renal disease", "46177005");
-
-                Child = Patient(site, "Kid", "2020-06-01");
-                Visit(Child, code, "2023-03-01", "");
-                DashboardSite.Exec("INSERT INTO TRX (\"Type\", \"Id\", \"Treatment\", \"Patient\", \"Date\", \"Procedure\", \"Deleted\") " +
-                    "VALUES (1, :pId, 1, :pPatient, DATE '2023-03-01', 'D1206', 0)", ("pId", Child), ("pPatient", Child));
-                Teen = Patient(site, "Teen", "2008-06-01");
-                Visit(Teen, code, "2023-04-01", "");
-                PatientAlert(Teen, caries, "2023-04-01");
-                Visit(Patient(site, "Gone", "2015-01-01"), code, "2022-12-30", "");
-                Visit(Patient(site, "Cancelled", "2012-01-01"), code, "2023-05-05", "CANC");
-
-                long adult = Patient(site, "Adult", "1980-01-01");
-                Visit(adult, code, "2023-02-01", "");
-                Visit(adult, code, "2023-05-01", "");
-                PatientAlert(adult, smoker, "2023-02-01");
-                long elder = Patient(site, "Elder", "1950-01-01");
-                Visit(elder, code, "2023-02-10", "");
-                Reading(Visit(elder, code, "2023-06-10", ""), 130, 85);
-                PatientAlert(elder, terminal, "2023-06-10");
-                PatientAlert(elder, hypertension, "2020-01-01");
-                long renal = Patient(site, "Renal", "1960-01-01");
-                Reading(Visit(renal, code, "2023-07-01", ""), 120, 80);
-                PatientAlert(renal, hypertension, "2019-01-01");
-                PatientAlert(renal, esrd, "2021-01-01");
-                long high = Patient(site, "High", "1975-01-01");
-                Reading(Visit(high, code, "2023-08-01", ""), 150, 95);
-                PatientAlert(high, hypertension, "2018-01-01");
-            }
-
-            private static long Alert(string description, string snomed)
-            {
-                return DashboardSite.Id("INSERT INTO MEDALERT (\"Description\", \"SNOCode\") VALUES (:pDescription, :pCode) RETURNING \"MedAlert\"",
-                    ("pDescription", description), ("pCode", snomed));
-            }
-
-            private static long Patient(DashboardSite site, string last, string birth)
-            {
-                return DashboardSite.Id("INSERT INTO PATIENT (\"Last\", \"First\", \"Chart\", \"Birth\", \"Sex\", \"ContactAt\", \"Deleted\") " +
-                    "VALUES (:pLast, :pFirst, :pChart, TO_DATE(:pBirth, 'YYYY-MM-DD'), 2, 1, 0) RETURNING \"Patient\"",
-                    ("pLast", site.Prefix + last), ("pFirst", last + "first"), ("pChart", last.Substring(0, 3) + site.Prefix.Substring(2, 4)), ("pBirth", birth));
-            }
-
-            private static long Visit(long patient, string code, string date, string cancel)
-            {
-                return DashboardSite.Id("INSERT INTO APPOINT (\"Date\", \"Patient\", \"Producer\", \"Cancel\") VALUES (TO_DATE(:pDate, 'YYYY-MM-DD'), :pPatient, :pCode, :pCancel) RETURNING \"Appointment\"",
-                    ("pDate", date), ("pPatient", patient), ("pCode", code), ("pCancel", cancel));
-            }
-
-            private static void PatientAlert(long patient, long alert, string onset)
-            {
-                DashboardSite.Exec("INSERT INTO PTALERT (\"Patient\", \"MedAlert\", \"OnsetDate\", \"Deleted\") VALUES (:pPatient, :pAlert, TO_DATE(:pOnset, 'YYYY-MM-DD'), 0)",
-                    ("pPatient", patient), ("pAlert", alert), ("pOnset", onset));
-            }
-
-            private static void Reading(long appointment, int systolic, int diastolic)
-            {
-                DashboardSite.Exec("INSERT INTO PTVITAL (\"Appointment\", \"SystolicBP\", \"DiastolicBP\", \"Deleted\") VALUES (:pAppointment, :pSystolic, :pDiastolic, 0)",
-                    ("pAppointment", appointment), ("pSystolic", systolic), ("pDiastolic", diastolic));
-            }
         }
     }
 }

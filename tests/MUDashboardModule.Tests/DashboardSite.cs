@@ -42,6 +42,10 @@ namespace MUDashboardModule.Tests
             { "Adams", "Baker", "Clark", "Davis", "Evans", "Fisher", "Garcia", "Gomez", "Hughes", "Irwin", "Jones", "King", "Lopez", "Moore" };
         public readonly List<long> Patients = new List<long>();
 
+        /// <summary>The provider (index) of the CQM rows, and two of its patients: a child of 2 and a teen of 14.</summary>
+        public const int CqmProvider = 11;
+        public long Child, Teen;
+
         public DashboardSite()
         {
             Query("INSERT INTO AXIUMOPT (\"RegVal1\", \"EncryptionMethod\") SELECT 'TEST', 0 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM AXIUMOPT)");
@@ -66,6 +70,7 @@ namespace MUDashboardModule.Tests
             Admin = "a" + tag;
             AddUser(Admin, "Admin", "Adam", adminLevel, null, hash);
             AddClinicRows(tag, AddUser("r" + tag, "Approver", "Alice", providerLevel, null, hash));
+            AddCqmRows("Q" + tag + (CqmProvider + 1).ToString("00"));
 
             var start = new ProcessStartInfo("bash", "tools/site.sh start 013_MUDashboardModule " + Port)
             {
@@ -101,22 +106,18 @@ namespace MUDashboardModule.Tests
             long clinic = Id("INSERT INTO CLINIC (\"Description\") VALUES (:pText) RETURNING \"Clinic\"", ("pText", Prefix));
             for (int i = 1; i <= PatientNames.Length; i++)
             {
-                Patients.Add(Id("INSERT INTO PATIENT (\"Last\", \"First\", \"Chart\", \"Birth\", \"Sex\", \"ContactAt\", \"HomeArea\", \"HomePhone\", \"City\", \"Province\", \"Email\", \"Deleted\") " +
-                    "VALUES (:pLast, :pFirst, :pChart, TO_DATE('1980-06-01', 'YYYY-MM-DD'), :pSex, 1, '555', :pPhone, 'Springfield', 'IL', :pEmail, 0) RETURNING \"Patient\"",
-                    ("pLast", PatientNames[i - 1]), ("pFirst", "First" + i), ("pChart", tag + i.ToString("00")), ("pSex", 1 + i % 2),
-                    ("pPhone", "01000" + i.ToString("00")), ("pEmail", "p" + i + "@example.org")));
+                Patients.Add(AddPatient(PatientNames[i - 1], "First" + i, tag + i.ToString("00"), "1980-06-01", 1 + i % 2, "01000" + i.ToString("00"), "p" + i + "@example.org"));
             }
-            const string visit = "INSERT INTO APPOINT (\"Date\", \"Patient\", \"Producer\", \"From\", \"Clinic\", \"Instructor\") VALUES (TO_DATE(:pDate, 'YYYY-MM-DD'), :pPatient, :pCode, 540, :pClinic, NULLIF(:pInstructor, 0))";
             for (int i = 1; i <= 14; i++)
             {
-                Exec(visit, ("pDate", i <= 7 ? "2024-02-10" : "2024-09-15"), ("pPatient", Patients[i - 1]), ("pCode", code), ("pClinic", clinic), ("pInstructor", 0));
+                AddVisit(Patients[i - 1], code, i <= 7 ? "2024-02-10" : "2024-09-15", clinic, 0, "");
             }
-            Exec(visit, ("pDate", "2024-10-01"), ("pPatient", Patients[0]), ("pCode", code), ("pClinic", clinic), ("pInstructor", 0));
+            AddVisit(Patients[0], code, "2024-10-01", clinic, 0, "");
             for (int i = 6; i <= 10; i++)
             {
-                Exec(visit, ("pDate", "2024-03-05"), ("pPatient", Patients[i - 1]), ("pCode", "Q" + tag + "11"), ("pClinic", clinic), ("pInstructor", ep));
+                AddVisit(Patients[i - 1], "Q" + tag + "11", "2024-03-05", clinic, ep, "");
             }
-            Exec(visit, ("pDate", "2024-04-05"), ("pPatient", Patients[0]), ("pCode", "Q" + tag + "10"), ("pClinic", clinic), ("pInstructor", 0));
+            AddVisit(Patients[0], "Q" + tag + "10", "2024-04-05", clinic, 0, "");
 
             Exec("INSERT INTO INSURANC (\"Company\", \"Name\", \"MedicaidProgram\") SELECT 'MEDCD', 'Medicaid', 1 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM INSURANC WHERE \"Company\" = 'MEDCD')");
             long plan = Id("INSERT INTO POLINS (\"Company\", \"Description\", \"Deleted\") VALUES ('MEDCD', :pText, 0) RETURNING \"PolIns\"", ("pText", Prefix));
@@ -174,6 +175,83 @@ namespace MUDashboardModule.Tests
             }
             long message = Id("INSERT INTO MESSAGE (\"Date\", \"Sender\", \"Subject\", \"Deleted\") VALUES (TO_DATE('2024-04-02', 'YYYY-MM-DD'), :pSender, 'Question', 0) RETURNING \"Message\"", ("pSender", accounts[2]));
             Exec("INSERT INTO MSGSENT (\"Message\", \"User\", \"UGroup\", \"Status\") VALUES (:pMessage, :pUser, ' ', 0)", ("pMessage", message), ("pUser", ep));
+        }
+
+        /// <summary>
+        /// The CQM rows of the provider code (of 2023, the period the CQM tests set): patients with their
+        /// visits, a fluoride varnish treatment, medical alerts (caries, tobacco use, limited life
+        /// expectancy, hypertension, end stage renal disease) and blood pressure readings.
+        /// </summary>
+        private void AddCqmRows(string code)
+        {
+            long caries = Alert("Dental caries", "95254009"), smoker = Alert("Smoker", "77176002"), terminal = Alert("Terminal illness", "300936002"),
+                 hypertension = Alert("Essential hypertension", "59621000"), esrd = Alert("End stage renal disease", "46177005");
+
+            Child = CqmPatient("Kid", "2020-06-01");
+            AddVisit(Child, code, "2023-03-01", 0, 0, "");
+            Exec("INSERT INTO TRX (\"Type\", \"Id\", \"Treatment\", \"Patient\", \"Date\", \"Procedure\", \"Deleted\") " +
+                "VALUES (1, :pId, 1, :pPatient, DATE '2023-03-01', 'D1206', 0)", ("pId", Child), ("pPatient", Child));
+            Teen = CqmPatient("Teen", "2008-06-01");
+            AddVisit(Teen, code, "2023-04-01", 0, 0, "");
+            PatientAlert(Teen, caries, "2023-04-01");
+            AddVisit(CqmPatient("Gone", "2015-01-01"), code, "2022-12-30", 0, 0, "");
+            AddVisit(CqmPatient("Cancelled", "2012-01-01"), code, "2023-05-05", 0, 0, "CANC");
+
+            long adult = CqmPatient("Adult", "1980-01-01");
+            AddVisit(adult, code, "2023-02-01", 0, 0, "");
+            AddVisit(adult, code, "2023-05-01", 0, 0, "");
+            PatientAlert(adult, smoker, "2023-02-01");
+            long elder = CqmPatient("Elder", "1950-01-01");
+            AddVisit(elder, code, "2023-02-10", 0, 0, "");
+            Reading(AddVisit(elder, code, "2023-06-10", 0, 0, ""), 130, 85);
+            PatientAlert(elder, terminal, "2023-06-10");
+            PatientAlert(elder, hypertension, "2020-01-01");
+            long renal = CqmPatient("Renal", "1960-01-01");
+            Reading(AddVisit(renal, code, "2023-07-01", 0, 0, ""), 120, 80);
+            PatientAlert(renal, hypertension, "2019-01-01");
+            PatientAlert(renal, esrd, "2021-01-01");
+            long high = CqmPatient("High", "1975-01-01");
+            Reading(AddVisit(high, code, "2023-08-01", 0, 0, ""), 150, 95);
+            PatientAlert(high, hypertension, "2018-01-01");
+        }
+
+        private long CqmPatient(string last, string birth)
+        {
+            return AddPatient(Prefix + last, last + "first", last.Substring(0, 3) + Prefix.Substring(2, 4), birth, 2, "", "");
+        }
+
+        /// <summary>A patient (not deleted) contacted at home; an empty phone or email is left empty.</summary>
+        private static long AddPatient(string last, string first, string chart, string birth, int sex, string phone, string email)
+        {
+            return Id("INSERT INTO PATIENT (\"Last\", \"First\", \"Chart\", \"Birth\", \"Sex\", \"ContactAt\", \"HomeArea\", \"HomePhone\", \"City\", \"Province\", \"Email\", \"Deleted\") " +
+                "VALUES (:pLast, :pFirst, :pChart, TO_DATE(:pBirth, 'YYYY-MM-DD'), :pSex, 1, '555', :pPhone, 'Springfield', 'IL', :pEmail, 0) RETURNING \"Patient\"",
+                ("pLast", last), ("pFirst", first), ("pChart", chart), ("pBirth", birth), ("pSex", sex), ("pPhone", phone), ("pEmail", email));
+        }
+
+        /// <summary>An appointment at 9:00 of the provider code; clinic and instructor 0 leave them empty, a cancel code cancels it.</summary>
+        private static long AddVisit(long patient, string code, string date, long clinic, int instructor, string cancel)
+        {
+            return Id("INSERT INTO APPOINT (\"Date\", \"Patient\", \"Producer\", \"From\", \"Clinic\", \"Instructor\", \"Cancel\") " +
+                "VALUES (TO_DATE(:pDate, 'YYYY-MM-DD'), :pPatient, :pCode, 540, NULLIF(:pClinic, 0), NULLIF(:pInstructor, 0), :pCancel) RETURNING \"Appointment\"",
+                ("pDate", date), ("pPatient", patient), ("pCode", code), ("pClinic", clinic), ("pInstructor", instructor), ("pCancel", cancel));
+        }
+
+        private static long Alert(string description, string snomed)
+        {
+            return Id("INSERT INTO MEDALERT (\"Description\", \"SNOCode\") VALUES (:pDescription, :pCode) RETURNING \"MedAlert\"",
+                ("pDescription", description), ("pCode", snomed));
+        }
+
+        private static void PatientAlert(long patient, long alert, string onset)
+        {
+            Exec("INSERT INTO PTALERT (\"Patient\", \"MedAlert\", \"OnsetDate\", \"Deleted\") VALUES (:pPatient, :pAlert, TO_DATE(:pOnset, 'YYYY-MM-DD'), 0)",
+                ("pPatient", patient), ("pAlert", alert), ("pOnset", onset));
+        }
+
+        private static void Reading(long appointment, int systolic, int diastolic)
+        {
+            Exec("INSERT INTO PTVITAL (\"Appointment\", \"SystolicBP\", \"DiastolicBP\", \"Deleted\") VALUES (:pAppointment, :pSystolic, :pDiastolic, 0)",
+                ("pAppointment", appointment), ("pSystolic", systolic), ("pDiastolic", diastolic));
         }
 
         internal static long Id(string sql, params (string Name, object Value)[] values)
