@@ -10,20 +10,15 @@
 -- (PTALERT -> MEDALERT."SNOCode") and against the procedure code of a patient's treatments (TRX).
 CREATE SCHEMA IF NOT EXISTS mu_cqm_pkg;
 CREATE SCHEMA IF NOT EXISTS mu_cqmx_pkg;
-CREATE SCHEMA IF NOT EXISTS mudashboardx_pkg;
 
--- The patients the provider (USERS."User" vUser) saw in the period: an appointment with them as
--- producer, not cancelled, on a day from vDateStart to vDateEnd; with the age at the start of the
--- period and the number of such visits.
+-- The patients the provider (USERS."User" vUser) saw in the period (mudashboard_pkg.visits), with
+-- the age at the start of the period and the number of visits.
 CREATE FUNCTION mu_cqm_pkg.seen(vuser integer, vdatestart timestamp, vdateend timestamp)
 RETURNS TABLE ("Patient" bigint, "Age" integer, "Visits" integer)
 LANGUAGE sql STABLE AS $$
   SELECT p."Patient", extract(year FROM age(vdatestart::date, p."Birth"::date))::integer, count(*)::integer
-    FROM users u
-    JOIN appoint a ON a."Producer" = u."Producer"
+    FROM mudashboard_pkg.visits(vuser, vdatestart, vdateend) a
     JOIN patient p ON p."Patient" = a."Patient"
-   WHERE u."User" = vuser AND a."Date" >= vdatestart::date AND a."Date" < vdateend::date + 1
-     AND coalesce(trim(a."Cancel"), '') = '' AND coalesce(p."Deleted", 0) = 0
    GROUP BY p."Patient", p."Birth"
 $$;
 
@@ -144,9 +139,7 @@ LANGUAGE sql STABLE AS $$
   SELECT p.*, c."Flag", c."Ex", c."Exc", c."Denom"
     FROM mu_cqm_pkg.cqmpatients(vcqm, vuser, vdatestart, vdateend) c
     JOIN mudashboard_pkg.patient_info p ON p."Patient" = c."Patient"
-   WHERE (coalesce(trim(vsearchstring), '') = ''
-          OR upper(trim(CASE vsearchon WHEN 0 THEN p."Chart" WHEN 2 THEN p."First" ELSE p."Last" END))
-             LIKE upper(trim(vsearchstring)) || '%')
+   WHERE mudashboard_pkg.fieldstarts(CASE vsearchon WHEN 0 THEN p."Chart" WHEN 2 THEN p."First" ELSE p."Last" END, vsearchstring)
      AND CASE vtype WHEN 1 THEN c."Flag" = 1 WHEN 2 THEN c."Denom" = 1 AND c."Flag" = 0 WHEN 3 THEN c."Denom" = 1 ELSE true END
 $$;
 
@@ -165,15 +158,16 @@ CREATE FUNCTION mu_cqm_pkg.cqmdetails(vcqm varchar, vuser integer, vdatestart ti
   vpage integer, OUT vcurrentpage integer, OUT vtotalpage integer, OUT muweakcursor refcursor)
 LANGUAGE plpgsql AS $$
 DECLARE
-  pagesize integer := greatest(coalesce(vnumrows, 10), 1);
+  pg record;
 BEGIN
-  SELECT (count(*)::integer + pagesize - 1) / pagesize INTO vtotalpage
-    FROM mu_cqm_pkg.cqmlist(vcqm, vuser, vdatestart, vdateend, vsearchstring, vsearchon, vtype);
-  vcurrentpage := greatest(1, least(coalesce(vpage, 1), vtotalpage));
+  SELECT * INTO pg FROM mudashboard_pkg.paging((SELECT count(*)::integer
+    FROM mu_cqm_pkg.cqmlist(vcqm, vuser, vdatestart, vdateend, vsearchstring, vsearchon, vtype)), vnumrows, vpage);
+  vtotalpage := pg.totalpages;
+  vcurrentpage := pg.currentpage;
   OPEN muweakcursor FOR EXECUTE format(
     'SELECT * FROM mu_cqm_pkg.cqmlist($1, $2, $3, $4, $5, $6, $7) ORDER BY %s LIMIT $8 OFFSET $9',
     mu_cqm_pkg.cqmorder(vsortby, vsortdir))
-    USING vcqm, vuser, vdatestart, vdateend, vsearchstring, vsearchon, vtype, pagesize, (vcurrentpage - 1) * pagesize;
+    USING vcqm, vuser, vdatestart, vdateend, vsearchstring, vsearchon, vtype, pg.pagesize, pg.skiprows;
 END $$;
 
 -- The whole list of a measure, sorted as the paged one.
