@@ -4,10 +4,11 @@
 -- fportal_pkg.pages, and the provider's details (GetProvDetail) given, in 40_fportal_eval_lookups.sql.
 -- A provider is a USERS row with a provider code ("Producer"), or a PRODUCER row without a user.
 
--- The providers with an appointment today in the clinic (0: any) and session (0: any; the session's
--- times hold the appointment's start), only those whose appointment names the user as instructor
--- when vMine is 1, matching the search: the keyword in the field vSearchType names (provider code,
--- last or first name: contained; year: equal), the provider type and group (blank: any).
+-- The providers with an appointment today in the clinic (0: any) and session (0: any), as the
+-- appointment lists count them (20_fportal_appointments.sql: active, checked in or out, its session
+-- the one whose hours hold its start "From"), only those whose appointment names the user as
+-- instructor when vMine is 1, matching the search: the keyword in the field vSearchType names
+-- (provider code, last or first name: contained; year: equal), the provider type and group (blank: any).
 CREATE OR REPLACE FUNCTION fportal_pkg.providerstoday(vMine integer, vUserId integer, vClinicId integer, vClinicTimeId integer,
     vSearchKeyword text, vSearchType text, vProviderType text, vProviderGroup text)
 RETURNS TABLE ("User" bigint, "FirstName" text, "LastName" text, "Producer" text)
@@ -16,11 +17,10 @@ LANGUAGE sql STABLE AS $$
       FROM users u JOIN producer p ON p."Producer" = u."Producer"
      WHERE coalesce(u."Deleted", 0) = 0
        AND EXISTS (SELECT 1 FROM appoint a
-                    LEFT JOIN clinict ct ON ct."ClinicTime" = vClinicTimeId
                     WHERE a."Producer" = p."Producer" AND a."Date" >= current_date AND a."Date" < current_date + 1
-                      AND coalesce(btrim(a."Cancel"), '') = ''
+                      AND coalesce(a."Type", 0) IN (0, 1, 2)
                       AND (coalesce(vClinicId, 0) = 0 OR a."Clinic" = vClinicId)
-                      AND (coalesce(vClinicTimeId, 0) = 0 OR minutes_of_day(a."Date") >= ct."Start" AND minutes_of_day(a."Date") < ct."End")
+                      AND (coalesce(vClinicTimeId, 0) = 0 OR fportal_pkg.appt_session(a."Clinic", a."From") = vClinicTimeId)
                       AND (vMine = 0 OR a."Instructor" = vUserId))
        AND (coalesce(btrim(vProviderType), '') = '' OR p."TypeCode" = vProviderType)
        AND (coalesce(btrim(vProviderGroup), '') = '' OR p."PGroup" = vProviderGroup)

@@ -25,20 +25,22 @@ namespace FacultyModule.Tests
             Assert.True(Rows.Value);
         }
 
-        // The instructor 2001 may approve everything and works in clinic 2001. Providers: 2011 Adams
-        // and 2012 Brown have appointments there today (2011's names the instructor), 2013 Carter is
-        // an inactive provider without a user, 2014 Davis and 2015 Evans have entries to approve.
+        // The instructor 2001 may approve everything and works in clinic 2001's morning session.
+        // Providers: 2011 Adams and 2012 Brown have appointments in it today (2011's names the
+        // instructor), 2014 Davis one in the afternoon, which the lists leave out; 2013 Carter is an
+        // inactive provider without a user, 2014 Davis and 2015 Evans have entries to approve.
         private static bool InsertRows()
         {
             SiteFixture.Exec("INSERT INTO users (\"User\", \"Logon\", \"Password\", \"First\", \"Name\", \"Level\", \"Deleted\", \"Locked\", \"PINLocked\", \"IsInstructor\", \"ApproveCompTx\", \"ApproveNotes\", \"ApproveEHRForms\", \"ApprovePerio\", \"ApproveLetters\", \"ApproveOrthoV\") VALUES (2001, :p0, 'E5E9FA1BA31ECD1AE84F75CAAA474F3A663F05F4', 'Ida', 'Instructor', 1, 0, 0, 0, 1, 1, 1, 1, 1, 1, 1)", Instructor);
-            SiteFixture.Exec("INSERT INTO fsetting (\"User\", \"Key\", \"Scope\", \"SettingType\", \"Value\") VALUES (2001, 'FP.User.PracticeId', 1, 1, '1'), (2001, 'FP.User.ClinicId', 1, 1, '2001'), (2001, 'FP.User.MaxRows', 1, 1, '20')");
+            SiteFixture.Exec("INSERT INTO fsetting (\"User\", \"Key\", \"Scope\", \"SettingType\", \"Value\") VALUES (2001, 'FP.User.PracticeId', 1, 1, '1'), (2001, 'FP.User.ClinicId', 1, 1, '2001'), (2001, 'FP.User.MaxRows', 1, 1, '20'), (2001, 'FP.User.ClinicTimeId', 1, 1, '2001')");
             SiteFixture.Exec("UPDATE fsetting SET \"Value\" = '1' WHERE \"User\" = 0 AND \"Key\" = 'FP.General.EditNotes'");
             SiteFixture.Exec("INSERT INTO clinic (\"Clinic\", \"Description\", \"Practice\", \"Inactive\") VALUES (2001, 'Clinic 25', 1, 0)");
+            SiteFixture.Exec("INSERT INTO clinict (\"ClinicTime\", \"Clinic\", \"Description\", \"Start\", \"End\") VALUES (2001, 2001, 'Morning 25', 480, 720), (2002, 2001, 'Afternoon 25', 720, 1020)");
             SiteFixture.Exec("INSERT INTO pgroup (\"PGroup\", \"Description\", \"Inactive\") VALUES ('G2001', 'Group 25A', 0), ('G2002', 'Group 25B', 0)");
             SiteFixture.Exec("INSERT INTO producer (\"Producer\", \"FirstName\", \"LastName\", \"PGroup\", \"Year\", \"Inactive\") VALUES ('P2011', 'Amy', 'Adams', 'G2001', 3, 0), ('P2012', 'Bob', 'Brown', 'G2002', 4, 0), ('P2013', 'Cal', 'Carter', 'G2001', 2, 1), ('P2014', 'Dan', 'Davis', 'G2001', 3, 0), ('P2015', 'Eve', 'Evans', 'G2002', 3, 0)");
             SiteFixture.Exec("INSERT INTO users (\"User\", \"Logon\", \"First\", \"Name\", \"Producer\", \"Level\", \"Deleted\", \"Locked\") VALUES (2011, 'adams25', 'Amy', 'Adams', 'P2011', 1, 0, 0), (2012, 'brown25', 'Bob', 'Brown', 'P2012', 1, 0, 0), (2014, 'davis25', 'Dan', 'Davis', 'P2014', 1, 0, 0), (2015, 'evans25', 'Eve', 'Evans', 'P2015', 1, 0, 0)");
             SiteFixture.Exec("INSERT INTO patient (\"Patient\", \"First\", \"Last\", \"Chart\", \"Sex\", \"Birth\") VALUES (2021, 'Pat', 'Parker', 'C2021', 2, '1990-05-01'), (2022, 'Quinn', 'Quill', 'C2022', 1, '1985-01-01')");
-            SiteFixture.Exec("INSERT INTO appoint (\"Appointment\", \"Date\", \"Patient\", \"Producer\", \"Clinic\", \"Instructor\") VALUES (2031, current_date + time '09:00', 2021, 'P2011', 2001, 2001), (2032, current_date + time '10:00', 2022, 'P2012', 2001, 0)");
+            SiteFixture.Exec("INSERT INTO appoint (\"Appointment\", \"Date\", \"From\", \"Patient\", \"Producer\", \"Clinic\", \"Instructor\") VALUES (2031, current_date, 540, 2021, 'P2011', 2001, 2001), (2032, current_date, 600, 2022, 'P2012', 2001, 0), (2033, current_date, 780, 2021, 'P2014', 2001, 2001)");
             SiteFixture.Exec("INSERT INTO procedur (\"Procedure\", \"Description\") VALUES ('D2391', 'Resin one surface'), ('D1110', 'Prophylaxis adult')");
             // Treatments: the chart treatment (TREATME2), its chart line (CHARTLNK) and its TRX row;
             // 2043 is approved already.
