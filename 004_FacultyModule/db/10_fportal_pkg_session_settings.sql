@@ -1,5 +1,6 @@
 -- The faculty portal's (004) database package FPORTAL_PKG, part 1: the schema, and the procedures of
--- sign-in, the version check, the user's and the administrator's settings.
+-- sign-in, the version check, the user's and the administrator's settings; and, at the end, the
+-- ways every later file names a patient (sex and age).
 -- The Oracle client stand-in runs a call of "FPORTAL_PKG.Name" as SELECT * FROM fportal_pkg.name(...):
 -- the IN parameters are the arguments (by name where the caller binds by name, else in order), the
 -- OUT parameters the columns of the result row, a REF CURSOR a refcursor opened on the rows.
@@ -104,3 +105,22 @@ BEGIN
     OPEN results_cur FOR
         SELECT "SRole", "Description" FROM srole WHERE COALESCE("Deleted", 0) = 0 ORDER BY "Description";
 END $$;
+
+-- A patient's sex as the pages show it beside the age: the letters of the code (GeneralFunction.
+-- ConvertSex) for 0 unknown, 1 male, 2 female, 3 transgender, 4 undisclosed, 5 other; '' without one.
+CREATE OR REPLACE FUNCTION fportal_pkg.sexletter(vSex integer)
+RETURNS text LANGUAGE sql IMMUTABLE AS $$
+    SELECT coalesce((ARRAY['U', 'M', 'F', 'T', 'X', 'O'])[vSex + 1], '');
+$$;
+
+-- A patient's age in whole years today (NULL without a birth date).
+CREATE OR REPLACE FUNCTION fportal_pkg.age_years(vBirth timestamp)
+RETURNS integer LANGUAGE sql STABLE AS $$
+    SELECT extract(year FROM age(current_date, vBirth))::integer;
+$$;
+
+-- A patient's sex letter and age as one text, e.g. F34.
+CREATE OR REPLACE FUNCTION fportal_pkg.age_sex(vSex integer, vBirth timestamp)
+RETURNS text LANGUAGE sql STABLE AS $$
+    SELECT fportal_pkg.sexletter(vSex) || coalesce(fportal_pkg.age_years(vBirth)::text, '');
+$$;

@@ -8,12 +8,6 @@ LANGUAGE sql IMMUTABLE AS $$
     SELECT lpad((coalesce(vMinutes, 0) / 60)::text, 2, '0') || ':' || lpad((coalesce(vMinutes, 0) % 60)::text, 2, '0');
 $$;
 
--- A patient's sex letter and age in years, e.g. F34.
-CREATE OR REPLACE FUNCTION fportal_pkg.age_sex(vSex integer, vBirth timestamp) RETURNS text
-LANGUAGE sql STABLE AS $$
-    SELECT (ARRAY['U', 'M', 'F', 'T', 'X', 'O'])[coalesce(vSex, 0) + 1] || coalesce(extract(year FROM age(localtimestamp, vBirth))::integer::text, '');
-$$;
-
 CREATE OR REPLACE FUNCTION fportal_pkg.gender(vSex integer) RETURNS text
 LANGUAGE sql IMMUTABLE AS $$
     SELECT (ARRAY['Unknown', 'Male', 'Female', 'Transgender', 'Undisclosed', 'Other'])[coalesce(vSex, 0) + 1];
@@ -162,7 +156,7 @@ BEGIN
                coalesce(rtrim(os."Description"), '') AS "APPTORTHOSTAGEDESC",
                coalesce(a."Patient", 0) AS "PTID", coalesce(rtrim(pt."First"), '') AS "PTFIRST", coalesce(rtrim(pt."Last"), '') AS "PTLAST",
                coalesce(rtrim(pt."Chart"), '') AS "PTCHART",
-               CASE WHEN pt."Patient" IS NULL THEN '' ELSE fportal_pkg.age_sex(pt."Sex", pt."Birth") END AS "PTAGESEX"
+               fportal_pkg.age_sex(pt."Sex", pt."Birth") AS "PTAGESEX"
           FROM users u
           LEFT JOIN producer p ON p."Producer" = u."Producer"
           LEFT JOIN prodtype t ON t."Code" = p."TypeCode"
@@ -194,7 +188,7 @@ LANGUAGE plpgsql AS $$
 BEGIN
     OPEN results_cur FOR
         SELECT rtrim("First") AS "FirstName", rtrim("Last") AS "LastName", coalesce(rtrim("Chart"), '') AS "Chart",
-               coalesce(extract(year FROM age(localtimestamp, "Birth"))::integer::text, '') AS "Age", fportal_pkg.gender("Sex") AS "Gender",
+               coalesce(fportal_pkg.age_years("Birth")::text, '') AS "Age", fportal_pkg.gender("Sex") AS "Gender",
                coalesce(rtrim("PrefLanguage"), '') AS "PrefLanguage", coalesce(rtrim("Address1"), '') AS "Address1",
                coalesce(rtrim("Address2"), '') AS "Address2", coalesce(rtrim("AddressOther"), '') AS "AddressOther",
                coalesce(rtrim("City"), '') AS "City", coalesce(rtrim("Province"), '') AS "Province", coalesce(rtrim("Postal"), '') AS "Postal",

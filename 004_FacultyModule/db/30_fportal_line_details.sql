@@ -27,9 +27,7 @@ $$;
 CREATE OR REPLACE FUNCTION fportal_pkg.linepatient(vPatient bigint,
     OUT "First" text, OUT "Last" text, OUT "Chart" text, OUT "AgeSex" text)
 LANGUAGE sql STABLE AS $$
-    SELECT rtrim(p."First"), rtrim(p."Last"), rtrim(p."Chart"),
-           CASE p."Sex" WHEN 1 THEN 'M' WHEN 2 THEN 'F' ELSE '' END
-           || coalesce(date_part('year', age(p."Birth"))::integer::text, '')
+    SELECT rtrim(p."First"), rtrim(p."Last"), rtrim(p."Chart"), fportal_pkg.age_sex(p."Sex", p."Birth")
       FROM (SELECT 1) one LEFT JOIN patient p ON p."Patient" = vPatient
 $$;
 

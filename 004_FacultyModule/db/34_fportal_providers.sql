@@ -232,8 +232,7 @@ BEGIN
                l."Approved", l."ItemKey"::text AS "ItemKey", l."ChartLnk", l."TxHasReqConsent", l."Patient"::text AS "Patient",
                rtrim(p."First") || ' ' || rtrim(p."Last") AS "PtFullName", rtrim(p."First") AS "PtFirstName",
                rtrim(p."Last") AS "PtLastName", rtrim(p."Chart") AS "PtChart",
-               coalesce(date_part('year', age(p."Birth"))::integer::text, '') AS "PtAge",
-               CASE p."Sex" WHEN 1 THEN 'M' WHEN 2 THEN 'F' ELSE '' END AS "PtGender",
+               coalesce(fportal_pkg.age_years(p."Birth")::text, '') AS "PtAge", fportal_pkg.sexletter(p."Sex") AS "PtGender",
                l."RequireGrading", coalesce(pr."RequireGrading", 0) AS "GeneralRequireGrading", l."IsOrthoNote"
           FROM fportal_pkg.provlines(vUserId, NULL, vMedicaidCode) l
           LEFT JOIN patient p ON p."Patient" = l."Patient"

@@ -116,16 +116,12 @@ BEGIN
           FROM users WHERE "User" = vUserId;
 END $$;
 
--- A patient's sex as the lists show it beside the age.
-CREATE OR REPLACE FUNCTION fportal_pkg.sexletter(vSex integer)
-RETURNS text LANGUAGE sql IMMUTABLE AS $$ SELECT CASE vSex WHEN 1 THEN 'M' WHEN 2 THEN 'F' ELSE '' END $$;
-
 CREATE OR REPLACE FUNCTION fportal_pkg.getpatient(vPatientId integer, OUT results_cur refcursor)
 LANGUAGE plpgsql AS $$
 BEGIN
     OPEN results_cur FOR
         SELECT "Patient", rtrim("First") AS "FirstName", rtrim("Last") AS "LastName", rtrim("Chart") AS "Chart",
-               COALESCE(date_part('year', age(current_date, "Birth"))::integer, 0) AS "Age", fportal_pkg.sexletter("Sex") AS "Gender"
+               COALESCE(fportal_pkg.age_years("Birth"), 0) AS "Age", fportal_pkg.sexletter("Sex") AS "Gender"
           FROM patient WHERE "Patient" = vPatientId;
 END $$;
 

@@ -23,7 +23,7 @@ LANGUAGE sql STABLE AS $$
            g."Instructor", rtrim(i."First"), rtrim(i."Name"),
            COALESCE(g."HeldForUser", 0), COALESCE(rtrim(h."First"), ''), COALESCE(rtrim(h."Name"), ''),
            COALESCE(g."Patient", 0), COALESCE(rtrim(pt."First"), ''), COALESCE(rtrim(pt."Last"), ''),
-           COALESCE(date_part('year', age(current_date, pt."Birth"))::integer, 0), COALESCE(fportal_pkg.sexletter(pt."Sex"), ''), COALESCE(rtrim(pt."Chart"), ''),
+           COALESCE(fportal_pkg.age_years(pt."Birth"), 0), fportal_pkg.sexletter(pt."Sex"), COALESCE(rtrim(pt."Chart"), ''),
            COALESCE(g."IsCompetency", 0), COALESCE(t."IsExam", 0), COALESCE(g."Incomplete", 0), COALESCE(g."Deleted", 0), COALESCE(g."TimeSpent", 0),
            fportal_pkg.templateaccess(g."Template", vLevel),
            g."Year", COALESCE(g."Passed", 0), COALESCE(g."Comment", ''), COALESCE(rtrim(t."Description"), ''), COALESCE(t."IsDefaultSessional", 0),
