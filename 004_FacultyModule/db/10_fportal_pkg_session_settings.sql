@@ -1,6 +1,6 @@
 -- The faculty portal's (004) database package FPORTAL_PKG, part 1: the schema, and the procedures of
 -- sign-in, the version check, the user's and the administrator's settings; and, at the end, the
--- ways every later file names a patient (sex and age).
+-- ways every later file names a patient (sex and age) and finds the user of a provider code.
 -- The Oracle client stand-in runs a call of "FPORTAL_PKG.Name" as SELECT * FROM fportal_pkg.name(...):
 -- the IN parameters are the arguments (by name where the caller binds by name, else in order), the
 -- OUT parameters the columns of the result row, a REF CURSOR a refcursor opened on the rows.
@@ -123,4 +123,12 @@ $$;
 CREATE OR REPLACE FUNCTION fportal_pkg.age_sex(vSex integer, vBirth timestamp)
 RETURNS text LANGUAGE sql STABLE AS $$
     SELECT fportal_pkg.sexletter(vSex) || coalesce(fportal_pkg.age_years(vBirth)::text, '');
+$$;
+
+-- The user whose provider code ("Producer") it is: of several, the lowest number, deleted users
+-- after the others; NULL for a blank code or one no user has.
+CREATE OR REPLACE FUNCTION fportal_pkg.provider_user(vProducer text)
+RETURNS bigint LANGUAGE sql STABLE AS $$
+    SELECT "User" FROM users WHERE "Producer" = vProducer AND btrim(coalesce(vProducer, '')) <> ''
+     ORDER BY coalesce("Deleted", 0), "User" LIMIT 1;
 $$;

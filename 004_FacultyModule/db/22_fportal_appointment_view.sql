@@ -90,8 +90,8 @@ BEGIN
                to_char(a."Date", 'MM/DD/YYYY') AS "APPTDATE",
                fportal_pkg.hhmm(a."From") || ' - ' || fportal_pkg.hhmm(a."From" + fportal_pkg.appt_length(a)) AS "APPTTIME",
                coalesce(to_char(a."CreateDate", 'MM/DD/YYYY'), '') AS "APPTBOOKDATE",
-               coalesce(pu."User", 0) AS "USER", rtrim(a."Producer") AS "PROVIDER",
-               coalesce(rtrim(a."Assistant"), '') AS "ASSCODE", coalesce(au."User", 0) AS "ASSID",
+               coalesce(fportal_pkg.provider_user(a."Producer"), 0) AS "USER", rtrim(a."Producer") AS "PROVIDER",
+               coalesce(rtrim(a."Assistant"), '') AS "ASSCODE", coalesce(fportal_pkg.provider_user(ap."Producer"), 0) AS "ASSID",
                coalesce(rtrim(ap."FirstName"), '') AS "ASSFIRST", coalesce(rtrim(ap."LastName"), '') AS "ASSLAST",
                a."Patient" AS "PTID", rtrim(pt."First") AS "PTFIRST", rtrim(pt."Last") AS "PTLAST", rtrim(pt."Chart") AS "PTCHART",
                fportal_pkg.age_sex(pt."Sex", pt."Birth") AS "PTAGESEX",
@@ -110,11 +110,7 @@ BEGIN
           LEFT JOIN discipl d ON d."Discipline" = ac."Discipline"
           LEFT JOIN patient pt ON pt."Patient" = a."Patient"
           LEFT JOIN orthoset os ON os."Code" = a."OrthoStage"
-          LEFT JOIN LATERAL (SELECT "User" FROM users WHERE "Producer" = a."Producer" AND trim(coalesce("Producer", '')) <> ''
-                              ORDER BY coalesce("Deleted", 0), "User" LIMIT 1) pu ON true
           LEFT JOIN producer ap ON ap."Producer" = a."Assistant" AND trim(coalesce(a."Assistant", '')) <> ''
-          LEFT JOIN LATERAL (SELECT "User" FROM users WHERE "Producer" = ap."Producer"
-                              ORDER BY coalesce("Deleted", 0), "User" LIMIT 1) au ON true
          WHERE a."Appointment" = vApptId;
 END $$;
 

@@ -285,8 +285,7 @@ BEGIN
                pp.*, to_char(p."ChartDate", 'MM/DD/YYYY') AS "EntryDate", to_char(p."AppDate", 'MM/DD/YYYY') AS "AppDate"
           FROM (SELECT 1) one
           LEFT JOIN ptperio p ON p."PtPerio" = vPtPerio
-          LEFT JOIN LATERAL (SELECT "User" FROM users WHERE "Producer" = p."Provider" ORDER BY "User" LIMIT 1) u ON true
-          LEFT JOIN LATERAL fportal_pkg.linepeople(p."Patient", u."User", p."AppUser") pp ON true;
+          LEFT JOIN LATERAL fportal_pkg.linepeople(p."Patient", fportal_pkg.provider_user(p."Provider"), p."AppUser") pp ON true;
 END $$;
 
 -- A letter (PTLETTER): "Status" 0 draft, 1 final, 2 attachment.

@@ -76,10 +76,9 @@ $$;
 CREATE OR REPLACE FUNCTION fportal_pkg.providersfound(vFilterKeyword text, vFilterField text, vSearchInactive integer)
 RETURNS TABLE ("User" bigint, "FirstName" text, "LastName" text, "Producer" text, "Inactive" integer)
 LANGUAGE sql STABLE AS $$
-    SELECT coalesce(u."User", 0), rtrim(p."FirstName"), rtrim(p."LastName"), rtrim(p."Producer"), coalesce(p."Inactive", 0)
+    SELECT coalesce(fportal_pkg.provider_user(p."Producer"), 0), rtrim(p."FirstName"), rtrim(p."LastName"), rtrim(p."Producer"),
+           coalesce(p."Inactive", 0)
       FROM producer p
-      LEFT JOIN LATERAL (SELECT "User" FROM users WHERE "Producer" = p."Producer" AND coalesce("Deleted", 0) = 0
-                          ORDER BY "User" LIMIT 1) u ON true
       CROSS JOIN (SELECT '%' || coalesce(btrim(vFilterKeyword), '') || '%' AS kw) k
      WHERE (coalesce(vSearchInactive, 0) = 1 OR coalesce(p."Inactive", 0) = 0)
        AND (coalesce(btrim(vFilterKeyword), '') = '' OR CASE vFilterField

@@ -80,7 +80,8 @@ BEGIN
           FROM sitem WHERE "Scheme" = rtrim(vScheme) ORDER BY "OrderIdx", "Grade";
 END $$;
 
--- A provider: the user and the PRODUCER row of the user's provider code.
+-- A provider: the user vUserId (not deleted) with the PRODUCER row of its provider code, or the
+-- PRODUCER row of the code vProducer with the user of that code.
 CREATE OR REPLACE FUNCTION fportal_pkg.providerrow(vUserId integer, vProducer text)
 RETURNS TABLE ("User" bigint, "First" text, "Last" text, "Producer" text, "Year" bigint, "RequireGrading" integer,
                "RequireStartCheck" integer, "StartCheckMinutes" integer, "SLevel" bigint)
@@ -88,9 +89,10 @@ LANGUAGE sql STABLE AS $$
     SELECT u."User", rtrim(COALESCE(p."FirstName", u."First")), rtrim(COALESCE(p."LastName", u."Name")), rtrim(p."Producer"),
            p."Year", COALESCE(p."RequireGrading", 0), COALESCE(p."RequireStartCheck", 0), COALESCE(p."StartCheckMinutes", 0), u."Level"
       FROM producer p
-      LEFT JOIN users u ON u."Producer" = p."Producer" AND COALESCE(u."Deleted", 0) = 0
-     WHERE (vUserId IS NOT NULL AND u."User" = vUserId) OR (vUserId IS NULL AND p."Producer" = rtrim(vProducer))
-     ORDER BY u."User" LIMIT 1
+      LEFT JOIN users u ON u."Producer" = p."Producer" AND u."User" = COALESCE(vUserId, fportal_pkg.provider_user(p."Producer"))
+     WHERE (vUserId IS NOT NULL AND u."User" = vUserId AND COALESCE(u."Deleted", 0) = 0)
+        OR (vUserId IS NULL AND p."Producer" = rtrim(vProducer))
+     LIMIT 1
 $$;
 
 CREATE OR REPLACE FUNCTION fportal_pkg.getprovdetail(vUserId integer, OUT results_cur refcursor)
@@ -135,7 +137,7 @@ LANGUAGE sql STABLE AS $$
     SELECT t."Type", t."Id", t."Treatment", t."ChartTrx", COALESCE(rtrim(t."Status"), ''), COALESCE(rtrim(t."Site"), ''), COALESCE(rtrim(t."Site2"), ''),
            COALESCE(rtrim(t."Surface"), ''), COALESCE(rtrim(t."Additional"), ''), rtrim(t."Procedure"), COALESCE(pr."Description", t."Description"),
            COALESCE(pr."RequireGrading", 0), pr."RelValue",
-           (SELECT min(u."User") FROM users u WHERE u."Producer" = t."Producer"), rtrim(p."FirstName"), rtrim(p."LastName"), rtrim(t."Producer"), p."Year",
+           fportal_pkg.provider_user(t."Producer"), rtrim(p."FirstName"), rtrim(p."LastName"), rtrim(t."Producer"), p."Year",
            t."Patient", rtrim(pt."First"), rtrim(pt."Last"), rtrim(pt."Chart")
       FROM trx t
       LEFT JOIN procedur pr ON pr."Procedure" = t."Procedure"
@@ -234,7 +236,7 @@ END $$;
 CREATE OR REPLACE FUNCTION fportal_pkg.doevalproviderrows(vSearchString text, vSearchOn integer, vSearchInactive integer, vSearchRequireGrading integer)
 RETURNS TABLE ("User" integer, "Producer" text, "FirstName" text, "LastName" text, "Year" text, "PGroup" text, "RequireGrading" integer, "Inactive" integer)
 LANGUAGE sql STABLE AS $$
-    SELECT COALESCE((SELECT min(u."User") FROM users u WHERE u."Producer" = p."Producer" AND COALESCE(u."Deleted", 0) = 0), 0)::integer,
+    SELECT COALESCE(fportal_pkg.provider_user(p."Producer"), 0)::integer,
            rtrim(p."Producer"), COALESCE(rtrim(p."FirstName"), ''), COALESCE(rtrim(p."LastName"), ''), COALESCE(p."Year"::text, ''),
            COALESCE(rtrim(p."PGroup"), ''), COALESCE(p."RequireGrading", 0), COALESCE(p."Inactive", 0)
       FROM producer p

@@ -19,7 +19,7 @@ RETURNS TABLE ("Grading" bigint, "EvalDate" text, "Day" date, "Template" text, "
                "TempIncomplete" integer, "OnlyEvalDisplayedTx" integer)
 LANGUAGE sql STABLE AS $$
     SELECT g."Grading", fportal_pkg.evaldate(g."Date"), g."Date"::date, rtrim(g."Template"), COALESCE(rtrim(g."Discipline"), ''), rtrim(g."Producer"),
-           (SELECT min(u."User") FROM users u WHERE u."Producer" = g."Producer"), rtrim(p."FirstName"), rtrim(p."LastName"), p."Year", COALESCE(p."RequireGrading", 0),
+           fportal_pkg.provider_user(g."Producer"), rtrim(p."FirstName"), rtrim(p."LastName"), p."Year", COALESCE(p."RequireGrading", 0),
            g."Instructor", rtrim(i."First"), rtrim(i."Name"),
            COALESCE(g."HeldForUser", 0), COALESCE(rtrim(h."First"), ''), COALESCE(rtrim(h."Name"), ''),
            COALESCE(g."Patient", 0), COALESCE(rtrim(pt."First"), ''), COALESCE(rtrim(pt."Last"), ''),
