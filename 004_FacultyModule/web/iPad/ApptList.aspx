@@ -57,7 +57,7 @@
             <asp:Button ID="AsyncUpdateButton" runat="server" Text="Update" OnClick="UpdateClicked" style="display: none" />
         </ContentTemplate>
     </asp:UpdatePanel>
-    <script type="text/javascript">setTimeout(LoadItemCounters, 0);</script>
+    <script type="text/javascript">startItemCounters();</script>
 </asp:Content>
 <asp:Content ContentPlaceHolderID="MainPopup" runat="server">
     <asp:Panel ID="AppointmentSearchWindow" runat="server" CssClass="popupWindow" style="display: none">

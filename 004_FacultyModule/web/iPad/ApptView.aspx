@@ -73,7 +73,7 @@
                         <asp:Label ID="TrxTreatme2" runat="server" Text='<%# Eval("TrxTreatme2") %>' />
                     </span>
                     <asp:Panel ID="LineApproveCheckBox" runat="server" CssClass="lineCheck">
-                        <input type="checkbox" id="ApproveCheckBox" runat="server" onclick="validateApproveCheckBox()" />
+                        <input type="checkbox" id="ApproveCheckBox" runat="server" onclick="approveLineClicked()" />
                     </asp:Panel>
                     <asp:Image ID="LineApproveImage" runat="server" ImageUrl="~/images/IconApproved.png" AlternateText="Approved" />
                     <asp:Panel ID="LineClickArea" runat="server" CssClass="lineClickArea">

@@ -13,10 +13,8 @@
             </asp:Panel>
         </ContentTemplate>
     </asp:UpdatePanel>
-    <div id="ReasonWindow" style="display: none"><span id="ReasonText"><asp:Literal ID="ReasonDetail" runat="server" /></span></div>
 </asp:Content>
 <asp:Content ContentPlaceHolderID="DetailBody" runat="server">
-    <script type="text/javascript">sidePanelButton = '<%= SidePanelUpdateButton.UniqueID %>';</script>
     <asp:Panel ID="PageHeader1" runat="server" CssClass="pageHeader">
         <asp:Panel ID="PageNavigation" runat="server" CssClass="pageNavigation" />
         <asp:Panel ID="PageTitle" runat="server" CssClass="pageTitle" />
@@ -71,4 +69,11 @@
         </asp:Repeater>
         <asp:Panel ID="EmptyList" runat="server" CssClass="emptyList">Nothing to approve</asp:Panel>
     </asp:Panel>
+</asp:Content>
+<asp:Content ContentPlaceHolderID="DetailPopup" runat="server">
+    <div id="PopupReason" class="popupWindow" style="display: none">
+        <div class="popupTitle">Reason</div>
+        <div id="ReasonText"><asp:Literal ID="ReasonDetail" runat="server" /></div>
+        <input type="button" value="Close" onclick="ClosePopupWindow('Reason')" />
+    </div>
 </asp:Content>

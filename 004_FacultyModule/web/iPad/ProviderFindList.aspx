@@ -47,5 +47,5 @@
             <asp:Button ID="AsyncUpdateButton" runat="server" OnClick="UpdateClicked" style="display: none" />
         </ContentTemplate>
     </asp:UpdatePanel>
-    <script type="text/javascript">startItemCounters('<%= AsyncUpdateButton.UniqueID %>');</script>
+    <script type="text/javascript">startItemCounters();</script>
 </asp:Content>

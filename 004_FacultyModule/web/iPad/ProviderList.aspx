@@ -42,7 +42,7 @@
             <asp:Button ID="AsyncUpdateButton" runat="server" OnClick="UpdateClicked" style="display: none" />
         </ContentTemplate>
     </asp:UpdatePanel>
-    <script type="text/javascript">startItemCounters('<%= AsyncUpdateButton.UniqueID %>');</script>
+    <script type="text/javascript">startItemCounters();</script>
 </asp:Content>
 <asp:Content ContentPlaceHolderID="MainPopup" runat="server">
     <asp:Panel ID="ProviderSearchWindow" runat="server" ClientIDMode="Static" CssClass="searchWindow" style="display: none">

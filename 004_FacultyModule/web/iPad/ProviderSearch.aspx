@@ -5,6 +5,7 @@
     <title></title>
     <meta name="viewport" content="width=device-width, initial-scale=1" />
     <link href="../css/site.css" rel="stylesheet" type="text/css" />
+    <script type="text/javascript" src="js/ipad232.js"></script>
     <script type="text/javascript" src="js/approve.js"></script>
 </head>
 <body>

@@ -1,6 +1,6 @@
 // Scripts of the faculty pages (part 004) that approve entries and list providers: the approval
 // pages' check boxes and cross-page post, the note editor's windows, and the provider lists' search
-// window and unapproved counts.
+// window. The helpers these pages share with others are in ipad232.js.
 
 // Adds or removes a key ("k,") in a comma-separated field.
 function toggleKey(fieldId, key, on) {
@@ -49,18 +49,6 @@ function doCrossPostBack() {
     }
 }
 
-// Shows the loading mask while the next page is made.
-function displayProcessWindow() {
-    var mask = document.getElementById('LoadingMask');
-    if (mask) {
-        mask.style.display = 'block';
-    }
-}
-
-function disableClicks() {
-    displayProcessWindow();
-}
-
 function disableInputButton(button) {
     button.className += ' disabled';
 }
@@ -75,18 +63,6 @@ function showHideLines(key) {
 
 function openMultiDiagnosesWindow(text) {
     alert(text.replace(/<br \/>/g, '\n'));
-}
-
-// After approval: evaluate the approved treatments (ticked) or the provider in general.
-function validateEvalButton(generalId, treatmentId) {
-    var boxes = document.getElementsByTagName('input');
-    for (var i = 0; i < boxes.length; i++) {
-        if (boxes[i].type === 'checkbox' && boxes[i].name.match(/AllTreatments$/) && boxes[i].checked) {
-            document.getElementById(treatmentId).click();
-            return;
-        }
-    }
-    document.getElementById(generalId).click();
 }
 
 // The note editor: a note's text is edited in its window ("generalNoteWin_<id>",
@@ -116,21 +92,6 @@ function CloseCommentWindow(windowId) {
 
 function ClearComment(windowId) {
     document.getElementById(windowId).getElementsByTagName('textarea')[0].value = '';
-}
-
-function LimitWordCount(input, max) {
-    if (input.value.length > max) {
-        input.value = input.value.substring(0, max);
-    }
-}
-
-function allowNumberOnly(e) {
-    var key = (e || window.event).keyCode || (e || window.event).which;
-    return key >= 48 && key <= 57;
-}
-
-function KeyboardOn(on) {
-    document.body.className = on ? 'keyboard' : '';
 }
 
 function noEmpty(input) {
@@ -175,62 +136,4 @@ function clearTxtInput(id) {
 
 function clearDropdown(id) {
     document.getElementById(id).selectedIndex = 0;
-}
-
-function disableEnter(input, e) {
-    return (e.keyCode || e.which) !== 13;
-}
-
-// The provider lists' unapproved counts: each asynchronous post of the hidden update button fills
-// the rows that fit in its time, and asks for another post while rows remain.
-var itemCounterButton = null;
-
-function LoadItemCounters() {
-    if (itemCounterButton) {
-        __doPostBack(itemCounterButton, '');
-    }
-}
-
-function startItemCounters(buttonName) {
-    itemCounterButton = buttonName;
-    Sys.Application.add_load(function once() {
-        Sys.Application.remove_load(once);
-        LoadItemCounters();
-    });
-}
-
-// The provider approval list's side panel is filled by an asynchronous post of its hidden button.
-var sidePanelButton = null;
-
-function loadSidePanel() {
-    if (sidePanelButton) {
-        __doPostBack(sidePanelButton, '');
-    }
-}
-
-function SidePanelLoaded(reason) {
-    var detail = document.getElementById('ReasonText');
-    if (detail) {
-        detail.innerHTML = reason;
-    }
-}
-
-function OpenReasonWindow() {
-    var win = document.getElementById('ReasonWindow');
-    if (win) {
-        win.style.display = win.style.display === 'none' ? 'block' : 'none';
-    }
-}
-
-// The approve button of the provider approval list is enabled while a line is ticked.
-function approveLineClicked() {
-    var boxes = document.querySelectorAll('input[name$="ApproveCheckBox"]');
-    var any = false;
-    for (var i = 0; i < boxes.length; i++) {
-        any = any || boxes[i].checked;
-    }
-    var button = document.getElementById('ApproveButton') || document.querySelector('input.AquaButton');
-    if (button) {
-        button.disabled = !any;
-    }
 }

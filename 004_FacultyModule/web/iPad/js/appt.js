@@ -1,14 +1,5 @@
-// Scripts of the appointment pages (part 004): the list's counts, search and settings windows,
-// and the appointment page's watch buttons and side panel.
-
-// Asks for the counts of the rows still queued in the list's hidden field.
-function LoadItemCounters() {
-    var queue = document.querySelector('[id$="AppointmentList"]');
-    var button = document.querySelector('[id$="AsyncUpdateButton"]');
-    if (queue && button && queue.value !== '') {
-        button.click();
-    }
-}
+// Scripts of the appointment pages (part 004): the list's search and settings windows, and the
+// appointment page's watch buttons. The helpers these pages share with others are in ipad232.js.
 
 function unwatchAll() {
     if (confirm('Do you want to stop watching all appointments?')) {
@@ -80,10 +71,6 @@ function setOkSettingDone(doneId, buttonId) {
     document.getElementById(buttonId).click();
 }
 
-function disableEnter(element, e) {
-    return (e.keyCode || e.which) !== 13;
-}
-
 // The appointment page's watch buttons post back through hidden buttons.
 function watchThisAppt() {
     document.querySelector('[id$="WatchThisButton"]').click();
@@ -91,18 +78,4 @@ function watchThisAppt() {
 
 function watchAllAppt() {
     document.querySelector('[id$="WatchAllButton"]').click();
-}
-
-// Fills the appointment page's header once its side panel has loaded.
-function SidePanelLoaded(status, patient, assistant, time, comments) {
-    byId('ApptStatus').innerHTML = status;
-    byId('ApptPatientInfo').innerHTML = patient;
-    byId('ApptSecondProvider').innerHTML = assistant;
-    byId('ApptSecondProviderPanel').style.display = assistant === '' ? 'none' : 'block';
-    byId('ApptTime').innerHTML = time;
-    document.getElementById('ReasonText').innerHTML = comments;
-}
-
-function OpenReasonWindow() {
-    OpenPopupWindow('Reason');
 }

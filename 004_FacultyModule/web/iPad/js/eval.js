@@ -29,32 +29,9 @@ if (typeof IScroll === 'function' && !IScroll.bySuffix) {
 // Windows, masks and messages.
 window.doAlert = window.doAlert || function (message) { alert(message); };
 window.doAlertWithScript = window.doAlertWithScript || function (script, message) { alert(message); eval(script); };
-window.openMaskPage = window.openMaskPage || function (url, width, height, name) {
-    var frame = document.getElementById(name);
-    if (!frame) {
-        frame = document.createElement('iframe');
-        frame.id = name;
-        frame.className = 'maskPage';
-        document.body.appendChild(frame);
-    }
-    frame.style.width = width + 'px';
-    frame.style.height = height + 'px';
-    frame.src = url;
-    frame.style.display = 'block';
-    OpenScreen();
-};
-window.closeMaskPage = window.closeMaskPage || function (name) {
-    var frame = document.getElementById(name);
-    if (frame) { frame.style.display = 'none'; frame.src = 'about:blank'; }
-    CloseScreen();
-};
 function OpenScreen() { show('ScreenMask', true); }
 function CloseScreen() { show('ScreenMask', false); }
-function allowNumberOnly(e) { e = e || window.event; var k = e.which || e.keyCode; return k < 32 || (k >= 48 && k <= 57); }
 function FormatNumericInput(e) { e = e || window.event; var k = e.which || e.keyCode; return k < 32 || k == 46 || (k >= 48 && k <= 57); }
-function disableEnter(field, e) { return (e.which || e.keyCode) != 13; }
-function LimitWordCount(field, max) { if (field.value.length > max) { field.value = field.value.substring(0, max); } }
-function KeyboardOn(on) { document.body.className = on ? 'keyboard' : ''; }
 function CheckInput(field) { field.select(); }
 
 // The provider search window (Controls/ProviderSearchPopup).

@@ -21,13 +21,3 @@ function deleteViewedMessage() {
         submitMessages('Delete', 0);
     }
 }
-
-// Fills the sender's side panel of a message once it has loaded.
-function SidePanelLoaded(reason) {
-    var text = document.getElementById('ReasonText');
-    if (text) text.innerHTML = reason;
-}
-
-function OpenReasonWindow() {
-    OpenPopupWindow('Reason');
-}
