@@ -1,4 +1,6 @@
-<%@ Page Language="C#" MasterPageFile="~/Masters/Main.Master" AutoEventWireup="true" Inherits="FacultyModule.iPad.ProviderList" %>
+<%@ Page Language="C#" MasterPageFile="~/Masters/Main.Master" AutoEventWireup="true" ClientIDMode="AutoID" Inherits="FacultyModule.iPad.ProviderList" %>
+<%-- AutoID: under Mono a row's UpdatePanel otherwise gets the id ..._ctl00_UpdatePanel_0, which the script
+     manager's partial updates of the rows' counts do not find (they look for ..._ctl00_UpdatePanel). --%>
 <asp:Content ContentPlaceHolderID="MainHead" runat="server">
     <script type="text/javascript" src="js/approve.js"></script>
 </asp:Content>
