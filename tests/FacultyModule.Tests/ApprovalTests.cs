@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
-using System.Text;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -63,19 +62,6 @@ namespace FacultyModule.Tests
             return true;
         }
 
-        private static Browser SignedIn()
-        {
-            var browser = new Browser();
-            var login = browser.Get("/Login.aspx");
-            Assert.Equal("/Default.aspx", browser.Post(login, "UserName=" + Instructor, "Password=" + SiteFixture.Password, "SubmitButton=Login").Location);
-            return browser;
-        }
-
-        private static string Encoded(int id)
-        {
-            return Uri.EscapeDataString(Convert.ToBase64String(Encoding.UTF8.GetBytes(id.ToString())));
-        }
-
         private static List<string> Names(string html)
         {
             return Regex.Matches(html, "NameLabel[^>]*>([^<]*)<").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
@@ -83,20 +69,18 @@ namespace FacultyModule.Tests
 
         /// <summary>
         /// The unapproved counts of the list's rows by user, as the browser fills them: it posts the
-        /// hidden update button asynchronously, again while the page asks for more rows.
+        /// hidden update button asynchronously, again (with the fields the answer changed) while the
+        /// page asks for more rows.
         /// </summary>
         private static Dictionary<string, string> Counts(Browser browser, Browser.Page page)
         {
             var users = Regex.Matches(page.Body, "name=\"[^\"]*ProviderListGrid\\$(ctl\\d+)\\$UserIdField\"[^>]*value=\"(\\d+)\"").Cast<Match>()
                 .ToDictionary(m => m.Groups[1].Value, m => m.Groups[2].Value);
-            var button = Regex.Match(page.Body, "name=\"([^\"]*AsyncUpdateButton)\"").Groups[1].Value;
             var counts = new Dictionary<string, string>();
-            var fields = Browser.FormFields(page.Body);
+            var fields = new Dictionary<string, string>();
             for (var more = true; more;)
             {
-                var post = fields.Select(f => f.Key + "=" + f.Value).ToList();
-                post.AddRange(new[] { "ctl00$ctl00$iPadScriptManager=" + button.Replace("AsyncUpdateButton", "UpdateRowsUpdatePanel") + "|" + button, "__EVENTTARGET=" + button, "__ASYNCPOST=true" });
-                var delta = browser.Post(new Browser.Page { Path = page.Path, Body = "" }, post.ToArray()).Body;
+                var delta = browser.AsyncClick(page, "UpdateRowsUpdatePanel", "AsyncUpdateButton", fields.Select(f => f.Key + "=" + f.Value).ToArray()).Body;
                 for (var at = 0; at < delta.Length;)
                 {
                     // The delta is a run of "length|type|id|content|" blocks.
@@ -155,7 +139,7 @@ namespace FacultyModule.Tests
         [Fact]
         public void ProviderListsShowEachProvidersUnapprovedCount()
         {
-            using (var browser = SignedIn())
+            using (var browser = Browser.SignedIn(Instructor))
             {
                 var mine = browser.Get("/iPad/ProviderList.aspx?s=ProviderMyList");
                 Assert.Equal(new[] { "A. Adams" }, Names(mine.Body));
@@ -172,7 +156,7 @@ namespace FacultyModule.Tests
         [Fact]
         public void ProviderSearchGivesTheMatchingProvidersAndNoneForAKeywordOfNobody()
         {
-            using (var browser = SignedIn())
+            using (var browser = Browser.SignedIn(Instructor))
             {
                 const string popup = "ctl00$ctl00$iPadPopup$MainPopup$";
                 var all = browser.Get("/iPad/ProviderList.aspx?s=ProviderAllList");
@@ -191,17 +175,17 @@ namespace FacultyModule.Tests
         [Fact]
         public void FindListFindsInactiveProvidersOnlyWhenAskedAndLinksToTheApprovalList()
         {
-            using (var browser = SignedIn())
+            using (var browser = Browser.SignedIn(Instructor))
             {
                 const string body = "ctl00$ctl00$iPadBody$MainBody$";
                 var find = browser.Get("/iPad/ProviderFindList.aspx");
                 var active = browser.Post(find, body + "ProviderSearchKeyword=P201", body + "ProviderSearchOn=Producer", body + "ProviderSearchButton=Search");
                 Assert.Equal(new[] { "A. Adams", "B. Brown", "D. Davis", "E. Evans" }, Names(active.Body));
-                Assert.Contains("ProviderApproveList.aspx?s=ProviderFind&amp;pUser=" + Convert.ToBase64String(Encoding.UTF8.GetBytes("2014")), active.Body);
+                Assert.Contains("ProviderApproveList.aspx?s=ProviderFind&amp;pUser=" + Browser.Base64(2014), active.Body);
 
                 var inactive = browser.Post(active, body + "ProviderSearchKeyword=Carter", body + "ProviderSearchOn=LastName", body + "SearchInactiveCheckBox=on", body + "ProviderSearchButton=Search");
                 Assert.Equal(new[] { "C. Carter" }, Names(inactive.Body));
-                Assert.Contains("ProviderApproveList.aspx?s=ProviderFind&amp;pProd=" + Convert.ToBase64String(Encoding.UTF8.GetBytes("P2013")), inactive.Body);
+                Assert.Contains("ProviderApproveList.aspx?s=ProviderFind&amp;pProd=" + Browser.Base64("P2013"), inactive.Body);
 
                 var nobody = browser.Post(inactive, body + "ProviderSearchKeyword=Zyxwv", body + "ProviderSearchButton=Search");
                 Assert.Empty(Names(nobody.Body));
@@ -211,9 +195,9 @@ namespace FacultyModule.Tests
         [Fact]
         public void ApprovingAnAppointmentsEntriesStampsTrxAndTheyLeaveTheList()
         {
-            using (var browser = SignedIn())
+            using (var browser = Browser.SignedIn(Instructor))
             {
-                var page = "/iPad/ApptApprove.aspx?pUser=" + Encoded(2014);
+                var page = "/iPad/ApptApprove.aspx?pUser=" + Browser.Base64(2014);
                 var validated = Validate(browser, page, "1_2044_2044_2021_2044", "2_2054_0_2021_0");
                 Assert.Contains("2 validated, 0 warnings, 0 errors", validated.Body);
 
@@ -223,7 +207,7 @@ namespace FacultyModule.Tests
                 Assert.Equal("2001 " + DateTime.Today.ToString("yyyy-MM-dd"), SiteFixture.Scalar("SELECT \"AppUser\" || ' ' || to_char(\"AppDate\", 'YYYY-MM-DD') FROM trx WHERE \"ChartTrx\" = 2044"));
                 Assert.Equal("2001", SiteFixture.Scalar("SELECT \"AppUser\"::text FROM notes2 WHERE \"Auto\" = 2054"));
 
-                var list = browser.Get("/iPad/ProviderApproveList.aspx?s=ProviderFind&pUser=" + Encoded(2014)).Body;
+                var list = browser.Get("/iPad/ProviderApproveList.aspx?s=ProviderFind&pUser=" + Browser.Base64(2014)).Body;
                 Assert.DoesNotContain("value=\"1_2044_", list);
                 Assert.DoesNotContain("value=\"3_2054_", list);
                 Assert.Contains("value=\"1_2045_2045_2021_2045\"", list);
@@ -233,9 +217,9 @@ namespace FacultyModule.Tests
         [Fact]
         public void ANoteEditedBeforeApprovalIsSavedWithTheEdit()
         {
-            using (var browser = SignedIn())
+            using (var browser = Browser.SignedIn(Instructor))
             {
-                var validated = Validate(browser, "/iPad/ApptApprove.aspx?pUser=" + Encoded(2014), "2_2053_0_2021_2044");
+                var validated = Validate(browser, "/iPad/ApptApprove.aspx?pUser=" + Browser.Base64(2014), "2_2053_0_2021_2044");
                 Assert.Contains("Edit on approval?", validated.Body);
 
                 var editor = Continue(browser, validated, "EditNotesKeys=2_2053_0_2021_2044,");
@@ -253,15 +237,15 @@ namespace FacultyModule.Tests
         [Fact]
         public void AnEntryApprovedAlreadyIsRefusedWithTheCodesMessage()
         {
-            using (var browser = SignedIn())
+            using (var browser = Browser.SignedIn(Instructor))
             {
-                var validated = Validate(browser, "/iPad/ApptApprove.aspx?pUser=" + Encoded(2014), "1_2046_2046_2021_2046");
+                var validated = Validate(browser, "/iPad/ApptApprove.aspx?pUser=" + Browser.Base64(2014), "1_2046_2046_2021_2046");
                 Assert.Contains("0 validated, 0 warnings, 1 errors", validated.Body);
                 Assert.Contains("The Treatment selected is either already approved or invalid.", validated.Body);
                 Assert.Equal("", Browser.FormFields(validated.Body)["ApprovalKeys"]);
 
                 // The approval library refuses it too when it is sent on regardless.
-                var done = browser.Post(new Browser.Page { Path = "/iPad/ApptApprove2.aspx?pUser=" + Encoded(2014), Body = "" }, "ApprovalKeys=1_2046_2046_2021_2046,");
+                var done = browser.Post(new Browser.Page { Path = "/iPad/ApptApprove2.aspx?pUser=" + Browser.Base64(2014), Body = "" }, "ApprovalKeys=1_2046_2046_2021_2046,");
                 Assert.Contains("The treatment is already approved.", done.Body);
                 Assert.Contains("Failed", done.Body);
             }
@@ -270,9 +254,9 @@ namespace FacultyModule.Tests
         [Fact]
         public void ProviderApprovalListShowsTheProvidersUnapprovedItems()
         {
-            using (var browser = SignedIn())
+            using (var browser = Browser.SignedIn(Instructor))
             {
-                var list = browser.Get("/iPad/ProviderApproveList.aspx?s=ProviderAllList&pUser=" + Encoded(2012));
+                var list = browser.Get("/iPad/ProviderApproveList.aspx?s=ProviderAllList&pUser=" + Browser.Base64(2012));
                 Assert.Equal(HttpStatusCode.OK, list.Status);
                 var keys = Regex.Matches(list.Body, "ApproveCheckBox\"[^>]*value=\"([^\"]*)\"").Cast<Match>().Select(m => m.Groups[1].Value);
                 Assert.Equal(new[] { "1_2043_2043_2022_2043", "3_2052_0_2022_0", "16_2064_0_2022_0" }, keys);
@@ -284,9 +268,9 @@ namespace FacultyModule.Tests
         [Fact]
         public void ApprovingAProvidersItemsStampsThemAndTheFormDeletesTheAllergyItNames()
         {
-            using (var browser = SignedIn())
+            using (var browser = Browser.SignedIn(Instructor))
             {
-                var list = browser.Get("/iPad/ProviderApproveList.aspx?s=ProviderFind&pUser=" + Encoded(2015));
+                var list = browser.Get("/iPad/ProviderApproveList.aspx?s=ProviderFind&pUser=" + Browser.Base64(2015));
                 var boxes = Regex.Matches(list.Body, "name=\"([^\"]*ApproveCheckBox)\"[^>]*value=\"([^\"]*)\"").Cast<Match>().Select(m => m.Groups[1].Value + "=" + m.Groups[2].Value).ToArray();
                 Assert.Equal(3, boxes.Length);
 

@@ -73,27 +73,6 @@ namespace FacultyModule.Tests
             }
         }
 
-        public static Browser.Page SignIn(Browser browser, string logon)
-        {
-            var login = browser.Get("/Login.aspx");
-            return browser.Post(login, "UserName=" + logon, "Password=" + SiteFixture.Password, "SubmitButton=Login");
-        }
-
-        /// <summary>The name of the page's field or button whose name ends with suffix.</summary>
-        public static string Name(Browser.Page page, string suffix)
-        {
-            return Regex.Matches(page.Body, "name=\"([^\"]*)\"").Cast<Match>().Select(m => m.Groups[1].Value).First(n => n.EndsWith(suffix, StringComparison.Ordinal));
-        }
-
-        /// <summary>Clicks a button of an update panel as the page's script manager does (a partial postback).</summary>
-        public static Browser.Page AsyncClick(Browser browser, Browser.Page page, string panel, string button, params string[] fields)
-        {
-            var manager = Regex.Match(page.Body, "_initialize\\('([^']*)'").Groups[1].Value;
-            var name = Name(page, button);
-            var panelName = name.Substring(0, name.LastIndexOf('$') + 1) + panel;
-            return browser.Post(page, new[] { manager + "=" + panelName + "|" + name, "__ASYNCPOST=true", name + "=x" }.Concat(fields).ToArray());
-        }
-
         public static string[] Texts(string html, string cssClass)
         {
             return Regex.Matches(html, "class=\"" + cssClass + "\">([^<]*)<").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
@@ -119,7 +98,7 @@ namespace FacultyModule.Tests
         {
             using (var browser = new Browser())
             {
-                Assert.Equal("/Default.aspx", ApptRows.SignIn(browser, "apptinst").Location);
+                Assert.Equal("/Default.aspx", browser.SignIn("apptinst").Location);
                 var mine = browser.Get("/iPad/ApptList.aspx?s=MyApptList");
                 Assert.Equal(new[] { "P. Adams (F34)", "P. Brown (M50)" }, ApptRows.Texts(mine.Body, "apptPatient"));
                 Assert.Equal(new[] { "09:00", "10:00" }, ApptRows.Texts(mine.Body, "apptStart"));
@@ -130,7 +109,7 @@ namespace FacultyModule.Tests
 
                 // The counts come afterwards, for the rows queued in the page: Adams's appointment
                 // has two treatments and a note to approve, and waits for its start check.
-                var counts = ApptRows.AsyncClick(browser, mine, "UpdateRowsUpdatePanel", "AsyncUpdateButton");
+                var counts = browser.AsyncClick(mine, "UpdateRowsUpdatePanel", "AsyncUpdateButton");
                 var adams = counts.Body.Substring(0, counts.Body.IndexOf("value=\"1032\"", StringComparison.Ordinal));
                 Assert.Equal(new[] { "2" }, ApptRows.Texts(adams, "txCount"));
                 Assert.Equal(new[] { "1" }, ApptRows.Texts(adams, "notesCount"));
@@ -144,20 +123,20 @@ namespace FacultyModule.Tests
         {
             using (var browser = new Browser())
             {
-                ApptRows.SignIn(browser, "apptinst");
+                browser.SignIn("apptinst");
                 var page = browser.Get("/iPad/ApptList.aspx?s=AllApptList");
-                page = browser.Post(page, ApptRows.Name(page, "SearchKeywordInput") + "=bro", ApptRows.Name(page, "SearchTypeField") + "=PatientLastName",
-                    ApptRows.Name(page, "SearchOKButton") + "=OK");
+                page = browser.Post(page, Browser.Field(page, "SearchKeywordInput") + "=bro", Browser.Field(page, "SearchTypeField") + "=PatientLastName",
+                    Browser.Field(page, "SearchOKButton") + "=OK");
                 Assert.Equal(new[] { "P. Brown (M50)" }, ApptRows.Texts(page.Body, "apptPatient"));
-                page = browser.Post(page, ApptRows.Name(page, "SearchKeywordInput") + "=S1012", ApptRows.Name(page, "SearchTypeField") + "=ProviderLastName",
-                    ApptRows.Name(page, "SearchOKButton") + "=OK");
+                page = browser.Post(page, Browser.Field(page, "SearchKeywordInput") + "=S1012", Browser.Field(page, "SearchTypeField") + "=ProviderLastName",
+                    Browser.Field(page, "SearchOKButton") + "=OK");
                 Assert.Empty(ApptRows.Texts(page.Body, "apptPatient"));
                 Assert.Contains("There are no appointments.", page.Body);
 
-                page = browser.Post(page, ApptRows.Name(page, "SearchKeywordInput") + "=", ApptRows.Name(page, "SearchOKButton") + "=OK");
-                page = browser.Post(page, ApptRows.Name(page, "PatientHeader") + "=Patient");
+                page = browser.Post(page, Browser.Field(page, "SearchKeywordInput") + "=", Browser.Field(page, "SearchOKButton") + "=OK");
+                page = browser.Post(page, Browser.Field(page, "PatientHeader") + "=Patient");
                 Assert.Equal(new[] { "P. Adams (F34)", "P. Brown (M50)", "Q. Clark (M20)" }, ApptRows.Texts(page.Body, "apptPatient"));
-                page = browser.Post(page, ApptRows.Name(page, "PatientHeader") + "=Patient");
+                page = browser.Post(page, Browser.Field(page, "PatientHeader") + "=Patient");
                 Assert.Equal(new[] { "Q. Clark (M20)", "P. Brown (M50)", "P. Adams (F34)" }, ApptRows.Texts(page.Body, "apptPatient"));
             }
         }
@@ -167,7 +146,7 @@ namespace FacultyModule.Tests
         {
             using (var browser = new Browser())
             {
-                ApptRows.SignIn(browser, "apptinst");
+                browser.SignIn("apptinst");
                 var page = browser.Get(View1031);
                 var lines = Regex.Matches(page.Body, "ApproveName NotApproved\">([^<]*)<").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
                 Assert.Equal(new[] { "Amalgam one surface Site: 14 Surf: O", "Tx Note - Patient tolerated well", "Amalgam one surface Site: 15 Surf: M" }, lines);
@@ -175,7 +154,7 @@ namespace FacultyModule.Tests
                 Assert.Equal(new[] { "2" }, ApptRows.Texts(page.Body, "txCount"));
                 Assert.Equal(new[] { "1" }, ApptRows.Texts(page.Body, "noteCount"));
 
-                var side = ApptRows.AsyncClick(browser, page, "SidePanel", "SidePanelUpdateButton").Body;
+                var side = browser.AsyncClick(page, "SidePanel", "SidePanelUpdateButton").Body;
                 Assert.Contains(">Sam Student<", side);
                 Assert.Contains(">S1011<", side);
                 Assert.Contains(">Paula Adams (F34)<", side);
@@ -191,15 +170,15 @@ namespace FacultyModule.Tests
         {
             using (var browser = new Browser())
             {
-                ApptRows.SignIn(browser, "apptinst");
+                browser.SignIn("apptinst");
                 var view = browser.Get("/iPad/ApptView.aspx?s=MyApptList&ApptID=MTAzMg==");
                 // Brown's provider has no other appointment: the button watches this one.
                 Assert.Contains("watchThisAppt(); return false;", view.Body);
-                view = browser.Post(view, ApptRows.Name(view, "WatchThisButton") + "=Watch");
+                view = browser.Post(view, Browser.Field(view, "WatchThisButton") + "=Watch");
                 Assert.Contains("UnwatchButton", view.Body);
                 Assert.Equal(new[] { "Q. Clark (M20)", "P. Brown (M50)" }, ApptRows.Texts(browser.Get("/iPad/ApptList.aspx?s=WatchingApptList").Body, "apptPatient"));
 
-                view = browser.Post(view, ApptRows.Name(view, "UnwatchButton") + "=Unwatch");
+                view = browser.Post(view, Browser.Field(view, "UnwatchButton") + "=Unwatch");
                 Assert.Contains("DetailBody$WatchButton", view.Body);
                 Assert.Equal(new[] { "Q. Clark (M20)" }, ApptRows.Texts(browser.Get("/iPad/ApptList.aspx?s=WatchingApptList").Body, "apptPatient"));
             }
@@ -210,7 +189,7 @@ namespace FacultyModule.Tests
         {
             using (var browser = new Browser())
             {
-                ApptRows.SignIn(browser, "apptinst");
+                browser.SignIn("apptinst");
                 var view = browser.Get("/iPad/ApptView.aspx?s=AllApptList&ApptID=MTAzNA==");
                 Assert.Equal(new[] { "No Start Check" }, ApptRows.Texts(view.Body, "ApptViewHeaderNoStartCheck"));
                 var url = Regex.Match(view.Body, "openMaskPage\\(&#39;(ApptStartCheck.aspx[^&]*(&amp;[^&]*)*)&#39;").Groups[1].Value;
@@ -230,7 +209,7 @@ namespace FacultyModule.Tests
         {
             using (var browser = new Browser())
             {
-                ApptRows.SignIn(browser, "apptinst");
+                browser.SignIn("apptinst");
                 var view = browser.Get("/iPad/ApptView.aspx?s=AllApptList&ApptID=MTAzNQ==");
                 var url = Regex.Match(view.Body, "openMaskPage\\(&#39;(ApptStateChair.aspx[^&]*(&amp;[^&]*)*)&#39;").Groups[1].Value;
                 Assert.NotEqual("", url);

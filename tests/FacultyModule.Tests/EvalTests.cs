@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -49,29 +48,10 @@ namespace FacultyModule.Tests
             }
         }
 
-        private static string B64(string text)
-        {
-            return Convert.ToBase64String(Encoding.UTF8.GetBytes(text));
-        }
-
-        /// <summary>The full name of the page's form field (or button) whose name ends with suffix.</summary>
-        private static string Field(Browser.Page page, string suffix)
-        {
-            return Regex.Matches(page.Body, "name=\"([^\"]*)\"").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().Single(n => n.EndsWith(suffix));
-        }
-
         /// <summary>Posts page's form to another page, as a button with a PostBackUrl does.</summary>
         private static Browser.Page CrossPost(Browser browser, Browser.Page page, string path, params string[] fields)
         {
             return browser.Post(new Browser.Page { Path = path, Body = page.Body }, fields);
-        }
-
-        private static Browser SignIn()
-        {
-            var browser = new Browser();
-            var login = browser.Get("/Login.aspx");
-            Assert.Equal("/Default.aspx", browser.Post(login, "UserName=evaluator", "Password=" + SiteFixture.Password, "SubmitButton=Login").Location);
-            return browser;
         }
 
         /// <summary>
@@ -80,11 +60,11 @@ namespace FacultyModule.Tests
         /// </summary>
         private static Browser.Page NewEvaluationForm(Browser browser)
         {
-            var start = browser.Get("/iPad/EvalSelection.aspx?ProvID=" + B64("3001") + "&PatID=" + B64("3000") + "&Code=3000");
+            var start = browser.Get("/iPad/EvalSelection.aspx?ProvID=" + Browser.Base64("3001") + "&PatID=" + Browser.Base64("3000") + "&Code=3000");
             Assert.Contains("Crown evaluation", start.Body);
             Assert.Contains("PtTxRow_1_3000_1", start.Body);
-            return CrossPost(browser, start, "/iPad/EvalView.aspx?Mode=" + B64("New") + "&PatID=" + B64("3000"),
-                Field(start, "$TemplateIDField") + "=T3K", Field(start, "$PatientField") + "=3000", Field(start, "$DisciplineField") + "=RES");
+            return CrossPost(browser, start, "/iPad/EvalView.aspx?Mode=" + Browser.Base64("New") + "&PatID=" + Browser.Base64("3000"),
+                Browser.Field(start, "$TemplateIDField") + "=T3K", Browser.Field(start, "$PatientField") + "=3000", Browser.Field(start, "$DisciplineField") + "=RES");
         }
 
         private static int NewEvaluation(Browser browser, string general, string treatment, bool held)
@@ -93,12 +73,12 @@ namespace FacultyModule.Tests
             var before = Convert.ToInt32(SiteFixture.Scalar("SELECT COALESCE(max(\"Grading\"), 0) FROM grading"));
             var fields = new[]
             {
-                Field(form, "$3001_0_0_0_Input") + "=" + general, Field(form, "$3001_0_0_0_Changed") + "=1",
-                Field(form, "$3002_1_3000_1_Input") + "=" + treatment, Field(form, "$3002_1_3000_1_Changed") + "=1",
-                Field(form, "$HeldForUser") + "=" + (held ? "3000" : "0"), Field(form, "$ProcessButton") + "=Save"
-            }.Concat(held ? new[] { Field(form, "$Incomplete") + "=on" } : new string[0]).ToArray();
+                Browser.Field(form, "$3001_0_0_0_Input") + "=" + general, Browser.Field(form, "$3001_0_0_0_Changed") + "=1",
+                Browser.Field(form, "$3002_1_3000_1_Input") + "=" + treatment, Browser.Field(form, "$3002_1_3000_1_Changed") + "=1",
+                Browser.Field(form, "$HeldForUser") + "=" + (held ? "3000" : "0"), Browser.Field(form, "$ProcessButton") + "=Save"
+            }.Concat(held ? new[] { Browser.Field(form, "$Incomplete") + "=on" } : new string[0]).ToArray();
             var saved = browser.Post(form, fields);
-            Assert.StartsWith("/iPad/EvalSelection.aspx?ProvCode=" + B64("ST3000"), saved.Location);
+            Assert.StartsWith("/iPad/EvalSelection.aspx?ProvCode=" + Browser.Base64("ST3000"), saved.Location);
             var grading = Convert.ToInt32(SiteFixture.Scalar("SELECT max(\"Grading\") FROM grading"));
             Assert.True(grading > before);
             return grading;
@@ -112,14 +92,14 @@ namespace FacultyModule.Tests
         {
             var list = browser.Get("/iPad/EvalEvaluations.aspx");
             return browser.Post(list, new[] { "ProviderID=", "Template= ", "PatientID=0" }.Concat(fields)
-                .Select(f => Field(list, "$MainBody$" + f.Split('=')[0]) + "=" + f.Split('=')[1])
-                .Concat(new[] { Field(list, "$SubmitButton") + "=List" }).ToArray());
+                .Select(f => Browser.Field(list, "$MainBody$" + f.Split('=')[0]) + "=" + f.Split('=')[1])
+                .Concat(new[] { Browser.Field(list, "$SubmitButton") + "=List" }).ToArray());
         }
 
         private static Browser.Page Open(Browser browser, string mode, int grading)
         {
             var list = browser.Get("/iPad/EvalEvaluations.aspx");
-            return CrossPost(browser, list, "/iPad/EvalView.aspx?Mode=" + B64(mode), Field(list, "$MainBody$Grading") + "=" + grading);
+            return CrossPost(browser, list, "/iPad/EvalView.aspx?Mode=" + Browser.Base64(mode), Browser.Field(list, "$MainBody$Grading") + "=" + grading);
         }
 
         /// <summary>The grades a grading page shows, from its list of questions.</summary>
@@ -131,7 +111,7 @@ namespace FacultyModule.Tests
         [Fact]
         public void AnEvaluationIsStartedGradedAndSaved()
         {
-            using (var browser = SignIn())
+            using (var browser = Browser.SignedIn("evaluator"))
             {
                 var grading = NewEvaluation(browser, "A", "B", false);
                 Assert.Equal("A,B", string.Join(",", Enumerable.Range(0, 2).Select(r => SiteFixture.Scalar(
@@ -143,7 +123,7 @@ namespace FacultyModule.Tests
         [Fact]
         public void EvaluationsAreSearchedViewedResumedAndDeleted()
         {
-            using (var browser = SignIn())
+            using (var browser = Browser.SignedIn("evaluator"))
             {
                 var grading = NewEvaluation(browser, "A", "B", true);
                 Assert.Contains("id=\"Row_" + grading + "\"", Search(browser, "ProviderID=ST3000", "Template=T3K").Body);
@@ -158,7 +138,7 @@ namespace FacultyModule.Tests
                 // Resuming saves the evaluation again under a new number, with the grade changed.
                 var resume = Open(browser, "Resume", grading);
                 Assert.Equal("A,B", Grades(resume));
-                var saved = browser.Post(resume, Field(resume, "_1_0_Input") + "=C", Field(resume, "_1_0_Changed") + "=1", Field(resume, "$ProcessButton") + "=Save");
+                var saved = browser.Post(resume, Browser.Field(resume, "_1_0_Input") + "=C", Browser.Field(resume, "_1_0_Changed") + "=1", Browser.Field(resume, "$ProcessButton") + "=Save");
                 Assert.Equal("/iPad/EvalEvaluations.aspx?PageRefresh=1", saved.Location);
                 var resumed = Convert.ToInt32(SiteFixture.Scalar("SELECT max(\"Grading\") FROM grading"));
                 var list = Search(browser, "ProviderID=ST3000");
@@ -166,7 +146,7 @@ namespace FacultyModule.Tests
                 Assert.DoesNotContain("id=\"Row_" + grading + "\"", list.Body);
                 Assert.Equal("A,C", Grades(Open(browser, "View", resumed)));
 
-                var deleted = browser.Post(list, Field(list, "evalCheckBox_" + resumed) + "=" + resumed, Field(list, "$DeleteButtonSubmit") + "=Delete");
+                var deleted = browser.Post(list, Browser.Field(list, "evalCheckBox_" + resumed) + "=" + resumed, Browser.Field(list, "$DeleteButtonSubmit") + "=Delete");
                 Assert.DoesNotContain("id=\"Row_" + resumed + "\"", deleted.Body);
                 Assert.DoesNotContain("id=\"Row_" + resumed + "\"", Search(browser, "ProviderID=ST3000").Body);
             }
@@ -175,7 +155,7 @@ namespace FacultyModule.Tests
         [Fact]
         public void ADeletedEvaluationCannotBeResumed()
         {
-            using (var browser = SignIn())
+            using (var browser = Browser.SignedIn("evaluator"))
             {
                 var grading = NewEvaluation(browser, "B", "C", true);
                 SiteFixture.Exec("UPDATE grading SET \"Deleted\" = 1 WHERE \"Grading\" = :p0", grading);
@@ -191,7 +171,7 @@ namespace FacultyModule.Tests
         [Fact]
         public void ASaveWithARequiredGradeMissingIsRefused()
         {
-            using (var browser = SignIn())
+            using (var browser = Browser.SignedIn("evaluator"))
             {
                 var form = NewEvaluationForm(browser);
                 var before = SiteFixture.Scalar("SELECT count(*) FROM grading");

@@ -13,6 +13,7 @@ namespace FacultyModule.Tests
     public class MessageTests
     {
         private const string Inbox = "/iPad/MessageList.aspx?s=MessageInboxList";
+        private const string Compose = "/iPad/MessageCompose.aspx?s=MessageInboxList&a=C";
 
         public MessageTests()
         {
@@ -20,9 +21,8 @@ namespace FacultyModule.Tests
         }
 
         /// <summary>Sends a message from the compose page with the recipient fields its recipients window fills.</summary>
-        private static Browser.Page Send(Browser browser, string recipient, string subject, string text)
+        private static Browser.Page Send(Browser browser, Browser.Page compose, string recipient, string subject, string text)
         {
-            var compose = browser.Get("/iPad/MessageCompose.aspx?s=MessageInboxList&a=C");
             return browser.Post(compose, "RecipientListToFieldComp=" + recipient.Split(new[] { "[us]" }, StringSplitOptions.None)[0] + "[is]",
                 "RecipientListAllFieldComp=" + recipient + "[is]", "SubjectInput=" + subject, "MessageTextInput=" + text, "myButton=Send");
         }
@@ -42,16 +42,15 @@ namespace FacultyModule.Tests
                 // The recipients window lists users by their audit ids, which every user of a clinic
                 // database has; the other tests' users are given theirs.
                 SiteFixture.Exec("UPDATE users SET \"Audit\" = \"User\" WHERE \"Audit\" IS NULL");
-                ApptRows.SignIn(browser, "apptinst");
-                var compose = browser.Get("/iPad/MessageCompose.aspx?s=MessageInboxList&a=C");
+                browser.SignIn("apptinst");
+                var compose = browser.Get(Compose);
                 // The recipients window finds the user by last name.
-                var found = ApptRows.AsyncClick(browser, compose, "SearchUpdatePanel", "SearchButton",
-                    ApptRows.Name(compose, "KeywordField") + "=Peer", ApptRows.Name(compose, "RecipientUserDropDown") + "=LastName").Body;
+                var found = browser.AsyncClick(compose, "SearchUpdatePanel", "SearchButton",
+                    Browser.Field(compose, "KeywordField") + "=Peer", Browser.Field(compose, "RecipientUserDropDown") + "=LastName").Body;
                 var recipient = System.Net.WebUtility.HtmlDecode(Regex.Match(found, "value=\"(1002\\[us\\]U[^\"]*)\"").Groups[1].Value);
                 Assert.StartsWith("1002[us]U[us]", recipient);
 
-                var sent = browser.Post(compose, "RecipientListToFieldComp=1002[is]", "RecipientListAllFieldComp=" + recipient + "[is]",
-                    "SubjectInput=Chair 2 is free", "MessageTextInput=Please take chair 2.", "myButton=Send");
+                var sent = Send(browser, compose, recipient, "Chair 2 is free", "Please take chair 2.");
                 Assert.Equal("/iPad/MessageList.aspx?s=MessageInboxList", sent.Location);
                 var outbox = browser.Get("/iPad/MessageList.aspx?s=MessageSentList").Body;
                 Assert.NotNull(MessageId(outbox, "Chair 2 is free"));
@@ -59,7 +58,7 @@ namespace FacultyModule.Tests
             }
             using (var browser = new Browser())
             {
-                ApptRows.SignIn(browser, "msgpeer");
+                browser.SignIn("msgpeer");
                 var inbox = browser.Get(Inbox).Body;
                 Assert.NotNull(MessageId(inbox, "Chair 2 is free"));
                 Assert.Contains(">Ivy Instructor<", inbox);
@@ -71,19 +70,19 @@ namespace FacultyModule.Tests
         {
             using (var browser = new Browser())
             {
-                ApptRows.SignIn(browser, "apptinst");
-                Assert.Equal("/iPad/MessageList.aspx?s=MessageInboxList", Send(browser, "1002[us]U[us]TWFyaw==[us]UGVlcg==", "Instruments ready", "Tray 4 is sterilised.").Location);
+                browser.SignIn("apptinst");
+                Assert.Equal("/iPad/MessageList.aspx?s=MessageInboxList", Send(browser, browser.Get(Compose), "1002[us]U[us]TWFyaw==[us]UGVlcg==", "Instruments ready", "Tray 4 is sterilised.").Location);
             }
             using (var browser = new Browser())
             {
-                ApptRows.SignIn(browser, "msgpeer");
+                browser.SignIn("msgpeer");
                 var inbox = browser.Get(Inbox);
                 var id = MessageId(inbox.Body, "Instruments ready");
                 var row = inbox.Body.Split(new[] { "name=\"messageCheckBox\" value=\"" + id + "\"" }, StringSplitOptions.None)[0];
                 Assert.Contains("rowDivMsgNew", row.Substring(row.LastIndexOf("<div", StringComparison.Ordinal)));
 
                 // Reading marks it read; a reply starts with its sender and subject.
-                var encoded = Uri.EscapeDataString(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(id)));
+                var encoded = Browser.Base64(id);
                 var view = browser.Get("/iPad/MessageView.aspx?s=MessageInboxList&FolderID=&Message=" + encoded);
                 Assert.Contains("Tray 4 is sterilised.", view.Body);
                 inbox = browser.Get(Inbox);
@@ -97,12 +96,12 @@ namespace FacultyModule.Tests
                 var folders = browser.Get("/iPad/MessageMove.aspx?s=MessageInboxList").Body;
                 Assert.Contains("submitMessages('Move', 1081)", folders);
                 Assert.Contains(">Chairs<", folders);
-                inbox = browser.Post(inbox, "messageCheckBox=" + id, ApptRows.Name(inbox, "submitType") + "=Move", ApptRows.Name(inbox, "moveTo") + "=1081");
+                inbox = browser.Post(inbox, "messageCheckBox=" + id, Browser.Field(inbox, "submitType") + "=Move", Browser.Field(inbox, "moveTo") + "=1081");
                 Assert.Null(MessageId(inbox.Body, "Instruments ready"));
-                var folder = browser.Get(Inbox + "&FolderID=" + Uri.EscapeDataString(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("1081"))));
+                var folder = browser.Get(Inbox + "&FolderID=" + Browser.Base64(1081));
                 Assert.Equal(id, MessageId(folder.Body, "Instruments ready"));
 
-                folder = browser.Post(folder, "messageCheckBox=" + id, ApptRows.Name(folder, "submitType") + "=Delete");
+                folder = browser.Post(folder, "messageCheckBox=" + id, Browser.Field(folder, "submitType") + "=Delete");
                 Assert.Null(MessageId(folder.Body, "Instruments ready"));
                 Assert.Null(MessageId(browser.Get(Inbox).Body, "Instruments ready"));
             }

@@ -171,14 +171,42 @@ namespace FacultyModule.Tests
             return Send(new HttpRequestMessage(HttpMethod.Post, new Uri(_base, page.Path)) { Content = new FormUrlEncodedContent(values) });
         }
 
-        /// <summary>Follows the redirects that page starts, to the page they end on.</summary>
-        public Page Follow(Page page)
+        /// <summary>Signs in on the login page; the answer is the page that the sign-in gives.</summary>
+        public Page SignIn(string logon, string password = SiteFixture.Password)
         {
-            while (page.Location != null)
-            {
-                page = Get(page.Location);
-            }
-            return page;
+            return Post(Get("/Login.aspx"), "UserName=" + logon, "Password=" + password, "SubmitButton=Login");
+        }
+
+        /// <summary>A new browser signed in as logon, on its way to the default page.</summary>
+        public static Browser SignedIn(string logon)
+        {
+            var browser = new Browser();
+            Assert.Equal("/Default.aspx", browser.SignIn(logon).Location);
+            return browser;
+        }
+
+        /// <summary>Clicks a button of an update panel as the page's script manager does (a partial postback).</summary>
+        public Page AsyncClick(Page page, string panel, string button, params string[] fields)
+        {
+            var manager = Regex.Match(page.Body, "_initialize\\('([^']*)'").Groups[1].Value;
+            var name = Field(page, button);
+            var panelName = name.Substring(0, name.LastIndexOf('$') + 1) + panel;
+            return Post(page, new[] { manager + "=" + panelName + "|" + name, "__ASYNCPOST=true", name + "=x" }.Concat(fields).ToArray());
+        }
+
+        /// <summary>The full name of the page's one form field (or button) whose name ends with suffix.</summary>
+        public static string Field(Page page, string suffix)
+        {
+            return Regex.Matches(page.Body, "name=\"([^\"]*)\"").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().Single(n => n.EndsWith(suffix, StringComparison.Ordinal));
+        }
+
+        /// <summary>
+        /// A value (an id, a provider code, a mode) as the pages write it in their links: the Base64
+        /// of its text, which for the tests' values holds no '+' or '/' to escape.
+        /// </summary>
+        public static string Base64(object id)
+        {
+            return Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(id.ToString()));
         }
 
         private Page Send(HttpRequestMessage request)

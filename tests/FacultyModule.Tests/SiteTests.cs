@@ -12,12 +12,6 @@ namespace FacultyModule.Tests
     [Collection(SiteFixture.Collection)]
     public class SiteTests
     {
-        private static Browser.Page SignIn(Browser browser, string logon, string password = SiteFixture.Password)
-        {
-            var login = browser.Get("/Login.aspx");
-            return browser.Post(login, "UserName=" + logon, "Password=" + password, "SubmitButton=Login");
-        }
-
         private static string Selected(string html, string select)
         {
             var list = Regex.Match(html, "<select[^>]*name=\"" + select + "\"[^>]*>(.*?)</select>", RegexOptions.Singleline).Groups[1].Value;
@@ -41,14 +35,14 @@ namespace FacultyModule.Tests
             using (var browser = new Browser())
             {
                 // No settings of their own yet: the settings page comes first.
-                var page = SignIn(browser, "signin");
+                var page = browser.SignIn("signin");
                 Assert.Equal("/iPad/SettingUser.aspx", page.Location);
                 Assert.Equal(SiteFixture.Scalar("SELECT max(\"Id\") FROM fuserticket WHERE \"User\" = :p0", 11).ToString(), browser.Cookie("Ticket"));
                 Assert.Equal(HttpStatusCode.OK, browser.Get(page.Location).Status);
             }
             using (var browser = new Browser())
             {
-                var page = SignIn(browser, "regular");
+                var page = browser.SignIn("regular");
                 Assert.Equal("/Default.aspx", page.Location);
                 Assert.False(string.IsNullOrEmpty(browser.Cookie("Ticket")));
                 // The default page lets a signed-in user through to the appointments.
@@ -61,7 +55,7 @@ namespace FacultyModule.Tests
         {
             using (var browser = new Browser())
             {
-                var page = SignIn(browser, "signin", "wrong");
+                var page = browser.SignIn("signin", "wrong");
                 Assert.Equal(HttpStatusCode.OK, page.Status);
                 Assert.Contains("Cannot login with the specified credentials. Please note that usernames and passwords are case sensitive.", page.Body);
                 Assert.Null(browser.Cookie("Ticket"));
@@ -73,14 +67,14 @@ namespace FacultyModule.Tests
         {
             using (var browser = new Browser())
             {
-                var form = browser.Get(SignIn(browser, "settings").Location);
+                var form = browser.Get(browser.SignIn("settings").Location);
                 var page = browser.Post(form, "ClinicList=2", "MaxRowsList=50", "NameDisplayFormatList=1", "HideMissingConsent=on", "OKButton=OK");
                 Assert.Equal("/default.aspx", page.Location);
             }
             using (var browser = new Browser())
             {
                 // The next visit finds the saved settings, so sign-in goes straight on.
-                Assert.Equal("/Default.aspx", SignIn(browser, "settings").Location);
+                Assert.Equal("/Default.aspx", browser.SignIn("settings").Location);
                 var page = browser.Get("/iPad/SettingUser.aspx");
                 Assert.Equal("2", Selected(page.Body, "ClinicList"));
                 Assert.Equal("50", Selected(page.Body, "MaxRowsList"));
@@ -94,7 +88,7 @@ namespace FacultyModule.Tests
         {
             using (var browser = new Browser())
             {
-                SignIn(browser, "signout");
+                browser.SignIn("signout");
                 Assert.Equal(1L, System.Convert.ToInt64(SiteFixture.Scalar("SELECT count(*) FROM fuserticket WHERE \"User\" = :p0", 13)));
 
                 Assert.Equal("/Default.aspx", browser.Get("/Login.aspx?op=Logout").Location);
@@ -114,7 +108,7 @@ namespace FacultyModule.Tests
                 Assert.Equal("/FAAdmin/SettingsApp.aspx", page.Location);
 
                 var form = browser.Get(page.Location);
-                var field = Browser.FormFields(form.Body).Keys.Single(k => k.EndsWith("FPGeneralLogoutTime"));
+                var field = Browser.Field(form, "FPGeneralLogoutTime");
                 Assert.Equal("15", Browser.FormFields(form.Body)[field]);
                 var saved = browser.Post(form, field + "=25", "btnSave=Save");
                 Assert.Contains("showSuccessMessage('Your changes have been saved.", saved.Body);
@@ -142,7 +136,7 @@ namespace FacultyModule.Tests
         {
             using (var browser = new Browser())
             {
-                SignIn(browser, "regular");
+                browser.SignIn("regular");
                 SiteFixture.Exec("UPDATE practice SET \"Version\" = 20230100");
                 try
                 {
