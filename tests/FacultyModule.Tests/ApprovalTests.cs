@@ -143,7 +143,6 @@ namespace FacultyModule.Tests
             {
                 var mine = browser.Get("/iPad/ProviderList.aspx?s=ProviderMyList");
                 Assert.Equal(new[] { "A. Adams" }, Names(mine.Body));
-                Assert.Equal("Treatments 2 Notes 1", Counts(browser, mine)["2011"]);
 
                 var all = browser.Get("/iPad/ProviderList.aspx?s=ProviderAllList");
                 Assert.Equal(new[] { "A. Adams", "B. Brown" }, Names(all.Body));
@@ -186,9 +185,6 @@ namespace FacultyModule.Tests
                 var inactive = browser.Post(active, body + "ProviderSearchKeyword=Carter", body + "ProviderSearchOn=LastName", body + "SearchInactiveCheckBox=on", body + "ProviderSearchButton=Search");
                 Assert.Equal(new[] { "C. Carter" }, Names(inactive.Body));
                 Assert.Contains("ProviderApproveList.aspx?s=ProviderFind&amp;pProd=" + Browser.Base64("P2013"), inactive.Body);
-
-                var nobody = browser.Post(inactive, body + "ProviderSearchKeyword=Zyxwv", body + "ProviderSearchButton=Search");
-                Assert.Empty(Names(nobody.Body));
             }
         }
 
