@@ -8,12 +8,6 @@ LANGUAGE sql IMMUTABLE AS $$
     SELECT lpad((coalesce(vMinutes, 0) / 60)::text, 2, '0') || ':' || lpad((coalesce(vMinutes, 0) % 60)::text, 2, '0');
 $$;
 
--- A patient's sex letter and age in years, e.g. F34.
-CREATE OR REPLACE FUNCTION fportal_pkg.age_sex(vSex integer, vBirth timestamp) RETURNS text
-LANGUAGE sql STABLE AS $$
-    SELECT (ARRAY['U', 'M', 'F', 'T', 'X', 'O'])[coalesce(vSex, 0) + 1] || coalesce(extract(year FROM age(localtimestamp, vBirth))::integer::text, '');
-$$;
-
 CREATE OR REPLACE FUNCTION fportal_pkg.gender(vSex integer) RETURNS text
 LANGUAGE sql IMMUTABLE AS $$
     SELECT (ARRAY['Unknown', 'Male', 'Female', 'Transgender', 'Undisclosed', 'Other'])[coalesce(vSex, 0) + 1];
@@ -96,8 +90,8 @@ BEGIN
                to_char(a."Date", 'MM/DD/YYYY') AS "APPTDATE",
                fportal_pkg.hhmm(a."From") || ' - ' || fportal_pkg.hhmm(a."From" + fportal_pkg.appt_length(a)) AS "APPTTIME",
                coalesce(to_char(a."CreateDate", 'MM/DD/YYYY'), '') AS "APPTBOOKDATE",
-               coalesce(pu."User", 0) AS "USER", rtrim(a."Producer") AS "PROVIDER",
-               coalesce(rtrim(a."Assistant"), '') AS "ASSCODE", coalesce(au."User", 0) AS "ASSID",
+               coalesce(fportal_pkg.provider_user(a."Producer"), 0) AS "USER", rtrim(a."Producer") AS "PROVIDER",
+               coalesce(rtrim(a."Assistant"), '') AS "ASSCODE", coalesce(fportal_pkg.provider_user(ap."Producer"), 0) AS "ASSID",
                coalesce(rtrim(ap."FirstName"), '') AS "ASSFIRST", coalesce(rtrim(ap."LastName"), '') AS "ASSLAST",
                a."Patient" AS "PTID", rtrim(pt."First") AS "PTFIRST", rtrim(pt."Last") AS "PTLAST", rtrim(pt."Chart") AS "PTCHART",
                fportal_pkg.age_sex(pt."Sex", pt."Birth") AS "PTAGESEX",
@@ -116,11 +110,7 @@ BEGIN
           LEFT JOIN discipl d ON d."Discipline" = ac."Discipline"
           LEFT JOIN patient pt ON pt."Patient" = a."Patient"
           LEFT JOIN orthoset os ON os."Code" = a."OrthoStage"
-          LEFT JOIN LATERAL (SELECT "User" FROM users WHERE "Producer" = a."Producer" AND trim(coalesce("Producer", '')) <> ''
-                              ORDER BY coalesce("Deleted", 0), "User" LIMIT 1) pu ON true
           LEFT JOIN producer ap ON ap."Producer" = a."Assistant" AND trim(coalesce(a."Assistant", '')) <> ''
-          LEFT JOIN LATERAL (SELECT "User" FROM users WHERE "Producer" = ap."Producer"
-                              ORDER BY coalesce("Deleted", 0), "User" LIMIT 1) au ON true
          WHERE a."Appointment" = vApptId;
 END $$;
 
@@ -162,7 +152,7 @@ BEGIN
                coalesce(rtrim(os."Description"), '') AS "APPTORTHOSTAGEDESC",
                coalesce(a."Patient", 0) AS "PTID", coalesce(rtrim(pt."First"), '') AS "PTFIRST", coalesce(rtrim(pt."Last"), '') AS "PTLAST",
                coalesce(rtrim(pt."Chart"), '') AS "PTCHART",
-               CASE WHEN pt."Patient" IS NULL THEN '' ELSE fportal_pkg.age_sex(pt."Sex", pt."Birth") END AS "PTAGESEX"
+               fportal_pkg.age_sex(pt."Sex", pt."Birth") AS "PTAGESEX"
           FROM users u
           LEFT JOIN producer p ON p."Producer" = u."Producer"
           LEFT JOIN prodtype t ON t."Code" = p."TypeCode"
@@ -194,7 +184,7 @@ LANGUAGE plpgsql AS $$
 BEGIN
     OPEN results_cur FOR
         SELECT rtrim("First") AS "FirstName", rtrim("Last") AS "LastName", coalesce(rtrim("Chart"), '') AS "Chart",
-               coalesce(extract(year FROM age(localtimestamp, "Birth"))::integer::text, '') AS "Age", fportal_pkg.gender("Sex") AS "Gender",
+               coalesce(fportal_pkg.age_years("Birth")::text, '') AS "Age", fportal_pkg.gender("Sex") AS "Gender",
                coalesce(rtrim("PrefLanguage"), '') AS "PrefLanguage", coalesce(rtrim("Address1"), '') AS "Address1",
                coalesce(rtrim("Address2"), '') AS "Address2", coalesce(rtrim("AddressOther"), '') AS "AddressOther",
                coalesce(rtrim("City"), '') AS "City", coalesce(rtrim("Province"), '') AS "Province", coalesce(rtrim("Postal"), '') AS "Postal",

@@ -27,9 +27,7 @@ $$;
 CREATE OR REPLACE FUNCTION fportal_pkg.linepatient(vPatient bigint,
     OUT "First" text, OUT "Last" text, OUT "Chart" text, OUT "AgeSex" text)
 LANGUAGE sql STABLE AS $$
-    SELECT rtrim(p."First"), rtrim(p."Last"), rtrim(p."Chart"),
-           CASE p."Sex" WHEN 1 THEN 'M' WHEN 2 THEN 'F' ELSE '' END
-           || coalesce(date_part('year', age(p."Birth"))::integer::text, '')
+    SELECT rtrim(p."First"), rtrim(p."Last"), rtrim(p."Chart"), fportal_pkg.age_sex(p."Sex", p."Birth")
       FROM (SELECT 1) one LEFT JOIN patient p ON p."Patient" = vPatient
 $$;
 
@@ -287,8 +285,7 @@ BEGIN
                pp.*, to_char(p."ChartDate", 'MM/DD/YYYY') AS "EntryDate", to_char(p."AppDate", 'MM/DD/YYYY') AS "AppDate"
           FROM (SELECT 1) one
           LEFT JOIN ptperio p ON p."PtPerio" = vPtPerio
-          LEFT JOIN LATERAL (SELECT "User" FROM users WHERE "Producer" = p."Provider" ORDER BY "User" LIMIT 1) u ON true
-          LEFT JOIN LATERAL fportal_pkg.linepeople(p."Patient", u."User", p."AppUser") pp ON true;
+          LEFT JOIN LATERAL fportal_pkg.linepeople(p."Patient", fportal_pkg.provider_user(p."Provider"), p."AppUser") pp ON true;
 END $$;
 
 -- A letter (PTLETTER): "Status" 0 draft, 1 final, 2 attachment.

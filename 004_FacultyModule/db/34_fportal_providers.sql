@@ -4,10 +4,11 @@
 -- fportal_pkg.pages, and the provider's details (GetProvDetail) given, in 40_fportal_eval_lookups.sql.
 -- A provider is a USERS row with a provider code ("Producer"), or a PRODUCER row without a user.
 
--- The providers with an appointment today in the clinic (0: any) and session (0: any; the session's
--- times hold the appointment's start), only those whose appointment names the user as instructor
--- when vMine is 1, matching the search: the keyword in the field vSearchType names (provider code,
--- last or first name: contained; year: equal), the provider type and group (blank: any).
+-- The providers with an appointment today in the clinic (0: any) and session (0: any), as the
+-- appointment lists count them (20_fportal_appointments.sql: active, checked in or out, its session
+-- the one whose hours hold its start "From"), only those whose appointment names the user as
+-- instructor when vMine is 1, matching the search: the keyword in the field vSearchType names
+-- (provider code, last or first name: contained; year: equal), the provider type and group (blank: any).
 CREATE OR REPLACE FUNCTION fportal_pkg.providerstoday(vMine integer, vUserId integer, vClinicId integer, vClinicTimeId integer,
     vSearchKeyword text, vSearchType text, vProviderType text, vProviderGroup text)
 RETURNS TABLE ("User" bigint, "FirstName" text, "LastName" text, "Producer" text)
@@ -16,11 +17,10 @@ LANGUAGE sql STABLE AS $$
       FROM users u JOIN producer p ON p."Producer" = u."Producer"
      WHERE coalesce(u."Deleted", 0) = 0
        AND EXISTS (SELECT 1 FROM appoint a
-                    LEFT JOIN clinict ct ON ct."ClinicTime" = vClinicTimeId
                     WHERE a."Producer" = p."Producer" AND a."Date" >= current_date AND a."Date" < current_date + 1
-                      AND coalesce(btrim(a."Cancel"), '') = ''
+                      AND coalesce(a."Type", 0) IN (0, 1, 2)
                       AND (coalesce(vClinicId, 0) = 0 OR a."Clinic" = vClinicId)
-                      AND (coalesce(vClinicTimeId, 0) = 0 OR minutes_of_day(a."Date") >= ct."Start" AND minutes_of_day(a."Date") < ct."End")
+                      AND (coalesce(vClinicTimeId, 0) = 0 OR fportal_pkg.appt_session(a."Clinic", a."From") = vClinicTimeId)
                       AND (vMine = 0 OR a."Instructor" = vUserId))
        AND (coalesce(btrim(vProviderType), '') = '' OR p."TypeCode" = vProviderType)
        AND (coalesce(btrim(vProviderGroup), '') = '' OR p."PGroup" = vProviderGroup)
@@ -76,10 +76,9 @@ $$;
 CREATE OR REPLACE FUNCTION fportal_pkg.providersfound(vFilterKeyword text, vFilterField text, vSearchInactive integer)
 RETURNS TABLE ("User" bigint, "FirstName" text, "LastName" text, "Producer" text, "Inactive" integer)
 LANGUAGE sql STABLE AS $$
-    SELECT coalesce(u."User", 0), rtrim(p."FirstName"), rtrim(p."LastName"), rtrim(p."Producer"), coalesce(p."Inactive", 0)
+    SELECT coalesce(fportal_pkg.provider_user(p."Producer"), 0), rtrim(p."FirstName"), rtrim(p."LastName"), rtrim(p."Producer"),
+           coalesce(p."Inactive", 0)
       FROM producer p
-      LEFT JOIN LATERAL (SELECT "User" FROM users WHERE "Producer" = p."Producer" AND coalesce("Deleted", 0) = 0
-                          ORDER BY "User" LIMIT 1) u ON true
       CROSS JOIN (SELECT '%' || coalesce(btrim(vFilterKeyword), '') || '%' AS kw) k
      WHERE (coalesce(vSearchInactive, 0) = 1 OR coalesce(p."Inactive", 0) = 0)
        AND (coalesce(btrim(vFilterKeyword), '') = '' OR CASE vFilterField
@@ -232,8 +231,7 @@ BEGIN
                l."Approved", l."ItemKey"::text AS "ItemKey", l."ChartLnk", l."TxHasReqConsent", l."Patient"::text AS "Patient",
                rtrim(p."First") || ' ' || rtrim(p."Last") AS "PtFullName", rtrim(p."First") AS "PtFirstName",
                rtrim(p."Last") AS "PtLastName", rtrim(p."Chart") AS "PtChart",
-               coalesce(date_part('year', age(p."Birth"))::integer::text, '') AS "PtAge",
-               CASE p."Sex" WHEN 1 THEN 'M' WHEN 2 THEN 'F' ELSE '' END AS "PtGender",
+               coalesce(fportal_pkg.age_years(p."Birth")::text, '') AS "PtAge", fportal_pkg.sexletter(p."Sex") AS "PtGender",
                l."RequireGrading", coalesce(pr."RequireGrading", 0) AS "GeneralRequireGrading", l."IsOrthoNote"
           FROM fportal_pkg.provlines(vUserId, NULL, vMedicaidCode) l
           LEFT JOIN patient p ON p."Patient" = l."Patient"

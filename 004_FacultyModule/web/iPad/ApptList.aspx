@@ -1,4 +1,6 @@
-<%@ Page Language="C#" MasterPageFile="~/Masters/Main.Master" AutoEventWireup="true" Inherits="FacultyModule.iPad.ApptList" %>
+<%@ Page Language="C#" MasterPageFile="~/Masters/Main.Master" AutoEventWireup="true" ClientIDMode="AutoID" Inherits="FacultyModule.iPad.ApptList" %>
+<%-- AutoID: under Mono a row's UpdatePanel otherwise gets the id ..._ctl00_UpdatePanel_0, which the script
+     manager's partial updates of the rows' counts do not find (they look for ..._ctl00_UpdatePanel). --%>
 <asp:Content ContentPlaceHolderID="MainHead" runat="server">
     <script type="text/javascript" src="js/appt.js"></script>
 </asp:Content>
@@ -57,7 +59,7 @@
             <asp:Button ID="AsyncUpdateButton" runat="server" Text="Update" OnClick="UpdateClicked" style="display: none" />
         </ContentTemplate>
     </asp:UpdatePanel>
-    <script type="text/javascript">setTimeout(LoadItemCounters, 0);</script>
+    <script type="text/javascript">startItemCounters();</script>
 </asp:Content>
 <asp:Content ContentPlaceHolderID="MainPopup" runat="server">
     <asp:Panel ID="AppointmentSearchWindow" runat="server" CssClass="popupWindow" style="display: none">
