@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
+using TestSupport;
 using Xunit;
 
 namespace FacultyModule.Tests
@@ -72,7 +73,7 @@ namespace FacultyModule.Tests
         /// hidden update button asynchronously, again (with the fields the answer changed) while the
         /// page asks for more rows.
         /// </summary>
-        private static Dictionary<string, string> Counts(Browser browser, Browser.Page page)
+        private static Dictionary<string, string> Counts(Browser browser, Page page)
         {
             var users = Regex.Matches(page.Body, "name=\"[^\"]*ProviderListGrid\\$(ctl\\d+)\\$UserIdField\"[^>]*value=\"(\\d+)\"").Cast<Match>()
                 .ToDictionary(m => m.Groups[1].Value, m => m.Groups[2].Value);
@@ -108,23 +109,23 @@ namespace FacultyModule.Tests
         }
 
         /// <summary>Clicks a button whose PostBackUrl posts the form on to another page.</summary>
-        private static Browser.Page CrossPost(Browser browser, Browser.Page page, string button, params string[] fields)
+        private static Page CrossPost(Browser browser, Page page, string button, params string[] fields)
         {
             var input = Regex.Match(page.Body, "<input[^>]*name=\"([^\"]*)\"[^>]*value=\"" + button + "\"[^>]*WebForm_DoPostback\\(&quot;[^&]*&quot;,&quot;&quot;,&quot;([^&]*)&quot;");
             Assert.True(input.Success, "no cross-page button " + button);
             var target = "/iPad/" + WebUtility.HtmlDecode(input.Groups[2].Value);
-            return browser.Post(new Browser.Page { Path = target, Body = page.Body }, fields.Concat(new[] { input.Groups[1].Value + "=" + button }).ToArray());
+            return browser.Post(new Page { Path = target, Body = page.Body }, fields.Concat(new[] { input.Groups[1].Value + "=" + button }).ToArray());
         }
 
         /// <summary>Ticks entries in a list and sends them to the approval page, as the list's Approve button does.</summary>
-        private static Browser.Page Validate(Browser browser, string page, params string[] keys)
+        private static Page Validate(Browser browser, string page, params string[] keys)
         {
             var fields = keys.Select((key, i) => "ctl00$ctl00$ctl00$iPadBody$MainBody$DetailBody$ApprovalList$ctl" + i.ToString("00") + "$ApproveCheckBox=" + key);
-            return browser.Post(new Browser.Page { Path = page, Body = "" }, fields.ToArray());
+            return browser.Post(new Page { Path = page, Body = "" }, fields.ToArray());
         }
 
         /// <summary>Continues from the validation page, through the note editor when a note is to be edited.</summary>
-        private static Browser.Page Continue(Browser browser, Browser.Page validated, params string[] fields)
+        private static Page Continue(Browser browser, Page validated, params string[] fields)
         {
             var next = browser.Post(validated, fields.Concat(new[] { "ContButton_Checked=Continue" }).ToArray());
             Assert.Contains("doCrossPostBack();", next.Body);
@@ -241,7 +242,7 @@ namespace FacultyModule.Tests
                 Assert.Equal("", Browser.FormFields(validated.Body)["ApprovalKeys"]);
 
                 // The approval library refuses it too when it is sent on regardless.
-                var done = browser.Post(new Browser.Page { Path = "/iPad/ApptApprove2.aspx?pUser=" + Browser.Base64(2014), Body = "" }, "ApprovalKeys=1_2046_2046_2021_2046,");
+                var done = browser.Post(new Page { Path = "/iPad/ApptApprove2.aspx?pUser=" + Browser.Base64(2014), Body = "" }, "ApprovalKeys=1_2046_2046_2021_2046,");
                 Assert.Contains("The treatment is already approved.", done.Body);
                 Assert.Contains("Failed", done.Body);
             }

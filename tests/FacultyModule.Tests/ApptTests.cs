@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;
+using TestSupport;
 using Xunit;
 
 namespace FacultyModule.Tests

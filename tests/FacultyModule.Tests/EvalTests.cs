@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using TestSupport;
 using Xunit;
 
 namespace FacultyModule.Tests
@@ -49,16 +50,16 @@ namespace FacultyModule.Tests
         }
 
         /// <summary>Posts page's form to another page, as a button with a PostBackUrl does.</summary>
-        private static Browser.Page CrossPost(Browser browser, Browser.Page page, string path, params string[] fields)
+        private static Page CrossPost(Browser browser, Page page, string path, params string[] fields)
         {
-            return browser.Post(new Browser.Page { Path = path, Body = page.Body }, fields);
+            return browser.Post(new Page { Path = path, Body = page.Body }, fields);
         }
 
         /// <summary>
         /// The grading form of a new evaluation of the crown preparation on T3K: the start page
         /// for the provider, patient and chart line, its New button's post to the grading page.
         /// </summary>
-        private static Browser.Page NewEvaluationForm(Browser browser)
+        private static Page NewEvaluationForm(Browser browser)
         {
             var start = browser.Get("/iPad/EvalSelection.aspx?ProvID=" + Browser.Base64("3001") + "&PatID=" + Browser.Base64("3000") + "&Code=3000");
             Assert.Contains("Crown evaluation", start.Body);
@@ -88,7 +89,7 @@ namespace FacultyModule.Tests
         /// The evaluation list after a search with the given hidden search fields (the page keeps the
         /// last search: the provider, form and patient not given are any).
         /// </summary>
-        private static Browser.Page Search(Browser browser, params string[] fields)
+        private static Page Search(Browser browser, params string[] fields)
         {
             var list = browser.Get("/iPad/EvalEvaluations.aspx");
             return browser.Post(list, new[] { "ProviderID=", "Template= ", "PatientID=0" }.Concat(fields)
@@ -96,14 +97,14 @@ namespace FacultyModule.Tests
                 .Concat(new[] { Browser.Field(list, "$SubmitButton") + "=List" }).ToArray());
         }
 
-        private static Browser.Page Open(Browser browser, string mode, int grading)
+        private static Page Open(Browser browser, string mode, int grading)
         {
             var list = browser.Get("/iPad/EvalEvaluations.aspx");
             return CrossPost(browser, list, "/iPad/EvalView.aspx?Mode=" + Browser.Base64(mode), Browser.Field(list, "$MainBody$Grading") + "=" + grading);
         }
 
         /// <summary>The grades a grading page shows, from its list of questions.</summary>
-        private static string Grades(Browser.Page page)
+        private static string Grades(Page page)
         {
             return string.Join(",", Regex.Matches(page.Body, @"questions\[\d+\] = \['[^']*',\d+,\w+,'[^']*','([^']*)'").Cast<Match>().Select(m => m.Groups[1].Value));
         }

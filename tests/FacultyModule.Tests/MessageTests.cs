@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;
+using TestSupport;
 using Xunit;
 
 namespace FacultyModule.Tests
@@ -21,7 +22,7 @@ namespace FacultyModule.Tests
         }
 
         /// <summary>Sends a message from the compose page with the recipient fields its recipients window fills.</summary>
-        private static Browser.Page Send(Browser browser, Browser.Page compose, string recipient, string subject, string text)
+        private static Page Send(Browser browser, Page compose, string recipient, string subject, string text)
         {
             return browser.Post(compose, "RecipientListToFieldComp=" + recipient.Split(new[] { "[us]" }, StringSplitOptions.None)[0] + "[is]",
                 "RecipientListAllFieldComp=" + recipient + "[is]", "SubjectInput=" + subject, "MessageTextInput=" + text, "myButton=Send");

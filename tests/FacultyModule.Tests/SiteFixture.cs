@@ -1,11 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
-using System.Net;
-using System.Net.Http;
-using System.Text.RegularExpressions;
 using Oracle.ManagedDataAccess.Client;
 using Xunit;
 
@@ -122,57 +117,19 @@ namespace FacultyModule.Tests
     public sealed class SiteCollection : ICollectionFixture<SiteFixture>
     {
     }
+}
 
-    /// <summary>
-    /// A browser of the hosted site: keeps its cookies, and posts a page's form back with the
-    /// fields the page rendered (hidden state included) and the ones given.
-    /// </summary>
-    public sealed class Browser : IDisposable
+namespace TestSupport
+{
+    /// <summary>Part 004's site (tests/Shared/SiteBrowser.cs): a browser follows no redirect, the tests read where it points.</summary>
+    public sealed partial class Browser
     {
-        private readonly CookieContainer _cookies = new CookieContainer();
-        private readonly HttpClient _client;
-        private readonly Uri _base = new Uri("http://127.0.0.1:" + SiteFixture.Port + "/");
-
-        public Browser()
+        public Browser() : this("http://127.0.0.1:" + FacultyModule.Tests.SiteFixture.Port + "/", false)
         {
-            _client = new HttpClient(new HttpClientHandler { CookieContainer = _cookies, AllowAutoRedirect = false });
-        }
-
-        public sealed class Page
-        {
-            public HttpStatusCode Status;
-            public string Path;
-            public string Location;
-            public string Body;
-            public byte[] Bytes;
-            public string ContentType;
-        }
-
-        public string Cookie(string name)
-        {
-            var cookie = _cookies.GetCookies(_base)[name];
-            return cookie == null ? null : cookie.Value;
-        }
-
-        public Page Get(string path)
-        {
-            return Send(new HttpRequestMessage(HttpMethod.Get, new Uri(_base, path)));
-        }
-
-        /// <summary>Posts page's form to its own path with the given fields changed or added.</summary>
-        public Page Post(Page page, params string[] fields)
-        {
-            var values = FormFields(page.Body);
-            foreach (var field in fields)
-            {
-                var k = field.IndexOf('=');
-                values[field.Substring(0, k)] = field.Substring(k + 1);
-            }
-            return Send(new HttpRequestMessage(HttpMethod.Post, new Uri(_base, page.Path)) { Content = new FormUrlEncodedContent(values) });
         }
 
         /// <summary>Signs in on the login page; the answer is the page that the sign-in gives.</summary>
-        public Page SignIn(string logon, string password = SiteFixture.Password)
+        public Page SignIn(string logon, string password = FacultyModule.Tests.SiteFixture.Password)
         {
             return Post(Get("/Login.aspx"), "UserName=" + logon, "Password=" + password, "SubmitButton=Login");
         }
@@ -183,87 +140,6 @@ namespace FacultyModule.Tests
             var browser = new Browser();
             Assert.Equal("/Default.aspx", browser.SignIn(logon).Location);
             return browser;
-        }
-
-        /// <summary>Clicks a button of an update panel as the page's script manager does (a partial postback).</summary>
-        public Page AsyncClick(Page page, string panel, string button, params string[] fields)
-        {
-            var manager = Regex.Match(page.Body, "_initialize\\('([^']*)'").Groups[1].Value;
-            var name = Field(page, button);
-            var panelName = name.Substring(0, name.LastIndexOf('$') + 1) + panel;
-            return Post(page, new[] { manager + "=" + panelName + "|" + name, "__ASYNCPOST=true", name + "=x" }.Concat(fields).ToArray());
-        }
-
-        /// <summary>The full name of the page's one form field (or button) whose name ends with suffix.</summary>
-        public static string Field(Page page, string suffix)
-        {
-            return Regex.Matches(page.Body, "name=\"([^\"]*)\"").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().Single(n => n.EndsWith(suffix, StringComparison.Ordinal));
-        }
-
-        /// <summary>
-        /// A value (an id, a provider code, a mode) as the pages write it in their links: the Base64
-        /// of its text, which for the tests' values holds no '+' or '/' to escape.
-        /// </summary>
-        public static string Base64(object id)
-        {
-            return Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(id.ToString()));
-        }
-
-        private Page Send(HttpRequestMessage request)
-        {
-            using (var response = _client.SendAsync(request).Result)
-            {
-                var bytes = response.Content.ReadAsByteArrayAsync().Result;
-                var location = response.Headers.Location;
-                return new Page
-                {
-                    Status = response.StatusCode,
-                    Path = request.RequestUri.PathAndQuery,
-                    Location = (int)response.StatusCode / 100 == 3 && location != null ? (location.IsAbsoluteUri ? location.PathAndQuery : location.OriginalString) : null,
-                    Bytes = bytes,
-                    Body = System.Text.Encoding.UTF8.GetString(bytes),
-                    ContentType = response.Content.Headers.ContentType == null ? null : response.Content.Headers.ContentType.MediaType
-                };
-            }
-        }
-
-        /// <summary>
-        /// The fields a browser would post: inputs other than buttons (check boxes when checked)
-        /// and each select's chosen option.
-        /// </summary>
-        public static Dictionary<string, string> FormFields(string html)
-        {
-            var fields = new Dictionary<string, string>();
-            foreach (Match input in Regex.Matches(html, "<input([^>]*)>"))
-            {
-                var a = Attributes(input.Groups[1].Value);
-                var type = a.ContainsKey("type") ? a["type"] : "text";
-                if (!a.ContainsKey("name") || type == "submit" || type == "button" || type == "image" || type == "checkbox" && !a.ContainsKey("checked"))
-                {
-                    continue;
-                }
-                fields[a["name"]] = a.ContainsKey("value") ? a["value"] : type == "checkbox" ? "on" : "";
-            }
-            foreach (Match select in Regex.Matches(html, "<select([^>]*)>(.*?)</select>", RegexOptions.Singleline))
-            {
-                var options = Regex.Matches(select.Groups[2].Value, "<option([^>]*)>").Cast<Match>().Select(o => Attributes(o.Groups[1].Value)).ToList();
-                var chosen = options.FirstOrDefault(o => o.ContainsKey("selected")) ?? options.FirstOrDefault();
-                fields[Attributes(select.Groups[1].Value)["name"]] = chosen != null && chosen.ContainsKey("value") ? chosen["value"] : "";
-            }
-            return fields;
-        }
-
-        private static Dictionary<string, string> Attributes(string text)
-        {
-            // An attribute written twice (Mono renders a button's OnClientClick beside its onclick
-            // attribute) counts once, the first, as in a browser.
-            return Regex.Matches(text, "([\\w:-]+)=\"([^\"]*)\"").Cast<Match>().GroupBy(m => m.Groups[1].Value)
-                .ToDictionary(g => g.Key, g => WebUtility.HtmlDecode(g.First().Groups[2].Value));
-        }
-
-        public void Dispose()
-        {
-            _client.Dispose();
         }
     }
 }

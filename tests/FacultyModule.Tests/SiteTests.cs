@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
+using TestSupport;
 using Xunit;
 
 namespace FacultyModule.Tests

@@ -7,6 +7,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using Ionic.Zip;
+using TestSupport;
 using Xunit;
 
 namespace MUDashboardModule.Tests
@@ -28,10 +29,10 @@ namespace MUDashboardModule.Tests
         private Page OpenCqmDashboard(Browser browser, int year)
         {
             Page years = browser.SignIn("Login.aspx", _site.Providers[DashboardSite.CqmProvider], DashboardSite.PASSWORD);
-            Page saved = browser.Post(years, "SelectedYear", year.ToString(), "SelectedStage", "2", "SetStageBtn", "Set package");
-            browser.Post(saved, "SelectedYear", year.ToString(), "SelectedStage", "2", "SearchSelectBtn", "Open");
+            Page saved = browser.Post(years, "SelectedYear=" + year, "SelectedStage=2", "SetStageBtn=Set package");
+            browser.Post(saved, "SelectedYear=" + year, "SelectedStage=2", "SearchSelectBtn=Open");
             Page cqm = browser.Get("DashboardCQM.aspx");
-            return browser.Post(cqm, "datePickFrom", "Jan 1, 2023", "datePickTo", "Dec 31, 2023", "LoadSummaryBtn", "Refresh");
+            return browser.Post(cqm, "datePickFrom=Jan 1, 2023", "datePickTo=Dec 31, 2023", "LoadSummaryBtn=Refresh");
         }
 
         /// <summary>The CQM list's rows: name, percentage, exceptions, exclusions and numerator/denominator.</summary>
@@ -39,7 +40,7 @@ namespace MUDashboardModule.Tests
         {
             string Cell(string row, string css) =>
                 WebUtility.HtmlDecode(Regex.Replace(Regex.Match(row, "class=\"" + css + "\">(.*?)</div>", RegexOptions.Singleline).Groups[1].Value, "<[^>]*>", "")).Trim();
-            return Regex.Split(page.Html, "<div class=\"CQMListRow(?:Linked)?\">").Skip(1)
+            return Regex.Split(page.Body, "<div class=\"CQMListRow(?:Linked)?\">").Skip(1)
                 .Select(r => new[] { Cell(r, "DetailCQMName"), Cell(r, "DetailCQMPercent"), Cell(r, "DetailCQMException"), Cell(r, "DetailCQMExclusion"), Cell(r, "DetailCQMResult") })
                 .ToArray();
         }
@@ -59,7 +60,7 @@ namespace MUDashboardModule.Tests
         public void CqmDashboardCountsTheProvidersPatients()
         {
             Page cqm = OpenCqmDashboard(new Browser(_site.Url), 4);
-            Assert.Equal("/DashboardCQM.aspx", cqm.Path);
+            Assert.Equal("/DashboardCQM.aspx", cqm.Url.AbsolutePath);
             Assert.Equal(new[]
             {
                 // The visit of 2022 and the cancelled one do not count; the strata split 0-20 by age.
@@ -80,10 +81,10 @@ namespace MUDashboardModule.Tests
         {
             var browser = new Browser(_site.Url);
             Page cqm = OpenCqmDashboard(browser, 4);
-            Page export = browser.Post(cqm, "CheckedCQMs", "74,75", "ExportBtn", "Export QRDA III");
+            Page export = browser.Post(cqm, "CheckedCQMs=74,75", "ExportBtn=Export QRDA III");
             Assert.StartsWith("text/xml", export.ContentType);
 
-            var measures = XDocument.Parse(export.Html.TrimStart('\uFEFF')).Descendants(Hl7 + "organizer").ToList();
+            var measures = XDocument.Parse(export.Body.TrimStart('\uFEFF')).Descendants(Hl7 + "organizer").ToList();
             Assert.Equal(new[] { "0B81B6BA-3B30-41BF-A2F3-95BDC9F558F2", "61947125-4376-4A7B-AB7A-AC2BE9BD9138" },
                 measures.Select(m => (string)m.Descendants(Hl7 + "setId").Single().Attribute("root")));
             foreach (var measure in measures)
@@ -101,8 +102,8 @@ namespace MUDashboardModule.Tests
         {
             var browser = new Browser(_site.Url);
             Page cqm = OpenCqmDashboard(browser, 4);
-            Page refused = browser.Post(cqm, "CheckedCQMs", "", "ExportBtn", "Export QRDA III");
-            Assert.Equal("/DashboardCQM.aspx", refused.Path);
+            Page refused = browser.Post(cqm, "CheckedCQMs=", "ExportBtn=Export QRDA III");
+            Assert.Equal("/DashboardCQM.aspx", refused.Url.AbsolutePath);
             Assert.Equal("?Error=1", refused.Url.Query);
             Assert.Equal("The QRDA export failed (error 1): no measure was checked.", refused.Text("ExportError"));
         }
@@ -114,16 +115,16 @@ namespace MUDashboardModule.Tests
             OpenCqmDashboard(browser, 4);
             Page details = browser.Get("DetailsCQM.aspx?stage=3&number=74a&type=CMS74v3");
             Assert.Equal(new[] { _site.Child, _site.Teen }.OrderBy(p => p).Select(p => p.ToString()),
-                Regex.Matches(details.Html, "id=\"(\\d+)#[0-9a-f]{32}\"").Cast<Match>().Select(m => m.Groups[1].Value).OrderBy(p => p));
+                Regex.Matches(details.Body, "id=\"(\\d+)#[0-9a-f]{32}\"").Cast<Match>().Select(m => m.Groups[1].Value).OrderBy(p => p));
 
-            Page one = browser.Post(details, "CheckedPatients", _site.Child.ToString(), "ExportBtn", "Export QRDA I");
+            Page one = browser.Post(details, "CheckedPatients=" + _site.Child, "ExportBtn=Export QRDA I");
             Assert.StartsWith("text/xml", one.ContentType);
-            var patient = XDocument.Parse(one.Html.TrimStart('\uFEFF')).Descendants(Hl7 + "patient").Single();
+            var patient = XDocument.Parse(one.Body.TrimStart('\uFEFF')).Descendants(Hl7 + "patient").Single();
             Assert.Equal(_site.Prefix + "Kid", (string)patient.Descendants(Hl7 + "family").Single());
 
-            Page two = browser.Post(details, "CheckedPatients", _site.Child + "," + _site.Teen, "ExportBtn", "Export QRDA I");
+            Page two = browser.Post(details, "CheckedPatients=" + _site.Child + "," + _site.Teen, "ExportBtn=Export QRDA I");
             Assert.Equal("application/zip", two.ContentType);
-            using (var zip = ZipFile.Read(new MemoryStream(two.Body)))
+            using (var zip = ZipFile.Read(new MemoryStream(two.Bytes)))
             {
                 Assert.Equal(new[] { "_" + _site.Child + "_", "_" + _site.Teen + "_" },
                     zip.Entries.Select(e => Regex.Match(e.FileName, "_\\d+_").Value).OrderBy(n => n));
@@ -136,12 +137,12 @@ namespace MUDashboardModule.Tests
             var browser = new Browser(_site.Url);
             OpenCqmDashboard(browser, 4);
             Page print = browser.Get("Print.aspx");
-            Assert.Equal("%PDF", Encoding.ASCII.GetString(print.Body, 0, 4));
+            Assert.Equal("%PDF", Encoding.ASCII.GetString(print.Bytes, 0, 4));
 
             string pdf = Path.GetTempFileName();
             try
             {
-                File.WriteAllBytes(pdf, print.Body);
+                File.WriteAllBytes(pdf, print.Bytes);
                 string text = Regex.Replace(Run("pdftotext", "-layout", pdf + " -"), "\\s+", " ");
                 Assert.Contains(_site.Prefix + "12, First12", text);
                 Assert.Contains("Primary caries prevention (fluoride varnish), ages 0-20 50.0%", text);
@@ -163,15 +164,15 @@ namespace MUDashboardModule.Tests
             DashboardSite.Exec("UPDATE MRYEAR SET \"Status\" = 1 WHERE \"User\" = :pUser AND \"Year\" = :pYear", ("pUser", _site.ProviderUsers[DashboardSite.CqmProvider]), ("pYear", 5));
 
             Page years = browser.Get("SelectReportingYear.aspx?s=submit&year=5&from=20230101&to=20231231");
-            Assert.Equal("/SelectReportingYear.aspx", years.Path);
-            Assert.Contains("SelectYear(event, 5, 1);", years.Html);
+            Assert.Equal("/SelectReportingYear.aspx", years.Url.AbsolutePath);
+            Assert.Contains("SelectYear(event, 5, 1);", years.Body);
             var stored = DashboardSite.Exec("SELECT \"Submitted\", \"PDFSummary\" FROM MRYEAR WHERE \"User\" = :pUser AND \"Year\" = :pYear",
                 ("pUser", _site.ProviderUsers[DashboardSite.CqmProvider]), ("pYear", 5)).Rows[0];
             Assert.Equal("1", stored[0].ToString());
 
             Page print = browser.Get("Print.aspx?year=5");
-            Assert.Equal("%PDF", Encoding.ASCII.GetString(print.Body, 0, 4));
-            Assert.Equal((byte[])stored[1], print.Body);
+            Assert.Equal("%PDF", Encoding.ASCII.GetString(print.Bytes, 0, 4));
+            Assert.Equal((byte[])stored[1], print.Bytes);
         }
     }
 }

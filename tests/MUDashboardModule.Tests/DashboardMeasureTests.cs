@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
+using TestSupport;
 using Xunit;
 
 namespace MUDashboardModule.Tests
@@ -17,15 +18,15 @@ namespace MUDashboardModule.Tests
         private Page OpenDashboard(Browser browser, int year, int package, string from = "Jan 1, 2024", string to = "Dec 31, 2024")
         {
             Page years = browser.SignIn("Login.aspx", _site.Providers[0], DashboardSite.PASSWORD);
-            Page dashboard = browser.Post(years, "SelectedYear", year.ToString(), "SelectedStage", package.ToString(), "SearchSelectBtn", "Open");
-            Assert.Equal("/Dashboard.aspx", dashboard.Path);
-            return browser.Post(dashboard, "datePickFrom", from, "datePickTo", to, "LoadSummaryBtn", "Load Summary");
+            Page dashboard = browser.Post(years, "SelectedYear=" + year, "SelectedStage=" + package, "SearchSelectBtn=Open");
+            Assert.Equal("/Dashboard.aspx", dashboard.Url.AbsolutePath);
+            return browser.Post(dashboard, "datePickFrom=" + from, "datePickTo=" + to, "LoadSummaryBtn=Load Summary");
         }
 
         /// <summary>Each measure row of a dashboard as "name: count percentage (or answer) pass|fail", then the total.</summary>
         private static string[] Measures(Page page)
         {
-            return Regex.Split(page.Html, "(?=<div class=\"MUList(?:Row|TotalProgress))").Skip(1).Select(row =>
+            return Regex.Split(page.Body, "(?=<div class=\"MUList(?:Row|TotalProgress))").Skip(1).Select(row =>
             {
                 Match icon = Regex.Match(row, "SummaryIcon(Pass|Fail)");
                 if (!icon.Success)
@@ -82,16 +83,16 @@ namespace MUDashboardModule.Tests
 
             // Medicaid volume: the EP's own encounters are shown; the faculty choice (with the
             // supervised student's encounters) is saved for the year and shown from then on.
-            Assert.Matches(new Regex("id=\"MedicaidVolume_EP\">.*?title=\"EP - 6/15, Threshold: 30%\".*?40%", RegexOptions.Singleline), dashboard.Html);
-            browser.Post(dashboard, "MedicaidVolumeCriteria", "Faculty", "__EVENTTARGET", "MedicaidVolumeCriteria");
+            Assert.Matches(new Regex("id=\"MedicaidVolume_EP\">.*?title=\"EP - 6/15, Threshold: 30%\".*?40%", RegexOptions.Singleline), dashboard.Body);
+            browser.Post(dashboard, "MedicaidVolumeCriteria=Faculty", "__EVENTTARGET=MedicaidVolumeCriteria");
             Assert.Equal("1", Year(4, "MedicaidVolumeType"));
             Page again = browser.Get("Dashboard.aspx");
-            Assert.Matches(new Regex("id=\"MedicaidVolume_Faculty\">.*?title=\"Faculty - 6/20, Threshold: 30%\".*?30%", RegexOptions.Singleline), again.Html);
-            Assert.Contains("id=\"MedicaidVolume_EP\" style=\"display:none;\"", again.Html);
+            Assert.Matches(new Regex("id=\"MedicaidVolume_Faculty\">.*?title=\"Faculty - 6/20, Threshold: 30%\".*?30%", RegexOptions.Singleline), again.Body);
+            Assert.Contains("id=\"MedicaidVolume_EP\" style=\"display:none;\"", again.Body);
 
             // Up to June 30 the EP saw patients 1-7 (education given to 1-3) and wrote 61 prescriptions,
             // fewer than 100: the order measures are then excluded. The period is saved for the year.
-            string[] half = Measures(browser.Post(again, "datePickFrom", "Jan 1, 2024", "datePickTo", "Jun 30, 2024", "LoadSummaryBtn", "Load Summary"));
+            string[] half = Measures(browser.Post(again, "datePickFrom=Jan 1, 2024", "datePickTo=Jun 30, 2024", "LoadSummaryBtn=Load Summary"));
             Assert.Contains("Patient-Specific Education: 3/7 42.9% pass", half);
             Assert.Contains("Medication Orders: Excluded (61 written) pass", half);
             Assert.Contains("Electronic Prescribing: Excluded (61 written) pass", half);
@@ -136,7 +137,7 @@ namespace MUDashboardModule.Tests
             const string phi = "Info.aspx?stage=2&number=1&core=True&submeasurenumber=0";
             Page info = browser.Get(phi);
             Assert.Equal("Not Attested", info.Text("SummResult"));
-            Assert.Equal("Attested", browser.Post(info, "AttestRadios", "1", "AttestSave", "Save").Text("SummResult"));
+            Assert.Equal("Attested", browser.Post(info, "AttestRadios=1", "AttestSave=Save").Text("SummResult"));
             Assert.Equal("1", DashboardSite.Exec("SELECT \"Attest\" FROM MUATTEST2 WHERE \"User\" = :pUser AND \"Year\" = :pYear AND \"Measure\" = :pMeasure",
                 ("pUser", _site.ProviderUsers[0]), ("pYear", 3), ("pMeasure", 1)).Rows[0][0].ToString());
             string[] measures = Measures(browser.Get("Dashboard.aspx"));
@@ -148,7 +149,7 @@ namespace MUDashboardModule.Tests
             OpenDashboard(stage3, 6, 2);
             Page send = stage3.Get("Info.aspx?stage=3&number=7&core=True&submeasurenumber=1");
             Assert.Equal("1/3", send.Text("SummResult"));
-            Page excluded = stage3.Post(send, "ExcludeRadios", "1", "ExcludeSave", "Save");
+            Page excluded = stage3.Post(send, "ExcludeRadios=1", "ExcludeSave=Save");
             Assert.Equal("Excluded", excluded.Text("SummResult"));
             Assert.Equal("The EP transferred or referred patients less than 100 times during the EHR reporting period.", excluded.Text("ExclusionReason"));
             measures = Measures(stage3.Get("Dashboard.aspx"));
@@ -159,7 +160,7 @@ namespace MUDashboardModule.Tests
         /// <summary>The rows of a patient list: last name, and " yes" when in the numerator.</summary>
         private static string[] Patients(Page page)
         {
-            return Regex.Matches(page.Html, "Details_PtSearchListLastName\">\\s*([^<]*?)\\s*</div><div[^>]*>[^<]*</div><div class=\"Details_PtSearchListInNum\">\\s*([^<]*?)\\s*</div>")
+            return Regex.Matches(page.Body, "Details_PtSearchListLastName\">\\s*([^<]*?)\\s*</div><div[^>]*>[^<]*</div><div class=\"Details_PtSearchListInNum\">\\s*([^<]*?)\\s*</div>")
                 .Cast<Match>().Select(m => m.Groups[1].Value + (m.Groups[2].Value == "Yes" ? " yes" : "")).ToArray();
         }
 
@@ -171,14 +172,14 @@ namespace MUDashboardModule.Tests
             Page first = browser.Get("Details.aspx?stage=2&number=6&core=True&submeasurenumber=0");
             Assert.Equal(new[] { "Adams yes", "Baker yes", "Clark yes", "Davis", "Evans", "Fisher", "Garcia", "Gomez yes", "Hughes yes", "Irwin yes" }, Patients(first));
 
-            string next = Regex.Match(first.Html, "name=\"([^\"]+)\"[^>]*Eval_PaginationNextButton").Groups[1].Value;
-            Page second = browser.Post(first, next, "");
+            string next = Regex.Match(first.Body, "name=\"([^\"]+)\"[^>]*Eval_PaginationNextButton").Groups[1].Value;
+            Page second = browser.Post(first, next + "=");
             Assert.Equal(new[] { "Jones yes", "King yes", "Lopez", "Moore" }, Patients(second));
 
-            Page numerator = browser.Post(second, "NumDen", "SearchNumerator", "SearchButton", "Search");
+            Page numerator = browser.Post(second, "NumDen=SearchNumerator", "SearchButton=Search");
             Assert.Equal(new[] { "Adams yes", "Baker yes", "Clark yes", "Gomez yes", "Hughes yes", "Irwin yes", "Jones yes", "King yes" }, Patients(numerator));
 
-            Page found = browser.Post(numerator, "NumDen", "SearchAll", "SearchKeyword", "g", "SearchButton", "Search");
+            Page found = browser.Post(numerator, "NumDen=SearchAll", "SearchKeyword=g", "SearchButton=Search");
             Assert.Equal(new[] { "Garcia", "Gomez yes" }, Patients(found));
         }
     }

@@ -4,10 +4,8 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Security.Cryptography;
 using System.Text;
-using System.Text.RegularExpressions;
 using Library;
 using Oracle.ManagedDataAccess.Client;
 
@@ -311,146 +309,21 @@ namespace MUDashboardModule.Tests
             }
         }
     }
+}
 
-    /// <summary>A page as the browser got it, after following the redirects.</summary>
-    public sealed class Page
+namespace TestSupport
+{
+    /// <summary>The dashboard site (tests/Shared/SiteBrowser.cs): a browser follows the redirects, as a person's does.</summary>
+    public sealed partial class Browser
     {
-        public Uri Url;
-        public int Status;
-        public string Html;
-        public byte[] Body;
-        public string ContentType;
-
-        public string Path => Url.AbsolutePath;
-
-        /// <summary>The text of the element with this id (tags removed, trimmed).</summary>
-        public string Text(string id)
+        public Browser(string site) : this(site, true)
         {
-            var m = Regex.Match(Html, "<(\\w+)[^>]* id=\"" + Regex.Escape(id) + "\"[^>]*>(.*?)</\\1>", RegexOptions.Singleline);
-            return m.Success ? WebUtility.HtmlDecode(Regex.Replace(m.Groups[2].Value, "<[^>]*>", "")).Trim() : null;
-        }
-
-        /// <summary>The name of the first form field or button whose name ends with this text.</summary>
-        public string Field(string suffix)
-        {
-            return Regex.Matches(Html, "name=\"([^\"]+)\"").Cast<Match>().Select(m => m.Groups[1].Value).First(n => n.EndsWith(suffix));
-        }
-    }
-
-    /// <summary>
-    /// A browser with its cookies: it follows redirects and posts a form back with every field as the
-    /// page rendered it (__VIEWSTATE and __EVENTVALIDATION included), changed where a test says so.
-    /// </summary>
-    public sealed class Browser
-    {
-        private readonly CookieContainer _cookies = new CookieContainer();
-        private readonly Uri _site;
-
-        public Browser(string site)
-        {
-            _site = new Uri(site);
-        }
-
-        public Page Get(string path)
-        {
-            return Send(new Uri(_site, path), null);
-        }
-
-        /// <summary>Posts the page's form; nameValues are pairs of field name and value (a button's name to click it).</summary>
-        public Page Post(Page page, params string[] nameValues)
-        {
-            var fields = Fields(page.Html);
-            for (int i = 0; i < nameValues.Length; i += 2)
-            {
-                fields[nameValues[i]] = nameValues[i + 1];
-            }
-            return Send(page.Url, fields);
         }
 
         /// <summary>Signs in on a sign-in page (Login.aspx or MUAdmin/Login.aspx).</summary>
         public Page SignIn(string loginPath, string logon, string password)
         {
-            return Post(Get(loginPath), "UserName", logon, "Password", password, "submitButton", "Sign in");
-        }
-
-        private Page Send(Uri url, IDictionary<string, string> form)
-        {
-            for (int hop = 0; hop < 10; hop++)
-            {
-                var request = (HttpWebRequest)WebRequest.Create(url);
-                request.Proxy = null;
-                request.AllowAutoRedirect = false;
-                request.CookieContainer = _cookies;
-                request.Timeout = 180000;
-                if (form != null)
-                {
-                    byte[] body = Encoding.UTF8.GetBytes(string.Join("&", form.Select(f => Uri.EscapeDataString(f.Key) + "=" + Uri.EscapeDataString(f.Value))));
-                    request.Method = "POST";
-                    request.ContentType = "application/x-www-form-urlencoded";
-                    using (var stream = request.GetRequestStream())
-                    {
-                        stream.Write(body, 0, body.Length);
-                    }
-                }
-                HttpWebResponse response;
-                try
-                {
-                    response = (HttpWebResponse)request.GetResponse();
-                }
-                catch (WebException e) when (e.Response != null)
-                {
-                    response = (HttpWebResponse)e.Response;
-                }
-                using (response)
-                using (var body = new MemoryStream())
-                {
-                    response.GetResponseStream().CopyTo(body);
-                    int status = (int)response.StatusCode;
-                    string html = Encoding.UTF8.GetString(body.ToArray());
-                    if (status < 300 || status >= 400)
-                    {
-                        return new Page { Url = url, Status = status, Html = html, Body = body.ToArray(), ContentType = response.ContentType };
-                    }
-                    url = new Uri(url, response.Headers["Location"]);
-                    form = null;
-                }
-            }
-            throw new InvalidOperationException("too many redirects from " + url);
-        }
-
-        /// <summary>The fields a browser posts: enabled inputs (checked boxes only) and the selected option of each list.</summary>
-        public static Dictionary<string, string> Fields(string html)
-        {
-            var fields = new Dictionary<string, string>();
-            foreach (Match m in Regex.Matches(html, "<input\\b([^>]*)>"))
-            {
-                var a = Attributes(m.Groups[1].Value);
-                string type = a.ContainsKey("type") ? a["type"].ToLowerInvariant() : "text";
-                if (!a.ContainsKey("name") || a.ContainsKey("disabled") || type == "submit" || type == "button" || type == "image"
-                    || (type == "checkbox" || type == "radio") && !a.ContainsKey("checked"))
-                {
-                    continue;
-                }
-                fields[a["name"]] = a.ContainsKey("value") ? a["value"] : type == "checkbox" || type == "radio" ? "on" : "";
-            }
-            foreach (Match m in Regex.Matches(html, "<select\\b([^>]*)>(.*?)</select>", RegexOptions.Singleline))
-            {
-                var a = Attributes(m.Groups[1].Value);
-                var options = Regex.Matches(m.Groups[2].Value, "<option\\b([^>]*)>").Cast<Match>().Select(o => Attributes(o.Groups[1].Value)).ToList();
-                var selected = options.FirstOrDefault(o => o.ContainsKey("selected")) ?? options.FirstOrDefault();
-                if (a.ContainsKey("name") && !a.ContainsKey("disabled") && selected != null)
-                {
-                    fields[a["name"]] = selected["value"];
-                }
-            }
-            return fields;
-        }
-
-        private static Dictionary<string, string> Attributes(string tag)
-        {
-            return Regex.Matches(tag, "([\\w-]+)=\"([^\"]*)\"").Cast<Match>()
-                .GroupBy(m => m.Groups[1].Value.ToLowerInvariant())
-                .ToDictionary(g => g.Key, g => WebUtility.HtmlDecode(g.First().Groups[2].Value));
+            return Post(Get(loginPath), "UserName=" + logon, "Password=" + password, "submitButton=Sign in");
         }
     }
 }
