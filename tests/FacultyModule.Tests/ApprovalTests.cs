@@ -31,35 +31,35 @@ namespace FacultyModule.Tests
         // inactive provider without a user, 2014 Davis and 2015 Evans have entries to approve.
         private static bool InsertRows()
         {
-            SiteFixture.Exec("INSERT INTO users (\"User\", \"Logon\", \"Password\", \"First\", \"Name\", \"Level\", \"Deleted\", \"Locked\", \"PINLocked\", \"IsInstructor\", \"ApproveCompTx\", \"ApproveNotes\", \"ApproveEHRForms\", \"ApprovePerio\", \"ApproveLetters\", \"ApproveOrthoV\") VALUES (2001, :p0, 'E5E9FA1BA31ECD1AE84F75CAAA474F3A663F05F4', 'Ida', 'Instructor', 1, 0, 0, 0, 1, 1, 1, 1, 1, 1, 1)", Instructor);
-            SiteFixture.Exec("INSERT INTO fsetting (\"User\", \"Key\", \"Scope\", \"SettingType\", \"Value\") VALUES (2001, 'FP.User.PracticeId', 1, 1, '1'), (2001, 'FP.User.ClinicId', 1, 1, '2001'), (2001, 'FP.User.MaxRows', 1, 1, '20'), (2001, 'FP.User.ClinicTimeId', 1, 1, '2001')");
-            SiteFixture.Exec("UPDATE fsetting SET \"Value\" = '1' WHERE \"User\" = 0 AND \"Key\" = 'FP.General.EditNotes'");
-            SiteFixture.Exec("INSERT INTO clinic (\"Clinic\", \"Description\", \"Practice\", \"Inactive\") VALUES (2001, 'Clinic 25', 1, 0)");
-            SiteFixture.Exec("INSERT INTO clinict (\"ClinicTime\", \"Clinic\", \"Description\", \"Start\", \"End\") VALUES (2001, 2001, 'Morning 25', 480, 720), (2002, 2001, 'Afternoon 25', 720, 1020)");
-            SiteFixture.Exec("INSERT INTO pgroup (\"PGroup\", \"Description\", \"Inactive\") VALUES ('G2001', 'Group 25A', 0), ('G2002', 'Group 25B', 0)");
-            SiteFixture.Exec("INSERT INTO producer (\"Producer\", \"FirstName\", \"LastName\", \"PGroup\", \"Year\", \"Inactive\") VALUES ('P2011', 'Amy', 'Adams', 'G2001', 3, 0), ('P2012', 'Bob', 'Brown', 'G2002', 4, 0), ('P2013', 'Cal', 'Carter', 'G2001', 2, 1), ('P2014', 'Dan', 'Davis', 'G2001', 3, 0), ('P2015', 'Eve', 'Evans', 'G2002', 3, 0)");
-            SiteFixture.Exec("INSERT INTO users (\"User\", \"Logon\", \"First\", \"Name\", \"Producer\", \"Level\", \"Deleted\", \"Locked\") VALUES (2011, 'adams25', 'Amy', 'Adams', 'P2011', 1, 0, 0), (2012, 'brown25', 'Bob', 'Brown', 'P2012', 1, 0, 0), (2014, 'davis25', 'Dan', 'Davis', 'P2014', 1, 0, 0), (2015, 'evans25', 'Eve', 'Evans', 'P2015', 1, 0, 0)");
-            SiteFixture.Exec("INSERT INTO patient (\"Patient\", \"First\", \"Last\", \"Chart\", \"Sex\", \"Birth\") VALUES (2021, 'Pat', 'Parker', 'C2021', 2, '1990-05-01'), (2022, 'Quinn', 'Quill', 'C2022', 1, '1985-01-01')");
-            SiteFixture.Exec("INSERT INTO appoint (\"Appointment\", \"Date\", \"From\", \"Patient\", \"Producer\", \"Clinic\", \"Instructor\") VALUES (2031, current_date, 540, 2021, 'P2011', 2001, 2001), (2032, current_date, 600, 2022, 'P2012', 2001, 0), (2033, current_date, 780, 2021, 'P2014', 2001, 2001)");
-            SiteFixture.Exec("INSERT INTO procedur (\"Procedure\", \"Description\") VALUES ('D2391', 'Resin one surface'), ('D1110', 'Prophylaxis adult')");
+            TestDb.Exec("INSERT INTO users (\"User\", \"Logon\", \"Password\", \"First\", \"Name\", \"Level\", \"Deleted\", \"Locked\", \"PINLocked\", \"IsInstructor\", \"ApproveCompTx\", \"ApproveNotes\", \"ApproveEHRForms\", \"ApprovePerio\", \"ApproveLetters\", \"ApproveOrthoV\") VALUES (2001, :p0, 'E5E9FA1BA31ECD1AE84F75CAAA474F3A663F05F4', 'Ida', 'Instructor', 1, 0, 0, 0, 1, 1, 1, 1, 1, 1, 1)", Instructor);
+            TestDb.Exec("INSERT INTO fsetting (\"User\", \"Key\", \"Scope\", \"SettingType\", \"Value\") VALUES (2001, 'FP.User.PracticeId', 1, 1, '1'), (2001, 'FP.User.ClinicId', 1, 1, '2001'), (2001, 'FP.User.MaxRows', 1, 1, '20'), (2001, 'FP.User.ClinicTimeId', 1, 1, '2001')");
+            TestDb.Exec("UPDATE fsetting SET \"Value\" = '1' WHERE \"User\" = 0 AND \"Key\" = 'FP.General.EditNotes'");
+            TestDb.Exec("INSERT INTO clinic (\"Clinic\", \"Description\", \"Practice\", \"Inactive\") VALUES (2001, 'Clinic 25', 1, 0)");
+            TestDb.Exec("INSERT INTO clinict (\"ClinicTime\", \"Clinic\", \"Description\", \"Start\", \"End\") VALUES (2001, 2001, 'Morning 25', 480, 720), (2002, 2001, 'Afternoon 25', 720, 1020)");
+            TestDb.Exec("INSERT INTO pgroup (\"PGroup\", \"Description\", \"Inactive\") VALUES ('G2001', 'Group 25A', 0), ('G2002', 'Group 25B', 0)");
+            TestDb.Exec("INSERT INTO producer (\"Producer\", \"FirstName\", \"LastName\", \"PGroup\", \"Year\", \"Inactive\") VALUES ('P2011', 'Amy', 'Adams', 'G2001', 3, 0), ('P2012', 'Bob', 'Brown', 'G2002', 4, 0), ('P2013', 'Cal', 'Carter', 'G2001', 2, 1), ('P2014', 'Dan', 'Davis', 'G2001', 3, 0), ('P2015', 'Eve', 'Evans', 'G2002', 3, 0)");
+            TestDb.Exec("INSERT INTO users (\"User\", \"Logon\", \"First\", \"Name\", \"Producer\", \"Level\", \"Deleted\", \"Locked\") VALUES (2011, 'adams25', 'Amy', 'Adams', 'P2011', 1, 0, 0), (2012, 'brown25', 'Bob', 'Brown', 'P2012', 1, 0, 0), (2014, 'davis25', 'Dan', 'Davis', 'P2014', 1, 0, 0), (2015, 'evans25', 'Eve', 'Evans', 'P2015', 1, 0, 0)");
+            TestDb.Exec("INSERT INTO patient (\"Patient\", \"First\", \"Last\", \"Chart\", \"Sex\", \"Birth\") VALUES (2021, 'Pat', 'Parker', 'C2021', 2, '1990-05-01'), (2022, 'Quinn', 'Quill', 'C2022', 1, '1985-01-01')");
+            TestDb.Exec("INSERT INTO appoint (\"Appointment\", \"Date\", \"From\", \"Patient\", \"Producer\", \"Clinic\", \"Instructor\") VALUES (2031, current_date, 540, 2021, 'P2011', 2001, 2001), (2032, current_date, 600, 2022, 'P2012', 2001, 0), (2033, current_date, 780, 2021, 'P2014', 2001, 2001)");
+            TestDb.Exec("INSERT INTO procedur (\"Procedure\", \"Description\") VALUES ('D2391', 'Resin one surface'), ('D1110', 'Prophylaxis adult')");
             // Treatments: the chart treatment (TREATME2), its chart line (CHARTLNK) and its TRX row;
             // 2043 is approved already.
             foreach (var tx in new[] { Tuple.Create(2041, 2011, 2021), Tuple.Create(2042, 2011, 2021), Tuple.Create(2043, 2012, 2022), Tuple.Create(2044, 2014, 2021), Tuple.Create(2045, 2014, 2021), Tuple.Create(2046, 2014, 2021), Tuple.Create(2047, 2015, 2022) })
             {
                 var code = "P" + tx.Item2;
-                SiteFixture.Exec("INSERT INTO treatme2 (\"Auto\", \"PId\", \"User\") VALUES (:p0, :p1, :p2)", tx.Item1, tx.Item3, tx.Item2);
-                SiteFixture.Exec("INSERT INTO chartlnk (\"Id\", \"Auto\", \"Patient\", \"Producer\", \"Procedure\", \"Site\", \"Status\", \"TxDate\", \"User\") VALUES (:p0, :p0, :p1, :p2, 'D2391', '14', 'C', current_date, :p3)", tx.Item1, tx.Item3, code, tx.Item2);
-                SiteFixture.Exec("INSERT INTO trx (\"Type\", \"Id\", \"Treatment\", \"ChartTrx\", \"Patient\", \"Producer\", \"Procedure\", \"Site\", \"Status\", \"Date\", \"TreatmentDate\", \"EntryUser\", \"Deleted\") VALUES (1, :p0, 1, :p0, :p1, :p2, 'D2391', '14', 'C', current_date, current_date, :p3, 0)", tx.Item1, tx.Item3, code, tx.Item2);
+                TestDb.Exec("INSERT INTO treatme2 (\"Auto\", \"PId\", \"User\") VALUES (:p0, :p1, :p2)", tx.Item1, tx.Item3, tx.Item2);
+                TestDb.Exec("INSERT INTO chartlnk (\"Id\", \"Auto\", \"Patient\", \"Producer\", \"Procedure\", \"Site\", \"Status\", \"TxDate\", \"User\") VALUES (:p0, :p0, :p1, :p2, 'D2391', '14', 'C', current_date, :p3)", tx.Item1, tx.Item3, code, tx.Item2);
+                TestDb.Exec("INSERT INTO trx (\"Type\", \"Id\", \"Treatment\", \"ChartTrx\", \"Patient\", \"Producer\", \"Procedure\", \"Site\", \"Status\", \"Date\", \"TreatmentDate\", \"EntryUser\", \"Deleted\") VALUES (1, :p0, 1, :p0, :p1, :p2, 'D2391', '14', 'C', current_date, current_date, :p3, 0)", tx.Item1, tx.Item3, code, tx.Item2);
             }
-            SiteFixture.Exec("UPDATE trx SET \"AppUser\" = 2001, \"AppDate\" = current_date WHERE \"ChartTrx\" = 2046");
-            SiteFixture.Exec("INSERT INTO notes2 (\"Auto\", \"PId\", \"TxId\", \"User\", \"Type\", \"Text\", \"Date\") VALUES (2051, 2021, 2041, 2011, 1, 'Adams note', current_date), (2052, 2022, 0, 2012, 0, 'Brown note', current_date), (2053, 2021, 2044, 2014, 1, 'Tolerated well', current_date), (2054, 2021, 0, 2014, 0, 'Reviewed history', current_date), (2055, 2022, 0, 2015, 0, 'Evans note', current_date)");
+            TestDb.Exec("UPDATE trx SET \"AppUser\" = 2001, \"AppDate\" = current_date WHERE \"ChartTrx\" = 2046");
+            TestDb.Exec("INSERT INTO notes2 (\"Auto\", \"PId\", \"TxId\", \"User\", \"Type\", \"Text\", \"Date\") VALUES (2051, 2021, 2041, 2011, 1, 'Adams note', current_date), (2052, 2022, 0, 2012, 0, 'Brown note', current_date), (2053, 2021, 2044, 2014, 1, 'Tolerated well', current_date), (2054, 2021, 0, 2014, 0, 'Reviewed history', current_date), (2055, 2022, 0, 2015, 0, 'Evans note', current_date)");
             // A medical history form whose "No" to the penicillin question names the patient's allergy.
-            SiteFixture.Exec("INSERT INTO medalert (\"MedAlert\", \"AlertType\", \"Code\", \"Description\") VALUES (2061, 1, 'PEN25', 'Penicillin allergy')");
-            SiteFixture.Exec("INSERT INTO ptalert (\"PtAlert\", \"Patient\", \"AlertType\", \"MedAlert\", \"Description\", \"Deleted\") VALUES (2062, 2022, 1, 2061, 'Penicillin allergy', 0)");
-            SiteFixture.Exec("INSERT INTO form (\"Code\", \"Description\") VALUES ('MH25', 'Medical history')");
-            SiteFixture.Exec("INSERT INTO fitem (\"FItem\", \"FormCode\", \"Text\", \"Code\", \"AnsType\", \"Deleted\") VALUES (2063, 'MH25', 'Allergic to penicillin?', 'PEN25', 1, 0)");
-            SiteFixture.Exec("INSERT INTO pform (\"Patient\", \"FormCode\", \"PForm\", \"User\", \"Date\", \"Approved\", \"Description\") VALUES (2022, 'MH25', 2064, 2012, current_date, 0, 'Medical history'), (2022, 'MH25', 2065, 2015, current_date, 0, 'Medical history')");
-            SiteFixture.Exec("INSERT INTO pitem (\"Patient\", \"FormCode\", \"PForm\", \"FItem\", \"AuditNumber\", \"PItemCol\", \"AnsYes\") VALUES (2022, 'MH25', 2064, 2063, 0, 0, 1), (2022, 'MH25', 2065, 2063, 0, 0, 0)");
+            TestDb.Exec("INSERT INTO medalert (\"MedAlert\", \"AlertType\", \"Code\", \"Description\") VALUES (2061, 1, 'PEN25', 'Penicillin allergy')");
+            TestDb.Exec("INSERT INTO ptalert (\"PtAlert\", \"Patient\", \"AlertType\", \"MedAlert\", \"Description\", \"Deleted\") VALUES (2062, 2022, 1, 2061, 'Penicillin allergy', 0)");
+            TestDb.Exec("INSERT INTO form (\"Code\", \"Description\") VALUES ('MH25', 'Medical history')");
+            TestDb.Exec("INSERT INTO fitem (\"FItem\", \"FormCode\", \"Text\", \"Code\", \"AnsType\", \"Deleted\") VALUES (2063, 'MH25', 'Allergic to penicillin?', 'PEN25', 1, 0)");
+            TestDb.Exec("INSERT INTO pform (\"Patient\", \"FormCode\", \"PForm\", \"User\", \"Date\", \"Approved\", \"Description\") VALUES (2022, 'MH25', 2064, 2012, current_date, 0, 'Medical history'), (2022, 'MH25', 2065, 2015, current_date, 0, 'Medical history')");
+            TestDb.Exec("INSERT INTO pitem (\"Patient\", \"FormCode\", \"PForm\", \"FItem\", \"AuditNumber\", \"PItemCol\", \"AnsYes\") VALUES (2022, 'MH25', 2064, 2063, 0, 0, 1), (2022, 'MH25', 2065, 2063, 0, 0, 0)");
             return true;
         }
 
@@ -201,8 +201,8 @@ namespace FacultyModule.Tests
                 var done = Continue(browser, validated);
                 Assert.StartsWith("/iPad/ApptApprove2.aspx?pUser=", done.Path);
                 Assert.Equal(2, Regex.Matches(Text(done.Body), "Approved").Count);
-                Assert.Equal("2001 " + DateTime.Today.ToString("yyyy-MM-dd"), SiteFixture.Scalar("SELECT \"AppUser\" || ' ' || to_char(\"AppDate\", 'YYYY-MM-DD') FROM trx WHERE \"ChartTrx\" = 2044"));
-                Assert.Equal("2001", SiteFixture.Scalar("SELECT \"AppUser\"::text FROM notes2 WHERE \"Auto\" = 2054"));
+                Assert.Equal("2001 " + DateTime.Today.ToString("yyyy-MM-dd"), TestDb.Scalar("SELECT \"AppUser\" || ' ' || to_char(\"AppDate\", 'YYYY-MM-DD') FROM trx WHERE \"ChartTrx\" = 2044"));
+                Assert.Equal("2001", TestDb.Scalar("SELECT \"AppUser\"::text FROM notes2 WHERE \"Auto\" = 2054"));
 
                 var list = browser.Get("/iPad/ProviderApproveList.aspx?s=ProviderFind&pUser=" + Browser.Base64(2014)).Body;
                 Assert.DoesNotContain("value=\"1_2044_", list);
@@ -227,7 +227,7 @@ namespace FacultyModule.Tests
                 var done = CrossPost(browser, saved, "Next");
                 Assert.StartsWith("/iPad/ApptApprove2.aspx", done.Path);
                 Assert.Contains("Tolerated well, no pain", done.Body);
-                Assert.Equal("Tolerated well, no pain 2001", SiteFixture.Scalar("SELECT \"Text\" || ' ' || \"AppUser\" FROM notes2 WHERE \"Auto\" = 2053"));
+                Assert.Equal("Tolerated well, no pain 2001", TestDb.Scalar("SELECT \"Text\" || ' ' || \"AppUser\" FROM notes2 WHERE \"Auto\" = 2053"));
             }
         }
 
@@ -279,10 +279,10 @@ namespace FacultyModule.Tests
                 var done = Continue(browser, validated, "DeleteAlertKeys=1_2062,");
                 Assert.StartsWith("/iPad/ProviderApprove2.aspx", done.Path);
                 Assert.Equal(3, Regex.Matches(Text(done.Body), "Approved").Count);
-                Assert.Equal("2001", SiteFixture.Scalar("SELECT \"AppUser\"::text FROM trx WHERE \"ChartTrx\" = 2047"));
-                Assert.Equal("2001", SiteFixture.Scalar("SELECT \"AppUser\"::text FROM notes2 WHERE \"Auto\" = 2055"));
-                Assert.Equal("1 2001", SiteFixture.Scalar("SELECT \"Approved\" || ' ' || \"LastAppUser\" FROM pform WHERE \"PForm\" = 2065"));
-                Assert.Equal(1, Convert.ToInt32(SiteFixture.Scalar("SELECT \"Deleted\" FROM ptalert WHERE \"PtAlert\" = 2062")));
+                Assert.Equal("2001", TestDb.Scalar("SELECT \"AppUser\"::text FROM trx WHERE \"ChartTrx\" = 2047"));
+                Assert.Equal("2001", TestDb.Scalar("SELECT \"AppUser\"::text FROM notes2 WHERE \"Auto\" = 2055"));
+                Assert.Equal("1 2001", TestDb.Scalar("SELECT \"Approved\" || ' ' || \"LastAppUser\" FROM pform WHERE \"PForm\" = 2065"));
+                Assert.Equal(1, Convert.ToInt32(TestDb.Scalar("SELECT \"Deleted\" FROM ptalert WHERE \"PtAlert\" = 2062")));
                 Assert.Empty(Regex.Matches(browser.Get(list.Path).Body, "ApproveCheckBox\""));
             }
         }

@@ -68,7 +68,7 @@ namespace FacultyModule.Tests
                     "UPDATE fsetting SET \"Value\" = '1' WHERE \"User\" = 0 AND \"Key\" = 'FP.General.AllowClearNotification'"
                 })
                 {
-                    SiteFixture.Exec(sql);
+                    TestDb.Exec(sql);
                 }
                 _done = true;
             }
@@ -198,7 +198,7 @@ namespace FacultyModule.Tests
                 Assert.Contains("1. Notice", popup.Body);
                 popup = browser.Post(popup, "NextButton=Next");
                 Assert.Contains("The appointment has been successfully Start Checked.", popup.Body);
-                Assert.Equal(1001L, Convert.ToInt64(SiteFixture.Scalar("SELECT \"AppUser\" FROM startchk WHERE \"Appointment\" = 1034")));
+                Assert.Equal(1001L, Convert.ToInt64(TestDb.Scalar("SELECT \"AppUser\" FROM startchk WHERE \"Appointment\" = 1034")));
 
                 view = browser.Get("/iPad/ApptView.aspx?s=AllApptList&ApptID=MTAzNA==");
                 Assert.Equal(new[] { "Start Checked by me" }, ApptRows.Texts(view.Body, "ApptViewHeaderStartCheckByMe"));
@@ -219,7 +219,7 @@ namespace FacultyModule.Tests
                 Assert.Contains(">Day 1002<", popup.Body);
                 popup = browser.Post(popup, "ClearNotifBtn=Clear Notification");
                 Assert.Contains("window.parent.location.href=", popup.Body);
-                Assert.Equal(DBNull.Value, SiteFixture.Scalar("SELECT \"CNState\" FROM chairst WHERE \"Chair\" = 1004"));
+                Assert.Equal(DBNull.Value, TestDb.Scalar("SELECT \"CNState\" FROM chairst WHERE \"Chair\" = 1004"));
 
                 view = browser.Get("/iPad/ApptView.aspx?s=AllApptList&ApptID=MTAzNQ==");
                 Assert.DoesNotContain("ApptStateChair.aspx", view.Body);

@@ -30,21 +30,21 @@ namespace FacultyModule.Tests
                 {
                     return;
                 }
-                SiteFixture.Exec("INSERT INTO users (\"User\", \"Logon\", \"Password\", \"First\", \"Name\", \"Level\", \"Deleted\", \"Locked\", \"PINLocked\", \"IsInstructor\", \"ApproveCompTx\", \"CanEvaluate\") VALUES (3000, 'evaluator', :p0, 'Eve', 'Grader', 1, 0, 0, 0, 1, 1, 1)", Hash);
-                SiteFixture.Exec("INSERT INTO fsetting (\"User\", \"Key\", \"Scope\", \"SettingType\", \"Value\") VALUES (3000, 'FP.User.MaxRows', 1, 1, '20')");
-                SiteFixture.Exec("INSERT INTO producer (\"Producer\", \"FirstName\", \"LastName\", \"Year\", \"RequireGrading\", \"Inactive\") VALUES ('ST3000', 'Sam', 'Student', 3, 1, 0)");
-                SiteFixture.Exec("INSERT INTO users (\"User\", \"Logon\", \"First\", \"Name\", \"Level\", \"Producer\", \"Deleted\", \"Locked\", \"PINLocked\") VALUES (3001, 'sstudent', 'Sam', 'Student', 1, 'ST3000', 0, 0, 0)");
-                SiteFixture.Exec("INSERT INTO patient (\"Patient\", \"First\", \"Last\", \"Chart\", \"Sex\", \"Deleted\") VALUES (3000, 'Pat', 'Ortega', 'C3000', 2, 0)");
-                SiteFixture.Exec("INSERT INTO procedur (\"Procedure\", \"Description\", \"RequireGrading\", \"Deleted\") VALUES ('D3000', 'Crown preparation', 1, 0)");
-                SiteFixture.Exec("INSERT INTO trx (\"Type\", \"Id\", \"Treatment\", \"Patient\", \"Procedure\", \"Producer\", \"ChartTrx\", \"Status\", \"Site\", \"Deleted\") VALUES (1, 3000, 1, 3000, 'D3000', 'ST3000', 3000, 'C', '14', 0)");
-                SiteFixture.Exec("INSERT INTO scheme (\"Scheme\", \"MarkScheme\", \"Validate\") VALUES ('S3K', 1, 0)");
-                SiteFixture.Exec("INSERT INTO sitem (\"Scheme\", \"Grade\", \"Description\", \"RequireComment\", \"OrderIdx\", \"RequiredLineComment\") VALUES ('S3K', 'A', 'Excellent', 0, 1, 0), ('S3K', 'B', 'Good', 0, 2, 0), ('S3K', 'C', 'Poor', 0, 3, 0)");
-                SiteFixture.Exec("INSERT INTO template (\"Template\", \"Description\", \"InActive\", \"Qualifier\", \"IsExam\", \"Incomplete\", \"IsDefaultSessional\", \"OnlyEvalDisplayedTx\") VALUES ('T3K', 'Crown evaluation', 0, 0, 0, 1, 0, 0)");
-                SiteFixture.Exec("INSERT INTO templacc (\"Template\", \"SLevel\", \"Access\") VALUES ('T3K', 1, 1)");
-                SiteFixture.Exec("INSERT INTO question (\"Question\", \"Description\") VALUES ('Q3K1', 'Preparation'), ('Q3K2', 'Impression')");
-                SiteFixture.Exec("INSERT INTO titem (\"Item\", \"Template\", \"Question\", \"QuestionText\", \"Row\", \"TrxSpecific\", \"Marking\", \"Scheme\", \"IsHeading\", \"IsRequired\") VALUES (3001, 'T3K', 'Q3K1', 'Preparation', 1, 0, 1, 'S3K', 0, 1), (3002, 'T3K', 'Q3K2', 'Impression', 2, 1, 1, 'S3K', 0, 1)");
-                SiteFixture.Exec("INSERT INTO titempr (\"Item\", \"ProcFrom\", \"ProcTo\") VALUES (3002, 'D3000', 'D3000')");
-                SiteFixture.Exec("INSERT INTO discipl (\"Discipline\", \"Description\") VALUES ('RES', 'Restorative')");
+                TestDb.Exec("INSERT INTO users (\"User\", \"Logon\", \"Password\", \"First\", \"Name\", \"Level\", \"Deleted\", \"Locked\", \"PINLocked\", \"IsInstructor\", \"ApproveCompTx\", \"CanEvaluate\") VALUES (3000, 'evaluator', :p0, 'Eve', 'Grader', 1, 0, 0, 0, 1, 1, 1)", Hash);
+                TestDb.Exec("INSERT INTO fsetting (\"User\", \"Key\", \"Scope\", \"SettingType\", \"Value\") VALUES (3000, 'FP.User.MaxRows', 1, 1, '20')");
+                TestDb.Exec("INSERT INTO producer (\"Producer\", \"FirstName\", \"LastName\", \"Year\", \"RequireGrading\", \"Inactive\") VALUES ('ST3000', 'Sam', 'Student', 3, 1, 0)");
+                TestDb.Exec("INSERT INTO users (\"User\", \"Logon\", \"First\", \"Name\", \"Level\", \"Producer\", \"Deleted\", \"Locked\", \"PINLocked\") VALUES (3001, 'sstudent', 'Sam', 'Student', 1, 'ST3000', 0, 0, 0)");
+                TestDb.Exec("INSERT INTO patient (\"Patient\", \"First\", \"Last\", \"Chart\", \"Sex\", \"Deleted\") VALUES (3000, 'Pat', 'Ortega', 'C3000', 2, 0)");
+                TestDb.Exec("INSERT INTO procedur (\"Procedure\", \"Description\", \"RequireGrading\", \"Deleted\") VALUES ('D3000', 'Crown preparation', 1, 0)");
+                TestDb.Exec("INSERT INTO trx (\"Type\", \"Id\", \"Treatment\", \"Patient\", \"Procedure\", \"Producer\", \"ChartTrx\", \"Status\", \"Site\", \"Deleted\") VALUES (1, 3000, 1, 3000, 'D3000', 'ST3000', 3000, 'C', '14', 0)");
+                TestDb.Exec("INSERT INTO scheme (\"Scheme\", \"MarkScheme\", \"Validate\") VALUES ('S3K', 1, 0)");
+                TestDb.Exec("INSERT INTO sitem (\"Scheme\", \"Grade\", \"Description\", \"RequireComment\", \"OrderIdx\", \"RequiredLineComment\") VALUES ('S3K', 'A', 'Excellent', 0, 1, 0), ('S3K', 'B', 'Good', 0, 2, 0), ('S3K', 'C', 'Poor', 0, 3, 0)");
+                TestDb.Exec("INSERT INTO template (\"Template\", \"Description\", \"InActive\", \"Qualifier\", \"IsExam\", \"Incomplete\", \"IsDefaultSessional\", \"OnlyEvalDisplayedTx\") VALUES ('T3K', 'Crown evaluation', 0, 0, 0, 1, 0, 0)");
+                TestDb.Exec("INSERT INTO templacc (\"Template\", \"SLevel\", \"Access\") VALUES ('T3K', 1, 1)");
+                TestDb.Exec("INSERT INTO question (\"Question\", \"Description\") VALUES ('Q3K1', 'Preparation'), ('Q3K2', 'Impression')");
+                TestDb.Exec("INSERT INTO titem (\"Item\", \"Template\", \"Question\", \"QuestionText\", \"Row\", \"TrxSpecific\", \"Marking\", \"Scheme\", \"IsHeading\", \"IsRequired\") VALUES (3001, 'T3K', 'Q3K1', 'Preparation', 1, 0, 1, 'S3K', 0, 1), (3002, 'T3K', 'Q3K2', 'Impression', 2, 1, 1, 'S3K', 0, 1)");
+                TestDb.Exec("INSERT INTO titempr (\"Item\", \"ProcFrom\", \"ProcTo\") VALUES (3002, 'D3000', 'D3000')");
+                TestDb.Exec("INSERT INTO discipl (\"Discipline\", \"Description\") VALUES ('RES', 'Restorative')");
                 _rows = true;
             }
         }
@@ -71,7 +71,7 @@ namespace FacultyModule.Tests
         private static int NewEvaluation(Browser browser, string general, string treatment, bool held)
         {
             var form = NewEvaluationForm(browser);
-            var before = Convert.ToInt32(SiteFixture.Scalar("SELECT COALESCE(max(\"Grading\"), 0) FROM grading"));
+            var before = Convert.ToInt32(TestDb.Scalar("SELECT COALESCE(max(\"Grading\"), 0) FROM grading"));
             var fields = new[]
             {
                 Browser.Field(form, "$3001_0_0_0_Input") + "=" + general, Browser.Field(form, "$3001_0_0_0_Changed") + "=1",
@@ -80,7 +80,7 @@ namespace FacultyModule.Tests
             }.Concat(held ? new[] { Browser.Field(form, "$Incomplete") + "=on" } : new string[0]).ToArray();
             var saved = browser.Post(form, fields);
             Assert.StartsWith("/iPad/EvalSelection.aspx?ProvCode=" + Browser.Base64("ST3000"), saved.Location);
-            var grading = Convert.ToInt32(SiteFixture.Scalar("SELECT max(\"Grading\") FROM grading"));
+            var grading = Convert.ToInt32(TestDb.Scalar("SELECT max(\"Grading\") FROM grading"));
             Assert.True(grading > before);
             return grading;
         }
@@ -115,9 +115,9 @@ namespace FacultyModule.Tests
             using (var browser = Browser.SignedIn("evaluator"))
             {
                 var grading = NewEvaluation(browser, "A", "B", false);
-                Assert.Equal("A,B", string.Join(",", Enumerable.Range(0, 2).Select(r => SiteFixture.Scalar(
+                Assert.Equal("A,B", string.Join(",", Enumerable.Range(0, 2).Select(r => TestDb.Scalar(
                     "SELECT rtrim(\"Text\") FROM graditem WHERE \"Grading\" = :p0 AND \"TrxSpecific\" = :p1", grading, r))));
-                Assert.Equal(1L, Convert.ToInt64(SiteFixture.Scalar("SELECT count(*) FROM trxgrade WHERE \"Grading\" = :p0 AND \"Type\" = 1 AND \"Id\" = 3000 AND \"Treatment\" = 1", grading)));
+                Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar("SELECT count(*) FROM trxgrade WHERE \"Grading\" = :p0 AND \"Type\" = 1 AND \"Id\" = 3000 AND \"Treatment\" = 1", grading)));
             }
         }
 
@@ -141,7 +141,7 @@ namespace FacultyModule.Tests
                 Assert.Equal("A,B", Grades(resume));
                 var saved = browser.Post(resume, Browser.Field(resume, "_1_0_Input") + "=C", Browser.Field(resume, "_1_0_Changed") + "=1", Browser.Field(resume, "$ProcessButton") + "=Save");
                 Assert.Equal("/iPad/EvalEvaluations.aspx?PageRefresh=1", saved.Location);
-                var resumed = Convert.ToInt32(SiteFixture.Scalar("SELECT max(\"Grading\") FROM grading"));
+                var resumed = Convert.ToInt32(TestDb.Scalar("SELECT max(\"Grading\") FROM grading"));
                 var list = Search(browser, "ProviderID=ST3000");
                 Assert.Contains("id=\"Row_" + resumed + "\"", list.Body);
                 Assert.DoesNotContain("id=\"Row_" + grading + "\"", list.Body);
@@ -159,7 +159,7 @@ namespace FacultyModule.Tests
             using (var browser = Browser.SignedIn("evaluator"))
             {
                 var grading = NewEvaluation(browser, "B", "C", true);
-                SiteFixture.Exec("UPDATE grading SET \"Deleted\" = 1 WHERE \"Grading\" = :p0", grading);
+                TestDb.Exec("UPDATE grading SET \"Deleted\" = 1 WHERE \"Grading\" = :p0", grading);
                 Assert.Contains("Cannot Resume Deleted Evaluations.", Open(browser, "Resume", grading).Body);
             }
         }
@@ -175,7 +175,7 @@ namespace FacultyModule.Tests
             using (var browser = Browser.SignedIn("evaluator"))
             {
                 var form = NewEvaluationForm(browser);
-                var before = SiteFixture.Scalar("SELECT count(*) FROM grading");
+                var before = TestDb.Scalar("SELECT count(*) FROM grading");
                 var dir = Path.Combine(Path.GetTempPath(), "eval-" + SiteFixture.Port);
                 Directory.CreateDirectory(dir);
                 var html = Path.Combine(dir, "form.html");
@@ -183,7 +183,7 @@ namespace FacultyModule.Tests
                 var pdf = Path.Combine(dir, "form.pdf");
                 Run("wkhtmltopdf", "-q --javascript-delay 1000 --run-script \"window.alert = function (m) { document.body.innerHTML = 'ALERT: ' + m; }; document.querySelector('[id$=_SubmitButton]').click();\" " + html + " " + pdf);
                 Assert.Contains("ALERT: Please enter a grade for every required question.", Run("pdftotext", pdf + " -"));
-                Assert.Equal(before, SiteFixture.Scalar("SELECT count(*) FROM grading"));
+                Assert.Equal(before, TestDb.Scalar("SELECT count(*) FROM grading"));
             }
         }
 

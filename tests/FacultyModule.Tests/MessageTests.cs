@@ -42,7 +42,7 @@ namespace FacultyModule.Tests
             {
                 // The recipients window lists users by their audit ids, which every user of a clinic
                 // database has; the other tests' users are given theirs.
-                SiteFixture.Exec("UPDATE users SET \"Audit\" = \"User\" WHERE \"Audit\" IS NULL");
+                TestDb.Exec("UPDATE users SET \"Audit\" = \"User\" WHERE \"Audit\" IS NULL");
                 browser.SignIn("apptinst");
                 var compose = browser.Get(Compose);
                 // The recipients window finds the user by last name.

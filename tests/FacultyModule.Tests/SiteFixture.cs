@@ -1,8 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using Oracle.ManagedDataAccess.Client;
 using Xunit;
+using static TestSupport.TestDb;
 
 namespace FacultyModule.Tests
 {
@@ -21,10 +21,8 @@ namespace FacultyModule.Tests
         // advanced encryption option.
         private const string PasswordHash = "E5E9FA1BA31ECD1AE84F75CAAA474F3A663F05F4";
 
-        public static readonly string DataSource = Environment.GetEnvironmentVariable("DAL_TEST_DATA_SOURCE") ?? "127.0.0.1:54329/dal_test";
         public static readonly string Port = Environment.GetEnvironmentVariable("FACULTY_SITE_PORT") ?? "8004";
         public static readonly byte[] Picture = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNkYPhfDwAChwGA60e6kgAAAABJRU5ErkJggg==");
-        private static readonly string Database = DataSource.Substring(DataSource.LastIndexOf('/') + 1);
         private readonly string _root;
 
         public SiteFixture()
@@ -34,7 +32,7 @@ namespace FacultyModule.Tests
             {
                 _root = Directory.GetParent(_root).FullName;
             }
-            Run("db/make.sh " + Database, false);
+            Run("db/make.sh " + Name, false);
             // Users 11 to 14 are instructors (level 1) who may approve; 14 already has settings.
             // User 20 holds the administrator level (2) that FP.General.AdministratorLevel names.
             Exec("INSERT INTO slevel (\"SLevel\", \"Description\", \"Deleted\") VALUES (1, 'Instructor', 0), (2, 'Administrator', 0)");
@@ -58,7 +56,7 @@ namespace FacultyModule.Tests
         public void Dispose()
         {
             Run("tools/site.sh stop 004_FacultyModule " + Port, true);
-            Run("db/make.sh " + Database, false);
+            Run("db/make.sh " + Name, false);
         }
 
         private void Run(string script, bool site)
@@ -75,40 +73,6 @@ namespace FacultyModule.Tests
                 {
                     throw new InvalidOperationException("bash " + script + " failed with " + process.ExitCode);
                 }
-            }
-        }
-
-        private static OracleConnection Open()
-        {
-            var connection = new OracleConnection("Data Source=" + DataSource + ";User ID=" + Database + ";Password=\"" + Database + "\"");
-            connection.Open();
-            return connection;
-        }
-
-        public static void Exec(string sql, params object[] values)
-        {
-            using (var connection = Open())
-            using (var command = new OracleCommand(sql, connection))
-            {
-                for (int i = 0; i < values.Length; i++)
-                {
-                    var type = values[i] is int ? OracleDbType.Int32 : values[i] is byte[] ? OracleDbType.Blob : OracleDbType.Varchar2;
-                    command.Parameters.Add("p" + i, type, values[i], System.Data.ParameterDirection.Input);
-                }
-                command.ExecuteNonQuery();
-            }
-        }
-
-        public static object Scalar(string sql, params object[] values)
-        {
-            using (var connection = Open())
-            using (var command = new OracleCommand(sql, connection))
-            {
-                for (int i = 0; i < values.Length; i++)
-                {
-                    command.Parameters.Add("p" + i, values[i] is int ? OracleDbType.Int32 : OracleDbType.Varchar2, values[i], System.Data.ParameterDirection.Input);
-                }
-                return command.ExecuteScalar();
             }
         }
     }

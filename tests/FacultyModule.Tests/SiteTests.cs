@@ -38,7 +38,7 @@ namespace FacultyModule.Tests
                 // No settings of their own yet: the settings page comes first.
                 var page = browser.SignIn("signin");
                 Assert.Equal("/iPad/SettingUser.aspx", page.Location);
-                Assert.Equal(SiteFixture.Scalar("SELECT max(\"Id\") FROM fuserticket WHERE \"User\" = :p0", 11).ToString(), browser.Cookie("Ticket"));
+                Assert.Equal(TestDb.Scalar("SELECT max(\"Id\") FROM fuserticket WHERE \"User\" = :p0", 11).ToString(), browser.Cookie("Ticket"));
                 Assert.Equal(HttpStatusCode.OK, browser.Get(page.Location).Status);
             }
             using (var browser = new Browser())
@@ -90,11 +90,11 @@ namespace FacultyModule.Tests
             using (var browser = new Browser())
             {
                 browser.SignIn("signout");
-                Assert.Equal(1L, System.Convert.ToInt64(SiteFixture.Scalar("SELECT count(*) FROM fuserticket WHERE \"User\" = :p0", 13)));
+                Assert.Equal(1L, System.Convert.ToInt64(TestDb.Scalar("SELECT count(*) FROM fuserticket WHERE \"User\" = :p0", 13)));
 
                 Assert.Equal("/Default.aspx", browser.Get("/Login.aspx?op=Logout").Location);
                 Assert.True(string.IsNullOrEmpty(browser.Cookie("Ticket")));
-                Assert.Equal(0L, System.Convert.ToInt64(SiteFixture.Scalar("SELECT count(*) FROM fuserticket WHERE \"User\" = :p0", 13)));
+                Assert.Equal(0L, System.Convert.ToInt64(TestDb.Scalar("SELECT count(*) FROM fuserticket WHERE \"User\" = :p0", 13)));
                 Assert.Equal("/Login.aspx", browser.Get("/Default.aspx").Location);
             }
         }
@@ -115,7 +115,7 @@ namespace FacultyModule.Tests
                 Assert.Contains("showSuccessMessage('Your changes have been saved.", saved.Body);
 
                 Assert.Equal("25", Browser.FormFields(browser.Get("/FAAdmin/SettingsApp.aspx").Body)[field]);
-                Assert.Equal("25", SiteFixture.Scalar("SELECT \"Value\" FROM fsetting WHERE \"User\" = 0 AND \"Key\" = 'FP.General.LogoutTime'"));
+                Assert.Equal("25", TestDb.Scalar("SELECT \"Value\" FROM fsetting WHERE \"User\" = 0 AND \"Key\" = 'FP.General.LogoutTime'"));
             }
         }
 
@@ -138,14 +138,14 @@ namespace FacultyModule.Tests
             using (var browser = new Browser())
             {
                 browser.SignIn("regular");
-                SiteFixture.Exec("UPDATE practice SET \"Version\" = 20230100");
+                TestDb.Exec("UPDATE practice SET \"Version\" = 20230100");
                 try
                 {
                     Assert.Equal("/Error.aspx", browser.Get("/Default.aspx").Location);
                 }
                 finally
                 {
-                    SiteFixture.Exec("UPDATE practice SET \"Version\" = 20240100");
+                    TestDb.Exec("UPDATE practice SET \"Version\" = 20240100");
                 }
             }
         }

@@ -3,7 +3,7 @@ using System.IO;
 using System.Linq;
 using Newtonsoft.Json.Linq;
 using Xunit;
-using static LabOrders.Tests.LabOrdersFixture;
+using static TestSupport.TestDb;
 
 namespace LabOrders.Tests
 {

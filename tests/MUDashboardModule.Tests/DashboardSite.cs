@@ -7,7 +7,7 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using Library;
-using Oracle.ManagedDataAccess.Client;
+using static TestSupport.TestDb;
 
 namespace MUDashboardModule.Tests
 {
@@ -21,7 +21,6 @@ namespace MUDashboardModule.Tests
     public sealed class DashboardSite : IDisposable
     {
         public const string PASSWORD = "Molar#42";
-        private static readonly string DataSource = Environment.GetEnvironmentVariable("DAL_TEST_DATA_SOURCE") ?? "127.0.0.1:54329/dal_test";
         private static readonly string Port = Environment.GetEnvironmentVariable("MU_SITE_PORT") ?? "8013";
         private static readonly string Root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(DashboardSite).Assembly.Location), "../../../../.."));
 
@@ -259,8 +258,7 @@ namespace MUDashboardModule.Tests
 
         internal static DataTable Exec(string sql, params (string Name, object Value)[] values)
         {
-            return Query(sql, values.Select(v => v.Value is string ? Param(v.Name, (string)v.Value)
-                : new OracleParameter(v.Name, v.Value is long ? OracleDbType.Int64 : OracleDbType.Int32) { Value = v.Value }).ToArray());
+            return Query(sql, values.Select(v => Param(v.Name, v.Value)).ToArray());
         }
 
         public void Dispose()
@@ -288,25 +286,7 @@ namespace MUDashboardModule.Tests
                 "INSERT INTO USERS (\"Logon\", \"Name\", \"First\", \"Password\", \"Level\", \"Producer\", \"Deleted\", \"Locked\") " +
                 "VALUES (:pLogon, :pLast, :pFirst, :pHash, :pLevel, :pProducer, 0, 0) RETURNING \"User\"",
                 Param("pLogon", logon), Param("pLast", last), Param("pFirst", first), Param("pHash", hash),
-                new OracleParameter("pLevel", OracleDbType.Int32) { Value = level }, Param("pProducer", producer)).Rows[0][0]);
-        }
-
-        private static OracleParameter Param(string name, string value)
-        {
-            return new OracleParameter(name, OracleDbType.Varchar2) { Value = (object)value ?? DBNull.Value };
-        }
-
-        public static DataTable Query(string sql, params OracleParameter[] parameters)
-        {
-            using (var connection = new OracleConnection("Data Source=" + DataSource + ";User ID=DAL_TEST;Password=dal_test"))
-            using (var command = new OracleCommand(sql, connection) { BindByName = true })
-            {
-                connection.Open();
-                foreach (var p in parameters) command.Parameters.Add(p);
-                var ds = new DataSet();
-                new OracleDataAdapter(command).Fill(ds);
-                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-            }
+                Param("pLevel", level), Param("pProducer", producer)).Rows[0][0]);
         }
     }
 }

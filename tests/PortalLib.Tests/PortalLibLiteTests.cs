@@ -1,8 +1,8 @@
 using System;
 using System.Linq;
-using Oracle.ManagedDataAccess.Client;
 using PortalLib;
 using Xunit;
+using static TestSupport.TestDb;
 
 namespace PortalLib.Tests
 {
@@ -14,8 +14,6 @@ namespace PortalLib.Tests
     public class PortalLibLiteTests : IDisposable
     {
         private const int USER = 77;
-        private static readonly string DataSource = Environment.GetEnvironmentVariable("DAL_TEST_DATA_SOURCE") ?? "127.0.0.1:54329/dal_test";
-        private static readonly string ConnectionString = "Data Source=" + DataSource + ";User ID=DAL_TEST;Password=dal_test";
         private readonly int _id = new Random().Next(1000000, 2000000000);
 
         public void Dispose()
@@ -23,28 +21,9 @@ namespace PortalLib.Tests
             Exec("DELETE FROM TRX WHERE \"Id\" BETWEEN " + _id + " AND " + (_id + 9));
         }
 
-        private static void Exec(string sql)
-        {
-            using (var connection = new OracleConnection(ConnectionString))
-            {
-                connection.Open();
-                using (var command = new OracleCommand(sql, connection))
-                {
-                    command.ExecuteNonQuery();
-                }
-            }
-        }
-
         private static object AppUser(int chartTrx)
         {
-            using (var connection = new OracleConnection(ConnectionString))
-            {
-                connection.Open();
-                using (var command = new OracleCommand("SELECT \"AppUser\" FROM TRX WHERE \"ChartTrx\" = " + chartTrx, connection))
-                {
-                    return command.ExecuteScalar();
-                }
-            }
+            return Scalar("SELECT \"AppUser\" FROM TRX WHERE \"ChartTrx\" = " + chartTrx);
         }
 
         private void AddTrx(int offset, int chartTrx, string appUser = "NULL")

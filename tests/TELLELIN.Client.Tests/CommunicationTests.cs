@@ -8,8 +8,8 @@ using DataModel.DataTransferObject.Communication.Messenger;
 using DataModel.Enum.Clinic.UserAccounts;
 using DataModel.Enum.Common;
 using DataModel.Enum.Communication.Messenger;
-using Oracle.ManagedDataAccess.Client;
 using Xunit;
+using static TestSupport.TestDb;
 using MessengerClient = axiUmTELLELIN.Client.Communication;
 
 namespace TELLELIN.Client.Tests
@@ -21,30 +21,10 @@ namespace TELLELIN.Client.Tests
     /// </summary>
     public class CommunicationTests
     {
-        private static readonly string DataSource = Environment.GetEnvironmentVariable("DAL_TEST_DATA_SOURCE") ?? "127.0.0.1:54329/dal_test";
-        private static readonly string ConnectionString = "Data Source=" + DataSource + ";User ID=DAL_TEST;Password=dal_test";
-
         public CommunicationTests()
         {
             Query("INSERT INTO AXIUMOPT (\"RegVal1\", \"EncryptionMethod\") SELECT 'TEST', 0 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM AXIUMOPT)");
             Query("UPDATE AXIUMOPT SET \"MsgEncryption\" = 1");
-        }
-
-        /// <summary>
-        /// Runs one statement with the values bound as :p0, :p1 ...; gives its rows.
-        /// </summary>
-        private static DataTable Query(string sql, params object[] values)
-        {
-            using (var connection = new OracleConnection(ConnectionString))
-            using (var command = new OracleCommand(sql, connection) { BindByName = true })
-            {
-                connection.Open();
-                for (int i = 0; i < values.Length; i++)
-                    command.Parameters.Add(new OracleParameter("p" + i, values[i] is int ? OracleDbType.Int32 : OracleDbType.Varchar2) { Value = values[i] });
-                var ds = new DataSet();
-                new OracleDataAdapter(command).Fill(ds);
-                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-            }
         }
 
         private static int AddUser(string name)

@@ -11,6 +11,7 @@ using WebUserLib.Class;
 using WebUserLib.Enum;
 using WebUserLib.Parameter;
 using Xunit;
+using static TestSupport.TestDb;
 
 namespace WebUserLib.Tests
 {
@@ -23,7 +24,6 @@ namespace WebUserLib.Tests
     {
         private const string PASSWORD = "Molar#42";
         private const long PIN = 4711;
-        private static readonly string DataSource = Environment.GetEnvironmentVariable("DAL_TEST_DATA_SOURCE") ?? "127.0.0.1:54329/dal_test";
         private readonly string _logon = "T" + Guid.NewGuid().ToString("N").Substring(0, 12);
         private readonly int _user;
 
@@ -46,19 +46,6 @@ namespace WebUserLib.Tests
         private static string Encrypt(string value, EncryptionMethod method)
         {
             return method == EncryptionMethod.AESKey ? TELLELINEncrypt.Encrypt(value) : TELLELINEncrypt.Encrypt(value, method);
-        }
-
-        private static DataTable Query(string sql, params OracleParameter[] parameters)
-        {
-            using (var connection = new OracleConnection("Data Source=" + DataSource + ";User ID=DAL_TEST;Password=dal_test"))
-            using (var command = new OracleCommand(sql, connection) { BindByName = true })
-            {
-                connection.Open();
-                foreach (var p in parameters) command.Parameters.Add(p);
-                var ds = new DataSet();
-                new OracleDataAdapter(command).Fill(ds);
-                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-            }
         }
 
         private static WebUserLibLite Site(HttpContext context)
