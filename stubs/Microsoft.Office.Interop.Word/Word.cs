@@ -130,7 +130,7 @@ namespace Microsoft.Office.Interop.Word
     public class Range
     {
         internal readonly Document Document;
-        internal readonly TextStore Store;
+        internal TextStore Store;
         private readonly List<TextStore> extra;
         private int start, end;
 
@@ -156,7 +156,7 @@ namespace Microsoft.Office.Interop.Word
 
         public int End => end;
 
-        internal void Set(int s, int e) { start = s; end = e; }
+        internal void Set(TextStore store, int s, int e) { Store = store; start = s; end = e; }
 
         public string Text
         {
@@ -266,8 +266,8 @@ namespace Microsoft.Office.Interop.Word
         }
 
         /// <summary>
-        /// Finds the text in the range; on a match the range becomes the match, and the next
-        /// Execute goes on from its end to the end of the document.
+        /// Finds the text in the range, table cells included; on a match the range becomes the
+        /// match, and the next Execute goes on from its end to the end of the document.
         /// </summary>
         public bool Execute()
         {
@@ -294,30 +294,37 @@ namespace Microsoft.Office.Interop.Word
         {
             if (range == null)
                 return ReplaceAll(text, null);
-            string all = range.Store.Text.ToString();
-            int from = found ? range.End : range.Start, to = found ? all.Length : range.End;
-            Match m = Pattern(text).Match(all.Substring(0, to), from);
-            found = m.Success;
-            if (found)
-                range.Set(m.Index, m.Index + m.Length);
-            return found;
+            var story = range.Document.Story().ToList();
+            int from = found ? range.End : range.Start, to = found ? int.MaxValue : range.End;
+            int first = story.FindIndex(p => p.Store == range.Store && from <= p.End);
+            int last = found ? story.Count - 1 : story.FindIndex(p => p.Store == range.Store && to <= p.End);
+            for (int i = first; i <= last; i++)
+            {
+                Match m = Pattern(text).Match(story[i].Store.Text.ToString(0, i == last ? Math.Min(story[i].End, to) : story[i].End), i == first ? from : story[i].Start);
+                if (m.Success)
+                {
+                    range.Set(story[i].Store, m.Index, m.Index + m.Length);
+                    return found = true;
+                }
+            }
+            return found = false;
         }
 
-        /// <summary>Replaces every match in the active document (the selection's find).</summary>
+        /// <summary>Replaces every match in the active document (the selection's find), table cells included.</summary>
         private bool ReplaceAll(string text, string replacement)
         {
             Document doc = app?.ActiveDocument ?? range.Document;
-            TextStore body = doc.Body;
             Regex pattern = Pattern(text);
             string with = WordText(replacement ?? "");
             bool found = false;
-            for (Match m = pattern.Match(body.Text.ToString()); m.Success; m = pattern.Match(body.Text.ToString(), m.Index + with.Length))
-            {
-                if (replacement == null)
-                    return true;
-                body.Replace(m.Index, m.Index + m.Length, with);
-                found = true;
-            }
+            foreach (TextStore store in doc.Story().Select(p => p.Store).Distinct().ToList())
+                for (Match m = pattern.Match(store.Text.ToString()); m.Success; m = pattern.Match(store.Text.ToString(), m.Index + with.Length))
+                {
+                    if (replacement == null)
+                        return true;
+                    store.Replace(m.Index, m.Index + m.Length, with);
+                    found = true;
+                }
             if (found) doc.Saved = false;
             return found;
         }
@@ -430,6 +437,24 @@ namespace Microsoft.Office.Interop.Word
             int s = Start is int a ? a : 0;
             int e = End is int b ? b : Body.Text.Length;
             return new Range(this, Body, s, e);
+        }
+
+        /// <summary>
+        /// The text in reading order, as Word's Find goes through it: the body up to each table,
+        /// the table's cells, then the body on from the table.
+        /// </summary>
+        internal IEnumerable<(TextStore Store, int Start, int End)> Story()
+        {
+            int from = 0, n = -1;
+            for (int i = 0; i < Body.Text.Length; i++)
+                if (Body.Text[i] == TextStore.ObjectChar && Body.Objects[++n] is Table table)
+                {
+                    yield return (Body, from, i);
+                    foreach (Cell cell in table.Rows.List.SelectMany(r => r.Cells))
+                        yield return (cell.Store, 0, cell.Store.Text.Length);
+                    from = i;
+                }
+            yield return (Body, from, Body.Text.Length);
         }
 
         public void Activate() { app.ActiveDocument = this; }

@@ -117,10 +117,13 @@ namespace DesktopExample.Tests
 				List<string> paragraphs = doc.Root.Element(w + "body").Elements(w + "p").Select(p => p.Value).ToList();
 				Assert.Contains("Visit letter for Marta Louise Okafor, born 1978-04-22", paragraphs);
 				Assert.Contains("Signed: Henry Lindqvist, DDS", paragraphs);
-				List<List<string>> rows = doc.Descendants(w + "tbl").Single().Elements(w + "tr").Select(tr => tr.Elements(w + "tc").Select(tc => tc.Value).ToList()).ToList();
+				List<List<List<string>>> tables = doc.Descendants(w + "tbl").Select(tbl => tbl.Elements(w + "tr").Select(tr => tr.Elements(w + "tc").Select(tc => tc.Value).ToList()).ToList()).ToList();
+				Assert.Equal(new[] { "Date:", "2024-03-15" }, tables[0].Single());
+				List<List<string>> rows = tables[1];
 				Assert.Equal(new[] { "Medication", "RxNorm", "Dose", "Instructions" }, rows[0]);
 				Assert.Equal(new[] { "Ibuprofen 400 MG Oral Tablet", "197806", "400 mg", "one tablet every 6 hours as needed for pain" }, rows[1]);
 				Assert.Equal(3, rows.Count);
+				Assert.Equal(2, tables.Count);
 				Assert.Single(doc.Descendants(w + "drawing"));
 				using (Bitmap picture = new Bitmap(docx.Entries.Single(e => e.FullName.StartsWith("media/")).Open()))
 					Assert.Equal(new Size(160, 60), picture.Size);
