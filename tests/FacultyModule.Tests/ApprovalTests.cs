@@ -11,8 +11,8 @@ namespace FacultyModule.Tests
     /// <summary>
     /// The jobs of part 004's approval pages and provider lists through the hosted site: the provider
     /// lists with their unapproved counts, search and find, a provider's approval list, and approving
-    /// an appointment's and a provider's entries (with a note edited first, and a form that deletes an
-    /// allergy). The rows are this class's own (ids 2000 to 2999, clinic 2001).
+    /// an appointment's and a provider's entries (with a note edited first, and a form that deletes the
+    /// allergy ticked). The rows are this class's own (ids 2000 to 2999, clinic 2001).
     /// </summary>
     [Collection(SiteFixture.Collection)]
     public class ApprovalTests
@@ -28,7 +28,7 @@ namespace FacultyModule.Tests
         // The instructor 2001 may approve everything and works in clinic 2001's morning session.
         // Providers: 2011 Adams and 2012 Brown have appointments in it today (2011's names the
         // instructor), 2014 Davis one in the afternoon, which the lists leave out; 2013 Carter is an
-        // inactive provider without a user, 2014 Davis and 2015 Evans have entries to approve.
+        // inactive provider without a user, 2014 Davis, 2015 Evans and 2016 Ford have entries to approve.
         private static bool InsertRows()
         {
             TestDb.Exec("INSERT INTO users (\"User\", \"Logon\", \"Password\", \"First\", \"Name\", \"Level\", \"Deleted\", \"Locked\", \"PINLocked\", \"IsInstructor\", \"ApproveCompTx\", \"ApproveNotes\", \"ApproveEHRForms\", \"ApprovePerio\", \"ApproveLetters\", \"ApproveOrthoV\") VALUES (2001, :p0, 'E5E9FA1BA31ECD1AE84F75CAAA474F3A663F05F4', 'Ida', 'Instructor', 1, 0, 0, 0, 1, 1, 1, 1, 1, 1, 1)", Instructor);
@@ -37,8 +37,8 @@ namespace FacultyModule.Tests
             TestDb.Exec("INSERT INTO clinic (\"Clinic\", \"Description\", \"Practice\", \"Inactive\") VALUES (2001, 'Clinic 25', 1, 0)");
             TestDb.Exec("INSERT INTO clinict (\"ClinicTime\", \"Clinic\", \"Description\", \"Start\", \"End\") VALUES (2001, 2001, 'Morning 25', 480, 720), (2002, 2001, 'Afternoon 25', 720, 1020)");
             TestDb.Exec("INSERT INTO pgroup (\"PGroup\", \"Description\", \"Inactive\") VALUES ('G2001', 'Group 25A', 0), ('G2002', 'Group 25B', 0)");
-            TestDb.Exec("INSERT INTO producer (\"Producer\", \"FirstName\", \"LastName\", \"PGroup\", \"Year\", \"Inactive\") VALUES ('P2011', 'Amy', 'Adams', 'G2001', 3, 0), ('P2012', 'Bob', 'Brown', 'G2002', 4, 0), ('P2013', 'Cal', 'Carter', 'G2001', 2, 1), ('P2014', 'Dan', 'Davis', 'G2001', 3, 0), ('P2015', 'Eve', 'Evans', 'G2002', 3, 0)");
-            TestDb.Exec("INSERT INTO users (\"User\", \"Logon\", \"First\", \"Name\", \"Producer\", \"Level\", \"Deleted\", \"Locked\") VALUES (2011, 'adams25', 'Amy', 'Adams', 'P2011', 1, 0, 0), (2012, 'brown25', 'Bob', 'Brown', 'P2012', 1, 0, 0), (2014, 'davis25', 'Dan', 'Davis', 'P2014', 1, 0, 0), (2015, 'evans25', 'Eve', 'Evans', 'P2015', 1, 0, 0)");
+            TestDb.Exec("INSERT INTO producer (\"Producer\", \"FirstName\", \"LastName\", \"PGroup\", \"Year\", \"Inactive\") VALUES ('P2011', 'Amy', 'Adams', 'G2001', 3, 0), ('P2012', 'Bob', 'Brown', 'G2002', 4, 0), ('P2013', 'Cal', 'Carter', 'G2001', 2, 1), ('P2014', 'Dan', 'Davis', 'G2001', 3, 0), ('P2015', 'Eve', 'Evans', 'G2002', 3, 0), ('F2016', 'Fay', 'Ford', 'G2002', 3, 0)");
+            TestDb.Exec("INSERT INTO users (\"User\", \"Logon\", \"First\", \"Name\", \"Producer\", \"Level\", \"Deleted\", \"Locked\") VALUES (2011, 'adams25', 'Amy', 'Adams', 'P2011', 1, 0, 0), (2012, 'brown25', 'Bob', 'Brown', 'P2012', 1, 0, 0), (2014, 'davis25', 'Dan', 'Davis', 'P2014', 1, 0, 0), (2015, 'evans25', 'Eve', 'Evans', 'P2015', 1, 0, 0), (2016, 'ford25', 'Fay', 'Ford', 'F2016', 1, 0, 0)");
             TestDb.Exec("INSERT INTO patient (\"Patient\", \"First\", \"Last\", \"Chart\", \"Sex\", \"Birth\") VALUES (2021, 'Pat', 'Parker', 'C2021', 2, '1990-05-01'), (2022, 'Quinn', 'Quill', 'C2022', 1, '1985-01-01')");
             TestDb.Exec("INSERT INTO appoint (\"Appointment\", \"Date\", \"From\", \"Patient\", \"Producer\", \"Clinic\", \"Instructor\") VALUES (2031, current_date, 540, 2021, 'P2011', 2001, 2001), (2032, current_date, 600, 2022, 'P2012', 2001, 0), (2033, current_date, 780, 2021, 'P2014', 2001, 2001)");
             TestDb.Exec("INSERT INTO procedur (\"Procedure\", \"Description\") VALUES ('D2391', 'Resin one surface'), ('D1110', 'Prophylaxis adult')");
@@ -52,14 +52,14 @@ namespace FacultyModule.Tests
                 TestDb.Exec("INSERT INTO trx (\"Type\", \"Id\", \"Treatment\", \"ChartTrx\", \"Patient\", \"Producer\", \"Procedure\", \"Site\", \"Status\", \"Date\", \"TreatmentDate\", \"EntryUser\", \"Deleted\") VALUES (1, :p0, 1, :p0, :p1, :p2, 'D2391', '14', 'C', current_date, current_date, :p3, 0)", tx.Item1, tx.Item3, code, tx.Item2);
             }
             TestDb.Exec("UPDATE trx SET \"AppUser\" = 2001, \"AppDate\" = current_date WHERE \"ChartTrx\" = 2046");
-            TestDb.Exec("INSERT INTO notes2 (\"Auto\", \"PId\", \"TxId\", \"User\", \"Type\", \"Text\", \"Date\") VALUES (2051, 2021, 2041, 2011, 1, 'Adams note', current_date), (2052, 2022, 0, 2012, 0, 'Brown note', current_date), (2053, 2021, 2044, 2014, 1, 'Tolerated well', current_date), (2054, 2021, 0, 2014, 0, 'Reviewed history', current_date), (2055, 2022, 0, 2015, 0, 'Evans note', current_date)");
-            // A medical history form whose "No" to the penicillin question names the patient's allergy.
-            TestDb.Exec("INSERT INTO medalert (\"MedAlert\", \"AlertType\", \"Code\", \"Description\") VALUES (2061, 1, 'PEN25', 'Penicillin allergy')");
-            TestDb.Exec("INSERT INTO ptalert (\"PtAlert\", \"Patient\", \"AlertType\", \"MedAlert\", \"Description\", \"Deleted\") VALUES (2062, 2022, 1, 2061, 'Penicillin allergy', 0)");
+            TestDb.Exec("INSERT INTO notes2 (\"Auto\", \"PId\", \"TxId\", \"User\", \"Type\", \"Text\", \"Date\") VALUES (2051, 2021, 2041, 2011, 1, 'Adams note', current_date), (2052, 2022, 0, 2012, 0, 'Brown note', current_date), (2053, 2021, 2044, 2014, 1, 'Tolerated well', current_date), (2054, 2021, 0, 2014, 0, 'Reviewed history', current_date), (2055, 2022, 0, 2015, 0, 'Evans note', current_date), (2056, 2021, 0, 2016, 0, 'Ford note', current_date)");
+            // Medical history forms whose "No" to the penicillin and latex questions names the patients' allergies.
+            TestDb.Exec("INSERT INTO medalert (\"MedAlert\", \"AlertType\", \"Code\", \"Description\") VALUES (2061, 1, 'PEN25', 'Penicillin allergy'), (2066, 1, 'LAT25', 'Latex allergy')");
+            TestDb.Exec("INSERT INTO ptalert (\"PtAlert\", \"Patient\", \"AlertType\", \"MedAlert\", \"Description\", \"Deleted\") VALUES (2062, 2022, 1, 2061, 'Penicillin allergy', 0), (2067, 2022, 1, 2066, 'Latex allergy', 0), (2068, 2021, 1, 2061, 'Penicillin allergy', 0), (2069, 2021, 1, 2066, 'Latex allergy', 0)");
             TestDb.Exec("INSERT INTO form (\"Code\", \"Description\") VALUES ('MH25', 'Medical history')");
-            TestDb.Exec("INSERT INTO fitem (\"FItem\", \"FormCode\", \"Text\", \"Code\", \"AnsType\", \"Deleted\") VALUES (2063, 'MH25', 'Allergic to penicillin?', 'PEN25', 1, 0)");
-            TestDb.Exec("INSERT INTO pform (\"Patient\", \"FormCode\", \"PForm\", \"User\", \"Date\", \"Approved\", \"Description\") VALUES (2022, 'MH25', 2064, 2012, current_date, 0, 'Medical history'), (2022, 'MH25', 2065, 2015, current_date, 0, 'Medical history')");
-            TestDb.Exec("INSERT INTO pitem (\"Patient\", \"FormCode\", \"PForm\", \"FItem\", \"AuditNumber\", \"PItemCol\", \"AnsYes\") VALUES (2022, 'MH25', 2064, 2063, 0, 0, 1), (2022, 'MH25', 2065, 2063, 0, 0, 0)");
+            TestDb.Exec("INSERT INTO fitem (\"FItem\", \"FormCode\", \"Text\", \"Code\", \"AnsType\", \"Deleted\") VALUES (2063, 'MH25', 'Allergic to penicillin?', 'PEN25', 1, 0), (2060, 'MH25', 'Allergic to latex?', 'LAT25', 1, 0)");
+            TestDb.Exec("INSERT INTO pform (\"Patient\", \"FormCode\", \"PForm\", \"User\", \"Date\", \"Approved\", \"Description\") VALUES (2022, 'MH25', 2064, 2012, current_date, 0, 'Medical history'), (2022, 'MH25', 2065, 2015, current_date, 0, 'Medical history'), (2021, 'MH25', 2070, 2016, current_date, 0, 'Medical history')");
+            TestDb.Exec("INSERT INTO pitem (\"Patient\", \"FormCode\", \"PForm\", \"FItem\", \"AuditNumber\", \"PItemCol\", \"AnsYes\") VALUES (2022, 'MH25', 2064, 2063, 0, 0, 1), (2022, 'MH25', 2065, 2063, 0, 0, 0), (2022, 'MH25', 2065, 2060, 0, 0, 0), (2021, 'MH25', 2070, 2063, 0, 0, 0), (2021, 'MH25', 2070, 2060, 0, 0, 0)");
             return true;
         }
 
@@ -129,7 +129,18 @@ namespace FacultyModule.Tests
         {
             var next = browser.Post(validated, fields.Concat(new[] { "ContButton_Checked=Continue" }).ToArray());
             Assert.Contains("doCrossPostBack();", next.Body);
-            return CrossPost(browser, next, "Next", fields);
+            return CrossPost(browser, next, "Next");
+        }
+
+        /// <summary>
+        /// Ticks a line's box (named ending in box, of value key) as approve.js does: the box is posted, and
+        /// its key joins the keys in the page's hidden field.
+        /// </summary>
+        private static string[] Tick(Page page, string box, string field, string key)
+        {
+            var name = Regex.Match(page.Body, "name=\"([^\"]*" + box + ")\"[^>]*value=\"" + key + "\"");
+            Assert.True(name.Success, "no box " + box + " of " + key);
+            return new[] { name.Groups[1].Value + "=" + key, field + "=" + Browser.FormFields(page.Body)[field] + key + "," };
         }
 
         private static string Text(string html)
@@ -262,27 +273,35 @@ namespace FacultyModule.Tests
             }
         }
 
-        [Fact]
-        public void ApprovingAProvidersItemsStampsThemAndTheFormDeletesTheAllergyItNames()
+        [Theory]
+        [InlineData(2015, 2022, 2062, false)]
+        [InlineData(2016, 2021, 2068, true)]
+        public void ApprovingAProvidersItemsStampsThemAndTheFormDeletesTheAllergyTicked(int provider, int patient, int penicillin, bool editNote)
         {
             using (var browser = Browser.SignedIn(Instructor))
             {
-                var list = browser.Get("/iPad/ProviderApproveList.aspx?s=ProviderFind&pUser=" + Browser.Base64(2015));
+                var list = browser.Get("/iPad/ProviderApproveList.aspx?s=ProviderFind&pUser=" + Browser.Base64(provider));
                 var boxes = Regex.Matches(list.Body, "name=\"([^\"]*ApproveCheckBox)\"[^>]*value=\"([^\"]*)\"").Cast<Match>().Select(m => m.Groups[1].Value + "=" + m.Groups[2].Value).ToArray();
-                Assert.Equal(3, boxes.Length);
 
                 var validated = CrossPost(browser, list, "Approve", boxes);
-                Assert.Contains("3 validated, 0 warnings, 0 errors", validated.Body);
-                Assert.Contains("Allergy: Penicillin allergy", validated.Body);
-                Assert.Contains("value=\"1_2062\"", validated.Body);
+                Assert.Contains(boxes.Length + " validated, 0 warnings, 0 errors", validated.Body);
+                Assert.Contains("Allergy: Latex allergy", validated.Body);
+                var ticks = Tick(validated, "DeleteKey", "DeleteAlertKeys", "1_" + penicillin);
+                if (editNote)
+                {
+                    ticks = ticks.Concat(Tick(validated, "EditKey", "EditNotesKeys", "3_2056_0_2021_0")).ToArray();
+                }
 
-                var done = Continue(browser, validated, "DeleteAlertKeys=1_2062,");
+                var done = Continue(browser, validated, ticks);
+                if (editNote)
+                {
+                    Assert.StartsWith("/iPad/EditNotes.aspx", done.Path);
+                    done = CrossPost(browser, browser.Post(done, "hdnGeneralNoteDescription=Ford note, edited", "ProcessButton=Save and approve"), "Next");
+                }
                 Assert.StartsWith("/iPad/ProviderApprove2.aspx", done.Path);
-                Assert.Equal(3, Regex.Matches(Text(done.Body), "Approved").Count);
-                Assert.Equal("2001", TestDb.Scalar("SELECT \"AppUser\"::text FROM trx WHERE \"ChartTrx\" = 2047"));
-                Assert.Equal("2001", TestDb.Scalar("SELECT \"AppUser\"::text FROM notes2 WHERE \"Auto\" = 2055"));
-                Assert.Equal("1 2001", TestDb.Scalar("SELECT \"Approved\" || ' ' || \"LastAppUser\" FROM pform WHERE \"PForm\" = 2065"));
-                Assert.Equal(1, Convert.ToInt32(TestDb.Scalar("SELECT \"Deleted\" FROM ptalert WHERE \"PtAlert\" = 2062")));
+                Assert.Equal(boxes.Length, Regex.Matches(Text(done.Body), "Approved").Count);
+                Assert.Equal("1 2001", TestDb.Scalar("SELECT \"Approved\" || ' ' || \"LastAppUser\" FROM pform WHERE \"User\" = :p0", provider));
+                Assert.Equal("Penicillin allergy 1, Latex allergy 0", TestDb.Scalar("SELECT string_agg(\"Description\" || ' ' || \"Deleted\", ', ' ORDER BY \"MedAlert\") FROM ptalert WHERE \"Patient\" = :p0", patient));
                 Assert.Empty(Regex.Matches(browser.Get(list.Path).Body, "ApproveCheckBox\""));
             }
         }

@@ -13,7 +13,7 @@
         <asp:ScriptManager ID="ScriptManager1" runat="server" />
         <input type="text" id="EditNotesKeys" runat="server" style="display: none" />
         <input type="text" id="ApprovalKeys" runat="server" style="display: none" />
-        <input type="hidden" id="DeleteAlertKeys" name="DeleteAlertKeys" value="" />
+        <input type="hidden" id="DeleteAlertKeys" runat="server" />
         <div class="pageHeader">
             <div class="pageTitle">Approvals - Validation</div>
             <a href="<%= ReturnPage %>">Cancel</a>
