@@ -171,7 +171,7 @@ namespace LabOrders.Tests
         }
 
         [Fact]
-        public void DeleteMarksTheOrderDeletedAndFreesItsKey()
+        public void DeleteMarksTheOrderDeletedAndFreesItsKeyForANewOrder()
         {
             int id = Add();
 
@@ -179,7 +179,12 @@ namespace LabOrders.Tests
 
             Assert.True(run.Exit == 0, run.Error);
             Assert.Equal("1", Query("SELECT \"Deleted\" FROM LABORDER WHERE \"LabOrder\" = :p0", id).Rows[0][0].ToString());
-            Assert.NotEqual(id, Add());
+            int again = Add();
+            Assert.NotEqual(id, again);
+            run = _lab.Run("modify", _key, Request(description: "Crown 15"));
+            Assert.True(run.Exit == 0, run.Error);
+            Assert.Equal($"{id} Crown 14|{again} Crown 15", string.Join("|", Query("SELECT \"LabOrder\", \"Text\" FROM LABITEM WHERE \"LabOrder\" IN (:p0, :p1) ORDER BY 1", id, again)
+                .Rows.Cast<System.Data.DataRow>().Select(r => string.Join(" ", r.ItemArray))));
         }
 
         [Fact]

@@ -21,7 +21,7 @@ namespace Connect.Service.Repository
             E.""ExternalApplication"", E.""ExternalId"", E.""ProcedureDescription""
             FROM LABORDER O JOIN LABOEXT E ON E.""LabOrder"" = O.""LabOrder""
             WHERE E.""ExternalApplication"" = :pApplication AND O.""CaseNo"" = :pCaseNo
-            AND (:pExternalId IS NULL OR E.""ExternalId"" = :pExternalId)
+            AND (:pExternalId IS NULL OR E.""ExternalId"" = :pExternalId) AND NVL(O.""Deleted"", 0) = 0
             ORDER BY O.""LabOrder""";
 
         private const string InsertItemSql = @"INSERT INTO LABITEM (""LabOrder"", ""Item"", ""Provider"", ""Date"", ""Text"", ""LabOut"", ""Redo"", ""RedoItem"",
@@ -34,7 +34,7 @@ namespace Connect.Service.Repository
         }
 
         /// <summary>
-        /// The orders of a calling application and case id, deleted ones too, each with all its
+        /// The live orders of a calling application and case id, each with all its
         /// items and its external row. An empty external id matches every external id of the case.
         /// </summary>
         public IEnumerable<LabOrder> GetLabOrdersByExternalKey(string callingApplication, string caseId, string externalId)
