@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Net.Mail;
+using System.Threading;
+using CommonLib.DataTransferObject;
 using CommonLib.Parameter;
 using DataAccessLib.Class;
 using DataAccessLib.Interface;
@@ -20,16 +23,20 @@ namespace RepositoryExample
     /// <summary>
     /// The short example of the repository libraries: it adds its own rows to a clinic database made
     /// by db/make.sh, then runs the jobs of 012 (a web user's internet forms, a form's detail and its
-    /// items), 016 (a message sent, listed and read) and 020 (a perio chart saved, read back and
-    /// scored), printing what each call returns.
-    /// Usage: mono RepositoryExample.exe [host:port/database]   (default 127.0.0.1:54329/dal_test; the
-    /// database's name is its user's name and password).
+    /// items), 016 (a message sent, listed and read), 020 (a perio chart saved, read back and
+    /// scored) and 019 (two e-mails sent by SMTP and two by OAuth), printing what each call returns.
+    /// Usage: mono RepositoryExample.exe [host:port/database] [SMTP host:port] [mail web service URL]
+    /// (defaults 127.0.0.1:54329/dal_test, 127.0.0.1:8361 and http://127.0.0.1:8362/sendMail; the
+    /// database's name is its user's name and password; the OAuth token address is the setting
+    /// OAuthTokenEndpoint in RepositoryExample.exe.config).
     /// </summary>
     public static class Program
     {
         public static void Main(string[] args)
         {
             string dataSource = args.Length > 0 ? args[0] : "127.0.0.1:54329/dal_test";
+            string smtpServer = args.Length > 1 ? args[1] : "127.0.0.1:8361";
+            string mailService = args.Length > 2 ? args[2] : "http://127.0.0.1:8362/sendMail";
             string user = dataSource.Substring(dataSource.LastIndexOf('/') + 1);
             IDataAccess conn = new DataAccessLibLite("Data Source=" + dataSource + ";User ID=" + user + ";Password=" + user);
 
@@ -88,6 +95,31 @@ namespace RepositoryExample
             var scoresByDate = new double[6];
             PerioRepository.CalculatePSRByDate(conn, country, patient, DateTime.Today, ref scoresByDate);
             Print("020 CalculatePSRByDate (" + country + ")", scoresByDate);
+
+            var smtp = new SmtpSettingsDto { FromAddress = "frontdesk@clinic.test", FromDisplayName = "Front desk",
+                Server = smtpServer.Split(':')[0], Port = int.Parse(smtpServer.Split(':')[1]) };
+            var oauth = new OAuthSettingsDto { ClientID = "example-client", TenantID = "clinic", ClientSecret = "example-secret",
+                Scope = "mail.send", WebServiceURL = mailService };
+            var bySmtp = Mails(smtp, "SMTP");
+            Print("019 SendEmails (mode 0, SMTP)", TELLELIN.Communication.Repository.MessageRepository.SendEmails(conn, ref bySmtp, ref smtp, ref oauth, 0));
+            var byOAuth = Mails(smtp, "OAuth");
+            Print("019 SendEmails (mode 1, OAuth)", TELLELIN.Communication.Repository.MessageRepository.SendEmails(conn, ref byOAuth, ref smtp, ref oauth, 1));
+            // SendEmails sends on pool threads after it returns: they get a few seconds before the program ends.
+            Thread.Sleep(5000);
+        }
+
+        /// <summary>The example's two e-mails: a plain one, and an HTML one to two addresses.</summary>
+        private static List<MailMessage> Mails(SmtpSettingsDto smtp, string mode)
+        {
+            var from = new MailAddress(smtp.FromAddress, smtp.FromDisplayName);
+            return new List<MailMessage>
+            {
+                new MailMessage { From = from, To = { "Ana Rivera <ana.rivera@example.test>" },
+                    Subject = "Appointment reminder (" + mode + ")", Body = "Your appointment is on Monday at 9:00." },
+                new MailMessage { From = from, To = { "Sam Lindqvist <sam@clinic.test>, li@clinic.test" },
+                    Subject = "Crown back from the lab (" + mode + ")", IsBodyHtml = true,
+                    Body = "<html><body><p>The crown of chart <b>C1001</b> is back from the lab.</p></body></html>" }
+            };
         }
 
         /// <summary>
