@@ -298,9 +298,10 @@ namespace Microsoft.Office.Interop.Word
             int from = found ? range.End : range.Start, to = found ? int.MaxValue : range.End;
             int first = story.FindIndex(p => p.Store == range.Store && from <= p.End);
             int last = found ? story.Count - 1 : story.FindIndex(p => p.Store == range.Store && to <= p.End);
+            Regex pattern = Pattern(text);
             for (int i = first; i <= last; i++)
             {
-                Match m = Pattern(text).Match(story[i].Store.Text.ToString(0, i == last ? Math.Min(story[i].End, to) : story[i].End), i == first ? from : story[i].Start);
+                Match m = pattern.Match(story[i].Store.Text.ToString(0, i == last ? Math.Min(story[i].End, to) : story[i].End), i == first ? from : story[i].Start);
                 if (m.Success)
                 {
                     range.Set(story[i].Store, m.Index, m.Index + m.Length);
