@@ -225,6 +225,7 @@ namespace Pelnomex.Controls
                     _scriptelDevice.UnregisterInputListener((ProScript.IInputListener)this);
 
                     _scriptelDevice.Close();
+                    _scriptelDevice = null;
                 }
             }
             catch (Exception)
