@@ -619,10 +619,13 @@ namespace BrasaTra
         [return: MarshalAs(UnmanagedType.U1)]
         internal static bool CQMFormIsLater(CQMForm* c, CQMForm* form)
         {
-            // True only when each of the three ints at offsets 140, 136 and 132 is strictly
-            // greater in c than in form. If any one of them is equal or smaller, the result is
-            // false.
-            return *(int*)((byte*)c + 140) > *(int*)((byte*)form + 140) && *(int*)((byte*)c + 136) > *(int*)((byte*)form + 136) && *(int*)((byte*)c + 132) > *(int*)((byte*)form + 132);
+            // The three ints at offsets 140, 136 and 132 are compared in that order; the first
+            // one that differs decides. The result is true only when c is strictly later than form.
+            if (*(int*)((byte*)c + 140) != *(int*)((byte*)form + 140))
+                return *(int*)((byte*)c + 140) > *(int*)((byte*)form + 140);
+            if (*(int*)((byte*)c + 136) != *(int*)((byte*)form + 136))
+                return *(int*)((byte*)c + 136) > *(int*)((byte*)form + 136);
+            return *(int*)((byte*)c + 132) > *(int*)((byte*)form + 132);
         }
 
         internal static IHTTPBridgeWrapper* AssignHTTPBridgeInterface(IHTTPBridgeWrapper* c, IHTTPBridgeWrapper* A_0)
