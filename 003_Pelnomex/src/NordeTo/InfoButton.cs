@@ -103,12 +103,12 @@ namespace NordeTo
         }
 
         /// <summary>
-        /// Removes parentheses after encoding; for example, "Caries (deep)" becomes
+        /// Removes parentheses before encoding; for example, "Caries (deep)" becomes
         /// "Caries%20deep".
         /// </summary>
         private string EncodeDescription(string Description)
         {
-            string encodedDescription = HttpUtility.UrlPathEncode(Description);
+            string encodedDescription = Uri.EscapeDataString(Description.Replace("(", "").Replace(")", ""));
             encodedDescription = encodedDescription.Replace("(", "");
             encodedDescription = encodedDescription.Replace(")", "");
             return encodedDescription;
