@@ -19,7 +19,7 @@ namespace NordeTo
         /// &lt;&lt;IMAGE:200&gt;&gt;; the text between the brackets may not hold further angle
         /// brackets.
         /// </summary>
-        private readonly string FINDTAGS = "[<][<][A-Za-z]+[0-9]*[^<>]*[>][>]";
+        private readonly string FINDTAGS = "[<][<][!<>]@[>][>]";
         /// <summary>
         /// A table cell whose text starts with this prefix is bolded and the prefix is removed
         /// before writing.
@@ -85,9 +85,9 @@ namespace NordeTo
 
         }
         //
-        private async void DoDocClose(Document Doc)
+        private void DoDocClose(Document Doc)
         {
-            await DoDocCloseAsync(Doc);
+            DoDocCloseAsync(Doc).Wait();
         }
 
         /// <summary>
@@ -432,13 +432,11 @@ namespace NordeTo
 
         private System.Drawing.Image ByteArrayToImage(byte[] byteArrayIn)
         {
-            // The stream is disposed when this block ends, although Image.FromStream expects its
-            // stream to stay open for the life of the image.
-            using (var ms = new System.IO.MemoryStream(byteArrayIn))
-            {
-                System.Drawing.Image returnImage = System.Drawing.Image.FromStream(ms);
-                return returnImage;
-            }
+            // The stream is left open, as Image.FromStream expects its stream to stay open for
+            // the life of the image.
+            var ms = new System.IO.MemoryStream(byteArrayIn);
+            System.Drawing.Image returnImage = System.Drawing.Image.FromStream(ms);
+            return returnImage;
         }
     }
 }
