@@ -474,10 +474,10 @@ namespace Pelnomex.Controls
 
                     System.Drawing.Graphics g = eArgs.Graphics;
                     // The icon is aligned to the right edge of the row header. The y offset is row
-                    // height minus icon height plus 4; for a row of 22 and an icon of 16 it sits
-                    // 10 pixels below the top of the row.
+                    // height minus icon height; for a row of 22 and an icon of 16 it sits
+                    // 6 pixels below the top of the row.
                     int x = eArgs.RowBounds.X + m_DataGridView.RowHeadersWidth - iControl.Width;
-                    int y = eArgs.RowBounds.Y + (m_DataGridView.Rows[eArgs.RowIndex].Height - iControl.Height)+4;
+                    int y = eArgs.RowBounds.Y + (m_DataGridView.Rows[eArgs.RowIndex].Height - iControl.Height);
                     iconData.IconRect = new Rectangle(x, y, iControl.Width, iControl.Height);
                     // The struct is a copy, so it must be written back for the new rectangle to
                     // reach the MouseDown hit test.
