@@ -2321,12 +2321,12 @@ namespace Pelnomex.Controls
             if (!string.IsNullOrEmpty(headerText))
             {
                 string format = "HH:mm";
-                // Headers such as "1:05 p" get an "m" to make "pm" for the "hh:mm tt" format. Any
+                // Headers such as "1:05 p" get an "m" to make "pm" for the "h:mm tt" format. Any
                 // 'a' or 'p' anywhere in the text switches the format.
                 if (headerText.Contains("a") || headerText.Contains("p"))
                 {
                     headerText += "m";
-                    format = "hh:mm tt";
+                    format = "h:mm tt";
                 }
                 try
                 {
@@ -2357,7 +2357,7 @@ namespace Pelnomex.Controls
                 if (headerText.Contains("a") || headerText.Contains("p"))
                 {
                     headerText += "m";
-                    format = bIncSec ? "hh:mm:ss tt" : "hh:mm tt";
+                    format = bIncSec ? "h:mm:ss tt" : "h:mm tt";
                 }
                 DateTime time;
                 if (DateTime.TryParseExact(headerText, format, CultureInfo.CurrentCulture, DateTimeStyles.None, out time))
