@@ -27,7 +27,7 @@ namespace Pelnomex.Controls
 		string m_ErrString = "";
 
 		long g_xMin = 0, g_xMax = 0, g_yMin = 0, g_yMax = 0;
-		bool g_fFirstTouch = false;
+		bool g_fFirstTouch = true;
 		long g_lastX = 0, g_lastY = 0;
 		int m_width = 0;
 		bool m_bIsModified = false;
@@ -134,6 +134,7 @@ namespace Pelnomex.Controls
 					// This Graphics is bound to the bitmap just created. Whenever Image is
 					// replaced, a new Graphics has to be made from it, as ResizePictureBox does.
 					g_PicGraphics = Graphics.FromImage(picSignature.Image);
+					g_PicGraphics.Clear(this.picSignature.BackColor);
 				}
 				return true;
 			}
