@@ -301,8 +301,9 @@ namespace Pelnomex.Controls
 		public void SetSecurity(int ctrlid, int access)
 		{
 			Access[ctrlid] = access;
-			if (access == AF_READONLY || access == AF_RESTRICT)
-				GetToolStripItem(ctrlid).Enabled = false;
+			ToolStripItem item = GetToolStripItem(ctrlid);
+			if ((access == AF_READONLY || access == AF_RESTRICT) && item != null)
+				item.Enabled = false;
 		}
 
 		#endregion End SetSecurity
@@ -321,8 +322,9 @@ namespace Pelnomex.Controls
 		{
 			foreach (KeyValuePair<int, int> ctrlids in Access)
 			{
-				if (ctrlids.Value == 0)
-					GetToolStripItem(ctrlids.Key).Enabled = enable;
+				ToolStripItem item = GetToolStripItem(ctrlids.Key);
+				if (ctrlids.Value == 0 && item != null)
+					item.Enabled = enable;
 			}
 			return true;
 		}
@@ -339,9 +341,10 @@ namespace Pelnomex.Controls
 			bool enabled = true;
 			foreach (KeyValuePair<int, int> ctrlids in Access)
 			{
-				if (ctrlids.Value == 0)
+				ToolStripItem item = GetToolStripItem(ctrlids.Key);
+				if (ctrlids.Value == 0 && item != null)
 				{
-					if (!GetToolStripItem(ctrlids.Key).Enabled)
+					if (!item.Enabled)
 						enabled = false;
 				}
 			}
