@@ -126,14 +126,14 @@ namespace Pelnomex.HTTPBridge
             {
            
                 // A fragment with several top-level elements fails to load with a "multiple root"
-                // message, so it is wrapped in an <xml> element and retried. The retry goes to the
-                // two-argument overload and ignores parentNode, returning the first tag anywhere.
+                // message, so it is wrapped in an <xml> element and retried. The retry keeps the
+                // same parentNode filter.
                 // The message text is language-dependent, so a localized framework message would
                 // not match.
                 if (err.Message.ToLower().Contains("multiple root"))
                 {
                     xml = "<xml>" + xml + "</xml>";
-                    return GetTag(xml, tag);
+                    return GetTag(xml, tag, parentNode);
                 }
                 else
                 {
@@ -476,9 +476,8 @@ namespace Pelnomex.HTTPBridge
                     (section.section.templateId.Any(t => t.root == "2.16.840.1.113883.10.20.22.2.1") ||
                     section.section.templateId.Any(t => t.root == "2.16.840.1.113883.10.20.22.2.1.1")))
                 {
-                    // negationInd is set once per section. The first negated substance
-                    // administration drops it and every later medication in that section, while
-                    // the medications added before it stay.
+                    // negationInd is declared once per section and set again for each substance
+                    // administration, so only negated entries are dropped.
                     bool negationInd = true;
                     if (section.section.entry != null)
                     {
@@ -488,8 +487,7 @@ namespace Pelnomex.HTTPBridge
                             {
                                 var medObj = entry.Item as POCD_MT000040SubstanceAdministration;
 
-                                if (medObj.negationInd)
-                                    negationInd = false;
+                                negationInd = !medObj.negationInd;
 
                                 // Only entries whose product is a Material are read. consumable
                                 // and manufacturedProduct are dereferenced without a check.
@@ -620,8 +618,7 @@ namespace Pelnomex.HTTPBridge
                 {
                     foreach (var entry in section.section.entry)
                     {
-                        // negationInd here is reset for each entry, unlike in the medications and
-                        // problems loops.
+                        // negationInd here is declared for each entry.
                         Boolean negationInd = true;
                         if (entry.Item is POCD_MT000040Act)
                         {
@@ -1172,14 +1169,15 @@ namespace Pelnomex.HTTPBridge
                     section.section.templateId.Any(t => t.root == "2.16.840.1.113883.10.20.22.2.5.1") &&
                     section.section.entry != null)
                 {
-                    // negationInd is set once per section, not once per entry. After one negated
-                    // or NI problem, every later problem in the same section is also dropped.
+                    // negationInd is declared once per section and reset for each concern act, so
+                    // only negated or NI problems are dropped.
                     bool negationInd = true;
                     foreach (var entry in section.section.entry)
                     {
                         if (entry.Item is POCD_MT000040Act)
                         {
                             var ca = entry.Item as POCD_MT000040Act;
+                            negationInd = true;
                             MedicalProblem MedicalProblem = new MedicalProblem();
                             DateTime? start, end;
                             ParseDates(new[] { ca.effectiveTime }, out start, out end);
@@ -2210,7 +2208,7 @@ namespace Pelnomex.HTTPBridge
         /// <summary>
         /// Adds one FormAnswer holding the drug code for an administered medication. When the
         /// administration is negated, it also adds one FormAnswer per SNOMED reason with
-        /// NegationInd set. entryRelationship is not null-checked on that negated path.
+        /// NegationInd set.
         /// </summary>
         void GetMedicationsAdministered(POCD_MT000040Entry entry, string templateId, ref List<FormAnswer> list)
         {
@@ -2225,7 +2223,7 @@ namespace Pelnomex.HTTPBridge
                         ParseDates(new[] { m.effectiveTime[0] }, out start, out end);
                         var mf = m.consumable.manufacturedProduct.Item as POCD_MT000040Material;
                         list.Add(new FormAnswer { Code = mf.code.code.ToString(), AnsText = "", AnsDate = start, Date = start});
-                        if (m.negationInd)
+                        if (m.negationInd && m.entryRelationship != null)
                         {
                             foreach (var r in m.entryRelationship)
                             {
@@ -2461,11 +2459,9 @@ namespace Pelnomex.HTTPBridge
                         {
                             var codeSys = String.Empty;
 
-                            // m.code.translation is not null-checked here, so a null translation
-                            // array throws. GetCQMData then swallows the exception, and every
-                            // entry after this one is skipped.
-                            if (m.code.translation.Any(t => t.codeSystem == "2.16.840.1.113883.6.12")) codeSys = "2.16.840.1.113883.6.12";   // CPT
-                            else if (m.code.translation.Any(t => t.codeSystem == "2.16.840.1.113883.6.285")) // HCPCS
+                            // A null translation array leaves codeSys empty.
+                            if (m.code.translation != null && m.code.translation.Any(t => t.codeSystem == "2.16.840.1.113883.6.12")) codeSys = "2.16.840.1.113883.6.12";   // CPT
+                            else if (m.code.translation != null && m.code.translation.Any(t => t.codeSystem == "2.16.840.1.113883.6.285")) // HCPCS
                             {
                                 proc = false;
                                 codeSys = "2.16.840.1.113883.6.285";
@@ -2474,7 +2470,7 @@ namespace Pelnomex.HTTPBridge
                             // If neither system is present, codeSys stays empty. No translation
                             // matches it, so s keeps the SNOMED code and the entry stays a
                             // procedure.
-                            foreach(var c in m.code.translation)
+                            foreach(var c in m.code.translation ?? Enumerable.Empty<CD>())
                             {
                                 if(c.codeSystem == codeSys)
                                 {
