@@ -67,6 +67,7 @@ namespace Pelnomex.HTTPBridge
                     // the status code name and description, e.g. "NotFound - Not Found", so
                     // callers see it through GetResponse.
                     m_response = ((HttpWebResponse)ex.Response).StatusCode.ToString() + " - " + ((HttpWebResponse)ex.Response).StatusDescription.ToString();
+                    ex.Response.Close();
                 }
                 else
             {
