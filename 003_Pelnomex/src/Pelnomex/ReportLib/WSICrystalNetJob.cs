@@ -47,8 +47,9 @@ namespace Pelnomex.ReportLib
         //this is here for cleanup purposes
         ~WSICrystalNetJob()
         {
-            // Runs Close from the finalizer. Close checks both fields for null before using them.
-            this.Close();
+            // Close is not run here: it disposes UI controls and other finalizable objects and
+            // drives the garbage collector, none of which is safe on the finalizer thread.
+            // Callers release the job through Close.
         }
 
         //this will be used by Crystal.NET Engine to get its last error string
@@ -1112,10 +1113,11 @@ namespace Pelnomex.ReportLib
                 {
                     // The copy count from the dialog wins unless it was left at 1, in which case
                     // iCopies is used. The cast to short wraps values above 32767.
-                    if (m_printerSettings.Copies == 1 && iCopies > 1)
-                        m_printerSettings.Copies = (short)iCopies;
+                    PrinterSettings jobSettings = (PrinterSettings)m_printerSettings.Clone();
+                    if (jobSettings.Copies == 1 && iCopies > 1)
+                        jobSettings.Copies = (short)iCopies;
 
-                    reportDocument.PrintToPrinter(m_printerSettings, m_printerSettings.DefaultPageSettings, false);
+                    reportDocument.PrintToPrinter(jobSettings, jobSettings.DefaultPageSettings, false);
                 }
                 else
                 {
@@ -1136,10 +1138,10 @@ namespace Pelnomex.ReportLib
                         PaperOrientation.Landscape);
 
                     newPageSettings.Margins = new Margins(
-                        (Int32)reportDocument.PrintOptions.PageMargins.leftMargin,
-                        (Int32)reportDocument.PrintOptions.PageMargins.rightMargin,
-                        (Int32)reportDocument.PrintOptions.PageMargins.topMargin,
-                        (Int32)reportDocument.PrintOptions.PageMargins.bottomMargin);
+                        (Int32)reportDocument.PrintOptions.PageMargins.leftMargin * 100 / 1440,
+                        (Int32)reportDocument.PrintOptions.PageMargins.rightMargin * 100 / 1440,
+                        (Int32)reportDocument.PrintOptions.PageMargins.topMargin * 100 / 1440,
+                        (Int32)reportDocument.PrintOptions.PageMargins.bottomMargin * 100 / 1440);
 
                     // Paper size and source are matched by raw kind against the report's enum
                     // value. The last match wins, and no match keeps the printer's default.
