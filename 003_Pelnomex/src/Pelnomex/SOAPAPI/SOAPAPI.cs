@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Net;
+using System.Security;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml;
 
@@ -133,7 +134,7 @@ namespace Pelnomex.SOAPAPI
         public static String SerializePatientToXML(Patient patient)
         {
             var patientXML =
-                $"<Patient><ID>{patient.Chart}</ID><Birthdate>{patient.Birthdate}</Birthdate><Gender>{patient.Gender}</Gender><Name>{patient.Name}</Name><Address>{patient.Address}</Address><ZIP>{patient.ZIP}</ZIP><City>{patient.City}</City><Phone>{patient.Phone}</Phone><Mobile>{patient.Mobile}</Mobile><BSN>{patient.BSN}</BSN><Deceased>{patient.Deceased}</Deceased></Patient>";
+                $"<Patient><ID>{SecurityElement.Escape(patient.Chart)}</ID><Birthdate>{SecurityElement.Escape(patient.Birthdate)}</Birthdate><Gender>{SecurityElement.Escape(patient.Gender)}</Gender><Name>{SecurityElement.Escape(patient.Name)}</Name><Address>{SecurityElement.Escape(patient.Address)}</Address><ZIP>{SecurityElement.Escape(patient.ZIP)}</ZIP><City>{SecurityElement.Escape(patient.City)}</City><Phone>{SecurityElement.Escape(patient.Phone)}</Phone><Mobile>{SecurityElement.Escape(patient.Mobile)}</Mobile><BSN>{SecurityElement.Escape(patient.BSN)}</BSN><Deceased>{SecurityElement.Escape(patient.Deceased)}</Deceased></Patient>";
             return patientXML;
         }
 
@@ -147,7 +148,7 @@ namespace Pelnomex.SOAPAPI
         public Boolean POSTRVCRequest(Int32 action, String username, String serviceUrl, Patient patient, GeneralPractitioner generalPractitioner, Boolean logToFile = false)
         {
             var act = ((SOAP_ACTION)action).ToString();
-            var body = $"<Action>{act}</Action><UserName>{username}</UserName>{SerializePatientToXML(patient)}";
+            var body = $"<Action>{act}</Action><UserName>{SecurityElement.Escape(username)}</UserName>{SerializePatientToXML(patient)}";
             var soapAction = "AXIUM";
             var useSOAP12 = false;
             var response = POSTRequest(serviceUrl, body, soapAction, useSOAP12, logToFile);
