@@ -60,6 +60,7 @@ namespace Pelnomex.XMLTransform
                 catch (Exception e1)
                 {
                     XMLReader.Close();
+                    throw;
                 }
             }
             var xslt = new XslCompiledTransform();
@@ -81,7 +82,8 @@ namespace Pelnomex.XMLTransform
             catch (Exception exception)
             {
                 doc.Close();
-                return m_result.Length;
+                m_result = null;
+                throw;
             }
             doc.Close();
             return m_result.Length;
