@@ -91,7 +91,7 @@ namespace FacultyModule.Code.BaseClasses
             var pageName = Request.Path.Substring(Request.Path.LastIndexOf('/'),
                 Request.Path.Length - Request.Path.LastIndexOf('/'));
 
-            if (pageName.Equals(LOGOUT_PAGE_URL, StringComparison.OrdinalIgnoreCase) || pageName.Equals(LOGIN_PAGE_URL, StringComparison.OrdinalIgnoreCase) || pageName.Equals(NOT_FOUND_PAGE_URL, StringComparison.OrdinalIgnoreCase) || pageName.Equals(ERROR_PAGE_URL, StringComparison.OrdinalIgnoreCase))
+            if (LOGOUT_PAGE_URL.EndsWith(pageName, StringComparison.OrdinalIgnoreCase) || LOGIN_PAGE_URL.EndsWith(pageName, StringComparison.OrdinalIgnoreCase) || NOT_FOUND_PAGE_URL.EndsWith(pageName, StringComparison.OrdinalIgnoreCase) || ERROR_PAGE_URL.EndsWith(pageName, StringComparison.OrdinalIgnoreCase))
             {
                 return;
             }
