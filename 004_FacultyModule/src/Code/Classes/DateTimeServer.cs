@@ -37,9 +37,9 @@ namespace FacultyModule.Code.Classes
 			string[] tempTime = serverDateTime[1].ToString(CultureInfo.InvariantCulture).Split(':');
 			int tempHour = Convert.ToInt32(tempTime[0]);
 			int tempMinutes = Convert.ToInt32(tempTime[1]);
-			// Convert.ToInt32 would throw on "09.123", so the seconds part must have no fraction
-			// in it.
-			int tempSeconds = Convert.ToInt32(tempTime[2]);
+			// Any fraction after '.' in the seconds part, as in "09.123", is dropped before
+			// conversion.
+			int tempSeconds = Convert.ToInt32(tempTime[2].Split('.')[0]);
 
 			DateTime serverDT = new DateTime(tempYear, tempMonth, tempDay, tempHour, tempMinutes, tempSeconds);
 			return serverDT;
