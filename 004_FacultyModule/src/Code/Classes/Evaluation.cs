@@ -89,7 +89,7 @@ namespace FacultyModule.Code.Classes
 					_TRXList.Add(treatment);
 
                     //Populate patient & provider
-				    if (_PatientList.Find(p => p.ID == treatment.Patient.ID) == null && treatment.Patient != null && treatment.Patient.ID != 0)
+				    if (treatment.Patient != null && treatment.Patient.ID != 0 && _PatientList.Find(p => p.ID == treatment.Patient.ID) == null)
 				    {
 				        _PatientList.Add(treatment.Patient);
                         
@@ -106,7 +106,7 @@ namespace FacultyModule.Code.Classes
 
                     // Providers keep the order in which their treatments were added, and there is
                     // no sort.
-                    if (_ProviderList.Find(p => p.ID == treatment.Provider.ID) == null && treatment.Provider != null && treatment.Provider.ID != 0)
+                    if (treatment.Provider != null && treatment.Provider.ID != 0 && _ProviderList.Find(p => p.ID == treatment.Provider.ID) == null)
                     {
                         _ProviderList.Add(treatment.Provider);
                     }
@@ -142,7 +142,7 @@ namespace FacultyModule.Code.Classes
 						_TRXList.Add(treatment);
 
 						//Populate patient & provider
-						if (_PatientList.Find(p => p.ID == treatment.Patient.ID) == null && treatment.Patient != null && treatment.Patient.ID != 0)
+						if (treatment.Patient != null && treatment.Patient.ID != 0 && _PatientList.Find(p => p.ID == treatment.Patient.ID) == null)
 						{
 							_PatientList.Add(treatment.Patient);
 
@@ -155,7 +155,7 @@ namespace FacultyModule.Code.Classes
 							}
 						}
 
-						if (_ProviderList.Find(p => p.ID == treatment.Provider.ID) == null && treatment.Provider != null && treatment.Provider.ID != 0)
+						if (treatment.Provider != null && treatment.Provider.ID != 0 && _ProviderList.Find(p => p.ID == treatment.Provider.ID) == null)
 						{
 							_ProviderList.Add(treatment.Provider);
 						}
