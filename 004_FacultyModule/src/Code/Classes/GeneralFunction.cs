@@ -128,9 +128,9 @@ namespace FacultyModule.Code.Classes {
 						if (!ret.Tables[InputName].Columns.Contains(ColumnName)) {
 							ret.Tables[InputName].Columns.Add(ColumnName);
 						}
-						// Only one row is added per field, so row numbers must arrive in order; a
-						// gap makes the Rows indexer below throw.
-						if (ret.Tables[InputName].Rows.Count < (InputRow + 1)) {
+						// Rows are added until the row number exists, so a gap is filled with
+						// empty rows.
+						while (ret.Tables[InputName].Rows.Count < (InputRow + 1)) {
 							ret.Tables[InputName].Rows.Add();
 						}
 						ret.Tables[InputName].Rows[InputRow][ColumnName] = urlDec;
