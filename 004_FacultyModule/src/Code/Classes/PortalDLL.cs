@@ -254,9 +254,8 @@ namespace FacultyModule.Code.Classes
                             int chartLnk = order.ChartLnk;
                             int chartTrx = order.ChartTrx;
 
-                            // Entries with any other result type are skipped, so the array may
-                            // keep null slots at its end while total_orders still passes the full
-                            // count.
+                            // Entries with any other result type are skipped; the array is
+                            // trimmed to the kept count before it is passed on.
                             if (resultType == 0 || resultType == 1)
                             {
                                 _log.Write("List (Patient: " + patient.Patient + ", ChartLnk: " + chartLnk + ", ChartTrx: " + chartTrx + ")");
@@ -278,7 +277,8 @@ namespace FacultyModule.Code.Classes
                         try
                         {
                             _log.Write("Call PortalDLL.ProcessList(list, int)");
-                            results = PortalLib.ProcessList(list, total_orders);
+                            Array.Resize(ref list, i);
+                            results = PortalLib.ProcessList(list, i);
                             _log.Write("Called PortalDLL.ProcessList(list, int)");
                             
                             foreach (var result in results)
