@@ -35,7 +35,7 @@ namespace FacultyModule.Code.Classes {
         }
 
         public static string JSSafeString(string value) {
-            return value.Replace(@"\", @"\\").Replace(@"'", @"\'").Replace("&lt;", "<").Replace("&gt;", ">");
+            return value.Replace(@"\", @"\\").Replace(@"'", @"\'").Replace("\"", "\\\"").Replace("\r", @"\r").Replace("\n", @"\n").Replace("&lt;", "<").Replace("&gt;", ">").Replace("<", @"\x3C").Replace(">", @"\x3E");
         }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace FacultyModule.Code.Classes {
                 bool isSecLastRow = (maxRow - 2) == i;
                 if (isLastRow) {
                     string newRow = TrimString(ref wordsOne, maxWidth, true, lastRow);
-                    sb.Append(newRow);
+                    sb.Append(HttpUtility.HtmlEncode(newRow));
                 } else {
                     string retLine = TrimString(ref wordsOne, maxWidth, false, null);
                     wordsOne = wordsOne.Where((val, idx) => val != null).ToArray();
@@ -159,16 +159,16 @@ namespace FacultyModule.Code.Classes {
                             }
                         }
                     }
-                    // Encoded here but lastRow is not, so the width checks below measure encoded
+                    // Encoded here, as lastRow is below, so the width checks measure encoded
                     // entities such as "&amp;" at their longer length.
                     retLine = HttpUtility.HtmlEncode(retLine);
                     // All of the first text fit on this row: join the second text on the same
                     // line, or put it on a line of its own if the joined width is over maxLength.
                     if (wordsOne.Length < 1) {
                         StringBuilder newRow = new StringBuilder();
-                        newRow.Append((retLine + " " + lastRow).Trim());
+                        newRow.Append((retLine + " " + HttpUtility.HtmlEncode(lastRow)).Trim());
                         if (GetWidthDouble(newRow.ToString()) > maxLength) {
-                            sb.Append(retLine + BREAK + lastRow);
+                            sb.Append(retLine + BREAK + HttpUtility.HtmlEncode(lastRow));
                             break;
                         }
                         sb.Append(TrimString(ref wordsOne, maxWidth, true, newRow.ToString()));
@@ -389,7 +389,7 @@ namespace FacultyModule.Code.Classes {
                 bool isSecLastRow = (maxRow - 2) == i;
                 if (isLastRow) {
                     string newRow = TrimStringWithSpace(ref wordsOne, maxWidth, true, lastRow);
-                    sb.Append(newRow);
+                    sb.Append(HttpUtility.HtmlEncode(newRow));
                 } else {
                     string retLine = TrimStringWithSpace(ref wordsOne, maxWidth, false, null);
                     wordsOne = wordsOne.Where((val, idx) => val != null).ToArray();
@@ -409,9 +409,9 @@ namespace FacultyModule.Code.Classes {
                     if (wordsOne.Length < 1) {
                         // Not trimmed as in Trim, so an empty retLine leaves a leading space in
                         // the measured and returned row.
-                        string newRow = retLine + " " + lastRow;
+                        string newRow = retLine + " " + HttpUtility.HtmlEncode(lastRow);
                         if (GetWidthDouble(newRow) > maxLength) {
-                            sb.Append(retLine + BREAK + lastRow);
+                            sb.Append(retLine + BREAK + HttpUtility.HtmlEncode(lastRow));
                             break;
                         }
                         sb.Append(TrimStringWithSpace(ref wordsOne, maxWidth, true, newRow));
@@ -505,6 +505,7 @@ namespace FacultyModule.Code.Classes {
             double result = Convert.ToDouble(Math.Round(graphics.MeasureString(text, font).Width, 3));
             bitmap.Dispose();
             graphics.Dispose();
+            font.Dispose();
             return result;
         }
     }
