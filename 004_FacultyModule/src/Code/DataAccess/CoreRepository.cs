@@ -19,11 +19,49 @@ namespace FacultyModule.Code.DataAccess
     {
         private const string GET_SYSOPTS_SETTING = "SELECT \"Value\" FROM SYSOPTS WHERE \"Name\" = :pName";
 
+        private static readonly object ConnectInfoKey = new object();
+
+        [ThreadStatic]
+        private static ConnectInfo threadConnectInfo;
+
         /// <summary>
-        /// Static and shared across all requests, so SetCredentials overwrites it for every user at
-        /// once.
+        /// Held per request (or per thread outside a request), so SetCredentials only affects the
+        /// current user.
         /// </summary>
-        public static ConnectInfo ConnectInfo = new ConnectInfo();
+        public static ConnectInfo ConnectInfo
+        {
+            get
+            {
+                HttpContext context = HttpContext.Current;
+                if (context == null)
+                {
+                    if (threadConnectInfo == null)
+                    {
+                        threadConnectInfo = new ConnectInfo();
+                    }
+                    return threadConnectInfo;
+                }
+                ConnectInfo info = context.Items[ConnectInfoKey] as ConnectInfo;
+                if (info == null)
+                {
+                    info = new ConnectInfo();
+                    context.Items[ConnectInfoKey] = info;
+                }
+                return info;
+            }
+            set
+            {
+                HttpContext context = HttpContext.Current;
+                if (context == null)
+                {
+                    threadConnectInfo = value;
+                }
+                else
+                {
+                    context.Items[ConnectInfoKey] = value;
+                }
+            }
+        }
         /// <summary>
         /// Builds a fresh DbParam from the configured connection string on each access.
         /// </summary>
