@@ -16,6 +16,8 @@ namespace FacultyModule.Code.DataAccess
             // Execute query
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             // This is applied to the session right after Open and before the command runs, so the
             // procedure executes under it. Every method here repeats this call on its own new
             // connection.
@@ -58,6 +60,11 @@ namespace FacultyModule.Code.DataAccess
             }
             conn.Close();
             return SafeDs(ds);
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public DataSet GetLineDetailLetter(int id)
@@ -65,6 +72,8 @@ namespace FacultyModule.Code.DataAccess
             // Execute query
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             // The letter counterpart of GetLineDetailPerio, keyed by vPtLetter.
@@ -99,6 +108,11 @@ namespace FacultyModule.Code.DataAccess
             }
             conn.Close();
             return SafeDs(ds);
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         // Internal security check to see if provider has ability to evaluate students
@@ -138,6 +152,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_GET_CAN_APPROVE, conn);
@@ -161,6 +177,11 @@ namespace FacultyModule.Code.DataAccess
             // The first row of the cursor is the answer. When the procedure returns no rows, this
             // line throws instead of returning null, so callers get an exception for that case.
             return ds.Tables[0].Rows[0];
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -172,6 +193,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_DO_APPROVE_NOTES, conn);
@@ -189,6 +212,11 @@ namespace FacultyModule.Code.DataAccess
             // The output comes back as an Oracle numeric value and is parsed through its text. A
             // null result would not parse, so the procedure must always set vResult.
             return int.Parse(results_cur.Value.ToString());
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public int DoApproveSoapNotes(int otherId, int instructorId)
@@ -265,6 +293,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_PRE_APPROVE_FORMS, conn);
@@ -291,6 +321,11 @@ namespace FacultyModule.Code.DataAccess
             // This is parsed the same way as the other result outputs, so a null vCanApprove would
             // fail parsing.
             return int.Parse(canApprove.Value.ToString());
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
         /// <summary>
         /// Records approval of a form identified by form code, form id and patient, and returns the
@@ -399,6 +434,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_GET_CHART_LINKS, conn);
@@ -421,6 +458,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return ds;
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         // -------------------
@@ -433,6 +475,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_GET_EVAL_DISCIPL_LIST, conn);
@@ -467,6 +511,11 @@ namespace FacultyModule.Code.DataAccess
                               });
             }
             return list;
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public List<Template> GetEvalTemplateList(int vLevel)
