@@ -28,12 +28,17 @@ namespace FacultyModule.Code.DataAccess
             OracleConnection conn = new OracleConnection(
                 ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
 
+            OracleTransaction trans = null;
+            int grading;
+
             conn.Open();
+            try
+            {
             // This setting is applied on the same connection before the transaction starts, so
             // every command in this grading runs under it.
             DataAccessLibLite.SetOptimizerGroupOff(conn, false);
 
-            OracleTransaction trans = conn.BeginTransaction(IsolationLevel.ReadCommitted);
+            trans = conn.BeginTransaction(IsolationLevel.ReadCommitted);
 
             OracleCommand cmd = new OracleCommand(PKG_DO_GRADING, conn)
             {
@@ -62,8 +67,8 @@ namespace FacultyModule.Code.DataAccess
             cmd.ExecuteNonQuery();
 
             // The output parameter is read back as a string and parsed. A non-numeric or null
-            // value throws here, and the transaction is still open when it does.
-            int grading = int.Parse(voResult.Value.ToString());
+            // value throws here, and the catch below rolls the transaction back.
+            grading = int.Parse(voResult.Value.ToString());
 
             int row = 0;
             int specRow = 0;
@@ -164,12 +169,27 @@ namespace FacultyModule.Code.DataAccess
             {
                 success = false;
             }
+            }
+            catch
+            {
+                // An exception before the commit block rolls back, releases the transaction and
+                // closes the connection, then propagates.
+                try
+                {
+                    trans?.Rollback();
+                }
+                finally
+                {
+                    trans?.Dispose();
+                    conn.Close();
+                }
+                throw;
+            }
 
             int res;
 
-            // Only the commit or rollback and the cleanup are guarded. An exception before this
-            // point leaves the connection and transaction to be released without an explicit
-            // rollback.
+            // This block guards the commit or rollback and the cleanup. An exception before this
+            // point is handled by the catch above.
             try
             {
                 if (success)
