@@ -153,6 +153,8 @@ namespace FacultyModule.Code.DataAccess
         {
 
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             // Runs on every new connection before the procedure call, so each command sees the
             // same session setup.
@@ -170,6 +172,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return vReturn.Value.ToString();
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
         /// <summary>
         /// Returns the raw vInactive number from the procedure, where GetClinicInactive turns the
@@ -178,6 +185,8 @@ namespace FacultyModule.Code.DataAccess
         public int CheckPractice(int practiceId)
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             DataAccessLibLite.SetOptimizerGroupOff(conn, false);
 
@@ -192,6 +201,11 @@ namespace FacultyModule.Code.DataAccess
             // Int32.Parse throws if the output value's text is not an integer, so a bad result
             // surfaces as an exception, not a default.
             return Int32.Parse(vReturn.Value.ToString());
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
         public string GetPracticeCountry(int practiceId)
         {
@@ -299,6 +313,8 @@ namespace FacultyModule.Code.DataAccess
         public bool GetClinicInactive(int clinicId)
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             DataAccessLibLite.SetOptimizerGroupOff(conn, false);
 
@@ -312,6 +328,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return Int32.Parse(vReturn.Value.ToString()) == 1;
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
         #endregion 
         #region Appointments - begin
@@ -329,6 +350,8 @@ namespace FacultyModule.Code.DataAccess
             // The station id is read from the StationID app setting. Convert.ToInt32 turns a
             // missing setting into 0 and throws on a value that is not a number.
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             DataAccessLibLite.SetOptimizerGroupOff(conn, false);
             
@@ -369,6 +392,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return this.SafeDs(ds);
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
         /// <summary>
         /// Returns the number of pages, not the number of rows. The page itself, the sort order and
@@ -377,6 +405,8 @@ namespace FacultyModule.Code.DataAccess
         public int GetApptListTotal(int pageSize, int clinic, int clinicTime, int instructor, int hidePast, int reqStartChk, int startChked, string filterKeyword, string filterField, string filterNotif, int includeApptWhoutNotif)
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             DataAccessLibLite.SetOptimizerGroupOff(conn, false);
 
@@ -423,6 +453,11 @@ namespace FacultyModule.Code.DataAccess
                 iNoOfPages = iNoOfPages + 1;
 
             return iNoOfPages;
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
         #endregion
 
