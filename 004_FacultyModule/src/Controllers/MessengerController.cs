@@ -142,10 +142,10 @@ namespace FacultyModule.Controllers
                         Application = CallingApplication.FacultyModuleWeb
                     });
 
-                // First() throws if no group has this id, so the fallback below is used only when
-                // the match itself is null. The fallback trims the id's trailing spaces, but the
+                // FirstOrDefault() gives null if no group has this id, so the fallback below is
+                // used then. The fallback trims the id's trailing spaces, but the
                 // lookup compares the id exactly as given.
-                returnDto = client.GetMessageGroups().Where(grp => grp.Id == groupId).ToList().First();
+                returnDto = client.GetMessageGroups().Where(grp => grp.Id == groupId).ToList().FirstOrDefault();
             }
 
             return returnDto ?? new MessageGroupDto() { Id = groupId.TrimEnd() };
@@ -241,6 +241,10 @@ namespace FacultyModule.Controllers
                     });
 
                 messageDto = client.GetMessageDetail(messageId);
+                if (messageDto == null)
+                {
+                    return new MessageDto();
+                }
                 // The loop breaks right after moving one recipient, so the list is never
                 // enumerated again after it changes; only the first patient recipient with a
                 // positive id is moved to the front.
