@@ -43,14 +43,15 @@ namespace FacultyModule
             Settings.LoadGeneralSettings();
         }
         /// <summary>
-        /// Runs for every request. Once the startup probe has failed, the request is redirected
-        /// with the exception message URL-encoded in the query string.
+        /// Runs for every request. Once the startup probe has failed, any request other than the
+        /// error page itself is redirected with the exception message URL-encoded in the query string.
         /// </summary>
         protected void Application_BeginRequest(object sender, EventArgs e)
         {
 
             //If there is an error with portal.dll
-            if ((bool)Application["PortalLibError"])
+            if ((bool)Application["PortalLibError"]
+                && !string.Equals(Request.AppRelativeCurrentExecutionFilePath, "~/Error.htm", StringComparison.OrdinalIgnoreCase))
             {
                 //Redirect to our error page with appropriate message
                 Response.Redirect("~/Error.htm?err=" + Server.UrlEncode(Application["PortalLibErrorMsg"].ToString()));
