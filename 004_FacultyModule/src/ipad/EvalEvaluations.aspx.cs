@@ -542,7 +542,8 @@ namespace FacultyModule.iPad
         {
             try
             {
-                var listId = Request.Form.Cast<string>().Where(inputName => inputName.Contains("evalCheckBox")).Select(inputName => Convert.ToInt32(Request.Form[inputName])).ToList();
+                var allowed = Convert.ToString(this.ViewState["DeletableGrading"]).Split(',');
+                var listId = Request.Form.Cast<string>().Where(inputName => inputName.Contains("evalCheckBox") && allowed.Contains(Request.Form[inputName])).Select(inputName => Convert.ToInt32(Request.Form[inputName])).ToList();
                 foreach (var grading in listId)
                 {
                     this._gr.DeleteGrading(grading);
@@ -950,6 +951,7 @@ namespace FacultyModule.iPad
             WebSession.SetSession("EvaluationList_SearchPage", pageNum.ToString(CultureInfo.InvariantCulture));
             
             var tbl = ds.Tables[1];
+            var deletable = new List<string>();
             if (tbl.Rows.Count > 0)
             {
                 this.EmptyList.Visible = false;
@@ -1054,6 +1056,7 @@ namespace FacultyModule.iPad
                             chkbox.Attributes.Add("onclick", "ValidateCheckBox(this)");
                             chkbox.Enabled = true;
                             rowPanel.Controls.Add(chkbox);
+                            deletable.Add(strGradingCode);
                             
                         }
                     }
@@ -1128,6 +1131,7 @@ namespace FacultyModule.iPad
             {
                 this.SearchButton.CssClass = "SearchButton";
             }
+            this.ViewState["DeletableGrading"] = string.Join(",", deletable);
             ListScroll.Controls.Add(new LiteralControl("<div style=\"position: relative; height:1px; overflow:hidden;\">&nbsp;</div>"));
         }
 
