@@ -802,9 +802,9 @@ namespace FacultyModule.iPad
                 HeldEnabled.Visible = false;
                 HeldDisabled.Visible = true;
 
-                HeldForUser.Value = _heldForUser.ID.ToString(CultureInfo.InvariantCulture);
-                var firstName = HttpUtility.HtmlDecode(_heldForUser.FirstName);
-                var lastName = HttpUtility.HtmlDecode(_heldForUser.LastName);
+                HeldForUser.Value = _heldForUser != null ? _heldForUser.ID.ToString(CultureInfo.InvariantCulture) : "0";
+                var firstName = HttpUtility.HtmlDecode(_heldForUser?.FirstName ?? "");
+                var lastName = HttpUtility.HtmlDecode(_heldForUser?.LastName ?? "");
                 var name = FormatService.GetTrimmedShortName(firstName, lastName, 22, UserSettings.NameDisplayFormat);
                 var text = isIncomplete ? "Held For: " + name : "Not Held";
                 HeldDisabled.Controls.Add(new LiteralControl(HttpUtility.HtmlEncode(text)));
@@ -1264,7 +1264,7 @@ namespace FacultyModule.iPad
             if (isFromFormSelectionPage)
             {
                 pageredirectLink += "EvalSelection.aspx?ProvCode=" + WebString.Base64Encode(_provCode);
-                pageredirectLink += (EncodedPatId != "") ? "&PatID=" + EncodedPatId : "";
+                pageredirectLink += (EncodedPatId != "") ? "&PatID=" + WebString.JSSafeString(EncodedPatId) : "";
                 pageredirectLink += "&Temp=" + WebString.Base64Encode(_templateId) + "&Disc=" + WebString.Base64Encode(_disciplineId) + "&Mode=" + WebString.Base64Encode("Back");
             }
             else
@@ -1341,7 +1341,7 @@ namespace FacultyModule.iPad
             if (_provCode != null)
             {
                 pageredirectLink = "EvalSelection.aspx?ProvCode=" + WebString.Base64Encode(_provCode);
-                pageredirectLink += (EncodedPatId != "") ? "&PatID=" + EncodedPatId : "";
+                pageredirectLink += (EncodedPatId != "") ? "&PatID=" + WebString.JSSafeString(EncodedPatId) : "";
                 pageredirectLink += "&Temp=" + WebString.Base64Encode(_templateId) + "&Disc=" + WebString.Base64Encode(_disciplineId) + "&Mode=" + WebString.Base64Encode("Back");
             }
             else
@@ -2883,7 +2883,7 @@ namespace FacultyModule.iPad
                             textResult.Controls.Add(new LiteralControl(gi.Text));
                             grader.Controls.Add(new LiteralControl(HttpUtility.HtmlEncode(graderName)));
                             var partialNote = gi.Note.Replace("\n", "");
-                            partialNote = gi.Note.Length > 100 ? partialNote.Substring(0, 100) : partialNote;
+                            partialNote = partialNote.Length > 100 ? partialNote.Substring(0, 100) : partialNote;
                             partialNote = WebString.Trim(partialNote, NOTE_WIDTH, 1);
                             noteResult.Controls.Add(new LiteralControl(partialNote));
 
