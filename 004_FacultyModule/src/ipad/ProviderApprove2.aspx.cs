@@ -103,7 +103,7 @@ namespace FacultyModule.iPad
             WebSession.ResetSession("EditNotesFor");
 
             var approveKeys = _gf.GetPostData("ApprovalKeys");
-            var approveKeysList = GetStringList(approveKeys[0]);
+            var approveKeysList = approveKeys != null && approveKeys.Count > 0 ? GetStringList(approveKeys[0]) : new List<string>();
 
             var approveAlertsList = new List<AlertCheckResult>();
             var approveDeleteKeys = _gf.GetPostData("DeleteAlertKeys");
@@ -125,6 +125,10 @@ namespace FacultyModule.iPad
 
             foreach (var str in approveKeysList)
             {
+                if (string.IsNullOrEmpty(str))
+                {
+                    continue;
+                }
                 string[] xStr = str.Split(new[] { "_" }, StringSplitOptions.RemoveEmptyEntries);
                 int type = Convert.ToInt32(xStr[0]);
                 int idx = Convert.ToInt32(xStr[1]);
@@ -362,6 +366,11 @@ namespace FacultyModule.iPad
                     prevStatus = Convert.ToInt32(xRow["PrevStatus"]);
                 }
                 catch (FormatException)
+                {
+                    // If PrevStatus was null, probably a procedure code was not found
+                    description = "Invalid Procedure Code";
+                }
+                catch (InvalidCastException)
                 {
                     // If PrevStatus was null, probably a procedure code was not found
                     description = "Invalid Procedure Code";
