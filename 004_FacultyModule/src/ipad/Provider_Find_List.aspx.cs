@@ -231,9 +231,9 @@ namespace FacultyModule.iPad
 				var lettersCountLabel = (Label)row.FindControl("LettersCount");
 				var loadingImage = (Image)row.FindControl("LoadingImage");
 
-				// A row with no user id gets empty counts, so every icon shows grey and no count
-				// is visible.
-				var counter = userId > 0
+				// A row with neither a user id nor a provider code gets empty counts, so every icon
+				// shows grey and no count is visible.
+				var counter = userId > 0 || !string.IsNullOrEmpty(providerCode.Trim())
 					? ProviderRepository.GetProvUnapprovedCount(userId, providerCode, medicaidCode, CurrUser.Id)
 					: new ProviderRepository.ItemCounts();
 
