@@ -166,7 +166,7 @@ namespace FacultyModule.iPad
         {
             // Back
             var backBtn = new HyperLink();
-            backBtn.NavigateUrl = "MessageList.aspx?s=" + PageType + "&FolderID=" + FolderId + "&PageRefresh=1";
+            backBtn.NavigateUrl = "MessageList.aspx?s=" + PageType + "&FolderID=" + HttpUtility.UrlEncode(EncodedFolderId) + "&PageRefresh=1";
             backBtn.Attributes.Add("onclick", "disableClicks()");
             backBtn.CssClass = "OrangeButton";
             backBtn.Controls.Add(new LiteralControl("◄ Back"));
