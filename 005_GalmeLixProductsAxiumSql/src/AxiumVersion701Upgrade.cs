@@ -109,8 +109,8 @@ namespace GalmeLix.Products.AxiumSql
                 // its DRUG description. On a clash with another drug it replaces the tail with a
                 // counter. The counter num is shared across all rows in the run and is not reset
                 // per drug. For example, "Lidocaine HCl 2" clashing with num=1 becomes "Lidocaine
-                // HCl 1", and the next clash in the run uses 2. The counter is capped at 999, so
-                // the suffix never exceeds the three characters that AppendNumber holds.
+                // HCl 1", and the next clash in the run uses 2. The counter wraps back to 1 after
+                // 999, so the suffix never exceeds the three characters that AppendNumber holds.
                 if (DbManager.ExecuteNonQuery(@"DECLARE
                   ShortName    VARCHAR2(15 CHAR);
                   AppendNumber VARCHAR2(3 CHAR);
@@ -141,7 +141,7 @@ namespace GalmeLix.Products.AxiumSql
                      IF cnt            != 0 THEN
                         num             := num + 1;
                         IF num           > 999 THEN
-                           num           := 999;
+                           num           := 1;
                         END IF;
                         AppendNumber := TO_CHAR(num);
                         ShortName    := CONCAT(SUBSTR(ShortName, 0, LENGTH(ShortName) - LENGTH(AppendNumber)), AppendNumber);
@@ -268,7 +268,7 @@ namespace GalmeLix.Products.AxiumSql
                         IF cnt            != 0 THEN
                            num             := num + 1;
                            IF num           > 999 THEN
-                              num           := 999;
+                              num           := 1;
                            END IF;
                            AppendNumber := TO_CHAR(num);
                            ShortName    := CONCAT(SUBSTR(ShortName, 0, LENGTH(ShortName) - LENGTH(AppendNumber)), AppendNumber);
