@@ -198,6 +198,8 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // Disable triggers on our tables so that they aren't fired when doing the table alters
                 List<string> drobBefore = this.DisableTriggers("LABORDER");
+                try
+                {
 
                 DbUpgradeController.TableHelper helper =
                     new DbUpgradeController.TableHelper(this.DbManager,
@@ -226,8 +228,12 @@ namespace GalmeLix.Products.AxiumSql
                     this.Log("Alter LABORDH table");
                 }
 
-                // Re-enable the triggers.
-                this.EnableTriggers(drobBefore);
+                }
+                finally
+                {
+                    // Re-enable the triggers.
+                    this.EnableTriggers(drobBefore);
+                }
             }
             catch (AxiumDBUpgradeErrorException ex)
             {
