@@ -608,7 +608,7 @@ namespace GalmeLix.Products.AxiumSql
 					// literal. When versionSrc is null or empty, the build fields are left out.
 					buildversion = string.Format(", \"BuildNumber\" = {0}, \"VersionSrc\" = '{1}'", value.Build, versionSrc.Replace("'", "''"));
 				}
-				string strQueryPractice = string.Format("UPDATE PRACTICE SET \"Version\" = {0}{1}, \"BuildNumber\" = 0", value.ToDecimal(), buildversion);
+				string strQueryPractice = string.Format("UPDATE PRACTICE SET \"Version\" = {0}{1}", value.ToDecimal(), string.IsNullOrEmpty(buildversion) ? ", \"BuildNumber\" = 0" : buildversion);
 
 				string strQueryAuditHis = string.Format("INSERT INTO AUDITHIS VALUES (\r\n" +
 					"\t                              AUDITHIS_AUDIT_SEQ.nextval, \r\n" +
@@ -628,7 +628,7 @@ namespace GalmeLix.Products.AxiumSql
 				// version reads fall back to it.
 				if (TableExists("PRAC_UPG"))
 				{
-					strQueryPractice = string.Format("UPDATE PRAC_UPG SET \"Version\" = {0}{1}, \"BuildNumber\" = 0", value.ToDecimal(), buildversion);
+					strQueryPractice = string.Format("UPDATE PRAC_UPG SET \"Version\" = {0}{1}", value.ToDecimal(), string.IsNullOrEmpty(buildversion) ? ", \"BuildNumber\" = 0" : buildversion);
 					DbManager.ExecuteUpdate(strQueryPractice);
 				}
 
