@@ -182,7 +182,7 @@ namespace GalmeLix.Products.AxiumSql
                             BEGIN
                                 UPDATE ISETTINGGRP_PA2
                                 SET ""PageId"" = v_contactus_page_id
-                                WHERE ""Name"" = 'Contact Us';
+                                WHERE ""Name"" IN ('Contact Us', 'Contacts');
                             END;
 	                    END IF;
 
@@ -953,10 +953,13 @@ namespace GalmeLix.Products.AxiumSql
         {
             try
             {
-                // This insert has no existence check and uses the same four-column order as the
-                // other SYSOPTS inserts.
-                DbManager.ExecuteInsert(@"INSERT INTO SYSOPTS VALUES ('CQ_ReconciliationDemo',0,1,'CQ Reconciliation Demo mode')");
-                Log("Adding system option - URL for retrieving DEV Feature Flags");
+                // This insert runs only when the option is missing and uses the same four-column
+                // order as the other SYSOPTS inserts.
+                if ((int)DbManager.GetRowCount(@"SELECT COUNT(1) FROM SYSOPTS WHERE ""Name"" = 'CQ_ReconciliationDemo'") == 0)
+                {
+                    DbManager.ExecuteInsert(@"INSERT INTO SYSOPTS VALUES ('CQ_ReconciliationDemo',0,1,'CQ Reconciliation Demo mode')");
+                    Log("Adding system option - URL for retrieving DEV Feature Flags");
+                }
             }
             catch (AxiumDBUpgradeErrorException ex)
             {
