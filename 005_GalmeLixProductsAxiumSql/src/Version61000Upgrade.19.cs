@@ -326,6 +326,7 @@ namespace GalmeLix.Products.AxiumSql
                     // new rows can still omit the column.
                     msettingCmds.Add("ALTER TABLE MSETTING MODIFY (\"SettingType\" DEFAULT 1)");
                     if (IsColumnNullable("MSETTING", "SettingType")) {
+                        msettingCmds.Add("UPDATE MSETTING SET \"SettingType\" = 1 WHERE \"SettingType\" IS NULL");
                         msettingCmds.Add("ALTER TABLE MSETTING MODIFY (\"SettingType\" NOT NULL)");
                     }
                     DbManager.ExecuteNonQueryCommands(msettingCmds);
