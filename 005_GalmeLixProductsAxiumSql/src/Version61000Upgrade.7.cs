@@ -418,18 +418,23 @@ namespace GalmeLix.Products.AxiumSql
                 if (TableHasColumn("PATIENT", "IsIDTrusted"))
                 {
                     // Triggers on the table are disabled before the drop and re-enabled afterwards
-                    // with the list this call returns. If the ALTER throws, the catch below
-                    // rethrows without re-enabling them.
+                    // with the list this call returns. They are re-enabled even if the ALTER
+                    // throws, before the catch below rethrows.
                     var disableTriggersList = DisableTriggers("PATIENT");
 
-                    // Each table is checked for the column first, so running this step again after
-                    // a partial run only drops what remains.
-                    if (DbManager.ExecuteNonQuery(@"ALTER TABLE PATIENT DROP Column ""IsIDTrusted"""))
+                    try
                     {
-                        Log("Drop column PATIENT.IsIDTrusted", ErrorSeverityLevel.Warning);
+                        // Each table is checked for the column first, so running this step again after
+                        // a partial run only drops what remains.
+                        if (DbManager.ExecuteNonQuery(@"ALTER TABLE PATIENT DROP Column ""IsIDTrusted"""))
+                        {
+                            Log("Drop column PATIENT.IsIDTrusted", ErrorSeverityLevel.Warning);
+                        }
                     }
-
-                    EnableTriggers(disableTriggersList);
+                    finally
+                    {
+                        EnableTriggers(disableTriggersList);
+                    }
                 }
 
 
@@ -437,12 +442,17 @@ namespace GalmeLix.Products.AxiumSql
                 {
                     var disableTriggersList = DisableTriggers("PATHIS");
 
-                    if (DbManager.ExecuteNonQuery(@"ALTER TABLE PATHIS DROP Column ""IsIDTrusted"""))
+                    try
                     {
-                        Log("Drop column PATHIS.IsIDTrusted", ErrorSeverityLevel.Warning);
+                        if (DbManager.ExecuteNonQuery(@"ALTER TABLE PATHIS DROP Column ""IsIDTrusted"""))
+                        {
+                            Log("Drop column PATHIS.IsIDTrusted", ErrorSeverityLevel.Warning);
+                        }
                     }
-
-                    EnableTriggers(disableTriggersList);
+                    finally
+                    {
+                        EnableTriggers(disableTriggersList);
+                    }
                 }
 
 
@@ -450,12 +460,17 @@ namespace GalmeLix.Products.AxiumSql
                 {
                     var disableTriggersList = DisableTriggers("RESPHIS");
 
-                    if (DbManager.ExecuteNonQuery(@"ALTER TABLE RESPHIS DROP Column ""IsIDTrusted"""))
+                    try
                     {
-                        Log("Drop column RESPHIS.IsIDTrusted", ErrorSeverityLevel.Warning);
+                        if (DbManager.ExecuteNonQuery(@"ALTER TABLE RESPHIS DROP Column ""IsIDTrusted"""))
+                        {
+                            Log("Drop column RESPHIS.IsIDTrusted", ErrorSeverityLevel.Warning);
+                        }
                     }
-
-                    EnableTriggers(disableTriggersList);
+                    finally
+                    {
+                        EnableTriggers(disableTriggersList);
+                    }
                 }
             }
             catch (Exception ex) { Log(ex); throw new AxiumDBUpgradeErrorException(ex); }
