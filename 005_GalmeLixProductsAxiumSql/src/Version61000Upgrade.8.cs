@@ -338,10 +338,12 @@ namespace GalmeLix.Products.AxiumSql
                     this.Log(ex);
                     throw new AxiumDBUpgradeWarningException(ex);
                 }
-                // Reached only when no exception escapes. If the update throws, the warning is
-                // rethrown before this line, so the triggers disabled above are not re-enabled
-                // here.
-                base.EnableTriggers(disabledTriggers);
+                finally
+                {
+                    // Runs whether or not the update throws, so the triggers disabled above are
+                    // always re-enabled.
+                    base.EnableTriggers(disabledTriggers);
+                }
             }
 
         }
