@@ -66,9 +66,9 @@ namespace GalmeLix.Products.AxiumSql
                 Log(sql, ErrorSeverityLevel.Debug);
             }
 
-            // This check filters on the misspelled key. The delete above has just removed those
-            // rows, so this select normally finds nothing and result stays 0.
-            sql = "SELECT \"Inidef\" from INIDEF where \"Inidef\" = 977 AND \"Key\" = 'AutoLauchStartCheck'";
+            // This check filters on the correctly spelled key, so a row already inserted by an
+            // earlier run is found and result becomes 977.
+            sql = "SELECT \"Inidef\" from INIDEF where \"Inidef\" = 977 AND \"Key\" = 'AutoLaunchStartCheckReport'";
 
             int result;
 
