@@ -309,9 +309,8 @@ namespace GalmeLix.Products.AxiumSql
 				{
 					foreach (DataRow row in ds.Tables[0].Rows)
 					{
-						// A null EHRisOS makes Convert.ToInt16 throw, which fails the whole step
-						// before the run-once marker is recorded.
-						if (Convert.ToInt16(row["EHRisOS"]) == 1)
+						// A null EHRisOS is treated as 0, so that level keeps its existing access.
+						if (row["EHRisOS"] != DBNull.Value && Convert.ToInt16(row["EHRisOS"]) == 1)
 						{
 							DbManager.ExecuteUpdate(String.Format("UPDATE EHRACC SET \"Access\" = 1 WHERE \"SLevel\" = {0} AND \"EHRTab\" = 11", row["SLevel"]));
 						}
