@@ -58,9 +58,10 @@ namespace GalmeLix.Products.AxiumSql
             {
                 Log("Add INIDEF Option to default ortho status when adding tx"
                         , ErrorSeverityLevel.None);
-                // The insert is not guarded. If INIDEF 1007 already exists, the insert fails and
-                // is raised as an error without being logged.
-                DbManager.ExecuteInsert("INSERT INTO INIDEF VALUES (1007,'EHR','Tx History Options','OrthoDefaultStatus',0,'The default Status when adding treatments.','0 - Planned,'||CHR(13)||CHR(10)||'1 - In Process'||CHR(13)||CHR(10)||'2 - Completed','0','Set manually.','','','')");
+                // The insert runs only when INIDEF 1007 does not already exist. A failure is
+                // raised as an error without being logged.
+                if (this.GetRowCount(@"SELECT COUNT(1) FROM INIDEF WHERE ""Inidef"" = 1007") == 0)
+                    DbManager.ExecuteInsert("INSERT INTO INIDEF VALUES (1007,'EHR','Tx History Options','OrthoDefaultStatus',0,'The default Status when adding treatments.','0 - Planned,'||CHR(13)||CHR(10)||'1 - In Process'||CHR(13)||CHR(10)||'2 - Completed','0','Set manually.','','','')");
             }
             catch (Exception ex)
             {
@@ -1440,21 +1441,19 @@ namespace GalmeLix.Products.AxiumSql
 
                 if (thelper.ExecuteCreateOrAlterTable("Stores 940/Lockbox payment file information"))
                 {
-                    // EPBITEM is altered only when the EPBATCH alter reports a change. If EPBATCH
-                    // returns false, the EPBITEM columns stay as they are.
                     Log("Alter EPBATCH table", ErrorSeverityLevel.None);
+                }
 
-                    // Create or update table EPBITEM
-                    TableHelper thelper2 = new TableHelper(DbManager, "EPBITEM", TableSpace.Static);
-                    thelper2.ModifyColumn("CustomerRef", "VARCHAR2(255 CHAR)", "", true);
-                    thelper2.ModifyColumn("BankRef", "VARCHAR2(255 CHAR)", "", true);
-                    thelper2.ModifyColumn("Details", "VARCHAR2(255 CHAR)", "", true);
-                    thelper2.ModifyColumn("TransTypeCode", "VARCHAR2(255 CHAR)", "", true);
+                // Create or update table EPBITEM, whether or not the EPBATCH alter reports a change.
+                TableHelper thelper2 = new TableHelper(DbManager, "EPBITEM", TableSpace.Static);
+                thelper2.ModifyColumn("CustomerRef", "VARCHAR2(255 CHAR)", "", true);
+                thelper2.ModifyColumn("BankRef", "VARCHAR2(255 CHAR)", "", true);
+                thelper2.ModifyColumn("Details", "VARCHAR2(255 CHAR)", "", true);
+                thelper2.ModifyColumn("TransTypeCode", "VARCHAR2(255 CHAR)", "", true);
 
-                    if (thelper2.ExecuteCreateOrAlterTable("Stores 940/Lockbox payment item information"))
-                    {
-                        Log("Alter EPBITEM table", ErrorSeverityLevel.None);
-                    }
+                if (thelper2.ExecuteCreateOrAlterTable("Stores 940/Lockbox payment item information"))
+                {
+                    Log("Alter EPBITEM table", ErrorSeverityLevel.None);
                 }
 
             }
@@ -1936,10 +1935,12 @@ namespace GalmeLix.Products.AxiumSql
             try
             {
                 Log("Adding INIDEF Options for Remittance Processing", ErrorSeverityLevel.None);
-                // Both inserts for ids 1013 and 1014 are not guarded, and neither is logged on
-                // failure. If the second one fails, the first stays in place.
-                DbManager.ExecuteInsert(@"INSERT INTO INIDEF VALUES (1013,'EDI Claims','EDI Remittance','CreateProcessLog',0,'Specify whether to create process log when processing remittance.','0 - No,'||CHR(13)||CHR(10)||'1 - Yes','0','EDI Options','Create Process Log File','','')");
-                DbManager.ExecuteInsert(@"INSERT INTO INIDEF VALUES (1014,'EDI Claims','EDI Remittance','ProcessLogFolder',1,'Specify the path for EDI process log folder.','','','EDI Options','Log Folder','','')");
+                // Each insert for ids 1013 and 1014 runs only when that id does not already exist,
+                // and neither is logged on failure. If the second one fails, the first stays in place.
+                if (this.GetRowCount(@"SELECT COUNT(1) FROM INIDEF WHERE ""Inidef"" = 1013") == 0)
+                    DbManager.ExecuteInsert(@"INSERT INTO INIDEF VALUES (1013,'EDI Claims','EDI Remittance','CreateProcessLog',0,'Specify whether to create process log when processing remittance.','0 - No,'||CHR(13)||CHR(10)||'1 - Yes','0','EDI Options','Create Process Log File','','')");
+                if (this.GetRowCount(@"SELECT COUNT(1) FROM INIDEF WHERE ""Inidef"" = 1014") == 0)
+                    DbManager.ExecuteInsert(@"INSERT INTO INIDEF VALUES (1014,'EDI Claims','EDI Remittance','ProcessLogFolder',1,'Specify the path for EDI process log folder.','','','EDI Options','Log Folder','','')");
             }
             catch (Exception ex)
             {
