@@ -426,7 +426,7 @@ namespace GalmeLix.Products.AxiumSql
 							"insert into z_mu_zscorechart values (-0.59, 0.2776)",
 							"insert into z_mu_zscorechart values (-0.49, 0.3121)",
 							"insert into z_mu_zscorechart values (-0.39, 0.3483)",
-							"insert into z_mu_zscorechart values (-0.29, 0.3829)",
+							"insert into z_mu_zscorechart values (-0.29, 0.3859)",
 							"insert into z_mu_zscorechart values (-0.19, 0.4247)",
 							"insert into z_mu_zscorechart values (-0.09, 0.4641)",
 							"insert into z_mu_zscorechart values (-3.48, 0.0003)",
