@@ -286,12 +286,17 @@ namespace GalmeLix.Products.AxiumSql
                     // disabled stay disabled.
                     List<String> disableTriggers = DisableTriggers("PRESCRIP");
 
-                    // Existing prescriptions get 2 (unknown) because it cannot be known whether
-                    // they were sent or printed. The count is only used to decide whether to log.
-                    if (DbManager.ExecuteUpdate(@"UPDATE PRESCRIP P SET P.""IsSentEDI"" = 2, P.""IsPrinted"" = 2") > 0)
-                        Log("Initialize PRESCRIP.IsSentEDI and PRESCRIP.IsPrinted");
-
-                    EnableTriggers(disableTriggers);
+                    try
+                    {
+                        // Existing prescriptions get 2 (unknown) because it cannot be known whether
+                        // they were sent or printed. The count is only used to decide whether to log.
+                        if (DbManager.ExecuteUpdate(@"UPDATE PRESCRIP P SET P.""IsSentEDI"" = 2, P.""IsPrinted"" = 2") > 0)
+                            Log("Initialize PRESCRIP.IsSentEDI and PRESCRIP.IsPrinted");
+                    }
+                    finally
+                    {
+                        EnableTriggers(disableTriggers);
+                    }
                     // Recorded after triggers are re-enabled, so a completed run never leaves them
                     // off.
                     ScriptExecutedSuccessfully(RunOnceScripts.INIT_PRESCRIP_FLAGS);
