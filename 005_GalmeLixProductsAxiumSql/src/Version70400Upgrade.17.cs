@@ -206,7 +206,11 @@ namespace GalmeLix.Products.AxiumSql
 
                 // Insert first, then the two updates, so that the row ends up with the expected
                 // module, section and option text even when the insert did not happen.
-                DbManager.ExecuteInsert("INSERT INTO INIDEF VALUES (1018,'Patient / Rolodex','Patient Approvals','ApprovalCustFldsWorkFlow',0,'Option to decide the approval work flow if required custom field(s) are missing.','0 - Display with station defaults to confirm,'||CHR(13)||CHR(10)||'1 - Use station defaults,'||CHR(13)||CHR(10)||'2 - Display with system defaults to confirm,'||CHR(13)||CHR(10)||'3 - Display as blank to confirm','0','Set Manually','','','')");
+                string existing = DbManager.ExecuteQueryForResult("select count(1) from INIDEF where \"Inidef\" = 1018");
+                if ((existing == string.Empty ? 0 : Convert.ToInt32(existing)) == 0)
+                {
+                    DbManager.ExecuteInsert("INSERT INTO INIDEF VALUES (1018,'Patient / Rolodex','Patient Approvals','ApprovalCustFldsWorkFlow',0,'Option to decide the approval work flow if required custom field(s) are missing.','0 - Display with station defaults to confirm,'||CHR(13)||CHR(10)||'1 - Use station defaults,'||CHR(13)||CHR(10)||'2 - Display with system defaults to confirm,'||CHR(13)||CHR(10)||'3 - Display as blank to confirm','0','Set Manually','','','')");
+                }
                 // The Module condition means only a row sitting under another module is changed; a
                 // row already in place is left alone.
                 DbManager.ExecuteUpdate("UPDATE INIDEF SET \"Module\" = 'Patient / Rolodex', \"Section\" = 'Patient Approvals' WHERE \"Inidef\" = 1018 AND \"Module\" <> 'Patient / Rolodex'");
