@@ -87,7 +87,7 @@ namespace GalmeLix.Products.AxiumSql
                          "INSERT INTO ISOMAP VALUES ('ful', 'ff')",
                          "INSERT INTO ISOMAP VALUES ('glg', 'gl')",
                          "INSERT INTO ISOMAP VALUES ('geo', 'ka')",
-                         "INSERT INTO ISOMAP VALUES ('get', 'de')",
+                         "INSERT INTO ISOMAP VALUES ('ger', 'de')",
                          "INSERT INTO ISOMAP VALUES ('gre', 'el')",
                          "INSERT INTO ISOMAP VALUES ('grn', 'gn')",
                          "INSERT INTO ISOMAP VALUES ('guj', 'gu')",
