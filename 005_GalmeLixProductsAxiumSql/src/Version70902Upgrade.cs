@@ -321,9 +321,9 @@ namespace GalmeLix.Products.AxiumSql
             {
                 Log($"Run Conversion Script: CreateAllocateLink_P.sql");
                 // The PL/SQL block commits on success and, on any error, logs the failing step,
-                // AllocatH and count, then rolls back to its savepoint without re-raising. A
-                // failed conversion therefore reaches the catch below as no exception, and the
-                // run-once flag is still set.
+                // AllocatH and count, then rolls back to its savepoint and re-raises. A failed
+                // conversion therefore surfaces as an exception, and the run-once flag is not
+                // set.
                 this.DbManager.ExecuteNonQuery(@"declare
                                 cursor cAllocatH (pAllocatH allocath.""AllocatH""%type) is
                                   --
@@ -669,13 +669,14 @@ namespace GalmeLix.Products.AxiumSql
                                   ax_pkg.LogEvent_P('CreateAllocateLink_P', (trim(sqlerrm) || ' (End: Failed)'));
 
                                   rollback to spBeforeAllocatelink;
+                                  raise;
     
                               end CreateAllocateLink_P;
 
                              ");
 
-                // The flag is set whenever the block returns. Because the PL/SQL handles its own
-                // errors, this also happens after a conversion that rolled back.
+                // The flag is set only when the block returns without an error. A conversion
+                // that rolled back re-raises, so this line is skipped.
                 this.ScriptExecutedSuccessfully(RunOnceScripts.RUN_ALLOCATELINK_CONVERSION);
             }
             catch (GalmeLixException e)
