@@ -326,16 +326,17 @@ namespace GalmeLix.Products.AxiumSql
 
     /// <summary>
     /// Triggers on PATIENT are disabled while columns are added and re-enabled afterward. If an
-    /// exception escapes between these two calls, the triggers are not re-enabled, because
-    /// EnableTriggers sits inside the try.
+    /// exception escapes between these two calls, the triggers are still re-enabled, because
+    /// EnableTriggers sits in the finally.
     /// </summary>
     [DbUpgradeController.VersionUpgrade.Order(380)]
     private void AddHasCarequalityColumnToPatientAndPatHis()
     {
+      List<string> triggers = null;
       try
       {
         // disable triggers
-        List<string> triggers = DisableTriggers("PATIENT");
+        triggers = DisableTriggers("PATIENT");
 
         // add new columns to patient table
         TableHelper th = new TableHelper(DbManager, "PATIENT", TableSpace.Medium);
@@ -359,14 +360,17 @@ namespace GalmeLix.Products.AxiumSql
         {
           Log("Update PATHIS table");
         }
-
-        // enable triggers
-        EnableTriggers(triggers);
       }
       catch (AxiumDBUpgradeErrorException dex)
       {
         Log(dex);
         throw new AxiumDBUpgradeErrorException(dex);
+      }
+      finally
+      {
+        // enable triggers
+        if (triggers != null)
+          EnableTriggers(triggers);
       }
     }
 
@@ -2505,14 +2509,15 @@ exception
     ax_pkg.LogEvent_P('CreateAllocateLink_P', (trim(sqlerrm) || ' (End: Failed)'));
 
     rollback to spBeforeAllocatelink;
+    raise;
     
 end CreateAllocateLink_P;
 ";
         // Runs the block as a single statement; no rows are returned.
         DbManager.ExecuteNonQuery(sql);
 
-        // Reached whenever the block itself does not raise, including a conversion that rolled
-        // back internally. The conversion is then never retried by this step.
+        // Reached only when the block completes; a conversion that rolled back internally
+        // re-raises, so the flag stays unset and the step is retried.
         ScriptExecutedSuccessfully(RunOnceScripts.RUN_ALLOCATELINK_CONVERSION);
       }
       catch (GalmeLixException ex)
