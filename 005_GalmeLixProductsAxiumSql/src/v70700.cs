@@ -130,7 +130,7 @@ namespace GalmeLix.Products.AxiumSql
         {
             const string QUERY = @"SELECT object_name, object_type
                                        FROM user_objects
-                                       WHERE object_name LIKE 'EF_%' OR object_name LIKE 'EFC_%'
+                                       WHERE object_name LIKE 'EF\_%' ESCAPE '\' OR object_name LIKE 'EFC\_%' ESCAPE '\'
                                        AND object_type IN
                                        ('FUNCTION', 'PROCEDURE', 'TRIGGER', 'VIEW')";
             try
