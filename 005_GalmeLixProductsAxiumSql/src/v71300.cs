@@ -452,7 +452,7 @@ namespace GalmeLix.Products.AxiumSql
                     else
                     {
                         // Update prompt/label of patient control fields
-                        if (DbManager.ExecuteUpdate(@"UPDATE ONLINE_PATCONTROLDEFN SET ""Description"" = 'Patient Insurance', ""Prompt"" = 'Insurance' WHERE ""GroupName"" = 'PATPOLICY' AND ""Type"" = -1 AND ""Prompt"" <> 'Insurance'") > 0 ||
+                        if (DbManager.ExecuteUpdate(@"UPDATE ONLINE_PATCONTROLDEFN SET ""Description"" = 'Patient Insurance', ""Prompt"" = 'Insurance' WHERE ""GroupName"" = 'PATPOLICY' AND ""Type"" = -1 AND ""Prompt"" <> 'Insurance'") > 0 |
                             DbManager.ExecuteUpdate(@"UPDATE ONLINE_PATCONTROLDEFN SET ""Description"" = 'Patient Birthdate', ""Prompt"" = 'Birth Date' WHERE ""TableId"" = 0 AND ""FieldId"" = 7 AND ""Prompt"" <> 'Birth Date'") > 0)
                         {
                             this.Log("Updated patient control field", ErrorSeverityLevel.MESSAGE);
@@ -471,7 +471,7 @@ namespace GalmeLix.Products.AxiumSql
                         }
 
                         // Update mandatory fields
-                        if (DbManager.ExecuteUpdate(@"UPDATE ONLINE_PATCONTROLDEFN SET ""Status"" = 1 WHERE ""ParentGroup"" = 'PATDEMO' AND ""Prompt"" = 'Preferred Name' AND ""Status"" <> 1") > 0 ||
+                        if (DbManager.ExecuteUpdate(@"UPDATE ONLINE_PATCONTROLDEFN SET ""Status"" = 1 WHERE ""ParentGroup"" = 'PATDEMO' AND ""Prompt"" = 'Preferred Name' AND ""Status"" <> 1") > 0 |
                             DbManager.ExecuteUpdate(@"UPDATE ONLINE_PATCONTROLDEFN SET ""Status"" = 1 WHERE ""GroupName"" = 'PATPOLICY' AND ""Prompt"" = 'Insurance' AND ""Status"" <> 1") > 0)
                         {
                             this.Log("Updated some patient control fields to be mandatory", ErrorSeverityLevel.MESSAGE);
@@ -615,7 +615,7 @@ namespace GalmeLix.Products.AxiumSql
                     else
                     {
                         // Update prompt/label of default patient profile questions
-                        if (DbManager.ExecuteUpdate(@"UPDATE ONLINE_CUSTOMIZEDQUESTION SET ""Question"" = 'Insurance' WHERE ""GroupName"" = 'PATPOLICY' AND ""Type"" = -1 AND ""Question"" <> 'Insurance'") > 0 ||
+                        if (DbManager.ExecuteUpdate(@"UPDATE ONLINE_CUSTOMIZEDQUESTION SET ""Question"" = 'Insurance' WHERE ""GroupName"" = 'PATPOLICY' AND ""Type"" = -1 AND ""Question"" <> 'Insurance'") > 0 |
                             DbManager.ExecuteUpdate(@"UPDATE ONLINE_CUSTOMIZEDQUESTION SET ""Question"" = 'Birth Date' WHERE ""GroupName"" = 'PATDEMO' AND ""Type"" = 3 AND ""Question"" <> 'Birth Date'") > 0)
                         {
                             this.Log("Updated default patient profile questions", ErrorSeverityLevel.MESSAGE);
@@ -639,7 +639,7 @@ namespace GalmeLix.Products.AxiumSql
                         }
 
                         // Update mandatory fields
-                        if (DbManager.ExecuteUpdate(@"UPDATE ONLINE_CUSTOMIZEDQUESTION SET ""Required"" = 1 WHERE ""GroupName"" = 'PATDEMO' AND ""Question"" = 'Preferred Name' AND ""Required"" <> 1") > 0 ||
+                        if (DbManager.ExecuteUpdate(@"UPDATE ONLINE_CUSTOMIZEDQUESTION SET ""Required"" = 1 WHERE ""GroupName"" = 'PATDEMO' AND ""Question"" = 'Preferred Name' AND ""Required"" <> 1") > 0 |
                             DbManager.ExecuteUpdate(@"UPDATE ONLINE_CUSTOMIZEDQUESTION SET ""Required"" = 1 WHERE ""GroupName"" = 'PATPOLICY' AND ""Type"" = -1 AND ""Required"" <> 1") > 0)
                         {
                             this.Log("Updated default patient profile questions to be mandatory", ErrorSeverityLevel.MESSAGE);
