@@ -177,10 +177,7 @@ namespace Connect.Service.Service
                 LabRepository.RollbackTransaction();
                 throw new System.Exception(Resources.ResourceString.InternalErrorAddLabOrder, exception);
             }
-            finally
-            {
-                LabRepository.CommitTransaction();
-            }
+            LabRepository.CommitTransaction();
 
             // The notification is sent after the transaction has closed. If it throws, the caller
             // sees an error even though the order is already saved.
@@ -207,7 +204,7 @@ namespace Connect.Service.Service
             }
 
             var externalKeyComponents = externalKey.Split(new char[] { '|' });
-            var labOrdersWithSameKey = LabRepository.GetLabOrdersByExternalKey(externalKeyComponents[0], externalKeyComponents[1], externalKeyComponents[2]).ToList();
+            var labOrdersWithSameKey = LabRepository.GetLabOrdersByExternalKey(externalKeyComponents[0], externalKeyComponents[1], externalKeyComponents[2]).Where(l => l.Deleted == 0 && l.Patient == labOrderRequest.LabOrder.PatientId).ToList();
             // Modify needs exactly one non-deleted order for this key that also belongs to the
             // request's patient. Zero matches, several matches, or a match on another patient all
             // give NotFound.
@@ -268,10 +265,7 @@ namespace Connect.Service.Service
                 LabRepository.RollbackTransaction();
                 throw new System.Exception(Resources.ResourceString.InternalErrorModifyLabOrder, exception);
             }
-            finally
-            {
-                LabRepository.CommitTransaction();
-            }
+            LabRepository.CommitTransaction();
             
             NotifyAgent(labOrderRequest.LabOrder.PatientId);
 
@@ -288,7 +282,7 @@ namespace Connect.Service.Service
             UserService.GetELabUserId(ref apiAudit);
              
             var externalKeyComponents = externalKey.Split(new char[] { '|' });
-            var labOrdersWithSameKey = LabRepository.GetLabOrdersByExternalKey(externalKeyComponents[0], externalKeyComponents[1], externalKeyComponents[2]).ToList();
+            var labOrdersWithSameKey = LabRepository.GetLabOrdersByExternalKey(externalKeyComponents[0], externalKeyComponents[1], externalKeyComponents[2]).Where(l => l.Deleted == 0).ToList();
             if (labOrdersWithSameKey == null || labOrdersWithSameKey.Count(l => l.Deleted == 0) != 1)
             {
                 _log.Warn($"[{ClassName}][{nameof(DeleteLabOrder)}] Lab order with key = {externalKey} not found.");
@@ -309,10 +303,7 @@ namespace Connect.Service.Service
                 LabRepository.RollbackTransaction();
                 throw new System.Exception(Resources.ResourceString.InternalErrorDeleteLabOrder, exception);
             }
-            finally
-            {
-                LabRepository.CommitTransaction();
-            }
+            LabRepository.CommitTransaction();
 
             NotifyAgent(labOrdersWithSameKey[0].Patient);
         }
@@ -328,7 +319,7 @@ namespace Connect.Service.Service
 
             var externalKeyComponents = externalKey.Split(new char[] { '|' });
 
-            var labOrdersWithSameKey = LabRepository.GetLabOrdersByExternalKey(externalKeyComponents[0], externalKeyComponents[1], externalKeyComponents[2]).ToList();
+            var labOrdersWithSameKey = LabRepository.GetLabOrdersByExternalKey(externalKeyComponents[0], externalKeyComponents[1], externalKeyComponents[2]).Where(l => l.Deleted == 0).ToList();
             if (labOrdersWithSameKey == null || labOrdersWithSameKey.Count(l => l.Deleted == 0) != 1)
             {
                 _log.Warn($"[{ClassName}][{nameof(ApproveLabOrder)}] Lab order with key = {externalKey} not found.");
@@ -368,10 +359,7 @@ namespace Connect.Service.Service
                 LabRepository.RollbackTransaction();
                 throw new System.Exception(Resources.ResourceString.InternalErrorApproveLabOrder, exception);
             }
-            finally
-            {
-                LabRepository.CommitTransaction();
-            }
+            LabRepository.CommitTransaction();
             NotifyAgent(labOrdersWithSameKey[0].Patient);
         }
 
@@ -385,7 +373,7 @@ namespace Connect.Service.Service
             UserService.GetELabUserId(ref apiAudit);
 
             var externalKeyComponents = externalKey.Split(new char[] { '|' });
-            var labOrdersWithSameKey = LabRepository.GetLabOrdersByExternalKey(externalKeyComponents[0], externalKeyComponents[1], externalKeyComponents[2]).ToList();
+            var labOrdersWithSameKey = LabRepository.GetLabOrdersByExternalKey(externalKeyComponents[0], externalKeyComponents[1], externalKeyComponents[2]).Where(l => l.Deleted == 0).ToList();
             if (labOrdersWithSameKey == null || labOrdersWithSameKey.Count(l => l.Deleted == 0) != 1)
             {
                 _log.Warn($"[{ClassName}][{nameof(RedoLabOrder)}] Lab order with key = {externalKey} not found.");
@@ -466,10 +454,7 @@ namespace Connect.Service.Service
                 LabRepository.RollbackTransaction();
                 throw new System.Exception(Resources.ResourceString.InternalErrorRedoLabOrder, exception);
             }
-            finally
-            {
-                LabRepository.CommitTransaction();
-            }
+            LabRepository.CommitTransaction();
             NotifyAgent(labOrdersWithSameKey[0].Patient);
         }
 
@@ -487,7 +472,7 @@ namespace Connect.Service.Service
                 throw new ValidationException(string.Format(Resources.ResourceString.LabOrderInvalidExternalKey, externalKey));
             }
 
-            var labOrdersWithSameKey = LabRepository.GetLabOrdersByExternalKey(externalKeyComponents[0], externalKeyComponents[1], externalKeyComponents[2]).ToList();
+            var labOrdersWithSameKey = LabRepository.GetLabOrdersByExternalKey(externalKeyComponents[0], externalKeyComponents[1], externalKeyComponents[2]).Where(l => l.Deleted == 0).ToList();
             if (labOrdersWithSameKey == null || labOrdersWithSameKey.Count(l => l.Deleted == 0) != 1)
             {
                 _log.Warn($"[{ClassName}][{nameof(AddLabOrderDocument)}] Lab order with key = {externalKey} not found.");
@@ -535,10 +520,7 @@ namespace Connect.Service.Service
                 LabRepository.RollbackTransaction();
                 throw new System.Exception(Resources.ResourceString.InternalErrorAddLabDocument, exception);
             }
-            finally
-            {
-                LabRepository.CommitTransaction();
-            }         
+            LabRepository.CommitTransaction();
         }
 
         public bool VerifyAttachmentLendth(long fileSizeInBytes)
