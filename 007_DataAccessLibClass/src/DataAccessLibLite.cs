@@ -103,6 +103,7 @@ namespace DataAccessLib.Class
                 try
                 {
                     _connection.Open();
+                    _hasCalledSetLogParam = false;
                     //Optimizer Group off for fast SQL execution
                     SetOptimizerGroupOff(_connection, false);
 
@@ -162,6 +163,7 @@ namespace DataAccessLib.Class
                 try
                 {
                     await _connection.OpenAsync();
+                    _hasCalledSetLogParam = false;
                     //Optimizer Group off for fast SQL execution
                     SetOptimizerGroupOff(_connection, false);
                     
@@ -216,10 +218,9 @@ namespace DataAccessLib.Class
         }
 
         /// <summary>
-        /// Sets up the database audit session once per instance, before the first non-session
-        /// statement. _hasCalledSetLogParam is never reset, not even when Close or OpenAsync
-        /// replaces the connection. After a reconnect, the new session therefore does not get this
-        /// setup again. Without AuditLogParam this does nothing.
+        /// Sets up the database audit session once per opened connection, before the first non-session
+        /// statement. _hasCalledSetLogParam is reset whenever a connection is opened, so a new
+        /// session gets this setup again. Without AuditLogParam this does nothing.
         /// </summary>
         private void CallSetAuditLogParam()
         {
