@@ -27,9 +27,10 @@ namespace DataModel.DataTransferObject.Authentication
             get { return UserDetails.FirstOrDefault(); }
             set {
                 if (UserDetails == null) UserDetails = new List<UserDetailDto>();
-                // Setting inserts at the front rather than replacing, so each set adds an entry
-                // and a null value is added too.
-                UserDetails.Insert(0, value);
+                // Setting replaces the first entry, or adds one when the list is empty
+                // and the value is not null.
+                if (UserDetails.Count > 0) UserDetails[0] = value;
+                else if (value != null) UserDetails.Add(value);
                 }
         }
         [DataMember]
