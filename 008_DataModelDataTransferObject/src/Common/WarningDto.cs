@@ -21,8 +21,7 @@ namespace DataModel.DataTransferObject.Common
         }
 
         /// <summary>
-        /// Copy constructor: ListItems gets a new list so edits do not reach the source, but
-        /// ListConflicts is not copied and stays null.
+        /// Copy constructor: ListItems and ListConflicts get new lists so edits do not reach the source.
         /// </summary>
         public WarningDto(WarningDto data)
         {
@@ -35,6 +34,8 @@ namespace DataModel.DataTransferObject.Common
             ListItems = new List<string>();
             // Throws if the source ListItems is null.
             ListItems.AddRange(data.ListItems);
+
+            ListConflicts = data.ListConflicts == null ? new List<CteConflict>() : new List<CteConflict>(data.ListConflicts);
         }
 
         /// <summary>
