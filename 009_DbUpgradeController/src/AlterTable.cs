@@ -89,6 +89,7 @@ namespace DbUpgradeController
         public bool ExecuteAlterTable()
         {
             bool success = false;
+            bool addFailed = false;
             string checkTableQuery = string.Format(this.checkTableQuery, EscapeLiteral(this._tableName));
             // Nothing runs when the table is missing or no changes are queued, and then the result
             // stays false.
@@ -109,6 +110,7 @@ namespace DbUpgradeController
 
                 string addQuery = string.Format(_addColumnCommand, _tableName, addColumnsBuilder.ToString());
                 success = _dbManager.ExecuteNonQuery(addQuery);
+                addFailed = !success;
                 // Queued additions are cleared even if the statement failed, so a retry needs the
                 // columns queued again.
                 _addColumnsList.Clear();
@@ -129,9 +131,9 @@ namespace DbUpgradeController
                 Logger.GetInstance().Log(string.Format("Modify columns: {0}", modifyColumnsBuilder.ToString()), ErrorSeverityLevel.Debug);
 
                 string modifyQuery = string.Format(_modifyColumnCommand, _tableName, modifyColumnsBuilder.ToString());
-                // This overwrites the ADD result, so the return value reflects only the last
-                // statement executed.
-                success = _dbManager.ExecuteNonQuery(modifyQuery);
+                // The return value is true only if both the ADD (when run) and this statement
+                // succeeded.
+                success = _dbManager.ExecuteNonQuery(modifyQuery) && !addFailed;
                 _modifyColumnsList.Clear();
             }
             return success;
