@@ -46,7 +46,11 @@ namespace DbUpgradeController
             var pattern = @"(?<=\bALTER TABLE\s)(\""?\w+\""?)";
             MatchCollection matches = Regex.Matches(command, pattern);
             if (matches.Count > 0)
+            {
                 result = matches[0].Value;
+                if (!result.StartsWith("\""))
+                    result = result.ToUpperInvariant();
+            }
             return result;
         }
 
