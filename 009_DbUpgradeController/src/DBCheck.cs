@@ -136,7 +136,7 @@ namespace DbUpgradeController
 
         /// <summary>
         /// Runs every check in turn and logs each problem. Returns false when the version is below
-        /// 7.04 or when the combined result is 0.
+        /// 7.04 or when any check reports an error; warnings alone are logged.
         /// </summary>
         public bool DatabaseCheck(DbUpgradeUtils.Version checkVersion)
         {
@@ -149,19 +149,19 @@ namespace DbUpgradeController
             if (CheckDatabaseVersion(checkVersion, warnmsg))
             {
                 int checks = CheckTables(warnmsg);
-                // The results are combined with bitwise AND on the values 0, 1 and 2, so 1 & 2
-                // gives 0. The return value therefore does not simply mean all checks passed.
-                checks &= CheckObjects(warnmsg);
-                checks &= CheckViews(warnmsg);
-                checks &= CheckSequences(warnmsg);
-                checks &= CheckTriggers(warnmsg);
-                checks &= CheckInidefs(warnmsg);
+                // The results are combined with bitwise OR on the values 0, 1 and 2, so the
+                // combined result holds DBCHECK_ERROR when any check found an error.
+                checks |= CheckObjects(warnmsg);
+                checks |= CheckViews(warnmsg);
+                checks |= CheckSequences(warnmsg);
+                checks |= CheckTriggers(warnmsg);
+                checks |= CheckInidefs(warnmsg);
 
                 Logger.Log(" ");
                 Logger.Log(string.Format("AXIUM DATABASE CHECK on v{0} - completed", checkVersion.ToTrimmedString()));
                 Logger.Log(" ");
 
-                return checks > 0 ? true : false;
+                return (checks & DBCHECK_ERROR) == 0 ? true : false;
             }
             return false;
         }
@@ -173,8 +173,8 @@ namespace DbUpgradeController
 
         /// <summary>
         /// Returns false below 7.04.00 after logging and showing a message box, so it needs a UI
-        /// thread. Otherwise it loads the expected definitions; an unsupported version still
-        /// returns true.
+        /// thread. Otherwise it loads the expected definitions; an unsupported version returns
+        /// false.
         /// </summary>
         public bool CheckDatabaseVersion(IVersion checkVersion, string warnmsg)
         {
@@ -189,7 +189,7 @@ namespace DbUpgradeController
             }
 
             if (!result)
-                GetDatabaseObjects(checkVersion);
+                result = !GetDatabaseObjects(checkVersion);
 
             return !result;
         }
