@@ -33,7 +33,7 @@ namespace DbUpgradeController
         }
 
         /// <summary>
-        /// Adds a terminator if one is missing. A block ending in "end;" also gets a "/" line so
+        /// Adds a terminator if one is missing. A block ending in "end;" or "end name;" also gets a "/" line so
         /// that SQL*Plus runs the PL/SQL block. A null or empty file name drops every command
         /// without any error.
         /// </summary>
@@ -44,7 +44,9 @@ namespace DbUpgradeController
                 command += ";";
             }
 
-            if (command.EndsWith("end;", true, CultureInfo.InvariantCulture))
+            string[] words = command.TrimEnd(';').Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+            if (command.EndsWith("end;", true, CultureInfo.InvariantCulture)
+                || (words.Length > 1 && string.Equals(words[words.Length - 2], "end", StringComparison.OrdinalIgnoreCase)))
             {
                 command = command + Environment.NewLine + "/";
             }
