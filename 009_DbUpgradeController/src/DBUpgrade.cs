@@ -425,6 +425,7 @@ namespace DbUpgradeController
                     Logger.Log(message, ErrorSeverityLevel.Fatal);
 
                     errmsg = message;
+                    bShowMessage = false;
                     if (IsInteractive)
                     {                
                         bShowMessage = OnUpgradeMessage(this, new UpgradeMessageEventArgs()
@@ -541,7 +542,7 @@ namespace DbUpgradeController
 
             foreach(string priv in privileges)
             {
-                string[] privsplit = priv.Split(':');
+                string[] privsplit = priv.Split(new[] { ':' }, 2);
                 try
                 {
                     DbManager.ExecuteNonQuery(privsplit[1]);
