@@ -155,6 +155,7 @@ namespace DbUpgradeController
                                 Array.Resize(ref security.DialogData, security.DialogData.Length + 1);
                                 security.DialogData[security.DialogData.Length - 1].TableId = newValues.Item1;
                                 security.DialogData[security.DialogData.Length - 1].FieldId = newValues.Item2;
+                                security.DialogData[security.DialogData.Length - 1].Flags = security.DialogData[i].Flags;
                             }
                             else
                             {
@@ -195,6 +196,7 @@ namespace DbUpgradeController
                                 Array.Resize(ref security.InfoMgrTablesData, security.InfoMgrTablesData.Length + 1);
                                 security.InfoMgrTablesData[security.InfoMgrTablesData.Length - 1].TableId = newValues.Item1;
                                 security.InfoMgrTablesData[security.InfoMgrTablesData.Length - 1].FieldId = newValues.Item2;
+                                security.InfoMgrTablesData[security.InfoMgrTablesData.Length - 1].Flags = security.InfoMgrTablesData[i].Flags;
                             }
                             else
                             {
@@ -232,6 +234,7 @@ namespace DbUpgradeController
                                 Array.Resize(ref security.PopUpMenuData, security.PopUpMenuData.Length + 1);
                                 security.PopUpMenuData[security.PopUpMenuData.Length - 1].TableId = newValues.Item1;
                                 security.PopUpMenuData[security.PopUpMenuData.Length - 1].FieldId = newValues.Item2;
+                                security.PopUpMenuData[security.PopUpMenuData.Length - 1].Flags = security.PopUpMenuData[i].Flags;
                             }
                             else
                             {
