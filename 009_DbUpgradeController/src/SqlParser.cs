@@ -120,9 +120,9 @@ namespace DbUpgradeController
                         cmd.Sql = comment.Value +
                             (comment.Value[0] == '/' ? "\r\n" : "") + cmd.Sql;
                     }
-                    // lastPtr stays 0 when the command contains no comments, and then the next
-                    // command picks up every earlier comment again.
-                    lastCommentPtr = lastPtr;
+                    // lastPtr stays 0 when the command contains no comments, and then the
+                    // command's own start is used instead.
+                    lastCommentPtr = Math.Max(lastPtr, cmd.StartIndex);
                 }
 
                 //Finally, add any comments after the last command
@@ -153,8 +153,12 @@ namespace DbUpgradeController
             // A script that starts with SELECT is shifted right by six spaces. A command starting
             // at index 0 could never receive a comment, because comment keys are compared with
             // StartIndex using a strict greater-than.
+            var padding = 0;
             if (_sql.Length >= 6 && string.Compare(_sql.ToString(0, 6).ToUpper(), "SELECT") == 0)
+            {
                 _sql.Insert(0, "      ");
+                padding = 6;
+            }
 
             if (EscapeSql)
             {
@@ -175,6 +179,8 @@ namespace DbUpgradeController
                 // now finish by unescaping the escape
                 UnEscapeSQL(ref sqlCommands);
             }
+
+            sqlCommands.ForEach(c => c.StartIndex -= padding);
 
             return sqlCommands;
         }
