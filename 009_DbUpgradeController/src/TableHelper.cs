@@ -130,7 +130,7 @@ namespace DbUpgradeController
             // dont add columns that might already exist
             if (!_tableExists || !CheckIfExists(query))
             {
-                if (dataType.ToUpper() == "CHAR" || dataType.ToUpper() == "VARCHAR2")
+                if ((dataType.ToUpper().StartsWith("CHAR") || dataType.ToUpper().StartsWith("VARCHAR2")) && dataType.Contains("("))
                     dataType = EnsureCharLengthSemantics(dataType);
 
                 // NUMBER columns are always NOT NULL with a default. Without an explicit default
@@ -414,7 +414,7 @@ namespace DbUpgradeController
                         Logger.GetInstance().Log(string.Format("Foreign Key: {0}", fkName));
                         var executeString = string.Format(this._foreignKeyCommand, TableName, fkName, 
                             fkCols, fkey.ReferenceTable, refCols);
-                        returnValue = _dbManager.ExecuteNonQuery(executeString);
+                        returnValue &= _dbManager.ExecuteNonQuery(executeString);
 
                         // No extra index is made when the FK column string equals a single primary
                         // key entry, because the primary key index already covers it. A composite
@@ -428,7 +428,7 @@ namespace DbUpgradeController
                                 Logger.GetInstance().Log(string.Format("Index: {0}", idxName));
                                 executeString = string.Format(this._indexCommand, idxName, TableName, fkCols,
                                     _dbManager.TablespaceMap.GetMapping(_tableSpace.GetIndexTablespace()));
-                                returnValue = _dbManager.ExecuteNonQuery(executeString);
+                                returnValue &= _dbManager.ExecuteNonQuery(executeString);
                             }
                         }
                     }
@@ -650,7 +650,7 @@ namespace DbUpgradeController
                 // on them. Only the ones for modified columns are rebuilt at the end.
                 List<string> functionalindexList = DropFunctionalBaseIndexes(TableName);
 
-                _isBigTable = false;
+                _isBigTable = IsBigTable();
 
                 bool checkIfColumsExist = HasColumnChanges();
                 // On the big-table path the data is saved to a temp table and the main table is
@@ -832,7 +832,7 @@ namespace DbUpgradeController
 
             // The temp table is dropped only after the counts were verified, so the copy is not
             // lost on a mismatch.
-            if (NeedTableStep(XlTableState.TempTableDropped))
+            if (returnValue && NeedTableStep(XlTableState.TempTableDropped))
             {
                 returnValue = _dbManager.ExecuteNonQuery(string.Format("DROP TABLE {0}", tempTable));
                 if (returnValue) 
