@@ -1083,7 +1083,7 @@ namespace DbUpgradeUi
 
         /// <summary>
         /// The flag is set before waiting, so the worker can see it through CancelUpgrade. The UI
-        /// thread then waits until the worker leaves the Running state. After Dispose, _dbUpgrade
+        /// thread then waits, still handling its messages, until the worker has finished. After Dispose, _dbUpgrade
         /// is no longer used, so this runs only on the way out.
         /// </summary>
         private void CleanupBeforeExit()
@@ -1091,8 +1091,9 @@ namespace DbUpgradeUi
             StopUpgrade();
             if (_upgradeThread != null)
             {
-                while (_upgradeThread.ThreadState == ThreadState.Running)
+                while (_upgradeThread.IsAlive)
                 {
+                    Application.DoEvents();
                     Thread.Sleep(50);
                 }
             }
