@@ -94,10 +94,9 @@ namespace DbUpgradeUtils
                     // wrap that as a fatal upgrade exception.
                     pat = Convert.ToInt32(arr[2]);
                 }
-                // The fourth part is parsed only when it is empty and a build number was supplied;
-                // in every other case the build comes from buildNumber, so a build written in the
-                // text is not kept.
-                if (arr.Count() > 3 && string.IsNullOrEmpty(arr[3]) && buildNumber != 0)
+                // The fourth part is parsed when it is present and not empty; otherwise the build
+                // comes from buildNumber.
+                if (arr.Count() > 3 && !string.IsNullOrEmpty(arr[3]))
                 {
                     build = Convert.ToInt32(arr[3]);
                 }
