@@ -533,8 +533,8 @@ namespace EprLib.Repository
 
 
         /// <summary>
-        /// This uses the same reuse-if-Clear rule as SavePatientFormItem, but it does not clear
-        /// parameters first. On a reused connection, any leftover parameters are still present when
+        /// This uses the same reuse-if-Clear rule as SavePatientFormItem, and it clears
+        /// parameters first. On a reused connection, any leftover parameters are removed before
         /// the procedure runs.
         /// </summary>
         public static int AddPatientColumn(IDataAccess conn, long internetFormId)
@@ -546,6 +546,7 @@ namespace EprLib.Repository
                 open = true;
             }
 
+            conn.ClearParams();
             conn.AddParamIn("vInternetFormId", System.Data.DbType.Int64, 100, internetFormId);
             conn.AddParamOut("vPatientColumnId", System.Data.DbType.Int64, 100);
             var ds = conn.RunProcedure(ADD_PATIENT_COLUMN);
@@ -604,6 +605,7 @@ namespace EprLib.Repository
                 open = true;
             }
 
+            conn.ClearParams();
             conn.AddParamIn("vInternetFormId", System.Data.DbType.Int64, 100, internetFormId);
             conn.AddParamIn("vFormColumnId", System.Data.DbType.Int64, 100, formColumnId);
             conn.AddParamIn("vPatientColumnId", System.Data.DbType.Int64, 100, patientColumnId); 
@@ -637,7 +639,7 @@ namespace EprLib.Repository
 
         /// <summary>
         /// The three reset methods share one shape: form, item and web user are passed in, the
-        /// result is always true, and parameters are not cleared before they are added.
+        /// result is always true, and parameters are cleared before they are added.
         /// </summary>
         public static bool ResetColumnHeader(IDataAccess conn, long internetFormId, long itemId, long webUserId)
         {
@@ -648,6 +650,7 @@ namespace EprLib.Repository
                 open = true;
             }
 
+            conn.ClearParams();
             conn.AddParamIn("vInternetFormId", System.Data.DbType.Int64, 100, internetFormId);
             conn.AddParamIn("vFormItemId", System.Data.DbType.Int64, 100, itemId);
             conn.AddParamIn("vWebUserId", System.Data.DbType.Int64, 100, webUserId);
@@ -668,6 +671,7 @@ namespace EprLib.Repository
                 open = true;
             }
 
+            conn.ClearParams();
             conn.AddParamIn("vInternetFormId", System.Data.DbType.Int64, 100, internetFormId);
             conn.AddParamIn("vFormItemId", System.Data.DbType.Int64, 100, itemId);
             conn.AddParamIn("vWebUserId", System.Data.DbType.Int64, 100, webUserId);
@@ -687,6 +691,7 @@ namespace EprLib.Repository
                 open = true;
             }
 
+            conn.ClearParams();
             conn.AddParamIn("vInternetFormId", System.Data.DbType.Int64, 100, internetFormId);
             conn.AddParamIn("vFormItemId", System.Data.DbType.Int64, 100, itemId);
             conn.AddParamIn("vWebUserId", System.Data.DbType.Int64, 100, webUserId);
