@@ -65,9 +65,11 @@ namespace MUDashboardModule.Code.BaseClasses
                 return;
             }
 
-            // On postback CurrUser comes only from session and is null if the session has expired
-            // while the ticket is still valid.
+            // On postback CurrUser comes only from session. If the session has expired while the
+            // ticket is still valid, the user is sent to sign in again.
             CurrUser = (WebUserLib.DataTransferObject.WebUserDto)Session[CommonLib.Enum.TerminalName.MUDashboard + "CurrentUser"];
+            if (CurrUser == null)
+                Redirect();
 
         }
 
