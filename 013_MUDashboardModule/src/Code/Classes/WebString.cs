@@ -210,10 +210,10 @@ namespace MUDashboardModule.Code.Classes
                     row = HttpUtility.HtmlEncode(row);
                     if (wordsOne.Length < 1)
                     {
-                        var last = (row + " " + lastLine).Trim();
+                        var last = (row + " " + HttpUtility.HtmlEncode(lastLine)).Trim();
                         if (GetWidthDouble(last) > width)
                         {
-                            sb.Append(row + BREAK + lastLine);
+                            sb.Append(row + BREAK + HttpUtility.HtmlEncode(lastLine));
                             break;
                         }
                         else
@@ -228,7 +228,7 @@ namespace MUDashboardModule.Code.Classes
                 else
                 {
                     string last = TrimString(ref wordsOne, maxWidth, true, lastLine);
-                    sb.Append(last);
+                    sb.Append(HttpUtility.HtmlEncode(last));
                 }
             }
             return sb.ToString();
@@ -367,10 +367,10 @@ namespace MUDashboardModule.Code.Classes
                     row = HttpUtility.HtmlEncode(row);
                     if (wordsOne.Length < 1)
                     {
-                        var last = (row + " " + lastLine);
+                        var last = (row + " " + HttpUtility.HtmlEncode(lastLine));
                         if (GetWidthDouble(last) > width)
                         {
-                            sb.Append(row + BREAK + lastLine);
+                            sb.Append(row + BREAK + HttpUtility.HtmlEncode(lastLine));
                             break;
                         }
                         else
@@ -385,7 +385,7 @@ namespace MUDashboardModule.Code.Classes
                 else
                 {
                     string last = TrimStringWithSpace(ref wordsOne, maxWidth, true, lastLine);
-                    sb.Append(last);
+                    sb.Append(HttpUtility.HtmlEncode(last));
                 }
             }
             return sb.ToString();
