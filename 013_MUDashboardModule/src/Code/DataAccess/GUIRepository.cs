@@ -1791,10 +1791,11 @@ namespace MUDashboardModule.Code.DataAccess
         {
             String query = "SELECT count(1) FROM user_tables where table_name = 'MU_PROCSETTING'";
             bool pakcageCompliant = false;
+            IDataAccess da = null;
 
             try
             {
-                IDataAccess da = new DataAccessLibLite(DbParam);
+                da = new DataAccessLibLite(DbParam);
                 da.Open();
                 DataSet dtSet = da.RunQuery(query);
 
@@ -1807,6 +1808,11 @@ namespace MUDashboardModule.Code.DataAccess
             catch (Exception eLoadingLastRunTimeData)
             {
                
+            }
+            finally
+            {
+                if (da != null)
+                    da.Close();
             }
         }
 
@@ -2005,10 +2011,11 @@ namespace MUDashboardModule.Code.DataAccess
         {
             string query = "SELECT count(1) FROM user_tables where table_name = 'MU_PROC_MRYEAR'";
             bool tableBool = false;
+            IDataAccess da = null;
 
             try
             {
-                IDataAccess da = new DataAccessLibLite(DbParam);
+                da = new DataAccessLibLite(DbParam);
                 da.Open();
                 DataSet dtSet = da.RunQuery(query);
 
@@ -2019,6 +2026,11 @@ namespace MUDashboardModule.Code.DataAccess
             }
             catch (Exception eLoadingLastRunTimeData)
             {
+            }
+            finally
+            {
+                if (da != null)
+                    da.Close();
             }
         }
 
