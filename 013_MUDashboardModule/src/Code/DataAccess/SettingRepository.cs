@@ -157,7 +157,7 @@ namespace MUDashboardModule.Code.DataAccess
     }
 
     /// <summary>
-    /// Key and value are bound with size 100, while GetMSetting binds the key with 255.
+    /// Key is bound with size 100, while GetMSetting binds the key with 255; value is bound with 4000.
     /// </summary>
     public static void SetMSetting(int userId, string key, string value)
     {
@@ -165,7 +165,7 @@ namespace MUDashboardModule.Code.DataAccess
       dbLib.Open();
       dbLib.AddParamIn("vUserId", DbType.Int32, 100, userId, false);
       dbLib.AddParamIn("vKey", DbType.String, 100, key, false);
-      dbLib.AddParamIn("vValue", DbType.String, 100, value, false);
+      dbLib.AddParamIn("vValue", DbType.String, 4000, value, false);
       dbLib.RunProcedure(PKG_SET_M_SETTING, false);
       dbLib.Close();
 
