@@ -282,14 +282,14 @@ namespace MUDashboardModule.Code.Services
         /// </summary>
         private static double GetWidthDouble(string text)
         {
-            var font = new Font("Apple-Gothic, Myriad Pro Light, Arial", 10);
-            var fakeImage = new Bitmap(1, 1);
-            var graphics = Graphics.FromImage(fakeImage);
-            var width = Convert.ToDouble(Math.Round(graphics.MeasureString(text, font).Width, 3));
-            fakeImage.Dispose();
-            graphics.Dispose();
+            using (var font = new Font("Apple-Gothic, Myriad Pro Light, Arial", 10))
+            using (var fakeImage = new Bitmap(1, 1))
+            using (var graphics = Graphics.FromImage(fakeImage))
+            {
+                var width = Convert.ToDouble(Math.Round(graphics.MeasureString(text, font).Width, 3));
 
-            return width;
+                return width;
+            }
         }
 
         /// <summary>
