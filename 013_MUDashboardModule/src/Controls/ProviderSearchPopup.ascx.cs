@@ -168,10 +168,14 @@ namespace MUDashboardModule.Controls
             // host fields and press refresh.
             if (RefreshBtn != null)
             {
-                SearchSelectBtn.OnClientClick += 
+                string refreshScript = 
                     "showProvName('" + SearchWindow.ClientID + "','" + TempFirstName.ClientID + "','" + TempLastName.ClientID + "','" + SelectedFullNameField.ClientID + "'); " +
                     "SelectSearchProv ('" + TempUser.ClientID + "','" + SelectedUserIdField.ClientID + "');" + 
                     "ClickButton('" + RefreshBtn.ClientID + "');";
+                if (!SearchSelectBtn.OnClientClick.Contains(refreshScript))
+                {
+                    SearchSelectBtn.OnClientClick += refreshScript;
+                }
             }
             // Session state is restored only on first load; on postbacks the posted control values
             // win.
