@@ -250,7 +250,7 @@ namespace MUDashboardModule
         private void LoadList()
         {
 
-            dateLbl.Text = datePickFrom.Value + " - " + datePickTo.Value;
+            dateLbl.Text = HttpUtility.HtmlEncode(datePickFrom.Value + " - " + datePickTo.Value);
 
             #region *LOAD SCREEN*
 
@@ -302,7 +302,7 @@ namespace MUDashboardModule
             // Validity is checked against the dates just posted, before MRYear is updated with
             // them. A changed range therefore reads as invalid and forces a fresh stage 2 or 3
             // calculation.
-            var isValidSessionMeasureSummary = _measuresSummary.CheckIsValidSessionMeasuresSummaries(byteStage, CurrentProvider.Id, MRYear.Year, dateFrom, dateTo);
+            var isValidSessionMeasureSummary = CurrentProvider != null && _measuresSummary.CheckIsValidSessionMeasuresSummaries(byteStage, CurrentProvider.Id, MRYear.Year, dateFrom, dateTo);
 
                         #region *READ MEASURES XML*
 
