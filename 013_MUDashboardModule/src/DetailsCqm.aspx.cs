@@ -334,7 +334,7 @@ namespace MUDashboardModule
                                     }
                                     else
                                     {
-                                        _gr.GetCqmWithExcl(cqm.Procedure, CurrentProvider.Id, dtFrom, dtTo, out numerator, out denominator, out denomMinExcl);
+                                        _gr.GetCqmWithExcl(cqm.Procedure, CurrentProvider.Id, dtFrom, dtTo, out numerator, out denominator, out denomExcl);
                                     }
                                     _cqmSummary.AddCQMSummaryList(MRYear.Stage, cqm.Procedure, CurrentProvider.Id, MRYear.Year, dtFrom, dtTo, numerator, denominator, denomMinExcl, denomExcl);
                                 }
