@@ -37,7 +37,7 @@ namespace MUDashboardModule
                 // non-empty label.
                 if (CurrentProvider.Provider.Group.Trim().Length > 0)
                 {
-                    provGroup.Text = CurrentProvider.Provider.Group;
+                    provGroup.Text = HttpUtility.HtmlEncode(CurrentProvider.Provider.Group);
                 }
             }
 
@@ -86,11 +86,11 @@ namespace MUDashboardModule
                     // Written into the client handlers as bare JavaScript literals, so they must
                     // stay true/false and 1/0 with no quotes.
                     string status = year.Status == MRYearStatus.Pass ? "true" : "false";
-                    // Both dates are read before any HasValue check, so a stored year missing
-                    // either date throws here. Format example: 5 Mar 2016 gives 20160305, the same
+                    // A missing date is written as an empty string literal. Format example:
+                    // 5 Mar 2016 gives 20160305, the same
                     // format CheckSubmitToCms compares against the query string.
-                    string strDateFrom = year.DateFrom.Value.ToString("yyyyMMdd");
-                    string strDateTo = year.DateTo.Value.ToString("yyyyMMdd");
+                    string strDateFrom = year.DateFrom.HasValue ? year.DateFrom.Value.ToString("yyyyMMdd") : "''";
+                    string strDateTo = year.DateTo.HasValue ? year.DateTo.Value.ToString("yyyyMMdd") : "''";
                     string submitted = year.Submitted == MRYearSubmitted.Yes ? "1" : "0";
 
                     if (year.Year == 2)
