@@ -692,6 +692,11 @@ namespace MUDashboardModule
                     // stage 0.
                     stage = Convert.ToInt32(labelControl.Text);
                 }
+                var stageDropDown = t.FindControl("stageDp") as DropDownList;
+                if (stageDropDown != null && !string.IsNullOrEmpty(stageDropDown.SelectedValue))
+                {
+                    stage = Convert.ToInt32(stageDropDown.SelectedValue);
+                }
                 var control = t.FindControl("DescripField") as TextBox;
                 if (control != null)
                 {
@@ -808,8 +813,7 @@ namespace MUDashboardModule
         }
 
         /// <summary>
-        /// Non-default rows need a description. Hidden rows are checked too, so a row with an empty
-        /// description blocks saving even after it is deleted.
+        /// Non-default visible rows need a description. Hidden (deleted) rows are skipped.
         /// </summary>
         protected bool ValidateStageProcedures()
         {
@@ -822,7 +826,7 @@ namespace MUDashboardModule
                     defaultItem = Convert.ToInt32(valueTag.Value);
                 }
                 var isValid = true;
-                if (defaultItem != 0) continue;
+                if (defaultItem != 0 || !t.Visible) continue;
                 var valueBox = t.FindControl("DescripField") as TextBox;
                 if (valueBox != null)
                 {
