@@ -16,6 +16,8 @@ namespace Library {
 				e.Cancel = true; //We must set Cancel property to true!
 				// Without this the abort would be rethrown at the end of the catch block.
 				System.Threading.Thread.ResetAbort(); //Prevents ThreadAbortException propagation
+			} finally {
+				this.workerThread = null;
 			}
 		}
 		/// <summary>
