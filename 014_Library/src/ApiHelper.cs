@@ -147,7 +147,7 @@ namespace Library
 
                                 // Synthesized a JSON reply from the redirect location.
 
-                                string returnValue = string.Format("{{\"Location\": \"{0}\"}}", httpResponseMessage.Headers.Location.AbsoluteUri);
+                                string returnValue = string.Format("{{\"Location\": \"{0}\"}}", new Uri( httpResponseMessage.RequestMessage.RequestUri, httpResponseMessage.Headers.Location ).AbsoluteUri);
 
                                 // Turns the redirect into a JSON object with one Location
                                 // property, so T2 needs a matching member to receive it. A 302
