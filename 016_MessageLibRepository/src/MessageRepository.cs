@@ -804,6 +804,7 @@ namespace MessageLib.Repository
             }
             catch (Exception) {
                 conn.RollBackTransaction();
+                messageId = 0;
             }
             finally
             {
