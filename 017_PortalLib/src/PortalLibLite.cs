@@ -42,6 +42,7 @@ namespace PortalLib
             {
                 WSIPortalLib *wSIPortalLib = m_pPortalLib;
                 void* obj = (wSIPortalLib == null) ? null : Module1.gc(wSIPortalLib, 1U);
+                m_pPortalLib = null;
             }
         }
         public PortalDebug GetDebug()
