@@ -1806,10 +1806,19 @@ namespace TELLELIN.Communication.Repository
                 {
                     // Reloads the full message so that UpdateMessage writes back every column
                     // unchanged apart from Deleted. The reloaded subject and text are plaintext
-                    // and are re-encrypted by PrepareMessage.
+                    // and are re-encrypted by PrepareMessage. A message that fails the hash check
+                    // only has its Deleted flag set, so its stored content is kept.
                     message = GetMessageDetail(conn, message.Id, userId, false);
                     message.Deleted = true;
-                    f = UpdateMessage(conn, message);
+                    if (CheckHash(message))
+                    {
+                        f = UpdateMessage(conn, message);
+                    }
+                    else
+                    {
+                        conn.AddParamText("pMessageId", DbType.Int32, message.Id);
+                        f = conn.RunNonQuery(@"UPDATE MESSAGE SET ""Deleted"" = 1 WHERE ""Message"" = :pMessageId ") > 0;
+                    }
                 }
             }
             catch (Exception)
@@ -1887,7 +1896,8 @@ namespace TELLELIN.Communication.Repository
 
         /// <summary>
         /// Reloads the message as its sender and changes only UMsgFld. UpdateMessage then
-        /// re-encrypts and rehashes the message under the current rules.
+        /// re-encrypts and rehashes the message under the current rules. A message that fails the
+        /// hash check only has its UMsgFld column changed, so its stored content is kept.
         /// </summary>
         public static bool MoveSentMessage(IDataAccess conn, FolderDto folder, MessageDto message)
         {
@@ -1903,7 +1913,16 @@ namespace TELLELIN.Communication.Repository
             {
                 message = GetMessageDetail(conn, message.Id, message.Sender.Id, false);
                 message.UMsgFld = folder.Id;
-                f = UpdateMessage(conn, message);
+                if (CheckHash(message))
+                {
+                    f = UpdateMessage(conn, message);
+                }
+                else
+                {
+                    conn.AddParamText("pUMsgFld", DbType.Int32, folder.Id);
+                    conn.AddParamText("pMessageId", DbType.Int32, message.Id);
+                    f = conn.RunNonQuery(@"UPDATE MESSAGE SET ""UMsgFld"" = :pUMsgFld WHERE ""Message"" = :pMessageId ") > 0;
+                }
             }
             catch (Exception)
             {
