@@ -51,6 +51,21 @@ namespace DesktopExample.Tests
 			Assert.Contains("results Hemoglobin A1c/Hemoglobin.total in Blood 6.2 % [4.0 to 5.6] High", line);
 		}
 
+		/// <summary>The example document with its first medication and first problem recorded as not present: only those two are left out.</summary>
+		[Fact]
+		public void CcdaParse_LeavesOutOnlyTheNegatedMedicationAndProblem()
+		{
+			XDocument ccd = XDocument.Load(Path.Combine(ExampleRun.Input, "ccd.xml"));
+			ccd.Descendants(V3 + "substanceAdministration").First().SetAttributeValue("negationInd", "true");
+			ccd.Descendants(V3 + "act").First(a => (string)a.Element(V3 + "templateId")?.Attribute("root") == "2.16.840.1.113883.10.20.22.4.3")
+				.Descendants(V3 + "observation").First().SetAttributeValue("negationInd", "true");
+			string xml = ccd.ToString();
+			Pelnomex.HTTPBridge.XMLParser parser = new Pelnomex.HTTPBridge.XMLParser();
+
+			Assert.Equal(new[] { "314076" }, parser.GetCCDAMedications(xml).Select(m => m.RxNorm));
+			Assert.Equal(new[] { "80967001" }, parser.GetCCDAProblems(xml).Select(p => p.SNOMed));
+		}
+
 		[Fact]
 		public void CcdaValidate_TheValidatorFindsNothingInTheExampleDocument()
 		{
