@@ -259,6 +259,19 @@ namespace DesktopExample.Tests
 				Line("J15 GP registration"));
 		}
 
+		/// <summary>A patient whose address holds an ampersand is registered, and the service holds the address as written.</summary>
+		[Fact]
+		public void GpRegistration_SendsAnAddressWithAnAmpersand()
+		{
+			string url = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("DESKTOP_TEST_GP_PORT") ?? "8292") + "/rvc";
+			Pelnomex.SOAPAPI.Patient patient = new Pelnomex.SOAPAPI.Patient("2051", "1981-06-30", "M", "Daan de Wit", "Dam & Rokin 1", "1012 JS", "Amsterdam", "020-5550151", "06-11223344", "123456782", "N", "PT-2051");
+			Pelnomex.SOAPAPI.GeneralPractitioner gp = new Pelnomex.SOAPAPI.GeneralPractitioner("GP-0088", "H. de Vries", "Prinsengracht 200", "1016 HG", "Amsterdam", "020-5550188", "", "praktijk@example.org");
+
+			Assert.True(new Pelnomex.SOAPAPI.SOAPAPI().POSTRVCRequest((int)Pelnomex.SOAPAPI.SOAP_ACTION.Add, "frontdesk", url, patient, gp));
+			using (System.Net.WebClient client = new System.Net.WebClient())
+				Assert.Equal("Dam & Rokin 1", (string)XElement.Parse(client.DownloadString(url + "?id=PT-2051")).Element("Address"));
+		}
+
 		[Fact]
 		public void GpRegistration_RefusesADuplicate()
 		{
