@@ -223,6 +223,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_DO_APPROVE_SOAP_NOTES, conn);
@@ -238,6 +240,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return int.Parse(results_cur.Value.ToString());
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
         /// <summary>
         /// Conditions and findings take the chart link as well as the auto id, in the order
@@ -247,6 +254,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_DO_APPROVE_CONDITIONS, conn);
@@ -263,11 +272,18 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return int.Parse(results_cur.Value.ToString());
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
         public int DoApproveFindings(int chartLnkId, int autoId, int instructorId)
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_DO_APPROVE_FINDINGS, conn);
@@ -284,6 +300,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return int.Parse(results_cur.Value.ToString());
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
         /// <summary>
         /// Runs the form check without approving. It returns the vCanApprove output and, through
@@ -335,6 +356,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_DO_APPROVE_FORMS, conn);
@@ -352,6 +375,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return int.Parse(results_cur.Value.ToString());
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -361,6 +389,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_DO_APPROVE_PERIO, conn);
@@ -375,6 +405,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return int.Parse(results_cur.Value.ToString());
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -384,6 +419,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_DO_APPROVE_LETTER, conn);
@@ -398,6 +435,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return int.Parse(results_cur.Value.ToString());
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -408,6 +450,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_GET_BRIDGE_TREATMENTS, conn);
@@ -428,6 +472,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return ds;
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public DataSet GetChartLnks(string strChartLnkIds)
@@ -522,6 +571,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_GET_EVAL_TEMPLATE_LIST, conn);
@@ -556,6 +607,11 @@ namespace FacultyModule.Code.DataAccess
                               });
             }
             return list;
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
     }
 }
