@@ -177,6 +177,7 @@ namespace FacultyModule.Code.Classes {
 			int ret = Convert.ToInt32(Math.Ceiling(graphicsObj.MeasureString(text, font).Width));
 			img.Dispose();
 			graphicsObj.Dispose();
+			font.Dispose();
 			return ret;
 		}
 		public string TrimString(string text, int maxLength) {
@@ -218,16 +219,19 @@ namespace FacultyModule.Code.Classes {
 					if (Convert.ToInt32(Math.Ceiling(graphicsObj.MeasureString(t2, font).Width)) < maxWidth) {
 						img.Dispose();
 						graphicsObj.Dispose();
+						font.Dispose();
 						return EncodeHtmlString(t2);
 					}
 				}
 			} else {
 				img.Dispose();
 				graphicsObj.Dispose();
+				font.Dispose();
 				return EncodeHtmlString(text);
 			}
 			img.Dispose();
 			graphicsObj.Dispose();
+			font.Dispose();
 			return "";
 		}
 
@@ -248,6 +252,7 @@ namespace FacultyModule.Code.Classes {
 					if (Convert.ToInt32(Math.Ceiling(measure2.Width)) < maxWidth) {
 						img.Dispose();
 						graphicsObj.Dispose();
+						font.Dispose();
 						return EncodeHtmlString(t3);
 					}
 				}
@@ -258,17 +263,20 @@ namespace FacultyModule.Code.Classes {
 					if (Convert.ToInt32(Math.Ceiling(graphicsObj.MeasureString(t3, font).Width)) < maxWidth) {
 						img.Dispose();
 						graphicsObj.Dispose();
+						font.Dispose();
 						return EncodeHtmlString(t3);
 					}
 				}
 			} else {
 				img.Dispose();
 				graphicsObj.Dispose();
+				font.Dispose();
 				return EncodeHtmlString(text1 + " " + text2);
 			}
 
 			img.Dispose();
 			graphicsObj.Dispose();
+			font.Dispose();
 			return "";
 		}
 
