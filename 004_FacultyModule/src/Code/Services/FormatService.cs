@@ -226,6 +226,7 @@ namespace FacultyModule.Code.Services
 
             bitmap.Dispose();
             g.Dispose();
+            font.Dispose();
 
             return width;
         }
