@@ -261,6 +261,7 @@ namespace MUDashboardModule.Code.Classes
             int width = Convert.ToInt32(Math.Ceiling(stringGraph.MeasureString(text, font).Width));
             img.Dispose();
             stringGraph.Dispose();
+            font.Dispose();
 
             return width;
 
@@ -328,6 +329,7 @@ namespace MUDashboardModule.Code.Classes
                     {
                         img.Dispose();
                         stringGraph.Dispose();
+                        font.Dispose();
                         return EncodeHtmlString(newText);
                     }
                 }
@@ -336,10 +338,12 @@ namespace MUDashboardModule.Code.Classes
             {
                 img.Dispose();
                 stringGraph.Dispose();
+                font.Dispose();
                 return EncodeHtmlString(text);
             }
             img.Dispose();
             stringGraph.Dispose();
+            font.Dispose();
             return "";
         }
 
@@ -375,6 +379,7 @@ namespace MUDashboardModule.Code.Classes
                     {
                         img.Dispose();
                         stringGraph.Dispose();
+                        font.Dispose();
                         return EncodeHtmlString(newText);
                     }
                 }
@@ -391,6 +396,7 @@ namespace MUDashboardModule.Code.Classes
                     {
                         img.Dispose();
                         stringGraph.Dispose();
+                        font.Dispose();
                         return EncodeHtmlString(newText);
                     }
                 }
@@ -399,10 +405,12 @@ namespace MUDashboardModule.Code.Classes
             {
                 img.Dispose();
                 stringGraph.Dispose();
+                font.Dispose();
                 return EncodeHtmlString(text1 + " " + text2);
             }
             img.Dispose();
             stringGraph.Dispose();
+            font.Dispose();
             return "";
         }
 
