@@ -211,6 +211,8 @@ namespace FacultyModule.Code.DataAccess
         {
 
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             DataAccessLibLite.SetOptimizerGroupOff(conn, false);
 
@@ -229,6 +231,11 @@ namespace FacultyModule.Code.DataAccess
               return "USA";
             else
               return "Canada";
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
         /// <summary>
         /// Takes no input. It returns the procedure's version string as text, capped by the
@@ -237,6 +244,8 @@ namespace FacultyModule.Code.DataAccess
         public string GetPracticeMinVersion()
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             DataAccessLibLite.SetOptimizerGroupOff(conn, false);
 
@@ -249,11 +258,17 @@ namespace FacultyModule.Code.DataAccess
 
             conn.Close();
             return vReturn.Value.ToString();
-
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
         public string GetPracticeMaxVersion()
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             DataAccessLibLite.SetOptimizerGroupOff(conn, false);
 
@@ -266,11 +281,17 @@ namespace FacultyModule.Code.DataAccess
 
             conn.Close();
             return vReturn.Value.ToString();
-
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
         public string GetClinicName(int clinicId)
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             DataAccessLibLite.SetOptimizerGroupOff(conn, false);
 
@@ -284,6 +305,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return vReturn.Value.ToString();
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
         /// <summary>
         /// clinicTimeId is bound to vClinicTime, and the description comes back through the same
@@ -292,6 +318,8 @@ namespace FacultyModule.Code.DataAccess
         public string GetClinicTimeName(int clinicTimeId)
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             DataAccessLibLite.SetOptimizerGroupOff(conn, false);
 
@@ -305,6 +333,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return vReturn.Value.ToString();
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
         /// <summary>
         /// Only an output of exactly 1 counts as inactive; 0 or any other number returns false. A
