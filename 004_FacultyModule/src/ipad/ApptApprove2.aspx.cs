@@ -73,7 +73,7 @@ namespace FacultyModule.iPad
             WebSession.ResetSession("EditNotesFor");
 
             var changedKeyPostData = _gf.GetPostData("ApprovalKeys");
-            var changedKeyList = GetStringList(changedKeyPostData[0]);
+            var changedKeyList = changedKeyPostData.Count > 0 ? GetStringList(changedKeyPostData[0]) : new List<string>();
 
             var approvalNotesKeysPostData = _gf.GetPostData("ApprovalEditNotesKeys");
             List<string> approvalNotesKeysList = null;
@@ -86,6 +86,10 @@ namespace FacultyModule.iPad
             var approvals = new PortalDLL(Convert.ToInt32(CurrUser.Id), Convert.ToInt16(UserSettings.PracticeId));
             foreach (var row in changedKeyList)
             {
+                if (string.IsNullOrEmpty(row))
+                {
+                    continue;
+                }
                 var ss = row.Split(new [] { '_' }, StringSplitOptions.RemoveEmptyEntries);
                 var utype = Convert.ToInt32(ss[0]);
                 var cltrx = Convert.ToInt32(ss[1]);
