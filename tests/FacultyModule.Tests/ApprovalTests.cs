@@ -259,6 +259,20 @@ namespace FacultyModule.Tests
             }
         }
 
+        [Theory]
+        [InlineData("/iPad/ApptApprove2.aspx")]
+        [InlineData("/iPad/ProviderApprove2.aspx")]
+        public void AnApprovalResultPageOpenedWithNothingPostedShowsAnEmptyList(string page)
+        {
+            using (var browser = Browser.SignedIn(Instructor))
+            {
+                var done = browser.Get(page + "?pUser=" + Browser.Base64(2014));
+                Assert.Equal(HttpStatusCode.OK, done.Status);
+                Assert.StartsWith(page, done.Path);
+                Assert.DoesNotContain("Approved", Text(done.Body));
+            }
+        }
+
         [Fact]
         public void ProviderApprovalListShowsTheProvidersUnapprovedItems()
         {
