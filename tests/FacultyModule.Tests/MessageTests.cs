@@ -107,5 +107,25 @@ namespace FacultyModule.Tests
                 Assert.Null(MessageId(browser.Get(Inbox).Body, "Instruments ready"));
             }
         }
+
+        [Fact]
+        public void BackFromAMessageInAFolderReturnsToThatFolder()
+        {
+            using (var browser = new Browser())
+            {
+                browser.SignIn("apptinst");
+                Assert.Equal("/iPad/MessageList.aspx?s=MessageInboxList", Send(browser, browser.Get(Compose), "1002[us]U[us]TWFyaw==[us]UGVlcg==", "Gloves restocked", "Drawer 3.").Location);
+            }
+            using (var browser = new Browser())
+            {
+                browser.SignIn("msgpeer");
+                var inbox = browser.Get(Inbox);
+                var id = MessageId(inbox.Body, "Gloves restocked");
+                browser.Post(inbox, "messageCheckBox=" + id, Browser.Field(inbox, "submitType") + "=Move", Browser.Field(inbox, "moveTo") + "=1081");
+                var view = browser.Get("/iPad/MessageView.aspx?s=MessageInboxList&FolderID=" + Uri.EscapeDataString(Browser.Base64(1081)) + "&Message=" + Browser.Base64(id));
+                var back = System.Net.WebUtility.HtmlDecode(Regex.Match(view.Body, "href=\"([^\"]*MessageList\\.aspx[^\"]*PageRefresh=1)\"").Groups[1].Value);
+                Assert.Equal(id, MessageId(browser.Get(back.StartsWith("/") ? back : "/iPad/" + back).Body, "Gloves restocked"));
+            }
+        }
     }
 }
