@@ -308,7 +308,7 @@ namespace GalmeLix.Products.AxiumSql
                     foreach (DataRow row in levels.Tables[0].Rows)
                     {
                         // This is an Oral Surgery level, give case management access
-                        if (Convert.ToInt16(row["EHRisOS"]) == 1)
+                        if (row["EHRisOS"] != DBNull.Value && Convert.ToInt16(row["EHRisOS"]) == 1)
                         {
                             int sLevel = Convert.ToInt32(row["SLevel"]);
                             DbManager.ExecuteUpdate($@"UPDATE EHRACC SET ""Access"" = 1 WHERE ""SLevel"" = {sLevel} AND ""EHRTab"" = 12");
