@@ -848,7 +848,8 @@ namespace GalmeLix.Products.AxiumSql
                 Log("Add INIDEF Option to decide the approval work flow if custom fields are missing");
                 // CHR(13)||CHR(10) puts a carriage return and line feed between the listed
                 // choices, so each choice is shown on its own line.
-                DbManager.ExecuteInsert("INSERT INTO INIDEF VALUES (1018,'Patient / Rolodex','Patient Approvals','ApprovalCustFldsWorkFlow',0,'Option to decide the approval work flow if required custom field(s) are missing.','0 - Display with station defaults to confirm,'||CHR(13)||CHR(10)||'1 - Use station defaults,'||CHR(13)||CHR(10)||'2 - Display with system defaults to confirm,'||CHR(13)||CHR(10)||'3 - Display as blank to confirm','0','Set Manually','','','')");
+                if (GetRowCount("SELECT COUNT(1) FROM INIDEF WHERE \"Inidef\" = 1018") == 0)
+                    DbManager.ExecuteInsert("INSERT INTO INIDEF VALUES (1018,'Patient / Rolodex','Patient Approvals','ApprovalCustFldsWorkFlow',0,'Option to decide the approval work flow if required custom field(s) are missing.','0 - Display with station defaults to confirm,'||CHR(13)||CHR(10)||'1 - Use station defaults,'||CHR(13)||CHR(10)||'2 - Display with system defaults to confirm,'||CHR(13)||CHR(10)||'3 - Display as blank to confirm','0','Set Manually','','','')");
 
                 // These updates bring an existing row 1018 to the expected module, section and
                 // value list. The filter on "Module" keeps the first update from touching a row
