@@ -991,9 +991,12 @@ namespace GalmeLix.Products.AxiumSql
                 // Add the new INIDEF Options
                 this.Log("Adding INIDEF Options for Remittance Processing");
 
-                // Ids 1013 and 1014 follow the ones added above (1011, 1012).
-                this.DbManager.ExecuteInsert(@"INSERT INTO INIDEF VALUES (1013,'EDI Claims','EDI Remittance','CreateProcessLog',0,'Specify whether to create process log when processing remittance.','0 - No,'||CHR(13)||CHR(10)||'1 - Yes','0','EDI Options','Create Process Log File','','')");
-                this.DbManager.ExecuteInsert(@"INSERT INTO INIDEF VALUES (1014,'EDI Claims','EDI Remittance','ProcessLogFolder',1,'Specify the path for EDI process log folder.','','','EDI Options','Log Folder','','')");
+                // Ids 1013 and 1014 follow the ones added above (1011, 1012). Each is inserted
+                // only when it does not already exist.
+                if (this.DbManager.GetRowCount(@"SELECT COUNT(1) FROM INIDEF WHERE ""Inidef"" = 1013") == 0)
+                    this.DbManager.ExecuteInsert(@"INSERT INTO INIDEF VALUES (1013,'EDI Claims','EDI Remittance','CreateProcessLog',0,'Specify whether to create process log when processing remittance.','0 - No,'||CHR(13)||CHR(10)||'1 - Yes','0','EDI Options','Create Process Log File','','')");
+                if (this.DbManager.GetRowCount(@"SELECT COUNT(1) FROM INIDEF WHERE ""Inidef"" = 1014") == 0)
+                    this.DbManager.ExecuteInsert(@"INSERT INTO INIDEF VALUES (1014,'EDI Claims','EDI Remittance','ProcessLogFolder',1,'Specify the path for EDI process log folder.','','','EDI Options','Log Folder','','')");
             }
             catch (Exception ex)
             {
