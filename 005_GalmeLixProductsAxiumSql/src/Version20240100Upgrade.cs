@@ -1168,7 +1168,7 @@ namespace GalmeLix.Products.AxiumSql
                     DbManager.ExecuteUpdate(@"UPDATE ISETTINGGRP_PA2 SET ""Priority"" = 12 WHERE ""Name"" = 'Documents'");
                     DbManager.ExecuteUpdate(@"UPDATE ISETTINGGRP_PA2 SET ""Priority"" = 13 WHERE ""Name"" = 'Ambulatory Summary'");
                     DbManager.ExecuteUpdate(@"UPDATE ISETTINGGRP_PA2 SET ""Priority"" = 14 WHERE ""Name"" = 'FAQs'");
-                    DbManager.ExecuteUpdate(@"UPDATE ISETTINGGRP_PA2 SET ""Priority"" = 15 WHERE ""Name"" = 'Contact Us'");
+                    DbManager.ExecuteUpdate(@"UPDATE ISETTINGGRP_PA2 SET ""Priority"" = 15 WHERE ""Name"" IN ('Contact Us', 'Contacts')");
                     DbManager.ExecuteUpdate(@"UPDATE ISETTINGGRP_PA2 SET ""Priority"" = 16 WHERE ""Name"" = 'External Links'");
                     DbManager.ExecuteUpdate(@"UPDATE ISETTINGGRP_PA2 SET ""Priority"" = 17 WHERE ""Name"" = 'Online Appointment Request'");
                     DbManager.ExecuteUpdate(@"UPDATE ISETTINGGRP_PA2 SET ""Priority"" = 18 WHERE ""Name"" = 'Recent Activity'");
