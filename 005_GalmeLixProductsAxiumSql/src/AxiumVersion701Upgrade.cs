@@ -171,13 +171,19 @@ namespace GalmeLix.Products.AxiumSql
                 // Triggers are disabled while the column is added and re-enabled with the same
                 // list afterwards.
                 List<String> triggers = DisableTriggers("PTSDRUG");
-                TableHelper tablehelper = new TableHelper(DbManager, "PTSDRUG", TableSpace.Static, false);
-                tablehelper.AddColumn("ShortName", "VARCHAR2(15 CHAR)", "Short name of the drug", true, "");
-                if (tablehelper.ExecuteAlterTable())
+                try
                 {
-                    Log("Alter PTSDRUG table");
+                    TableHelper tablehelper = new TableHelper(DbManager, "PTSDRUG", TableSpace.Static, false);
+                    tablehelper.AddColumn("ShortName", "VARCHAR2(15 CHAR)", "Short name of the drug", true, "");
+                    if (tablehelper.ExecuteAlterTable())
+                    {
+                        Log("Alter PTSDRUG table");
+                    }
                 }
-                EnableTriggers(triggers);
+                finally
+                {
+                    EnableTriggers(triggers);
+                }
             }
             catch (AxiumDBUpgradeErrorException ex)
             {
@@ -192,13 +198,19 @@ namespace GalmeLix.Products.AxiumSql
             try
             {
                 List<String> triggers = DisableTriggers("PTSDRUG");
-                TableHelper tablehelper = new TableHelper(DbManager, "PTSDRUGH", TableSpace.Static, false);
-                tablehelper.AddColumn("ShortName", "VARCHAR2(15 CHAR)", "Short name of the drug", true, "");
-                if (tablehelper.ExecuteAlterTable())
+                try
                 {
-                    Log("Alter PTSDRUGH table");
+                    TableHelper tablehelper = new TableHelper(DbManager, "PTSDRUGH", TableSpace.Static, false);
+                    tablehelper.AddColumn("ShortName", "VARCHAR2(15 CHAR)", "Short name of the drug", true, "");
+                    if (tablehelper.ExecuteAlterTable())
+                    {
+                        Log("Alter PTSDRUGH table");
+                    }
                 }
-                EnableTriggers(triggers);
+                finally
+                {
+                    EnableTriggers(triggers);
+                }
             }
             catch (AxiumDBUpgradeErrorException ex)
             {
@@ -228,17 +240,19 @@ namespace GalmeLix.Products.AxiumSql
             try
             {
                 // Triggers are disabled around the backfill so the bulk update does not fire the
-                // history triggers for every row. They are re-enabled only on the success path.
+                // history triggers for every row. They are re-enabled even when the backfill throws.
                 List<String> triggers = DisableTriggers("PTSDRUG");
-                // The short name is copied from ANESDRUG by Drug. Rows whose drug has no ANESDRUG
-                // entry stay NULL and are handled by the block below.
-                if (DbManager.ExecuteUpdate(@"UPDATE PTSDRUG A SET A.""ShortName"" = (SELECT ""ShortName"" FROM ANESDRUG WHERE ""Drug"" = A.""Drug"") WHERE A.""ShortName"" IS NULL ") > 0)
+                try
                 {
-                    Log("Populate PTSDRUG.ShortName");
-                }
+                    // The short name is copied from ANESDRUG by Drug. Rows whose drug has no ANESDRUG
+                    // entry stay NULL and are handled by the block below.
+                    if (DbManager.ExecuteUpdate(@"UPDATE PTSDRUG A SET A.""ShortName"" = (SELECT ""ShortName"" FROM ANESDRUG WHERE ""Drug"" = A.""Drug"") WHERE A.""ShortName"" IS NULL ") > 0)
+                    {
+                        Log("Populate PTSDRUG.ShortName");
+                    }
 
-                // Make ShortName unique within the group
-                DbManager.ExecuteNonQuery(@"DECLARE
+                    // Make ShortName unique within the group
+                    DbManager.ExecuteNonQuery(@"DECLARE
                      ShortName    VARCHAR2(15 CHAR);
                      AppendNumber VARCHAR2(3 CHAR);
                      cnt          NUMBER := 0;
@@ -279,8 +293,11 @@ namespace GalmeLix.Products.AxiumSql
                         UPDATE PTSDRUG A SET A.""ShortName"" = ShortName WHERE A.""Drug"" = rec.""Drug"";
                      END LOOP;
                   END;");
-                     
-                EnableTriggers(triggers);
+                }
+                finally
+                {
+                    EnableTriggers(triggers);
+                }
             }
             catch (AxiumDBUpgradeErrorException ex)
             {
@@ -295,13 +312,19 @@ namespace GalmeLix.Products.AxiumSql
             try
             {
                 List<String> triggers = DisableTriggers("PTSDRUG");
-                // PTSDRUGH takes its short name from the matching PTSDRUG row by PtSDrug id. For
-                // that reason this must run after PTSDRUG is filled (306 after 241).
-                if (DbManager.ExecuteUpdate(@"UPDATE PTSDRUGH A SET A.""ShortName"" = (SELECT ""ShortName"" FROM PTSDRUG WHERE ""PtSDrug"" = A.""PtSDrug"") WHERE A.""ShortName"" IS NULL ") > 0)
+                try
                 {
-                    Log("Populate PTSDRUGH.ShortName");
+                    // PTSDRUGH takes its short name from the matching PTSDRUG row by PtSDrug id. For
+                    // that reason this must run after PTSDRUG is filled (306 after 241).
+                    if (DbManager.ExecuteUpdate(@"UPDATE PTSDRUGH A SET A.""ShortName"" = (SELECT ""ShortName"" FROM PTSDRUG WHERE ""PtSDrug"" = A.""PtSDrug"") WHERE A.""ShortName"" IS NULL ") > 0)
+                    {
+                        Log("Populate PTSDRUGH.ShortName");
+                    }
                 }
-                EnableTriggers(triggers);
+                finally
+                {
+                    EnableTriggers(triggers);
+                }
             }
             catch (AxiumDBUpgradeErrorException ex)
             {
