@@ -23,40 +23,43 @@ namespace GalmeLix.Products.AxiumSql
 				// Triggers are turned off while the table is created or altered and the audit
 				// script runs. The returned list is what gets re-enabled below.
 				List<string> triggers = DisableTriggers("PTSDRUG");
+				try
+				{
+					TableHelper t = new TableHelper(DbManager, "PTSDRUG", TableSpace.Grow);
+					t.AddSeqPKColumn("PtSDrug", "NUMBER(10)", "Primary key, unique code to identify the surgery drug", "Primary");
+					t.AddIndexColumn("Appointment", "NUMBER(10)", "Pointer to APPOINT.Appointment.", "PTSDRUG_ApptKey", true);
+					t.AddColumn("Drug", "CHAR(10 CHAR)", "Pointer to DRUG.Drug", true);
+					t.AddColumn("AnesUnit", "NUMBER(10)", "Pointer to ANESUNIT.AnesUnit", true);
+					t.AddColumn("AnesDelv", "NUMBER(10)", "Pointer to ANESDELV.AnesDelv", true);
+					t.AddColumn("AnesGaug", "NUMBER(10)", "Pointer to ANESGAUG.AnesGaug", true);
+					t.AddColumn("Deleted", "NUMBER(5)", "Is this drug deleted? (0 = No, 1 = Yes)", true);
+					t.AddColumn("Audit", "NUMBER(10)", "Audit record for this Surgery Drug, ptr to AUDITHIS.Audit.", true);
+					t.AddColumn("Order", "NUMBER(5)", "Order of the Surgery Drug to appear on O/S Anesthetics Display", true);
+					// Defaults to 0 when no value is given, which means no linked main drug.
+					t.AddColumn("OtherDrug", "NUMBER(10)", "Other drug points to main drug. Pointer to PTSDRUG.PtSDrug", true, "0");
+					// Waste takes three values here: 0 means no waste entry, 1 allows entry, and 2
+					// allows entry but needs approval.
+					t.AddColumn("Waste", "NUMBER(5)", "Is entry allowed and approval required for this Drug (0=No, 1=Yes, 2=Yes with approval)", true);
+					t.AddColumn("WasteAmount", "NUMBER(10)", "Amount of waste for this Drug", true);
+					t.AddColumn("WasteDeleted", "NUMBER(5)", "Is this waste amount deleted? (0 = No, 1 = Yes)", true);
+					t.AddColumn("WasteAudit", "NUMBER(10)", "Audit record for waste, ptr to AUDITHIS.Audit.", true);
+					// Tells apart the audit rows for drug changes and for waste changes in the same
+					// row layout.
+					t.AddColumn("SDrugHType", "NUMBER(5)", "For an audit, the type of change (0 = Drug change, 1 = Waste change)", true);
+					t.AddColumn("IsContinued", "NUMBER(5)", "0/1 - Is a continued flow (graphed as a line)", true);
 
-				TableHelper t = new TableHelper(DbManager, "PTSDRUG", TableSpace.Grow);
-				t.AddSeqPKColumn("PtSDrug", "NUMBER(10)", "Primary key, unique code to identify the surgery drug", "Primary");
-				t.AddIndexColumn("Appointment", "NUMBER(10)", "Pointer to APPOINT.Appointment.", "PTSDRUG_ApptKey", true);
-				t.AddColumn("Drug", "CHAR(10 CHAR)", "Pointer to DRUG.Drug", true);
-				t.AddColumn("AnesUnit", "NUMBER(10)", "Pointer to ANESUNIT.AnesUnit", true);
-				t.AddColumn("AnesDelv", "NUMBER(10)", "Pointer to ANESDELV.AnesDelv", true);
-				t.AddColumn("AnesGaug", "NUMBER(10)", "Pointer to ANESGAUG.AnesGaug", true);
-				t.AddColumn("Deleted", "NUMBER(5)", "Is this drug deleted? (0 = No, 1 = Yes)", true);
-				t.AddColumn("Audit", "NUMBER(10)", "Audit record for this Surgery Drug, ptr to AUDITHIS.Audit.", true);
-				t.AddColumn("Order", "NUMBER(5)", "Order of the Surgery Drug to appear on O/S Anesthetics Display", true);
-				// Defaults to 0 when no value is given, which means no linked main drug.
-				t.AddColumn("OtherDrug", "NUMBER(10)", "Other drug points to main drug. Pointer to PTSDRUG.PtSDrug", true, "0");
-				// Waste takes three values here: 0 means no waste entry, 1 allows entry, and 2
-				// allows entry but needs approval.
-				t.AddColumn("Waste", "NUMBER(5)", "Is entry allowed and approval required for this Drug (0=No, 1=Yes, 2=Yes with approval)", true);
-				t.AddColumn("WasteAmount", "NUMBER(10)", "Amount of waste for this Drug", true);
-				t.AddColumn("WasteDeleted", "NUMBER(5)", "Is this waste amount deleted? (0 = No, 1 = Yes)", true);
-				t.AddColumn("WasteAudit", "NUMBER(10)", "Audit record for waste, ptr to AUDITHIS.Audit.", true);
-				// Tells apart the audit rows for drug changes and for waste changes in the same
-				// row layout.
-				t.AddColumn("SDrugHType", "NUMBER(5)", "For an audit, the type of change (0 = Drug change, 1 = Waste change)", true);
-				t.AddColumn("IsContinued", "NUMBER(5)", "0/1 - Is a continued flow (graphed as a line)", true);
+					if (t.ExecuteCreateOrAlterTable("Patient Surgery drugs."))
+						Log("Alter PTSDRUG table");
 
-				if (t.ExecuteCreateOrAlterTable("Patient Surgery drugs."))
-					Log("Alter PTSDRUG table");
-
-				Log("Execute script: auditlog_PTSDRUG.sql");
-				DbManager.ExecuteScript(GetScriptPath("auditlog_PTSDRUG.sql"));
-
-				// Skipped when an exception is thrown above, so the triggers returned by
-				// DisableTriggers are only re-enabled when the table change and the audit script
-				// both succeed.
-				EnableTriggers(triggers);
+					Log("Execute script: auditlog_PTSDRUG.sql");
+					DbManager.ExecuteScript(GetScriptPath("auditlog_PTSDRUG.sql"));
+				}
+				finally
+				{
+					// Runs also when the table change or the audit script throws, so the triggers
+					// returned by DisableTriggers are always re-enabled.
+					EnableTriggers(triggers);
+				}
 			}
 			catch (AxiumDBUpgradeErrorException e)
 			{
@@ -76,34 +79,36 @@ namespace GalmeLix.Products.AxiumSql
 				// This disables triggers on PTSDRUG, not on PTSDRUGH, which is the table altered
 				// below.
 				List<string> triggers = DisableTriggers("PTSDRUG");
+				try
+				{
+					TableHelper t = new TableHelper(DbManager, "PTSDRUGH", TableSpace.Grow);
+					t.AddSeqPKColumn("PtSDrugH", "NUMBER(10)", "Primary key, unique code to identify history of surgery drug.", "Primary");
+					t.AddIndexColumn("PtSDrug", "NUMBER(10)", "History record for specific drug, ptr to PTSDRUG.PtSDrug", "PTSDRUGH_PtSDrugKey", true);
+					t.AddIndexColumn("Appointment", "NUMBER(10)", "Pointer to APPOINT.Appointment.", "PTSDRUGH_ApptKey", true);
+					t.AddColumn("Drug", "CHAR(10 CHAR)", "Pointer to DRUG.Drug", true);
+					t.AddColumn("AnesUnit", "NUMBER(10)", "Pointer to ANESUNIT.AnesUnit", true);
+					t.AddColumn("AnesDelv", "NUMBER(10)", "Pointer to ANESDELV.AnesDelv", true);
+					t.AddColumn("AnesGaug", "NUMBER(10)", "Pointer to ANESGAUG.AnesGaug", true);
+					t.AddColumn("Deleted", "NUMBER(5)", "Is this drug deleted? (0 = No, 1 = Yes)", true);
+					t.AddColumn("Audit", "NUMBER(10)", "Audit record for this Surgery Drug, ptr to AUDITHIS.Audit.", true);
+					t.AddColumn("Order", "NUMBER(5)", "Order of the Surgery Drug to appear on O/S Anesthetics Display", true);
+					// Defaults to 0, as in PTSDRUG, so the history rows keep the same shape as the
+					// live rows.
+					t.AddColumn("OtherDrug", "NUMBER(10)", "Main drug in a mixture has this pointer to other drug PTSDRUGH.PtSDrug", true, "0");
+					t.AddColumn("Waste", "NUMBER(5)", "Is entry allowed and approval required for this Drug (0=No, 1=Yes, 2=Yes with approval)", true);
+					t.AddColumn("WasteAmount", "NUMBER(10)", "Amount of waste for this Drug", true);
+					t.AddColumn("WasteDeleted", "NUMBER(5)", "Is this waste amount deleted? (0 = No, 1 = Yes)", true);
+					t.AddColumn("WasteAudit", "NUMBER(10)", "Audit record for waste, ptr to AUDITHIS.Audit.", true);
+					t.AddColumn("SDrugHType", "NUMBER(5)", "For an audit, the type of change (0 = Drug change, 1 = Waste change)", true);
+					t.AddColumn("IsContinued", "NUMBER(5)", "0/1 - Is a continued flow (graphed as a line)", true);
 
-				TableHelper t = new TableHelper(DbManager, "PTSDRUGH", TableSpace.Grow);
-				t.AddSeqPKColumn("PtSDrugH", "NUMBER(10)", "Primary key, unique code to identify history of surgery drug.", "Primary");
-				t.AddIndexColumn("PtSDrug", "NUMBER(10)", "History record for specific drug, ptr to PTSDRUG.PtSDrug", "PTSDRUGH_PtSDrugKey", true);
-				t.AddIndexColumn("Appointment", "NUMBER(10)", "Pointer to APPOINT.Appointment.", "PTSDRUGH_ApptKey", true);
-				t.AddColumn("Drug", "CHAR(10 CHAR)", "Pointer to DRUG.Drug", true);
-				t.AddColumn("AnesUnit", "NUMBER(10)", "Pointer to ANESUNIT.AnesUnit", true);
-				t.AddColumn("AnesDelv", "NUMBER(10)", "Pointer to ANESDELV.AnesDelv", true);
-				t.AddColumn("AnesGaug", "NUMBER(10)", "Pointer to ANESGAUG.AnesGaug", true);
-				t.AddColumn("Deleted", "NUMBER(5)", "Is this drug deleted? (0 = No, 1 = Yes)", true);
-				t.AddColumn("Audit", "NUMBER(10)", "Audit record for this Surgery Drug, ptr to AUDITHIS.Audit.", true);
-				t.AddColumn("Order", "NUMBER(5)", "Order of the Surgery Drug to appear on O/S Anesthetics Display", true);
-				// Defaults to 0, as in PTSDRUG, so the history rows keep the same shape as the
-				// live rows.
-				t.AddColumn("OtherDrug", "NUMBER(10)", "Main drug in a mixture has this pointer to other drug PTSDRUGH.PtSDrug", true, "0");
-				t.AddColumn("Waste", "NUMBER(5)", "Is entry allowed and approval required for this Drug (0=No, 1=Yes, 2=Yes with approval)", true);
-				t.AddColumn("WasteAmount", "NUMBER(10)", "Amount of waste for this Drug", true);
-				t.AddColumn("WasteDeleted", "NUMBER(5)", "Is this waste amount deleted? (0 = No, 1 = Yes)", true);
-				t.AddColumn("WasteAudit", "NUMBER(10)", "Audit record for waste, ptr to AUDITHIS.Audit.", true);
-				t.AddColumn("SDrugHType", "NUMBER(5)", "For an audit, the type of change (0 = Drug change, 1 = Waste change)", true);
-				t.AddColumn("IsContinued", "NUMBER(5)", "0/1 - Is a continued flow (graphed as a line)", true);
-
-				if (t.ExecuteCreateOrAlterTable("History of Patient Surgery drugs."))
-					Log("Alter PTSDRUGH table");
-
-				// Skipped when an exception is thrown above, so the triggers listed by
-				// DisableTriggers stay disabled on the failure path.
-				EnableTriggers(triggers);
+					if (t.ExecuteCreateOrAlterTable("History of Patient Surgery drugs."))
+						Log("Alter PTSDRUGH table");
+				}
+				finally
+				{
+					EnableTriggers(triggers);
+				}
 			}
 			catch (AxiumDBUpgradeErrorException e)
 			{
