@@ -1285,42 +1285,46 @@ namespace GalmeLix.Products.AxiumSql
             try
             {
                 // The USERS triggers are disabled while USERS is altered and its history scripts
-                // are recompiled, and they are re-enabled at the end of the try block.
+                // are recompiled, and they are re-enabled in the finally block, also after an error.
                 List<string> usersTriggers = DisableTriggers("USERS");
-
-                // Add the 2 new fields to USERS maintained table
-                TableHelper th = new TableHelper(DbManager, "USERS", TableSpace.Grow);
-                th.AddColumn("MsgOutOfOfficeStart", "DATE", "Start date, if applicable, for the Out Of Office message");
-                th.AddColumn("MsgOutOfOfficeEnd", "DATE", "End date, if applicable, for the Out Of Office message");
-
-                if (th.ExecuteAlterTable())
+                try
                 {
-                    Log("Add Out Of Office date range fields to USERS table");
+                    // Add the 2 new fields to USERS maintained table
+                    TableHelper th = new TableHelper(DbManager, "USERS", TableSpace.Grow);
+                    th.AddColumn("MsgOutOfOfficeStart", "DATE", "Start date, if applicable, for the Out Of Office message");
+                    th.AddColumn("MsgOutOfOfficeEnd", "DATE", "End date, if applicable, for the Out Of Office message");
+
+                    if (th.ExecuteAlterTable())
+                    {
+                        Log("Add Out Of Office date range fields to USERS table");
+                    }
+
+                    // Add the 2 new fields to USERSHIS
+                    TableHelper th2 = new TableHelper(DbManager, "USERSHIS", TableSpace.Grow);
+                    th2.AddColumn("MsgOutOfOfficeStart", "DATE", "Start date, if applicable, for the Out Of Office message");
+                    th2.AddColumn("MsgOutOfOfficeEnd", "DATE", "End date, if applicable, for the Out Of Office message");
+
+                    if (th2.ExecuteAlterTable())
+                    {
+                        Log("Add Out Of Office date range fields to USERSHIS table");
+                    }
+
+                    // USERS table triggers
+                    Log("Execute script: createusershis.sql");
+                    DbManager.ExecuteScript(GetScriptPath("createusershis.sql"), false);
+
+                    // PRODUCER table triggers
+                    Log("Execute script: createprodhis.sql"); 
+                    DbManager.ExecuteScript(GetScriptPath("createprodhis.sql"), false);
+
+                    // Trigger that sets the flag to send a notification if needed.
+                    Log("Execute script: automsg_outofoffice.sql");
+                    DbManager.ExecuteScript(GetScriptPath("automsg_outofoffice.sql"), false);
                 }
-
-                // Add the 2 new fields to USERSHIS
-                TableHelper th2 = new TableHelper(DbManager, "USERSHIS", TableSpace.Grow);
-                th2.AddColumn("MsgOutOfOfficeStart", "DATE", "Start date, if applicable, for the Out Of Office message");
-                th2.AddColumn("MsgOutOfOfficeEnd", "DATE", "End date, if applicable, for the Out Of Office message");
-
-                if (th2.ExecuteAlterTable())
+                finally
                 {
-                    Log("Add Out Of Office date range fields to USERSHIS table");
+                    EnableTriggers(usersTriggers);
                 }
-
-                // USERS table triggers
-                Log("Execute script: createusershis.sql");
-                DbManager.ExecuteScript(GetScriptPath("createusershis.sql"), false);
-
-                // PRODUCER table triggers
-                Log("Execute script: createprodhis.sql"); 
-                DbManager.ExecuteScript(GetScriptPath("createprodhis.sql"), false);
-
-                // Trigger that sets the flag to send a notification if needed.
-                Log("Execute script: automsg_outofoffice.sql");
-                DbManager.ExecuteScript(GetScriptPath("automsg_outofoffice.sql"), false);
-
-                EnableTriggers(usersTriggers);
             }
             catch (AxiumDBUpgradeErrorException ex)
             {
