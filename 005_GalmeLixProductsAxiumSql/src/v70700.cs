@@ -1216,33 +1216,38 @@ namespace GalmeLix.Products.AxiumSql
             try
             {
                 // USERS triggers are disabled while USERS and USERSHIS are altered. They are
-                // enabled again after createusershis.sql has been rerun, and only if nothing threw
-                // before that point.
+                // enabled again after createusershis.sql has been rerun, or when anything before
+                // that point throws.
                 var ls = DisableTriggers("USERS");
-
-                var tableHelper = new TableHelper(DbManager, "USERS", TableSpace.Grow, false);
-                tableHelper.AddColumn("DeletePerioExam", "NUMBER(5)", "Delete perio exams? (0=No, 1=Unapproved, 2 = Closed, 3=All (Accessible))");
-
-                bool isTableCreated = tableHelper.ExecuteAlterTable();
-
-                if (isTableCreated)
+                try
                 {
-                    Log("Add DeletePerioExam field in USERS table", ErrorSeverityLevel.Information);
+                    var tableHelper = new TableHelper(DbManager, "USERS", TableSpace.Grow, false);
+                    tableHelper.AddColumn("DeletePerioExam", "NUMBER(5)", "Delete perio exams? (0=No, 1=Unapproved, 2 = Closed, 3=All (Accessible))");
+
+                    bool isTableCreated = tableHelper.ExecuteAlterTable();
+
+                    if (isTableCreated)
+                    {
+                        Log("Add DeletePerioExam field in USERS table", ErrorSeverityLevel.Information);
+                    }
+
+                    var tableHelperHis = new TableHelper(DbManager, "USERSHIS", TableSpace.Grow, false);
+                    tableHelperHis.AddColumn("DeletePerioExam", "NUMBER(5)", "Delete perio exams? (0=No, 1=Unapproved, 2 = Closed, 3=All (Accessible))");
+
+                    bool isTableCreatedHis = tableHelperHis.ExecuteAlterTable();
+
+                    if (isTableCreatedHis)
+                    {
+                        Log("Add DeletePerioExam field in USERSHIS table", ErrorSeverityLevel.Information);
+                    }
+
+                    Log("Execute script: createusershis.sql", ErrorSeverityLevel.Information);
+                    DbManager.ExecuteScript(GetScriptPath("createusershis.sql"), false);
                 }
-
-                var tableHelperHis = new TableHelper(DbManager, "USERSHIS", TableSpace.Grow, false);
-                tableHelperHis.AddColumn("DeletePerioExam", "NUMBER(5)", "Delete perio exams? (0=No, 1=Unapproved, 2 = Closed, 3=All (Accessible))");
-
-                bool isTableCreatedHis = tableHelperHis.ExecuteAlterTable();
-
-                if (isTableCreatedHis)
+                finally
                 {
-                    Log("Add DeletePerioExam field in USERSHIS table", ErrorSeverityLevel.Information);
+                    EnableTriggers(ls);
                 }
-
-                Log("Execute script: createusershis.sql", ErrorSeverityLevel.Information);
-                DbManager.ExecuteScript(GetScriptPath("createusershis.sql"), false);
-                EnableTriggers(ls);
 
 
             }
@@ -1294,60 +1299,64 @@ namespace GalmeLix.Products.AxiumSql
             }
 
             // PTPERIO triggers are disabled while the table is altered. They are enabled again
-            // only at the end of the method, and only if no exception was thrown.
+            // at the end of the method, also when an exception was thrown.
             List<string> triggersDisabled = DisableTriggers("PTPERIO");
-
             try
             {
-                var tableHelper = new TableHelper(DbManager, "PTPERIO", TableSpace.Grow, false);
-                tableHelper.AddColumn("DelDate", "DATE", "Date when the Perio was deleted");
-                tableHelper.AddColumn("DelUser", "NUMBER(10,0)", "User that deleted the perio");
-
-                bool isTableCreated = tableHelper.ExecuteAlterTable();
-
-                if (isTableCreated)
+                try
                 {
-                    Log("Add DelDate, DelUser field in PTPERIO table", ErrorSeverityLevel.Information);
+                    var tableHelper = new TableHelper(DbManager, "PTPERIO", TableSpace.Grow, false);
+                    tableHelper.AddColumn("DelDate", "DATE", "Date when the Perio was deleted");
+                    tableHelper.AddColumn("DelUser", "NUMBER(10,0)", "User that deleted the perio");
+
+                    bool isTableCreated = tableHelper.ExecuteAlterTable();
+
+                    if (isTableCreated)
+                    {
+                        Log("Add DelDate, DelUser field in PTPERIO table", ErrorSeverityLevel.Information);
+                    }
+                }
+                catch (AxiumDBUpgradeErrorException e)
+                {
+                    Log(e);
+                    throw new AxiumDBUpgradeErrorException(e);
+                }
+
+                try
+                {
+                    var tableHelper = new TableHelper(DbManager, "PTPERHIS", TableSpace.Grow, false);
+                    tableHelper.AddColumn("DelDate", "DATE", "Date when the Perio was deleted");
+                    tableHelper.AddColumn("DelUser", "NUMBER(10,0)", "User that deleted the perio");
+
+                    bool isTableCreated = tableHelper.ExecuteAlterTable();
+
+                    if (isTableCreated)
+                    {
+                        Log("Add DelDate, DelUser field in PTPERHIS  table", ErrorSeverityLevel.Information);
+                    }
+                }
+                catch (AxiumDBUpgradeErrorException e)
+                {
+                    Log(e);
+                    throw new AxiumDBUpgradeErrorException(e);
+                }
+
+                try
+                {
+                    Log("Execute script: createptperhis.sql", ErrorSeverityLevel.Information);
+                    // The history trigger script is run again so that it covers the new columns.
+                    DbManager.ExecuteScript(GetScriptPath("createptperhis.sql"), false);
+                }
+                catch (Exception e)
+                {
+                    Log(e);
+                    throw new AxiumDBUpgradeErrorException(e);
                 }
             }
-            catch (AxiumDBUpgradeErrorException e)
+            finally
             {
-                Log(e);
-                throw new AxiumDBUpgradeErrorException(e);
+                EnableTriggers(triggersDisabled);
             }
-
-            try
-            {
-                var tableHelper = new TableHelper(DbManager, "PTPERHIS", TableSpace.Grow, false);
-                tableHelper.AddColumn("DelDate", "DATE", "Date when the Perio was deleted");
-                tableHelper.AddColumn("DelUser", "NUMBER(10,0)", "User that deleted the perio");
-
-                bool isTableCreated = tableHelper.ExecuteAlterTable();
-
-                if (isTableCreated)
-                {
-                    Log("Add DelDate, DelUser field in PTPERHIS  table", ErrorSeverityLevel.Information);
-                }
-            }
-            catch (AxiumDBUpgradeErrorException e)
-            {
-                Log(e);
-                throw new AxiumDBUpgradeErrorException(e);
-            }
-
-            try
-            {
-                Log("Execute script: createptperhis.sql", ErrorSeverityLevel.Information);
-                // The history trigger script is run again so that it covers the new columns.
-                DbManager.ExecuteScript(GetScriptPath("createptperhis.sql"), false);
-            }
-            catch (Exception e)
-            {
-                Log(e);
-                throw new AxiumDBUpgradeErrorException(e);
-            }
-
-            EnableTriggers(triggersDisabled);
         }
 
 
