@@ -75,5 +75,13 @@ namespace DbUpgradeController.Tests
 
             Assert.Equal(new[] { "DROP TABLE T1", "-- T2 goes too\r\nDROP TABLE T2" }, commands);
         }
+
+        [Fact]
+        public void Parse_KeepComments_PutsACommentInsideAStatementWhereItStood()
+        {
+            var commands = Parse("SELECT A -- the key\r\nFROM T1;\r\n", true);
+
+            Assert.Equal(new[] { "SELECT A -- the key\r\nFROM T1" }, commands);
+        }
     }
 }
