@@ -878,7 +878,7 @@ namespace DbUpgradeUi
         private void DBUpgrageUI_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (_upgradeThread != null &&
-                 _upgradeThread.ThreadState == ThreadState.Running)
+                 _upgradeThread.IsAlive)
             {
                 if (System.Windows.Forms.MessageBox.Show(
                     Resource.DbMessageBox_ConfirmExitWithWarning,
