@@ -66,7 +66,7 @@ namespace MUDashboardModule
                 provFullName.Text = lastname;
                 provCode.Text = HttpUtility.HtmlEncode(prov.ProviderCode.Trim());
                 if (prov.Provider.Group.Trim().Length > 0)
-                    provGroup.Text = prov.Provider.Group;
+                    provGroup.Text = HttpUtility.HtmlEncode(prov.Provider.Group);
             }
             else
             {
