@@ -190,7 +190,7 @@ namespace MUDashboardModule
 
                 if (CurrentProvider.Provider.Group.Trim().Length > 0)
                 {
-                    provGroup.Text = CurrentProvider.Provider.Group;
+                    provGroup.Text = HttpUtility.HtmlEncode(CurrentProvider.Provider.Group);
                 }
             }
             else
