@@ -46,7 +46,7 @@ namespace MUDashboardModule
                 provCode.Text = HttpUtility.HtmlEncode(currPro.ProviderCode.Trim());
                 if (currPro.Provider.Group.Trim().Length > 0)
                 {
-                    provGroup.Text = currPro.Provider.Group;
+                    provGroup.Text = HttpUtility.HtmlEncode(currPro.Provider.Group);
                 }
             }
 
