@@ -102,7 +102,7 @@ namespace MUDashboardModule
                 provCode.Text = HttpUtility.HtmlEncode(provider.ProviderCode.Trim());
                 if (provider.Provider.Group.Trim().Length > 0)
                 {
-                    provGroup.Text = provider.Provider.Group;
+                    provGroup.Text = HttpUtility.HtmlEncode(provider.Provider.Group);
                 }
             }
             if (!((bool)Session["" + TerminalName.MU + "MUCoordinator"]))
