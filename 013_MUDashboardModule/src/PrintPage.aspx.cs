@@ -339,8 +339,7 @@ namespace MUDashboardModule
             provCode.Text = HttpUtility.HtmlEncode(CurrentProvider.ProviderCode.Trim());
             if (CurrentProvider.Provider.Group.Trim().Length > 0)
             {
-                // Group is written without HTML encoding, unlike the other provider fields.
-                provGroup.Text = CurrentProvider.Provider.Group;
+                provGroup.Text = HttpUtility.HtmlEncode(CurrentProvider.Provider.Group);
             }
 
             Tin.Text = HttpUtility.HtmlEncode(CurrentProvider.Provider.Specialist);
