@@ -436,7 +436,7 @@ namespace MUDashboardModule
                             }
                             else
                             {
-                                _gr.GetCqmWithExcl(cqm.Procedure, CurrentProvider.Id, startDate, endDate, out numberCount, out denomCount, out exclCount);
+                                _gr.GetCqmWithExcl(cqm.Procedure, CurrentProvider.Id, startDate, endDate, out numberCount, out denomCount, out exceptCount);
                             }
                             _cqmSummary.AddCQMSummaryList(MRYear.Stage, cqm.Procedure, CurrentProvider.Id, MRYear.Year, startDate, endDate, numberCount, denomCount, exclCount, exceptCount);
                         }
