@@ -97,6 +97,22 @@ namespace WebUserLib.Tests
         }
 
         [Fact]
+        public void SignInIsAllowedOnlyInTheHoursTheUserMayWork()
+        {
+            int hour = int.Parse(Query("SELECT TO_CHAR(SYSDATE, 'HH24') FROM DUAL").Rows[0][0].ToString());
+            foreach (var allowed in new[] { true, false })
+            {
+                string hours = new string(allowed ? '0' : '1', hour) + (allowed ? "1" : "0") + new string(allowed ? '0' : '1', 23 - hour);
+                Query("UPDATE UACCESS SET \"Sunday\" = :pDay, \"Monday\" = :pDay, \"Tuesday\" = :pDay, \"Wednesday\" = :pDay, \"Thursday\" = :pDay, " +
+                    "\"Friday\" = :pDay, \"Saturday\" = :pDay WHERE \"User\" = :pUser",
+                    new OracleParameter("pDay", OracleDbType.Varchar2) { Value = hours },
+                    new OracleParameter("pUser", OracleDbType.Int32) { Value = _user });
+                Assert.Equal(allowed ? LoginStatus.Valid : LoginStatus.InvalidHour,
+                    Site(Request()).Login(new LoginParam { LoginMode = LoginMode.Password, Logon = _logon, Password = PASSWORD }));
+            }
+        }
+
+        [Fact]
         public void PinSignsInAndWrongPasswordIsRefusedAndLogged()
         {
             var context = Request();
