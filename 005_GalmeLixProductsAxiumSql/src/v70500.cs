@@ -872,7 +872,8 @@ namespace GalmeLix.Products.AxiumSql
             try
             {
                 Log("Adding INIDEF for Info Manager Import CQM");
-                DbManager.ExecuteInsert(@"INSERT INTO INIDEF VALUES (1019,'Info Manager','Info Manager','Import',0,'Enable CQM Import','0 - No,'||CHR(13)||CHR(10)||'1 - Yes','0','set Manually','','','')");
+                if (GetRowCount("SELECT COUNT(1) FROM INIDEF WHERE \"Inidef\" = 1019") == 0)
+                    DbManager.ExecuteInsert(@"INSERT INTO INIDEF VALUES (1019,'Info Manager','Info Manager','Import',0,'Enable CQM Import','0 - No,'||CHR(13)||CHR(10)||'1 - Yes','0','set Manually','','','')");
             }
             catch (System.Exception ex)
             {
