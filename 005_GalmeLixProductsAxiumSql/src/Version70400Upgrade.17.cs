@@ -186,10 +186,12 @@ namespace GalmeLix.Products.AxiumSql
             {
                 Log("Adding INIDEF for Info Manager Import CQM");
 
-                // A plain INSERT with a fixed key 1019, so running it again on a database that
-                // already has the row raises through the error exception below. The option list
-                // uses CHR(13)||CHR(10) to store a CR LF line break between the choices.
-                DbManager.ExecuteInsert("INSERT INTO INIDEF VALUES (1019,'Info Manager','Info Manager','Import',0,'Enable CQM Import','0 - No,'||CHR(13)||CHR(10)||'1 - Yes','0','set Manually','','','')");
+                // The row is inserted only when it is missing, so running it again does not fail
+                // on the key. The option list uses CHR(13)||CHR(10) to store a CR LF line break
+                // between the choices.
+                string existing = DbManager.ExecuteQueryForResult("select count(1) from INIDEF where \"Inidef\" = 1019");
+                if ((existing == string.Empty ? 0 : Convert.ToInt32(existing)) == 0)
+                    DbManager.ExecuteInsert("INSERT INTO INIDEF VALUES (1019,'Info Manager','Info Manager','Import',0,'Enable CQM Import','0 - No,'||CHR(13)||CHR(10)||'1 - Yes','0','set Manually','','','')");
             }
             catch (Exception ex)
             {
