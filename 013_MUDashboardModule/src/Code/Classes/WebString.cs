@@ -137,7 +137,7 @@ namespace MUDashboardModule.Code.Classes
 
         public static String JSSafeString(String value)
         {
-            return value.Replace("\\", "\\\\").Replace("'", "\\'").Replace("&lt;", "<").Replace("&gt;", ">");
+            return value.Replace("\\", "\\\\").Replace("'", "\\'").Replace("\"", "\\\"").Replace("\r", "\\r").Replace("\n", "\\n").Replace("&lt;", "<").Replace("&gt;", ">").Replace("<", "\\x3C").Replace(">", "\\x3E");
         }
 
         public static string Trim(string text, int maxWidth, int maxRow)
@@ -468,6 +468,7 @@ namespace MUDashboardModule.Code.Classes
             double result = Convert.ToDouble(temp);
             bmp.Dispose();
             graph.Dispose();
+            font.Dispose();
             return result;
         }
     }
