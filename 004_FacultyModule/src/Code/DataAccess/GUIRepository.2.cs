@@ -29,6 +29,8 @@ namespace FacultyModule.Code.DataAccess
             // parameters must match those sent by GetApptMyList, or the page count and the pages
             // will disagree.
             OracleConnection oraCon = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             oraCon.Open();
             DataAccessLibLite.SetOptimizerGroupOff(oraCon);
             OracleCommand oraCmd = new OracleCommand(PKG_GET_APPT_MY_LIST_TOTAL, oraCon);
@@ -84,6 +86,11 @@ namespace FacultyModule.Code.DataAccess
                 pageCount = 0;
             }
             return pageCount;
+            }
+            finally
+            {
+                oraCon.Dispose();
+            }
         }
         /// <summary>
         /// Returns one page of the instructor's appointment list; page, pageSize and orderBy are
@@ -105,6 +112,8 @@ namespace FacultyModule.Code.DataAccess
             int stationId = Convert.ToInt32(ConfigurationManager.AppSettings["StationID"]);
 
             OracleConnection oraCon = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             oraCon.Open();
             DataAccessLibLite.SetOptimizerGroupOff(oraCon);
             OracleCommand oraCmd = new OracleCommand(PKG_GET_APPT_MY_LIST, oraCon);
@@ -141,6 +150,11 @@ namespace FacultyModule.Code.DataAccess
             oraCon.Close();
 
             return SafeDs(ds);
+            }
+            finally
+            {
+                oraCon.Dispose();
+            }
         }
 
         /// <summary>
@@ -149,6 +163,8 @@ namespace FacultyModule.Code.DataAccess
         public DataSet GetApptApproveCount(int appointment)
         {
             OracleConnection oraCon = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             oraCon.Open();
             DataAccessLibLite.SetOptimizerGroupOff(oraCon);
             OracleCommand oraCmd = new OracleCommand(PKG_GET_APPT_APPROVE_COUNT, oraCon);
@@ -165,11 +181,18 @@ namespace FacultyModule.Code.DataAccess
             adapter.Fill(ds, cursor);
             oraCon.Close();
             return ds;
+            }
+            finally
+            {
+                oraCon.Dispose();
+            }
         }
 
         public DataSet GetProviderAppointments(int userId)
         {
             OracleConnection oraCon = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             oraCon.Open();
             DataAccessLibLite.SetOptimizerGroupOff(oraCon);
             OracleCommand oraCmd = new OracleCommand(PKG_GET_PROVIDER_APPOINTMENTS, oraCon);
@@ -187,11 +210,18 @@ namespace FacultyModule.Code.DataAccess
             oraCon.Close();
 
             return SafeDs(ds);
+            }
+            finally
+            {
+                oraCon.Dispose();
+            }
         }
 
         public DataSet GetApptTabDetail(int apptId)
         {
             OracleConnection oraCon = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             oraCon.Open();
             DataAccessLibLite.SetOptimizerGroupOff(oraCon);
             OracleCommand oraCmd = new OracleCommand(PKG_GET_APPT_TAB_DETAIL, oraCon);
@@ -220,10 +250,17 @@ namespace FacultyModule.Code.DataAccess
             }
             oraCon.Close();
             return ds;
+            }
+            finally
+            {
+                oraCon.Dispose();
+            }
         }
         public DataSet GetProvTypeGroup(int user)
         {
             OracleConnection oraCon = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             oraCon.Open();
             DataAccessLibLite.SetOptimizerGroupOff(oraCon);
             OracleCommand oraCmd = new OracleCommand(PKG_GET_PROV_TYPE_GROUP, oraCon);
@@ -240,6 +277,11 @@ namespace FacultyModule.Code.DataAccess
             adapter.Fill(ds, cursor);
             oraCon.Close();
             return ds;
+            }
+            finally
+            {
+                oraCon.Dispose();
+            }
         }
         /// <summary>
         /// Asks the procedure for every start-check condition at once, then turns the first failing
@@ -251,6 +293,8 @@ namespace FacultyModule.Code.DataAccess
            int startCheckMinutes, NameFormatType format)
         {
             OracleConnection oraCon = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             oraCon.Open();
             DataAccessLibLite.SetOptimizerGroupOff(oraCon);
             OracleCommand oraCmd = new OracleCommand(PKG_PRE_START_CHK, oraCon);
@@ -397,6 +441,11 @@ namespace FacultyModule.Code.DataAccess
             dt.Columns.Add("ErrorMessage", typeof(string));
             dt.Rows.Add(errorType, errorMessage);
             return ds;
+            }
+            finally
+            {
+                oraCon.Dispose();
+            }
         }
 
         /// <summary>
@@ -409,6 +458,8 @@ namespace FacultyModule.Code.DataAccess
          int patientId)
         {
             OracleConnection oraCon = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             oraCon.Open();
             DataAccessLibLite.SetOptimizerGroupOff(oraCon);
             OracleCommand oraCmd = new OracleCommand(PKG_DO_START_CHK, oraCon);
@@ -427,6 +478,11 @@ namespace FacultyModule.Code.DataAccess
 
             oraCon.Close();
             return int.Parse(vResult.Value.ToString());
+            }
+            finally
+            {
+                oraCon.Dispose();
+            }
         }
         /// <summary>
         /// Returns the start-check text as set by the procedure, up to 500 characters.
@@ -434,6 +490,8 @@ namespace FacultyModule.Code.DataAccess
         public string GetStartCheckText()
         {
             OracleConnection oraCon = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             oraCon.Open();
             DataAccessLibLite.SetOptimizerGroupOff(oraCon);
             OracleCommand oraCmd = new OracleCommand(PKG_GET_START_CHECK_TEXT, oraCon);
@@ -444,6 +502,11 @@ namespace FacultyModule.Code.DataAccess
             oraCon.Close();
 
             return vStartCheckText.Value.ToString();
+            }
+            finally
+            {
+                oraCon.Dispose();
+            }
         }
         /// <summary>
         /// Fetches the treatment lines of an appointment and rewrites Site and Surface in place as
@@ -452,6 +515,8 @@ namespace FacultyModule.Code.DataAccess
         public DataSet GetApptLines(int apptId, int practiceId, int hideConsent)
         {
             OracleConnection oraCon = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             oraCon.Open();
             DataAccessLibLite.SetOptimizerGroupOff(oraCon);
             OracleCommand oraCmd = new OracleCommand(PKG_GET_APPT_LINES, oraCon);
@@ -506,6 +571,11 @@ namespace FacultyModule.Code.DataAccess
                 }
             }
             return SafeDs(ds);
+            }
+            finally
+            {
+                oraCon.Dispose();
+            }
         }
 
         /// <summary>
