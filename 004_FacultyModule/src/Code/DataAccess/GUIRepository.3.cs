@@ -77,6 +77,8 @@ namespace FacultyModule.Code.DataAccess
         public DataSet GetProvTabDetail(int userId)
         {
             var conn = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             // Runs before the command so the session setting applies to the procedure call on this
             // same connection.
@@ -123,11 +125,18 @@ namespace FacultyModule.Code.DataAccess
 
             conn.Close();
             return ds;
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
 
         public DataSet GetProdTabDetail(string prodId)
         {
             var conn = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             DataAccessLibLite.SetOptimizerGroupOff(conn, false);
 
@@ -152,6 +161,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return ds;
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
 
         /// <summary>
@@ -165,6 +179,8 @@ namespace FacultyModule.Code.DataAccess
             var countryName = GetPracticeCountry(practiceId);
 
             var conn = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             DataAccessLibLite.SetOptimizerGroupOff(conn, false);
 
@@ -246,11 +262,18 @@ namespace FacultyModule.Code.DataAccess
             // SafeDs is applied to the line, note, treatment and detail results, but not to the
             // list, provider type and group results, which are returned as filled.
             return SafeDs(ds);
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
 
         public DataSet GetProviderTypeList()
         {
             var conn = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             DataAccessLibLite.SetOptimizerGroupOff(conn, false);
 
@@ -271,11 +294,18 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return ds;
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
 
         public DataSet GetProviderGroupList()
         {
             var conn = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             DataAccessLibLite.SetOptimizerGroupOff(conn, false);
 
@@ -296,11 +326,18 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return ds;
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
 
         public DataSet GetLineDetailTreatment(int chartTrx, int chartLnk, int approved)
         {
             var conn = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             DataAccessLibLite.SetOptimizerGroupOff(conn, false);
 
@@ -354,6 +391,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return SafeDs(ds);
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
 
         public DataSet GetDiagnosesForTreatment(int chartTrx, int chartLnk, int type)
@@ -381,6 +423,8 @@ namespace FacultyModule.Code.DataAccess
             var countryName = GetPracticeCountry(practiceId);
 
             var conn = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             DataAccessLibLite.SetOptimizerGroupOff(conn, false);
 
@@ -422,6 +466,11 @@ namespace FacultyModule.Code.DataAccess
 
             conn.Close();
             return SafeDs(ds);
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
         public DataSet GetLineDetailSoapNote(int id, int practiceId)
         {
@@ -430,6 +479,8 @@ namespace FacultyModule.Code.DataAccess
             var countryName = GetPracticeCountry(practiceId);
 
             var conn = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             DataAccessLibLite.SetOptimizerGroupOff(conn, false);
 
@@ -490,11 +541,18 @@ namespace FacultyModule.Code.DataAccess
 
             conn.Close();
             return SafeDs(ds);
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
 
         public DataSet GetLineDetailFinding(int id, int chartLnkId, int type)
         {
             var conn = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             DataAccessLibLite.SetOptimizerGroupOff(conn, false);
 
@@ -535,11 +593,18 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return SafeDs(ds);
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
 
         public DataSet GetLineDetailClassicForm(int id)
         {
             var conn = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             conn.Open();
             DataAccessLibLite.SetOptimizerGroupOff(conn, false);
 
@@ -578,6 +643,11 @@ namespace FacultyModule.Code.DataAccess
 
             conn.Close();
             return SafeDs(ds);
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
     }
 }
