@@ -30,6 +30,8 @@ namespace FacultyModule.Code.DataAccess
         public List<TemplateItem> GetEvalGeneralQuestions(string template)
         {
             OracleConnection Connection = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             Connection.Open();
             DataAccessLibLite.SetOptimizerGroupOff(Connection, false);
 
@@ -87,6 +89,11 @@ namespace FacultyModule.Code.DataAccess
                       );
             };
             return TemplateItems;
+            }
+            finally
+            {
+                Connection.Dispose();
+            }
         }
 
         /// <summary>
@@ -96,6 +103,8 @@ namespace FacultyModule.Code.DataAccess
         public List<TemplateItem> GetEvalTxQuestions(string template, string procCode)
         {
             OracleConnection Connection = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             Connection.Open();
             DataAccessLibLite.SetOptimizerGroupOff(Connection, false);
 
@@ -150,6 +159,11 @@ namespace FacultyModule.Code.DataAccess
                       );
             };
             return TemplateItems;
+            }
+            finally
+            {
+                Connection.Dispose();
+            }
         }
 
         /// <summary>
@@ -263,6 +277,8 @@ namespace FacultyModule.Code.DataAccess
         public List<SchemeItem> GetEvalSchemeItem(string scheme)
         {
             OracleConnection Connection = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
             Connection.Open();
             DataAccessLibLite.SetOptimizerGroupOff(Connection, false);
 
@@ -296,6 +312,11 @@ namespace FacultyModule.Code.DataAccess
                         );
             };
             return SchemeItems;
+            }
+            finally
+            {
+                Connection.Dispose();
+            }
         }
 
         /// <summary>
