@@ -336,6 +336,8 @@ namespace FacultyModule.Code.DataAccess
             var stationId = Convert.ToInt32(ConfigurationManager.AppSettings["StationID"]);
             var connstr = ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString;
             var conn = new OracleConnection(connstr);
+            try
+            {
             conn.Open();
 
             // Runs on the same session before the command, so that session setting is in force
@@ -355,6 +357,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return p.Value.ToString();
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
 
         /// <summary>
@@ -468,6 +475,8 @@ namespace FacultyModule.Code.DataAccess
         {
             var AxiumConnString = ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString;
             var conn = new OracleConnection(AxiumConnString);
+            try
+            {
             conn.Open();
             // Runs on the same session before the command, so that session setting is in force
             // when the procedure executes.
@@ -504,6 +513,11 @@ namespace FacultyModule.Code.DataAccess
             }
 
             return itemList;
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
 
         /// <summary>
@@ -514,6 +528,8 @@ namespace FacultyModule.Code.DataAccess
         {
             var AxiumConnString = ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString;
             var conn = new OracleConnection(AxiumConnString);
+            try
+            {
             conn.Open();
             // Runs on the same session before the command, so that session setting is in force
             // when the procedure executes.
@@ -550,6 +566,11 @@ namespace FacultyModule.Code.DataAccess
             }
 
             return itemList;
+            }
+            finally
+            {
+                conn.Dispose();
+            }
         }
 
         public List<FacultyModule.Code.Dto.NotesDto> GetNotesInfoByTxAndType(int txId, NoteType type)
