@@ -29,6 +29,8 @@ namespace FacultyModule.Code.DataAccess
 		public DataSet GetLineDetailOrthoVisit(int autoOrthoVisit, int approved)
 		{
 			var connection = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+			try
+			{
 
 			connection.Open();
 			// This is set right after Open, so every call on this connection runs with that
@@ -79,11 +81,14 @@ namespace FacultyModule.Code.DataAccess
 					: vOrthoNote.Value.ToString();
 			}
 
-			// The connection is closed only on the success path, so an exception thrown above
-			// leaves it open.
 			connection.Close();
 
 			return SafeDs(data);
+			}
+			finally
+			{
+				connection.Dispose();
+			}
 		}
 
 		public DataSet GetOrthoVisitCustomFields(int orthoVisitId)
@@ -153,6 +158,8 @@ namespace FacultyModule.Code.DataAccess
             // Returns the row count the procedure reports. Int32.Parse throws if the output comes
             // back as something that is not an integer.
             var connection = new OracleConnection(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+            try
+            {
 
             connection.Open();
             DataAccessLibLite.SetOptimizerGroupOff(connection);
@@ -173,6 +180,11 @@ namespace FacultyModule.Code.DataAccess
             connection.Close();
 
             return Int32.Parse(recordCount.Value.ToString());
+            }
+            finally
+            {
+                connection.Dispose();
+            }
         }
 
 		public GUIRepository()
