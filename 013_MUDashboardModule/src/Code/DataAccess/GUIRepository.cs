@@ -100,6 +100,8 @@ namespace MUDashboardModule.Code.DataAccess
 		public string GetPracticeMinVersion()
 		{
 			OracleConnection oCon = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+			try
+			{
 			oCon.Open();
 			// Both optimizer calls run on the open connection before the command executes, as on
 			// every direct connection in this class.
@@ -116,11 +118,18 @@ namespace MUDashboardModule.Code.DataAccess
 
 			// The procedure returns the version as a string of up to 100 characters.
 			return vVersion.Value.ToString();
+			}
+			finally
+			{
+				oCon.Dispose();
+			}
 		}
 
 		public string GetPracticeMaxVersion()
 		{
 			OracleConnection oCon = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+			try
+			{
 			oCon.Open();
 			DataAccessLibLite.SetOptimizerGroupOff(oCon, false);
 			DataAccessLibLite.SetOptimizerFeaturesEnable(oCon, false);
@@ -134,6 +143,11 @@ namespace MUDashboardModule.Code.DataAccess
 			oCon.Close();
 
 			return vVersion.Value.ToString();
+			}
+			finally
+			{
+				oCon.Dispose();
+			}
 		}
 
 		public DataSet DoProviderSearch(string searchString, int searchOn, int searchInactive, int searchExpired, int sortBy, int sortDir, int numRows, int page)
@@ -166,6 +180,8 @@ namespace MUDashboardModule.Code.DataAccess
 		public List<ItemTextValue> GetSLevels()
 		{
 			OracleConnection oCon = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+			try
+			{
 			oCon.Open();
 			DataAccessLibLite.SetOptimizerGroupOff(oCon, false);
 			DataAccessLibLite.SetOptimizerFeaturesEnable(oCon, false);
@@ -201,11 +217,18 @@ namespace MUDashboardModule.Code.DataAccess
 			}
 
 			return list;
+			}
+			finally
+			{
+				oCon.Dispose();
+			}
 		}
 
 		public List<ItemTextValue> GetSRoles()
 		{
 			OracleConnection oCon = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+			try
+			{
 			oCon.Open();
 			DataAccessLibLite.SetOptimizerGroupOff(oCon, false);
 			DataAccessLibLite.SetOptimizerFeaturesEnable(oCon, false);
@@ -240,6 +263,11 @@ namespace MUDashboardModule.Code.DataAccess
 			}
 
 			return list;
+			}
+			finally
+			{
+				oCon.Dispose();
+			}
 		}
 
 		public void GetMedicaidVolume(string vProvider, DateTime vDateStart, DateTime vDateEnd, out int vResult, out int vNumerator, out int vDenominator)
@@ -635,6 +663,8 @@ namespace MUDashboardModule.Code.DataAccess
 			List<AttestationDetail> attestationClasses = new List<AttestationDetail>();
 
 			OracleConnection oCon = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+			try
+			{
 			oCon.Open();
 			DataAccessLibLite.SetOptimizerGroupOff(oCon, false);
 			DataAccessLibLite.SetOptimizerFeaturesEnable(oCon, false);
@@ -677,6 +707,11 @@ namespace MUDashboardModule.Code.DataAccess
 			}
 
 			return attestationClasses;
+			}
+			finally
+			{
+				oCon.Dispose();
+			}
 		}
 
 		public List<Menu9Detail> GetMenu9Details(string procedure, int stage, int number, bool core, int vUser, DateTime vDateStart, DateTime vDateEnd)
@@ -684,6 +719,8 @@ namespace MUDashboardModule.Code.DataAccess
 			List<Menu9Detail> attestationClasses = new List<Menu9Detail>();
 
 			OracleConnection oCon = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+			try
+			{
 			oCon.Open();
 			DataAccessLibLite.SetOptimizerGroupOff(oCon, false);
 			DataAccessLibLite.SetOptimizerFeaturesEnable(oCon, false);
@@ -723,6 +760,11 @@ namespace MUDashboardModule.Code.DataAccess
 			}
 
 			return attestationClasses;
+			}
+			finally
+			{
+				oCon.Dispose();
+			}
 		}
 
 		public void GetCqm(string procedure, int vUser, DateTime vDateStart, DateTime vDateEnd, out int vNumerator, out int vDenominator)
@@ -1147,6 +1189,8 @@ namespace MUDashboardModule.Code.DataAccess
 		public bool GetQrdaXml(String cqmStr, string provider, int year, string procedureInfix, out string output)
 		{
 			OracleConnection oCon = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+			try
+			{
 			oCon.Open();
 			DataAccessLibLite.SetOptimizerGroupOff(oCon, false);
 			DataAccessLibLite.SetOptimizerFeaturesEnable(oCon, false);
@@ -1179,6 +1223,11 @@ namespace MUDashboardModule.Code.DataAccess
 			// instead.
 			if( error == 0 ) return true;
 			return false;
+			}
+			finally
+			{
+				oCon.Dispose();
+			}
 		}
 
 		public int GetQrdaXml(String[] checkedCQMs, string provider, int year, string procedureInfix, out string output)
@@ -1201,6 +1250,8 @@ namespace MUDashboardModule.Code.DataAccess
 				"165"
 			};
 			OracleConnection oCon = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+			try
+			{
 			oCon.Open();
 			DataAccessLibLite.SetOptimizerGroupOff(oCon, false);
 			DataAccessLibLite.SetOptimizerFeaturesEnable(oCon, false);
@@ -1243,6 +1294,11 @@ namespace MUDashboardModule.Code.DataAccess
 			oCon.Close();
 
 			return error;
+			}
+			finally
+			{
+				oCon.Dispose();
+			}
 		}
 
 		public int GetQrdaXml(CQMsCQM cqm, string provider, int patient, int year, string procedureInfix, out string output)
@@ -1253,6 +1309,8 @@ namespace MUDashboardModule.Code.DataAccess
 		public int GetQrdaXml(string cqmStr, string provider, int patient, int year, string procedureInfix, out string output)
 		{
 			OracleConnection oCon = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+			try
+			{
 			oCon.Open();
 			DataAccessLibLite.SetOptimizerGroupOff(oCon, false);
 			DataAccessLibLite.SetOptimizerFeaturesEnable(oCon, false);
@@ -1281,6 +1339,11 @@ namespace MUDashboardModule.Code.DataAccess
 			oCon.Close();
 
 			return error;
+			}
+			finally
+			{
+				oCon.Dispose();
+			}
 		}
 
 		public bool GetPrqiXml(String procedure, int isTest, string provider, int year, int xml, out string output)
@@ -1288,6 +1351,8 @@ namespace MUDashboardModule.Code.DataAccess
 			output = "";
 
 			OracleConnection oCon = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
+			try
+			{
 			oCon.Open();
 			DataAccessLibLite.SetOptimizerGroupOff(oCon, false);
 			DataAccessLibLite.SetOptimizerFeaturesEnable(oCon, false);
@@ -1317,6 +1382,11 @@ namespace MUDashboardModule.Code.DataAccess
 			// error code is not 0.
 			if (error == 0) return true;
 			return false;
+			}
+			finally
+			{
+				oCon.Dispose();
+			}
 		}
 
 		#region Attestation
