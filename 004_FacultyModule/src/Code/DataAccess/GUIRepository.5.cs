@@ -342,8 +342,8 @@ namespace FacultyModule.Code.DataAccess
         /// <summary>
         /// Saves an edited grading and its line items in one ReadCommitted transaction. Returns 1
         /// when the header and every item were written and committed, and 0 when any item procedure
-        /// reported 0 and everything was rolled back. An exception before the try block leaves the
-        /// transaction and connection open, so they are not disposed.
+        /// reported 0 and everything was rolled back. An exception before the commit rolls the
+        /// transaction back and closes the connection, then propagates.
         /// </summary>
         public int DoEditGrading(int id, GradingInput g, List<GradItemInput> gi)
         {
@@ -356,6 +356,8 @@ namespace FacultyModule.Code.DataAccess
             DataAccessLibLite.SetOptimizerGroupOff(Connection, false);
 
             OracleTransaction TXN = Connection.BeginTransaction(System.Data.IsolationLevel.ReadCommitted);
+            try
+            {
 
             OracleCommand cmd = new OracleCommand(PKG_DO_EDIT_GRADING, Connection);
             cmd.Transaction = TXN;
@@ -405,6 +407,22 @@ namespace FacultyModule.Code.DataAccess
                 };
 
             }
+            }
+            catch
+            {
+                // An exception before the commit block rolls back, releases the transaction and
+                // closes the connection, then propagates.
+                try
+                {
+                    TXN.Rollback();
+                }
+                finally
+                {
+                    TXN.Dispose();
+                    Connection.Close();
+                }
+                throw;
+            }
 
             try
             {
@@ -446,6 +464,8 @@ namespace FacultyModule.Code.DataAccess
             DataAccessLibLite.SetOptimizerGroupOff(Connection, false);
 
             OracleTransaction TXN = Connection.BeginTransaction(System.Data.IsolationLevel.ReadCommitted);
+            try
+            {
 
             OracleCommand cmd = new OracleCommand(PKG_DO_RESUME_GRADING, Connection);
             cmd.Transaction = TXN;
@@ -507,6 +527,22 @@ namespace FacultyModule.Code.DataAccess
             {
                 Done = false;
             };
+            }
+            catch
+            {
+                // An exception before the commit block rolls back, releases the transaction and
+                // closes the connection, then propagates.
+                try
+                {
+                    TXN.Rollback();
+                }
+                finally
+                {
+                    TXN.Dispose();
+                    Connection.Close();
+                }
+                throw;
+            }
 
             // Commit or rollback happens inside try so the transaction and connection are always
             // released, even when Commit or Rollback throws.
