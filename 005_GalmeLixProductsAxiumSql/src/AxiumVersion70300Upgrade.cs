@@ -198,6 +198,8 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // Disable triggers on our tables so that they aren't fired when doing the table alters
                 List<string> drobBefore = this.DisableTriggers("LABORDER");
+                try
+                {
 
                 DbUpgradeController.TableHelper helper =
                     new DbUpgradeController.TableHelper(this.DbManager,
@@ -226,8 +228,12 @@ namespace GalmeLix.Products.AxiumSql
                     this.Log("Alter LABORDH table");
                 }
 
-                // Re-enable the triggers.
-                this.EnableTriggers(drobBefore);
+                }
+                finally
+                {
+                    // Re-enable the triggers.
+                    this.EnableTriggers(drobBefore);
+                }
             }
             catch (AxiumDBUpgradeErrorException ex)
             {
@@ -985,9 +991,12 @@ namespace GalmeLix.Products.AxiumSql
                 // Add the new INIDEF Options
                 this.Log("Adding INIDEF Options for Remittance Processing");
 
-                // Ids 1013 and 1014 follow the ones added above (1011, 1012).
-                this.DbManager.ExecuteInsert(@"INSERT INTO INIDEF VALUES (1013,'EDI Claims','EDI Remittance','CreateProcessLog',0,'Specify whether to create process log when processing remittance.','0 - No,'||CHR(13)||CHR(10)||'1 - Yes','0','EDI Options','Create Process Log File','','')");
-                this.DbManager.ExecuteInsert(@"INSERT INTO INIDEF VALUES (1014,'EDI Claims','EDI Remittance','ProcessLogFolder',1,'Specify the path for EDI process log folder.','','','EDI Options','Log Folder','','')");
+                // Ids 1013 and 1014 follow the ones added above (1011, 1012). Each is inserted
+                // only when it does not already exist.
+                if (this.DbManager.GetRowCount(@"SELECT COUNT(1) FROM INIDEF WHERE ""Inidef"" = 1013") == 0)
+                    this.DbManager.ExecuteInsert(@"INSERT INTO INIDEF VALUES (1013,'EDI Claims','EDI Remittance','CreateProcessLog',0,'Specify whether to create process log when processing remittance.','0 - No,'||CHR(13)||CHR(10)||'1 - Yes','0','EDI Options','Create Process Log File','','')");
+                if (this.DbManager.GetRowCount(@"SELECT COUNT(1) FROM INIDEF WHERE ""Inidef"" = 1014") == 0)
+                    this.DbManager.ExecuteInsert(@"INSERT INTO INIDEF VALUES (1014,'EDI Claims','EDI Remittance','ProcessLogFolder',1,'Specify the path for EDI process log folder.','','','EDI Options','Log Folder','','')");
             }
             catch (Exception ex)
             {

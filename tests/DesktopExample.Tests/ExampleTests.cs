@@ -51,6 +51,21 @@ namespace DesktopExample.Tests
 			Assert.Contains("results Hemoglobin A1c/Hemoglobin.total in Blood 6.2 % [4.0 to 5.6] High", line);
 		}
 
+		/// <summary>The example document with its first medication and first problem recorded as not present: only those two are left out.</summary>
+		[Fact]
+		public void CcdaParse_LeavesOutOnlyTheNegatedMedicationAndProblem()
+		{
+			XDocument ccd = XDocument.Load(Path.Combine(ExampleRun.Input, "ccd.xml"));
+			ccd.Descendants(V3 + "substanceAdministration").First().SetAttributeValue("negationInd", "true");
+			ccd.Descendants(V3 + "act").First(a => (string)a.Element(V3 + "templateId")?.Attribute("root") == "2.16.840.1.113883.10.20.22.4.3")
+				.Descendants(V3 + "observation").First().SetAttributeValue("negationInd", "true");
+			string xml = ccd.ToString();
+			Pelnomex.HTTPBridge.XMLParser parser = new Pelnomex.HTTPBridge.XMLParser();
+
+			Assert.Equal(new[] { "314076" }, parser.GetCCDAMedications(xml).Select(m => m.RxNorm));
+			Assert.Equal(new[] { "80967001" }, parser.GetCCDAProblems(xml).Select(p => p.SNOMed));
+		}
+
 		[Fact]
 		public void CcdaValidate_TheValidatorFindsNothingInTheExampleDocument()
 		{
@@ -242,6 +257,19 @@ namespace DesktopExample.Tests
 		{
 			Assert.Equal("PT-1047 added True, new mobile sent True; the service holds Marta Okafor, born 1978-04-22, BSN 111222333, mobile 06-87654321, registered by frontdesk",
 				Line("J15 GP registration"));
+		}
+
+		/// <summary>A patient whose address holds an ampersand is registered, and the service holds the address as written.</summary>
+		[Fact]
+		public void GpRegistration_SendsAnAddressWithAnAmpersand()
+		{
+			string url = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("DESKTOP_TEST_GP_PORT") ?? "8292") + "/rvc";
+			Pelnomex.SOAPAPI.Patient patient = new Pelnomex.SOAPAPI.Patient("2051", "1981-06-30", "M", "Daan de Wit", "Dam & Rokin 1", "1012 JS", "Amsterdam", "020-5550151", "06-11223344", "123456782", "N", "PT-2051");
+			Pelnomex.SOAPAPI.GeneralPractitioner gp = new Pelnomex.SOAPAPI.GeneralPractitioner("GP-0088", "H. de Vries", "Prinsengracht 200", "1016 HG", "Amsterdam", "020-5550188", "", "praktijk@example.org");
+
+			Assert.True(new Pelnomex.SOAPAPI.SOAPAPI().POSTRVCRequest((int)Pelnomex.SOAPAPI.SOAP_ACTION.Add, "frontdesk", url, patient, gp));
+			using (System.Net.WebClient client = new System.Net.WebClient())
+				Assert.Equal("Dam & Rokin 1", (string)XElement.Parse(client.DownloadString(url + "?id=PT-2051")).Element("Address"));
 		}
 
 		[Fact]

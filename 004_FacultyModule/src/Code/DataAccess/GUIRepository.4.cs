@@ -16,6 +16,8 @@ namespace FacultyModule.Code.DataAccess
             // Execute query
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             // This is applied to the session right after Open and before the command runs, so the
             // procedure executes under it. Every method here repeats this call on its own new
             // connection.
@@ -58,6 +60,11 @@ namespace FacultyModule.Code.DataAccess
             }
             conn.Close();
             return SafeDs(ds);
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public DataSet GetLineDetailLetter(int id)
@@ -65,6 +72,8 @@ namespace FacultyModule.Code.DataAccess
             // Execute query
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             // The letter counterpart of GetLineDetailPerio, keyed by vPtLetter.
@@ -99,6 +108,11 @@ namespace FacultyModule.Code.DataAccess
             }
             conn.Close();
             return SafeDs(ds);
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         // Internal security check to see if provider has ability to evaluate students
@@ -138,6 +152,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_GET_CAN_APPROVE, conn);
@@ -161,6 +177,11 @@ namespace FacultyModule.Code.DataAccess
             // The first row of the cursor is the answer. When the procedure returns no rows, this
             // line throws instead of returning null, so callers get an exception for that case.
             return ds.Tables[0].Rows[0];
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -172,6 +193,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_DO_APPROVE_NOTES, conn);
@@ -189,12 +212,19 @@ namespace FacultyModule.Code.DataAccess
             // The output comes back as an Oracle numeric value and is parsed through its text. A
             // null result would not parse, so the procedure must always set vResult.
             return int.Parse(results_cur.Value.ToString());
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public int DoApproveSoapNotes(int otherId, int instructorId)
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_DO_APPROVE_SOAP_NOTES, conn);
@@ -210,6 +240,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return int.Parse(results_cur.Value.ToString());
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
         /// <summary>
         /// Conditions and findings take the chart link as well as the auto id, in the order
@@ -219,6 +254,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_DO_APPROVE_CONDITIONS, conn);
@@ -235,11 +272,18 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return int.Parse(results_cur.Value.ToString());
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
         public int DoApproveFindings(int chartLnkId, int autoId, int instructorId)
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_DO_APPROVE_FINDINGS, conn);
@@ -256,6 +300,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return int.Parse(results_cur.Value.ToString());
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
         /// <summary>
         /// Runs the form check without approving. It returns the vCanApprove output and, through
@@ -265,6 +314,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_PRE_APPROVE_FORMS, conn);
@@ -291,6 +342,11 @@ namespace FacultyModule.Code.DataAccess
             // This is parsed the same way as the other result outputs, so a null vCanApprove would
             // fail parsing.
             return int.Parse(canApprove.Value.ToString());
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
         /// <summary>
         /// Records approval of a form identified by form code, form id and patient, and returns the
@@ -300,6 +356,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_DO_APPROVE_FORMS, conn);
@@ -317,6 +375,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return int.Parse(results_cur.Value.ToString());
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -326,6 +389,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_DO_APPROVE_PERIO, conn);
@@ -340,6 +405,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return int.Parse(results_cur.Value.ToString());
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -349,6 +419,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_DO_APPROVE_LETTER, conn);
@@ -363,6 +435,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return int.Parse(results_cur.Value.ToString());
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         /// <summary>
@@ -373,6 +450,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_GET_BRIDGE_TREATMENTS, conn);
@@ -393,12 +472,19 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return ds;
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public DataSet GetChartLnks(string strChartLnkIds)
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_GET_CHART_LINKS, conn);
@@ -421,6 +507,11 @@ namespace FacultyModule.Code.DataAccess
             conn.Close();
 
             return ds;
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         // -------------------
@@ -433,6 +524,8 @@ namespace FacultyModule.Code.DataAccess
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_GET_EVAL_DISCIPL_LIST, conn);
@@ -467,12 +560,19 @@ namespace FacultyModule.Code.DataAccess
                               });
             }
             return list;
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
 
         public List<Template> GetEvalTemplateList(int vLevel)
         {
             OracleConnection conn = new OracleConnection(System.Configuration.ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             conn.Open();
+            try
+            {
             DataAccessLibLite.SetOptimizerGroupOff(conn);
 
             OracleCommand cmd_qry = new OracleCommand(PKG_GET_EVAL_TEMPLATE_LIST, conn);
@@ -507,6 +607,11 @@ namespace FacultyModule.Code.DataAccess
                               });
             }
             return list;
+            }
+            finally
+            {
+                conn.Close();
+            }
         }
     }
 }

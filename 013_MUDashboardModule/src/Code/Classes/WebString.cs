@@ -137,7 +137,7 @@ namespace MUDashboardModule.Code.Classes
 
         public static String JSSafeString(String value)
         {
-            return value.Replace("\\", "\\\\").Replace("'", "\\'").Replace("&lt;", "<").Replace("&gt;", ">");
+            return value.Replace("\\", "\\\\").Replace("'", "\\'").Replace("\"", "\\\"").Replace("\r", "\\r").Replace("\n", "\\n").Replace("&lt;", "<").Replace("&gt;", ">").Replace("<", "\\x3C").Replace(">", "\\x3E");
         }
 
         public static string Trim(string text, int maxWidth, int maxRow)
@@ -210,10 +210,10 @@ namespace MUDashboardModule.Code.Classes
                     row = HttpUtility.HtmlEncode(row);
                     if (wordsOne.Length < 1)
                     {
-                        var last = (row + " " + lastLine).Trim();
+                        var last = (row + " " + HttpUtility.HtmlEncode(lastLine)).Trim();
                         if (GetWidthDouble(last) > width)
                         {
-                            sb.Append(row + BREAK + lastLine);
+                            sb.Append(row + BREAK + HttpUtility.HtmlEncode(lastLine));
                             break;
                         }
                         else
@@ -228,7 +228,7 @@ namespace MUDashboardModule.Code.Classes
                 else
                 {
                     string last = TrimString(ref wordsOne, maxWidth, true, lastLine);
-                    sb.Append(last);
+                    sb.Append(HttpUtility.HtmlEncode(last));
                 }
             }
             return sb.ToString();
@@ -367,10 +367,10 @@ namespace MUDashboardModule.Code.Classes
                     row = HttpUtility.HtmlEncode(row);
                     if (wordsOne.Length < 1)
                     {
-                        var last = (row + " " + lastLine);
+                        var last = (row + " " + HttpUtility.HtmlEncode(lastLine));
                         if (GetWidthDouble(last) > width)
                         {
-                            sb.Append(row + BREAK + lastLine);
+                            sb.Append(row + BREAK + HttpUtility.HtmlEncode(lastLine));
                             break;
                         }
                         else
@@ -385,7 +385,7 @@ namespace MUDashboardModule.Code.Classes
                 else
                 {
                     string last = TrimStringWithSpace(ref wordsOne, maxWidth, true, lastLine);
-                    sb.Append(last);
+                    sb.Append(HttpUtility.HtmlEncode(last));
                 }
             }
             return sb.ToString();
@@ -468,6 +468,7 @@ namespace MUDashboardModule.Code.Classes
             double result = Convert.ToDouble(temp);
             bmp.Dispose();
             graph.Dispose();
+            font.Dispose();
             return result;
         }
     }
