@@ -41,8 +41,8 @@ namespace TELLELIN.EHR.Repository
                 {
                     foreach (DataRow dr in ds.Tables[0].Rows)
                     {
-                        // Any reference from either table ends the scan.
-                        if (TELLELINConvert.ToInt(dr[0]) > 0)
+                        // A single row of zero means neither table references the condition.
+                        if (TELLELINConvert.ToInt(dr[0]) == 0)
                         { 
                             bCanDelete = true;
                             break;
