@@ -630,15 +630,14 @@ namespace TELLELIN.EHR.Repository
         conn.AddParamText("pOrder", DbType.Int16, perioSummDis.Order);
         conn.AddParamText("pAudit", DbType.Int32, auditId);
 
-        // Zero rows shifted counts as failure here and rolls back, unlike the condition version,
-        // which accepts zero. Deleting the last summary entry, with nothing after it, therefore
-        // returns false.
+        // A negative result signals failure. Zero rows shifted is valid, as in the condition
+        // version, because deleting the last summary entry leaves nothing after it to shift.
         string sSql = @"UPDATE PERSUDIS P SET P.""Order""=P.""Order""-1,
             P.""Audit""=:pAudit WHERE P.""Deleted"" = 0 AND P.""Order"" > :pOrder ";
         sSql += PrepareProvTypeProviderSubClause(conn, perioSummDis.ProviderType, perioSummDis.Provider);
 
         var ret = conn.RunNonQuery(sSql);
-        if (ret <= 0)
+        if (ret < 0)
         {
           tran = false;
         }
