@@ -175,7 +175,7 @@ namespace TELLELIN.EHR.Repository
             conn.BeginTransaction();
             try
             {
-                conn.AddParamText("pPtPerio", DbType.Int16, patientPerio.Id);
+                conn.AddParamText("pPtPerio", DbType.Int32, patientPerio.Id);
 
                 // Sets the deleted flag on the history rows of this exam; when none exist the
                 // method returns false and rolls back.
@@ -217,7 +217,7 @@ namespace TELLELIN.EHR.Repository
             conn.BeginTransaction();
             try
             {
-                conn.AddParamText("pPtPerio", DbType.Int16, patientPerio.Id);
+                conn.AddParamText("pPtPerio", DbType.Int32, patientPerio.Id);
 
                 // Same soft delete on the ptperit rows of this exam; returns false when the exam
                 // has none.
@@ -259,7 +259,7 @@ namespace TELLELIN.EHR.Repository
             conn.BeginTransaction();
             try
             {
-                conn.AddParamText("pPtPerio", DbType.Int16, patientPerio.Id);
+                conn.AddParamText("pPtPerio", DbType.Int32, patientPerio.Id);
 
                 // Same soft delete on the ptperco rows of this exam; returns false when the exam
                 // has none.
@@ -307,7 +307,7 @@ namespace TELLELIN.EHR.Repository
                 {
                     // Each update binds the patient id again before it runs, so every statement
                     // gets its own parameter set.
-                    conn.AddParamText("pPatientId", DbType.Int16, patientPerio.PatientId);
+                    conn.AddParamText("pPatientId", DbType.Int32, patientPerio.PatientId);
                     string sqlStr = @"UPDATE PTPERST SET ""PS1Score"" = " +
                                      " PPS_PKG.GetPtPPS(:pPatientId,1) WHERE \"Patient\" = :pPatientId ";
                     int executeCount = conn.RunNonQuery(sqlStr);
@@ -320,7 +320,7 @@ namespace TELLELIN.EHR.Repository
                     }
                     else
                     {
-                        conn.AddParamText("pPatientId", DbType.Int16, patientPerio.PatientId);
+                        conn.AddParamText("pPatientId", DbType.Int32, patientPerio.PatientId);
                         sqlStr = @"UPDATE PTPERST SET ""PS2Score"" = " +
                                          " PPS_PKG.GetPtPPS(:pPatientId,2) WHERE \"Patient\" = :pPatientId ";
                         executeCount = conn.RunNonQuery(sqlStr);
@@ -330,7 +330,7 @@ namespace TELLELIN.EHR.Repository
                         }
                         else
                         {
-                            conn.AddParamText("pPatientId", DbType.Int16, patientPerio.PatientId);
+                            conn.AddParamText("pPatientId", DbType.Int32, patientPerio.PatientId);
                             sqlStr = @"UPDATE PTPERST SET ""PS3Score"" = " +
                                              " PPS_PKG.GetPtPPS(:pPatientId,3) WHERE \"Patient\" = :pPatientId ";
                             executeCount = conn.RunNonQuery(sqlStr);
@@ -340,7 +340,7 @@ namespace TELLELIN.EHR.Repository
                             }
                             else
                             {
-                                conn.AddParamText("pPatientId", DbType.Int16, patientPerio.PatientId);
+                                conn.AddParamText("pPatientId", DbType.Int32, patientPerio.PatientId);
                                 sqlStr = @"UPDATE PTPERST SET ""PS4Score"" = " +
                                                  " PPS_PKG.GetPtPPS(:pPatientId,4) WHERE \"Patient\" = :pPatientId ";
                                 executeCount = conn.RunNonQuery(sqlStr);
@@ -354,7 +354,7 @@ namespace TELLELIN.EHR.Repository
                 }
                 else
                 {
-                    conn.AddParamText("pPatientId", DbType.Int16, patientPerio.PatientId);
+                    conn.AddParamText("pPatientId", DbType.Int32, patientPerio.PatientId);
                     string sqlStr = @"UPDATE PTPERST SET ""PS1Score"" = " +
                                      " PSR_PKG.GetPtPSR(:pPatientId,1) WHERE \"Patient\" = :pPatientId ";
                     int executeCount = conn.RunNonQuery(sqlStr);
@@ -364,7 +364,7 @@ namespace TELLELIN.EHR.Repository
                     }
                     else
                     {
-                        conn.AddParamText("pPatientId", DbType.Int16, patientPerio.PatientId);
+                        conn.AddParamText("pPatientId", DbType.Int32, patientPerio.PatientId);
                         sqlStr = @"UPDATE PTPERST SET ""PS2Score"" = " +
                                          " PSR_PKG.GetPtPSR(:pPatientId,2) WHERE \"Patient\" = :pPatientId ";
                         executeCount = conn.RunNonQuery(sqlStr);
@@ -374,7 +374,7 @@ namespace TELLELIN.EHR.Repository
                         }
                         else
                         {
-                            conn.AddParamText("pPatientId", DbType.Int16, patientPerio.PatientId);
+                            conn.AddParamText("pPatientId", DbType.Int32, patientPerio.PatientId);
                             sqlStr = @"UPDATE PTPERST SET ""PS3Score"" = " +
                                              " PSR_PKG.GetPtPSR(:pPatientId,3) WHERE \"Patient\" = :pPatientId ";
                             executeCount = conn.RunNonQuery(sqlStr);
@@ -384,7 +384,7 @@ namespace TELLELIN.EHR.Repository
                             }
                             else
                             {
-                                conn.AddParamText("pPatientId", DbType.Int16, patientPerio.PatientId);
+                                conn.AddParamText("pPatientId", DbType.Int32, patientPerio.PatientId);
                                 sqlStr = @"UPDATE PTPERST SET ""PS4Score"" = " +
                                                  " PSR_PKG.GetPtPSR(:pPatientId,4) WHERE \"Patient\" = :pPatientId ";
                                 executeCount = conn.RunNonQuery(sqlStr);
@@ -394,7 +394,7 @@ namespace TELLELIN.EHR.Repository
                                 }
                                 else
                                 {
-                                    conn.AddParamText("pPatientId", DbType.Int16, patientPerio.PatientId);
+                                    conn.AddParamText("pPatientId", DbType.Int32, patientPerio.PatientId);
                                     sqlStr = @"UPDATE PTPERST SET ""PS5Score"" = " +
                                                      " PSR_PKG.GetPtPSR(:pPatientId,5) WHERE \"Patient\" = :pPatientId ";
                                     executeCount = conn.RunNonQuery(sqlStr);
@@ -404,7 +404,7 @@ namespace TELLELIN.EHR.Repository
                                     }
                                     else
                                     {
-                                        conn.AddParamText("pPatientId", DbType.Int16, patientPerio.PatientId);
+                                        conn.AddParamText("pPatientId", DbType.Int32, patientPerio.PatientId);
                                         sqlStr = @"UPDATE PTPERST SET ""PS6Score"" = " +
                                                          " PSR_PKG.GetPtPSR(:pPatientId,6) WHERE \"Patient\" = :pPatientId ";
                                         executeCount = conn.RunNonQuery(sqlStr);
@@ -611,7 +611,7 @@ namespace TELLELIN.EHR.Repository
                     string sqlCheckDws = " SELECT DISTINCT Pt.\"Patient\", Pt.\"PS1Score\",Pt.\"PS2Score\",Pt.\"PS3Score\" ,Pt.\"PS4Score\" ,Pt.\"PS5Score\",Pt.\"PS6Score\", \n                " +
                         "Po.\"ChartDate\"  FROM PTPERST Pt, PTPERIO Po \n                " +
                         "WHERE Pt.\"Patient\" = :pPatientId AND Pt.\"Patient\" = Po.\"Patient\"  AND (Po.\"ChartDate\" <= :pChartDate )  \n                " +
-                        "ORDER BY Po.\"ChartDate\" DESC FETCH FIRST 1 ROW ONLY;";
+                        "ORDER BY Po.\"ChartDate\" DESC FETCH FIRST 1 ROW ONLY";
                     conn.AddParamText("pChartDate", DbType.Date, dtDate.Date);
                     conn.AddParamText("pPatientId", DbType.Int32, patientId);
 
