@@ -106,6 +106,33 @@ namespace Repositories.Tests
         }
 
         [Fact]
+        public void ConditionCanBeDeletedOnlyWhileNothingReferencesIt()
+        {
+            var conn = Db.Connect();
+            var condition = new PerioConditionDto { Id = _depth };
+            Assert.True(PerioRepository.CanDeletePerioCondition(conn, condition));
+            SaveChart(DateTime.Today, (3, _depth, new[] { "4" }, Deleted.No));
+            Db.Int("INSERT INTO PERCODIS (\"ProdType\", \"Provider\", \"PerCond\", \"Section\", \"Order\", \"Deleted\") VALUES ('', '', :p0, 1, 1, 0)", _depth);
+            Assert.False(PerioRepository.CanDeletePerioCondition(conn, condition));
+        }
+
+        /// <summary>Patient and exam ids past 32767 are bound whole when the scores are recalculated and the exam's rows struck out.</summary>
+        [Fact]
+        public void ScoresAndExamRowsOfIdsPast16BitsAreUpdated()
+        {
+            var conn = Db.Connect();
+            int patient = Db.Int("INSERT INTO PATIENT (\"Patient\", \"Last\", \"First\") VALUES (:p0, 'Rivera', 'Luis') RETURNING \"Patient\"", Db.NewId());
+            var stats = new PatientPerioStatisticsDto { PatientId = patient, PerioTypeId = "", PerioPrognosisId = "",
+                PSScoreList = { 9, 9, 9, 9, 9, 9 }, PSAbnormalList = { 0, 0, 0, 0, 0, 0 } };
+            Assert.True(PerioRepository.InsertPtPerioStats(conn, ref stats));
+            var chart = new PatientPerioDto { Id = Db.NewId(), PatientId = patient };
+            Assert.True(PerioRepository.RecalculatePerioStatistics(conn, ref chart));
+            Assert.Equal(new[] { 0, 0, 0, 0, 0, 0 }, PerioRepository.GetPtPerioStats(conn, patient).PSScoreList);
+            Db.Int("INSERT INTO PTPERHIS (\"PtPerio\", \"Patient\", \"Deleted\") VALUES (:p0, :p1, 0)", chart.Id, patient);
+            Assert.True(PerioRepository.MarkPerioDeletedPtperhis(conn, ref chart));
+        }
+
+        [Fact]
         public void SummaryFunctionIsFoundByItsStoredName()
         {
             var conn = Db.Connect();
