@@ -1,7 +1,7 @@
 -- Part 013 (dashboard site): the settings functions of MUDASHBOARD_PKG that the site's start
 -- (Global.Application_Start), its settings service and the admin settings page call, the security
 -- level and role lists, and the MU.General.* settings rows (user 0) the admin page edits. The rows
--- are those that the upgrade step (005, Version61000Upgrade.20.cs) writes.
+-- are those that the upgrade step (005, Version61000Upgrade.MeaningfulUseTables.cs) writes.
 CREATE SCHEMA IF NOT EXISTS mudashboard_pkg;
 
 -- One setting of a user (0 = the general ones): vType is -1 when there is no such row; the value

@@ -227,14 +227,14 @@ BEGIN
 END $do$;
 
 -- The measures' identities that the QRDA documents cite (the rows of the upgrade step, 005
--- Version61000Upgrade.21.cs, for the measures CQMs<infix>.xml holds).
+-- Version61000Upgrade.CqmValueSets.cs, for the measures CQMs<infix>.xml holds).
 INSERT INTO cqmvalset ("cqm", "nqf", "Title", "NeutralId", "SpecificId", "Version") VALUES
   ('74', 'PrimaryCariesPrevention', 'Primary caries prevention intervention as offered by Primary Care Providers, including Dentists', '0B81B6BA-3B30-41BF-A2F3-95BDC9F558F2', '40280381-3D61-56A7-013E-8ACBFE873BCB', 3),
   ('75', 'ChildDentalDecay', 'Children who have dental decay or cavities', '61947125-4376-4A7B-AB7A-AC2BE9BD9138', '40280381-3D61-56A7-013E-8F2F5AD054E2', 2),
   ('138', '28', 'Preventive Care and Screening: Tobacco Use: Screening and Cessation Intervention', 'E35791DF-5B25-41BB-B260-673337BC44A8', '40280381-3D61-56A7-013E-5CD94A4D64FA', 2),
   ('165', '18', 'Controlling High Blood Pressure', 'ABDC37CC-BAC6-4156-9B91-D1BE2C8B7268', '40280381-3D61-56A7-013E-66BC02DA4DEE', 2);
 
--- The value sets the measures read: those of the upgrade step (005, Version61000Upgrade.22.cs) for
+-- The value sets the measures read: those of the upgrade step (005, Version61000Upgrade.QrdaValueSets.cs) for
 -- 75 (dental caries), 138 (limited life expectancy) and 165 (essential hypertension; end stage renal
 -- disease, chronic kidney disease stage 5, pregnancy; dialysis and kidney transplant procedures).
 INSERT INTO qrdavalset ("CQMId", "DataElement", "uid", "Code") VALUES
