@@ -781,25 +781,25 @@ namespace GalmeLix.Products.AxiumSql
                 // Each option is inserted only when its name is missing, so reruns do not add
                 // duplicates and existing values are kept. The INSERT relies on SYSOPTS column
                 // order: name, value, a numeric flag, description.
-                if ((int)DbManager.GetRowCount(@"SELECT COUNT(1) FROM SYSOPTS WHERE ""Name"" = 'FeatureFlags_URL'") == 0)
+                if (DbManager.GetRowCount(@"SELECT COUNT(1) FROM SYSOPTS WHERE ""Name"" = 'FeatureFlags_URL'") == 0)
                 {
                     DbManager.ExecuteInsert(@"INSERT INTO SYSOPTS VALUES ('FeatureFlags_URL','https://gitlab.com/api/v4/feature_flags/unleash/<DEV_PROJECT_ID>',0,'URL to use to retrieve Feature Flags for DEV')");
                     Log("Adding system option - URL for retrieving DEV Feature Flags");
                 }
 
-                if ((int)DbManager.GetRowCount(@"SELECT COUNT(1) FROM SYSOPTS WHERE ""Name"" = 'FeatureFlags_Token'") == 0)
+                if (DbManager.GetRowCount(@"SELECT COUNT(1) FROM SYSOPTS WHERE ""Name"" = 'FeatureFlags_Token'") == 0)
                 {
                     DbManager.ExecuteInsert(@"INSERT INTO SYSOPTS VALUES ('FeatureFlags_Token','<DEV_FEATURE_FLAGS_TOKEN>',0,'Token to use to retieve Feature Flags for DEV')");
                     Log("Adding system option - Token for retrieving DEV Feature Flags ");
                 }
 
-                if ((int)DbManager.GetRowCount(@"SELECT COUNT(1) FROM SYSOPTS WHERE ""Name"" = 'FeatureFlags_PRODURL'") == 0)
+                if (DbManager.GetRowCount(@"SELECT COUNT(1) FROM SYSOPTS WHERE ""Name"" = 'FeatureFlags_PRODURL'") == 0)
                 {
                     DbManager.ExecuteInsert(@"INSERT INTO SYSOPTS VALUES ('FeatureFlags_PRODURL','https://gitlab.com/api/v4/feature_flags/unleash/<PROD_PROJECT_ID>',0,'URL to use to retrieve Feature Flags for PROD')");
                     Log("Adding system option - URL for retrieving PROD Feature Flags");
                 }
 
-                if ((int)DbManager.GetRowCount(@"SELECT COUNT(1) FROM SYSOPTS WHERE ""Name"" = 'FeatureFlags_PRODToken'") == 0)
+                if (DbManager.GetRowCount(@"SELECT COUNT(1) FROM SYSOPTS WHERE ""Name"" = 'FeatureFlags_PRODToken'") == 0)
                 {
                     DbManager.ExecuteInsert(@"INSERT INTO SYSOPTS VALUES ('FeatureFlags_PRODToken','<PROD_FEATURE_FLAGS_TOKEN>',0,'Token to use to retieve Feature Flags for PROD')");
                     Log("Adding system option - Token for retrieving PROD Feature Flags ");
@@ -955,7 +955,7 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // This insert runs only when the option is missing and uses the same four-column
                 // order as the other SYSOPTS inserts.
-                if ((int)DbManager.GetRowCount(@"SELECT COUNT(1) FROM SYSOPTS WHERE ""Name"" = 'CQ_ReconciliationDemo'") == 0)
+                if (DbManager.GetRowCount(@"SELECT COUNT(1) FROM SYSOPTS WHERE ""Name"" = 'CQ_ReconciliationDemo'") == 0)
                 {
                     DbManager.ExecuteInsert(@"INSERT INTO SYSOPTS VALUES ('CQ_ReconciliationDemo',0,1,'CQ Reconciliation Demo mode')");
                     Log("Adding system option - URL for retrieving DEV Feature Flags");
@@ -977,7 +977,7 @@ namespace GalmeLix.Products.AxiumSql
                 // With zero matches it is already done. With more than one, nothing is changed,
                 // even though the UPDATE itself would have touched every row named 'Update
                 // Credentials'.
-                if ((int)DbManager.GetRowCount("SELECT COUNT(1) FROM ISETTINGGRP_PA2 WHERE \"Name\" = 'Update Credentials' AND \"SettingGroupType\" <> 2") == 1)
+                if (DbManager.GetRowCount("SELECT COUNT(1) FROM ISETTINGGRP_PA2 WHERE \"Name\" = 'Update Credentials' AND \"SettingGroupType\" <> 2") == 1)
                 {
                     DbManager.ExecuteNonQuery("UPDATE ISETTINGGRP_PA2 SET \"ParentId\" = 0, \"SettingGroupType\" = 2, \"Priority\" = 1 WHERE \"Name\" = 'Update Credentials'");
                 }
@@ -996,7 +996,7 @@ namespace GalmeLix.Products.AxiumSql
             {
                 // The delete is skipped when no row matches. Deleting zero rows would also
                 // succeed, so the count only avoids the extra statement.
-                if ((int)DbManager.GetRowCount("SELECT COUNT(1) FROM PANEWPAGE WHERE \"Name\" = 'Update Credentials'") > 0)
+                if (DbManager.GetRowCount("SELECT COUNT(1) FROM PANEWPAGE WHERE \"Name\" = 'Update Credentials'") > 0)
                 {
                     DbManager.ExecuteNonQuery("DELETE FROM PANEWPAGE WHERE \"Name\" = 'Update Credentials'");
                 }
@@ -1102,7 +1102,7 @@ namespace GalmeLix.Products.AxiumSql
                 // The count guard makes the insert and the re-parenting below happen at most once.
                 // Without it, every run would add another 'Patient Profile' row. With two such
                 // rows, the scalar subquery below would raise a single-row subquery error.
-                if (TableExists("PANEWPAGE") && (int)DbManager.GetRowCount("SELECT COUNT(1) FROM PANEWPAGE WHERE \"Name\" = 'Patient Profile'") == 0)
+                if (TableExists("PANEWPAGE") && DbManager.GetRowCount("SELECT COUNT(1) FROM PANEWPAGE WHERE \"Name\" = 'Patient Profile'") == 0)
                 {
                     DbManager.ExecuteInsert(@"
                         INSERT INTO PANEWPAGE 
