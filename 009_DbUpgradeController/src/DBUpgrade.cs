@@ -1095,9 +1095,9 @@ namespace DbUpgradeController
 						// the concrete class itself, excluding virtual ones. They run in
 						// OrderAttribute order. Each picked method needs the attribute, because
 						// the sort reads its Order.
-						var methods = ((object)analyzedProduct).GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
+						var methods = analyzedProduct.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
 							.Select(m => new {m, orderAttribute = m.GetCustomAttributes(typeof(OrderAttribute), false).SingleOrDefault() as OrderAttribute})
-							.Where(m => m.m.DeclaringType == ((object)analyzedProduct).GetType() && !m.m.IsVirtual && m.m.ReturnType == typeof(void) && !m.m.GetParameters().Any())
+							.Where(m => m.m.DeclaringType == analyzedProduct.GetType() && !m.m.IsVirtual && m.m.ReturnType == typeof(void) && !m.m.GetParameters().Any())
 							.OrderBy(a => a.orderAttribute.Order).Select(m => m.m);
 						foreach (MethodInfo method in methods)
 						{
@@ -1212,8 +1212,7 @@ namespace DbUpgradeController
             // CheckUserPrivileges that ends the retry loop.
             if (UpgradeMessage != null && !_stopUpgrade)
             {
-                bool bRes = UpgradeMessage(source, args);
-                return bRes;
+                return UpgradeMessage(source, args);
             }
             return false;
         }
@@ -1517,7 +1516,7 @@ namespace DbUpgradeController
         {
             // Disconnects before disposing. The log is saved last so it includes the exit entry.
             _dbManager.Disconnect();
-            ((IDisposable)_dbManager).Dispose();
+            _dbManager.Dispose();
             Logger.Log(Properties.Resource.log_exit_application, ErrorSeverityLevel.Error);
             Logger.SaveLog();
         }
