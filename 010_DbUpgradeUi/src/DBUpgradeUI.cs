@@ -1100,7 +1100,7 @@ namespace DbUpgradeUi
             Thread.Sleep(50);
             _dbUpgrade.LogOut();
             _dbUpgrade.SaveLog();
-            ((IDisposable)_dbUpgrade).Dispose();
+            _dbUpgrade.Dispose();
         }
 
         private void exit_Click(object sender, EventArgs e)
