@@ -41,8 +41,7 @@ namespace FacultyModule.Code.Classes
 			// conversion.
 			int tempSeconds = Convert.ToInt32(tempTime[2].Split('.')[0]);
 
-			DateTime serverDT = new DateTime(tempYear, tempMonth, tempDay, tempHour, tempMinutes, tempSeconds);
-			return serverDT;
+			return new DateTime(tempYear, tempMonth, tempDay, tempHour, tempMinutes, tempSeconds);
 		}
 
 		public DateTime DateTimeToday()
@@ -64,8 +63,7 @@ namespace FacultyModule.Code.Classes
 			}
 			int tempYear = Convert.ToInt32(serverDateTime[2]);
 
-			DateTime serverDT = new DateTime(tempYear, tempMonth, tempDay);
-			return serverDT;
+			return new DateTime(tempYear, tempMonth, tempDay);
 		}
 
 		private readonly GUIRepository _gr = new GUIRepository();

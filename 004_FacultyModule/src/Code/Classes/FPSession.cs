@@ -35,9 +35,7 @@ namespace FacultyModule.Code.Classes
 
         private string Encode(string input)
         {
-            byte[] encodedData = new byte[input.Length];
-            string str = System.Convert.ToBase64String(Encoding.UTF8.GetBytes(input));
-            return str;
+            return System.Convert.ToBase64String(Encoding.UTF8.GetBytes(input));
         }
 
         private string Decode(string input)
@@ -47,8 +45,7 @@ namespace FacultyModule.Code.Classes
             byte[] todecode_byte = Convert.FromBase64String(input);
             char[] decoded_char = new char[dec.GetCharCount(todecode_byte, 0, todecode_byte.Length)];
             dec.GetChars(todecode_byte, 0, todecode_byte.Length, decoded_char, 0);
-            string result = new String(decoded_char);
-            return result;
+            return new String(decoded_char);
         }
     }
 }

@@ -23,8 +23,7 @@ namespace FacultyModule.Code.Classes {
 			if (retMin.Length == 1)
 				retMin = "0" + retMin;
 
-			string ret = retHour + ":" + retMin;
-			return ret;
+			return retHour + ":" + retMin;
 		}
 		public string ConvertSex(string Sex) {
 			// The code indexes the array directly: 0 gives "U", 5 gives "O", and any other value
@@ -101,9 +100,8 @@ namespace FacultyModule.Code.Classes {
 
 			using (StreamReader reader = new StreamReader(context.Request.InputStream)) {
 				string postData = reader.ReadToEnd();
-				string bodyData = postData;
 
-				foreach (var item in bodyData.Split(new char[] { '&' }, StringSplitOptions.RemoveEmptyEntries)) {
+				foreach (var item in postData.Split(new char[] { '&' }, StringSplitOptions.RemoveEmptyEntries)) {
 					// Empty parts are removed, so "a==b" gives the value "b" and "a=" gives "".
 					string[] keyval = item.Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries);
 					string key = keyval[0];
@@ -113,12 +111,12 @@ namespace FacultyModule.Code.Classes {
 					// Keys read as Name_Row_Column: "grid_2_Price" sets row 2, column "Price" of
 					// table "grid"; without those parts the row is 0 and the column "Value".
 					var tmp = key.Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
-					string InputName = (string)tmp[0];
+					string InputName = tmp[0];
 					int InputRow = 0;
 					// A non-numeric second part makes ToInt32 throw and ends the whole parse.
 					if (tmp.Length >= 2) InputRow = Convert.ToInt32(tmp[1]);
 					string ColumnName = "Value";
-					if (tmp.Length >= 3) ColumnName = (string)tmp[2];
+					if (tmp.Length >= 3) ColumnName = tmp[2];
 
 					//ignore ASP.NET reserved keywords
 					if (!ReservedIDs.Exists(s => s == InputName)) {
@@ -158,8 +156,7 @@ namespace FacultyModule.Code.Classes {
 			foreach (string fieldStr in HttpContext.Current.Request.Form) {
 				if (fieldStr != null) {
 					if (fieldStr.ToString().EndsWith(FieldName)) {
-						string fieldValue = HttpContext.Current.Request.Form[fieldStr];
-						return fieldValue;
+						return HttpContext.Current.Request.Form[fieldStr];
 					}
 				}
 			}

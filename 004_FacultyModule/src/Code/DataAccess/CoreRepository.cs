@@ -69,8 +69,7 @@ namespace FacultyModule.Code.DataAccess
         {
             get
             {
-                DbParam dbParam = new DbParam(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
-                return dbParam;
+                return new DbParam(ConfigurationManager.ConnectionStrings["AxiumConnectionString"].ConnectionString);
             }
         }
 
