@@ -319,7 +319,7 @@ namespace FacultyModule
 
                     // A false result from the preload sends the user to the settings page instead
                     // of Default.aspx.
-                    if (!Settings.PreloadAllSettings(((UserDto)_auth.Data).Id))
+                    if (!Settings.PreloadAllSettings(_auth.Data.Id))
                     {
                         HttpContext.Current.Response.Redirect("~/iPad/SettingUser.aspx");
                     }

@@ -279,7 +279,7 @@ namespace FacultyModule.iPad
             }
 
             // Get result type, site, and surface of each Tx
-            var pre = ((UserDto)CurrUser).Id;
+            var pre = CurrUser.Id;
             var practiceId = Convert.ToInt16(UserSettings.PracticeId);
             var pDll = new PortalDLL(pre, practiceId);
 
@@ -445,7 +445,7 @@ namespace FacultyModule.iPad
                 var lineTypeOrtho = 0;
                 var resultMessageOrtho = ""; 
                 var entryUserId = int.Parse(dr["EntryUserId"].ToString());
-                var canApprove = _gr.GetCanApprove(((UserDto)CurrUser).Id, entryUserId);
+                var canApprove = _gr.GetCanApprove(CurrUser.Id, entryUserId);
                 
                 if (int.Parse(canApprove["ApproveNotes"].ToString()) == -1)
                 {
@@ -501,7 +501,7 @@ namespace FacultyModule.iPad
                 var lineTypeSoapNote = 0;
                 var resultMessageSoapNote = "";
                 var entryUserId = int.Parse(dr["EntryUserId"].ToString());
-                var canApprove = _gr.GetCanApprove(((UserDto)CurrUser).Id, entryUserId);
+                var canApprove = _gr.GetCanApprove(CurrUser.Id, entryUserId);
 
                 if (int.Parse(canApprove["ApproveNotes"].ToString()) == -1)
                 {
@@ -552,7 +552,7 @@ namespace FacultyModule.iPad
                 var lineTypeOV = 0;
                 var resultMessageOV = "";
                 var entryUserId = int.Parse(dr["EntryUserId"].ToString());
-                var canApprove = _gr.GetCanApprove(((UserDto)CurrUser).Id, entryUserId);
+                var canApprove = _gr.GetCanApprove(CurrUser.Id, entryUserId);
                 if (Convert.ToInt32(canApprove["ApproveOrthoV"]) == 0)
                 {
                     lineTypeOV = 2;

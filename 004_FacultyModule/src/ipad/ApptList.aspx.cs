@@ -411,7 +411,7 @@ namespace FacultyModule.iPad
             {
                rampMainBox.CssClass = @"ApptListMainBox";
             }
-            else if (item.LastStartCheckUser == ((UserDto)CurrUser).Id)
+            else if (item.LastStartCheckUser == CurrUser.Id)
             {
                rampMainBox.CssClass = @"ApptListMainBox MyStudent";
             }
@@ -442,7 +442,7 @@ namespace FacultyModule.iPad
       {
          // Removes every watch this user holds, not just those on the current page or in the
          // current search.
-         AppointRepository.DeleteAllWatchedItems(((UserDto)CurrUser).Id);
+         AppointRepository.DeleteAllWatchedItems(CurrUser.Id);
          LoadList(GetSortBy(SortField, SortOrder), CurrentPage);
       }
 
@@ -667,15 +667,15 @@ namespace FacultyModule.iPad
             case PageType.MyApptList:
                // NotDefined is sent as 1, meaning appointments without a notification are included
                // until the user turns the "No notification" item off.
-               data = AppointRepository.GetAppointmentMyList(((UserDto)CurrUser).Id, UserSettings.ClinicId, UserSettings.ClinicTimeId, (IncludeApptWithoutNotif == EnumIncludeApptWithoutNotif.No) ? 0 : 1, SearchKeyword, SearchType, SettingStateNotif, param);
+               data = AppointRepository.GetAppointmentMyList(CurrUser.Id, UserSettings.ClinicId, UserSettings.ClinicTimeId, (IncludeApptWithoutNotif == EnumIncludeApptWithoutNotif.No) ? 0 : 1, SearchKeyword, SearchType, SettingStateNotif, param);
                break;
             case PageType.WatchingApptList:
-               data = AppointRepository.GetAppointmentWatchedList(((UserDto)CurrUser).Id, UserSettings.ClinicId, UserSettings.ClinicTimeId, (IncludeApptWithoutNotif == EnumIncludeApptWithoutNotif.No) ? 0 : 1, SearchKeyword, SearchType, SettingStateNotif, param);
+               data = AppointRepository.GetAppointmentWatchedList(CurrUser.Id, UserSettings.ClinicId, UserSettings.ClinicTimeId, (IncludeApptWithoutNotif == EnumIncludeApptWithoutNotif.No) ? 0 : 1, SearchKeyword, SearchType, SettingStateNotif, param);
                break;
             case PageType.AllApptList:
                // Only this list applies the hide-past and hide-no-start-check settings. Hide-past
                // is passed as 0 or 1, while hide-no-start-check is passed as a bool.
-               data = AppointRepository.GetAppointmentAllList(((UserDto)CurrUser).Id, UserSettings.ClinicId, UserSettings.ClinicTimeId, IsHidePast ? 1 : 0, IsHideNoStartCheck, (IncludeApptWithoutNotif == EnumIncludeApptWithoutNotif.No) ? 0 : 1, SearchKeyword, SearchType, SettingStateNotif, param);
+               data = AppointRepository.GetAppointmentAllList(CurrUser.Id, UserSettings.ClinicId, UserSettings.ClinicTimeId, IsHidePast ? 1 : 0, IsHideNoStartCheck, (IncludeApptWithoutNotif == EnumIncludeApptWithoutNotif.No) ? 0 : 1, SearchKeyword, SearchType, SettingStateNotif, param);
                break;
          }
          return data;
@@ -702,7 +702,7 @@ namespace FacultyModule.iPad
          var isConfirmed = WebConvert.ToBoolean(legend["ApptIsConfirm"]);
          var cnBackgroundColor = WebConvert.ToInt(legend["CNBkgColor"]);
          // Makes one repository call for each bound row to find out whether it is watched.
-         var isWatched = AppointRepository.IsWatchedItem(appointmentId, ((UserDto)CurrUser).Id);
+         var isWatched = AppointRepository.IsWatchedItem(appointmentId, CurrUser.Id);
 
          return new AppointmentDetail
          {

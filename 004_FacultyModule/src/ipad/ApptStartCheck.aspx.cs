@@ -81,7 +81,7 @@ namespace FacultyModule.iPad
                 }
             }
 
-            var validResult = _gr.PreStartChk(((UserDto) CurrUser).Id, AptId, validMinute, UserSettings.NameDisplayFormat);
+            var validResult = _gr.PreStartChk(CurrUser.Id, AptId, validMinute, UserSettings.NameDisplayFormat);
             DataRow drResult = validResult.Tables[0].Rows[0];
             if (int.Parse(drResult["ErrorType"].ToString()) == 0)
             {
@@ -103,7 +103,7 @@ namespace FacultyModule.iPad
 
         protected int DoStartCheck()
         {
-            var startCheck = _gr.DoStartChk(((UserDto) CurrUser).Id, AptId, PrvId, PatId);
+            var startCheck = _gr.DoStartChk(CurrUser.Id, AptId, PrvId, PatId);
             if (startCheck == 0)
             {
                 ContentTitle.Text = "Start Checked";

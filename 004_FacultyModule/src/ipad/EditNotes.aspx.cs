@@ -500,14 +500,14 @@ namespace FacultyModule.iPad
 				else
 				{
 					_gr.DoEditNotes(Convert.ToInt32(LineId.Value), tbVal1, tbVal2, hdnGeneralNoteDescription.Value.Trim().Replace("<br />", "\r\n"));
-					var result = _gr.DoApproveNotes(Convert.ToInt32(LineId.Value), ((UserDto)CurrUser).Id);
+					var result = _gr.DoApproveNotes(Convert.ToInt32(LineId.Value), CurrUser.Id);
 					ApprovalEditNotesKeys.Value += LineId.Value + "_" + result + ",";
 				}
 			}
 			else
 			{
 				_gr.DoEditSoapNotes(Convert.ToInt32(LineId.Value), tbVal1, tbVal2, pDate, hdnSoapSubjectiveNoteDescription.Value.Trim().Replace("<br />", "\r\n"), hdnSoapObjectiveNoteDescription.Value.Trim().Replace("<br />", "\r\n"), hdnSoapAssessmentNoteDescription.Value.Trim().Replace("<br />", "\r\n"), hdnSoapPlannedNoteDescription.Value.Trim().Replace("<br />", "\r\n"));
-				var result = _gr.DoApproveSoapNotes(Convert.ToInt32(LineId.Value), ((UserDto)CurrUser).Id);
+				var result = _gr.DoApproveSoapNotes(Convert.ToInt32(LineId.Value), CurrUser.Id);
 				ApprovalEditNotesKeys.Value += LineId.Value + "_" + result + ",";
 			}
 		}

@@ -325,8 +325,8 @@ namespace FacultyModule.iPad
             this._patientPag.SetPopupCss("Eval_PaginationGotoBox", "Eval_Button Eval_PaginationGoButton", "Eval_PaginationGotoInput", "Eval_PaginationGotoText");
 
             ScriptManager.RegisterStartupScript(this, this.GetType(), "currentInstructor",
-                               "<script language='javascript'>var gCurrentInstructorID = " + ((UserDto)this.CurrUser).Id
-                               + "; var gCurrentInstructorFirstName = '" + WebString.JSSafeString(((UserDto)this.CurrUser).FirstName) + "'; var gCurrentInstructorLastName = '" + WebString.JSSafeString(((UserDto)this.CurrUser).LastName) + "';</script>", false);
+                               "<script language='javascript'>var gCurrentInstructorID = " + this.CurrUser.Id
+                               + "; var gCurrentInstructorFirstName = '" + WebString.JSSafeString(this.CurrUser.FirstName) + "'; var gCurrentInstructorLastName = '" + WebString.JSSafeString(this.CurrUser.LastName) + "';</script>", false);
 
             ScriptManager scriptMgr = ScriptManager.GetCurrent(this.Page);
             if (scriptMgr != null)
@@ -919,7 +919,7 @@ namespace FacultyModule.iPad
             var isDeleted = int.Parse(this.IsDeleted.Value);
 
             //Get Instructor Level
-            Instructor level = this._gr.GetInstructorDetail(((UserDto)this.CurrUser).Id);
+            Instructor level = this._gr.GetInstructorDetail(this.CurrUser.Id);
 
             var ds = this._gr.GetEvaluationList(provider, _instructor, _patient, disc, template, showGeneral, 0, isCompetency, isEvaluation, incomplete, _heldForUser, dtFrom, dtTo, isDeleted, Convert.ToInt32(level.Level), this.UserSettings.MaxRows, pageNum);
             var totPage = int.Parse(ds.Tables[0].Rows[0]["vTotalPage"].ToString());
@@ -1120,7 +1120,7 @@ namespace FacultyModule.iPad
                 this.EmptyList.Visible = true;
             }
 
-            if (provider.Trim() != "" || _instructor != ((UserDto)this.CurrUser).Id || disc.Trim() != "" || template.Trim() != ""
+            if (provider.Trim() != "" || _instructor != this.CurrUser.Id || disc.Trim() != "" || template.Trim() != ""
                 || _heldForUser != 0 || _patient != 0 || showGeneral != 0 || incomplete != 2
                 || isEvaluation != 1 || isCompetency != 1 || dtFrom.Trim() != "" && dtFrom.ToUpper().Trim() != dtServer.DateTimeNow().ToString("dd-MMM-yyyy").ToUpper().Trim()
                 || dtTo.Trim() != "" && dtTo.ToUpper().Trim() != dtServer.DateTimeNow().ToString("dd-MMM-yyyy").ToUpper().Trim() || isDeleted != 0)

@@ -214,7 +214,7 @@ namespace FacultyModule.iPad
             var serverTime = new DateTimeServer();
             var serverDateTime = serverTime.DateTimeToday();
             var currentDate = serverDateTime.ToString("MMM dd, yyyy").ToUpper();
-            var eval = Mode == "New" ? new Evaluation(_templateId, ((UserDto)CurrUser).Id) : new Evaluation(_gradingId, ((UserDto)CurrUser).Id);
+            var eval = Mode == "New" ? new Evaluation(_templateId, CurrUser.Id) : new Evaluation(_gradingId, CurrUser.Id);
 
             bool canEditProvider, canEditDate, canEditComment, canEditDiscipline, canEditHeld, formChanged, redirectIfDeleted, canEditInstructor, canEditTime, validationRequired, gradingTypeValidationRequired, canEditCompetency;
             var title = "";
@@ -1597,7 +1597,7 @@ namespace FacultyModule.iPad
                 }
             }
 
-            var instructor = _gr.GetInstructorDetail(((UserDto)CurrUser).Id);
+            var instructor = _gr.GetInstructorDetail(CurrUser.Id);
 
             if (_gr.DoGrading(eval, gradItems, txGrades, Convert.ToInt32(instructor.Level)) > 0)
             {
@@ -2005,7 +2005,7 @@ namespace FacultyModule.iPad
 
             }
 
-            var instructor = _gr.GetInstructorDetail(((UserDto)CurrUser).Id);
+            var instructor = _gr.GetInstructorDetail(CurrUser.Id);
             gradingId = _gr.DoGrading(eval, gradItems, txGrades, Convert.ToInt32(instructor.Level));
 
             //Copy existing grading treatments to the new grading, and delete the old treatments if applicable
@@ -2314,7 +2314,7 @@ namespace FacultyModule.iPad
 
             }
 
-            var instructor = _gr.GetInstructorDetail(((UserDto)CurrUser).Id);
+            var instructor = _gr.GetInstructorDetail(CurrUser.Id);
             if (_gr.DoGrading(eval, gradItems, txGrades, Convert.ToInt32(instructor.Level)) > 0)
             {
                 AddProcessedPatient(eval.Patient);
@@ -2789,7 +2789,7 @@ namespace FacultyModule.iPad
                     gradItemList.Add(item);
             }
 
-            var instructor = _gr.GetInstructorDetail(((UserDto)CurrUser).Id);
+            var instructor = _gr.GetInstructorDetail(CurrUser.Id);
             foreach (var item in gradingList)
             {
                 if (item.Count > 0)
@@ -3150,7 +3150,7 @@ namespace FacultyModule.iPad
         }
 
         protected string Mode => Request.QueryString["Mode"] == null ? "New" : WebString.Base64Decode(Request.QueryString["Mode"].ToString());
-        protected int InstId => ((UserDto)CurrUser).Id;
+        protected int InstId => CurrUser.Id;
         protected string EncodedPatId => Request.QueryString["PatID"] == null ? "" : Request.QueryString["PatID"].ToString();
 
         protected string GetProviderName(int length)

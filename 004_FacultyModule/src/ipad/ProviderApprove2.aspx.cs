@@ -119,7 +119,7 @@ namespace FacultyModule.iPad
                 }
             }
 
-            var pi = ((UserDto)CurrUser).Id;
+            var pi = CurrUser.Id;
             var ds = Convert.ToInt16(UserSettings.PracticeId);
             var portalDll = new PortalDLL(pi, ds);
 
@@ -264,7 +264,7 @@ namespace FacultyModule.iPad
                 int patx = Convert.ToInt32(xStr[3]);
 
                 string status = _gr.GetLineDetailOrthoVisit(chartStep, 0).Tables[0].Rows[0]["Status"].ToString();
-                int approveResult = _gr.DoApproveOrthoVisits(idx, chartStep, ((UserDto)CurrUser).Id);
+                int approveResult = _gr.DoApproveOrthoVisits(idx, chartStep, CurrUser.Id);
                 if (approveResult == 0)
                 {
                     AddPatient(patx);
@@ -297,7 +297,7 @@ namespace FacultyModule.iPad
                 int approveResult = CheckAppovalAtEditNotes(idx, approveNotesKeysList);
                 if (approveResult == 1)
                 {
-                    approveResult = _gr.DoApproveNotes(idx, ((UserDto)CurrUser).Id);
+                    approveResult = _gr.DoApproveNotes(idx, CurrUser.Id);
                 }
 
                 bool orthoAdditonalValue = false;
@@ -333,7 +333,7 @@ namespace FacultyModule.iPad
                 int approveResult = CheckAppovalAtEditNotes(idx, approveNotesKeysList);
                 if (approveResult == 1)
                 {
-                    approveResult = _gr.DoApproveSoapNotes(idx, ((UserDto)CurrUser).Id);
+                    approveResult = _gr.DoApproveSoapNotes(idx, CurrUser.Id);
                 }
 
                 if (approveResult == 0)
@@ -378,11 +378,11 @@ namespace FacultyModule.iPad
 
                 if (status == "A" || prevStatus == 4)
                 {
-                    approveResult = _gr.DoApproveConditions(cx, idx, ((UserDto)CurrUser).Id);
+                    approveResult = _gr.DoApproveConditions(cx, idx, CurrUser.Id);
                 }
                 else if (status == "E" || prevStatus == 3)
                 {
-                    approveResult = _gr.DoApproveFindings(cx, idx, ((UserDto)CurrUser).Id);
+                    approveResult = _gr.DoApproveFindings(cx, idx, CurrUser.Id);
                 }
 
                 if (approveResult == 0)
@@ -416,7 +416,7 @@ namespace FacultyModule.iPad
                 approveAlertsList.AddRange(deleteMedProblemList);
                 approveAlertsList.AddRange(deleteNeedList);
 
-                int approveResult = _gr.DoApproveForms(formCode, pForm, patx, ((UserDto)CurrUser).Id);
+                int approveResult = _gr.DoApproveForms(formCode, pForm, patx, CurrUser.Id);
                 if (approveResult == 0)
                 {
                     AddPatient(patx);
@@ -440,28 +440,28 @@ namespace FacultyModule.iPad
                         // patient alerts
                         if (approveAlertsList.Any(x => x.Type == AlertType.Alert && x.Id == deleteItemId))
                         {
-                            ApproveRepository.DeletePtAlert(deleteItemId, ((UserDto)CurrUser).Id);
+                            ApproveRepository.DeletePtAlert(deleteItemId, CurrUser.Id);
                         }
                         break;
                     case 1:
                         // allergy
                         if (approveAlertsList.Any(x => x.Type == AlertType.Allergy && x.Id == deleteItemId))
                         {
-                            ApproveRepository.DeletePtAlert(deleteItemId, ((UserDto)CurrUser).Id);
+                            ApproveRepository.DeletePtAlert(deleteItemId, CurrUser.Id);
                         }
                         break;
                     case 2:
                         // Medical Problem
                         if (approveAlertsList.Any(x => x.Type == AlertType.MedProblem && x.Id == deleteItemId))
                         {
-                            ApproveRepository.DeletePtAlert(deleteItemId, ((UserDto)CurrUser).Id);
+                            ApproveRepository.DeletePtAlert(deleteItemId, CurrUser.Id);
                         }
                         break;
                     case 3:
                         // Need
                         if (approveAlertsList.Any(x => x.Type == AlertType.Need && x.Id == deleteItemId))
                         {
-                            ApproveRepository.DeleteNeed(deleteItemId, ((UserDto)CurrUser).Id);
+                            ApproveRepository.DeleteNeed(deleteItemId, CurrUser.Id);
                         }
                         break;
                 }
@@ -476,7 +476,7 @@ namespace FacultyModule.iPad
                 var xRow = _gr.GetLineDetailPerio(idx).Tables[0].Rows[0];
 
                 string description = xRow["Description"].ToString();
-                int approveResult = _gr.DoApprovePerio(idx, ((UserDto)CurrUser).Id);
+                int approveResult = _gr.DoApprovePerio(idx, CurrUser.Id);
 
                 if (approveResult == 0)
                 {
@@ -495,7 +495,7 @@ namespace FacultyModule.iPad
                 var xRow = _gr.GetLineDetailLetter(idx).Tables[0].Rows[0];
 
                 string description = xRow["Description"].ToString();
-                int approveResult = _gr.DoApproveLetter(idx, ((UserDto)CurrUser).Id);
+                int approveResult = _gr.DoApproveLetter(idx, CurrUser.Id);
 
                 if (approveResult == 0)
                 {

@@ -510,7 +510,7 @@ namespace FacultyModule.iPad
 						// The repository result maps 0 to not evaluated today, 1 to evaluated by
 						// the current user and 2 to evaluated by someone else; any other value
 						// leaves the badge empty.
-						switch (_gr.ValidateTxEvaluatedToday(((UserDto)CurrUser).Id, key))
+						switch (_gr.ValidateTxEvaluatedToday(CurrUser.Id, key))
 						{
 							case 0:
 								// When grading is not generally required the not-evaluated badge
