@@ -584,8 +584,8 @@ namespace FacultyModule.iPad {
                 State.Visible = false;
 
                 if (hdnClearNotificationValid.Value != "0" && !String.IsNullOrEmpty(ChairStateName.Trim())) {
-                    int tmp1, tmp2;
-                    _cr.GetChairStateDetails(ChairStateName, out stateColor, out stateDesc, out tmp1, out tmp2);
+                    int sessionBased, order;
+                    _cr.GetChairStateDetails(ChairStateName, out stateColor, out stateDesc, out sessionBased, out order);
 
                     // stateColor is a Win32 colour value. -1 means no state, so the indicator
                     // stays hidden.
@@ -595,7 +595,7 @@ namespace FacultyModule.iPad {
                     if (stateColor != -1) {
                         State.Visible = true;
                         StateBtn.Attributes.Add("style", cssStyle);
-                        StateBtn.OnClientClick = "openMaskPage('ApptStateChair.aspx?cs=" + Server.UrlEncode(stateColor.ToString(CultureInfo.InvariantCulture)) + "&ds=" + Server.UrlEncode(stateDesc) + "&ci=" + Server.UrlEncode(hdnChairId.Value) + "&ap=" + Server.UrlEncode(ApptId.ToString(CultureInfo.InvariantCulture)) + "&cn=" + Server.UrlEncode(chairName) + "&cl=" + Server.UrlEncode(clinicName) + "&sb=" + Server.UrlEncode(tmp1.ToString(CultureInfo.InvariantCulture)) + "',470,190,'ApptStateChairWindow'); return false;";
+                        StateBtn.OnClientClick = "openMaskPage('ApptStateChair.aspx?cs=" + Server.UrlEncode(stateColor.ToString(CultureInfo.InvariantCulture)) + "&ds=" + Server.UrlEncode(stateDesc) + "&ci=" + Server.UrlEncode(hdnChairId.Value) + "&ap=" + Server.UrlEncode(ApptId.ToString(CultureInfo.InvariantCulture)) + "&cn=" + Server.UrlEncode(chairName) + "&cl=" + Server.UrlEncode(clinicName) + "&sb=" + Server.UrlEncode(sessionBased.ToString(CultureInfo.InvariantCulture)) + "',470,190,'ApptStateChairWindow'); return false;";
                     }
                 }
 

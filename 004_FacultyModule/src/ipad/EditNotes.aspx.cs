@@ -355,18 +355,18 @@ namespace FacultyModule.iPad
 
 		private void SetCustomFields(DataRow notesRow)
 		{
-			var str1 = GetCustomValidate(10);
-			var str2 = GetCustomValidate(11);
+			var custom1Validate = GetCustomValidate(10);
+			var custom2Validate = GetCustomValidate(11);
 
-			if ((str1 != null) || (str2 != null))
+			if ((custom1Validate != null) || (custom2Validate != null))
 			{
 				DivGenCustomsFields.Visible = true;
 
-				if (str1 != null)
+				if (custom1Validate != null)
 				{
 					DivGenNoteCustom1.Visible = true;
 
-					if (str1 == "1")
+					if (custom1Validate == "1")
 					{
 						DivDropClinic.Visible = true;
 						DivTboxClinic.Visible = false;
@@ -384,11 +384,11 @@ namespace FacultyModule.iPad
 					DivGenNoteCustom1.Visible = false;
 				}
 
-				if (str2 != null)
+				if (custom2Validate != null)
 				{
 					DivGenNoteCustom2.Visible = true;
 
-					if (str2 == "1")
+					if (custom2Validate == "1")
 					{
 						DivDropPrognosis.Visible = true;
 						DivTboxPrognosis.Visible = false;
@@ -456,8 +456,8 @@ namespace FacultyModule.iPad
 				: new Button { CssClass = "OrangeButton", Text = "Close" };
 			closeBtn.Attributes.Add("onclick", "CloseCommentWindow('" + id + "_" + noteId + "'); return false;");
 			nav.Controls.Add(closeBtn);
-			var div1 = new Panel { CssClass = "Eval_CommentData" };
-			body.Controls.Add(div1);
+			var commentData = new Panel { CssClass = "Eval_CommentData" };
+			body.Controls.Add(commentData);
 			var txtBox = new TextBox();
 			txtBox.Enabled = true;
 			txtBox.ID = "EditNoteInput_" + id + "_" + noteId;
@@ -477,10 +477,10 @@ namespace FacultyModule.iPad
 		private void SaveNote()
 		{
 			var pDate = TempDate_Year.Text + "/" + TempDate_Month.SelectedValue + "/" + TempDate_Day.Text;
-			var val1 = GetCustomValidate(10);
-			var val2 = GetCustomValidate(11);
-			var tbVal1 = (string.IsNullOrEmpty(val1)) ? "" : (val1 == "1") ? dropDownProdClinic.SelectedValue.Trim() : tBoxProdClinic.Text.Trim();
-			var tbVal2 = (string.IsNullOrEmpty(val2)) ? "" : (val2 == "1") ? dropDownPrognosis.SelectedValue.Trim() : tBoxPrognosis.Text.Trim();
+			var custom1Validate = GetCustomValidate(10);
+			var custom2Validate = GetCustomValidate(11);
+			var tbVal1 = (string.IsNullOrEmpty(custom1Validate)) ? "" : (custom1Validate == "1") ? dropDownProdClinic.SelectedValue.Trim() : tBoxProdClinic.Text.Trim();
+			var tbVal2 = (string.IsNullOrEmpty(custom2Validate)) ? "" : (custom2Validate == "1") ? dropDownPrognosis.SelectedValue.Trim() : tBoxPrognosis.Text.Trim();
 
 			var noteType = Convert.ToInt32(LineType.Value);
 			var isOrthoNote = noteType == 0 || noteType == 1 || noteType == NoteGenType1 - 1 || noteType == 14 || noteType == 15;

@@ -1085,31 +1085,31 @@ namespace FacultyModule.iPad
 
                         foreach (DataRow txData in txList.Rows)
                         {
-                            var code1 = txData["Procedure"].ToString().Trim();
+                            var procedureCode = txData["Procedure"].ToString().Trim();
                             var desc = txData["ProcDescription"].ToString().Trim();
                             var addition = txData["Additional"].ToString().Trim();
                             var gradeCharted = txData["TrxGradeStatus"].ToString().Trim();
-                            var code2 = code1 + " - " + desc;
-                            code2 = (addition != "") ? WebString.Trim(code2, "(" + addition + ")", 38, 1) : WebString.Trim(code2, 38, 1);
+                            var codeText = procedureCode + " - " + desc;
+                            codeText = (addition != "") ? WebString.Trim(codeText, "(" + addition + ")", 38, 1) : WebString.Trim(codeText, 38, 1);
                             if (gradeCharted == "0") {
-                                code2 = code2 + "*";
+                                codeText = codeText + "*";
                             }
-                            var code3 = txData["Status"].ToString().Trim();
-                            var code4 = txData["Site"].ToString().Trim();
+                            var status = txData["Status"].ToString().Trim();
+                            var site = txData["Site"].ToString().Trim();
 
                             var rowTxPanel = new Panel {CssClass = "Eval_EvaluationListTxRow"};
                             txPanel.Controls.Add(rowTxPanel);
 
                             var txCodePanel = new Panel {CssClass = "Eval_EvaluationListTxCode"};
-                            txCodePanel.Controls.Add(new LiteralControl(code2));
+                            txCodePanel.Controls.Add(new LiteralControl(codeText));
                             rowTxPanel.Controls.Add(txCodePanel);
 
                             var txStatusPanel = new Panel {CssClass = "Eval_EvaluationListTxStatus"};
-                            txStatusPanel.Controls.Add(new LiteralControl(code3));
+                            txStatusPanel.Controls.Add(new LiteralControl(status));
                             rowTxPanel.Controls.Add(txStatusPanel);
 
                             var txSitePanel = new Panel {CssClass = "Eval_EvaluationListTxSite"};
-                            txSitePanel.Controls.Add(new LiteralControl(code4));
+                            txSitePanel.Controls.Add(new LiteralControl(site));
                             rowTxPanel.Controls.Add(txSitePanel);
                         }
                     }

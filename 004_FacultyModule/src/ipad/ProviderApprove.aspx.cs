@@ -222,7 +222,7 @@ namespace FacultyModule.iPad
                 portalDll.Validate();
                 practiceActive = true;
             }
-            var x2 = portalDll.GetResult();
+            var treatments = portalDll.GetResult();
 
             var approveSettings = new UserApproveSettings(CurrUser.Id, _prvId);
 
@@ -238,7 +238,7 @@ namespace FacultyModule.iPad
             dt.Columns.Add("Warning", typeof(string));
             dt.Columns.Add("Data", typeof(string));
 
-            foreach (var TxT in x2)
+            foreach (var TxT in treatments)
             {
                 var lineType = TxT.LineType;
                 var trx = TxT.ChartTrx;

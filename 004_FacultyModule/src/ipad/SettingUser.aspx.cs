@@ -230,20 +230,20 @@ namespace FacultyModule.iPad
         {
             foreach (ListItem item in PracticeList.Items)
             {
-                var p1 = item.Value.Trim();
-                item.Selected = p1 == UserSettings.PracticeId.ToString(CultureInfo.InvariantCulture).Trim();
+                var itemValue = item.Value.Trim();
+                item.Selected = itemValue == UserSettings.PracticeId.ToString(CultureInfo.InvariantCulture).Trim();
             }
 
             foreach (ListItem item in ClinicList.Items)
             {
-                var p1 = item.Value.Trim();
-                item.Selected = p1 == UserSettings.ClinicId.ToString(CultureInfo.InvariantCulture).Trim();
+                var itemValue = item.Value.Trim();
+                item.Selected = itemValue == UserSettings.ClinicId.ToString(CultureInfo.InvariantCulture).Trim();
             }
 
             foreach (ListItem item in ClinicTimeList.Items)
             {
-                var p1 = item.Value.Trim();
-                item.Selected = p1 == UserSettings.ClinicTimeId.ToString(CultureInfo.InvariantCulture).Trim();
+                var itemValue = item.Value.Trim();
+                item.Selected = itemValue == UserSettings.ClinicTimeId.ToString(CultureInfo.InvariantCulture).Trim();
             }
 
             foreach (ListItem item in DisciplineList.Items)
@@ -253,22 +253,22 @@ namespace FacultyModule.iPad
 
             foreach (ListItem item in MaxRowsList.Items)
             {
-                var p1 = item.Value.Trim();
-                item.Selected = p1 == UserSettings.MaxRows.ToString(CultureInfo.InvariantCulture).Trim();
+                var itemValue = item.Value.Trim();
+                item.Selected = itemValue == UserSettings.MaxRows.ToString(CultureInfo.InvariantCulture).Trim();
             }
 
             foreach (ListItem item in NameDisplayFormatList.Items)
             {
-                var p1 = item.Value.Trim();
-                item.Selected = p1 == ((int)UserSettings.NameDisplayFormat).ToString(CultureInfo.InvariantCulture).Trim();
+                var itemValue = item.Value.Trim();
+                item.Selected = itemValue == ((int)UserSettings.NameDisplayFormat).ToString(CultureInfo.InvariantCulture).Trim();
             }
 
             HideMissingConsent.Checked = UserSettings.HideMissingConsent > 0;
 
             foreach (ListItem item in EmailNotification.Items)
             {
-                var p1 = item.Value.Trim();
-                item.Selected = p1 == ((int)UserSettings.SendEmailNotification).ToString(CultureInfo.InvariantCulture).Trim();
+                var itemValue = item.Value.Trim();
+                item.Selected = itemValue == ((int)UserSettings.SendEmailNotification).ToString(CultureInfo.InvariantCulture).Trim();
             }
         }
 
