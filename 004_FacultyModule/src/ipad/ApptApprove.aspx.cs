@@ -597,7 +597,7 @@ namespace FacultyModule.iPad
                 if (retPage == null || retPage.ToString() == "")
                     return (ResolveClientUrl("~/default.aspx"));
 
-                var returnPage = (string)retPage;
+                var returnPage = retPage;
 
                 if (returnPage.IndexOf("PageRefresh=0", StringComparison.Ordinal) != -1)
                     returnPage = returnPage.Replace("PageRefresh=0", "PageRefresh=1");

@@ -106,7 +106,7 @@ namespace FacultyModule.iPad
                     return ResolveClientUrl("~/default.aspx");
                 }
 
-                var location = (string)loc;
+                var location = loc;
                 if (location.IndexOf("PageRefresh=1", StringComparison.Ordinal) != -1)
                 {
                     location = location.Replace("PageRefresh=1", "PageRefresh=0");

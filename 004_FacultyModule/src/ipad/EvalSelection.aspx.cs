@@ -804,7 +804,7 @@ namespace FacultyModule.iPad
                     return ResolveClientUrl("~/default.aspx");
                 else
                 {
-                    var result = (string)retPage;
+                    var result = retPage;
 
                     if (result.IndexOf("PageRefresh=0", StringComparison.Ordinal) != -1)
                     {

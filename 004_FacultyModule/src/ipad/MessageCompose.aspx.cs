@@ -547,7 +547,7 @@ namespace FacultyModule.ipad
                 {
                     return ResolveClientUrl("~/default.aspx");
                 }
-                var returnPageTemp = (string)tempPage;
+                var returnPageTemp = tempPage;
                 if (returnPageTemp.IndexOf("PageRefresh=0", StringComparison.Ordinal) != -1)
                 {
                     returnPageTemp = returnPageTemp.Replace("PageRefresh=0", "PageRefresh=1");

@@ -219,7 +219,7 @@ namespace FacultyModule.iPad
                 if (value == null || value.ToString() == "")
                     return ResolveClientUrl("~/default.aspx");
                 
-                var v = (string) value;
+                var v = value;
                 if (v.IndexOf("PageRefresh=1", StringComparison.Ordinal) != -1)
                 {
                     v = v.Replace("PageRefresh=1", "PageRefresh=0");

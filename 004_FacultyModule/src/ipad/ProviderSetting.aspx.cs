@@ -55,7 +55,7 @@ namespace FacultyModule.iPad
                     return ResolveClientUrl("~/default.aspx");
                 }
 
-                var s = (string)returnPage;
+                var s = returnPage;
 
                 // An existing PageRefresh=1 is left untouched, so the parameter is never appended
                 // twice.
