@@ -21,11 +21,11 @@ namespace FacultyModule.Code.Classes
         private TextBox PopInput;
         private Button GoBtn;
 
-        private int tp;
+        private int totalPages;
         /// <summary>
         /// The setter never stores less than 1, so an empty list still shows one page.
         /// </summary>
-        public int TotalPages { get { return tp; } set { if (value < 1) { tp = 1; } else { tp = value; } } }
+        public int TotalPages { get { return totalPages; } set { if (value < 1) { totalPages = 1; } else { totalPages = value; } } }
 
         public Pagination2(Panel Output, EventHandler PrevClick, EventHandler NextClick, EventHandler GoClick)
         {
