@@ -325,8 +325,8 @@ namespace FacultyModule.iPad
             this._patientPag.SetPopupCss("Eval_PaginationGotoBox", "Eval_Button Eval_PaginationGoButton", "Eval_PaginationGotoInput", "Eval_PaginationGotoText");
 
             ScriptManager.RegisterStartupScript(this, this.GetType(), "currentInstructor",
-                               "<script language='javascript'>var gCurrentInstructorID = " + ((UserDto)this.CurrUser).Id
-                               + "; var gCurrentInstructorFirstName = '" + WebString.JSSafeString(((UserDto)this.CurrUser).FirstName) + "'; var gCurrentInstructorLastName = '" + WebString.JSSafeString(((UserDto)this.CurrUser).LastName) + "';</script>", false);
+                               "<script language='javascript'>var gCurrentInstructorID = " + this.CurrUser.Id
+                               + "; var gCurrentInstructorFirstName = '" + WebString.JSSafeString(this.CurrUser.FirstName) + "'; var gCurrentInstructorLastName = '" + WebString.JSSafeString(this.CurrUser.LastName) + "';</script>", false);
 
             ScriptManager scriptMgr = ScriptManager.GetCurrent(this.Page);
             if (scriptMgr != null)
@@ -919,7 +919,7 @@ namespace FacultyModule.iPad
             var isDeleted = int.Parse(this.IsDeleted.Value);
 
             //Get Instructor Level
-            Instructor level = this._gr.GetInstructorDetail(((UserDto)this.CurrUser).Id);
+            Instructor level = this._gr.GetInstructorDetail(this.CurrUser.Id);
 
             var ds = this._gr.GetEvaluationList(provider, _instructor, _patient, disc, template, showGeneral, 0, isCompetency, isEvaluation, incomplete, _heldForUser, dtFrom, dtTo, isDeleted, Convert.ToInt32(level.Level), this.UserSettings.MaxRows, pageNum);
             var totPage = int.Parse(ds.Tables[0].Rows[0]["vTotalPage"].ToString());
@@ -1085,31 +1085,31 @@ namespace FacultyModule.iPad
 
                         foreach (DataRow txData in txList.Rows)
                         {
-                            var code1 = txData["Procedure"].ToString().Trim();
+                            var procedureCode = txData["Procedure"].ToString().Trim();
                             var desc = txData["ProcDescription"].ToString().Trim();
                             var addition = txData["Additional"].ToString().Trim();
                             var gradeCharted = txData["TrxGradeStatus"].ToString().Trim();
-                            var code2 = code1 + " - " + desc;
-                            code2 = (addition != "") ? WebString.Trim(code2, "(" + addition + ")", 38, 1) : WebString.Trim(code2, 38, 1);
+                            var codeText = procedureCode + " - " + desc;
+                            codeText = (addition != "") ? WebString.Trim(codeText, "(" + addition + ")", 38, 1) : WebString.Trim(codeText, 38, 1);
                             if (gradeCharted == "0") {
-                                code2 = code2 + "*";
+                                codeText = codeText + "*";
                             }
-                            var code3 = txData["Status"].ToString().Trim();
-                            var code4 = txData["Site"].ToString().Trim();
+                            var status = txData["Status"].ToString().Trim();
+                            var site = txData["Site"].ToString().Trim();
 
                             var rowTxPanel = new Panel {CssClass = "Eval_EvaluationListTxRow"};
                             txPanel.Controls.Add(rowTxPanel);
 
                             var txCodePanel = new Panel {CssClass = "Eval_EvaluationListTxCode"};
-                            txCodePanel.Controls.Add(new LiteralControl(code2));
+                            txCodePanel.Controls.Add(new LiteralControl(codeText));
                             rowTxPanel.Controls.Add(txCodePanel);
 
                             var txStatusPanel = new Panel {CssClass = "Eval_EvaluationListTxStatus"};
-                            txStatusPanel.Controls.Add(new LiteralControl(code3));
+                            txStatusPanel.Controls.Add(new LiteralControl(status));
                             rowTxPanel.Controls.Add(txStatusPanel);
 
                             var txSitePanel = new Panel {CssClass = "Eval_EvaluationListTxSite"};
-                            txSitePanel.Controls.Add(new LiteralControl(code4));
+                            txSitePanel.Controls.Add(new LiteralControl(site));
                             rowTxPanel.Controls.Add(txSitePanel);
                         }
                     }
@@ -1120,7 +1120,7 @@ namespace FacultyModule.iPad
                 this.EmptyList.Visible = true;
             }
 
-            if (provider.Trim() != "" || _instructor != ((UserDto)this.CurrUser).Id || disc.Trim() != "" || template.Trim() != ""
+            if (provider.Trim() != "" || _instructor != this.CurrUser.Id || disc.Trim() != "" || template.Trim() != ""
                 || _heldForUser != 0 || _patient != 0 || showGeneral != 0 || incomplete != 2
                 || isEvaluation != 1 || isCompetency != 1 || dtFrom.Trim() != "" && dtFrom.ToUpper().Trim() != dtServer.DateTimeNow().ToString("dd-MMM-yyyy").ToUpper().Trim()
                 || dtTo.Trim() != "" && dtTo.ToUpper().Trim() != dtServer.DateTimeNow().ToString("dd-MMM-yyyy").ToUpper().Trim() || isDeleted != 0)
