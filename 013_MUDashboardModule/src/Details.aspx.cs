@@ -671,8 +671,6 @@ namespace MUDashboardModule
                             contentbody.Controls.Add(new LiteralControl(m.Numerator));
                             ObjContent.Controls.Add(contentbody);
                         }
-                        int total3 = total;
-                        int den3 = den;
                         Panel ProgressPanel = new Panel();
                         Panel ttResultPan = new Panel { CssClass = "SummaryResult" };
                         Panel resultPan = new Panel { CssClass = "SummaryRNumberRight" };
@@ -696,7 +694,7 @@ namespace MUDashboardModule
                                     if (excludedRx == 1)
                                     {
                                         ttPan.CssClass = "SummaryResultExclRx";
-                                        ttPan.Controls.Add(new LiteralControl("Excluded (" + total3 + " written)"));
+                                        ttPan.Controls.Add(new LiteralControl("Excluded (" + total + " written)"));
                                     }
                                     else
                                     {
@@ -717,21 +715,21 @@ namespace MUDashboardModule
                                 // example, 45 of 60 gives 75, so with a threshold of 75 it passes
                                 // only when ThresholdEqualPass is true. A denominator of 0 always
                                 // fails.
-                                if (den3 > 0 && (num * 100d / den3 > m.Threshold || m.ThresholdEqualPass && (num * 100 / den3) == m.Threshold))
+                                if (den > 0 && (num * 100d / den > m.Threshold || m.ThresholdEqualPass && (num * 100 / den) == m.Threshold))
                                 {
-                                    ttPan.Controls.Add(new LiteralControl(num + "/" + den3));
+                                    ttPan.Controls.Add(new LiteralControl(num + "/" + den));
                                     ProgressPanel.CssClass = "DetailIconPass";
                                     resultPan.Controls.Add(
-                                        new LiteralControl(Math.Round(num * 100d / den3, 1).ToString("N1") + "%"));
+                                        new LiteralControl(Math.Round(num * 100d / den, 1).ToString("N1") + "%"));
                                     SummResult.CssClass = "DetailListRowSelected";
                                 }
                                 else
                                 {
-                                    ttPan.Controls.Add(new LiteralControl(num + "/" + den3));
+                                    ttPan.Controls.Add(new LiteralControl(num + "/" + den));
                                     SummResult.CssClass = "DetailListRow";
-                                    if (den3 > 0)
+                                    if (den > 0)
                                     {
-                                        resultPan.Controls.Add(new LiteralControl(Math.Round((double)(num * 100 / (double)den3), 1).ToString("N1") + "%"));
+                                        resultPan.Controls.Add(new LiteralControl(Math.Round((double)(num * 100 / (double)den), 1).ToString("N1") + "%"));
                                     }
                                     else
                                     {
@@ -756,7 +754,7 @@ namespace MUDashboardModule
                                 if (m.Stage == 1 && !m.Core && (m.Number == 1 || (m.Number == 4)))
                                 {
                                     Panel exclRxPan = new Panel { CssClass = "SummaryResultExclRx" };
-                                    exclRxPan.Controls.Add(new LiteralControl("Excluded (" + total3 + " written)"));
+                                    exclRxPan.Controls.Add(new LiteralControl("Excluded (" + total + " written)"));
                                     SummResult.Controls.Add(exclRxPan);
                                 }
                                 else

@@ -209,8 +209,7 @@ namespace MUDashboardModule
         protected SettingItem GetSettingDto(int userId, String key)
         {
             Code.Dto.SettingDto dto = SettingRepository.GetMSetting(userId, key);
-            var settingItem = new SettingItem { SettingDto = dto };
-            return settingItem;
+            return new SettingItem { SettingDto = dto };
         }
 
         /// <summary>

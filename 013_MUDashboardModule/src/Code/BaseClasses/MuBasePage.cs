@@ -160,8 +160,7 @@ namespace MUDashboardModule.Code.BaseClasses
         {
             // Literal braces are doubled for string.Format. {0} is the progress id and {1} is the
             // integer percent.
-            var result = string.Format("$(function() {{\r\n\t\t\t\t$( \"#progressbar{0}\" ).progressbar({{\r\n\t\t\t\tvalue: {1}\r\n\t\t\t\t}});\r\n\t\t\t\t}});", id, value);
-            return result;
+            return string.Format("$(function() {{\r\n\t\t\t\t$( \"#progressbar{0}\" ).progressbar({{\r\n\t\t\t\tvalue: {1}\r\n\t\t\t\t}});\r\n\t\t\t\t}});", id, value);
         }
 
         public static string WrapScriptWithJavascriptTags(string script)
@@ -695,8 +694,7 @@ namespace MUDashboardModule.Code.BaseClasses
         {
             get 
             {
-                var currprovider = (WebUserLib.DataTransferObject.WebUserDto)Session[CommonLib.Enum.TerminalName.MUDashboard + "CurrentProvider"];
-                return currprovider;
+                return (WebUserLib.DataTransferObject.WebUserDto)Session[CommonLib.Enum.TerminalName.MUDashboard + "CurrentProvider"];
             }
             set { Session[CommonLib.Enum.TerminalName.MUDashboard + "CurrentProvider"] = value; }
         }
@@ -707,8 +705,7 @@ namespace MUDashboardModule.Code.BaseClasses
             {
                 // Unboxing throws if the session has no MUCoordinator entry. It is written only by
                 // AuthenticatePage, on a first non-postback load.
-                var muCoordinator = (bool)Session[CommonLib.Enum.TerminalName.MUDashboard + "MUCoordinator"];
-                return muCoordinator;
+                return (bool)Session[CommonLib.Enum.TerminalName.MUDashboard + "MUCoordinator"];
             }
         }
         protected MRYear MRYear

@@ -42,8 +42,7 @@ namespace MUDashboardModule.Code.Classes
         public string ConvertSex(string Sex)
         {
             int iSex = Convert.ToInt32(Sex);
-            string returnString = (new string[] { "U", "M", "F", "T", "X", "O" })[iSex].ToString();
-            return returnString;
+            return (new string[] { "U", "M", "F", "T", "X", "O" })[iSex].ToString();
         }
         /// <summary>
         /// Converts an age in months to whole years, e.g. "30" gives "2"; an empty string gives ""
@@ -241,8 +240,7 @@ namespace MUDashboardModule.Code.Classes
                 //there may be multiple fields so you need to verify the right one
                 if (keyname.EndsWith(FieldName))
                 {
-                    string value = HttpContext.Current.Request.Form[keyname];
-                    return value;
+                    return HttpContext.Current.Request.Form[keyname];
                 }
             }
             return null;
@@ -482,10 +480,8 @@ namespace MUDashboardModule.Code.Classes
         {
             try
             {
-                byte[] encData_byte = new byte[data.Length];
-                encData_byte = System.Text.Encoding.UTF8.GetBytes(data);
-                string encodedData = Convert.ToBase64String(encData_byte);
-                return encodedData;
+                byte[] encData_byte = System.Text.Encoding.UTF8.GetBytes(data);
+                return Convert.ToBase64String(encData_byte);
             }
             catch (Exception)
             {
@@ -506,8 +502,7 @@ namespace MUDashboardModule.Code.Classes
                 int charCount = utf8Decode.GetCharCount(todecode_byte, 0, todecode_byte.Length);
                 char[] decoded_char = new char[charCount];
                 utf8Decode.GetChars(todecode_byte, 0, todecode_byte.Length, decoded_char, 0);
-                string result = new String(decoded_char);
-                return result;
+                return new String(decoded_char);
             }
             catch (Exception)
             {

@@ -109,7 +109,6 @@ namespace MUDashboardModule.Code.Classes
         {
             try
             {
-                byte[] encode = new byte[value.Length];
                 return Convert.ToBase64String(Encoding.UTF8.GetBytes(value));
             }
             catch (Exception ex)

@@ -286,9 +286,7 @@ namespace MUDashboardModule.Code.Services
             using (var fakeImage = new Bitmap(1, 1))
             using (var graphics = Graphics.FromImage(fakeImage))
             {
-                var width = Convert.ToDouble(Math.Round(graphics.MeasureString(text, font).Width, 3));
-
-                return width;
+                return Convert.ToDouble(Math.Round(graphics.MeasureString(text, font).Width, 3));
             }
         }
 
