@@ -141,7 +141,7 @@ namespace MUDashboardModule
             // start and end. A bad date or no provider in session shows the empty-list panels
             // instead of the measures.
             if (!(DateTime.TryParse(datePickFrom.Value, out start) & DateTime.TryParse(datePickTo.Value, out end)) ||
-                !((object) currentProvider != null))
+                !(currentProvider != null))
             {
                 MuListEmpty.Visible = true;
                 MuListEmpty2.Visible = true;

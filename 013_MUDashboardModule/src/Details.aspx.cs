@@ -729,7 +729,7 @@ namespace MUDashboardModule
                                     SummResult.CssClass = "DetailListRow";
                                     if (den > 0)
                                     {
-                                        resultPan.Controls.Add(new LiteralControl(Math.Round((double)(num * 100 / (double)den), 1).ToString("N1") + "%"));
+                                        resultPan.Controls.Add(new LiteralControl(Math.Round(num * 100 / (double)den, 1).ToString("N1") + "%"));
                                     }
                                     else
                                     {

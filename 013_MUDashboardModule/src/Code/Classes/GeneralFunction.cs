@@ -42,7 +42,7 @@ namespace MUDashboardModule.Code.Classes
         public string ConvertSex(string Sex)
         {
             int iSex = Convert.ToInt32(Sex);
-            return (new string[] { "U", "M", "F", "T", "X", "O" })[iSex].ToString();
+            return (new string[] { "U", "M", "F", "T", "X", "O" })[iSex];
         }
         /// <summary>
         /// Converts an age in months to whole years, e.g. "30" gives "2"; an empty string gives ""
@@ -164,7 +164,7 @@ namespace MUDashboardModule.Code.Classes
                     // "Dose"; without a row part it goes to row 0, and without a field part to
                     // column "Value". A non-numeric row part throws.
                     string[] keyElements = keyName.Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
-                    string InputName = keyElements[0].ToString();
+                    string InputName = keyElements[0];
                     int Row = 0;
                     if (keyElements.Length >= 2)
                     {
@@ -174,7 +174,7 @@ namespace MUDashboardModule.Code.Classes
                     string Field = "Value";
                     if (keyElements.Length >= 3)
                     {
-                        Field = keyElements[2].ToString();
+                        Field = keyElements[2];
                     }
 
                     if (!ignoreKeys.Exists(s => s == InputName))

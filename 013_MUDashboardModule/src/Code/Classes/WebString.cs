@@ -463,8 +463,7 @@ namespace MUDashboardModule.Code.Classes
             Font font = new Font(FONT_FAMILY, FONT_SIZE);
             Bitmap bmp = new Bitmap(1, 1);
             Graphics graph = Graphics.FromImage(bmp);
-            var temp = Math.Round(graph.MeasureString(text, font).Width, 3);
-            double result = Convert.ToDouble(temp);
+            double result = Math.Round(graph.MeasureString(text, font).Width, 3);
             bmp.Dispose();
             graph.Dispose();
             font.Dispose();

@@ -286,7 +286,7 @@ namespace MUDashboardModule.Code.Services
             using (var fakeImage = new Bitmap(1, 1))
             using (var graphics = Graphics.FromImage(fakeImage))
             {
-                return Convert.ToDouble(Math.Round(graphics.MeasureString(text, font).Width, 3));
+                return Math.Round(graphics.MeasureString(text, font).Width, 3);
             }
         }
 
