@@ -490,10 +490,10 @@ namespace MUDashboardModule
                         int total = 0;
                         int num = 0;
                         int den = 0;
-                        int exclusions = 0;
+                        int result = 0;
                         int excludedRx = 0;
                         int attested = 0;
-                        ResultType exclusionRsulttype;
+                        ResultType resultType;
 
                         // A new range is saved to the database and to session straight away, so
                         // the other dashboard pages pick up the same dates.
@@ -516,7 +516,7 @@ namespace MUDashboardModule
                                                                 m.Alternate, CurrentProvider.Id, dateFrom, dateTo,
                                                                 MuProcedurePackage.PackageInfixName,
                                                                 out num, out den, out excludedRx, out attested,
-                                                                out total, out exclusions, out exclusionRsulttype);
+                                                                out total, out result, out resultType);
                         }
                         else if (m.Stage == 2)
                         {
@@ -525,7 +525,7 @@ namespace MUDashboardModule
                                 _measuresSummary.GetMeasuresSummary(m.Stage, (m.Core == true ? MeasureType.Core : MeasureType.Menu),
                                                                                         m.Number, m.SubMeasureNumber, m.Alternate, CurrentProvider.Id, MRYear.Year
                                                                                         , dateFrom, dateTo, out num, out den, out excludedRx, out attested,
-                                                                                        out total, out exclusions, out exclusionRsulttype);
+                                                                                        out total, out result, out resultType);
                             }
                             else
                             {
@@ -533,7 +533,7 @@ namespace MUDashboardModule
                                                                     m.SubMeasureNumber, m.Alternate, CurrentProvider.Id,
                                                                     MRYear.Year, dateFrom, dateTo, MuProcedurePackage.PackageInfixName,
                                                                     out num, out den, out excludedRx, out attested,
-                                                                    out total, out exclusions, out exclusionRsulttype);
+                                                                    out total, out result, out resultType);
                             }
                         }
                         else
@@ -543,7 +543,7 @@ namespace MUDashboardModule
                                 _measuresSummary.GetMeasuresSummary(m.Stage, (m.Core == true ? MeasureType.Core : MeasureType.Menu),
                                                                                   m.Number, m.SubMeasureNumber, m.Alternate, CurrentProvider.Id, MRYear.Year
                                                                                   , dateFrom, dateTo, out num, out den, out excludedRx, out attested,
-                                                                                  out total, out exclusions, out exclusionRsulttype);
+                                                                                  out total, out result, out resultType);
                             }
                         else
                         {
@@ -552,7 +552,7 @@ namespace MUDashboardModule
                                                                     MRYear.Year, dateFrom, dateTo,
                                                                     MuProcedurePackage.PackageInfixName,
                                                                     out num, out den, out excludedRx, out attested,
-                                                                    out total, out exclusions, out exclusionRsulttype);
+                                                                    out total, out result, out resultType);
                         }
                         }
                         // These measures list prescriptions, and the list only holds CPOE entries,
@@ -680,9 +680,9 @@ namespace MUDashboardModule
                         {
                             Panel ttPan = new Panel();
                             ttPan.CssClass = "SummaryResult";
-                            // An exclusions value of 2 marks the provider as excluded from this
+                            // A result value of 2 marks the provider as excluded from this
                             // measure. The row is shown as passing without a ratio.
-                            if (exclusions == 2)
+                            if (result == 2)
                             {
                                 SummResult.CssClass = "DetailListRowSelected";
                                 if ((m.Stage == 1 && m.Core && (m.Number == 1 || m.Number == 4)) ||
@@ -747,7 +747,7 @@ namespace MUDashboardModule
                         }
                         else
                         {
-                            if (exclusions == 2)
+                            if (result == 2)
                             {
                                 // The non-core stage 1 measures 1 and 4 show the written count
                                 // even when excluded.
@@ -782,7 +782,7 @@ namespace MUDashboardModule
                             SummResult.Controls.Add(ttResultPan);
                             SummResult.Controls.Add(ProgressPanel);
                         }
-                        if (exclusions == 2)
+                        if (result == 2)
                         {
                             // Excluded measures have no detail list, so the user is sent to the
                             // info page. Response.Redirect ends the request here, so nothing after

@@ -106,8 +106,8 @@ namespace MUDashboardModule
                 switch (i)
                 {
                     case 0: first = splitVersion[i]; break;
-                    case 1: third += splitVersion[i]; break;
-                    case 2: second += splitVersion[i]; break;
+                    case 1: second += splitVersion[i]; break;
+                    case 2: third += splitVersion[i]; break;
                     default:
                         break;
                 }
@@ -116,7 +116,7 @@ namespace MUDashboardModule
             {
                 return "";
             }
-            return first + "." + third + "." + second;
+            return first + "." + second + "." + third;
         }
     }
 }
