@@ -680,9 +680,9 @@ namespace MUDashboardModule
                         {
                             Panel ttPan = new Panel();
                             ttPan.CssClass = "SummaryResult";
-                            // A result value of 2 marks the provider as excluded from this
+                            // An Excluded result (2) marks the provider as excluded from this
                             // measure. The row is shown as passing without a ratio.
-                            if (result == 2)
+                            if (result == (int)Result.Excluded)
                             {
                                 SummResult.CssClass = "DetailListRowSelected";
                                 if ((m.Stage == 1 && m.Core && (m.Number == 1 || m.Number == 4)) ||
@@ -747,7 +747,7 @@ namespace MUDashboardModule
                         }
                         else
                         {
-                            if (result == 2)
+                            if (result == (int)Result.Excluded)
                             {
                                 // The non-core stage 1 measures 1 and 4 show the written count
                                 // even when excluded.
@@ -782,7 +782,7 @@ namespace MUDashboardModule
                             SummResult.Controls.Add(ttResultPan);
                             SummResult.Controls.Add(ProgressPanel);
                         }
-                        if (result == 2)
+                        if (result == (int)Result.Excluded)
                         {
                             // Excluded measures have no detail list, so the user is sent to the
                             // info page. Response.Redirect ends the request here, so nothing after

@@ -465,9 +465,9 @@ namespace MUDashboardModule
                                 }
                             }
 
-                            // A result code of 2 is what this page treats as excluded, both for
+                            // An Excluded result (2) is what this page treats as excluded, both for
                             // the result display and for hiding the detail button.
-                            var excluded0 = result == 2;
+                            var excluded0 = result == (int)Result.Excluded;
                             InfoBtn.Attributes.Add("onclick", "disableControls(); location.href='" + DetailUrl(m) + "';");
                             // The detail button only appears for calculated measures that are not
                             // excluded and have a detail procedure; the onclick is attached
@@ -802,7 +802,7 @@ namespace MUDashboardModule
                                     // For non-calculated measures that are excluded, the
                                     // attestation panel stays visible only when the measure also
                                     // has exclusion answers.
-                                    if (result == 2)
+                                    if (result == (int)Result.Excluded)
                                     {
                                         if ((m.Exclude == null) || (m.Exclude.Answer.Length == 0))
                                         {

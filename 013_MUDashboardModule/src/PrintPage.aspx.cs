@@ -623,7 +623,7 @@ namespace MUDashboardModule
             if (measure.Calculated)
             {
                 //if excluded
-                if (result == 2)
+                if (result == (int)Result.Excluded)
                 {
                     rowPanel.CssClass += " Passed";
                     resultPanel.Controls.Add(new LiteralControl("Excluded"));
@@ -697,7 +697,7 @@ namespace MUDashboardModule
                     numDen.Controls.Add(new LiteralControl(numerator.ToString() + "/" + denominator.ToString()));
                     percent.Controls.Add(new LiteralControl(Math.Round((numerator * 100.0 / denominator), 1).ToString("N1") + "%"));
                 }
-                else if (result == 2)
+                else if (result == (int)Result.Excluded)
                 {
                     rowPanel.CssClass += " Passed";
                     resultPanel.Controls.Add(new LiteralControl("Excluded"));
@@ -752,7 +752,7 @@ namespace MUDashboardModule
             {
                 // Non-calculated measures pass through exclusion (result 2) or attestation. The
                 // listed measures show the written count in place of the ratio.
-                if (result == 2)
+                if (result == (int)Result.Excluded)
                 {
                     if ((measure.Number == 1 && measure.Stage == 1 && !measure.Core) ||
                         ((measure.SubMeasureNumber == 2) && (measure.Stage == 2) && (measure.Core) &&
