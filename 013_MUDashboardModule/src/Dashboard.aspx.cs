@@ -223,9 +223,9 @@ namespace MUDashboardModule
 
                                 var name = new Panel {CssClass = "SummaryName"};
                                 row.Controls.Add(name);
-                                var name1 = new Panel();
-                                name.Controls.Add(name1);
-                                name1.Controls.Add(new LiteralControl(measure.Name));
+                                var nameContent = new Panel();
+                                name.Controls.Add(nameContent);
+                                nameContent.Controls.Add(new LiteralControl(measure.Name));
 
                                 var passedSubMeasureMenu = 0;
 
@@ -505,16 +505,16 @@ namespace MUDashboardModule
                 name.CssClass = "SummaryNameSub";
             }
             row.Controls.Add(name);
-            var name1 = new Panel();
-            name.Controls.Add(name1);
+            var nameContent = new Panel();
+            name.Controls.Add(nameContent);
             var mLink = new HyperLink 
                 { NavigateUrl = linkUrl, Text = measureIsSub ? measure.SubMeasureNumber + ". " + measure.Name : measure.Name };
             mLink.Attributes.Add("onclick", "disableControls();");
-            name1.Controls.Add(mLink);
+            nameContent.Controls.Add(mLink);
 
             var spanIcon = new Panel(); // P/F icon
             // result
-            var result2 = new Panel {CssClass = "SummaryResultContainer"};
+            var resultContainer = new Panel {CssClass = "SummaryResultContainer"};
             var resultResult = new Panel {CssClass = "SummaryResult"};
             var resultRNum = new Panel {CssClass = "SummaryRNumber"};
             // progress bar or written string
@@ -662,10 +662,10 @@ namespace MUDashboardModule
             // The icon and result are added only when some result text was produced.
             if (resultResult.Controls.Count > 0)
             {
-                result2.Controls.Add(resultResult);
-                result2.Controls.Add(resultRNum);
+                resultContainer.Controls.Add(resultResult);
+                resultContainer.Controls.Add(resultRNum);
                 row.Controls.Add(spanIcon);
-                row.Controls.Add(result2);
+                row.Controls.Add(resultContainer);
             }
         }
 
@@ -791,12 +791,12 @@ namespace MUDashboardModule
 
             var sName = "PatientVolume" + type;
 
-            var type1 = GetType();
+            var pageType = GetType();
             var cs = Page.ClientScript;
             
             // The script block is keyed by type, so each type registers once per page. If it is
             // already registered, the ratio text is not added again.
-            if (!cs.IsClientScriptBlockRegistered(type1, sName))
+            if (!cs.IsClientScriptBlockRegistered(pageType, sName))
             {
                 var sb = new StringBuilder();
 
@@ -821,7 +821,7 @@ namespace MUDashboardModule
                     progressBarRatio.Controls.Add(new LiteralControl("0%"));
                 }
 
-                cs.RegisterClientScriptBlock(type1, sName, sb.ToString());
+                cs.RegisterClientScriptBlock(pageType, sName, sb.ToString());
             }
 
             // The pass test uses floating-point division against the 30% threshold. A zero

@@ -265,8 +265,8 @@ namespace MUDashboardModule
             int.TryParse(SortBy.Value, out sortBy);
             int sortDir;
             int.TryParse(SortDir.Value, out sortDir);
-            int tmp;
-            int.TryParse(SearchPage.Value, out tmp);
+            int requestedPage;
+            int.TryParse(SearchPage.Value, out requestedPage);
             // 0 lists everything, 1 only numerator rows, 2 only denominator rows.
             int numDen = 0;
 
@@ -296,7 +296,7 @@ namespace MUDashboardModule
             // A failed parse leaves the date as DateTime.MinValue, and the summary section below
             // is then skipped entirely.
             bool isDate = DateTime.TryParse(datePickFrom.Value, out dateFrom);
-            bool isDate1 = DateTime.TryParse(datePickTo.Value, out dateTo);
+            bool isDateTo = DateTime.TryParse(datePickTo.Value, out dateTo);
 
             var byteStage = Convert.ToByte(Stage);
             // Validity is checked against the dates just posted, before MRYear is updated with
@@ -319,7 +319,7 @@ namespace MUDashboardModule
             Measure m = null;
             Measure prevM = null;
             Measure nextM = null;
-            Measure aux = null;
+            Measure parentMeasure = null;
             bool found = false;
 
             // Both branches walk the definitions in file order and keep only active measures with
@@ -344,12 +344,12 @@ namespace MUDashboardModule
                         nextM = child.SubMeasure[0];
                         break;
                     }
-                    // aux keeps the top-level measure. In the submeasure branch m is later
+                    // parentMeasure keeps the top-level measure. In the submeasure branch m is later
                     // replaced by the submeasure, but the heading still needs the parent name.
                     if (child.Stage == Stage && child.Number == Number && child.Core == Core && child.Active)
                     {
                         m = child;
-                        aux = m;
+                        parentMeasure = m;
                         found = true;
                     }
                     // Every qualifying measure before the match becomes the candidate previous
@@ -386,7 +386,7 @@ namespace MUDashboardModule
                     if (child.Stage == Stage && child.Number == Number && child.Core == Core && child.Active)
                     {
                         m = child;
-                        aux = m;
+                        parentMeasure = m;
                         // Inside the matched parent, the previous and next links come from sibling
                         // submeasures first. The same order rule applies: the successor check runs
                         // before the match check.
@@ -479,7 +479,7 @@ namespace MUDashboardModule
             }
 
 
-            if (isDate && isDate1)
+            if (isDate && isDateTo)
             {
                 // Nothing below renders unless a positive Number matched an active measure. An
                 // unknown measure shows only the header and the navigation links.
@@ -586,10 +586,10 @@ namespace MUDashboardModule
                         {
                             desc1Type = "Menu";
                         }
-                        // The heading uses the parent measure (aux). For a submeasure, the
+                        // The heading uses the parent measure. For a submeasure, the
                         // subheading carries the submeasure number and name.
                         desc1Type = desc1Type + (Settings.General.ShowMNumber > 0 ? " " + Number : "") + ": " +
-                                           aux.Name;
+                                           parentMeasure.Name;
                         LeftHeading.InnerText = desc1Type;
                         if (SubMeasureNumber > 0)
                             LeftSubHeading.InnerText = SubMeasureNumber + ". " + m.Name;
@@ -822,11 +822,11 @@ namespace MUDashboardModule
                                 }
 
                                 #endregion change the ui
-                                // Ten rows per page. tmp is the requested page, and the returned
+                                // Ten rows per page. The returned
                                 // current page and total pages replace the hidden-field values.
                                 List<Prescription> rxs = _gr.GetPrescripDetails(m.ProcedureDetail, CurrentProvider.Id, Stage, dateFrom, dateTo, keyword,
                                                                                 searchOn, numDen, sortBy, sortDir,
-                                                                                10, tmp, out outCurrPage, out outTotPages);
+                                                                                10, requestedPage, out outCurrPage, out outTotPages);
 
                                 _providerPag.Output(outCurrPage, outTotPages);
                                 CurrentPage = outCurrPage;
@@ -964,7 +964,7 @@ namespace MUDashboardModule
                                 List<ApptDetail> appts = _gr.GetApptDetails(m.ProcedureDetail, CurrentProvider.Id,
                                                                             dateFrom, dateTo, keyword, searchOn,
                                                                             numDen, sortBy, sortDir,
-                                                                            10, tmp, out outCurrPage, out outTotPages);
+                                                                            10, requestedPage, out outCurrPage, out outTotPages);
 
                                 _providerPag.Output(outCurrPage, outTotPages);
                                 CurrentPage = outCurrPage;
@@ -1108,7 +1108,7 @@ namespace MUDashboardModule
                                 #endregion change UI
 
                                 List<Labs> labs = _gr.GetLabDetails(m.ProcedureDetail, CurrentProvider.Id, dateFrom,
-                                                                    dateTo, keyword, searchOn, numDen, sortBy, sortDir, 10, tmp, out outCurrPage, out outTotPages);
+                                                                    dateTo, keyword, searchOn, numDen, sortBy, sortDir, 10, requestedPage, out outCurrPage, out outTotPages);
 
                                 _providerPag.Output(outCurrPage, outTotPages);
                                 CurrentPage = outCurrPage;
@@ -1224,7 +1224,7 @@ namespace MUDashboardModule
                                 List<Patient> pats = _gr.GetCalcMeasureDetails(m.ProcedureDetail, Stage, Number, Core,
                                                                                CurrentProvider.Id, dateFrom, dateTo,
                                                                                keyword, searchOn, numDen, sortBy,
-                                                                               sortDir, 10, tmp, out outCurrPage, out outTotPages);
+                                                                               sortDir, 10, requestedPage, out outCurrPage, out outTotPages);
 
                                 _providerPag.Output(outCurrPage, outTotPages);
                                 CurrentPage = outCurrPage;

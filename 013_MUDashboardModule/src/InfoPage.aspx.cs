@@ -153,13 +153,13 @@ namespace MUDashboardModule
                                      mrYear.Stage;
 
                 //Load the measure definitions
-                var x = new XmlSerializer(typeof(Measures));
+                var serializer = new XmlSerializer(typeof(Measures));
                 // The definitions file name depends on the procedure package: the XML loaded is
                 // "~/Measures" + PackageInfixName + ".xml", so each package keeps its own measure
                 // list and the prev/next order follows the order of Measure elements in that file.
                 var reader = XmlReader.Create(Server.MapPath(@"~/Measures" + MuProcedurePackage.PackageInfixName + ".xml"),
                                               new XmlReaderSettings());
-                var measures = (Measures)x.Deserialize(reader);
+                var measures = (Measures)serializer.Deserialize(reader);
                 reader.Close();
 
                 //Find Current and Next Measure
@@ -362,8 +362,8 @@ namespace MUDashboardModule
 
                 //Get results for the Measure
                 var valid = DateTime.TryParse(datePickFrom.Value, out var dateFrom);
-                var valid2 = DateTime.TryParse(datePickTo.Value, out var dateTo);
-                if (valid && valid2)
+                var validTo = DateTime.TryParse(datePickTo.Value, out var dateTo);
+                if (valid && validTo)
                 {
                     if (Number > 0 && (m != null))
                     {
@@ -467,12 +467,12 @@ namespace MUDashboardModule
 
                             // An Excluded result (2) is what this page treats as excluded, both for
                             // the result display and for hiding the detail button.
-                            var excluded0 = result == (int)Result.Excluded;
+                            var isExcluded = result == (int)Result.Excluded;
                             InfoBtn.Attributes.Add("onclick", "disableControls(); location.href='" + DetailUrl(m) + "';");
                             // The detail button only appears for calculated measures that are not
                             // excluded and have a detail procedure; the onclick is attached
                             // regardless so it is ready when visible.
-                            if (m.Calculated && !excluded0 && !string.IsNullOrEmpty(m.ProcedureDetail))
+                            if (m.Calculated && !isExcluded && !string.IsNullOrEmpty(m.ProcedureDetail))
                             {
                                 InfoBtn.Visible = true;
                             }
@@ -692,7 +692,7 @@ namespace MUDashboardModule
                                 }
 
                                 //Excluded
-                                if (excluded0)
+                                if (isExcluded)
                                 {
                                     SummResult.CssClass = "DetailListRowSelected";
                                     // For these core measures an exclusion with value 1 also shows
@@ -881,7 +881,7 @@ namespace MUDashboardModule
                                     Attest.Visible = false;
                                 }
 
-                                if (excluded0)
+                                if (isExcluded)
                                 {
                                     // This list of measures showing the written count on exclusion
                                     // differs from the calculated list above; each applies only to

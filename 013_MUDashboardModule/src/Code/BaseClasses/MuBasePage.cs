@@ -463,8 +463,8 @@ namespace MUDashboardModule.Code.BaseClasses
 
             groupB.Controls.Add(new Panel { CssClass = "clear" });
 
-            var eds = LabelContentHelper("Drug", Encode(prescrip.DrugDescription));
-            groupB.Controls.Add(eds);
+            var drug = LabelContentHelper("Drug", Encode(prescrip.DrugDescription));
+            groupB.Controls.Add(drug);
             groupB.Controls.Add(new Panel { CssClass = "clear" });
 
             var dose = LabelContentHelper("Dose", Encode(prescrip.Dose));
@@ -586,13 +586,13 @@ namespace MUDashboardModule.Code.BaseClasses
             if (apptDetail.Date != null && (apptDetail.Time >= 0 && apptDetail.Time <= 1440))
             {
                 var date = apptDetail.Date.Value;
-                var d2 = apptDetail.Date.Value;
+                var end = apptDetail.Date.Value;
 
                 date = date.AddMinutes(apptDetail.Time);
                 // The end time can pass midnight. Only the start's date is shown.
-                d2 = d2.AddMinutes(apptDetail.Time + apptDetail.Duration);
+                end = end.AddMinutes(apptDetail.Time + apptDetail.Duration);
                 var apptDate = LabelContentHelper("Date", date.ToString("MMM d, yyyy"));
-                var time = LabelContentHelper("Time", date.ToString("h:mm tt") + " - " + d2.ToString("h:mm tt"));
+                var time = LabelContentHelper("Time", date.ToString("h:mm tt") + " - " + end.ToString("h:mm tt"));
                 groupB.Controls.Add(apptDate);
                 groupB.Controls.Add(time);
                 groupB.Controls.Add(new Panel { CssClass = "clear" });
