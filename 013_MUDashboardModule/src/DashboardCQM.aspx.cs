@@ -116,21 +116,21 @@ namespace MUDashboardModule
         {
             if (MRYear != null)
             {
-                DateTime  dateTime;
+                DateTime  dateFrom;
                 // Both pickers must parse before anything is saved. A single bad date leaves the
                 // stored range unchanged.
-                bool isDateFrom = DateTime.TryParse(datePickFrom.Value, out dateTime);
-                DateTime dateTime2;
-                bool isDateTo = DateTime.TryParse(datePickTo.Value, out dateTime2);
+                bool isDateFrom = DateTime.TryParse(datePickFrom.Value, out dateFrom);
+                DateTime dateTo;
+                bool isDateTo = DateTime.TryParse(datePickTo.Value, out dateTo);
 
                 //save date range in db if it differs
-                if ((isDateFrom && isDateTo) && (dateTime != MRYear.DateFrom || dateTime2 != MRYear.DateTo))
+                if ((isDateFrom && isDateTo) && (dateFrom != MRYear.DateFrom || dateTo != MRYear.DateTo))
                 {
                     // The changed range is saved to the database and assigned back to MRYear, so
                     // later steps in this request see it.
                     var mrYear = MRYear;
-                    mrYear.DateFrom = dateTime;
-                    mrYear.DateTo = dateTime2;
+                    mrYear.DateFrom = dateFrom;
+                    mrYear.DateTo = dateTo;
                     _gr.SaveMRYear(mrYear);
                     MRYear = mrYear;
                 }
@@ -301,7 +301,7 @@ namespace MUDashboardModule
                     head = cqm.SubNumber + " ";
 
                 //Add CQM Title
-                var title2 = new Panel { CssClass = "DetailCQMName" };
+                var rowTitle = new Panel { CssClass = "DetailCQMName" };
 
                 if (!String.IsNullOrEmpty(cqm.ProcedureDetail))
                 {
@@ -313,17 +313,17 @@ namespace MUDashboardModule
                         NavigateUrl = DetailUrl(cqm)
                     };
                     detailTitle.Attributes.Add("onclick", "disableControls();");
-                    title2.Controls.Add(detailTitle);
+                    rowTitle.Controls.Add(detailTitle);
                 }
                 else
                 {
                     number.Controls.Add(new LiteralControl(cqm.Number.TrimEnd(_trimChars) + ": "));
-                    title2.Controls.Add(new LiteralControl(head + (String.IsNullOrEmpty(cqm.SummaryName) ? cqm.Name : cqm.SummaryName)));
+                    rowTitle.Controls.Add(new LiteralControl(head + (String.IsNullOrEmpty(cqm.SummaryName) ? cqm.Name : cqm.SummaryName)));
                 }
 
                 if (Settings.General.ShowCQMNumber > 0)
                     listRow.Controls.Add(number);
-                listRow.Controls.Add(title2);
+                listRow.Controls.Add(rowTitle);
 
                 int numberCount;
                 int denomCount;

@@ -472,11 +472,11 @@ namespace MUDashboardModule
                         {
                             var split = measure.SubMeasuresToPassObjective.Split(new char[] {'/'});
 
-                            int out1;
-                            int.TryParse(split[0], out out1);
-                            alt1Num = out1;
-                            int.TryParse(split[1], out out1);
-                            alt1Den = out1;
+                            int value;
+                            int.TryParse(split[0], out value);
+                            alt1Num = value;
+                            int.TryParse(split[1], out value);
+                            alt1Den = value;
                         }
                         
 
