@@ -265,8 +265,8 @@ namespace MUDashboardModule
             int.TryParse(SortBy.Value, out sortBy);
             int sortDir;
             int.TryParse(SortDir.Value, out sortDir);
-            int tmp;
-            int.TryParse(SearchPage.Value, out tmp);
+            int requestedPage;
+            int.TryParse(SearchPage.Value, out requestedPage);
             // 0 lists everything, 1 only numerator rows, 2 only denominator rows.
             int numDen = 0;
 
@@ -296,7 +296,7 @@ namespace MUDashboardModule
             // A failed parse leaves the date as DateTime.MinValue, and the summary section below
             // is then skipped entirely.
             bool isDate = DateTime.TryParse(datePickFrom.Value, out dateFrom);
-            bool isDate1 = DateTime.TryParse(datePickTo.Value, out dateTo);
+            bool isDateTo = DateTime.TryParse(datePickTo.Value, out dateTo);
 
             var byteStage = Convert.ToByte(Stage);
             // Validity is checked against the dates just posted, before MRYear is updated with
@@ -319,7 +319,7 @@ namespace MUDashboardModule
             Measure m = null;
             Measure prevM = null;
             Measure nextM = null;
-            Measure aux = null;
+            Measure parentMeasure = null;
             bool found = false;
 
             // Both branches walk the definitions in file order and keep only active measures with
@@ -344,12 +344,12 @@ namespace MUDashboardModule
                         nextM = child.SubMeasure[0];
                         break;
                     }
-                    // aux keeps the top-level measure. In the submeasure branch m is later
+                    // parentMeasure keeps the top-level measure. In the submeasure branch m is later
                     // replaced by the submeasure, but the heading still needs the parent name.
                     if (child.Stage == Stage && child.Number == Number && child.Core == Core && child.Active)
                     {
                         m = child;
-                        aux = m;
+                        parentMeasure = m;
                         found = true;
                     }
                     // Every qualifying measure before the match becomes the candidate previous
@@ -386,7 +386,7 @@ namespace MUDashboardModule
                     if (child.Stage == Stage && child.Number == Number && child.Core == Core && child.Active)
                     {
                         m = child;
-                        aux = m;
+                        parentMeasure = m;
                         // Inside the matched parent, the previous and next links come from sibling
                         // submeasures first. The same order rule applies: the successor check runs
                         // before the match check.
@@ -479,7 +479,7 @@ namespace MUDashboardModule
             }
 
 
-            if (isDate && isDate1)
+            if (isDate && isDateTo)
             {
                 // Nothing below renders unless a positive Number matched an active measure. An
                 // unknown measure shows only the header and the navigation links.
@@ -490,10 +490,10 @@ namespace MUDashboardModule
                         int total = 0;
                         int num = 0;
                         int den = 0;
-                        int exclusions = 0;
+                        int result = 0;
                         int excludedRx = 0;
                         int attested = 0;
-                        ResultType exclusionRsulttype;
+                        ResultType resultType;
 
                         // A new range is saved to the database and to session straight away, so
                         // the other dashboard pages pick up the same dates.
@@ -516,7 +516,7 @@ namespace MUDashboardModule
                                                                 m.Alternate, CurrentProvider.Id, dateFrom, dateTo,
                                                                 MuProcedurePackage.PackageInfixName,
                                                                 out num, out den, out excludedRx, out attested,
-                                                                out total, out exclusions, out exclusionRsulttype);
+                                                                out total, out result, out resultType);
                         }
                         else if (m.Stage == 2)
                         {
@@ -525,7 +525,7 @@ namespace MUDashboardModule
                                 _measuresSummary.GetMeasuresSummary(m.Stage, (m.Core == true ? MeasureType.Core : MeasureType.Menu),
                                                                                         m.Number, m.SubMeasureNumber, m.Alternate, CurrentProvider.Id, MRYear.Year
                                                                                         , dateFrom, dateTo, out num, out den, out excludedRx, out attested,
-                                                                                        out total, out exclusions, out exclusionRsulttype);
+                                                                                        out total, out result, out resultType);
                             }
                             else
                             {
@@ -533,7 +533,7 @@ namespace MUDashboardModule
                                                                     m.SubMeasureNumber, m.Alternate, CurrentProvider.Id,
                                                                     MRYear.Year, dateFrom, dateTo, MuProcedurePackage.PackageInfixName,
                                                                     out num, out den, out excludedRx, out attested,
-                                                                    out total, out exclusions, out exclusionRsulttype);
+                                                                    out total, out result, out resultType);
                             }
                         }
                         else
@@ -543,7 +543,7 @@ namespace MUDashboardModule
                                 _measuresSummary.GetMeasuresSummary(m.Stage, (m.Core == true ? MeasureType.Core : MeasureType.Menu),
                                                                                   m.Number, m.SubMeasureNumber, m.Alternate, CurrentProvider.Id, MRYear.Year
                                                                                   , dateFrom, dateTo, out num, out den, out excludedRx, out attested,
-                                                                                  out total, out exclusions, out exclusionRsulttype);
+                                                                                  out total, out result, out resultType);
                             }
                         else
                         {
@@ -552,7 +552,7 @@ namespace MUDashboardModule
                                                                     MRYear.Year, dateFrom, dateTo,
                                                                     MuProcedurePackage.PackageInfixName,
                                                                     out num, out den, out excludedRx, out attested,
-                                                                    out total, out exclusions, out exclusionRsulttype);
+                                                                    out total, out result, out resultType);
                         }
                         }
                         // These measures list prescriptions, and the list only holds CPOE entries,
@@ -586,10 +586,10 @@ namespace MUDashboardModule
                         {
                             desc1Type = "Menu";
                         }
-                        // The heading uses the parent measure (aux). For a submeasure, the
+                        // The heading uses the parent measure. For a submeasure, the
                         // subheading carries the submeasure number and name.
                         desc1Type = desc1Type + (Settings.General.ShowMNumber > 0 ? " " + Number : "") + ": " +
-                                           aux.Name;
+                                           parentMeasure.Name;
                         LeftHeading.InnerText = desc1Type;
                         if (SubMeasureNumber > 0)
                             LeftSubHeading.InnerText = SubMeasureNumber + ". " + m.Name;
@@ -671,8 +671,6 @@ namespace MUDashboardModule
                             contentbody.Controls.Add(new LiteralControl(m.Numerator));
                             ObjContent.Controls.Add(contentbody);
                         }
-                        int total3 = total;
-                        int den3 = den;
                         Panel ProgressPanel = new Panel();
                         Panel ttResultPan = new Panel { CssClass = "SummaryResult" };
                         Panel resultPan = new Panel { CssClass = "SummaryRNumberRight" };
@@ -682,9 +680,9 @@ namespace MUDashboardModule
                         {
                             Panel ttPan = new Panel();
                             ttPan.CssClass = "SummaryResult";
-                            // An exclusions value of 2 marks the provider as excluded from this
+                            // An Excluded result (2) marks the provider as excluded from this
                             // measure. The row is shown as passing without a ratio.
-                            if (exclusions == 2)
+                            if (result == (int)Result.Excluded)
                             {
                                 SummResult.CssClass = "DetailListRowSelected";
                                 if ((m.Stage == 1 && m.Core && (m.Number == 1 || m.Number == 4)) ||
@@ -696,7 +694,7 @@ namespace MUDashboardModule
                                     if (excludedRx == 1)
                                     {
                                         ttPan.CssClass = "SummaryResultExclRx";
-                                        ttPan.Controls.Add(new LiteralControl("Excluded (" + total3 + " written)"));
+                                        ttPan.Controls.Add(new LiteralControl("Excluded (" + total + " written)"));
                                     }
                                     else
                                     {
@@ -717,21 +715,21 @@ namespace MUDashboardModule
                                 // example, 45 of 60 gives 75, so with a threshold of 75 it passes
                                 // only when ThresholdEqualPass is true. A denominator of 0 always
                                 // fails.
-                                if (den3 > 0 && (num * 100d / den3 > m.Threshold || m.ThresholdEqualPass && (num * 100 / den3) == m.Threshold))
+                                if (den > 0 && (num * 100d / den > m.Threshold || m.ThresholdEqualPass && (num * 100 / den) == m.Threshold))
                                 {
-                                    ttPan.Controls.Add(new LiteralControl(num + "/" + den3));
+                                    ttPan.Controls.Add(new LiteralControl(num + "/" + den));
                                     ProgressPanel.CssClass = "DetailIconPass";
                                     resultPan.Controls.Add(
-                                        new LiteralControl(Math.Round(num * 100d / den3, 1).ToString("N1") + "%"));
+                                        new LiteralControl(Math.Round(num * 100d / den, 1).ToString("N1") + "%"));
                                     SummResult.CssClass = "DetailListRowSelected";
                                 }
                                 else
                                 {
-                                    ttPan.Controls.Add(new LiteralControl(num + "/" + den3));
+                                    ttPan.Controls.Add(new LiteralControl(num + "/" + den));
                                     SummResult.CssClass = "DetailListRow";
-                                    if (den3 > 0)
+                                    if (den > 0)
                                     {
-                                        resultPan.Controls.Add(new LiteralControl(Math.Round((double)(num * 100 / (double)den3), 1).ToString("N1") + "%"));
+                                        resultPan.Controls.Add(new LiteralControl(Math.Round(num * 100 / (double)den, 1).ToString("N1") + "%"));
                                     }
                                     else
                                     {
@@ -749,14 +747,14 @@ namespace MUDashboardModule
                         }
                         else
                         {
-                            if (exclusions == 2)
+                            if (result == (int)Result.Excluded)
                             {
                                 // The non-core stage 1 measures 1 and 4 show the written count
                                 // even when excluded.
                                 if (m.Stage == 1 && !m.Core && (m.Number == 1 || (m.Number == 4)))
                                 {
                                     Panel exclRxPan = new Panel { CssClass = "SummaryResultExclRx" };
-                                    exclRxPan.Controls.Add(new LiteralControl("Excluded (" + total3 + " written)"));
+                                    exclRxPan.Controls.Add(new LiteralControl("Excluded (" + total + " written)"));
                                     SummResult.Controls.Add(exclRxPan);
                                 }
                                 else
@@ -784,7 +782,7 @@ namespace MUDashboardModule
                             SummResult.Controls.Add(ttResultPan);
                             SummResult.Controls.Add(ProgressPanel);
                         }
-                        if (exclusions == 2)
+                        if (result == (int)Result.Excluded)
                         {
                             // Excluded measures have no detail list, so the user is sent to the
                             // info page. Response.Redirect ends the request here, so nothing after
@@ -824,11 +822,11 @@ namespace MUDashboardModule
                                 }
 
                                 #endregion change the ui
-                                // Ten rows per page. tmp is the requested page, and the returned
+                                // Ten rows per page. The returned
                                 // current page and total pages replace the hidden-field values.
                                 List<Prescription> rxs = _gr.GetPrescripDetails(m.ProcedureDetail, CurrentProvider.Id, Stage, dateFrom, dateTo, keyword,
                                                                                 searchOn, numDen, sortBy, sortDir,
-                                                                                10, tmp, out outCurrPage, out outTotPages);
+                                                                                10, requestedPage, out outCurrPage, out outTotPages);
 
                                 _providerPag.Output(outCurrPage, outTotPages);
                                 CurrentPage = outCurrPage;
@@ -966,7 +964,7 @@ namespace MUDashboardModule
                                 List<ApptDetail> appts = _gr.GetApptDetails(m.ProcedureDetail, CurrentProvider.Id,
                                                                             dateFrom, dateTo, keyword, searchOn,
                                                                             numDen, sortBy, sortDir,
-                                                                            10, tmp, out outCurrPage, out outTotPages);
+                                                                            10, requestedPage, out outCurrPage, out outTotPages);
 
                                 _providerPag.Output(outCurrPage, outTotPages);
                                 CurrentPage = outCurrPage;
@@ -1110,7 +1108,7 @@ namespace MUDashboardModule
                                 #endregion change UI
 
                                 List<Labs> labs = _gr.GetLabDetails(m.ProcedureDetail, CurrentProvider.Id, dateFrom,
-                                                                    dateTo, keyword, searchOn, numDen, sortBy, sortDir, 10, tmp, out outCurrPage, out outTotPages);
+                                                                    dateTo, keyword, searchOn, numDen, sortBy, sortDir, 10, requestedPage, out outCurrPage, out outTotPages);
 
                                 _providerPag.Output(outCurrPage, outTotPages);
                                 CurrentPage = outCurrPage;
@@ -1226,7 +1224,7 @@ namespace MUDashboardModule
                                 List<Patient> pats = _gr.GetCalcMeasureDetails(m.ProcedureDetail, Stage, Number, Core,
                                                                                CurrentProvider.Id, dateFrom, dateTo,
                                                                                keyword, searchOn, numDen, sortBy,
-                                                                               sortDir, 10, tmp, out outCurrPage, out outTotPages);
+                                                                               sortDir, 10, requestedPage, out outCurrPage, out outTotPages);
 
                                 _providerPag.Output(outCurrPage, outTotPages);
                                 CurrentPage = outCurrPage;

@@ -160,8 +160,7 @@ namespace MUDashboardModule.Code.BaseClasses
         {
             // Literal braces are doubled for string.Format. {0} is the progress id and {1} is the
             // integer percent.
-            var result = string.Format("$(function() {{\r\n\t\t\t\t$( \"#progressbar{0}\" ).progressbar({{\r\n\t\t\t\tvalue: {1}\r\n\t\t\t\t}});\r\n\t\t\t\t}});", id, value);
-            return result;
+            return string.Format("$(function() {{\r\n\t\t\t\t$( \"#progressbar{0}\" ).progressbar({{\r\n\t\t\t\tvalue: {1}\r\n\t\t\t\t}});\r\n\t\t\t\t}});", id, value);
         }
 
         public static string WrapScriptWithJavascriptTags(string script)
@@ -464,8 +463,8 @@ namespace MUDashboardModule.Code.BaseClasses
 
             groupB.Controls.Add(new Panel { CssClass = "clear" });
 
-            var eds = LabelContentHelper("Drug", Encode(prescrip.DrugDescription));
-            groupB.Controls.Add(eds);
+            var drug = LabelContentHelper("Drug", Encode(prescrip.DrugDescription));
+            groupB.Controls.Add(drug);
             groupB.Controls.Add(new Panel { CssClass = "clear" });
 
             var dose = LabelContentHelper("Dose", Encode(prescrip.Dose));
@@ -587,13 +586,13 @@ namespace MUDashboardModule.Code.BaseClasses
             if (apptDetail.Date != null && (apptDetail.Time >= 0 && apptDetail.Time <= 1440))
             {
                 var date = apptDetail.Date.Value;
-                var d2 = apptDetail.Date.Value;
+                var end = apptDetail.Date.Value;
 
                 date = date.AddMinutes(apptDetail.Time);
                 // The end time can pass midnight. Only the start's date is shown.
-                d2 = d2.AddMinutes(apptDetail.Time + apptDetail.Duration);
+                end = end.AddMinutes(apptDetail.Time + apptDetail.Duration);
                 var apptDate = LabelContentHelper("Date", date.ToString("MMM d, yyyy"));
-                var time = LabelContentHelper("Time", date.ToString("h:mm tt") + " - " + d2.ToString("h:mm tt"));
+                var time = LabelContentHelper("Time", date.ToString("h:mm tt") + " - " + end.ToString("h:mm tt"));
                 groupB.Controls.Add(apptDate);
                 groupB.Controls.Add(time);
                 groupB.Controls.Add(new Panel { CssClass = "clear" });
@@ -695,8 +694,7 @@ namespace MUDashboardModule.Code.BaseClasses
         {
             get 
             {
-                var currprovider = (WebUserLib.DataTransferObject.WebUserDto)Session[CommonLib.Enum.TerminalName.MUDashboard + "CurrentProvider"];
-                return currprovider;
+                return (WebUserLib.DataTransferObject.WebUserDto)Session[CommonLib.Enum.TerminalName.MUDashboard + "CurrentProvider"];
             }
             set { Session[CommonLib.Enum.TerminalName.MUDashboard + "CurrentProvider"] = value; }
         }
@@ -707,8 +705,7 @@ namespace MUDashboardModule.Code.BaseClasses
             {
                 // Unboxing throws if the session has no MUCoordinator entry. It is written only by
                 // AuthenticatePage, on a first non-postback load.
-                var muCoordinator = (bool)Session[CommonLib.Enum.TerminalName.MUDashboard + "MUCoordinator"];
-                return muCoordinator;
+                return (bool)Session[CommonLib.Enum.TerminalName.MUDashboard + "MUCoordinator"];
             }
         }
         protected MRYear MRYear

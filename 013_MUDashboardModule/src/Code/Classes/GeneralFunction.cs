@@ -42,8 +42,7 @@ namespace MUDashboardModule.Code.Classes
         public string ConvertSex(string Sex)
         {
             int iSex = Convert.ToInt32(Sex);
-            string returnString = (new string[] { "U", "M", "F", "T", "X", "O" })[iSex].ToString();
-            return returnString;
+            return (new string[] { "U", "M", "F", "T", "X", "O" })[iSex];
         }
         /// <summary>
         /// Converts an age in months to whole years, e.g. "30" gives "2"; an empty string gives ""
@@ -165,7 +164,7 @@ namespace MUDashboardModule.Code.Classes
                     // "Dose"; without a row part it goes to row 0, and without a field part to
                     // column "Value". A non-numeric row part throws.
                     string[] keyElements = keyName.Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
-                    string InputName = keyElements[0].ToString();
+                    string InputName = keyElements[0];
                     int Row = 0;
                     if (keyElements.Length >= 2)
                     {
@@ -175,7 +174,7 @@ namespace MUDashboardModule.Code.Classes
                     string Field = "Value";
                     if (keyElements.Length >= 3)
                     {
-                        Field = keyElements[2].ToString();
+                        Field = keyElements[2];
                     }
 
                     if (!ignoreKeys.Exists(s => s == InputName))
@@ -241,8 +240,7 @@ namespace MUDashboardModule.Code.Classes
                 //there may be multiple fields so you need to verify the right one
                 if (keyname.EndsWith(FieldName))
                 {
-                    string value = HttpContext.Current.Request.Form[keyname];
-                    return value;
+                    return HttpContext.Current.Request.Form[keyname];
                 }
             }
             return null;
@@ -482,10 +480,8 @@ namespace MUDashboardModule.Code.Classes
         {
             try
             {
-                byte[] encData_byte = new byte[data.Length];
-                encData_byte = System.Text.Encoding.UTF8.GetBytes(data);
-                string encodedData = Convert.ToBase64String(encData_byte);
-                return encodedData;
+                byte[] encData_byte = System.Text.Encoding.UTF8.GetBytes(data);
+                return Convert.ToBase64String(encData_byte);
             }
             catch (Exception)
             {
@@ -506,8 +502,7 @@ namespace MUDashboardModule.Code.Classes
                 int charCount = utf8Decode.GetCharCount(todecode_byte, 0, todecode_byte.Length);
                 char[] decoded_char = new char[charCount];
                 utf8Decode.GetChars(todecode_byte, 0, todecode_byte.Length, decoded_char, 0);
-                string result = new String(decoded_char);
-                return result;
+                return new String(decoded_char);
             }
             catch (Exception)
             {
