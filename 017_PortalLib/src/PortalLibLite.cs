@@ -28,8 +28,7 @@ namespace PortalLib
         private PortalDebug m_Debug;
         unsafe public int GetPatient()
         {
-            int PatientId = Module1.lk(m_pPortalLib);
-            return PatientId;
+            return Module1.lk(m_pPortalLib);
         }
 
         /// <summary>
