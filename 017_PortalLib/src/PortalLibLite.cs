@@ -14,7 +14,7 @@ namespace PortalLib
 
         unsafe public void NetRefresh(int PatientId)
         {
-            Module1.lo(m_pPortalLib, PatientId);
+            Module1.RefreshPatient(m_pPortalLib, PatientId);
         }
 
         private string   m_sLogPath;
@@ -28,19 +28,19 @@ namespace PortalLib
         private PortalDebug m_Debug;
         unsafe public int GetPatient()
         {
-            return Module1.lk(m_pPortalLib);
+            return Module1.GetPatient(m_pPortalLib);
         }
 
         /// <summary>
         /// Called only from Dispose(true). This class has no finalizer, so the native component is
         /// handled only when a caller disposes explicitly.
         /// </summary>
-        unsafe private void ly()
+        unsafe private void ReleasePortalLib()
         {
             if (m_pPortalLib != null)
             {
                 WSIPortalLib *wSIPortalLib = m_pPortalLib;
-                void* obj = (wSIPortalLib == null) ? null : Module1.gc(wSIPortalLib, 1U);
+                void* obj = (wSIPortalLib == null) ? null : Module1.Destroy(wSIPortalLib, 1U);
                 m_pPortalLib = null;
             }
         }
@@ -56,7 +56,7 @@ namespace PortalLib
         {
             if (disposing)
             {
-                ly();
+                ReleasePortalLib();
             }
         }
 

@@ -27,7 +27,7 @@ namespace PortalLib
         /// <summary>
         /// NetRefresh: makes the patient the library's current patient.
         /// </summary>
-        internal static void lo(WSIPortalLib* lib, int patientId)
+        internal static void RefreshPatient(WSIPortalLib* lib, int patientId)
         {
             lib->PatientId = patientId;
         }
@@ -35,7 +35,7 @@ namespace PortalLib
         /// <summary>
         /// GetPatient: the current patient, 0 before any refresh.
         /// </summary>
-        internal static int lk(WSIPortalLib* lib)
+        internal static int GetPatient(WSIPortalLib* lib)
         {
             return lib->PatientId;
         }
@@ -43,7 +43,7 @@ namespace PortalLib
         /// <summary>
         /// The deleting destructor: with bit 1 of the flags set the block is freed.
         /// </summary>
-        internal static void* gc(WSIPortalLib* lib, uint flags)
+        internal static void* Destroy(WSIPortalLib* lib, uint flags)
         {
             if ((flags & 1U) != 0)
             {
