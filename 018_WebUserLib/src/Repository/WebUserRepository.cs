@@ -7,6 +7,7 @@ using System.Data;
 using WebUserLib.SQL;
 using WebUserLib.Parameter;
 using WebUserLib.DataTransferObject;
+using WebUserLib.Enum;
 
 namespace WebUserLib.Repository
 {
@@ -272,7 +273,7 @@ namespace WebUserLib.Repository
             conn.Open();
 
             conn.AddParamText("Logon", DbType.String, webUser.Logon);
-            conn.AddParamText("LoginAction", DbType.Int32, 0);
+            conn.AddParamText("LoginAction", DbType.Int32, (int)LoginAction.Login);
             conn.AddParamText("TerminalName", DbType.String, terminalName);
             conn.AddParamText("UserId", DbType.Int32, webUser.Id);
 
@@ -292,7 +293,7 @@ namespace WebUserLib.Repository
             conn.Open();
 
             conn.AddParamText("Logon", DbType.String, webUser.Logon);
-            conn.AddParamText("LoginAction", DbType.Int32, 1);
+            conn.AddParamText("LoginAction", DbType.Int32, (int)LoginAction.Logout);
             conn.AddParamText("TerminalName", DbType.String, terminalName);
             conn.AddParamText("UserId", DbType.Int32, webUser.Id);
 
@@ -315,7 +316,7 @@ namespace WebUserLib.Repository
             conn.Open();
 
             conn.AddParamText("Logon", DbType.String, webUser == null ? logon : webUser.Logon);
-            conn.AddParamText("LoginAction", DbType.Int32, 2);
+            conn.AddParamText("LoginAction", DbType.Int32, (int)LoginAction.Failed);
             conn.AddParamText("TerminalName", DbType.String, terminalName);
             // A user number of 0 marks a failed attempt where no staff record matched.
             conn.AddParamText("UserId", DbType.Int32, webUser == null ? 0 : webUser.Id);
