@@ -197,9 +197,8 @@ namespace EprLib.Repository
 
             if (ds != null && ds.Tables.Count == 1)
             {
-                foreach (DataRow dataRow in ds.Tables[0].Rows)
+                foreach (DataRow dr in ds.Tables[0].Rows)
                 {
-                    var dr = dataRow;
                     FormItemDto formItemDto = new FormItemDto()
                     {
                         Id = WebConvert.ToInt(dr["FItem"]),
