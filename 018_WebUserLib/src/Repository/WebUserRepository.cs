@@ -452,8 +452,7 @@ namespace WebUserLib.Repository
             // The result is not checked for null here, unlike the other lookups.
             foreach (DataRow row in ds.Tables[0].Rows)
             {
-                int srole = WebConvert.ToInt(row["SRole"]);
-                roles.Add(srole);
+                roles.Add(WebConvert.ToInt(row["SRole"]));
             }
 
             return roles;
