@@ -1150,13 +1150,13 @@ namespace MessageLib.Repository
         public static List<string> GetUsersEmailList(IDataAccess conn, string usersIds)
         {
             var retval = new List<string>();
-            var usersWisEmails = GetUsersEmailListWithNotification(conn, usersIds);
-            if (usersWisEmails != null && usersWisEmails.Any())
+            var usersWithEmails = GetUsersEmailListWithNotification(conn, usersIds);
+            if (usersWithEmails != null && usersWithEmails.Any())
             {
-                foreach (var user in usersWisEmails)
+                foreach (var user in usersWithEmails)
                 {
-                    user.TryGetValue("Email", out object looping);
-                    retval.Add(WebConvert.ToString(looping));
+                    user.TryGetValue("Email", out object email);
+                    retval.Add(WebConvert.ToString(email));
                 }
             }
             return retval;
