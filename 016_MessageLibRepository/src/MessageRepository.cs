@@ -1121,7 +1121,6 @@ namespace MessageLib.Repository
         // The method below attempts to verify the messge can be decrypted using the managed code before
         // actually trying to decrypt the message.
         private static bool ValidateSubjectAndText(DataRow dr) {
-            var retval = true;
             // Deleted is read as an int here but as a boolean in the DTO mapping; the column must
             // hold a value both converters accept.
             if (!string.IsNullOrEmpty(WebConvert.ToString(dr["HashValue"])) && WebConvert.ToInt(dr["Deleted"]) == 0) {
@@ -1139,7 +1138,7 @@ namespace MessageLib.Repository
                     return false;
                 }
             }
-            return retval;
+            return true;
         }
         #endregion
 
