@@ -773,7 +773,7 @@ namespace TELLELIN.EHR.Repository
                 // other country calculates all six.
                 var iScores = new double[6];
                 //calculate six PSR Scores
-                var max = 6;
+                var max = MAX_SCORES_WRITES;
                 if (country == Country.USA)
                 {
                     max = 4;

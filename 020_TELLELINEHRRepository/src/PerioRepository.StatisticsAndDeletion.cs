@@ -596,7 +596,7 @@ namespace TELLELIN.EHR.Repository
 
                 // Six quadrant scores is the default; only the Dutch branch below can lower it to
                 // four.
-                int index = 6;
+                int index = MAX_SCORES_WRITES;
                 // Stays true unless a Dutch row is found whose fifth and sixth scores both differ
                 // from EMPTY_DUTCH_QUADRANT, so a Dutch patient with no matching row is treated as
                 // a four-quadrant exam.
@@ -630,7 +630,7 @@ namespace TELLELIN.EHR.Repository
                     }
                     if (isEmptyDws)
                     {
-                        index = 4;
+                        index = MAX_SCORES_DUTCH_WRITES;
                     }
                 }
                 // Loops over six quadrants, or only four for Dutch exams whose latest scores leave
