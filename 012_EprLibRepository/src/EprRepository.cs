@@ -494,10 +494,10 @@ namespace EprLib.Repository
         public static bool SavePatientFormItem(IDataAccess conn, long internetFormId, long itemId, long columnId, string answer, long webUserId)
         {
             bool open = false;
-            // A connection that is already Clear is reused and left open, so this call can run
+            // A connection that is already open is reused and left open, so this call can run
             // inside a caller's batch of saves. It opens, and later closes, only a connection it
-            // found not Clear.
-            if (conn.Ping() != DataAccessLib.Enum.PingState.Clear)
+            // found not open.
+            if (conn.Ping() != DataAccessLib.Enum.PingState.Open)
             {
                 conn.Open();
                 open = true;
@@ -532,14 +532,14 @@ namespace EprLib.Repository
 
 
         /// <summary>
-        /// This uses the same reuse-if-Clear rule as SavePatientFormItem, and it clears
+        /// This uses the same reuse-if-open rule as SavePatientFormItem, and it clears
         /// parameters first. On a reused connection, any leftover parameters are removed before
         /// the procedure runs.
         /// </summary>
         public static int AddPatientColumn(IDataAccess conn, long internetFormId)
         {
             bool open = false;
-            if (conn.Ping() != DataAccessLib.Enum.PingState.Clear)
+            if (conn.Ping() != DataAccessLib.Enum.PingState.Open)
             {
                 conn.Open();
                 open = true;
@@ -568,7 +568,7 @@ namespace EprLib.Repository
         public static int SavePatientColumn(IDataAccess conn, long internetFormId, long formColumnId)
         {
             bool open = false;
-            if (conn.Ping() != DataAccessLib.Enum.PingState.Clear)
+            if (conn.Ping() != DataAccessLib.Enum.PingState.Open)
             {
                 conn.Open();
                 open = true;
@@ -598,7 +598,7 @@ namespace EprLib.Repository
             long patientColumnId)
         {
             bool open = false;
-            if (conn.Ping() != DataAccessLib.Enum.PingState.Clear)
+            if (conn.Ping() != DataAccessLib.Enum.PingState.Open)
             {
                 conn.Open();
                 open = true;
@@ -617,12 +617,12 @@ namespace EprLib.Repository
 
         /// <summary>
         /// Archives the patient's answer for one item on the internet form. It follows the
-        /// reuse-if-Clear connection rule and clears parameters first.
+        /// reuse-if-open connection rule and clears parameters first.
         /// </summary>
         public static void ArchivePatientFormItem(IDataAccess conn, long internetFormId, long itemId)
         {
             bool open = false;
-            if (conn.Ping() != DataAccessLib.Enum.PingState.Clear)
+            if (conn.Ping() != DataAccessLib.Enum.PingState.Open)
             {
                 conn.Open();
                 open = true;
@@ -643,7 +643,7 @@ namespace EprLib.Repository
         public static bool ResetColumnHeader(IDataAccess conn, long internetFormId, long itemId, long webUserId)
         {
             bool open = false;
-            if (conn.Ping() != DataAccessLib.Enum.PingState.Clear)
+            if (conn.Ping() != DataAccessLib.Enum.PingState.Open)
             {
                 conn.Open();
                 open = true;
@@ -664,7 +664,7 @@ namespace EprLib.Repository
         public static bool ResetColumnRow(IDataAccess conn, long internetFormId, long itemId, long webUserId)
         {
             bool open = false;
-            if (conn.Ping() != DataAccessLib.Enum.PingState.Clear)
+            if (conn.Ping() != DataAccessLib.Enum.PingState.Open)
             {
                 conn.Open();
                 open = true;
@@ -684,7 +684,7 @@ namespace EprLib.Repository
         public static bool ResetSpreadsheet(IDataAccess conn, long internetFormId, long itemId, long webUserId)
         {
             bool open = false;
-            if (conn.Ping() != DataAccessLib.Enum.PingState.Clear)
+            if (conn.Ping() != DataAccessLib.Enum.PingState.Open)
             {
                 conn.Open();
                 open = true;
