@@ -1165,7 +1165,7 @@ namespace MessageLib.Repository
             string usersIds) {
             var retvals = new List<Dictionary<string, object>>();
 
-            bool mustClose = conn.Ping() != DataAccessLib.Enum.PingState.NotOpen;
+            bool mustClose = conn.Ping() != DataAccessLib.Enum.PingState.Open;
             if (mustClose) {
                 conn.Open();
             }
@@ -1215,7 +1215,7 @@ namespace MessageLib.Repository
         internal static List<string> GetGroupUsersList(IDataAccess conn, string groupId) {
             var retval = new List<string>();
 
-            bool mustClose = conn.Ping() != DataAccessLib.Enum.PingState.NotOpen;
+            bool mustClose = conn.Ping() != DataAccessLib.Enum.PingState.Open;
             if (mustClose) {
                 conn.Open();
             }
