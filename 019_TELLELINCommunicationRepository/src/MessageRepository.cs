@@ -140,7 +140,7 @@ namespace TELLELIN.Communication.Repository
             List<FolderDto> f = new List<FolderDto>();
 
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -321,7 +321,7 @@ namespace TELLELIN.Communication.Repository
             List<MessageDto> f = new List<MessageDto>();
 
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -480,7 +480,7 @@ namespace TELLELIN.Communication.Repository
             List<MessageDto> f = new List<MessageDto>();
 
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -629,7 +629,7 @@ namespace TELLELIN.Communication.Repository
             MessageDto f = null;
 
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -839,7 +839,7 @@ namespace TELLELIN.Communication.Repository
         {
 
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -874,7 +874,7 @@ namespace TELLELIN.Communication.Repository
         {
 
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -908,7 +908,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = true;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -1076,7 +1076,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = true;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -1150,7 +1150,7 @@ namespace TELLELIN.Communication.Repository
         {
             List<MessageGroupDto> f = new List<MessageGroupDto>();
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -1198,7 +1198,7 @@ namespace TELLELIN.Communication.Repository
             List<RecipientDto> f = new List<RecipientDto>();
             int lastSinceAudit = recipientSearch.SinceAudit;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -1395,7 +1395,7 @@ namespace TELLELIN.Communication.Repository
             bool f = true;
             int folderId = 0;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -1445,7 +1445,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = true;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -1498,7 +1498,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = true;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -1555,7 +1555,7 @@ namespace TELLELIN.Communication.Repository
             // Returns null when the user has no USERS row.
             DataModel.DataTransferObject.Communication.Messenger.MessengerOptionsDto mo = null;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -1622,7 +1622,7 @@ namespace TELLELIN.Communication.Repository
             // Email is read by GetMessengerOptions but is not written here.
             bool f = true;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -1676,7 +1676,7 @@ namespace TELLELIN.Communication.Repository
         {
             int f = 0;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -1706,7 +1706,7 @@ namespace TELLELIN.Communication.Repository
         {
             int f = 0;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -1739,7 +1739,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = true;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -1786,7 +1786,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = true;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -1852,7 +1852,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = true;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -1903,7 +1903,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = true;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -1954,7 +1954,7 @@ namespace TELLELIN.Communication.Repository
         {
             // Returns -1 when the user has no single MSGSENT row for the message.
             int f = -1;
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -1984,7 +1984,7 @@ namespace TELLELIN.Communication.Repository
         public static int GetMsgSentEMailStatus(IDataAccess conn, int messageId, int userId)
         {
             int f = -1;
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2020,7 +2020,7 @@ namespace TELLELIN.Communication.Repository
         {
             UserMessengerState f = DataModel.Enum.Communication.Messenger.UserMessengerState.Healthy;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2059,7 +2059,7 @@ namespace TELLELIN.Communication.Repository
         {
             DateTime? f = null;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2098,7 +2098,7 @@ namespace TELLELIN.Communication.Repository
             if (BadPatUserId > 0)
             {
                 f = true;
-                bool openConn = (conn.Ping() != PingState.Connected);
+                bool openConn = (conn.Ping() != PingState.Open);
                 if (openConn)
                 {
                     conn.Open();
@@ -2168,7 +2168,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = true;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2214,7 +2214,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = true;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2260,7 +2260,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = true;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2304,7 +2304,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = true;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2353,7 +2353,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = true;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2399,7 +2399,7 @@ namespace TELLELIN.Communication.Repository
         {
             List<MessengerEventDto> f = new List<MessengerEventDto>();
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2444,7 +2444,7 @@ namespace TELLELIN.Communication.Repository
             bool f = true;
             int messengerEventId = 0;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2497,7 +2497,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = true;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2550,7 +2550,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = true;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2594,7 +2594,7 @@ namespace TELLELIN.Communication.Repository
         {
             List<SLevelDto> f = new List<SLevelDto>();
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2630,7 +2630,7 @@ namespace TELLELIN.Communication.Repository
         {
             List<SLevelDto> f = new List<SLevelDto>();
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2664,7 +2664,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = true;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2706,7 +2706,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = true;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2755,7 +2755,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = true;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2801,7 +2801,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = false;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2835,7 +2835,7 @@ namespace TELLELIN.Communication.Repository
         {
             MessageStatus f = MessageStatus.Unread;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2872,7 +2872,7 @@ namespace TELLELIN.Communication.Repository
         {
             EmailCodeDto f = new EmailCodeDto();
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -2933,7 +2933,7 @@ namespace TELLELIN.Communication.Repository
         /// </summary>
         public static bool SendEmails(IDataAccess conn, ref List<MailMessage> messages, ref SmtpSettingsDto smtp, ref OAuthSettingsDto oauth, int mode)
         {
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -3033,7 +3033,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = false;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -3087,7 +3087,7 @@ namespace TELLELIN.Communication.Repository
         {
             string f = string.Empty;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -3123,7 +3123,7 @@ namespace TELLELIN.Communication.Repository
         {
             SmtpSettingsDto ss = new SmtpSettingsDto();
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -3167,7 +3167,7 @@ namespace TELLELIN.Communication.Repository
         {
             List<int> ids = new List<int>();
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -3197,7 +3197,7 @@ namespace TELLELIN.Communication.Repository
 
         public static void UpdateEMailStatus(IDataAccess conn, List<int> messageIds, EMailStatus status)
         {
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -3224,7 +3224,7 @@ namespace TELLELIN.Communication.Repository
 
         public static void UpdateMsgSentEMailStatus(IDataAccess conn, int messageId, long userId, string uGroupId, EMailStatus status)
         {
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -3251,7 +3251,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = false;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
@@ -3281,7 +3281,7 @@ namespace TELLELIN.Communication.Repository
         {
             bool f = false;
 
-            bool openConn = (conn.Ping() != PingState.Connected);
+            bool openConn = (conn.Ping() != PingState.Open);
             if (openConn)
             {
                 conn.Open();
