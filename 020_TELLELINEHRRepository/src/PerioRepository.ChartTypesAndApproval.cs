@@ -29,7 +29,7 @@ namespace TELLELIN.EHR.Repository
             // Remember whether the connection was already open, so that the finally block closes
             // it only if this method opened it. A caller's open connection is left open.
             bool connIsOpen = true;
-            if (conn.Ping() != PingState.Alive)
+            if (conn.Ping() != PingState.Open)
             {
                 connIsOpen = false;
                 conn.Open();
@@ -107,7 +107,7 @@ namespace TELLELIN.EHR.Repository
             PerioChartByType? perioChartByType = null;
 
             bool connIsOpen = true;
-            if (conn.Ping() != PingState.Alive)
+            if (conn.Ping() != PingState.Open)
             {
                 connIsOpen = false;
                 conn.Open();
@@ -146,7 +146,7 @@ namespace TELLELIN.EHR.Repository
             PerioChartByType? perioChartByType = null;
 
             bool connIsOpen = true;
-            if (conn.Ping() != PingState.Alive)
+            if (conn.Ping() != PingState.Open)
             {
                 connIsOpen = false;
                 conn.Open();
@@ -182,7 +182,7 @@ namespace TELLELIN.EHR.Repository
             PerioChartByType? perioChartByType = null;
 
             bool connIsOpen = true;
-            if (conn.Ping() != PingState.Alive)
+            if (conn.Ping() != PingState.Open)
             {
                 connIsOpen = false;
                 conn.Open();
@@ -218,7 +218,7 @@ namespace TELLELIN.EHR.Repository
             bool anyPerioChartToResume = false;
 
             bool connIsOpen = true;
-            if (conn.Ping() != PingState.Alive)
+            if (conn.Ping() != PingState.Open)
             {
                 connIsOpen = false;
                 conn.Open();
@@ -270,7 +270,7 @@ namespace TELLELIN.EHR.Repository
             List<PatientPerioStatisticsHisDto> ptPerioStatisticsHisList = new List<PatientPerioStatisticsHisDto>();
 
             bool connIsOpen = true;
-            if (conn.Ping() != PingState.Alive)
+            if (conn.Ping() != PingState.Open)
             {
                 connIsOpen = false;
                 conn.Open();
@@ -345,7 +345,7 @@ namespace TELLELIN.EHR.Repository
             bool recordsToBeChanged = true;
 
             bool connIsOpen = true;
-            if (conn.Ping() != PingState.Alive)
+            if (conn.Ping() != PingState.Open)
             {
                 connIsOpen = false;
                 conn.Open();
@@ -422,7 +422,7 @@ namespace TELLELIN.EHR.Repository
             bool recordsToBeChanged = true;
 
             bool connIsOpen = true;
-            if (conn.Ping() != PingState.Alive)
+            if (conn.Ping() != PingState.Open)
             {
                 connIsOpen = false;
                 conn.Open();
@@ -479,7 +479,7 @@ namespace TELLELIN.EHR.Repository
             bool isUnique = true;
 
             bool connIsOpen = true;
-            if (conn.Ping() != PingState.Alive)
+            if (conn.Ping() != PingState.Open)
             {
                 connIsOpen = false;
                 conn.Open();

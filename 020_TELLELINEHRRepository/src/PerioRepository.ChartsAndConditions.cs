@@ -44,7 +44,7 @@ namespace TELLELIN.EHR.Repository
             // True only when this method opened the connection, so the finally block closes only
             // what it opened.
             bool isClosed = false;
-            if (conn.Ping() != PingState.Connected)
+            if (conn.Ping() != PingState.Open)
             {
                 conn.Open();
                 isClosed = true;
@@ -138,7 +138,7 @@ namespace TELLELIN.EHR.Repository
         {
             List<PatientPerioItemDto> ppItemList = new List<PatientPerioItemDto>();
             bool isClosed = false;
-            if (conn.Ping() != PingState.Connected)
+            if (conn.Ping() != PingState.Open)
             {
                 conn.Open();
                 isClosed = true;
@@ -253,7 +253,7 @@ namespace TELLELIN.EHR.Repository
         {
             int ppId = 0;
             bool isClosed = false;
-            if (conn.Ping() != PingState.Connected)
+            if (conn.Ping() != PingState.Open)
             {
                 conn.Open();
                 isClosed = true;
@@ -306,7 +306,7 @@ namespace TELLELIN.EHR.Repository
         {
             List<PatientPerioDto> ppList = new List<PatientPerioDto>();
             bool isClosed = false;
-            if (conn.Ping() != PingState.Connected)
+            if (conn.Ping() != PingState.Open)
             {
                 conn.Open();
                 isClosed = true;
@@ -478,7 +478,7 @@ namespace TELLELIN.EHR.Repository
         {
             DateTime? examDtTm = null;
             bool isClosed = false;
-            if (conn.Ping() != PingState.Connected)
+            if (conn.Ping() != PingState.Open)
             {
                 conn.Open();
                 isClosed = true;
@@ -524,7 +524,7 @@ namespace TELLELIN.EHR.Repository
             var success = true;
             bool isClosed = false;
 
-            if (conn.Ping() != PingState.Connected)
+            if (conn.Ping() != PingState.Open)
             {
                 conn.Open();
                 isClosed = true;
@@ -600,7 +600,7 @@ namespace TELLELIN.EHR.Repository
             var success = true;
             bool isClosed = false;
 
-            if (conn.Ping() != PingState.Connected)
+            if (conn.Ping() != PingState.Open)
             {
                 conn.Open();
                 isClosed = true;
@@ -678,7 +678,7 @@ namespace TELLELIN.EHR.Repository
             var success = true;
             bool isClosed = false;
 
-            if (conn.Ping() != PingState.Connected)
+            if (conn.Ping() != PingState.Open)
             {
                 conn.Open();
                 isClosed = true;
@@ -737,7 +737,7 @@ namespace TELLELIN.EHR.Repository
             int perCoDisCount = 0;
             bool isClosed = false;
 
-            if (conn.Ping() != DataAccessLib.Enum.PingState.Connected)
+            if (conn.Ping() != DataAccessLib.Enum.PingState.Open)
             {
                 conn.Open();
                 isClosed = true;
@@ -789,7 +789,7 @@ namespace TELLELIN.EHR.Repository
             PerioConditionDto perioCond = null;
             bool isClosed = false;
 
-            if (conn.Ping() != DataAccessLib.Enum.PingState.Connected)
+            if (conn.Ping() != DataAccessLib.Enum.PingState.Open)
             {
                 conn.Open();
                 isClosed = true;

@@ -31,7 +31,7 @@ namespace TELLELIN.EHR.Repository
             var result = true;
             // Only a connection this method opened is closed again in the finally block. A caller
             // that already holds an open connection keeps it open and keeps ownership of it.
-            var connectionOpenedHere = conn.Ping() != PingState.Running;
+            var connectionOpenedHere = conn.Ping() != PingState.Open;
             if (connectionOpenedHere)
             {
                 conn.Open();
@@ -129,7 +129,7 @@ namespace TELLELIN.EHR.Repository
             List<PerioConditionDto> backDatedConditionList)
         {
             var result = true;
-            var connectionOpenedHere = conn.Ping() != PingState.Running;
+            var connectionOpenedHere = conn.Ping() != PingState.Open;
             if (connectionOpenedHere)
             {
                 conn.Open();
@@ -203,7 +203,7 @@ namespace TELLELIN.EHR.Repository
             int patientPerioId)
         {
             var perioConditionList = new List<PatientPerioConditionDto>();
-            var connectionOpenedHere = conn.Ping() != PingState.Running;
+            var connectionOpenedHere = conn.Ping() != PingState.Open;
             if (connectionOpenedHere)
             {
                 conn.Open();
@@ -252,7 +252,7 @@ namespace TELLELIN.EHR.Repository
             // An empty string means no invalid section condition was found, or the query returned
             // nothing.
             var invalidCondition = "";
-            var connectionOpenedHere = conn.Ping() != PingState.Running;
+            var connectionOpenedHere = conn.Ping() != PingState.Open;
             if (connectionOpenedHere)
             {
                 conn.Open();
@@ -294,7 +294,7 @@ namespace TELLELIN.EHR.Repository
             ref PerioConditionDisplayDto perCoDis2, long auditId)
         {
             var result = true;
-            var connectionOpenedHere = conn.Ping() != PingState.Running;
+            var connectionOpenedHere = conn.Ping() != PingState.Open;
             if (connectionOpenedHere)
             {
                 conn.Open();
@@ -380,7 +380,7 @@ namespace TELLELIN.EHR.Repository
             ref PerioSummaryDisplayDto perSuDis2, long auditId)
         {
             var result = true;
-            var connectionOpenedHere = conn.Ping() != PingState.Running;
+            var connectionOpenedHere = conn.Ping() != PingState.Open;
             if (connectionOpenedHere)
             {
                 conn.Open();
@@ -473,7 +473,7 @@ namespace TELLELIN.EHR.Repository
             :pNewAudit,p.""RequireExam"",p.""ApprovalMethod"",p.""CalculateAttach"",p.""NewExamCopy""
             FROM PEROPTS p where p.""Deleted"" = 0 ";
             var result = true;
-            var connectionOpenedHere = conn.Ping() != PingState.Running;
+            var connectionOpenedHere = conn.Ping() != PingState.Open;
             if (connectionOpenedHere)
             {
                 conn.Open();
@@ -544,7 +544,7 @@ namespace TELLELIN.EHR.Repository
             p.""PerCond"",p.""Section"",p.""Order"",p.""Color"",p.""Chart"",p.""Deleted"",:pNewAudit,
             p.""SiteRestricted"" FROM PERCODIS p WHERE p.""Deleted""= 0 ";
             var result = true;
-            var connectionOpenedHere = conn.Ping() != PingState.Running;
+            var connectionOpenedHere = conn.Ping() != PingState.Open;
             if (connectionOpenedHere)
             {
                 conn.Open();
@@ -612,7 +612,7 @@ namespace TELLELIN.EHR.Repository
             const string copyPerioSumSql = @"INSERT INTO PERSUDIS (SELECT PERSUDIS_PERSUMMDIS_SEQ.NEXTVAL,:pNewProdType,:pNewProvider,
             p.""PerSumm"",p.""Order"",p.""Deleted"",:pNewAudit FROM PERSUDIS p WHERE p.""Deleted""= 0 ";
             var result = true;
-            var connectionOpenedHere = conn.Ping() != PingState.Running;
+            var connectionOpenedHere = conn.Ping() != PingState.Open;
             if (connectionOpenedHere)
             {
                 conn.Open();
@@ -668,7 +668,7 @@ namespace TELLELIN.EHR.Repository
         public static bool GetPerioCalcScoreOptsForProvider(IDataAccess conn, string provider)
         {
             var calcScores = false;
-            var connectionOpenedHere = conn.Ping() != PingState.Running;
+            var connectionOpenedHere = conn.Ping() != PingState.Open;
             if (connectionOpenedHere)
             {
                 conn.Open();
@@ -718,7 +718,7 @@ namespace TELLELIN.EHR.Repository
         public static bool GetPerioCalcScoreOptsForNonProvider(IDataAccess conn)
         {
             var calcScores = false;
-            var connectionOpenedHere = conn.Ping() != PingState.Running;
+            var connectionOpenedHere = conn.Ping() != PingState.Open;
             if (connectionOpenedHere)
             {
                 conn.Open();
@@ -762,7 +762,7 @@ namespace TELLELIN.EHR.Repository
         public static bool CalculatePSR(IDataAccess conn, Country country, int patientId, ref short[] siScores)
         {
             var result = true;
-            var connectionOpenedHere = conn.Ping() != PingState.Running;
+            var connectionOpenedHere = conn.Ping() != PingState.Open;
             if (connectionOpenedHere)
             {
                 conn.Open();
@@ -846,7 +846,7 @@ namespace TELLELIN.EHR.Repository
             // than one row.
             PatientPerioStatisticsDto perioStats = null;
 
-            var connectionOpenedHere = conn.Ping() != PingState.Running;
+            var connectionOpenedHere = conn.Ping() != PingState.Open;
             if (connectionOpenedHere)
             {
                 conn.Open();

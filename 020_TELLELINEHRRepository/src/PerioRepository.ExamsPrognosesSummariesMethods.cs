@@ -15,7 +15,7 @@ namespace TELLELIN.EHR.Repository
         #region PerioExam
         /// <summary>
         /// Every write follows one pattern. The connection is opened and closed here only when Ping
-        /// does not report Declared, so a caller that already holds an open connection keeps it.
+        /// does not report Open, so a caller that already holds an open connection keeps it.
         /// Each call still starts its own transaction, and commits only when at least one row
         /// changed.
         /// </summary>
@@ -24,7 +24,7 @@ namespace TELLELIN.EHR.Repository
             var bWork = true;
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -85,7 +85,7 @@ namespace TELLELIN.EHR.Repository
             var bWork = true;
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -141,7 +141,7 @@ namespace TELLELIN.EHR.Repository
             var bWork = true;
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -197,7 +197,7 @@ namespace TELLELIN.EHR.Repository
             var perioProgList = new List<PerioPrognosisDto>();
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -262,7 +262,7 @@ namespace TELLELIN.EHR.Repository
             var iCountRecords = 0;
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -300,7 +300,7 @@ namespace TELLELIN.EHR.Repository
             var bWork = true;
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -355,7 +355,7 @@ namespace TELLELIN.EHR.Repository
             var bWork = true;
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -410,7 +410,7 @@ namespace TELLELIN.EHR.Repository
             var bWork = true;
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -468,7 +468,7 @@ namespace TELLELIN.EHR.Repository
             var perioSummList = new List<PerioSummaryDto>();
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -517,7 +517,7 @@ namespace TELLELIN.EHR.Repository
             var isInUse = false;
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -569,7 +569,7 @@ namespace TELLELIN.EHR.Repository
             var iCountRecords = 0;
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -608,7 +608,7 @@ namespace TELLELIN.EHR.Repository
             var bWork = true;
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -663,7 +663,7 @@ namespace TELLELIN.EHR.Repository
             var bWork = true;
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -718,7 +718,7 @@ namespace TELLELIN.EHR.Repository
             var bWork = true;
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -775,7 +775,7 @@ namespace TELLELIN.EHR.Repository
             var perioMethList = new List<PerioMethodDto>();
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -830,7 +830,7 @@ namespace TELLELIN.EHR.Repository
             var iCountRecords = 0;
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -875,7 +875,7 @@ namespace TELLELIN.EHR.Repository
             var iCountRecords = 0;
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -915,7 +915,7 @@ namespace TELLELIN.EHR.Repository
             var bWork = true;
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -979,7 +979,7 @@ namespace TELLELIN.EHR.Repository
             var bWork = true;
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -1033,7 +1033,7 @@ namespace TELLELIN.EHR.Repository
             var bWork = true;
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {
@@ -1106,7 +1106,7 @@ namespace TELLELIN.EHR.Repository
             var bWork = true;
 
             var cPing = conn.Ping();
-            var declaredScope = cPing != PingState.Declared;
+            var declaredScope = cPing != PingState.Open;
 
             if (declaredScope)
             {

@@ -27,7 +27,7 @@ namespace TELLELIN.EHR.Repository
 
             // Only a connection opened here is closed in the finally block. A connection the
             // caller already had open stays open for its own later work.
-            var isConnectionOpen = (conn.Ping() == PingState.Alive);
+            var isConnectionOpen = (conn.Ping() == PingState.Open);
 
             if (!isConnectionOpen) conn.Open();
             conn.BeginTransaction();
@@ -71,7 +71,7 @@ namespace TELLELIN.EHR.Repository
         {
             var isSuccess = true;
 
-            var isConnectionOpen = (conn.Ping() == PingState.Alive);
+            var isConnectionOpen = (conn.Ping() == PingState.Open);
 
             if (!isConnectionOpen) conn.Open();
             conn.BeginTransaction();
@@ -113,7 +113,7 @@ namespace TELLELIN.EHR.Repository
         public static bool DeleteAllPerioMethodItems(IDataAccess conn, int iPerioMethodId)
         {
             var isSuccess = true;
-            var isConnectionOpen = (conn.Ping() == PingState.Alive);
+            var isConnectionOpen = (conn.Ping() == PingState.Open);
 
             if (!isConnectionOpen) conn.Open();
             conn.BeginTransaction();
@@ -156,7 +156,7 @@ namespace TELLELIN.EHR.Repository
         public static List<PerioOptionsDto> GetPerioOptionsList(IDataAccess conn, int perioOptsId, string providerId)
         {
             var list = new List<PerioOptionsDto>();
-            var isConnectionOpen = (conn.Ping() == PingState.Alive); 
+            var isConnectionOpen = (conn.Ping() == PingState.Open); 
             if (!isConnectionOpen) 
                 conn.Open(); 
             try 
@@ -237,7 +237,7 @@ namespace TELLELIN.EHR.Repository
         {
             var isSuccess = true;
 
-            var isConnectionOpen = (conn.Ping() == PingState.Alive);
+            var isConnectionOpen = (conn.Ping() == PingState.Open);
 
             if (!isConnectionOpen) conn.Open();
             conn.BeginTransaction();
@@ -295,7 +295,7 @@ namespace TELLELIN.EHR.Repository
         {
             var isSuccess = true;
 
-            var isConnectionOpen = (conn.Ping() == PingState.Alive);
+            var isConnectionOpen = (conn.Ping() == PingState.Open);
 
             if (!isConnectionOpen) conn.Open();
             conn.BeginTransaction();
@@ -348,7 +348,7 @@ namespace TELLELIN.EHR.Repository
         {
             var isSuccess = true;
 
-            var isConnectionOpen = (conn.Ping() == PingState.Alive);
+            var isConnectionOpen = (conn.Ping() == PingState.Open);
 
             if (!isConnectionOpen) conn.Open();
             conn.BeginTransaction();
@@ -420,7 +420,7 @@ namespace TELLELIN.EHR.Repository
         {
             var isSuccess = true;
 
-            var isConnectionOpen = (conn.Ping() == PingState.Alive);
+            var isConnectionOpen = (conn.Ping() == PingState.Open);
             if (!isConnectionOpen) conn.Open();
             conn.BeginTransaction();
 
@@ -458,7 +458,7 @@ namespace TELLELIN.EHR.Repository
         {
             var isSuccess = true;
 
-            var isConnectionOpen = (conn.Ping() == PingState.Alive);
+            var isConnectionOpen = (conn.Ping() == PingState.Open);
             if (!isConnectionOpen) conn.Open();
             conn.BeginTransaction();
 
@@ -498,7 +498,7 @@ namespace TELLELIN.EHR.Repository
         public static int GetPerOptsCount(IDataAccess conn, string providerType, string provider)
         {
             var count = 0;
-            var isConnectionOpen = (conn.Ping() == PingState.Alive);
+            var isConnectionOpen = (conn.Ping() == PingState.Open);
             if (!isConnectionOpen) conn.Open();
             try
             {
@@ -527,7 +527,7 @@ namespace TELLELIN.EHR.Repository
             PerioOptionsDto perioOpts)
         {
             var list = new List<PerioConditionDisplayDto>();
-            var isConnectionOpen = (conn.Ping() == PingState.Alive);
+            var isConnectionOpen = (conn.Ping() == PingState.Open);
             if (!isConnectionOpen) conn.Open();
             try
             {
@@ -569,7 +569,7 @@ namespace TELLELIN.EHR.Repository
             PerioOptionsDto perioOpts)
         {
             var list = new List<PerioConditionDisplayDto>();
-            var isConnectionOpen = (conn.Ping() == PingState.Alive);
+            var isConnectionOpen = (conn.Ping() == PingState.Open);
             if (!isConnectionOpen) conn.Open();
             try
             {
@@ -668,7 +668,7 @@ namespace TELLELIN.EHR.Repository
             long perCondDisId, string perCond)
         {
             var count = 0;
-            var isConnectionOpen = (conn.Ping() == PingState.Alive);
+            var isConnectionOpen = (conn.Ping() == PingState.Open);
             if (!isConnectionOpen) conn.Open();
             try
             {

@@ -21,7 +21,7 @@ namespace TELLELIN.EHR.Repository
 			// The connection is opened only if it was not already connected, and only then closed
 			// again, so a caller's open connection stays open. The same pattern repeats in every
 			// method below.
-			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.CONNECTED;
+			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.Open;
 			if (opened)
 			{
 				conn.Open();
@@ -81,7 +81,7 @@ namespace TELLELIN.EHR.Repository
 		{
 			bool ret = true;
 
-			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.CONNECTED;
+			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.Open;
 			if (opened)
 			{
 				conn.Open();
@@ -134,7 +134,7 @@ namespace TELLELIN.EHR.Repository
 		{
 			bool ret = true;
 
-			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.CONNECTED;
+			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.Open;
 			if (opened)
 			{
 				conn.Open();
@@ -360,7 +360,7 @@ namespace TELLELIN.EHR.Repository
 		{
 			bool ret = true;
 
-			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.CONNECTED;
+			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.Open;
 			if (opened)
 			{
 				conn.Open();
@@ -422,7 +422,7 @@ namespace TELLELIN.EHR.Repository
 		{
 			bool ret = true;
 
-			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.CONNECTED;
+			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.Open;
 			if (opened)
 			{
 				conn.Open();
@@ -480,7 +480,7 @@ namespace TELLELIN.EHR.Repository
 		{
 			bool ret = true;
 
-			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.CONNECTED;
+			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.Open;
 			if (opened)
 			{
 				conn.Open();
@@ -546,7 +546,7 @@ namespace TELLELIN.EHR.Repository
 		{
 			bool ret = true;
 
-			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.CONNECTED;
+			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.Open;
 			if (opened)
 			{
 				conn.Open();
@@ -594,7 +594,7 @@ namespace TELLELIN.EHR.Repository
 		{
 			bool ret = true;
 
-			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.CONNECTED;
+			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.Open;
 			if (opened)
 			{
 				conn.Open();
@@ -669,7 +669,7 @@ namespace TELLELIN.EHR.Repository
 		{
 			bool ret = true;
 
-			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.CONNECTED;
+			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.Open;
 			if (opened)
 			{
 				conn.Open();
@@ -724,7 +724,7 @@ namespace TELLELIN.EHR.Repository
 		{
 			bool ret = true;
 
-			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.CONNECTED;
+			bool opened = conn.Ping() != DataAccessLib.Enum.PingState.Open;
 			if (opened)
 			{
 				conn.Open();

@@ -18,7 +18,7 @@ namespace TELLELIN.EHR.Repository
 
             // True when the connection was not already ready, meaning this method opens it and
             // must close it again in finally. A connection the caller opened is left open.
-            bool bOpened = (conn.Ping() != PingState.READY);
+            bool bOpened = (conn.Ping() != PingState.Open);
             if (bOpened)
             {
                 conn.Open();
@@ -68,7 +68,7 @@ namespace TELLELIN.EHR.Repository
         {
             int iCount = 0;
 
-            bool bOpened = (conn.Ping() != PingState.READY);
+            bool bOpened = (conn.Ping() != PingState.Open);
             if (bOpened)
             {
                 conn.Open();
@@ -107,7 +107,7 @@ namespace TELLELIN.EHR.Repository
             int iBuccalCount = 0;
             int iLingualCount = 0;
 
-            bool bOpened = (conn.Ping() != PingState.READY);
+            bool bOpened = (conn.Ping() != PingState.Open);
             if (bOpened)
             {
                 conn.Open();
@@ -156,7 +156,7 @@ namespace TELLELIN.EHR.Repository
             bool bReturnValue = false;
             int iProviderCount = 0;
 
-            bool bOpened = (conn.Ping() != PingState.READY);
+            bool bOpened = (conn.Ping() != PingState.Open);
             if (bOpened)
             {
                 conn.Open();
@@ -213,7 +213,7 @@ namespace TELLELIN.EHR.Repository
         {
             bool bRetVal = true;
 
-            bool bOpened = (conn.Ping() != PingState.READY);
+            bool bOpened = (conn.Ping() != PingState.Open);
             if (bOpened)
             {
                 conn.Open();
@@ -279,7 +279,7 @@ namespace TELLELIN.EHR.Repository
         {
             bool bRetVal = true;
 
-            bool bOpened = (conn.Ping() != PingState.READY);
+            bool bOpened = (conn.Ping() != PingState.Open);
             if (bOpened)
             {
                 conn.Open();
@@ -347,7 +347,7 @@ namespace TELLELIN.EHR.Repository
         {
             bool bRetVal = true;
 
-            bool bOpened = (conn.Ping() != PingState.READY);
+            bool bOpened = (conn.Ping() != PingState.Open);
             if (bOpened)
             {
                 conn.Open();
@@ -403,7 +403,7 @@ namespace TELLELIN.EHR.Repository
         {
             bool bIsExceed = false;
 
-            bool bOpened = (conn.Ping() != PingState.READY);
+            bool bOpened = (conn.Ping() != PingState.Open);
             if (bOpened)
             {
                 conn.Open();
@@ -442,7 +442,7 @@ namespace TELLELIN.EHR.Repository
         {
             int iDistinctCheckCount = 0;
 
-            bool bOpened = (conn.Ping() != PingState.READY);
+            bool bOpened = (conn.Ping() != PingState.Open);
             if (bOpened)
             {
                 conn.Open();
@@ -485,7 +485,7 @@ namespace TELLELIN.EHR.Repository
         {
             bool bDuplicateCheckJumpKey = false;
 
-            bool bOpened = (conn.Ping() != PingState.READY);
+            bool bOpened = (conn.Ping() != PingState.Open);
             if (bOpened)
             {
                 conn.Open();
@@ -538,7 +538,7 @@ namespace TELLELIN.EHR.Repository
         {
             bool bDuplicateCheckJumpKey = false;
 
-            bool bOpened = (conn.Ping() != PingState.READY);
+            bool bOpened = (conn.Ping() != PingState.Open);
             if (bOpened)
             {
                 conn.Open();
@@ -590,7 +590,7 @@ namespace TELLELIN.EHR.Repository
         {
             bool bRetVal = true;
 
-            bool bOpened = (conn.Ping() != PingState.READY);
+            bool bOpened = (conn.Ping() != PingState.Open);
             if (bOpened)
             {
                 conn.Open();
@@ -654,7 +654,7 @@ namespace TELLELIN.EHR.Repository
         {
             bool bRetVal = true;
 
-            bool bOpened = (conn.Ping() != PingState.READY);
+            bool bOpened = (conn.Ping() != PingState.Open);
             if (bOpened)
             {
                 conn.Open();
@@ -722,7 +722,7 @@ namespace TELLELIN.EHR.Repository
         {
             bool bRetVal = true;
 
-            bool bOpened = (conn.Ping() != PingState.READY);
+            bool bOpened = (conn.Ping() != PingState.Open);
             if (bOpened)
             {
                 conn.Open();
@@ -777,7 +777,7 @@ namespace TELLELIN.EHR.Repository
         {
             bool bRetVal = true;
 
-            bool bOpened = (conn.Ping() != PingState.READY);
+            bool bOpened = (conn.Ping() != PingState.Open);
             if (bOpened)
             {
                 conn.Open();
@@ -839,7 +839,7 @@ namespace TELLELIN.EHR.Repository
         {
             List<PerioExamDto> arrs = new List<PerioExamDto>();
 
-            bool bOpened = (conn.Ping() != PingState.READY);
+            bool bOpened = (conn.Ping() != PingState.Open);
             if (bOpened)
             {
                 conn.Open();
@@ -887,7 +887,7 @@ namespace TELLELIN.EHR.Repository
         {
             int iCount = 0;
 
-            bool bOpened = (conn.Ping() != PingState.READY);
+            bool bOpened = (conn.Ping() != PingState.Open);
             if (bOpened)
             {
                 conn.Open();

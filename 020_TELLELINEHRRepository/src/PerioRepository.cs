@@ -29,7 +29,7 @@ namespace TELLELIN.EHR.Repository
             var result = new List<PerioTypeDto>();
             // The connection is opened here only if the caller had not opened it. The finally
             // block closes it only in that case, so a caller's open connection stays open.
-            var localDBConn = conn.Ping() == PingState.Opened;
+            var localDBConn = conn.Ping() == PingState.Open;
 
             if (!localDBConn)
                 conn.Open();
@@ -82,7 +82,7 @@ namespace TELLELIN.EHR.Repository
         public static bool InsertPerioType(IDataAccess conn, ref PerioTypeDto perioType)
         {
             var success = true;
-            var localDBConn = conn.Ping() == PingState.Opened;
+            var localDBConn = conn.Ping() == PingState.Open;
 
             if (!localDBConn)
                 conn.Open();
@@ -127,7 +127,7 @@ namespace TELLELIN.EHR.Repository
         public static bool UpdatePerioType(IDataAccess conn, ref PerioTypeDto perioType)
         {
             var success = true;
-            var localDBConn = conn.Ping() == PingState.Opened;
+            var localDBConn = conn.Ping() == PingState.Open;
 
             if (!localDBConn)
                 conn.Open();
@@ -169,7 +169,7 @@ namespace TELLELIN.EHR.Repository
         public static bool DeletePerioType(IDataAccess conn, ref PerioTypeDto perioType)
         {
             var success = true;
-            var localDBConn = conn.Ping() == PingState.Opened;
+            var localDBConn = conn.Ping() == PingState.Open;
 
             if (!localDBConn)
                 conn.Open();
@@ -215,7 +215,7 @@ namespace TELLELIN.EHR.Repository
         public static bool IsPerioTypeInUse(IDataAccess conn, PerioTypeDto PerioType)
         {
             int count = 0;
-            var localDBConn = conn.Ping() == PingState.Opened;
+            var localDBConn = conn.Ping() == PingState.Open;
 
             if (!localDBConn)
                 conn.Open();
@@ -249,7 +249,7 @@ namespace TELLELIN.EHR.Repository
         public static List<PerioConditionDto> GetPerioConditionList(IDataAccess conn, bool getDefaultConditions)
         {
             var result = new List<PerioConditionDto>();
-            var localDBConn = conn.Ping() == PingState.Opened;
+            var localDBConn = conn.Ping() == PingState.Open;
 
             if (!localDBConn)
                 conn.Open();
@@ -328,7 +328,7 @@ namespace TELLELIN.EHR.Repository
             // A null date returns an empty list without opening or touching the connection.
             if (asAtDate.HasValue)
             {
-                var localDBConn = conn.Ping() == PingState.Opened;
+                var localDBConn = conn.Ping() == PingState.Open;
 
                 if (!localDBConn)
                     conn.Open();
@@ -408,7 +408,7 @@ namespace TELLELIN.EHR.Repository
         public static List<PerioValueDto> GetPerioValueList(IDataAccess conn, PerioConditionDto perioCond)
         {
             var result = new List<PerioValueDto>();
-            var localDBConn = conn.Ping() == PingState.Opened;
+            var localDBConn = conn.Ping() == PingState.Open;
 
             if (!localDBConn)
                 conn.Open();
@@ -460,7 +460,7 @@ namespace TELLELIN.EHR.Repository
         public static List<PerioSiteDto> GetPerioSiteList(IDataAccess conn, PerioConditionDto perioCond, int iArch = -1)
         {
             var result = new List<PerioSiteDto>();
-            var localDBConn = conn.Ping() == PingState.Opened;
+            var localDBConn = conn.Ping() == PingState.Open;
 
             if (!localDBConn)
                 conn.Open();
@@ -528,7 +528,7 @@ namespace TELLELIN.EHR.Repository
         public static int GetPerioMethodItemId(IDataAccess conn, int perioMethodUserId)
         {
             int result = 0;
-            var localDBConn = conn.Ping() == PingState.Opened;
+            var localDBConn = conn.Ping() == PingState.Open;
 
             if (!localDBConn)
                 conn.Open();
@@ -556,7 +556,7 @@ namespace TELLELIN.EHR.Repository
         public static List<PerioMethodItemDto> GetPerioMethodItemList(IDataAccess conn, int perioMethodId)
         {
             var result = new List<PerioMethodItemDto>();
-            var localDBConn = conn.Ping() == PingState.Opened;
+            var localDBConn = conn.Ping() == PingState.Open;
 
             if (!localDBConn)
                 conn.Open();
@@ -606,7 +606,7 @@ namespace TELLELIN.EHR.Repository
             DateTime? asAtDate = null)
         {
             var result = new List<PerioConditionDisplayDto>();
-            var localDBConn = conn.Ping() == PingState.Opened;
+            var localDBConn = conn.Ping() == PingState.Open;
 
             if (!localDBConn)
                 conn.Open();
