@@ -1121,7 +1121,6 @@ namespace MessageLib.Repository
         // The method below attempts to verify the messge can be decrypted using the managed code before
         // actually trying to decrypt the message.
         private static bool ValidateSubjectAndText(DataRow dr) {
-            var retval = true;
             // Deleted is read as an int here but as a boolean in the DTO mapping; the column must
             // hold a value both converters accept.
             if (!string.IsNullOrEmpty(WebConvert.ToString(dr["HashValue"])) && WebConvert.ToInt(dr["Deleted"]) == 0) {
@@ -1139,7 +1138,7 @@ namespace MessageLib.Repository
                     return false;
                 }
             }
-            return retval;
+            return true;
         }
         #endregion
 
@@ -1150,13 +1149,13 @@ namespace MessageLib.Repository
         public static List<string> GetUsersEmailList(IDataAccess conn, string usersIds)
         {
             var retval = new List<string>();
-            var usersWisEmails = GetUsersEmailListWithNotification(conn, usersIds);
-            if (usersWisEmails != null && usersWisEmails.Any())
+            var usersWithEmails = GetUsersEmailListWithNotification(conn, usersIds);
+            if (usersWithEmails != null && usersWithEmails.Any())
             {
-                foreach (var user in usersWisEmails)
+                foreach (var user in usersWithEmails)
                 {
-                    user.TryGetValue("Email", out object looping);
-                    retval.Add(WebConvert.ToString(looping));
+                    user.TryGetValue("Email", out object email);
+                    retval.Add(WebConvert.ToString(email));
                 }
             }
             return retval;
@@ -1166,7 +1165,7 @@ namespace MessageLib.Repository
             string usersIds) {
             var retvals = new List<Dictionary<string, object>>();
 
-            bool mustClose = conn.Ping() != DataAccessLib.Enum.PingState.NotOpen;
+            bool mustClose = conn.Ping() != DataAccessLib.Enum.PingState.Open;
             if (mustClose) {
                 conn.Open();
             }
@@ -1216,7 +1215,7 @@ namespace MessageLib.Repository
         internal static List<string> GetGroupUsersList(IDataAccess conn, string groupId) {
             var retval = new List<string>();
 
-            bool mustClose = conn.Ping() != DataAccessLib.Enum.PingState.NotOpen;
+            bool mustClose = conn.Ping() != DataAccessLib.Enum.PingState.Open;
             if (mustClose) {
                 conn.Open();
             }
