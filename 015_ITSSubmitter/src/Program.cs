@@ -126,7 +126,7 @@ namespace ITSSubmitter
                 // when there are no policy errors.
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                 ServicePointManager.ServerCertificateValidationCallback =
-                    (param0, param1, param2, param3) => { return param3 == SslPolicyErrors.None; };
+                    (sender, certificate, chain, sslPolicyErrors) => { return sslPolicyErrors == SslPolicyErrors.None; };
 
                 ws = new ITSSubmitter.ITSWS.ITSWS();
                 wsr = new ITSSubmitter.ITSWS.ITSReturn();
@@ -310,16 +310,16 @@ namespace ITSSubmitter
 
 					// This is a relative path, so the zip lands in the current working directory,
 					// not the program folder.
-					FileStream read = new FileStream("recvfile.zip",FileMode.Create);
-					BinaryWriter reader = new BinaryWriter(read);	
+					FileStream zipFile = new FileStream("recvfile.zip",FileMode.Create);
+					BinaryWriter writer = new BinaryWriter(zipFile);	
 
 					try
 					{
-						reader.Write(zb);
+						writer.Write(zb);
 					}
 					finally
 					{	
-						reader.Close( );
+						writer.Close( );
 					}
 					UnZipFile( "recvfile.zip", strReceiveFile );
 					
