@@ -26,7 +26,7 @@ namespace ITSSubmitter
 		const int EMDEON_BATCH_SEND      = 7;
 
 		//Mode Value
-		private static int   StartMode   = 6;
+		private static int   StartMode   = EMDEON_REALTIME;
 		
 		// const values
 		private const string  EXANITS_INI = "PelnomexITS.ini";
