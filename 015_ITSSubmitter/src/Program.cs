@@ -69,7 +69,7 @@ namespace ITSSubmitter
 			string strVal = PelnomexITSIni.ReadString("StartMode");
 			if(strVal.Length > 0)
 			{
-				StartMode = int.Parse(strVal.ToString());
+				StartMode = int.Parse(strVal);
 			}
 			strUserID	= PelnomexITSIni.ReadString("UserID");
 			strPassword = PelnomexITSIni.ReadString("Password");
