@@ -52,7 +52,7 @@ namespace Library
 
                                 // The good-response hook runs only after deserialization succeeds;
                                 // a parse failure goes to HandleException instead.
-                                output = ( T ) JsonConvert.DeserializeObject<T>( returnValue, apiConfig.DeserializerSettings() );
+                                output = JsonConvert.DeserializeObject<T>( returnValue, apiConfig.DeserializerSettings() );
                                 apiConfig.HandleGoodResponse<T>(httpResponseMessage, output );
                                 }
                             else
@@ -120,7 +120,7 @@ namespace Library
                                     value.GetType() == typeof( System.Net.Http.HttpContent )
                                   )
                                   {
-                                  var objAsContent = ( dynamic ) value as System.Net.Http.HttpContent;
+                                  var objAsContent = value as System.Net.Http.HttpContent;
                                   httpResponseMessage = client.PostAsync( postUrl, objAsContent ).Result;
                                   }
                                 else
@@ -136,7 +136,7 @@ namespace Library
 
                                 // Only 2xx responses and the 302 case below reach deserialization;
                                 // everything else goes to HandleBadResponse.
-                                output = ( T2 ) JsonConvert.DeserializeObject<T2>( returnValue, apiConfig.DeserializerSettings() );
+                                output = JsonConvert.DeserializeObject<T2>( returnValue, apiConfig.DeserializerSettings() );
                                 apiConfig.HandleGoodResponse<T2>(httpResponseMessage, output );
                                 }
                             else if( httpResponseMessage.StatusCode == HttpStatusCode.Found )
@@ -153,7 +153,7 @@ namespace Library
                                 // property, so T2 needs a matching member to receive it. A 302
                                 // without a Location header throws here and goes to
                                 // HandleException.
-                                output = ( T2 ) JsonConvert.DeserializeObject<T2>( returnValue, apiConfig.DeserializerSettings() );
+                                output = JsonConvert.DeserializeObject<T2>( returnValue, apiConfig.DeserializerSettings() );
                                 apiConfig.HandleGoodResponse<T2>( httpResponseMessage, output );
                                 }
                             else
@@ -205,7 +205,7 @@ namespace Library
                                 value.GetType() == typeof( System.Net.Http.HttpContent )
                               )
                                 {
-                                var objAsContent = (dynamic)value as System.Net.Http.HttpContent;
+                                var objAsContent = value as System.Net.Http.HttpContent;
                                 httpResponseMessage = client.PutAsync( postUrl, objAsContent ).Result;
                                 }
                             else
@@ -218,7 +218,7 @@ namespace Library
                                 {
                                 string returnValue = httpResponseMessage.Content.ReadAsStringAsync().Result;
 
-                                output = ( T2 ) JsonConvert.DeserializeObject<T2>( returnValue, apiConfig.DeserializerSettings() );
+                                output = JsonConvert.DeserializeObject<T2>( returnValue, apiConfig.DeserializerSettings() );
                                 apiConfig.HandleGoodResponse<T2>(httpResponseMessage, output );
                                 }
                             else
@@ -263,7 +263,7 @@ namespace Library
                                 {
                                 string returnValue = httpResponseMessage.Content.ReadAsStringAsync().Result;
 
-                                output = ( T ) JsonConvert.DeserializeObject<T>( returnValue, apiConfig.DeserializerSettings() );
+                                output = JsonConvert.DeserializeObject<T>( returnValue, apiConfig.DeserializerSettings() );
                                 apiConfig.HandleGoodResponse<T>(httpResponseMessage, output );
                                 }
                             else
