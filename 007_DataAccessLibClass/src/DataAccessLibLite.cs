@@ -1174,33 +1174,33 @@ namespace DataAccessLib.Class
                     // There is one file per station and day. For example, station 5 on a date of
                     // 20240102 writes "5_20240102_sql.log". Lines are appended in Windows-1252
                     // encoding.
-                    var sw1 = new StreamWriter(string.Format(path + "\\{0}_{1:yyyyMMdd}_sql.log", id, DateTime.Now), true, Encoding.GetEncoding(1252));
+                    var logWriter = new StreamWriter(string.Format(path + "\\{0}_{1:yyyyMMdd}_sql.log", id, DateTime.Now), true, Encoding.GetEncoding(1252));
 
-                    sw1.WriteLine("--------------------------------------------------------------------------------");
-                    sw1.WriteLine(DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString());
+                    logWriter.WriteLine("--------------------------------------------------------------------------------");
+                    logWriter.WriteLine(DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString());
                     if (OperationContext.Current != null)
                     {
                         object obj = OperationContext.Current.InstanceContext.GetServiceInstance();
                         if (obj != null)
                         {
-                            sw1.WriteLine("Service: " + obj.GetType().Name);
+                            logWriter.WriteLine("Service: " + obj.GetType().Name);
                         }
                     }
-                    sw1.WriteLine("");
-                    sw1.WriteLine(sw == null ? "Executing:" : "Execution Completed:");
-                    sw1.WriteLine(cmd.CommandText);
-                    sw1.WriteLine("");
+                    logWriter.WriteLine("");
+                    logWriter.WriteLine(sw == null ? "Executing:" : "Execution Completed:");
+                    logWriter.WriteLine(cmd.CommandText);
+                    logWriter.WriteLine("");
                     foreach (OracleParameter p in cmd.Parameters)
                     {
-                        sw1.WriteLine("   key: " + p.ParameterName + ", value: " + p.Value);
+                        logWriter.WriteLine("   key: " + p.ParameterName + ", value: " + p.Value);
                     }
-                    sw1.WriteLine("");
+                    logWriter.WriteLine("");
                     if (sw != null)
                     {
-                        sw1.WriteLine("Elapsed time: " + $"{sw.Elapsed.Hours:00}:{sw.Elapsed.Minutes:00}:{sw.Elapsed.Seconds:00}.{sw.Elapsed.Milliseconds:00}" + "\n");
+                        logWriter.WriteLine("Elapsed time: " + $"{sw.Elapsed.Hours:00}:{sw.Elapsed.Minutes:00}:{sw.Elapsed.Seconds:00}.{sw.Elapsed.Milliseconds:00}" + "\n");
                     }
-                    sw1.Flush();
-                    sw1.Close();
+                    logWriter.Flush();
+                    logWriter.Close();
                 }
                 catch (IOException) { }
             }
