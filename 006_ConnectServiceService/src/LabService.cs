@@ -426,9 +426,9 @@ namespace Connect.Service.Service
             existingLabOrder.LabOut = 2;
 
             // revert to eLabInProgress (only) if previously completed
-            if (existingLabOrder.Status > 1)
+            if (existingLabOrder.Status > eLabInProgress)
             {
-                existingLabOrder.Status = 1; 
+                existingLabOrder.Status = eLabInProgress; 
             }
 
             // Redo clears completion and out data, so the order reads as open again.
