@@ -1,3 +1,0 @@
-internal partial class Module1
-{
-}
