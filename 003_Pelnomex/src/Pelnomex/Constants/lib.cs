@@ -5,7 +5,7 @@ namespace Pelnomex.Constants
 	/// is built, so changing any value here takes effect only after every project that uses it is
 	/// rebuilt. A stale build keeps the old number and stops agreeing with the rest of the program.
 	/// </summary>
-	public partial class lib
+	public class lib
 	{
 
 	// Windows Messages for fusewnd

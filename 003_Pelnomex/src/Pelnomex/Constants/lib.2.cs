@@ -1,6 +1,0 @@
-namespace Pelnomex.Constants
-{
-    public partial class lib
-    {
-    }
-}
