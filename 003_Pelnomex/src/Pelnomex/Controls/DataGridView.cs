@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using NordeTo;
 using NordeTo.Properties;
+using Pelnomex.Constants;
 
 namespace Pelnomex.Controls
 {
@@ -393,7 +394,7 @@ namespace Pelnomex.Controls
                                 IntPtr vRow = new IntPtr(ht.RowIndex);
                                 // SendMessage waits until the host has handled the click before
                                 // returning.
-                                Win32Wrapper.SendMessage(m_hParent, 2220, vCol, vRow);
+                                Win32Wrapper.SendMessage(m_hParent, AppConstants.WSIM_DGV_ICONCLICK, vCol, vRow);
                             }
                         }
                     }
@@ -414,7 +415,7 @@ namespace Pelnomex.Controls
                     System.Windows.Forms.DataGridView.HitTestInfo ht = m_DataGridView.HitTest(eArgs.X, eArgs.Y);
                     IntPtr vCol = new IntPtr(ht.ColumnIndex);
                     IntPtr vRow = new IntPtr(ht.RowIndex);
-                    Win32Wrapper.SendMessage(m_hParent, 2218, vCol, vRow);
+                    Win32Wrapper.SendMessage(m_hParent, AppConstants.WSIM_DGV_CONTEXTMENU, vCol, vRow);
 
                 }
             }
@@ -430,7 +431,7 @@ namespace Pelnomex.Controls
                 {
                     IntPtr vCol = new IntPtr(eArgs.ColumnIndex);
                     IntPtr vRow = new IntPtr(eArgs.RowIndex);
-                    Win32Wrapper.SendMessage(m_hParent, 2217, vCol, vRow);
+                    Win32Wrapper.SendMessage(m_hParent, AppConstants.WSIM_DGV_CELLCHANGE, vCol, vRow);
                 }
             }
             catch (Exception e) { m_ErrString = e.ToString(); }
@@ -454,7 +455,7 @@ namespace Pelnomex.Controls
                         // Posted rather than sent, so the host handles it after this event
                         // returns. Only double-clicks on real cells (both indexes at least 0) are
                         // reported.
-                        Win32Wrapper.PostMessage(m_hParent, 2219, vCol, vRow);
+                        Win32Wrapper.PostMessage(m_hParent, AppConstants.WSIM_DGV_DBLCLICKCELL, vCol, vRow);
                     }
                 }
             }

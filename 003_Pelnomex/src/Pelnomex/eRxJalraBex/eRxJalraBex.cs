@@ -14,6 +14,7 @@ using System.IO.Compression;
 using System.Windows.Forms;
 using Pelnomex.HTTPBridge;
 using NordeTo;
+using Pelnomex.Constants;
 
 namespace Pelnomex.eRxJalraBex
 {
@@ -1324,7 +1325,7 @@ namespace Pelnomex.eRxJalraBex
                 m_browser.AssignSendMessageDelegate((wParam, lParam) =>
                 {
                     //  Notify that it's been closed.
-                    Win32Wrapper.PostMessage(m_hParentWindow, 2234, wParam, lParam);
+                    Win32Wrapper.PostMessage(m_hParentWindow, AppConstants.WSIM_ERX_MESSAGE, wParam, lParam);
                 });
 
                 // The window is shown owned by the parent handle only when it is not already
