@@ -27,8 +27,7 @@ namespace CEFSharpCapture
             // Malformed JSON makes ReadObject throw, and a null string makes GetBytes throw.
             // Callers screen out empty input first.
             MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(jsonString));
-            T obj = (T)ser.ReadObject(stream);
-            return obj;
+            return (T)ser.ReadObject(stream);
         }
        
         /// <summary>
