@@ -435,8 +435,7 @@ namespace NordeTo
             // The stream is left open, as Image.FromStream expects its stream to stay open for
             // the life of the image.
             var ms = new System.IO.MemoryStream(byteArrayIn);
-            System.Drawing.Image returnImage = System.Drawing.Image.FromStream(ms);
-            return returnImage;
+            return System.Drawing.Image.FromStream(ms);
         }
     }
 }

@@ -1796,8 +1796,7 @@ namespace Pelnomex.Controls
             {
                 DateTime time = DateTime.FromOADate(dataPointX);
                 // Packs the time as HHMM plus seconds over 100. Example: 14:05:30 gives 1405.30.
-                double iTime = time.Hour * 100 + time.Minute + time.Second / 100.0;
-                return iTime;
+                return time.Hour * 100 + time.Minute + time.Second / 100.0;
             }
             else
                 return 0;
@@ -4130,8 +4129,7 @@ namespace Pelnomex.Controls
             {
                 if (m_DataGridView.Controls.OfType<VScrollBar>().First() != null)
                 {
-                    bool bVisible = m_DataGridView.Controls.OfType<VScrollBar>().First().Visible;
-                    return bVisible;
+                    return m_DataGridView.Controls.OfType<VScrollBar>().First().Visible;
                 }
             }
             return false;

@@ -71,8 +71,7 @@ namespace Pelnomex.SOAPAPI
         {
             if (body is null)
                 return null;
-            var soapXML = $"<?xml version=\"1.0\" encoding=\"utf-8\"?><SOAP:Envelope xmlns:SOAP=\"urn:schemas-xmlsoap-org:soap.v1\"><SOAP:Body>{body}</SOAP:Body></SOAP:Envelope>";
-            return soapXML;
+            return $"<?xml version=\"1.0\" encoding=\"utf-8\"?><SOAP:Envelope xmlns:SOAP=\"urn:schemas-xmlsoap-org:soap.v1\"><SOAP:Body>{body}</SOAP:Body></SOAP:Envelope>";
         }
 
         public XmlDocument CreateSOAPXMLDocument(String body)
