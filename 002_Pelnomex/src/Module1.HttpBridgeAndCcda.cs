@@ -22,8 +22,7 @@ internal partial class Module1 : Object
         // later frees its own GCHandle.
         cgi((rh*)((byte*)c + 4), (rh*)((byte*)A_0 + 4));
         *(int*)((byte*)c + 8) = *(int*)((byte*)A_0 + 8);
-        HTTPBridgeWrapper* d = c;
-        return d;
+        return c;
     }
 
     /// <summary>
@@ -37,8 +36,7 @@ internal partial class Module1 : Object
         // handle value, so freeing one wrapper's handle never invalidates the other.
         cge((ri*)((byte*)c + 4), (ri*)((byte*)A_0 + 4));
         *(int*)((byte*)c + 8) = *(int*)((byte*)A_0 + 8);
-        XMLWrapper* d = c;
-        return d;
+        return c;
     }
 
     /// <summary>
@@ -63,8 +61,7 @@ internal partial class Module1 : Object
             // four bytes each.
             delete(c, 12);
         }
-        void* d = c;
-        return d;
+        return c;
     }
 
     /// <summary>
@@ -86,8 +83,7 @@ internal partial class Module1 : Object
         {
             delete(c, 12);
         }
-        void* d = c;
-        return d;
+        return c;
     }
 
     /// <summary>
@@ -100,8 +96,7 @@ internal partial class Module1 : Object
         // The handle at offset 4 must already hold a parser; a freed or null handle leaves nothing
         // to call.
         XMLParser m = cgd((ri*)((byte*)c + 4));
-        bool d = m.IsCQM(dmb(szXml));
-        return d;
+        return m.IsCQM(dmb(szXml));
     }
 
     /// <summary>
@@ -112,8 +107,7 @@ internal partial class Module1 : Object
     internal static unsafe bool ces(XMLWrapper* c, sbyte* szXml)
     {
         XMLParser m = cgd((ri*)((byte*)c + 4));
-        bool d = m.GetCQMData(dmb(szXml));
-        return d;
+        return m.GetCQMData(dmb(szXml));
     }
 
     internal static unsafe void ceu(std.rp *c, CQMProcedure *_Val)
@@ -681,8 +675,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.rt* cgv(std.rp *c)
     {
-        std.rt* d = cie((std.sc*)c);
-        return d;
+        return cie((std.sc*)c);
     }
 
     internal static unsafe void cgw(std.rp *c, CQMProcedure *A_0, CQMProcedure *A_1)
@@ -719,8 +712,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.ru* cgy(std.ro *c)
     {
-        std.ru* d = cih((std.sd*)c);
-        return d;
+        return cih((std.sd*)c);
     }
 
     internal static unsafe void cgz(std.ro *c, CQMAlert *A_0, CQMAlert *A_1)
@@ -750,8 +742,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.rv* chb(std.rn *c)
     {
-        std.rv* d = cik((std.se*)c);
-        return d;
+        return cik((std.se*)c);
     }
 
     internal static unsafe void chc(std.rn *c, CQMForm *A_0, CQMForm *A_1)
@@ -781,8 +772,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.rw* che(std.rm *c)
     {
-        std.rw* d = cin((std.sf*)c);
-        return d;
+        return cin((std.sf*)c);
     }
 
     internal static unsafe void chf(std.rm *c, CCDAProblem *A_0, CCDAProblem *A_1)
@@ -814,8 +804,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.rx* chh(std.rl *c)
     {
-        std.rx* d = ciq((std.sg*)c);
-        return d;
+        return ciq((std.sg*)c);
     }
 
     internal static unsafe void chi(std.rl *c, CCDAMedication *A_0, CCDAMedication *A_1)
@@ -845,8 +834,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.ry* chk(std.rk *c)
     {
-        std.ry* d = cit((std.sh*)c);
-        return d;
+        return cit((std.sh*)c);
     }
 
     internal static unsafe void chl(std.rk *c, CCDAResult *A_0, CCDAResult *A_1)
@@ -876,8 +864,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.rz* chn(std.rj *c)
     {
-        std.rz* d = ciw((std.si*)c);
-        return d;
+        return ciw((std.si*)c);
     }
 
     internal static unsafe void cho(std.rj *c, CCDAAllergy *A_0, CCDAAllergy *A_1)
@@ -966,20 +953,17 @@ internal partial class Module1 : Object
 
     internal static unsafe std.nc *chv(std.nc *c, std.nc *_Al)
     {
-        std.nc *d = c;
-        return d;
+        return c;
     }
 
     internal static unsafe std.sa* chw(std.rq *c)
     {
-        std.sa* d = cja((std.sj*)c);
-        return d;
+        return cja((std.sj*)c);
     }
 
     internal static unsafe std.sa* dvx(std.rq *c)
     {
-        std.sa* d = dwf((std.sj*)c);
-        return d;
+        return dwf((std.sj*)c);
     }
 
     internal static unsafe void chx(std.rq *c, CCDAObservation *A_0, CCDAObservation *A_1)
@@ -1050,8 +1034,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.sa *cic(std.sa *c, std.sa *_Al)
     {
-        std.sa *d = c;
-        return d;
+        return c;
     }
 
     internal static unsafe void cid(std.ey *c, std.ey *_Right, std.eb __unnamed001)
@@ -1070,8 +1053,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.rt* cie(std.sc *c)
     {
-        std.rt* d = (std.rt*)c;
-        return d;
+        return (std.rt*)c;
     }
 
     internal static unsafe void cif(std.rp *c, CQMProcedure *_First, CQMProcedure *_Last)
@@ -1086,8 +1068,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.ru* cih(std.sd *c)
     {
-        std.ru* d = (std.ru*)c;
-        return d;
+        return (std.ru*)c;
     }
 
     internal static unsafe void cii(std.ro *c, CQMAlert *_First, CQMAlert *_Last)
@@ -1102,8 +1083,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.rv* cik(std.se *c)
     {
-        std.rv* d = (std.rv*)c;
-        return d;
+        return (std.rv*)c;
     }
 
     internal static unsafe void cil(std.rn *c, CQMForm *_First, CQMForm *_Last)
@@ -1118,8 +1098,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.rw* cin(std.sf *c)
     {
-        std.rw* d = (std.rw*)c;
-        return d;
+        return (std.rw*)c;
     }
 
     internal static unsafe void cio(std.rm *c, CCDAProblem *_First, CCDAProblem *_Last)
@@ -1134,8 +1113,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.rx* ciq(std.sg *c)
     {
-        std.rx* d = (std.rx*)c;
-        return d;
+        return (std.rx*)c;
     }
 
     internal static unsafe void cir(std.rl *c, CCDAMedication *_First, CCDAMedication *_Last)

@@ -659,8 +659,7 @@ internal unsafe partial class Module1 {
 	}
 
 	internal static int SigPadGetSigByteCount(Pelnomex.ControlsInterface.TSigPadWrapper* th) {
-		int result = SigPadNet((yq*)((byte*)th + 4)).GetSigByteCount();
-		return result;
+		return SigPadNet((yq*)((byte*)th + 4)).GetSigByteCount();
 	}
 
 	internal static void SigPadSave(Pelnomex.ControlsInterface.TSigPadWrapper* th) {
@@ -670,8 +669,7 @@ internal unsafe partial class Module1 {
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool SigPadIsModified(Pelnomex.ControlsInterface.TSigPadWrapper* th) {
 		// Converts the strings as ANSI; a null pointer gives a null string.
-		bool result = SigPadNet((yq*)((byte*)th + 4)).IsModified();
-		return result;
+		return SigPadNet((yq*)((byte*)th + 4)).IsModified();
 	}
 
 	internal static void SigPadSetBmpPath(Pelnomex.ControlsInterface.TSigPadWrapper* th, sbyte* szLogoPath) {
@@ -698,8 +696,7 @@ internal unsafe partial class Module1 {
 	[SecuritySafeCritical]
 	internal static Pelnomex.Controls.TSigPadNet SigPadNet(yq* th) {
 		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)th));
-		Pelnomex.Controls.TSigPadNet result = (Pelnomex.Controls.TSigPadNet)handle.Target;
-		return result;
+		return (Pelnomex.Controls.TSigPadNet)handle.Target;
 	}
 
 	internal static yq* SigPadRootAssign(yq* th, yq* other) {
@@ -793,20 +790,17 @@ internal unsafe partial class Module1 {
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool WordMergeCheckOfficeRequirements(Pelnomex.WordMergeInterface.WordMergeWrapper* th) {
-		bool result = dok((yz*)((byte*)th + 4)).CheckOfficeRequirements();
-		return result;
+		return dok((yz*)((byte*)th + 4)).CheckOfficeRequirements();
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool WordMergeIsOpen(Pelnomex.WordMergeInterface.WordMergeWrapper* th) {
-		bool result = dok((yz*)((byte*)th + 4)).IsOpen();
-		return result;
+		return dok((yz*)((byte*)th + 4)).IsOpen();
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool WordMergeIsSaved(Pelnomex.WordMergeInterface.WordMergeWrapper* th) {
-		bool result = dok((yz*)((byte*)th + 4)).IsSaved();
-		return result;
+		return dok((yz*)((byte*)th + 4)).IsSaved();
 	}
 
 	internal static void WordMergeSave(Pelnomex.WordMergeInterface.WordMergeWrapper* th) {
@@ -833,8 +827,7 @@ internal unsafe partial class Module1 {
 	[SecuritySafeCritical]
 	internal static Pelnomex.WordMergeInterface.NetWordMergeCallBack CallbackRootGet(yy* th) {
 		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)th));
-		Pelnomex.WordMergeInterface.NetWordMergeCallBack result = (Pelnomex.WordMergeInterface.NetWordMergeCallBack)handle.Target;
-		return result;
+		return (Pelnomex.WordMergeInterface.NetWordMergeCallBack)handle.Target;
 	}
 
 	internal static yy* CallbackRootAssign(yy* th, yy* other) {

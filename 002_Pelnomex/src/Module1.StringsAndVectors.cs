@@ -120,8 +120,7 @@ internal partial class Module1
 		{
 			// The native fields are taken as local time; the DateTime constructor throws
 			// ArgumentOutOfRangeException if any field is out of range.
-			DateTime value = new DateTime(cwp(dateData), cwq(dateData), cwr(dateData), cws(dateData), cwt(dateData), cwu(dateData), DateTimeKind.Local);
-			return value;
+			return new DateTime(cwp(dateData), cwq(dateData), cwr(dateData), cws(dateData), cwt(dateData), cwu(dateData), DateTimeKind.Local);
 		}
 		return dateDto;
 	}

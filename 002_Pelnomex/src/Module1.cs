@@ -14,49 +14,49 @@ internal unsafe partial class Module1
     /// accessor here must add the same offset. The cell value is narrowed to int before it goes
     /// back to native code.
     /// </summary>
-    internal static int GridExGetCellValue(DataGridViewWrapperEx* c, int iColIndex, int iRowIndex) { int value = (int)GetExGrid((mh*)((nint)c + 4)).GetCellValue(iColIndex, iRowIndex); return value; }
-    internal static bool GridExSetCellText(DataGridViewWrapperEx* c, int iColIndex, int iRowIndex, sbyte* szText, bool bError, bool bArtifact, bool bOverMax, bool bNearMax, sbyte* szTooltipExtra, bool bAppendTextToTooltip) { Pelnomex.Controls.DataGridViewEx grid = GetExGrid((mh*)((nint)c + 4)); string tooltipExtra = dmb(szTooltipExtra); string text = dmb(szText); bool result = grid.SetCellText(iColIndex, iRowIndex, text, bError, bArtifact, bOverMax, bNearMax, tooltipExtra, bAppendTextToTooltip); return result; }
+    internal static int GridExGetCellValue(DataGridViewWrapperEx* c, int iColIndex, int iRowIndex) { return (int)GetExGrid((mh*)((nint)c + 4)).GetCellValue(iColIndex, iRowIndex); }
+    internal static bool GridExSetCellText(DataGridViewWrapperEx* c, int iColIndex, int iRowIndex, sbyte* szText, bool bError, bool bArtifact, bool bOverMax, bool bNearMax, sbyte* szTooltipExtra, bool bAppendTextToTooltip) { Pelnomex.Controls.DataGridViewEx grid = GetExGrid((mh*)((nint)c + 4)); string tooltipExtra = dmb(szTooltipExtra); string text = dmb(szText); return grid.SetCellText(iColIndex, iRowIndex, text, bError, bArtifact, bOverMax, bNearMax, tooltipExtra, bAppendTextToTooltip); }
     /// <summary>
     /// rgbColor is read as red in the low byte, green in the next and blue in the third. The top
     /// byte is ignored and alpha is always 255. For example, 0x00FF8000 gives red 0, green 128,
     /// blue 255.
     /// </summary>
-    internal static bool GridExSetCellColor(DataGridViewWrapperEx* c, int iColIndex, int iRowIndex, uint rgbColor) { int red = (byte)(rgbColor & 255u); int green = (byte)(rgbColor >> 8 & 255u); int blue = (byte)(rgbColor >> 16 & 255u); Color color = Color.FromArgb(red, green, blue); Pelnomex.Controls.DataGridViewEx grid = GetExGrid((mh*)((nint)c + 4)); bool result = ((Pelnomex.Controls.DataGridView)grid).SetCellColor(iColIndex, iRowIndex, color); return result; }
+    internal static bool GridExSetCellColor(DataGridViewWrapperEx* c, int iColIndex, int iRowIndex, uint rgbColor) { int red = (byte)(rgbColor & 255u); int green = (byte)(rgbColor >> 8 & 255u); int blue = (byte)(rgbColor >> 16 & 255u); Color color = Color.FromArgb(red, green, blue); Pelnomex.Controls.DataGridViewEx grid = GetExGrid((mh*)((nint)c + 4)); return ((Pelnomex.Controls.DataGridView)grid).SetCellColor(iColIndex, iRowIndex, color); }
     /// <summary>
     /// Uses the same byte order as GridExSetCellColor. For example, 0x000000FF gives pure red.
     /// </summary>
-    internal static bool GridExSetCellBackColor(DataGridViewWrapperEx* c, int iColIndex, int iRowIndex, uint rgbColor) { int red = (byte)(rgbColor & 255u); int green = (byte)(rgbColor >> 8 & 255u); int blue = (byte)(rgbColor >> 16 & 255u); Color backColor = Color.FromArgb(red, green, blue); bool result = GetExGrid((mh*)((nint)c + 4)).SetCellBackColor(iColIndex, iRowIndex, backColor); return result; }
-    internal static bool GridExSetHeaderCellColor(DataGridViewWrapperEx* c, int iColIndex, int mode) { bool result = GetExGrid((mh*)((nint)c + 4)).SetHeaderCellColor(iColIndex, mode); return result; }
-    internal static bool GridExSetFrozenColumn(DataGridViewWrapperEx* c, int iColIndex, bool bFrozen) { bool result = GetExGrid((mh*)((nint)c + 4)).SetFrozenColumn(iColIndex, bFrozen); return result; }
-    internal static bool GridExSetCellReadOnly(DataGridViewWrapperEx* c, int iColIndex, int iRowIndex, bool bReadOnly) { bool result = GetExGrid((mh*)((nint)c + 4)).SetCellReadOnly(iColIndex, iRowIndex, bReadOnly); return result; }
-    internal static bool GridExSetCellBold(DataGridViewWrapperEx* c, int iColIndex, int iRowIndex, bool bBold) { bool result = GetExGrid((mh*)((nint)c + 4)).SetCellBold(iColIndex, iRowIndex, bBold); return result; }
-    internal static bool GridExScrollToLastCol(DataGridViewWrapperEx* c) { bool result = GetExGrid((mh*)((nint)c + 4)).ScrollToLastCol(); return result; }
-    internal static bool GridExScrollToCol(DataGridViewWrapperEx* c, int col) { bool result = GetExGrid((mh*)((nint)c + 4)).ScrollToCol(col); return result; }
-    internal static bool GridExSetFirstDisplayScrollCol(DataGridViewWrapperEx* c, int col) { bool result = GetExGrid((mh*)((nint)c + 4)).SetFirstDisplayScrollCol(col); return result; }
-    internal static bool GridExSetDisplayScrollPos(DataGridViewWrapperEx* c, int pos) { bool result = GetExGrid((mh*)((nint)c + 4)).SetDisplayScrollPos(pos); return result; }
-    internal static int GridExGetDisplayScrollPos(DataGridViewWrapperEx* c) { int result = GetExGrid((mh*)((nint)c + 4)).GetDisplayScrollPos(); return result; }
-    internal static bool GridExSetChartDisplayScrollPos(DataGridViewWrapperEx* c, double dpos) { bool result = GetExGrid((mh*)((nint)c + 4)).SetChartDisplayScrollPos(dpos); return result; }
-    internal static double GridExGetChartDisplayScrollPos(DataGridViewWrapperEx* c) { double result = GetExGrid((mh*)((nint)c + 4)).GetChartDisplayScrollPos(); return result; }
-    internal static bool GridExIsInEditMode(DataGridViewWrapperEx* c) { bool result = GetExGrid((mh*)((nint)c + 4)).IsInEditMode(); return result; }
-    internal static bool GridExIsVScrollVisible(DataGridViewWrapperEx* c) { bool result = GetExGrid((mh*)((nint)c + 4)).IsVScrollVisible(); return result; }
+    internal static bool GridExSetCellBackColor(DataGridViewWrapperEx* c, int iColIndex, int iRowIndex, uint rgbColor) { int red = (byte)(rgbColor & 255u); int green = (byte)(rgbColor >> 8 & 255u); int blue = (byte)(rgbColor >> 16 & 255u); Color backColor = Color.FromArgb(red, green, blue); return GetExGrid((mh*)((nint)c + 4)).SetCellBackColor(iColIndex, iRowIndex, backColor); }
+    internal static bool GridExSetHeaderCellColor(DataGridViewWrapperEx* c, int iColIndex, int mode) { return GetExGrid((mh*)((nint)c + 4)).SetHeaderCellColor(iColIndex, mode); }
+    internal static bool GridExSetFrozenColumn(DataGridViewWrapperEx* c, int iColIndex, bool bFrozen) { return GetExGrid((mh*)((nint)c + 4)).SetFrozenColumn(iColIndex, bFrozen); }
+    internal static bool GridExSetCellReadOnly(DataGridViewWrapperEx* c, int iColIndex, int iRowIndex, bool bReadOnly) { return GetExGrid((mh*)((nint)c + 4)).SetCellReadOnly(iColIndex, iRowIndex, bReadOnly); }
+    internal static bool GridExSetCellBold(DataGridViewWrapperEx* c, int iColIndex, int iRowIndex, bool bBold) { return GetExGrid((mh*)((nint)c + 4)).SetCellBold(iColIndex, iRowIndex, bBold); }
+    internal static bool GridExScrollToLastCol(DataGridViewWrapperEx* c) { return GetExGrid((mh*)((nint)c + 4)).ScrollToLastCol(); }
+    internal static bool GridExScrollToCol(DataGridViewWrapperEx* c, int col) { return GetExGrid((mh*)((nint)c + 4)).ScrollToCol(col); }
+    internal static bool GridExSetFirstDisplayScrollCol(DataGridViewWrapperEx* c, int col) { return GetExGrid((mh*)((nint)c + 4)).SetFirstDisplayScrollCol(col); }
+    internal static bool GridExSetDisplayScrollPos(DataGridViewWrapperEx* c, int pos) { return GetExGrid((mh*)((nint)c + 4)).SetDisplayScrollPos(pos); }
+    internal static int GridExGetDisplayScrollPos(DataGridViewWrapperEx* c) { return GetExGrid((mh*)((nint)c + 4)).GetDisplayScrollPos(); }
+    internal static bool GridExSetChartDisplayScrollPos(DataGridViewWrapperEx* c, double dpos) { return GetExGrid((mh*)((nint)c + 4)).SetChartDisplayScrollPos(dpos); }
+    internal static double GridExGetChartDisplayScrollPos(DataGridViewWrapperEx* c) { return GetExGrid((mh*)((nint)c + 4)).GetChartDisplayScrollPos(); }
+    internal static bool GridExIsInEditMode(DataGridViewWrapperEx* c) { return GetExGrid((mh*)((nint)c + 4)).IsInEditMode(); }
+    internal static bool GridExIsVScrollVisible(DataGridViewWrapperEx* c) { return GetExGrid((mh*)((nint)c + 4)).IsVScrollVisible(); }
     internal static void GridExSetRowHeadersWidth(DataGridViewWrapperEx* c, int width) { GetExGrid((mh*)((nint)c + 4)).SetRowHeadersWidth(width); }
     internal static void GridExFlashNewColumn(DataGridViewWrapperEx* c, int col) { GetExGrid((mh*)((nint)c + 4)).FlashNewColumn(col); }
     internal static void GridExSetSelection(DataGridViewWrapperEx* c, int iColIndex, int iRowIndex) { GetExGrid((mh*)((nint)c + 4)).SetSelection(iColIndex, iRowIndex); }
     internal static void GridExAddIcon(DataGridViewWrapperEx* c, sbyte* szIconName, int iRowIndex) { Pelnomex.Controls.DataGridViewEx grid = GetExGrid((mh*)((nint)c + 4)); string iconName = dmb(szIconName); ((Pelnomex.Controls.DataGridView)grid).AddIcon(iconName, iRowIndex); }
-    internal static int GridExGetIdealGridHeight(DataGridViewWrapperEx* c) { int result = GetExGrid((mh*)((nint)c + 4)).GetIdealGridHeight(); return result; }
+    internal static int GridExGetIdealGridHeight(DataGridViewWrapperEx* c) { return GetExGrid((mh*)((nint)c + 4)).GetIdealGridHeight(); }
     internal static void GridExReset(DataGridViewWrapperEx* c) { GetExGrid((mh*)((nint)c + 4)).Reset(); }
     internal static void GridExShow(DataGridViewWrapperEx* c) { ((Pelnomex.Controls.DataGridView)GetExGrid((mh*)((nint)c + 4))).Show(); }
     internal static void GridExHide(DataGridViewWrapperEx* c) { ((Pelnomex.Controls.DataGridView)GetExGrid((mh*)((nint)c + 4))).Hide(); }
     internal static void GridExInvalidate(DataGridViewWrapperEx* c) { GetExGrid((mh*)((nint)c + 4)).Invalidate(); }
-    internal static int GridExColumnCount(DataGridViewWrapperEx* c) { int result = GetExGrid((mh*)((nint)c + 4)).ColumnCount(); return result; }
-    internal static int GridExHeight(DataGridViewWrapperEx* c) { int result = GetExGrid((mh*)((nint)c + 4)).Height(); return result; }
+    internal static int GridExColumnCount(DataGridViewWrapperEx* c) { return GetExGrid((mh*)((nint)c + 4)).ColumnCount(); }
+    internal static int GridExHeight(DataGridViewWrapperEx* c) { return GetExGrid((mh*)((nint)c + 4)).Height(); }
     internal static void GridExSetTopLeftHeaderCell(DataGridViewWrapperEx* c, sbyte* buf) { Pelnomex.Controls.DataGridViewEx grid = GetExGrid((mh*)((nint)c + 4)); string text = dmb(buf); grid.SetTopLeftHeaderCell(text); }
-    internal static int GridExInsertColumn(DataGridViewWrapperEx* c, sbyte* sHeaderText, int iColumn, int iColumnSize) { Pelnomex.Controls.DataGridViewEx grid = GetExGrid((mh*)((nint)c + 4)); string headerText = dmb(sHeaderText); int result = grid.InsertColumn(headerText, iColumn, iColumnSize); return result; }
+    internal static int GridExInsertColumn(DataGridViewWrapperEx* c, sbyte* sHeaderText, int iColumn, int iColumnSize) { Pelnomex.Controls.DataGridViewEx grid = GetExGrid((mh*)((nint)c + 4)); string headerText = dmb(sHeaderText); return grid.InsertColumn(headerText, iColumn, iColumnSize); }
     internal static void GridExShowGrid(DataGridViewWrapperEx* c) { GetExGrid((mh*)((nint)c + 4)).ShowGrid(); }
     internal static void GridExShowChart(DataGridViewWrapperEx* c) { GetExGrid((mh*)((nint)c + 4)).ShowChart(); }
     internal static void GridExEnableChart(DataGridViewWrapperEx* c, bool bEnable) { GetExGrid((mh*)((nint)c + 4)).EnableChart(bEnable); }
     internal static void GridExSetAnestheticsProperty(DataGridViewWrapperEx* c) { GetExGrid((mh*)((nint)c + 4)).SetAnestheticsProperty(); }
-    internal static int GridExFindColumnByHeaderText(DataGridViewWrapperEx* c, sbyte* sHeaderText) { Pelnomex.Controls.DataGridViewEx grid = GetExGrid((mh*)((nint)c + 4)); string headerText = dmb(sHeaderText); int result = ((Pelnomex.Controls.DataGridView)grid).FindColumnByHeaderText(headerText); return result; }
+    internal static int GridExFindColumnByHeaderText(DataGridViewWrapperEx* c, sbyte* sHeaderText) { Pelnomex.Controls.DataGridViewEx grid = GetExGrid((mh*)((nint)c + 4)); string headerText = dmb(sHeaderText); return ((Pelnomex.Controls.DataGridView)grid).FindColumnByHeaderText(headerText); }
     internal static void GridExSetLockedColumnColor(DataGridViewWrapperEx* c, int col) { GetExGrid((mh*)((nint)c + 4)).SetLockedColumnColor(col); }
     internal static void GridExSet24TimeFormat(DataGridViewWrapperEx* c, bool is24) { GetExGrid((mh*)((nint)c + 4)).Set24TimeFormat(is24); }
     internal static void GridExSetReadOnlyMode(DataGridViewWrapperEx* c, int iReadOnly) { GetExGrid((mh*)((nint)c + 4)).SetReadOnlyMode(iReadOnly); }
@@ -74,26 +74,26 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void GridExScrollToCol(DataGridViewWrapperEx* c, sbyte* sHeaderText) { Pelnomex.Controls.DataGridViewEx grid = GetExGrid((mh*)((nint)c + 4)); string headerText = dmb(sHeaderText); grid.ScrollToCol(headerText); }
     internal static void GridExEndEdit(DataGridViewWrapperEx* c) { GetExGrid((mh*)((nint)c + 4)).EndEdit(); }
-    internal static bool GridExCanClose(DataGridViewWrapperEx* c) { bool result = GetExGrid((mh*)((nint)c + 4)).CanClose(); return result; }
+    internal static bool GridExCanClose(DataGridViewWrapperEx* c) { return GetExGrid((mh*)((nint)c + 4)).CanClose(); }
     internal static void GridExStoreCurrentCell(DataGridViewWrapperEx* c) { GetExGrid((mh*)((nint)c + 4)).StoreCurrentCell(); }
     internal static void GridExRestoreCurrentCell(DataGridViewWrapperEx* c) { GetExGrid((mh*)((nint)c + 4)).RestoreCurrentCell(); }
     internal static void GridExSetSelectionWithoutEdit(DataGridViewWrapperEx* c, int iColIndex, int iRowIndex) { GetExGrid((mh*)((nint)c + 4)).SetSelectionWithoutEdit(iColIndex, iRowIndex); }
-    internal static bool GridExRevertWasteColumnReadOnly(DataGridViewWrapperEx* c) { bool result = GetExGrid((mh*)((nint)c + 4)).RevertWasteColumnReadOnly(); return result; }
+    internal static bool GridExRevertWasteColumnReadOnly(DataGridViewWrapperEx* c) { return GetExGrid((mh*)((nint)c + 4)).RevertWasteColumnReadOnly(); }
     /// <summary>
     /// The start time is passed to the grid as text. iMode is passed through unchanged, and the
     /// result is the grid's return value.
     /// </summary>
-    internal static bool GridExAddEKGMarkerPoint(DataGridViewWrapperEx* c, sbyte* StartTime, int iMode) { Pelnomex.Controls.DataGridViewEx grid = GetExGrid((mh*)((nint)c + 4)); string startTime = dmb(StartTime); bool result = grid.AddEKGMarkerPoint(startTime, iMode); return result; }
+    internal static bool GridExAddEKGMarkerPoint(DataGridViewWrapperEx* c, sbyte* StartTime, int iMode) { Pelnomex.Controls.DataGridViewEx grid = GetExGrid((mh*)((nint)c + 4)); string startTime = dmb(StartTime); return grid.AddEKGMarkerPoint(startTime, iMode); }
     internal static void GridExClearEKGMarkerPoints(DataGridViewWrapperEx* c) { GetExGrid((mh*)((nint)c + 4)).ClearEKGMarkerPoints(); }
     internal static void GridExSetEKGMarker(DataGridViewWrapperEx* c, sbyte* StartTime) { Pelnomex.Controls.DataGridViewEx grid = GetExGrid((mh*)((nint)c + 4)); string startTime = dmb(StartTime); grid.SetEKGMarker(startTime); }
-    internal static double GridExGetEKGMarker(DataGridViewWrapperEx* c) { double result = GetExGrid((mh*)((nint)c + 4)).GetEKGMarker(); return result; }
+    internal static double GridExGetEKGMarker(DataGridViewWrapperEx* c) { return GetExGrid((mh*)((nint)c + 4)).GetEKGMarker(); }
     internal static void GridExRestoreEKGMarker(DataGridViewWrapperEx* c) { GetExGrid((mh*)((nint)c + 4)).RestoreEKGMarker(); }
     internal static void GridExResetEKGMarker(DataGridViewWrapperEx* c) { GetExGrid((mh*)((nint)c + 4)).ResetEKGMarker(); }
     internal static void GridExProcessCtrlKey(DataGridViewWrapperEx* c, int key) { GetExGrid((mh*)((nint)c + 4)).ProcessCtrlKey(key); }
     internal static void GridExScrollToTime(DataGridViewWrapperEx* c, sbyte* StartTime) { Pelnomex.Controls.DataGridViewEx grid = GetExGrid((mh*)((nint)c + 4)); string startTime = dmb(StartTime); grid.ScrollToTime(startTime); }
     internal static void GridExClearSelection(DataGridViewWrapperEx* c) { GetExGrid((mh*)((nint)c + 4)).ClearSelection(); }
-    internal static int GridExGetStoredCurrentColumn(DataGridViewWrapperEx* c) { int result = GetExGrid((mh*)((nint)c + 4)).GetStoredCurrentColumn(); return result; }
-    internal static int GridExGetStoredCurrentRow(DataGridViewWrapperEx* c) { int result = GetExGrid((mh*)((nint)c + 4)).GetStoredCurrentRow(); return result; }
+    internal static int GridExGetStoredCurrentColumn(DataGridViewWrapperEx* c) { return GetExGrid((mh*)((nint)c + 4)).GetStoredCurrentColumn(); }
+    internal static int GridExGetStoredCurrentRow(DataGridViewWrapperEx* c) { return GetExGrid((mh*)((nint)c + 4)).GetStoredCurrentRow(); }
     /// <summary>
     /// A null instance is ignored. Otherwise the deleting destructor runs with flag 1, so the
     /// wrapper memory is freed as well.
@@ -128,13 +128,13 @@ internal unsafe partial class Module1
     /// The entry time is converted to a managed string, and the millisecond offset and value are
     /// passed through as ints.
     /// </summary>
-    internal static bool GridEkgAddEKGDataPoint(DataGridViewWrapperEKG* c, sbyte* EntryTime, int iMillisec, int iValue) { Pelnomex.Controls.DataGridViewEKG grid = GetEkgGrid((mg*)((nint)c + 4)); string entryTime = dmb(EntryTime); bool result = grid.AddEKGDataPoint(entryTime, iMillisec, iValue); return result; }
+    internal static bool GridEkgAddEKGDataPoint(DataGridViewWrapperEKG* c, sbyte* EntryTime, int iMillisec, int iValue) { Pelnomex.Controls.DataGridViewEKG grid = GetEkgGrid((mg*)((nint)c + 4)); string entryTime = dmb(EntryTime); return grid.AddEKGDataPoint(entryTime, iMillisec, iValue); }
     internal static void GridEkgClearEKGDataPoints(DataGridViewWrapperEKG* c) { GetEkgGrid((mg*)((nint)c + 4)).ClearEKGDataPoints(); }
     internal static void GridEkgInvalidate(DataGridViewWrapperEKG* c) { GetEkgGrid((mg*)((nint)c + 4)).Invalidate(); }
     internal static void GridEkgScrollToLastCol(DataGridViewWrapperEKG* c) { GetEkgGrid((mg*)((nint)c + 4)).ScrollToLastCol(); }
     internal static void GridEkgScrollToTime(DataGridViewWrapperEKG* c, sbyte* StartTime) { Pelnomex.Controls.DataGridViewEKG grid = GetEkgGrid((mg*)((nint)c + 4)); string startTime = dmb(StartTime); grid.ScrollToTime(startTime); }
     internal static void GridEkgScrollToFirstCol(DataGridViewWrapperEKG* c) { GetEkgGrid((mg*)((nint)c + 4)).ScrollToFirstCol(); }
-    internal static double GridEkgGetEKGScrollPos(DataGridViewWrapperEKG* c) { double result = GetEkgGrid((mg*)((nint)c + 4)).GetEKGScrollPos(); return result; }
+    internal static double GridEkgGetEKGScrollPos(DataGridViewWrapperEKG* c) { return GetEkgGrid((mg*)((nint)c + 4)).GetEKGScrollPos(); }
     internal static void GridEkgSetEKGScrollPos(DataGridViewWrapperEKG* c, double dPos) { GetEkgGrid((mg*)((nint)c + 4)).SetEKGScrollPos(dPos); }
     /// <summary>
     /// Reads the GCHandle kept in the first 4 bytes of the slot and returns its target as an EKG
