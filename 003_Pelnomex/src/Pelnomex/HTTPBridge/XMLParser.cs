@@ -1810,10 +1810,10 @@ namespace Pelnomex.HTTPBridge
                     DateTime? start = DateTime.Now, end = DateTime.Now;
                     if(observation.author != null && observation.author[0].time != null)
                         ParseDates(new[] { observation.author[0].time }, out start, out end);
-                    string s1 = observation.code.code.ToString();
-                    string s2 = observation.code.codeSystem.ToString();
+                    string code = observation.code.code.ToString();
+                    string codeSystem = observation.code.codeSystem.ToString();
 
-                    string s3 = s1;
+                    string answerText = code;
                     if (observation.negationInd && observation.entryRelationship != null)
                     {
                         foreach (var r in observation.entryRelationship)
@@ -1826,7 +1826,7 @@ namespace Pelnomex.HTTPBridge
                                 var cd = o.value[0] as CD;
                                 if (cd.codeSystem.Equals("2.16.840.1.113883.6.96"))
                                 {
-                                    s3 = cd.code.ToString();
+                                    answerText = cd.code.ToString();
                                     break;
                                 }
                             }
@@ -1835,9 +1835,9 @@ namespace Pelnomex.HTTPBridge
 
                     list.Add(new FormAnswer 
                     { 
-                        Code            = s1, 
-                        AnsText         = s3, 
-                        CodeSet         = s2, 
+                        Code            = code, 
+                        AnsText         = answerText, 
+                        CodeSet         = codeSystem, 
                         NegationInd     = observation.negationInd, 
                         Date            = start
                     });
@@ -1959,7 +1959,7 @@ namespace Pelnomex.HTTPBridge
             if (e.author != null && e.author[0].time != null)
                 ParseDates(new[] { e.author[0].time }, out start, out end);
 
-            string s1 = e.code.code.ToString();
+            string code = e.code.code.ToString();
 
             bool isInterventionOrder = e.templateId.Any(t => t.root == "2.16.840.1.113883.10.20.24.3.31");
 
@@ -1973,7 +1973,7 @@ namespace Pelnomex.HTTPBridge
                         {
                             if(c.codeSystem == "2.16.840.1.113883.6.96")
                             {
-                                s1 = c.code;
+                                code = c.code;
                                 break;
                             }
                         }                        
@@ -1981,13 +1981,13 @@ namespace Pelnomex.HTTPBridge
                 }
             }
 
-            // s2 is computed but never used. e.text with a null Text array throws here.
-            string s2 = e.text != null ? e.text.Text[0].ToString() : "";
+            // text is computed but never used. e.text with a null Text array throws here.
+            string text = e.text != null ? e.text.Text[0].ToString() : "";
 
             list.Add(new FormAnswer 
             {
-                Code            = s1,
-                AnsText         = s1,
+                Code            = code,
+                AnsText         = code,
                 AnsDate         = start,
                 Date            = start,
                 InterventionOrder = isInterventionOrder,
@@ -2026,7 +2026,7 @@ namespace Pelnomex.HTTPBridge
                             list.Add(new FormAnswer
                             {
                                 Code = snomedCode,
-                                AnsText = s1,
+                                AnsText = code,
                                 CodeSet = "2.16.840.1.113883.6.96",
                                 NegationInd = e.negationInd,
                                 InterventionPerformed = false,
@@ -2069,18 +2069,18 @@ namespace Pelnomex.HTTPBridge
                                     DateTime? start, end;
                                     ParseDates(new[] { e.effectiveTime }, out start, out end);
 
-                                    string s1 = e.code.code.ToString();
+                                    string code = e.code.code.ToString();
                                     // Codes from codeSystem 2.16.840.1.113883.6.13 get a "D"
                                     // prefix and codes from 2.16.840.1.113883.6.12 get an "M"
                                     // prefix, unless the code already starts with D or M. For
                                     // example, code "99213" in 2.16.840.1.113883.6.12 becomes
                                     // "M99213". An empty code throws an IndexOutOfRangeException
-                                    // at s1[0].
-                                    if (s1[0] != 'D' && s1[0] != 'M')
+                                    // at code[0].
+                                    if (code[0] != 'D' && code[0] != 'M')
                                     { 
                                         if(e.code.codeSystem.ToString().Equals("2.16.840.1.113883.6.13") || e.code.codeSystem.ToString().Equals("2.16.840.1.113883.6.12"))
                                         {
-                                            s1 = string.Format("{0}{1}", (e.code.codeSystem.ToString().Equals("2.16.840.1.113883.6.13") ? "D" : "M"), e.code.code.ToString());
+                                            code = string.Format("{0}{1}", (e.code.codeSystem.ToString().Equals("2.16.840.1.113883.6.13") ? "D" : "M"), e.code.code.ToString());
                                         }
                                     }
                                     
@@ -2099,10 +2099,10 @@ namespace Pelnomex.HTTPBridge
                                     {
                                         // The disposition code is taken from the first
                                         // sdtc:dischargeDispositionCode whose preceding code
-                                        // sibling carries s1. Because s1 may already have a "D" or
+                                        // sibling carries code. Because code may already have a "D" or
                                         // "M" prefix added, a prefixed code will only match a
                                         // document code that has the same prefix.
-                                        if (FindPreviousCodeSibling(node, s1))
+                                        if (FindPreviousCodeSibling(node, code))
                                         {
                                             // Attributes[0] is the first attribute in document
                                             // order, whatever its name; it is not looked up by the
@@ -2114,7 +2114,7 @@ namespace Pelnomex.HTTPBridge
 
                                     Procedures.Add(new Procedure
                                     {
-                                        Code = s1,
+                                        Code = code,
                                         Description = e.text.Text[0].ToString(),
                                         CodeSet = e.code.codeSystem.ToString(),
                                         Date = start,
@@ -2293,7 +2293,7 @@ namespace Pelnomex.HTTPBridge
         /// type name from CD.ToString(), not a code. Alerts are always ACTIVE and are dated by each
         /// reason observation's effectiveTime. entryRelationship must not be null.
         /// </summary>
-        void GetAlertObservation(POCD_MT000040Entry entry, string templateId, ref List<Alert> list, ref List<FormAnswer> list2)
+        void GetAlertObservation(POCD_MT000040Entry entry, string templateId, ref List<Alert> list, ref List<FormAnswer> answers)
         {
             if (entry.Item is POCD_MT000040Observation)
             {
@@ -2303,7 +2303,7 @@ namespace Pelnomex.HTTPBridge
                     if(o.code.codeSystem.Equals("2.16.840.1.113883.6.1"))    // LOINC
                     {
                         DateTime? start = DateTime.Now, end = DateTime.Now;
-                        list2.Add(new FormAnswer { Code = o.code.code, AnsText = o.code.ToString(), CodeSet = o.code.codeSystem, NegationInd = o.negationInd, AnsDate = start, Date = start});
+                        answers.Add(new FormAnswer { Code = o.code.code, AnsText = o.code.ToString(), CodeSet = o.code.codeSystem, NegationInd = o.negationInd, AnsDate = start, Date = start});
                     }
 
                     foreach (var r in o.entryRelationship)
@@ -2419,17 +2419,17 @@ namespace Pelnomex.HTTPBridge
                     DateTime? start, end;
                     ParseDates(new[] { e.effectiveTime }, out start, out end);
 
-                    string s1 = e.code.code.ToString();
+                    string code = e.code.code.ToString();
                     // This applies the same D/M prefix rule as GetProcedureAct, so Procedures
                     // entries keep one code format whichever path adds them.
-                    if (s1[0] != 'D' && s1[0] != 'M')
+                    if (code[0] != 'D' && code[0] != 'M')
                     {
                         if (e.code.codeSystem.ToString().Equals("2.16.840.1.113883.6.13") || e.code.codeSystem.ToString().Equals("2.16.840.1.113883.6.12"))
                         {
-                            s1 = string.Format("{0}{1}", (e.code.codeSystem.ToString().Equals("2.16.840.1.113883.6.13") ? "D" : "M"), e.code.code.ToString());
+                            code = string.Format("{0}{1}", (e.code.codeSystem.ToString().Equals("2.16.840.1.113883.6.13") ? "D" : "M"), e.code.code.ToString());
                         }
                     }
-                    Procedures.Add(new Procedure { Code = s1, Description = e.text.Text[0].ToString(), CodeSet = e.code.codeSystem.ToString(), Date = start });
+                    Procedures.Add(new Procedure { Code = code, Description = e.text.Text[0].ToString(), CodeSet = e.code.codeSystem.ToString(), Date = start });
                 }
             }
         }
