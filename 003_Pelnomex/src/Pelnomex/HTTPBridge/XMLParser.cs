@@ -1442,10 +1442,9 @@ namespace Pelnomex.HTTPBridge
                     }
                     else if (ivlts.value != null)
                     {
-                        var tsl = ivlts;
                         DateTime l;
-                        if (tsl.value.Length >= 8 &&
-                            DateTime.TryParseExact(tsl.value.Substring(0, 8), "yyyyMMdd", new CultureInfo("en-US", true), DateTimeStyles.None, out l))
+                        if (ivlts.value.Length >= 8 &&
+                            DateTime.TryParseExact(ivlts.value.Substring(0, 8), "yyyyMMdd", new CultureInfo("en-US", true), DateTimeStyles.None, out l))
                         {
                             // A single point-in-time value is used as both ends of the interval.
                             end = start = l;
@@ -1456,11 +1455,10 @@ namespace Pelnomex.HTTPBridge
                 {
                     if (ts != null)
                     {
-                        var tsl = ts;
                         DateTime l;
-                        if (!String.IsNullOrEmpty(tsl.value) && 
-                            tsl.value.Length >= 8 &&
-                            DateTime.TryParseExact(tsl.value.Substring(0, 8), "yyyyMMdd", new CultureInfo("en-US", true), DateTimeStyles.None, out l))
+                        if (!String.IsNullOrEmpty(ts.value) && 
+                            ts.value.Length >= 8 &&
+                            DateTime.TryParseExact(ts.value.Substring(0, 8), "yyyyMMdd", new CultureInfo("en-US", true), DateTimeStyles.None, out l))
                         {
                             end = start = l;
                         }
