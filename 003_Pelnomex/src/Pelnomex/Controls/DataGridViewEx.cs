@@ -3211,11 +3211,11 @@ namespace Pelnomex.Controls
                 object val = m_DataGridView[e.ColumnIndex, e.RowIndex].Value;
                 if (val != null && !String.IsNullOrEmpty(val.ToString()))
                 {
-                    double val2 = 0;
-                    // Text that does not parse leaves val2 at 0, so PreviousCellValue becomes 0
+                    double number = 0;
+                    // Text that does not parse leaves number at 0, so PreviousCellValue becomes 0
                     // and not -1, and the cell still counts as having held a value.
-                    Double.TryParse(val.ToString(), out val2);
-                    PreviousCellValue = System.Convert.ToDouble(val2);
+                    Double.TryParse(val.ToString(), out number);
+                    PreviousCellValue = System.Convert.ToDouble(number);
                 }
             }
         }
@@ -3312,18 +3312,18 @@ namespace Pelnomex.Controls
                             // -1 is sent when the cell was cleared. A parsed value is scaled by
                             // 100, so 12.34 goes out as 1234; text that does not parse goes out as
                             // 0.
-                            double val2 = -1;
+                            double number = -1;
                             if (val != null)
                             {
-                                if (Double.TryParse(val.ToString(), out val2))
-                                    val2 *= 100; //We have to convert to percentage
+                                if (Double.TryParse(val.ToString(), out number))
+                                    number *= 100; //We have to convert to percentage
                                 else
-                                    val2 = 0;
+                                    number = 0;
                             }
 
                             // Convert.ToInt32 rounds to the nearest integer with ties to even, so
                             // 0.125 (12.5 after scaling) goes out as 12.
-                            int iVal = System.Convert.ToInt32(val2);    //0.00-100.00 = 0-10000
+                            int iVal = System.Convert.ToInt32(number);    //0.00-100.00 = 0-10000
                             Win32Wrapper.SendMessage(this.m_hParent, (int)Win32Wrapper.UMessages.WM_FRMGSETDEDIT_VALIDATECELL, new IntPtr(iVal), m_point);
                         }
                         else
