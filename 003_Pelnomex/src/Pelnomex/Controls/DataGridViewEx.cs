@@ -3215,7 +3215,7 @@ namespace Pelnomex.Controls
                     // Text that does not parse leaves number at 0, so PreviousCellValue becomes 0
                     // and not -1, and the cell still counts as having held a value.
                     Double.TryParse(val.ToString(), out number);
-                    PreviousCellValue = System.Convert.ToDouble(number);
+                    PreviousCellValue = number;
                 }
             }
         }
