@@ -13,7 +13,7 @@ using NordeTo.CCDA;
 
 namespace Pelnomex.XMLTransform
 {
-    public sealed class MyWriter : StringWriter
+    public sealed class Utf8StringWriter : StringWriter
     {
         public override Encoding Encoding => Encoding.UTF8;
     }
@@ -73,7 +73,7 @@ namespace Pelnomex.XMLTransform
             //Execute the transformation.
             XmlReader doc = XmlReader.Create(XMLFile);
             doc.MoveToContent();
-            var writer = new MyWriter();
+            var writer = new Utf8StringWriter();
             try
             {
                 xslt.Transform(doc, null, writer);
