@@ -35,21 +35,19 @@ namespace Pelnomex.XMLTransform
                 {
                     var OriginalRoot = (POCD_MT000040ClinicalDocument)XMLSerializer.Deserialize(XMLReader);
                     XMLReader.Close();
-                    List<string> OuterList = new List<string>();
-                    OuterList = Sections;
                     if (OriginalRoot != null && OriginalRoot.typeId.root == "2.16.840.1.113883.1.3")
                     {
                         //Get Component in XML after root. Sections are elements in component.
                         if (OriginalRoot.component.Item != null && OriginalRoot.component.Item is POCD_MT000040StructuredBody)
                         {
-                            var OriginalItem = new List<POCD_MT000040Component3>((((POCD_MT000040Component2)OriginalRoot.component).Item as POCD_MT000040StructuredBody).component);
+                            var OriginalItem = new List<POCD_MT000040Component3>((OriginalRoot.component.Item as POCD_MT000040StructuredBody).component);
                             var OutputItem = new List<POCD_MT000040Component3>();
-                            foreach (var ElementInOriginal in OuterList)
+                            foreach (var ElementInOriginal in Sections)
                                 OutputItem.AddRange(OriginalItem.Where(x => ElementInOriginal == (x.section.title.Text[0])).ToList());
 
                             //Save new root.
                             //Add to component again
-                            (((POCD_MT000040Component2)OriginalRoot.component).Item as POCD_MT000040StructuredBody).component = OutputItem.ToArray();
+                            (OriginalRoot.component.Item as POCD_MT000040StructuredBody).component = OutputItem.ToArray();
 
                             var newxml = new FileStream(XMLFile, System.IO.FileMode.Truncate);
                             XMLSerializer.Serialize(newxml, OriginalRoot);
