@@ -971,32 +971,32 @@ namespace Pelnomex.ReportLib
                                 switch (fieldDef.ParameterValueKind)
                                 {
                                     case ParameterValueKind.BooleanParameter:
-                                        rangeValue.StartValue = (Object)"true";
-                                        rangeValue.EndValue = (Object)"true";
+                                        rangeValue.StartValue = "true";
+                                        rangeValue.EndValue = "true";
                                         break;
                                     case ParameterValueKind.CurrencyParameter:
-                                        rangeValue.StartValue = (Object)"0.00";
-                                        rangeValue.EndValue = (Object)"0.00";
+                                        rangeValue.StartValue = "0.00";
+                                        rangeValue.EndValue = "0.00";
                                         break;
                                     case ParameterValueKind.DateParameter:
-                                        rangeValue.StartValue = (Object)DateTime.Now.ToShortDateString();
-                                        rangeValue.EndValue = (Object)DateTime.Now.ToShortDateString();
+                                        rangeValue.StartValue = DateTime.Now.ToShortDateString();
+                                        rangeValue.EndValue = DateTime.Now.ToShortDateString();
                                         break;
                                     case ParameterValueKind.DateTimeParameter:
-                                        rangeValue.StartValue = (Object)DateTime.Now.ToString();
-                                        rangeValue.EndValue = (Object)DateTime.Now.ToString();
+                                        rangeValue.StartValue = DateTime.Now.ToString();
+                                        rangeValue.EndValue = DateTime.Now.ToString();
                                         break;
                                     case ParameterValueKind.NumberParameter:
-                                        rangeValue.StartValue = (Object)"0";
-                                        rangeValue.EndValue = (Object)"0";
+                                        rangeValue.StartValue = "0";
+                                        rangeValue.EndValue = "0";
                                         break;
                                     case ParameterValueKind.StringParameter:
-                                        rangeValue.StartValue = (Object)"<param>";
-                                        rangeValue.EndValue = (Object)"<param>";
+                                        rangeValue.StartValue = "<param>";
+                                        rangeValue.EndValue = "<param>";
                                         break;
                                     case ParameterValueKind.TimeParameter:
-                                        rangeValue.StartValue = (Object)DateTime.Now.ToShortTimeString();
-                                        rangeValue.EndValue = (Object)DateTime.Now.ToShortTimeString();
+                                        rangeValue.StartValue = DateTime.Now.ToShortTimeString();
+                                        rangeValue.EndValue = DateTime.Now.ToShortTimeString();
                                         break;
                                     default:
                                         break;
@@ -1010,25 +1010,25 @@ namespace Pelnomex.ReportLib
                                 switch (fieldDef.ParameterValueKind)
                                 {
                                     case ParameterValueKind.BooleanParameter:
-                                        discreteValue.Value = (Object)"true";
+                                        discreteValue.Value = "true";
                                         break;
                                     case ParameterValueKind.CurrencyParameter:
-                                        discreteValue.Value = (Object)"0.00";
+                                        discreteValue.Value = "0.00";
                                         break;
                                     case ParameterValueKind.DateParameter:
-                                        discreteValue.Value = (Object)DateTime.Now.ToShortDateString();
+                                        discreteValue.Value = DateTime.Now.ToShortDateString();
                                         break;
                                     case ParameterValueKind.DateTimeParameter:
-                                        discreteValue.Value = (Object)DateTime.Now.ToString();
+                                        discreteValue.Value = DateTime.Now.ToString();
                                         break;
                                     case ParameterValueKind.NumberParameter:
-                                        discreteValue.Value = (Object)"0";
+                                        discreteValue.Value = "0";
                                         break;
                                     case ParameterValueKind.StringParameter:
-                                        discreteValue.Value = (Object)"<param>";
+                                        discreteValue.Value = "<param>";
                                         break;
                                     case ParameterValueKind.TimeParameter:
-                                        discreteValue.Value = (Object)DateTime.Now.ToShortTimeString();
+                                        discreteValue.Value = DateTime.Now.ToShortTimeString();
                                         break;
                                     default:
                                         break;
