@@ -349,9 +349,7 @@ namespace Pelnomex.Controls
             // The image uses the current box size, black strokes of width 3 on white, so a resized
             // box gives different bytes.
             m_Image = currentSignature.RenderSignature(picSignature.Width, picSignature.Height, Color.Black, Color.White, 3);
-            Bitmap bmp1 = new Bitmap(m_Image);
-
-            Bitmap bmp = bmp1 as Bitmap;
+            Bitmap bmp = new Bitmap(m_Image);
 
             MemoryStream ms = new MemoryStream();
             ms.Seek(0, System.IO.SeekOrigin.Begin);
