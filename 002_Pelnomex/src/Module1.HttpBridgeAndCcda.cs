@@ -14,14 +14,14 @@ internal partial class Module1 : Object
     /// 4, then the int field at offset 8. Returns the destination so calls can be chained like an
     /// assignment operator.
     /// </summary>
-    internal static unsafe HTTPBridgeWrapper* cdd(HTTPBridgeWrapper* c, HTTPBridgeWrapper* A_0)
+    internal static unsafe HTTPBridgeWrapper* HTTPBridgeWrapperAssign(HTTPBridgeWrapper* c, HTTPBridgeWrapper* source)
     {
-        ccy((IHTTPBridgeWrapper*)c, (IHTTPBridgeWrapper*)A_0);
+        ccy((IHTTPBridgeWrapper*)c, (IHTTPBridgeWrapper*)source);
         // The handle slot is not copied as a raw int; the target object is read from the source
         // handle and stored into the destination's own existing handle, so each wrapper keeps and
         // later frees its own GCHandle.
-        cgi((rh*)((byte*)c + 4), (rh*)((byte*)A_0 + 4));
-        *(int*)((byte*)c + 8) = *(int*)((byte*)A_0 + 8);
+        HTTPBridgeRootAssign((rh*)((byte*)c + 4), (rh*)((byte*)source + 4));
+        *(int*)((byte*)c + 8) = *(int*)((byte*)source + 8);
         return c;
     }
 
@@ -29,33 +29,33 @@ internal partial class Module1 : Object
     /// Same copy order as the bridge wrapper: base part, managed parser handle at offset 4, int
     /// field at offset 8.
     /// </summary>
-    internal static unsafe XMLWrapper* cdg(XMLWrapper* c, XMLWrapper* A_0)
+    internal static unsafe XMLWrapper* XMLWrapperAssign(XMLWrapper* c, XMLWrapper* source)
     {
-        cda((IXMLWrapper*)c, (IXMLWrapper*)A_0);
+        cda((IXMLWrapper*)c, (IXMLWrapper*)source);
         // Rebinds the destination's existing handle to the source's parser rather than sharing the
         // handle value, so freeing one wrapper's handle never invalidates the other.
-        cge((ri*)((byte*)c + 4), (ri*)((byte*)A_0 + 4));
-        *(int*)((byte*)c + 8) = *(int*)((byte*)A_0 + 8);
+        ParserRootAssign((ri*)((byte*)c + 4), (ri*)((byte*)source + 4));
+        *(int*)((byte*)c + 8) = *(int*)((byte*)source + 8);
         return c;
     }
 
     /// <summary>
     /// Deletes through the interface pointer; a null instance is ignored.
     /// </summary>
-    internal static unsafe void cdi(IHTTPBridgeWrapper* instance)
+    internal static unsafe void DestroyHTTPBridgeWrapper(IHTTPBridgeWrapper* instance)
     {
         HTTPBridgeWrapper* c = (HTTPBridgeWrapper*)instance;
-        void* d = ( c != null ) ? cdj(c, 1) : null;
+        void* d = ( c != null ) ? HTTPBridgeWrapperDeletingDestructor(c, 1) : null;
     }
 
     /// <summary>
     /// Runs the cleanup first, then frees the 12 bytes only when bit 0 of the flag is set, so the
     /// same routine serves both in-place destruction and delete.
     /// </summary>
-    internal static unsafe void* cdj(HTTPBridgeWrapper* c, uint A_0)
+    internal static unsafe void* HTTPBridgeWrapperDeletingDestructor(HTTPBridgeWrapper* c, uint flags)
     {
         cdk(c);
-        if ((A_0 & 1) != 0)
+        if ((flags & 1) != 0)
         {
             // Size 12 matches the layout used by the copy routine: fields at offsets 0, 4 and 8,
             // four bytes each.
@@ -67,19 +67,19 @@ internal partial class Module1 : Object
     /// <summary>
     /// Deletes through the interface pointer; a null instance is ignored.
     /// </summary>
-    internal static unsafe void cdo(IXMLWrapper* instance)
+    internal static unsafe void DestroyXMLWrapper(IXMLWrapper* instance)
     {
         XMLWrapper* c = (XMLWrapper*)instance;
-        void* d = ( c != null ) ? cdp(c, 1) : null;
+        void* d = ( c != null ) ? XMLWrapperDeletingDestructor(c, 1) : null;
     }
 
     /// <summary>
     /// Cleanup always runs; the 12-byte block is freed only when bit 0 of the flag is set.
     /// </summary>
-    internal static unsafe void* cdp(XMLWrapper* c, uint A_0)
+    internal static unsafe void* XMLWrapperDeletingDestructor(XMLWrapper* c, uint flags)
     {
         cdq(c);
-        if ((A_0 & 1) != 0)
+        if ((flags & 1) != 0)
         {
             delete(c, 12);
         }
@@ -91,11 +91,11 @@ internal partial class Module1 : Object
     /// offset 4 and the native string is converted before the call.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool cer(XMLWrapper* c, sbyte* szXml)
+    internal static unsafe bool XMLIsCQM(XMLWrapper* c, sbyte* szXml)
     {
         // The handle at offset 4 must already hold a parser; a freed or null handle leaves nothing
         // to call.
-        XMLParser m = cgd((ri*)((byte*)c + 4));
+        XMLParser m = ParserRootGet((ri*)((byte*)c + 4));
         return m.IsCQM(dmb(szXml));
     }
 
@@ -104,9 +104,9 @@ internal partial class Module1 : Object
     /// string is converted before passing it on.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ces(XMLWrapper* c, sbyte* szXml)
+    internal static unsafe bool XMLGetCQMData(XMLWrapper* c, sbyte* szXml)
     {
-        XMLParser m = cgd((ri*)((byte*)c + 4));
+        XMLParser m = ParserRootGet((ri*)((byte*)c + 4));
         return m.GetCQMData(dmb(szXml));
     }
 
@@ -454,7 +454,7 @@ internal partial class Module1 : Object
     }
 
     [SecuritySafeCritical]
-    internal static unsafe XMLParser cgd(ri *c)
+    internal static unsafe XMLParser ParserRootGet(ri *c)
     {
         XMLParser d;
         // The slot holds a 32-bit handle value, so this layout assumes 32-bit pointers.
@@ -468,10 +468,10 @@ internal partial class Module1 : Object
     /// Points this slot's existing handle at the object from the other slot; no new handle is made,
     /// so the handle count stays the same.
     /// </summary>
-    internal static unsafe ri *cge(ri *c, ri *r)
+    internal static unsafe ri *ParserRootAssign(ri *c, ri *r)
     {
         XMLParser d = null;
-        d = chq(r);
+        d = ParserRootGetConst(r);
         ri *i;
         nint m = new IntPtr(*(int*)c);
         GCHandle p = (GCHandle)m;
@@ -482,7 +482,7 @@ internal partial class Module1 : Object
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe ri *cge(ri *c, XMLParser t)
+    internal static unsafe ri *ParserRootAssign(ri *c, XMLParser t)
     {
         ri *d;
         nint i = new IntPtr(*(int*)c);
@@ -494,7 +494,7 @@ internal partial class Module1 : Object
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void cgf(ri *c)
+    internal static unsafe void ParserRootFree(ri *c)
     {
         // The slot is zeroed after Free so a second free or lookup sees no stale handle value.
         nint d = new IntPtr(*(int*)c);
@@ -504,7 +504,7 @@ internal partial class Module1 : Object
     }
 
     [SpecialName]
-    internal static unsafe ri *cgg(ri *c, ri *r)
+    internal static unsafe ri *ParserRootCopy(ri *c, ri *r)
     {
         // Makes a fresh handle to the same object, so source and copy each own a handle and can be
         // freed on their own.
@@ -518,7 +518,7 @@ internal partial class Module1 : Object
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static unsafe ri *cgg(ri *c)
+    internal static unsafe ri *ParserRootInit(ri *c)
     {
         // Even an empty slot gets a real handle with a null target, so later Target assignments
         // need no allocation.
@@ -528,7 +528,7 @@ internal partial class Module1 : Object
     }
 
     [SecuritySafeCritical]
-    internal static unsafe Pelnomex.HTTPBridge.HTTPBridge cgh(rh *c)
+    internal static unsafe Pelnomex.HTTPBridge.HTTPBridge HTTPBridgeRootGet(rh *c)
     {
         Pelnomex.HTTPBridge.HTTPBridge d;
         nint i = new IntPtr(*(int*)c);
@@ -537,10 +537,10 @@ internal partial class Module1 : Object
         return d;
     }
 
-    internal static unsafe rh *cgi(rh *c, rh *r)
+    internal static unsafe rh *HTTPBridgeRootAssign(rh *c, rh *r)
     {
         Pelnomex.HTTPBridge.HTTPBridge d = null;
-        d = chr(r);
+        d = HTTPBridgeRootGetConst(r);
         rh *i;
         nint m = new IntPtr(*(int*)c);
         GCHandle p = (GCHandle)m;
@@ -551,7 +551,7 @@ internal partial class Module1 : Object
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe rh *cgi(rh *c, Pelnomex.HTTPBridge.HTTPBridge t)
+    internal static unsafe rh *HTTPBridgeRootAssign(rh *c, Pelnomex.HTTPBridge.HTTPBridge t)
     {
         rh *d;
         nint i = new IntPtr(*(int*)c);
@@ -563,7 +563,7 @@ internal partial class Module1 : Object
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void cgj(rh *c)
+    internal static unsafe void HTTPBridgeRootFree(rh *c)
     {
         nint d = new IntPtr(*(int*)c);
         GCHandle i = (GCHandle)d;
@@ -572,7 +572,7 @@ internal partial class Module1 : Object
     }
 
     [SpecialName]
-    internal static unsafe rh *cgk(rh *c, rh *r)
+    internal static unsafe rh *HTTPBridgeRootCopy(rh *c, rh *r)
     {
         nint d = new IntPtr(*(int*)r);
         IntPtr i;
@@ -584,7 +584,7 @@ internal partial class Module1 : Object
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static unsafe rh *cgk(rh *c)
+    internal static unsafe rh *HTTPBridgeRootInit(rh *c)
     {
         IntPtr d = (nint)GCHandle.Alloc(null);
         *(int*)c = d.ToInt32();
@@ -893,7 +893,7 @@ internal partial class Module1 : Object
     }
 
     [SecuritySafeCritical]
-    internal static unsafe XMLParser chq(ri *c)
+    internal static unsafe XMLParser ParserRootGetConst(ri *c)
     {
         XMLParser d;
         nint i = new IntPtr(*(int*)c);
@@ -903,7 +903,7 @@ internal partial class Module1 : Object
     }
 
     [SecuritySafeCritical]
-    internal static unsafe Pelnomex.HTTPBridge.HTTPBridge chr(rh *c)
+    internal static unsafe Pelnomex.HTTPBridge.HTTPBridge HTTPBridgeRootGetConst(rh *c)
     {
         Pelnomex.HTTPBridge.HTTPBridge d;
         nint i = new IntPtr(*(int*)c);
