@@ -14,80 +14,76 @@ internal partial class Module1 : Object
     /// 4, then the int field at offset 8. Returns the destination so calls can be chained like an
     /// assignment operator.
     /// </summary>
-    internal static unsafe HTTPBridgeWrapper* cdd(HTTPBridgeWrapper* c, HTTPBridgeWrapper* A_0)
+    internal static unsafe HTTPBridgeWrapper* HTTPBridgeWrapperAssign(HTTPBridgeWrapper* c, HTTPBridgeWrapper* source)
     {
-        ccy((IHTTPBridgeWrapper*)c, (IHTTPBridgeWrapper*)A_0);
+        ccy((IHTTPBridgeWrapper*)c, (IHTTPBridgeWrapper*)source);
         // The handle slot is not copied as a raw int; the target object is read from the source
         // handle and stored into the destination's own existing handle, so each wrapper keeps and
         // later frees its own GCHandle.
-        cgi((rh*)((byte*)c + 4), (rh*)((byte*)A_0 + 4));
-        *(int*)((byte*)c + 8) = *(int*)((byte*)A_0 + 8);
-        HTTPBridgeWrapper* d = c;
-        return d;
+        HTTPBridgeRootAssign((rh*)((byte*)c + 4), (rh*)((byte*)source + 4));
+        *(int*)((byte*)c + 8) = *(int*)((byte*)source + 8);
+        return c;
     }
 
     /// <summary>
     /// Same copy order as the bridge wrapper: base part, managed parser handle at offset 4, int
     /// field at offset 8.
     /// </summary>
-    internal static unsafe XMLWrapper* cdg(XMLWrapper* c, XMLWrapper* A_0)
+    internal static unsafe XMLWrapper* XMLWrapperAssign(XMLWrapper* c, XMLWrapper* source)
     {
-        cda((IXMLWrapper*)c, (IXMLWrapper*)A_0);
+        cda((IXMLWrapper*)c, (IXMLWrapper*)source);
         // Rebinds the destination's existing handle to the source's parser rather than sharing the
         // handle value, so freeing one wrapper's handle never invalidates the other.
-        cge((ri*)((byte*)c + 4), (ri*)((byte*)A_0 + 4));
-        *(int*)((byte*)c + 8) = *(int*)((byte*)A_0 + 8);
-        XMLWrapper* d = c;
-        return d;
+        ParserRootAssign((ri*)((byte*)c + 4), (ri*)((byte*)source + 4));
+        *(int*)((byte*)c + 8) = *(int*)((byte*)source + 8);
+        return c;
     }
 
     /// <summary>
     /// Deletes through the interface pointer; a null instance is ignored.
     /// </summary>
-    internal static unsafe void cdi(IHTTPBridgeWrapper* instance)
+    internal static unsafe void DestroyHTTPBridgeWrapper(IHTTPBridgeWrapper* instance)
     {
         HTTPBridgeWrapper* c = (HTTPBridgeWrapper*)instance;
-        void* d = ( c != null ) ? cdj(c, 1) : null;
+        void* d = ( c != null ) ? HTTPBridgeWrapperDeletingDestructor(c, 1) : null;
     }
 
     /// <summary>
     /// Runs the cleanup first, then frees the 12 bytes only when bit 0 of the flag is set, so the
     /// same routine serves both in-place destruction and delete.
     /// </summary>
-    internal static unsafe void* cdj(HTTPBridgeWrapper* c, uint A_0)
+    internal static unsafe void* HTTPBridgeWrapperDeletingDestructor(HTTPBridgeWrapper* c, uint flags)
     {
         cdk(c);
-        if ((A_0 & 1) != 0)
+        if ((flags & 1) != 0)
         {
             // Size 12 matches the layout used by the copy routine: fields at offsets 0, 4 and 8,
             // four bytes each.
             delete(c, 12);
         }
-        void* d = c;
-        return d;
+        return c;
     }
 
     /// <summary>
     /// Deletes through the interface pointer; a null instance is ignored.
     /// </summary>
-    internal static unsafe void cdo(IXMLWrapper* instance)
+    internal static unsafe void DestroyXMLWrapper(IXMLWrapper* instance)
     {
         XMLWrapper* c = (XMLWrapper*)instance;
-        void* d = ( c != null ) ? cdp(c, 1) : null;
+        void* d = ( c != null ) ? XMLWrapperDeletingDestructor(c, 1) : null;
     }
 
     /// <summary>
     /// Cleanup always runs; the 12-byte block is freed only when bit 0 of the flag is set.
     /// </summary>
-    internal static unsafe void* cdp(XMLWrapper* c, uint A_0)
+    internal static unsafe void* XMLWrapperDeletingDestructor(XMLWrapper* c, uint flags)
     {
         cdq(c);
-        if ((A_0 & 1) != 0)
+        if ((flags & 1) != 0)
         {
             delete(c, 12);
         }
-        void* d = c;
-        return d;
+        return c;
     }
 
     /// <summary>
@@ -95,13 +91,12 @@ internal partial class Module1 : Object
     /// offset 4 and the native string is converted before the call.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool cer(XMLWrapper* c, sbyte* szXml)
+    internal static unsafe bool XMLIsCQM(XMLWrapper* c, sbyte* szXml)
     {
         // The handle at offset 4 must already hold a parser; a freed or null handle leaves nothing
         // to call.
-        XMLParser m = cgd((ri*)((byte*)c + 4));
-        bool d = m.IsCQM(dmb(szXml));
-        return d;
+        XMLParser m = ParserRootGet((ri*)((byte*)c + 4));
+        return m.IsCQM(dmb(szXml));
     }
 
     /// <summary>
@@ -109,11 +104,10 @@ internal partial class Module1 : Object
     /// string is converted before passing it on.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ces(XMLWrapper* c, sbyte* szXml)
+    internal static unsafe bool XMLGetCQMData(XMLWrapper* c, sbyte* szXml)
     {
-        XMLParser m = cgd((ri*)((byte*)c + 4));
-        bool d = m.GetCQMData(dmb(szXml));
-        return d;
+        XMLParser m = ParserRootGet((ri*)((byte*)c + 4));
+        return m.GetCQMData(dmb(szXml));
     }
 
     internal static unsafe void ceu(std.rp *c, CQMProcedure *_Val)
@@ -460,7 +454,7 @@ internal partial class Module1 : Object
     }
 
     [SecuritySafeCritical]
-    internal static unsafe XMLParser cgd(ri *c)
+    internal static unsafe XMLParser ParserRootGet(ri *c)
     {
         XMLParser d;
         // The slot holds a 32-bit handle value, so this layout assumes 32-bit pointers.
@@ -474,10 +468,10 @@ internal partial class Module1 : Object
     /// Points this slot's existing handle at the object from the other slot; no new handle is made,
     /// so the handle count stays the same.
     /// </summary>
-    internal static unsafe ri *cge(ri *c, ri *r)
+    internal static unsafe ri *ParserRootAssign(ri *c, ri *r)
     {
         XMLParser d = null;
-        d = chq(r);
+        d = ParserRootGetConst(r);
         ri *i;
         nint m = new IntPtr(*(int*)c);
         GCHandle p = (GCHandle)m;
@@ -488,7 +482,7 @@ internal partial class Module1 : Object
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe ri *cge(ri *c, XMLParser t)
+    internal static unsafe ri *ParserRootAssign(ri *c, XMLParser t)
     {
         ri *d;
         nint i = new IntPtr(*(int*)c);
@@ -500,7 +494,7 @@ internal partial class Module1 : Object
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void cgf(ri *c)
+    internal static unsafe void ParserRootFree(ri *c)
     {
         // The slot is zeroed after Free so a second free or lookup sees no stale handle value.
         nint d = new IntPtr(*(int*)c);
@@ -510,7 +504,7 @@ internal partial class Module1 : Object
     }
 
     [SpecialName]
-    internal static unsafe ri *cgg(ri *c, ri *r)
+    internal static unsafe ri *ParserRootCopy(ri *c, ri *r)
     {
         // Makes a fresh handle to the same object, so source and copy each own a handle and can be
         // freed on their own.
@@ -524,7 +518,7 @@ internal partial class Module1 : Object
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static unsafe ri *cgg(ri *c)
+    internal static unsafe ri *ParserRootInit(ri *c)
     {
         // Even an empty slot gets a real handle with a null target, so later Target assignments
         // need no allocation.
@@ -534,7 +528,7 @@ internal partial class Module1 : Object
     }
 
     [SecuritySafeCritical]
-    internal static unsafe Pelnomex.HTTPBridge.HTTPBridge cgh(rh *c)
+    internal static unsafe Pelnomex.HTTPBridge.HTTPBridge HTTPBridgeRootGet(rh *c)
     {
         Pelnomex.HTTPBridge.HTTPBridge d;
         nint i = new IntPtr(*(int*)c);
@@ -543,10 +537,10 @@ internal partial class Module1 : Object
         return d;
     }
 
-    internal static unsafe rh *cgi(rh *c, rh *r)
+    internal static unsafe rh *HTTPBridgeRootAssign(rh *c, rh *r)
     {
         Pelnomex.HTTPBridge.HTTPBridge d = null;
-        d = chr(r);
+        d = HTTPBridgeRootGetConst(r);
         rh *i;
         nint m = new IntPtr(*(int*)c);
         GCHandle p = (GCHandle)m;
@@ -557,7 +551,7 @@ internal partial class Module1 : Object
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe rh *cgi(rh *c, Pelnomex.HTTPBridge.HTTPBridge t)
+    internal static unsafe rh *HTTPBridgeRootAssign(rh *c, Pelnomex.HTTPBridge.HTTPBridge t)
     {
         rh *d;
         nint i = new IntPtr(*(int*)c);
@@ -569,7 +563,7 @@ internal partial class Module1 : Object
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void cgj(rh *c)
+    internal static unsafe void HTTPBridgeRootFree(rh *c)
     {
         nint d = new IntPtr(*(int*)c);
         GCHandle i = (GCHandle)d;
@@ -578,7 +572,7 @@ internal partial class Module1 : Object
     }
 
     [SpecialName]
-    internal static unsafe rh *cgk(rh *c, rh *r)
+    internal static unsafe rh *HTTPBridgeRootCopy(rh *c, rh *r)
     {
         nint d = new IntPtr(*(int*)r);
         IntPtr i;
@@ -590,7 +584,7 @@ internal partial class Module1 : Object
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static unsafe rh *cgk(rh *c)
+    internal static unsafe rh *HTTPBridgeRootInit(rh *c)
     {
         IntPtr d = (nint)GCHandle.Alloc(null);
         *(int*)c = d.ToInt32();
@@ -681,8 +675,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.rt* cgv(std.rp *c)
     {
-        std.rt* d = cie((std.sc*)c);
-        return d;
+        return cie((std.sc*)c);
     }
 
     internal static unsafe void cgw(std.rp *c, CQMProcedure *A_0, CQMProcedure *A_1)
@@ -719,8 +712,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.ru* cgy(std.ro *c)
     {
-        std.ru* d = cih((std.sd*)c);
-        return d;
+        return cih((std.sd*)c);
     }
 
     internal static unsafe void cgz(std.ro *c, CQMAlert *A_0, CQMAlert *A_1)
@@ -750,8 +742,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.rv* chb(std.rn *c)
     {
-        std.rv* d = cik((std.se*)c);
-        return d;
+        return cik((std.se*)c);
     }
 
     internal static unsafe void chc(std.rn *c, CQMForm *A_0, CQMForm *A_1)
@@ -781,8 +772,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.rw* che(std.rm *c)
     {
-        std.rw* d = cin((std.sf*)c);
-        return d;
+        return cin((std.sf*)c);
     }
 
     internal static unsafe void chf(std.rm *c, CCDAProblem *A_0, CCDAProblem *A_1)
@@ -814,8 +804,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.rx* chh(std.rl *c)
     {
-        std.rx* d = ciq((std.sg*)c);
-        return d;
+        return ciq((std.sg*)c);
     }
 
     internal static unsafe void chi(std.rl *c, CCDAMedication *A_0, CCDAMedication *A_1)
@@ -845,8 +834,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.ry* chk(std.rk *c)
     {
-        std.ry* d = cit((std.sh*)c);
-        return d;
+        return cit((std.sh*)c);
     }
 
     internal static unsafe void chl(std.rk *c, CCDAResult *A_0, CCDAResult *A_1)
@@ -876,8 +864,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.rz* chn(std.rj *c)
     {
-        std.rz* d = ciw((std.si*)c);
-        return d;
+        return ciw((std.si*)c);
     }
 
     internal static unsafe void cho(std.rj *c, CCDAAllergy *A_0, CCDAAllergy *A_1)
@@ -906,7 +893,7 @@ internal partial class Module1 : Object
     }
 
     [SecuritySafeCritical]
-    internal static unsafe XMLParser chq(ri *c)
+    internal static unsafe XMLParser ParserRootGetConst(ri *c)
     {
         XMLParser d;
         nint i = new IntPtr(*(int*)c);
@@ -916,7 +903,7 @@ internal partial class Module1 : Object
     }
 
     [SecuritySafeCritical]
-    internal static unsafe Pelnomex.HTTPBridge.HTTPBridge chr(rh *c)
+    internal static unsafe Pelnomex.HTTPBridge.HTTPBridge HTTPBridgeRootGetConst(rh *c)
     {
         Pelnomex.HTTPBridge.HTTPBridge d;
         nint i = new IntPtr(*(int*)c);
@@ -966,20 +953,17 @@ internal partial class Module1 : Object
 
     internal static unsafe std.nc *chv(std.nc *c, std.nc *_Al)
     {
-        std.nc *d = c;
-        return d;
+        return c;
     }
 
     internal static unsafe std.sa* chw(std.rq *c)
     {
-        std.sa* d = cja((std.sj*)c);
-        return d;
+        return cja((std.sj*)c);
     }
 
     internal static unsafe std.sa* dvx(std.rq *c)
     {
-        std.sa* d = dwf((std.sj*)c);
-        return d;
+        return dwf((std.sj*)c);
     }
 
     internal static unsafe void chx(std.rq *c, CCDAObservation *A_0, CCDAObservation *A_1)
@@ -1050,8 +1034,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.sa *cic(std.sa *c, std.sa *_Al)
     {
-        std.sa *d = c;
-        return d;
+        return c;
     }
 
     internal static unsafe void cid(std.ey *c, std.ey *_Right, std.eb __unnamed001)
@@ -1070,8 +1053,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.rt* cie(std.sc *c)
     {
-        std.rt* d = (std.rt*)c;
-        return d;
+        return (std.rt*)c;
     }
 
     internal static unsafe void cif(std.rp *c, CQMProcedure *_First, CQMProcedure *_Last)
@@ -1086,8 +1068,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.ru* cih(std.sd *c)
     {
-        std.ru* d = (std.ru*)c;
-        return d;
+        return (std.ru*)c;
     }
 
     internal static unsafe void cii(std.ro *c, CQMAlert *_First, CQMAlert *_Last)
@@ -1102,8 +1083,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.rv* cik(std.se *c)
     {
-        std.rv* d = (std.rv*)c;
-        return d;
+        return (std.rv*)c;
     }
 
     internal static unsafe void cil(std.rn *c, CQMForm *_First, CQMForm *_Last)
@@ -1118,8 +1098,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.rw* cin(std.sf *c)
     {
-        std.rw* d = (std.rw*)c;
-        return d;
+        return (std.rw*)c;
     }
 
     internal static unsafe void cio(std.rm *c, CCDAProblem *_First, CCDAProblem *_Last)
@@ -1134,8 +1113,7 @@ internal partial class Module1 : Object
 
     internal static unsafe std.rx* ciq(std.sg *c)
     {
-        std.rx* d = (std.rx*)c;
-        return d;
+        return (std.rx*)c;
     }
 
     internal static unsafe void cir(std.rl *c, CCDAMedication *_First, CCDAMedication *_Last)
