@@ -377,7 +377,7 @@ namespace DataAccessLib.Class
 
             #region Tracing
 
-            if (l._QM())
+            if (QueryTrace.IsOn())
             {
                 var sql = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + " - " + _connection + ": About to execute RunQuery:\n";
                 foreach (var param in _textParams)
@@ -387,7 +387,7 @@ namespace DataAccessLib.Class
                     sql += "exec :" + param.ParameterName + " :=" + (param.Value == null ? "null" : (containText ? "'" : "") + param.Value + (containText ? "'" : "")) + ";\n";
                 }
                 sql += updatedQuery;
-                l._QM(sql, @"{0}({1}) : Trace: [Query:2] {2}() : ", memberName, lineNumber, filePath);
+                QueryTrace.Write(sql, @"{0}({1}) : Trace: [Query:2] {2}() : ", memberName, lineNumber, filePath);
             }
 
 
@@ -458,7 +458,7 @@ namespace DataAccessLib.Class
             IndexExistsErr = false;
             #region Tracing
 
-            if (l._QM())
+            if (QueryTrace.IsOn())
             {
                 var sql = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + " - " + _connection + ": About to execute RunNonQuery:\n";
                 foreach (var param in _textParams)
@@ -468,7 +468,7 @@ namespace DataAccessLib.Class
                     sql += "exec :" + param.ParameterName + " :=" + (param.Value == null ? "null" : (containText ? "'" : "") + param.Value + (containText ? "'" : "")) + ";\n";
                 }
                 sql += query;
-                l._QM(sql, @"{0}({1}) : Trace: [Query:2] {2}() : ", memberName, lineNumber, filePath);
+                QueryTrace.Write(sql, @"{0}({1}) : Trace: [Query:2] {2}() : ", memberName, lineNumber, filePath);
             }
 
             #endregion
@@ -564,7 +564,7 @@ namespace DataAccessLib.Class
 
             #region Tracing
 
-            if (l._QM())
+            if (QueryTrace.IsOn())
             {
                 var sql = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + " - " + _connection + ": About to execute RunNonQuery with id (" + idFieldName + "):\n";
                 foreach (var param in _textParams)
@@ -574,7 +574,7 @@ namespace DataAccessLib.Class
                     sql += "exec :" + param.ParameterName + " :=" + (param.Value == null ? "null" : (containText ? "'" : "") + param.Value + (containText ? "'" : "")) + ";\n";
                 }
                 sql += query;
-                l._QM(sql, @"{0}({1}) : Trace: [Query:2] {2}() : ", memberName, lineNumber, filePath); 
+                QueryTrace.Write(sql, @"{0}({1}) : Trace: [Query:2] {2}() : ", memberName, lineNumber, filePath); 
             }
 
             #endregion
@@ -746,7 +746,7 @@ namespace DataAccessLib.Class
 
             #region Tracing
 
-            if (l._QM())
+            if (QueryTrace.IsOn())
             {
                 var sql = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToLongTimeString() + " - " + _connection + ": About to execute RunProcedure: " + procedureName + "(";
                 if ((bUseauditlogParams ? _auditlogParams : _textParams).Any())
@@ -768,7 +768,7 @@ namespace DataAccessLib.Class
                 }
 
                 sql += ")";
-                l._QM(sql, @"{0}({1}) : Trace: [Query:2] {2}() : ", memberName, lineNumber, filePath);
+                QueryTrace.Write(sql, @"{0}({1}) : Trace: [Query:2] {2}() : ", memberName, lineNumber, filePath);
             }
 
             #endregion

@@ -5,18 +5,18 @@ namespace Library
     /// <summary>
     /// Query trace: on when the switch "QM" is set in the config file's system.diagnostics switches.
     /// </summary>
-    public static class l
+    public static class QueryTrace
     {
-        private static readonly BooleanSwitch QueryTrace = new BooleanSwitch("QM", "Query trace");
+        private static readonly BooleanSwitch Switch = new BooleanSwitch("QM", "Query trace");
 
-        public static bool _QM()
+        public static bool IsOn()
         {
-            return QueryTrace.Enabled;
+            return Switch.Enabled;
         }
 
-        public static void _QM(string text, string format, string memberName, int lineNumber, string filePath)
+        public static void Write(string text, string format, string memberName, int lineNumber, string filePath)
         {
-            if (_QM())
+            if (IsOn())
             {
                 TraceHelper.Write(text, format, memberName, lineNumber, filePath);
             }
