@@ -64,10 +64,10 @@ namespace DbUpgradeUtils.dbCheck706
 
             // The key order is CompLevel, Option, Template, not the column order. lKeyLen 28
             // equals 9+10+9, one slot per key column.
-            List<stHdrOO4Oindex> o00 = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             //  IDX OBLIGATE_PRIMARY Name=OBLIGATE_PRIMARY Primary=1 Unique=1 FldsInKey=3 lKeyLen=0028
 
-            o00.Add(new stHdrOO4Oindex()
+            indexList.Add(new stHdrOO4Oindex()
             {
                 szTableName = "OBLIGATE",
                 siIdxId = 1,
@@ -80,7 +80,7 @@ namespace DbUpgradeUtils.dbCheck706
                 siColIdxId = new short[] { 1, 4, 2 }
             } );
 
-            OBLIGATE_idx = o00;
+            OBLIGATE_idx = indexList;
 
             // lRecSize 38 is the last EndPos 36 plus 2. siPrimaryIdx 0 is a position in pIndex,
             // while siColIdxId values are 1-based siColId numbers.

@@ -52,10 +52,10 @@ namespace DbUpgradeUtils.dbCheck706
             };
             // The key reads CompLevel, Option, PriorLevel, so siColIdxId is 1, 3, 2 and not column
             // order. lKeyLen 28 is 9+10+9.
-            List<stHdrOO4Oindex> o00 = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             //  IDX OBLITEM_PRIMARY Name=OBLITEM_PRIMARY Primary=1 Unique=1 FldsInKey=3 lKeyLen=0028
 
-            o00.Add(new stHdrOO4Oindex()
+            indexList.Add(new stHdrOO4Oindex()
             {
                 szTableName = "OBLITEM",
                 siIdxId = 1,
@@ -68,7 +68,7 @@ namespace DbUpgradeUtils.dbCheck706
                 siColIdxId = new short[] { 1, 3, 2 }
             });
 
-            OBLITEM_idx = o00;
+            OBLITEM_idx = indexList;
 
             // lRecSize 28 is the final EndPos 26 plus 2. siNumCol and siNumIdx must match the list
             // counts.

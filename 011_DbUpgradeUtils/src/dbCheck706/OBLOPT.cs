@@ -52,10 +52,10 @@ namespace DbUpgradeUtils.dbCheck706
             };
             // The key covers only CompLevel and Option, so lKeyLen 19 is 9+10 and Description
             // stays out of it.
-            List<stHdrOO4Oindex> o00 = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             //  IDX OBLOPT_PRIMARY Name=OBLOPT_PRIMARY Primary=1 Unique=1 FldsInKey=2 lKeyLen=0019
 
-            o00.Add(new stHdrOO4Oindex()
+            indexList.Add(new stHdrOO4Oindex()
             {
                 szTableName = "OBLOPT",
                 siIdxId = 1,
@@ -69,7 +69,7 @@ namespace DbUpgradeUtils.dbCheck706
             }
                 );
 
-            OBLOPT_idx = o00;
+            OBLOPT_idx = indexList;
 
             // lRecSize 72 follows from Description ending at 70 plus 2. siPrimaryIdx 0 is the
             // first and only entry in pIndex.

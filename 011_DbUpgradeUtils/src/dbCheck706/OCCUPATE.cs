@@ -34,10 +34,10 @@ namespace DbUpgradeUtils.dbCheck706
             };
             // lKeyLen 33 covers the full record, since the key is the only column. Its slot is
             // MaxLen 31 plus 2.
-            List<stHdrOO4Oindex> o00 = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             //  IDX OCCUPATE_PRIMARY Name=OCCUPATE_PRIMARY Primary=1 Unique=1 FldsInKey=1 lKeyLen=0033
 
-            o00.Add(new stHdrOO4Oindex() 
+            indexList.Add(new stHdrOO4Oindex() 
             {
                 szTableName = "OCCUPATE",
                 siIdxId = 1,
@@ -51,7 +51,7 @@ namespace DbUpgradeUtils.dbCheck706
             } 
                 );
 
-            OCCUPATE_idx  = o00;
+            OCCUPATE_idx  = indexList;
 
             // lRecSize 33 equals the key length, EndPos 31 plus 2.
             OCCUPATE_tab = new stHdrOO4Otbl()

@@ -35,10 +35,10 @@ namespace DbUpgradeUtils.dbCheck706
             };
             // lKeyLen 33 is the Reason slot, 31 plus 2, and matches lRecSize because Reason is the
             // only column.
-            List<stHdrOO4Oindex> o00 = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             //  IDX ODEXTRSN_PRIMARY Name=ODEXTRSN_PRIMARY Primary=1 Unique=1 FldsInKey=1 lKeyLen=0033
 
-            o00.Add(new stHdrOO4Oindex()
+            indexList.Add(new stHdrOO4Oindex()
             {
                 szTableName = "ODEXTRSN",
                 siIdxId = 1,
@@ -52,7 +52,7 @@ namespace DbUpgradeUtils.dbCheck706
             }
                 );
 
-            ODEXTRSN_idx = o00;
+            ODEXTRSN_idx = indexList;
 
             ODEXTRSN_tab = new stHdrOO4Otbl()
             {

@@ -62,10 +62,10 @@ namespace DbUpgradeUtils.dbCheck706
                     lMaxLen = 8  }, // 4  Date Type=12(Date) Prec=0001 Begin=0029 End=0037 MaxLen=00008  No
             };
             // The key is Overdue only, so lKeyLen 9 is its 7-byte field plus 2.
-            List<stHdrOO4Oindex> o00 = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             //  IDX ODLIMITS_PRIMARY Name=ODLIMITS_PRIMARY Primary=1 Unique=1 FldsInKey=1 lKeyLen=0009
 
-            o00.Add(new stHdrOO4Oindex()
+            indexList.Add(new stHdrOO4Oindex()
             {
                 szTableName = "ODLIMITS",
                 siIdxId = 1,
@@ -78,7 +78,7 @@ namespace DbUpgradeUtils.dbCheck706
                 siColIdxId = new short[] { 1 }
             } );
 
-            ODLIMITS_idx = o00;
+            ODLIMITS_idx = indexList;
 
             // lRecSize 39 is Date EndPos 37 plus 2. lBufSize 58 is larger and is kept as given,
             // separate from the record size.

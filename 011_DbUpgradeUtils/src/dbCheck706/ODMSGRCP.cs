@@ -63,10 +63,10 @@ namespace DbUpgradeUtils.dbCheck706
             };
             // lKeyLen 10 is the 8-byte Long key plus 2, one more than the 9 used for a 6-character
             // string key.
-            List<stHdrOO4Oindex> o00 = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             //  IDX ODMSGRCP_PRIMARY Name=ODMSGRCP_PRIMARY Primary=1 Unique=1 FldsInKey=1 lKeyLen=0010
 
-            o00.Add(new stHdrOO4Oindex()
+            indexList.Add(new stHdrOO4Oindex()
             {
                 szTableName = "ODMSGRCP",
                 siIdxId = 1,
@@ -79,7 +79,7 @@ namespace DbUpgradeUtils.dbCheck706
                 siColIdxId = new short[] { 1 }
             } );
 
-            ODMSGRCP_idx = o00;
+            ODMSGRCP_idx = indexList;
 
             // lRecSize 38 is UGroup EndPos 36 plus 2. The sizes must stay in step with the offsets
             // above.

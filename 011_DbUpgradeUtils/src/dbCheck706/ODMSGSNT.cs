@@ -88,10 +88,10 @@ namespace DbUpgradeUtils.dbCheck706
                     lMaxLen = 8  }, // 7  Date Type=12(Date) Prec=0001 Begin=0062 End=0070 MaxLen=00008  No
             };
             // lKeyLen 10 is the Long key slot, 8 plus 2.
-            List<stHdrOO4Oindex> o00 = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             //  IDX ODMSGSNT_PRIMARY Name=ODMSGSNT_PRIMARY Primary=1 Unique=1 FldsInKey=1 lKeyLen=0010
 
-            o00.Add(new stHdrOO4Oindex()
+            indexList.Add(new stHdrOO4Oindex()
             {
                 szTableName = "ODMSGSNT",
                 siIdxId = 1,
@@ -104,7 +104,7 @@ namespace DbUpgradeUtils.dbCheck706
                 siColIdxId = new short[] { 1 }
             } );
 
-            ODMSGSNT_idx = o00;
+            ODMSGSNT_idx = indexList;
 
             // lRecSize 72 is Date EndPos 70 plus 2. siNumCol 7 must equal the number of entries in
             // the column list.

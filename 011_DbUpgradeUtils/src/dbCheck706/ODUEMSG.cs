@@ -70,10 +70,10 @@ namespace DbUpgradeUtils.dbCheck706
                     lMaxLen = 8  }, // 5  OtherRecipients Type=2(Long) Prec=0005 Begin=0039 End=0047 MaxLen=00008  No
             };
             // lKeyLen 9 is the 7-byte OdueMsg field plus 2.
-            List<stHdrOO4Oindex> o00 = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             //  IDX ODUEMSG_PRIMARY Name=ODUEMSG_PRIMARY Primary=1 Unique=1 FldsInKey=1 lKeyLen=0009
 
-            o00.Add(new stHdrOO4Oindex()
+            indexList.Add(new stHdrOO4Oindex()
             {
                 szTableName = "ODUEMSG",
                 siIdxId = 1,
@@ -86,7 +86,7 @@ namespace DbUpgradeUtils.dbCheck706
                 siColIdxId = new short[] { 1 }
             } );
 
-            ODUEMSG_idx = o00;
+            ODUEMSG_idx = indexList;
 
             // lRecSize 49 is OtherRecipients EndPos 47 plus 2. siNumCol 5 matches the five
             // columns.

@@ -89,10 +89,10 @@ namespace DbUpgradeUtils.dbCheck706
                     lMaxLen = 8  }, // 7  Taxable Type=2(Long) Prec=0005 Begin=0105 End=0113 MaxLen=00008  No
             };
             // Only OfficeCharge is keyed, so lKeyLen 9 is 7 plus 2.
-            List<stHdrOO4Oindex> o00 = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             //  IDX OFCHARGE_PRIMARY Name=OFCHARGE_PRIMARY Primary=1 Unique=1 FldsInKey=1 lKeyLen=0009
 
-            o00.Add(new stHdrOO4Oindex()
+            indexList.Add(new stHdrOO4Oindex()
             {
                 szTableName = "OFCHARGE",
                 siIdxId = 1,
@@ -105,7 +105,7 @@ namespace DbUpgradeUtils.dbCheck706
                 siColIdxId = new short[] { 1 }
             } );
 
-            OFCHARGE_idx = o00;
+            OFCHARGE_idx = indexList;
 
             // lRecSize 115 is Taxable EndPos 113 plus 2. lBufSize 146 is kept separately from the
             // record size.

@@ -52,16 +52,16 @@ namespace DbUpgradeUtils.dbCheck706
 			};
 			
 			//*----------------------------------------------------* indexes...
-			int a1=0;
-				List<stHdrOO4Oindex> tmp_ = new List<stHdrOO4Oindex> ();
+			int idOffset=0;
+				List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex> ();
 				// siColIdxId holds the 1-based siColId of the keyed column, here 12 for OrigRecNo.
-				tmp_.Add( new stHdrOO4Oindex { szTableName="PTXRAY", siIdxId=(short)(1+a1), szName="PTXRAY_ORIGRECNO", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId =new short[]{12}});
-				tmp_.Add( new stHdrOO4Oindex { szTableName="PTXRAY", siIdxId=(short)(2+a1), szName="PTXRAY_PATIENTKEY", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId =new short[]{2}});
+				indexList.Add( new stHdrOO4Oindex { szTableName="PTXRAY", siIdxId=(short)(1+idOffset), szName="PTXRAY_ORIGRECNO", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId =new short[]{12}});
+				indexList.Add( new stHdrOO4Oindex { szTableName="PTXRAY", siIdxId=(short)(2+idOffset), szName="PTXRAY_PATIENTKEY", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId =new short[]{2}});
 				// The primary index is the third entry, so its zero-based position is 2.
-				tmp_.Add( new stHdrOO4Oindex { szTableName="PTXRAY", siIdxId=(short)(3+a1), szName="PTXRAY_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId =new short[]{1}});
-				// Index ids run 1 to 3 in list order; a1 is zero, so each id is just its position
+				indexList.Add( new stHdrOO4Oindex { szTableName="PTXRAY", siIdxId=(short)(3+idOffset), szName="PTXRAY_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId =new short[]{1}});
+				// Index ids run 1 to 3 in list order; idOffset is zero, so each id is just its position
 				// plus one.
-				PTXRAY_idx=tmp_;
+				PTXRAY_idx=indexList;
 			//*----------------------------------------------------* Table...
 			PTXRAY_tab = new stHdrOO4Otbl{szTableName="PTXRAY",siNumCol=14,lRecSize=193,lBufSize=258,pColumn=PTXRAY_col,siNumIdx=3 ,siPrimaryIdx=2, pIndex = PTXRAY_idx };		
 		}

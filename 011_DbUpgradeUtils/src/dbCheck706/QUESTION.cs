@@ -37,11 +37,11 @@ namespace DbUpgradeUtils.dbCheck706
 			};
 			
 			//*----------------------------------------------------* indexes...
-			int a1=0;
-				List<stHdrOO4Oindex> tmp_ = new List<stHdrOO4Oindex> ();
+			int idOffset=0;
+				List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex> ();
 				// lKeyLen 9 is two more than the key column's lMaxLen of 7.
-				tmp_.Add( new stHdrOO4Oindex { szTableName="QUESTION", siIdxId=(short)(1+a1), szName="QUESTION_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId =new short[]{1}});
-				QUESTION_idx=tmp_;
+				indexList.Add( new stHdrOO4Oindex { szTableName="QUESTION", siIdxId=(short)(1+idOffset), szName="QUESTION_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId =new short[]{1}});
+				QUESTION_idx=indexList;
 			//*----------------------------------------------------* Table...
 			QUESTION_tab = new stHdrOO4Otbl{szTableName="QUESTION",siNumCol=2,lRecSize=52,lBufSize=54,pColumn=QUESTION_col,siNumIdx=1 ,siPrimaryIdx=0, pIndex = QUESTION_idx };		
 		}

@@ -41,11 +41,11 @@ namespace DbUpgradeUtils.dbCheck706
 			};
 			
 			//*----------------------------------------------------* indexes...
-			int a1=0;
-				List<stHdrOO4Oindex> tmp_ = new List<stHdrOO4Oindex> ();
+			int idOffset=0;
+				List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex> ();
 				// The key covers column 1, Race, whose lMaxLen of 7 gives lKeyLen 9.
-				tmp_.Add( new stHdrOO4Oindex { szTableName="RACE", siIdxId=(short)(1+a1), szName="RACE_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId =new short[]{1}});
-				RACE_idx=tmp_;
+				indexList.Add( new stHdrOO4Oindex { szTableName="RACE", siIdxId=(short)(1+idOffset), szName="RACE_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId =new short[]{1}});
+				RACE_idx=indexList;
 			//*----------------------------------------------------* Table...
 			RACE_tab = new stHdrOO4Otbl{szTableName="RACE",siNumCol=4,lRecSize=82,lBufSize=98,pColumn=RACE_col,siNumIdx=1 ,siPrimaryIdx=0, pIndex = RACE_idx };		
 		}

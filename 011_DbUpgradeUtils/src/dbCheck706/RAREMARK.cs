@@ -39,11 +39,11 @@ namespace DbUpgradeUtils.dbCheck706
 			};
 			
 			//*----------------------------------------------------* indexes...
-			int a1=0;
-				List<stHdrOO4Oindex> tmp_ = new List<stHdrOO4Oindex> ();
+			int idOffset=0;
+				List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex> ();
 				// Keyed on RARemark, whose lMaxLen of 7 gives lKeyLen 9.
-				tmp_.Add( new stHdrOO4Oindex { szTableName="RAREMARK", siIdxId=(short)(1+a1), szName="RAREMARK_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId =new short[]{1}});
-				RAREMARK_idx=tmp_;
+				indexList.Add( new stHdrOO4Oindex { szTableName="RAREMARK", siIdxId=(short)(1+idOffset), szName="RAREMARK_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId =new short[]{1}});
+				RAREMARK_idx=indexList;
 			//*----------------------------------------------------* Table...
 			RAREMARK_tab = new stHdrOO4Otbl{szTableName="RAREMARK",siNumCol=3,lRecSize=4022,lBufSize=4026,pColumn=RAREMARK_col,siNumIdx=1 ,siPrimaryIdx=0, pIndex = RAREMARK_idx };		
 		}

@@ -39,12 +39,12 @@ namespace DbUpgradeUtils.dbCheck706
 			};
 			
 			//*----------------------------------------------------* indexes...
-			int a1=0;
-				List<stHdrOO4Oindex> tmp_ = new List<stHdrOO4Oindex> ();
+			int idOffset=0;
+				List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex> ();
 				// A numeric key of lMaxLen 8 gives lKeyLen 10, two more than its width, the same
 				// rule as for text keys.
-				tmp_.Add( new stHdrOO4Oindex { szTableName="RCGROUP", siIdxId=(short)(1+a1), szName="RCGROUP_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId =new short[]{1}});
-				RCGROUP_idx=tmp_;
+				indexList.Add( new stHdrOO4Oindex { szTableName="RCGROUP", siIdxId=(short)(1+idOffset), szName="RCGROUP_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId =new short[]{1}});
+				RCGROUP_idx=indexList;
 			//*----------------------------------------------------* Table...
 			RCGROUP_tab = new stHdrOO4Otbl{szTableName="RCGROUP",siNumCol=3,lRecSize=73,lBufSize=82,pColumn=RCGROUP_col,siNumIdx=1 ,siPrimaryIdx=0, pIndex = RCGROUP_idx };		
 		}

@@ -37,12 +37,12 @@ namespace DbUpgradeUtils.dbCheck706
 			};
 			
 			//*----------------------------------------------------* indexes...
-			int a1=0;
-				List<stHdrOO4Oindex> tmp_ = new List<stHdrOO4Oindex> ();
+			int idOffset=0;
+				List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex> ();
 				// The primary key is column 2, RecallType, not column 1, so only RecallType must
 				// be unique.
-				tmp_.Add( new stHdrOO4Oindex { szTableName="RCGRPIT", siIdxId=(short)(1+a1), szName="RCGRPIT_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId =new short[]{2}});
-				RCGRPIT_idx=tmp_;
+				indexList.Add( new stHdrOO4Oindex { szTableName="RCGRPIT", siIdxId=(short)(1+idOffset), szName="RCGRPIT_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId =new short[]{2}});
+				RCGRPIT_idx=indexList;
 			//*----------------------------------------------------* Table...
 			RCGRPIT_tab = new stHdrOO4Otbl{szTableName="RCGRPIT",siNumCol=2,lRecSize=19,lBufSize=22,pColumn=RCGRPIT_col,siNumIdx=1 ,siPrimaryIdx=0, pIndex = RCGRPIT_idx };		
 		}

@@ -42,11 +42,11 @@ namespace DbUpgradeUtils.dbCheck706
 			};
 			
 			//*----------------------------------------------------* indexes...
-			int a1=0;
-				List<stHdrOO4Oindex> tmp_ = new List<stHdrOO4Oindex> ();
+			int idOffset=0;
+				List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex> ();
 				// lKeyLen 9 is RecallType's lMaxLen of 7 plus two.
-				tmp_.Add( new stHdrOO4Oindex { szTableName="RCTYPE", siIdxId=(short)(1+a1), szName="RCTYPE_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId =new short[]{1}});
-				RCTYPE_idx=tmp_;
+				indexList.Add( new stHdrOO4Oindex { szTableName="RCTYPE", siIdxId=(short)(1+idOffset), szName="RCTYPE_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId =new short[]{1}});
+				RCTYPE_idx=indexList;
 			//*----------------------------------------------------* Table...
 			RCTYPE_tab = new stHdrOO4Otbl{szTableName="RCTYPE",siNumCol=5,lRecSize=72,lBufSize=90,pColumn=RCTYPE_col,siNumIdx=1 ,siPrimaryIdx=0, pIndex = RCTYPE_idx };		
 		}

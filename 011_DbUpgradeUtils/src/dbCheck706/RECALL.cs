@@ -41,11 +41,11 @@ namespace DbUpgradeUtils.dbCheck706
 			};
 			
 			//*----------------------------------------------------* indexes...
-			int a1=0;
-				List<stHdrOO4Oindex> tmp_ = new List<stHdrOO4Oindex> ();
+			int idOffset=0;
+				List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex> ();
 				// Keyed on column 1, Recall, whose lMaxLen of 7 gives lKeyLen 9.
-				tmp_.Add( new stHdrOO4Oindex { szTableName="RECALL", siIdxId=(short)(1+a1), szName="RECALL_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId =new short[]{1}});
-				RECALL_idx=tmp_;
+				indexList.Add( new stHdrOO4Oindex { szTableName="RECALL", siIdxId=(short)(1+idOffset), szName="RECALL_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId =new short[]{1}});
+				RECALL_idx=indexList;
 			//*----------------------------------------------------* Table...
 			RECALL_tab = new stHdrOO4Otbl{szTableName="RECALL",siNumCol=5,lRecSize=72,lBufSize=90,pColumn=RECALL_col,siNumIdx=1 ,siPrimaryIdx=0, pIndex = RECALL_idx };		
 		}

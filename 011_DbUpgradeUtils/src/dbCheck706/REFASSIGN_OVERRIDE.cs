@@ -40,12 +40,12 @@ namespace DbUpgradeUtils.dbCheck706
 			};
 			
 			//*----------------------------------------------------* indexes...
-			int a1=0;
-				List<stHdrOO4Oindex> tmp_ = new List<stHdrOO4Oindex> ();
+			int idOffset=0;
+				List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex> ();
 				// lKeyLen 258 is ReferralType's lMaxLen of 256 plus two, much longer than the
 				// other keys here.
-				tmp_.Add( new stHdrOO4Oindex { szTableName="REFASSIGN_OVERRIDE", siIdxId=(short)(1+a1), szName="REFASSIGN_OVERRIDE_PK", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=258, siColIdxId =new short[]{1}});
-				REFASSIGN_OVERRIDE_idx=tmp_;
+				indexList.Add( new stHdrOO4Oindex { szTableName="REFASSIGN_OVERRIDE", siIdxId=(short)(1+idOffset), szName="REFASSIGN_OVERRIDE_PK", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=258, siColIdxId =new short[]{1}});
+				REFASSIGN_OVERRIDE_idx=indexList;
 			//*----------------------------------------------------* Table...
 			REFASSIGN_OVERRIDE_tab = new stHdrOO4Otbl{szTableName="REFASSIGN_OVERRIDE",siNumCol=3,lRecSize=277,lBufSize=286,pColumn=REFASSIGN_OVERRIDE_col,siNumIdx=1 ,siPrimaryIdx=0, pIndex = REFASSIGN_OVERRIDE_idx };		
 		}
