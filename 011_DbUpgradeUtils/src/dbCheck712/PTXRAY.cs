@@ -46,16 +46,14 @@ new stHdrOO4Ocol() { siColId=14, szName="IsDigital", siType=2, lPrec=5, lBegPos=
 
 
 
-            // x and xi name the same list, so adding through xi fills PTXRAY_idx.
-            List<stHdrOO4Oindex> x = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> xi = x;
-xi.Add(new stHdrOO4Oindex() { szTableName="PTXRAY", siIdxId=1, szName="PTXRAY_ORIGRECNO", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId=new short[]{12}, });
-xi.Add(new stHdrOO4Oindex() { szTableName="PTXRAY", siIdxId=2, szName="PTXRAY_PATIENTKEY", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId=new short[]{2}, });
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
+indexList.Add(new stHdrOO4Oindex() { szTableName="PTXRAY", siIdxId=1, szName="PTXRAY_ORIGRECNO", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId=new short[]{12}, });
+indexList.Add(new stHdrOO4Oindex() { szTableName="PTXRAY", siIdxId=2, szName="PTXRAY_PATIENTKEY", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId=new short[]{2}, });
 // The primary index is third here, so its zero-based position in the list is 2, which siPrimaryIdx
 // must match.
-xi.Add(new stHdrOO4Oindex() { szTableName="PTXRAY", siIdxId=3, szName="PTXRAY_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId=new short[]{1}, });
+indexList.Add(new stHdrOO4Oindex() { szTableName="PTXRAY", siIdxId=3, szName="PTXRAY_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId=new short[]{1}, });
 
-            PTXRAY_idx = x;
+            PTXRAY_idx = indexList;
 
 
 

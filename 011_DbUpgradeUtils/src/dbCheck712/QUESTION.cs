@@ -32,12 +32,11 @@ new stHdrOO4Ocol() { siColId=2, szName="Description", siType=96, lPrec=40, lBegP
 
 
 
-            List<stHdrOO4Oindex> x = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> xi = x;
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
 // lKeyLen 9 is 2 more than the key column's lMaxLen of 7.
-xi.Add(new stHdrOO4Oindex() { szTableName="QUESTION", siIdxId=1, szName="QUESTION_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId=new short[]{1}, });
+indexList.Add(new stHdrOO4Oindex() { szTableName="QUESTION", siIdxId=1, szName="QUESTION_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId=new short[]{1}, });
 
-            QUESTION_idx = x;
+            QUESTION_idx = indexList;
 
 
 

@@ -34,12 +34,11 @@ new stHdrOO4Ocol() { siColId=4, szName="Inactive", siType=2, lPrec=5, lBegPos=  
 
 
 
-            List<stHdrOO4Oindex> x = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> xi = x;
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
 // The key covers column 1, Race, whose lMaxLen of 7 plus 2 gives lKeyLen 9.
-xi.Add(new stHdrOO4Oindex() { szTableName="RACE", siIdxId=1, szName="RACE_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId=new short[]{1}, });
+indexList.Add(new stHdrOO4Oindex() { szTableName="RACE", siIdxId=1, szName="RACE_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId=new short[]{1}, });
 
-            RACE_idx = x;
+            RACE_idx = indexList;
 
 
 

@@ -32,12 +32,11 @@ new stHdrOO4Ocol() { siColId=3, szName="Days", siType=2, lPrec=5, lBegPos=    63
 
 
 
-            List<stHdrOO4Oindex> x = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> xi = x;
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
 // The key covers the numeric RcGroup column, and lKeyLen is 10 where the column's lMaxLen is 8.
-xi.Add(new stHdrOO4Oindex() { szTableName="RCGROUP", siIdxId=1, szName="RCGROUP_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId=new short[]{1}, });
+indexList.Add(new stHdrOO4Oindex() { szTableName="RCGROUP", siIdxId=1, szName="RCGROUP_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId=new short[]{1}, });
 
-            RCGROUP_idx = x;
+            RCGROUP_idx = indexList;
 
 
 

@@ -32,13 +32,12 @@ new stHdrOO4Ocol() { siColId=2, szName="RecallType", siType=96, lPrec=6, lBegPos
 
 
 
-            List<stHdrOO4Oindex> x = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> xi = x;
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
 // The primary key covers column 2, RecallType, not the first column; lKeyLen 9 is its lMaxLen 7
 // plus 2.
-xi.Add(new stHdrOO4Oindex() { szTableName="RCGRPIT", siIdxId=1, szName="RCGRPIT_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId=new short[]{2}, });
+indexList.Add(new stHdrOO4Oindex() { szTableName="RCGRPIT", siIdxId=1, szName="RCGRPIT_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId=new short[]{2}, });
 
-            RCGRPIT_idx = x;
+            RCGRPIT_idx = indexList;
 
 
 

@@ -35,12 +35,11 @@ new stHdrOO4Ocol() { siColId=5, szName="TypeLimit", siType=2, lPrec=5, lBegPos= 
 
 
 
-            List<stHdrOO4Oindex> x = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> xi = x;
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
 // Key on RecallType, column 1; lKeyLen 9 is its lMaxLen 7 plus 2.
-xi.Add(new stHdrOO4Oindex() { szTableName="RCTYPE", siIdxId=1, szName="RCTYPE_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId=new short[]{1}, });
+indexList.Add(new stHdrOO4Oindex() { szTableName="RCTYPE", siIdxId=1, szName="RCTYPE_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId=new short[]{1}, });
 
-            RCTYPE_idx = x;
+            RCTYPE_idx = indexList;
 
 
 

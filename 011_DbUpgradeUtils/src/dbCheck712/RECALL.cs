@@ -35,12 +35,11 @@ new stHdrOO4Ocol() { siColId=5, szName="Inactive", siType=2, lPrec=5, lBegPos=  
 
 
 
-            List<stHdrOO4Oindex> x = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> xi = x;
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
 // Key on Recall, column 1; lKeyLen 9 is its lMaxLen 7 plus 2.
-xi.Add(new stHdrOO4Oindex() { szTableName="RECALL", siIdxId=1, szName="RECALL_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId=new short[]{1}, });
+indexList.Add(new stHdrOO4Oindex() { szTableName="RECALL", siIdxId=1, szName="RECALL_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId=new short[]{1}, });
 
-            RECALL_idx = x;
+            RECALL_idx = indexList;
 
 
 

@@ -32,12 +32,11 @@ new stHdrOO4Ocol() { siColId=3, szName="AssignedUGroup", siType=96, lPrec=6, lBe
 
 
 
-            List<stHdrOO4Oindex> x = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> xi = x;
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
 // The key is the 256-byte ReferralType; lKeyLen 258 is its lMaxLen plus 2.
-xi.Add(new stHdrOO4Oindex() { szTableName="REFASSIGN_OVERRIDE", siIdxId=1, szName="REFASSIGN_OVERRIDE_PK", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=258, siColIdxId=new short[]{1}, });
+indexList.Add(new stHdrOO4Oindex() { szTableName="REFASSIGN_OVERRIDE", siIdxId=1, szName="REFASSIGN_OVERRIDE_PK", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=258, siColIdxId=new short[]{1}, });
 
-            REFASSIGN_OVERRIDE_idx = x;
+            REFASSIGN_OVERRIDE_idx = indexList;
 
 
 
