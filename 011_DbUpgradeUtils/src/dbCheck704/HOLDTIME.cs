@@ -21,8 +21,7 @@ namespace DbUpgradeUtils.dbCheck704
         /// </summary>
         public stHdrOO4Otbl GetTableDefn()
         {
-            stHdrOO4Otbl result = HOLDTIME_tab;
-            return result;
+            return HOLDTIME_tab;
         }
         public HOLDTIME()
         {

@@ -18,8 +18,7 @@ namespace DbUpgradeUtils.dbCheck704
         /// </summary>
         public stHdrOO4Otbl GetTableDefn()
         {
-            stHdrOO4Otbl result = HOLIDAY_tab;
-            return result;
+            return HOLIDAY_tab;
         }
         public HOLIDAY()
         {

@@ -17,8 +17,7 @@ namespace DbUpgradeUtils.dbCheck704
         /// </summary>
         public stHdrOO4Otbl GetTableDefn()
         {
-            stHdrOO4Otbl result = IACCESS_tab;
-            return result;
+            return IACCESS_tab;
         }
         public IACCESS()
         {

@@ -18,8 +18,7 @@ namespace DbUpgradeUtils.dbCheck704
         /// </summary>
         public stHdrOO4Otbl GetTableDefn()
         {
-            stHdrOO4Otbl result = IACCESSH_tab;
-            return result;
+            return IACCESSH_tab;
         }
         public IACCESSH()
         {

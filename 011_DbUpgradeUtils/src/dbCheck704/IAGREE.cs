@@ -18,8 +18,7 @@ namespace DbUpgradeUtils.dbCheck704
         /// </summary>
         public stHdrOO4Otbl GetTableDefn()
         {
-            stHdrOO4Otbl result = IAGREE_tab;
-            return result;
+            return IAGREE_tab;
         }
         public IAGREE()
         {

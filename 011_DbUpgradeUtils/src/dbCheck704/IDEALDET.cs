@@ -17,8 +17,7 @@ namespace DbUpgradeUtils.dbCheck704
         /// </summary>
         public stHdrOO4Otbl GetTableDefn()
         {
-            stHdrOO4Otbl result = IDEALDET_tab;
-            return result;
+            return IDEALDET_tab;
         }
         public IDEALDET()
         {

@@ -17,8 +17,7 @@ namespace DbUpgradeUtils.dbCheck704
         /// </summary>
         public stHdrOO4Otbl GetTableDefn()
         {
-            stHdrOO4Otbl result = IDEALIT_tab;
-            return result;
+            return IDEALIT_tab;
         }
         public IDEALIT()
         {

@@ -17,8 +17,7 @@ namespace DbUpgradeUtils.dbCheck704
         /// </summary>
         public stHdrOO4Otbl GetTableDefn()
         {
-            stHdrOO4Otbl result = IDEALSCH_tab;
-            return result;
+            return IDEALSCH_tab;
         }
         public IDEALSCH()
         {

@@ -19,8 +19,7 @@ namespace DbUpgradeUtils.dbCheck704
         /// </summary>
         public stHdrOO4Otbl GetTableDefn()
         {
-            stHdrOO4Otbl result = IDEALTMP_tab;
-            return result;
+            return IDEALTMP_tab;
         }
         public IDEALTMP()
         {

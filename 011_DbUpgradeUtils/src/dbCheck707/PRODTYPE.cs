@@ -22,8 +22,7 @@ namespace DbUpgradeUtils.dbCheck707
 		/// </summary>
 		public stHdrOO4Otbl GetTableDefn()
 		{
-			stHdrOO4Otbl rv = this.PRODTYPE_tab;
-			return rv;
+			return this.PRODTYPE_tab;
 
 		}
 

@@ -20,8 +20,7 @@ namespace DbUpgradeUtils.dbCheck707
 		/// </summary>
 		public stHdrOO4Otbl GetTableDefn()
 		{
-			stHdrOO4Otbl rv = this.PRODUCER_tab;
-			return rv;
+			return this.PRODUCER_tab;
 		}
 
 		public PRODUCER()
