@@ -27,10 +27,9 @@ namespace DbUpgradeUtils.dbCheck710
         public EHRCITEM()
         {
             {
-                var withBlock = this;
                 // Description is type 1, so lMaxLen is 60 + 1 = 61, giving 50 to 111. Code is type
                 // 96 and is also one byte over lPrec: 7 + 1 = 8, giving 113 to 121.
-                withBlock.EHRCITEM_col = new List<dbCheckShared.stHdrOO4Ocol>()
+                this.EHRCITEM_col = new List<dbCheckShared.stHdrOO4Ocol>()
 {
 new dbCheckShared.stHdrOO4Ocol {siColId = 1, szName = "EHRCItem", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
 new dbCheckShared.stHdrOO4Ocol {siColId = 2, szName = "EHRCat", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
@@ -42,13 +41,13 @@ new dbCheckShared.stHdrOO4Ocol {siColId = 7, szName = "Code", siType = 96, lPrec
 new dbCheckShared.stHdrOO4Ocol {siColId = 8, szName = "Type", siType = 2, lPrec = 5, lBegPos = 123, lEndPos = 131, lMaxLen = 8}};
                 // The non-primary key is listed first. Reordering this list requires changing
                 // siPrimaryIdx to match.
-                withBlock.EHRCITEM_idx = new List<dbCheckShared.stHdrOO4Oindex>()
+                this.EHRCITEM_idx = new List<dbCheckShared.stHdrOO4Oindex>()
 {
 new dbCheckShared.stHdrOO4Oindex {szTableName = "EHRCITEM", siIdxId = 1, szName = "EHRCITEM_EHRCATKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{2}},
 new dbCheckShared.stHdrOO4Oindex {szTableName = "EHRCITEM", siIdxId = 2, szName = "EHRCITEM_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{1}}};
                 // siPrimaryIdx = 1 points at EHRCITEM_PRIMARY, the second entry. lRecSize 133 is
                 // the last lEndPos 131 plus 2, and siNumCol must match the eight columns.
-                withBlock.EHRCITEM_tab = new dbCheckShared.stHdrOO4Otbl {szTableName = "EHRCITEM", siNumCol = 8, lRecSize = 133, lBufSize = 162, pColumn = EHRCITEM_col, siNumIdx = 2, siPrimaryIdx = 1, pIndex = EHRCITEM_idx};
+                this.EHRCITEM_tab = new dbCheckShared.stHdrOO4Otbl {szTableName = "EHRCITEM", siNumCol = 8, lRecSize = 133, lBufSize = 162, pColumn = EHRCITEM_col, siNumIdx = 2, siPrimaryIdx = 1, pIndex = EHRCITEM_idx};
             }
         }
     }

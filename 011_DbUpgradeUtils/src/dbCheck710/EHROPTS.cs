@@ -27,14 +27,13 @@ namespace DbUpgradeUtils.dbCheck710
         public EHROPTS()
         {
             {
-                var withBlock = this;
                 // Type 96 columns take lPrec + 1 bytes, for example PerioCond1: 6 + 1 = 7,
                 // spanning 50 to 57. The next column then starts at 59 rather than at a multiple
                 // of 10, which is why the offsets after it are uneven. TabOrder is type 1 with
                 // lMaxLen 128 + 1 = 129, spanning 215 to 344. Type 2 columns keep 8 bytes whether
                 // lPrec is 5 or 10. siColId must run 1 to 36 in order, since the index entries
                 // below refer to these numbers.
-                withBlock.EHROPTS_col = new List<dbCheckShared.stHdrOO4Ocol>()
+                this.EHROPTS_col = new List<dbCheckShared.stHdrOO4Ocol>()
 {
 new dbCheckShared.stHdrOO4Ocol {siColId = 1, szName = "EHROpts", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
 new dbCheckShared.stHdrOO4Ocol {siColId = 2, szName = "SLevel", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
@@ -74,14 +73,14 @@ new dbCheckShared.stHdrOO4Ocol {siColId = 35, szName = "ShowMedProb", siType = 2
 new dbCheckShared.stHdrOO4Ocol {siColId = 36, szName = "EHRisOS", siType = 2, lPrec = 5, lBegPos = 466, lEndPos = 474, lMaxLen = 8}};
                 // EHROPTS_PRIMARY keys on siColId 1, EHROpts. EHROPTS_USERKEY keys on siColId 3,
                 // User, and is not unique, so several rows may share a User value.
-                withBlock.EHROPTS_idx = new List<dbCheckShared.stHdrOO4Oindex>()
+                this.EHROPTS_idx = new List<dbCheckShared.stHdrOO4Oindex>()
 {
 new dbCheckShared.stHdrOO4Oindex {szTableName = "EHROPTS", siIdxId = 1, szName = "EHROPTS_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{1}},
 new dbCheckShared.stHdrOO4Oindex {szTableName = "EHROPTS", siIdxId = 2, szName = "EHROPTS_USERKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{3}}};
                 // siPrimaryIdx 0 refers to EHROPTS_PRIMARY, the first entry. lRecSize 476 is the
                 // last lEndPos 474 plus 2, and siNumCol 36 must equal the number of entries in
                 // EHROPTS_col.
-                withBlock.EHROPTS_tab = new dbCheckShared.stHdrOO4Otbl {szTableName = "EHROPTS", siNumCol = 36, lRecSize = 476, lBufSize = 650, pColumn = EHROPTS_col, siNumIdx = 2, siPrimaryIdx = 0, pIndex = EHROPTS_idx};
+                this.EHROPTS_tab = new dbCheckShared.stHdrOO4Otbl {szTableName = "EHROPTS", siNumCol = 36, lRecSize = 476, lBufSize = 650, pColumn = EHROPTS_col, siNumIdx = 2, siPrimaryIdx = 0, pIndex = EHROPTS_idx};
             }
         }
     }
