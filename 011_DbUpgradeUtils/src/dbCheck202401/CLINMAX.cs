@@ -189,10 +189,8 @@ namespace DbUpgradeUtils.dbCheck202401
                     lMaxLen = 8L
                 }
             });
-            // Both local list variables point at the one indexes list, so each Add goes into
-            // CLINMAX_idx; the order of adding sets each index's position.
+            // Each Add goes into CLINMAX_idx; the order of adding sets each index's position.
             List<stHdrOO4Oindex> indexes = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> firstTarget = indexes;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "CLINMAX";
             index.siIdxId = 1;
@@ -210,8 +208,7 @@ namespace DbUpgradeUtils.dbCheck202401
                 5,
                 6
             };
-            firstTarget.Add(index);
-            List<stHdrOO4Oindex> secondTarget = indexes;
+            indexes.Add(index);
             index = new stHdrOO4Oindex();
             index.szTableName = "CLINMAX";
             index.siIdxId = 2;
@@ -227,7 +224,7 @@ namespace DbUpgradeUtils.dbCheck202401
             {
                 1
             };
-            secondTarget.Add(index);
+            indexes.Add(index);
             this.CLINMAX_idx = indexes;
             // siNumCol and siNumIdx must match the list counts (15 and 2); lRecSize 150 equals the
             // last column's end position 148 plus 2.

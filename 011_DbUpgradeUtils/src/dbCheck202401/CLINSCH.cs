@@ -164,10 +164,8 @@ namespace DbUpgradeUtils.dbCheck202401
                     lMaxLen = 8L
                 }
             });
-            // Both list variables reference the same list, so the two Adds fill CLINSCH_idx in
-            // order.
+            // The two Adds fill CLINSCH_idx in order.
             List<stHdrOO4Oindex> indexes = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> firstTarget = indexes;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "CLINSCH";
             index.siIdxId = 1;
@@ -181,8 +179,7 @@ namespace DbUpgradeUtils.dbCheck202401
             {
                 1
             };
-            firstTarget.Add(index);
-            List<stHdrOO4Oindex> secondTarget = indexes;
+            indexes.Add(index);
             index = new stHdrOO4Oindex();
             index.szTableName = "CLINSCH";
             index.siIdxId = 2;
@@ -198,7 +195,7 @@ namespace DbUpgradeUtils.dbCheck202401
                 2,
                 3
             };
-            secondTarget.Add(index);
+            indexes.Add(index);
             this.CLINSCH_idx = indexes;
             // lRecSize 152 is the Sunday column's end position 150 plus its 2-byte gap; a column
             // added or widened must move this and the later begin positions together.

@@ -55,7 +55,6 @@ namespace DbUpgradeUtils.dbCheck202401
                 }
             });
             List<stHdrOO4Oindex> indexes = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> firstTarget = indexes;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "CLMNOTE";
             index.siIdxId = 1;
@@ -69,7 +68,7 @@ namespace DbUpgradeUtils.dbCheck202401
             {
                 1
             };
-            firstTarget.Add(index);
+            indexes.Add(index);
             this.CLMNOTE_idx = indexes;
             // lRecSize 112 is the Text column's end 110 plus 2; siPrimaryIdx 0 points at the only
             // index in the list.

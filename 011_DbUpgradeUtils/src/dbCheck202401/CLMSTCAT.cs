@@ -75,7 +75,6 @@ namespace DbUpgradeUtils.dbCheck202401
                 }
             });
             List<stHdrOO4Oindex> indexes = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> firstTarget = indexes;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "CLMSTCAT";
             index.siIdxId = 1;
@@ -89,7 +88,7 @@ namespace DbUpgradeUtils.dbCheck202401
             {
                 1
             };
-            firstTarget.Add(index);
+            indexes.Add(index);
             this.CLMSTCAT_idx = indexes;
             // lRecSize 532 follows from ShowResponse ending at 530 plus 2; siNumCol must stay
             // equal to the four columns listed.

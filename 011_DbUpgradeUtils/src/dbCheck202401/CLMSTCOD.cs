@@ -55,7 +55,6 @@ namespace DbUpgradeUtils.dbCheck202401
                 }
             });
             List<stHdrOO4Oindex> indexes = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> firstTarget = indexes;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "CLMSTCOD";
             index.siIdxId = 1;
@@ -69,7 +68,7 @@ namespace DbUpgradeUtils.dbCheck202401
             {
                 1
             };
-            firstTarget.Add(index);
+            indexes.Add(index);
             this.CLMSTCOD_idx = indexes;
             // lRecSize 512 is the Description end 510 plus 2; lBufSize 514 is kept as given and is
             // not derived from the columns here.

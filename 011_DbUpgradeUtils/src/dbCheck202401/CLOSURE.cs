@@ -75,7 +75,6 @@ namespace DbUpgradeUtils.dbCheck202401
                 }
             });
             List<stHdrOO4Oindex> indexes = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> firstTarget = indexes;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "CLOSURE";
             index.siIdxId = 1;
@@ -89,7 +88,7 @@ namespace DbUpgradeUtils.dbCheck202401
             {
                 1
             };
-            firstTarget.Add(index);
+            indexes.Add(index);
             this.CLOSURE_idx = indexes;
             // lRecSize 63 is the Inactive column's end 61 plus 2; one index, at position 0, is the
             // primary.

@@ -65,7 +65,6 @@ namespace DbUpgradeUtils.dbCheck202401
                 }
             });
             List<stHdrOO4Oindex> indexes = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> firstTarget = indexes;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "CNSACC";
             index.siIdxId = 1;
@@ -81,7 +80,7 @@ namespace DbUpgradeUtils.dbCheck202401
                 1,
                 2
             };
-            firstTarget.Add(index);
+            indexes.Add(index);
             this.CNSACC_idx = indexes;
             // lRecSize 29 is Access ending at 27 plus 2; siNumCol 3 must match the column list.
             this.CNSACC_tab = new stHdrOO4Otbl

@@ -135,7 +135,6 @@ namespace DbUpgradeUtils.dbCheck202401
                 }
             });
             List<stHdrOO4Oindex> indexes = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> firstTarget = indexes;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "CNSTATE";
             index.siIdxId = 1;
@@ -149,7 +148,7 @@ namespace DbUpgradeUtils.dbCheck202401
             {
                 1
             };
-            firstTarget.Add(index);
+            indexes.Add(index);
             this.CNSTATE_idx = indexes;
             // lRecSize 127 is IsApprRequest ending at 125 plus 2; adding a column means raising
             // siNumCol, the record size and the buffer size together.

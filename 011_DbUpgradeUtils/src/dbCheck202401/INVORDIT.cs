@@ -51,7 +51,6 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 18, szName = "Desc
             // siColIdxId values in the indexes below are the 1-based siColId values from the
             // column list, not list positions.
             INVORDIT_idx = new List<dbCheckShared.stHdrOO4Oindex>();
-            List<dbCheckShared.stHdrOO4Oindex> lstIndexes = INVORDIT_idx;
             dbCheckShared.stHdrOO4Oindex i1   = new dbCheckShared.stHdrOO4Oindex  ();
             i1.szTableName = "INVORDIT";
             i1.siIdxId = 1;
@@ -62,7 +61,7 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 18, szName = "Desc
             // lKeyLen is 10, the single key column's lMaxLen of 8 plus 2.
             i1.lKeyLen = 10;
             i1.siColIdxId = new short[]{2};
-            lstIndexes.Add(i1);
+            INVORDIT_idx.Add(i1);
 
             dbCheckShared.stHdrOO4Oindex i2   = new dbCheckShared.stHdrOO4Oindex  ();
             i2.szTableName = "INVORDIT";
@@ -73,7 +72,7 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 18, szName = "Desc
             i2.siFldsInKey = 1;
             i2.lKeyLen = 10;
             i2.siColIdxId = new short[]{1};
-            lstIndexes.Add(i2);
+            INVORDIT_idx.Add(i2);
 
             dbCheckShared.stHdrOO4Oindex i3   = new dbCheckShared.stHdrOO4Oindex  ();
             i3.szTableName = "INVORDIT";
@@ -86,7 +85,7 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 18, szName = "Desc
             // that order.
             i3.lKeyLen = 20;
             i3.siColIdxId = new short[]{10,11};
-            lstIndexes.Add(i3);
+            INVORDIT_idx.Add(i3);
 
             // siPrimaryIdx is a zero-based position in pIndex. The value 1 points at
             // INVORDIT_PRIMARY, the second index added, not at its siIdxId of 2. Reordering the

@@ -33,7 +33,6 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 6, szName = "Inact
 }
 ;
             INVOTYPE_idx = new List<dbCheckShared.stHdrOO4Oindex>();
-            List<dbCheckShared.stHdrOO4Oindex> lstIndexes = INVOTYPE_idx;
             dbCheckShared.stHdrOO4Oindex i1   = new dbCheckShared.stHdrOO4Oindex  ();
             i1.szTableName = "INVOTYPE";
             i1.siIdxId = 1;
@@ -44,7 +43,7 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 6, szName = "Inact
             // Key length 9 is InvOType's lMaxLen of 7 plus 2.
             i1.lKeyLen = 9;
             i1.siColIdxId = new short[]{1};
-            lstIndexes.Add(i1);
+            INVOTYPE_idx.Add(i1);
 
             // lRecSize 806 is Inactive's lEndPos of 804 plus 2. siPrimaryIdx 0 is the only index
             // in the list.

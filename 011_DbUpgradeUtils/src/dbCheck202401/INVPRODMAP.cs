@@ -30,7 +30,6 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 3, szName = "Inact
 }
 ;
             INVPRODMAP_idx = new List<dbCheckShared.stHdrOO4Oindex>();
-            List<dbCheckShared.stHdrOO4Oindex> lstIndexes = INVPRODMAP_idx;
             dbCheckShared.stHdrOO4Oindex i1   = new dbCheckShared.stHdrOO4Oindex  ();
             i1.szTableName = "INVPRODMAP";
             i1.siIdxId = 1;
@@ -41,7 +40,7 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 3, szName = "Inact
             // lKeyLen 19 is (8 + 2) for Product plus (7 + 2) for Sundry.
             i1.lKeyLen = 19;
             i1.siColIdxId = new short[]{1,2};
-            lstIndexes.Add(i1);
+            INVPRODMAP_idx.Add(i1);
 
             // lRecSize 29 is Inactive's end at 27 plus 2. siPrimaryIdx 0 is the only index in
             // pIndex.

@@ -34,7 +34,6 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 7, szName = "Audit
 }
 ;
             INVREC_idx = new List<dbCheckShared.stHdrOO4Oindex>();
-            List<dbCheckShared.stHdrOO4Oindex> lstIndexes = INVREC_idx;
             dbCheckShared.stHdrOO4Oindex i1   = new dbCheckShared.stHdrOO4Oindex  ();
             i1.szTableName = "INVREC";
             i1.siIdxId = 1;
@@ -45,7 +44,7 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 7, szName = "Audit
             // Key length 10 is InvRec's 8 bytes plus 2.
             i1.lKeyLen = 10;
             i1.siColIdxId = new short[]{1};
-            lstIndexes.Add(i1);
+            INVREC_idx.Add(i1);
 
             // lRecSize 82 is Audit's lEndPos of 80 plus 2. siPrimaryIdx 0 points at
             // INVREC_PRIMARY, the only index added.

@@ -30,7 +30,6 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 3, szName = "ProcM
 }
 ;
             IPROCMAP_idx = new List<dbCheckShared.stHdrOO4Oindex>();
-            List<dbCheckShared.stHdrOO4Oindex> lstIndexes = IPROCMAP_idx;
             dbCheckShared.stHdrOO4Oindex i1   = new dbCheckShared.stHdrOO4Oindex  ();
             i1.szTableName = "IPROCMAP";
             i1.siIdxId = 1;
@@ -42,7 +41,7 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 3, szName = "ProcM
             // and 2 gets the same total.
             i1.lKeyLen = 19;
             i1.siColIdxId = new short[]{1,3};
-            lstIndexes.Add(i1);
+            IPROCMAP_idx.Add(i1);
 
             dbCheckShared.stHdrOO4Oindex i2   = new dbCheckShared.stHdrOO4Oindex  ();
             i2.szTableName = "IPROCMAP";
@@ -53,7 +52,7 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 3, szName = "ProcM
             i2.siFldsInKey = 2;
             i2.lKeyLen = 19;
             i2.siColIdxId = new short[]{1,2};
-            lstIndexes.Add(i2);
+            IPROCMAP_idx.Add(i2);
 
             // siPrimaryIdx 1 is the zero-based position of IPROCMAP_PK, the second index added. It
             // is not a column id.

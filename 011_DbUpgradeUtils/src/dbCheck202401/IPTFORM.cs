@@ -36,7 +36,6 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 9, szName = "FormS
 }
 ;
             IPTFORM_idx = new List<dbCheckShared.stHdrOO4Oindex>();
-            List<dbCheckShared.stHdrOO4Oindex> lstIndexes = IPTFORM_idx;
             dbCheckShared.stHdrOO4Oindex i1   = new dbCheckShared.stHdrOO4Oindex  ();
             i1.szTableName = "IPTFORM";
             i1.siIdxId = 1;
@@ -48,7 +47,7 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 9, szName = "FormS
             // from 8 plus 2.
             i1.lKeyLen = 9;
             i1.siColIdxId = new short[]{3};
-            lstIndexes.Add(i1);
+            IPTFORM_idx.Add(i1);
 
             dbCheckShared.stHdrOO4Oindex i2   = new dbCheckShared.stHdrOO4Oindex  ();
             i2.szTableName = "IPTFORM";
@@ -59,7 +58,7 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 9, szName = "FormS
             i2.siFldsInKey = 1;
             i2.lKeyLen = 10;
             i2.siColIdxId = new short[]{5};
-            lstIndexes.Add(i2);
+            IPTFORM_idx.Add(i2);
 
             dbCheckShared.stHdrOO4Oindex i3   = new dbCheckShared.stHdrOO4Oindex  ();
             i3.szTableName = "IPTFORM";
@@ -70,7 +69,7 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 9, szName = "FormS
             i3.siFldsInKey = 1;
             i3.lKeyLen = 10;
             i3.siColIdxId = new short[]{2};
-            lstIndexes.Add(i3);
+            IPTFORM_idx.Add(i3);
 
             dbCheckShared.stHdrOO4Oindex i4   = new dbCheckShared.stHdrOO4Oindex  ();
             i4.szTableName = "IPTFORM";
@@ -81,7 +80,7 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 9, szName = "FormS
             i4.siFldsInKey = 1;
             i4.lKeyLen = 10;
             i4.siColIdxId = new short[]{1};
-            lstIndexes.Add(i4);
+            IPTFORM_idx.Add(i4);
 
             // siPrimaryIdx 3 is the zero-based position of IPTFORM_PRIMARY, added fourth. lRecSize
             // 89 is FormStatus's end at 87 plus 2.

@@ -29,7 +29,6 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 2, szName = "Descr
 }
 ;
             ISECUREQ_idx = new List<dbCheckShared.stHdrOO4Oindex>();
-            List<dbCheckShared.stHdrOO4Oindex> lstIndexes = ISECUREQ_idx;
             dbCheckShared.stHdrOO4Oindex i1   = new dbCheckShared.stHdrOO4Oindex  ();
             i1.szTableName = "ISECUREQ";
             i1.siIdxId = 1;
@@ -39,7 +38,7 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 2, szName = "Descr
             i1.siFldsInKey = 1;
             i1.lKeyLen = 10;
             i1.siColIdxId = new short[]{1};
-            lstIndexes.Add(i1);
+            ISECUREQ_idx.Add(i1);
 
             dbCheckShared.stHdrOO4Oindex i2   = new dbCheckShared.stHdrOO4Oindex  ();
             i2.szTableName = "ISECUREQ";
@@ -52,7 +51,7 @@ new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol  () { siColId = 2, szName = "Descr
             // lRecSize because the key covers both columns.
             i2.lKeyLen = 93;
             i2.siColIdxId = new short[]{1,2};
-            lstIndexes.Add(i2);
+            ISECUREQ_idx.Add(i2);
 
             // lRecSize 93 is Description's end at 91 plus 2. siPrimaryIdx 0 points at
             // ISECUREQ_PRIMARY, added first.

@@ -29,14 +29,11 @@ namespace DbUpgradeUtils.dbCheck202401
 				new stHdrOO4Ocol(){ siColId = 5, szName="TopicName", siType = 1, lPrec = 255, lBegPos = 40, lEndPos = 296, lMaxLen = 256 },
 			};
 
-			// _tmp_lst is only an alias of the same list, so adding to it fills
-			// CAREQUALITY_DOCUMENTS_idx_lst.
 			List<stHdrOO4Oindex> CAREQUALITY_DOCUMENTS_idx_lst = new List<stHdrOO4Oindex>();
-			List<stHdrOO4Oindex> _tmp_lst = CAREQUALITY_DOCUMENTS_idx_lst;
 			// lKeyLen is the key column's lMaxLen plus two: Id is 8 bytes, so the key is 10.
 			// siColIdxId holds 1-based siColId values, not list positions.
 			stHdrOO4Oindex _tmp1 = new stHdrOO4Oindex() { szTableName = "CAREQUALITY_DOCUMENTS", siIdxId = 1, szName = "CAREQUALITY_DOCUMENTS_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } };
-			_tmp_lst.Add(_tmp1);
+			CAREQUALITY_DOCUMENTS_idx_lst.Add(_tmp1);
 
 			CAREQUALITY_DOCUMENTS_idx = CAREQUALITY_DOCUMENTS_idx_lst;
 			// lRecSize is the last lEndPos plus two: TopicName ends at 296, so the record is 298.
@@ -78,9 +75,8 @@ namespace DbUpgradeUtils.dbCheck202401
 			};
 
 			List<stHdrOO4Oindex> CAREQUALITY_ERROR_LOG_idx_lst = new List<stHdrOO4Oindex>();
-			List<stHdrOO4Oindex> _tmp_lst = CAREQUALITY_ERROR_LOG_idx_lst;
 			stHdrOO4Oindex _tmp1 = new stHdrOO4Oindex() { szTableName = "CAREQUALITY_ERROR_LOG", siIdxId = 1, szName = "CAREQUALITY_ERROR_LOG_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } };
-			_tmp_lst.Add(_tmp1);
+			CAREQUALITY_ERROR_LOG_idx_lst.Add(_tmp1);
 
 			CAREQUALITY_ERROR_LOG_idx = CAREQUALITY_ERROR_LOG_idx_lst;
 			// ERROR ends at 772, so lRecSize is 774. As in the other tables, lBufSize is larger
@@ -122,12 +118,11 @@ namespace DbUpgradeUtils.dbCheck202401
 			};
 
 			List<stHdrOO4Oindex> CAREQUALITY_EVENT_idx_lst = new List<stHdrOO4Oindex>();
-			List<stHdrOO4Oindex> _tmp_lst = CAREQUALITY_EVENT_idx_lst;
 			// The primary key spans Patient, EventType and OtherId (siColId 1, 2 and 5, which are
 			// not adjacent). lKeyLen is 3 × (8 + 2) = 30. siFldsInKey must equal the length of
 			// siColIdxId.
 			stHdrOO4Oindex _tmp1 = new stHdrOO4Oindex() { szTableName = "CAREQUALITY_EVENT", siIdxId = 1, szName = "CAREQUALITY_EVENT_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 3, lKeyLen = 30, siColIdxId = new short[] { 1, 2, 5 } };
-			_tmp_lst.Add(_tmp1);
+			CAREQUALITY_EVENT_idx_lst.Add(_tmp1);
 
 			CAREQUALITY_EVENT_idx = CAREQUALITY_EVENT_idx_lst;
 			// OtherId ends at 48, so lRecSize is 50.
@@ -169,9 +164,8 @@ namespace DbUpgradeUtils.dbCheck202401
 			};
 
 			List<stHdrOO4Oindex> CAREQUALITY_EVENTHIS_idx_lst = new List<stHdrOO4Oindex>();
-			List<stHdrOO4Oindex> _tmp_lst = CAREQUALITY_EVENTHIS_idx_lst;
 			stHdrOO4Oindex _tmp1 = new stHdrOO4Oindex() { szTableName = "CAREQUALITY_EVENTHIS", siIdxId = 1, szName = "CAREQUALITY_EVENTHIS_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } };
-			_tmp_lst.Add(_tmp1);
+			CAREQUALITY_EVENTHIS_idx_lst.Add(_tmp1);
 
 			CAREQUALITY_EVENTHIS_idx = CAREQUALITY_EVENTHIS_idx_lst;
 			// OtherId ends at 68, so lRecSize is 70. siNumCol is 7 to match the seven column
@@ -216,9 +210,8 @@ namespace DbUpgradeUtils.dbCheck202401
 			};
 
 			List<stHdrOO4Oindex> CAREQUALITY_LOG_idx_lst = new List<stHdrOO4Oindex>();
-			List<stHdrOO4Oindex> _tmp_lst = CAREQUALITY_LOG_idx_lst;
 			stHdrOO4Oindex _tmp1 = new stHdrOO4Oindex() { szTableName = "CAREQUALITY_LOG", siIdxId = 1, szName = "CAREQUALITY_LOG_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } };
-			_tmp_lst.Add(_tmp1);
+			CAREQUALITY_LOG_idx_lst.Add(_tmp1);
 
 			CAREQUALITY_LOG_idx = CAREQUALITY_LOG_idx_lst;
 			// OrganizationOID ends at 1754, so lRecSize is 1756.
@@ -268,9 +261,8 @@ namespace DbUpgradeUtils.dbCheck202401
 			};
 
 			List<stHdrOO4Oindex> CAREQUALITY_PATIENT_idx_lst = new List<stHdrOO4Oindex>();
-			List<stHdrOO4Oindex> _tmp_lst = CAREQUALITY_PATIENT_idx_lst;
 			stHdrOO4Oindex _tmp1 = new stHdrOO4Oindex() { szTableName = "CAREQUALITY_PATIENT", siIdxId = 1, szName = "CAREQUALITY_PATIENT_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } };
-			_tmp_lst.Add(_tmp1);
+			CAREQUALITY_PATIENT_idx_lst.Add(_tmp1);
 
 			CAREQUALITY_PATIENT_idx = CAREQUALITY_PATIENT_idx_lst;
 			// AxiumChangeDateTime ends at 634, so lRecSize is 636. siNumCol must stay 14.
@@ -310,11 +302,10 @@ namespace DbUpgradeUtils.dbCheck202401
 			};
 
 			List<stHdrOO4Oindex> CASEFORM_idx_lst = new List<stHdrOO4Oindex>();
-			List<stHdrOO4Oindex> _tmp_lst = CASEFORM_idx_lst;
 			// lKeyLen is CaseType's 7 bytes plus two, which gives 9. It is not 10 like the 8-byte
 			// numeric keys in the other tables.
 			stHdrOO4Oindex _tmp1 = new stHdrOO4Oindex() { szTableName = "CASEFORM", siIdxId = 1, szName = "CASEFORM_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 9, siColIdxId = new short[] { 1 } };
-			_tmp_lst.Add(_tmp1);
+			CASEFORM_idx_lst.Add(_tmp1);
 
 			CASEFORM_idx = CASEFORM_idx_lst;
 			// DOSQuestion ends at 1039, so lRecSize is 1041.
@@ -350,11 +341,10 @@ namespace DbUpgradeUtils.dbCheck202401
 			};
 
 			List<stHdrOO4Oindex> CASEREQFORM_idx_lst = new List<stHdrOO4Oindex>();
-			List<stHdrOO4Oindex> _tmp_lst = CASEREQFORM_idx_lst;
 			// Both key columns are 7-byte slots, so lKeyLen is 2 × (7 + 2) = 18. This equals
 			// lRecSize because the key covers every column.
 			stHdrOO4Oindex _tmp1 = new stHdrOO4Oindex() { szTableName = "CASEREQFORM", siIdxId = 1, szName = "CASEREQFORM_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 18, siColIdxId = new short[] { 1, 2 } };
-			_tmp_lst.Add(_tmp1);
+			CASEREQFORM_idx_lst.Add(_tmp1);
 
 			CASEREQFORM_idx = CASEREQFORM_idx_lst;
 			// FormCode ends at 16, so lRecSize is 18.

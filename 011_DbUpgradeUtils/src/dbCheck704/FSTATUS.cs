@@ -111,10 +111,7 @@ namespace DbUpgradeUtils.dbCheck704
                     lMaxLen = 8
                 }
             };
-            // firstTarget is only another reference to indexes, so the Add below fills the list
-            // that FSTATUS_idx receives.
             List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> indexes = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
-            List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> firstTarget = indexes;
             DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex index = new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex();
             index.szTableName = "FSTATUS";
             index.siIdxId = 1;
@@ -127,7 +124,7 @@ namespace DbUpgradeUtils.dbCheck704
             index.lKeyLen = 18;
             // Index column lists hold siColId values (1-based), not positions in FSTATUS_col.
             index.siColIdxId = new short[2] { 1, 2 };
-            firstTarget.Add(index);
+            indexes.Add(index);
             this.FSTATUS_idx = indexes;
             // lRecSize is the last column's lEndPos plus 2 (119 + 2 = 121), and siNumCol must
             // match the 8 entries of FSTATUS_col.

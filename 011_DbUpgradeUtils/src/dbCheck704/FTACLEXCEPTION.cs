@@ -99,10 +99,7 @@ namespace DbUpgradeUtils.dbCheck704
                     lMaxLen = 7
                 }
             };
-            // firstTarget aliases indexes; the index added through it ends up in
-            // FTACLEXCEPTION_idx.
             List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> indexes = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
-            List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> firstTarget = indexes;
             DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex index = new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex();
             index.szTableName = "FTACLEXCEPTION";
             index.siIdxId = 1;
@@ -114,7 +111,7 @@ namespace DbUpgradeUtils.dbCheck704
             // other tables.
             index.lKeyLen = 10;
             index.siColIdxId = new short[1] { 1 };
-            firstTarget.Add(index);
+            indexes.Add(index);
             this.FTACLEXCEPTION_idx = indexes;
             // lRecSize is the LANGCD end offset plus 2 (4060 + 2 = 4062); siPrimaryIdx 0 points to
             // the only entry in FTACLEXCEPTION_idx.

@@ -71,7 +71,6 @@ namespace DbUpgradeUtils.dbCheck704
                 }
             };
             List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> indexes = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
-            List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> firstTarget = indexes;
             DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex index = new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex();
             index.szTableName = "FTKSETTING";
             index.siIdxId = 1;
@@ -82,10 +81,8 @@ namespace DbUpgradeUtils.dbCheck704
             // The key length covers Profile (8 + 2) and Key (256 + 2), giving 268.
             index.lKeyLen = 268;
             index.siColIdxId = new short[2] { 1, 2 };
-            firstTarget.Add(index);
-            // secondTarget is the same list as indexes, so both index entries go into
-            // FTKSETTING_idx in siIdxId order.
-            List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> secondTarget = indexes;
+            indexes.Add(index);
+            // Both index entries go into FTKSETTING_idx in siIdxId order.
             DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex secondIndex = new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex();
             secondIndex.szTableName = "FTKSETTING";
             secondIndex.siIdxId = 2;
@@ -97,7 +94,7 @@ namespace DbUpgradeUtils.dbCheck704
             secondIndex.siFldsInKey = 0;
             secondIndex.lKeyLen = 0;
             secondIndex.siColIdxId = new short[0];
-            secondTarget.Add(secondIndex);
+            indexes.Add(secondIndex);
             this.FTKSETTING_idx = indexes;
             // siPrimaryIdx 0 selects FTKSETTING_PK, the first entry added; lRecSize is 4755 + 2.
             this.FTKSETTING_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl

@@ -59,9 +59,7 @@ namespace DbUpgradeUtils.dbCheck704
                     lMaxLen = 8
                 }
             };
-            // firstTarget aliases indexes; nothing else is added before the list is stored.
             List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> indexes = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
-            List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> firstTarget = indexes;
             DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex index = new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex();
             index.szTableName = "FUSERTICKET";
             index.siIdxId = 1;
@@ -72,7 +70,7 @@ namespace DbUpgradeUtils.dbCheck704
             // The single key column Id gives 8 + 2 = 10.
             index.lKeyLen = 10;
             index.siColIdxId = new short[1] { 1 };
-            firstTarget.Add(index);
+            indexes.Add(index);
             this.FUSERTICKET_idx = indexes;
             // lRecSize is 28 + 2 = 30; siNumCol 3 and siNumIdx 1 must match the list lengths
             // above.

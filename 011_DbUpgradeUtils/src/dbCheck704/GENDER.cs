@@ -69,9 +69,7 @@ namespace DbUpgradeUtils.dbCheck704
                     lMaxLen = 8
                 }
             };
-            // firstTarget aliases indexes, so the primary index lands in GENDER_idx.
             List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> indexes = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
-            List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> firstTarget = indexes;
             DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex index = new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex();
             index.szTableName = "GENDER";
             index.siIdxId = 1;
@@ -82,7 +80,7 @@ namespace DbUpgradeUtils.dbCheck704
             // The key is Gender only: lMaxLen 2 + 2 = 4.
             index.lKeyLen = 4;
             index.siColIdxId = new short[1] { 1 };
-            firstTarget.Add(index);
+            indexes.Add(index);
             this.GENDER_idx = indexes;
             // lRecSize is the Inactive end offset plus 2 (55 + 2 = 57).
             this.GENDER_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl

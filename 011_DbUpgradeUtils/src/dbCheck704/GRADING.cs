@@ -230,10 +230,8 @@ namespace DbUpgradeUtils.dbCheck704
                     lMaxLen = 8
                 }
             };
-            // All four Target variables are aliases of indexes, so the entries are appended in
-            // siIdxId order, 1 to 4.
+            // The entries are appended in siIdxId order, 1 to 4.
             List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> indexes = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
-            List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> firstTarget = indexes;
             DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex index = new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex();
             index.szTableName = "GRADING";
             index.siIdxId = 1;
@@ -245,8 +243,7 @@ namespace DbUpgradeUtils.dbCheck704
             // part of the expected definition.
             index.lKeyLen = 20;
             index.siColIdxId = new short[2] { 4, 6 };
-            firstTarget.Add(index);
-            List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> secondTarget = indexes;
+            indexes.Add(index);
             DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex secondIndex = new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex();
             secondIndex.szTableName = "GRADING";
             secondIndex.siIdxId = 2;
@@ -257,8 +254,7 @@ namespace DbUpgradeUtils.dbCheck704
             secondIndex.lKeyLen = 10;
             // Column 7 is Patient; siColIdxId values are column ids, not list positions.
             secondIndex.siColIdxId = new short[1] { 7 };
-            secondTarget.Add(secondIndex);
-            List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> thirdTarget = indexes;
+            indexes.Add(secondIndex);
             DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex thirdIndex = new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex();
             thirdIndex.szTableName = "GRADING";
             // The primary index is the third entry added, so its zero-based position is 2.
@@ -269,8 +265,7 @@ namespace DbUpgradeUtils.dbCheck704
             thirdIndex.siFldsInKey = 1;
             thirdIndex.lKeyLen = 10;
             thirdIndex.siColIdxId = new short[1] { 1 };
-            thirdTarget.Add(thirdIndex);
-            List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> fourthTarget = indexes;
+            indexes.Add(thirdIndex);
             DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex fourthIndex = new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex();
             fourthIndex.szTableName = "GRADING";
             fourthIndex.siIdxId = 4;
@@ -281,7 +276,7 @@ namespace DbUpgradeUtils.dbCheck704
             // Producer is type 96 with lMaxLen 11, so its key length is 11 + 2 = 13.
             fourthIndex.lKeyLen = 13;
             fourthIndex.siColIdxId = new short[1] { 2 };
-            fourthTarget.Add(fourthIndex);
+            indexes.Add(fourthIndex);
             this.GRADING_idx = indexes;
             // siPrimaryIdx is a zero-based position in GRADING_idx, not an siIdxId: 2 here points
             // to GRADING_PRIMARY (siIdxId 3). Reordering the Adds above would change which index

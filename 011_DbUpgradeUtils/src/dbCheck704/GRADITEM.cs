@@ -179,10 +179,8 @@ namespace DbUpgradeUtils.dbCheck704
                     lMaxLen = 8
                 }
             };
-            // firstTarget and secondTarget both alias indexes, so GRADITEM_ID comes before
-            // GRADITEM_PRIMARY.
+            // GRADITEM_ID is added before GRADITEM_PRIMARY.
             List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> indexes = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
-            List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> firstTarget = indexes;
             DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex index = new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex();
             index.szTableName = "GRADITEM";
             index.siIdxId = 1;
@@ -193,8 +191,7 @@ namespace DbUpgradeUtils.dbCheck704
             index.lKeyLen = 10;
             // Column 8 is Id; this index is neither unique nor primary.
             index.siColIdxId = new short[1] { 8 };
-            firstTarget.Add(index);
-            List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> secondTarget = indexes;
+            indexes.Add(index);
             DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex secondIndex = new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex();
             secondIndex.szTableName = "GRADITEM";
             secondIndex.siIdxId = 2;
@@ -205,7 +202,7 @@ namespace DbUpgradeUtils.dbCheck704
             // Three 8-byte integer key columns, each plus 2, give 3 × 10 = 30.
             secondIndex.lKeyLen = 30;
             secondIndex.siColIdxId = new short[3] { 1, 2, 3 };
-            secondTarget.Add(secondIndex);
+            indexes.Add(secondIndex);
             this.GRADITEM_idx = indexes;
             // siPrimaryIdx 1 is the zero-based position of GRADITEM_PRIMARY, which is the second
             // entry added. lRecSize is 4172 + 2 = 4174.

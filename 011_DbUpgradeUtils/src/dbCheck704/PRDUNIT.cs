@@ -25,11 +25,10 @@ namespace DbUpgradeUtils.dbCheck704
         public PRDUNIT()
         {
             PRDUNIT_col = new List<stHdrOO4Ocol>();
-            List<stHdrOO4Ocol> pro = PRDUNIT_col;
             // Each column starts two bytes after the previous one ends. Here it ends at 8, so
             // Description starts at 10 (8 + 2). Moving one column means shifting every later
             // lBegPos and lEndPos and the record size.
-            pro.Add(new stHdrOO4Ocol()
+            PRDUNIT_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 1,
                 szName = "PrdUnit",
@@ -41,7 +40,7 @@ namespace DbUpgradeUtils.dbCheck704
             });
             // For text columns (siType 1), lMaxLen is lPrec + 1: 10 gives 11, and lEndPos is 10 +
             // 11 = 21.
-            pro.Add(new stHdrOO4Ocol()
+            PRDUNIT_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 2,
                 szName = "Description",
@@ -51,7 +50,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 21,
                 lMaxLen = 11
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRDUNIT_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 3,
                 szName = "IsDividable",
@@ -61,7 +60,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 31,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRDUNIT_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 4,
                 szName = "Inactive",
@@ -74,9 +73,8 @@ namespace DbUpgradeUtils.dbCheck704
 
 
             PRDUNIT_idx = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> pri = PRDUNIT_idx;
             // siColIdxId holds siColId values (1-based), so { 1 } keys on PrdUnit.
-            pri.Add(new stHdrOO4Oindex()
+            PRDUNIT_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "PRDUNIT",
                 siIdxId = 1,

@@ -25,10 +25,9 @@ namespace DbUpgradeUtils.dbCheck704
         public PRESCRIH()
         {
             PRESCRIH_col = new List<stHdrOO4Ocol>();
-            List<stHdrOO4Ocol> pro = PRESCRIH_col;
             // PrescripH is column 1 and the only key of the primary index. Inserting a column
             // before it renumbers every siColId that the indexes refer to.
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 1,
                 szName = "PrescripH",
@@ -40,7 +39,7 @@ namespace DbUpgradeUtils.dbCheck704
             });
             // Integer-like columns (siType 2) always take 8 bytes, whatever their lPrec (10 or 5).
             // The next column starts at 18 + 2 = 20.
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 2,
                 szName = "Prescription",
@@ -50,7 +49,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 18,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 3,
                 szName = "Patient",
@@ -61,7 +60,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lMaxLen = 8
             });
             // Date columns (siType 12) use lPrec 1 and take 8 bytes.
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 4,
                 szName = "Date",
@@ -71,7 +70,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 38,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 5,
                 szName = "Practice",
@@ -83,7 +82,7 @@ namespace DbUpgradeUtils.dbCheck704
             });
             // Columns of siType 96 follow the same lPrec + 1 rule as text: 10 gives an lMaxLen of
             // 11, ending at 50 + 11 = 61.
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 6,
                 szName = "Provider",
@@ -95,7 +94,7 @@ namespace DbUpgradeUtils.dbCheck704
             });
             // A long text column moves every later offset. lMaxLen 101 runs from 63 to 164, and
             // Dose starts at 166.
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 7,
                 szName = "DrugDescription",
@@ -105,7 +104,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 164,
                 lMaxLen = 101
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 8,
                 szName = "Dose",
@@ -116,7 +115,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lMaxLen = 26,
             });
             // The widest column in the record: 250 + 1 = 251 bytes, ending at 194 + 251 = 445.
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 9,
                 szName = "DrugFrqDesc",
@@ -128,7 +127,7 @@ namespace DbUpgradeUtils.dbCheck704
             });
             // Total is text (siType 1) with lPrec 7, so it takes 8 bytes, from 447 to 455. Its
             // numeric-sounding name does not make it siType 2.
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 10,
                 szName = "Total",
@@ -138,7 +137,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 455,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 11,
                 szName = "Refills",
@@ -148,7 +147,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 465,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 12,
                 szName = "Note",
@@ -158,7 +157,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 568,
                 lMaxLen = 101,
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 13,
                 szName = "IsPhoned",
@@ -168,7 +167,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 578,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 14,
                 szName = "Area",
@@ -178,7 +177,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 585,
                 lMaxLen = 5
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 15,
                 szName = "Telephone",
@@ -188,7 +187,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 596,
                 lMaxLen = 9
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 16,
                 szName = "Pharmacy",
@@ -198,7 +197,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 649,
                 lMaxLen = 51
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 17,
                 szName = "Audit",
@@ -208,7 +207,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 659,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 18,
                 szName = "ApprovalUser",
@@ -218,7 +217,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 669,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 19,
                 szName = "ApprovalDate",
@@ -228,7 +227,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 679,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 20,
                 szName = "IsVoided",
@@ -238,7 +237,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 689,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 21,
                 szName = "VoidReason",
@@ -248,7 +247,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 742,
                 lMaxLen = 51
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 22,
                 szName = "VoidAudit",
@@ -258,7 +257,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 752,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 23,
                 szName = "VoidAppUser",
@@ -268,7 +267,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 762,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 24,
                 szName = "Reference",
@@ -278,7 +277,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 795,
                 lMaxLen = 31
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 25,
                 szName = "Custom1",
@@ -288,7 +287,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 804,
                 lMaxLen = 7
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 26,
                 szName = "Custom2",
@@ -298,7 +297,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 813,
                 lMaxLen = 7
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 27,
                 szName = "IsFaxed",
@@ -308,7 +307,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 823,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 28,
                 szName = "FaxArea",
@@ -318,7 +317,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 830,
                 lMaxLen = 5
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 29,
                 szName = "FaxPhone",
@@ -328,7 +327,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 841,
                 lMaxLen = 9
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 30,
                 szName = "Drug",
@@ -338,7 +337,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 854,
                 lMaxLen = 11
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 31,
                 szName = "PrescripType",
@@ -348,7 +347,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 864,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 32,
                 szName = "StartDate",
@@ -358,7 +357,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 874,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 33,
                 szName = "EndDate",
@@ -368,7 +367,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 884,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 34,
                 szName = "Deleted",
@@ -378,7 +377,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 894,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 35,
                 szName = "eRxSyncAudit",
@@ -389,7 +388,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lMaxLen = 8
             });
             // RxNorm is text: lPrec 8 gives 9 bytes, from 906 to 915.
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 36,
                 szName = "RxNorm",
@@ -401,7 +400,7 @@ namespace DbUpgradeUtils.dbCheck704
             });
             // RcopiaID is 33 bytes (32 + 1). In PRESCRIP, this column is the key of
             // PRESCRIP_RCOPIAIDKEY, and PRESCRIH has no such index.
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 37,
                 szName = "RcopiaID",
@@ -411,7 +410,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 950,
                 lMaxLen = 33
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 38,
                 szName = "DrugSchedule",
@@ -421,7 +420,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 983,
                 lMaxLen = 31
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 39,
                 szName = "IsSentEDI",
@@ -432,7 +431,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lMaxLen = 8
             });
             // Last column. Its lEndPos of 1003 sets the record size in the header below.
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIH_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 40,
                 szName = "IsPrinted",
@@ -446,9 +445,8 @@ namespace DbUpgradeUtils.dbCheck704
             // Index order matters. siPrimaryIdx in the header counts positions in this list, and
             // the primary index is placed third.
             PRESCRIH_idx = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> pri = PRESCRIH_idx;
             // siColIdxId { 3 } refers to siColId 3, Patient, not to the third entry by offset.
-            pri.Add(new stHdrOO4Oindex()
+            PRESCRIH_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "PRESCRIH",
                 siIdxId = 1,
@@ -460,7 +458,7 @@ namespace DbUpgradeUtils.dbCheck704
                 siColIdxId = new short[] { 3 }
             });
             // Keys on siColId 2, Prescription, which links history rows back to PRESCRIP rows.
-            pri.Add(new stHdrOO4Oindex()
+            PRESCRIH_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "PRESCRIH",
                 siIdxId = 2,
@@ -473,7 +471,7 @@ namespace DbUpgradeUtils.dbCheck704
             });
             // The primary index is third in the list (siIdxId 3), so the header's zero-based
             // siPrimaryIdx is 2. Reordering this list requires updating siPrimaryIdx as well.
-            pri.Add(new stHdrOO4Oindex()
+            PRESCRIH_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "PRESCRIH",
                 siIdxId = 3,

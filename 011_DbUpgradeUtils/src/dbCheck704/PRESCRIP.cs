@@ -23,9 +23,8 @@ namespace DbUpgradeUtils.dbCheck704
         public PRESCRIP()
         {
             PRESCRIP_col = new List<stHdrOO4Ocol>();
-            List<stHdrOO4Ocol> pro = PRESCRIP_col;
             // Prescription is siColId 1, the key of the primary index, at offset 0.
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 1,
                 szName = "Prescription",
@@ -36,7 +35,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lMaxLen = 8
             });
             // Patient is siColId 2. PRESCRIP_PATIENT refers to it by that id.
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 2,
                 szName = "Patient",
@@ -46,7 +45,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 18,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 3,
                 szName = "Date",
@@ -56,7 +55,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 28,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 4,
                 szName = "Practice",
@@ -66,7 +65,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 38,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 5,
                 szName = "Provider",
@@ -78,7 +77,7 @@ namespace DbUpgradeUtils.dbCheck704
             });
             // A 101-byte text column (lPrec 100 + 1) from 53 to 154. The next column begins at
             // 156.
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 6,
                 szName = "DrugDescription",
@@ -88,7 +87,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 154,
                 lMaxLen = 101
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 7,
                 szName = "Dose",
@@ -98,7 +97,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 182,
                 lMaxLen = 26
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 8,
                 szName = "DrugFrqDesc",
@@ -109,7 +108,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lMaxLen = 251
             });
             // Total is text with lPrec 7: 8 bytes, from 437 to 445.
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 9,
                 szName = "Total",
@@ -119,7 +118,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 445,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 10,
                 szName = "Refills",
@@ -129,7 +128,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 455,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 11,
                 szName = "Note",
@@ -139,7 +138,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 558,
                 lMaxLen = 101
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 12,
                 szName = "IsPhoned",
@@ -149,7 +148,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 568,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 13,
                 szName = "Area",
@@ -159,7 +158,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 575,
                 lMaxLen = 5
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 14,
                 szName = "Telephone",
@@ -169,7 +168,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 586,
                 lMaxLen = 9
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 15,
                 szName = "Pharmacy",
@@ -179,7 +178,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 639,
                 lMaxLen = 51
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 16,
                 szName = "Audit",
@@ -189,7 +188,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 649,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 17,
                 szName = "ApprovalUser",
@@ -199,7 +198,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 659,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 18,
                 szName = "ApprovalDate",
@@ -209,7 +208,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 669,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 19,
                 szName = "IsVoided",
@@ -219,7 +218,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 679,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 20,
                 szName = "VoidReason",
@@ -229,7 +228,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 732,
                 lMaxLen = 51
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 21,
                 szName = "VoidAudit",
@@ -239,7 +238,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 742,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 22,
                 szName = "VoidAppUser",
@@ -249,7 +248,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 752,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 23,
                 szName = "Reference",
@@ -259,7 +258,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 785,
                 lMaxLen = 31
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 24,
                 szName = "Custom1",
@@ -269,7 +268,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 794,
                 lMaxLen = 7
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 25,
                 szName = "Custom2",
@@ -279,7 +278,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 803,
                 lMaxLen = 7
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 26,
                 szName = "IsFaxed",
@@ -289,7 +288,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 813,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 27,
                 szName = "FaxArea",
@@ -299,7 +298,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 820,
                 lMaxLen = 5
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 28,
                 szName = "FaxPhone",
@@ -309,7 +308,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 831,
                 lMaxLen = 9
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 29,
                 szName = "Drug",
@@ -319,7 +318,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 844,
                 lMaxLen = 11
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 30,
                 szName = "PrescripType",
@@ -329,7 +328,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 854,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 31,
                 szName = "StartDate",
@@ -339,7 +338,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 864,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 32,
                 szName = "EndDate",
@@ -349,7 +348,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 874,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 33,
                 szName = "Deleted",
@@ -361,7 +360,7 @@ namespace DbUpgradeUtils.dbCheck704
             });
             // eRxSyncAudit is siColId 34, the key of PRESCRIP_SYNCAUDITKEY. Renumbering columns
             // before it requires changing that index.
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 34,
                 szName = "eRxSyncAudit",
@@ -371,7 +370,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 894,
                 lMaxLen = 8
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 35,
                 szName = "RxNorm",
@@ -382,7 +381,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lMaxLen = 9
             });
             // RcopiaID is siColId 36, the key of PRESCRIP_RCOPIAIDKEY: 33 bytes, from 907 to 940.
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 36,
                 szName = "RcopiaID",
@@ -392,7 +391,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 940,
                 lMaxLen = 33
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 37,
                 szName = "DrugSchedule",
@@ -402,7 +401,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lEndPos = 973,
                 lMaxLen = 31
             });
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 38,
                 szName = "IsSentEDI",
@@ -413,7 +412,7 @@ namespace DbUpgradeUtils.dbCheck704
                 lMaxLen = 8
             });
             // Last column. lEndPos 993 + 2 gives the lRecSize of 995.
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 39,
                 szName = "IsPrinted",
@@ -427,8 +426,7 @@ namespace DbUpgradeUtils.dbCheck704
             // List order matters. The header's siPrimaryIdx is the zero-based position of the
             // primary entry, which is the second one here.
             PRESCRIP_idx = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> pri = PRESCRIP_idx;
-            pri.Add(new stHdrOO4Oindex()
+            PRESCRIP_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "PRESCRIP",
                 siIdxId = 1,
@@ -440,7 +438,7 @@ namespace DbUpgradeUtils.dbCheck704
                 siColIdxId = new short[] { 2 }
             });
             // Primary index, second in the list (siIdxId 2), so the header's siPrimaryIdx is 1.
-            pri.Add(new stHdrOO4Oindex()
+            PRESCRIP_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "PRESCRIP",
                 siIdxId = 2,
@@ -453,7 +451,7 @@ namespace DbUpgradeUtils.dbCheck704
             });
             // Keys on siColId 36, RcopiaID. Its lKeyLen of 35 is a separate value from that
             // column's lMaxLen of 33.
-            pri.Add(new stHdrOO4Oindex()
+            PRESCRIP_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "PRESCRIP",
                 siIdxId = 3,
@@ -465,7 +463,7 @@ namespace DbUpgradeUtils.dbCheck704
                 siColIdxId = new short[] { 36 }
             });
             // Keys on siColId 34, eRxSyncAudit.
-            pri.Add(new stHdrOO4Oindex()
+            PRESCRIP_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "PRESCRIP",
                 siIdxId = 4,

@@ -22,9 +22,8 @@ namespace DbUpgradeUtils.dbCheck704
         public PRESCRIP_DATES()
         {
             PRESCRIP_DATES_col = new List<stHdrOO4Ocol>();
-            List<stHdrOO4Ocol> pro = PRESCRIP_DATES_col;
             // A single 8-byte date column at offset 0. lRecSize is 8 + 2 = 10.
-            pro.Add(new stHdrOO4Ocol()
+            PRESCRIP_DATES_col.Add(new stHdrOO4Ocol()
             {
                 siColId = 1,
                 szName = "ONEDAY",

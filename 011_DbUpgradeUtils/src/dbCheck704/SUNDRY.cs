@@ -42,11 +42,10 @@ namespace DbUpgradeUtils.dbCheck704
                 new stHdrOO4Ocol { siColId= 12, szName= "Amount", siType= 2, lPrec= 0, lBegPos=155, lEndPos=163, lMaxLen=8,},
             };
 
-            // Both index variables alias this one list, so each Add appends to it. List order, not
-            // siIdxId, decides the position that siPrimaryIdx refers to.
+            // Each Add appends to this one list. List order, not siIdxId, decides the position that
+            // siPrimaryIdx refers to.
             var set_SUNDRY_idx = new List<stHdrOO4Oindex>();
-            var SUNDRY_idx_SUNDRY_ID = set_SUNDRY_idx;
-            SUNDRY_idx_SUNDRY_ID.Add(new stHdrOO4Oindex()
+            set_SUNDRY_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "SUNDRY",
                 siIdxId = 1,
@@ -60,8 +59,7 @@ namespace DbUpgradeUtils.dbCheck704
 
             // This is the second entry in the list, at position 1, which is why siPrimaryIdx is 1
             // while siIdxId here is 2.
-            var SUNDRY_idx_SUNDRY_PRIMARY = set_SUNDRY_idx;
-            SUNDRY_idx_SUNDRY_PRIMARY.Add(new stHdrOO4Oindex()
+            set_SUNDRY_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "SUNDRY",
                 siIdxId = 2,

@@ -30,8 +30,7 @@ namespace DbUpgradeUtils.dbCheck704
             // This is the only index, so it sits at list position 0, which matches siPrimaryIdx
             // below.
             var set_SUPPLMNT_idx = new List<stHdrOO4Oindex>();
-            var SUPPLMNT_idx_SUPPLMNT_PRIMARY = set_SUPPLMNT_idx;
-            SUPPLMNT_idx_SUPPLMNT_PRIMARY.Add(new stHdrOO4Oindex()
+            set_SUPPLMNT_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "SUPPLMNT",
                 siIdxId = 1,

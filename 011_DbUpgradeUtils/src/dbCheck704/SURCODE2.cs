@@ -30,11 +30,9 @@ namespace DbUpgradeUtils.dbCheck704
                 new stHdrOO4Ocol { siColId= 4, szName= "Signature", siType= 2, lPrec= 5, lBegPos=46, lEndPos=54, lMaxLen=8,},
             };
 
-            // Both index variables alias one list. The non-unique Code index is added first, so
-            // the primary key lands at position 1.
+            // The non-unique Code index is added first, so the primary key lands at position 1.
             var set_SURCODE2_idx = new List<stHdrOO4Oindex>();
-            var SURCODE2_idx_SURCODE2_Code = set_SURCODE2_idx;
-            SURCODE2_idx_SURCODE2_Code.Add(new stHdrOO4Oindex()
+            set_SURCODE2_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "SURCODE2",
                 siIdxId = 1,
@@ -46,8 +44,7 @@ namespace DbUpgradeUtils.dbCheck704
                 siColIdxId = new short[] { 2, },
             });
 
-            var SURCODE2_idx_SURCODE2_PRIMARY = set_SURCODE2_idx;
-            SURCODE2_idx_SURCODE2_PRIMARY.Add(new stHdrOO4Oindex()
+            set_SURCODE2_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "SURCODE2",
                 siIdxId = 2,

@@ -32,11 +32,9 @@ namespace DbUpgradeUtils.dbCheck704
                 new stHdrOO4Ocol { siColId= 7, szName= "Text", siType= 96, lPrec= 127, lBegPos=60, lEndPos=188, lMaxLen=128,},
             };
 
-            // Both variables alias one list. Appending order fixes each index's position for
-            // siPrimaryIdx.
+            // Appending order fixes each index's position for siPrimaryIdx.
             var set_SURVEY2_idx = new List<stHdrOO4Oindex>();
-            var SURVEY2_idx_SURVEY2_Category = set_SURVEY2_idx;
-            SURVEY2_idx_SURVEY2_Category.Add(new stHdrOO4Oindex()
+            set_SURVEY2_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "SURVEY2",
                 siIdxId = 1,
@@ -48,8 +46,7 @@ namespace DbUpgradeUtils.dbCheck704
                 siColIdxId = new short[] { 2, 3, 4, },
             });
 
-            var SURVEY2_idx_SURVEY2_PRIMARY = set_SURVEY2_idx;
-            SURVEY2_idx_SURVEY2_PRIMARY.Add(new stHdrOO4Oindex()
+            set_SURVEY2_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "SURVEY2",
                 siIdxId = 2,

@@ -46,8 +46,7 @@ namespace DbUpgradeUtils.dbCheck704
 
             // This is the only index, so the primary key is at list position 0.
             var set_SWIPE_idx = new List<stHdrOO4Oindex>();
-            var SWIPE_idx_SWIPE_PRIMARY = set_SWIPE_idx;
-            SWIPE_idx_SWIPE_PRIMARY.Add(new stHdrOO4Oindex()
+            set_SWIPE_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "SWIPE",
                 siIdxId = 1,

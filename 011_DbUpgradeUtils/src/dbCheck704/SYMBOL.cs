@@ -36,8 +36,7 @@ namespace DbUpgradeUtils.dbCheck704
 
             // The primary key is added first, so siPrimaryIdx below is 0.
             var set_SYMBOL_idx = new List<stHdrOO4Oindex>();
-            var SYMBOL_idx_SYMBOL_PRIMARY = set_SYMBOL_idx;
-            SYMBOL_idx_SYMBOL_PRIMARY.Add(new stHdrOO4Oindex()
+            set_SYMBOL_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "SYMBOL",
                 siIdxId = 1,
@@ -51,8 +50,7 @@ namespace DbUpgradeUtils.dbCheck704
 
             // This second entry has no key columns: siFldsInKey and lKeyLen are 0 and the column
             // array is empty. Its name is matched as given, including the trailing $$.
-            var SYMBOL_idx_SYS_IL0000035199C00008 = set_SYMBOL_idx;
-            SYMBOL_idx_SYS_IL0000035199C00008.Add(new stHdrOO4Oindex()
+            set_SYMBOL_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "SYMBOL",
                 siIdxId = 2,

@@ -29,11 +29,9 @@ namespace DbUpgradeUtils.dbCheck704
                 new stHdrOO4Ocol { siColId= 4, szName= "CONTENT", siType= 113, lPrec= 1, lBegPos=278, lEndPos=762, lMaxLen=484,},
             };
 
-            // All three index variables alias one list. The primary key is added first, at
-            // position 0.
+            // The primary key is added first, at position 0.
             var set_SYSBLOB_idx = new List<stHdrOO4Oindex>();
-            var SYSBLOB_idx_SYSBLOB_PRIMARY = set_SYSBLOB_idx;
-            SYSBLOB_idx_SYSBLOB_PRIMARY.Add(new stHdrOO4Oindex()
+            set_SYSBLOB_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "SYSBLOB",
                 siIdxId = 1,
@@ -46,8 +44,7 @@ namespace DbUpgradeUtils.dbCheck704
             });
 
             // This is a composite key on Type then Name. Its lKeyLen is (8 + 2) + (256 + 2) = 268.
-            var SYSBLOB_idx_SYSBLOB_TYPENAMEKEY = set_SYSBLOB_idx;
-            SYSBLOB_idx_SYSBLOB_TYPENAMEKEY.Add(new stHdrOO4Oindex()
+            set_SYSBLOB_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "SYSBLOB",
                 siIdxId = 2,
@@ -61,8 +58,7 @@ namespace DbUpgradeUtils.dbCheck704
 
             // This third entry has no key columns, zero key length and an empty column array. It
             // must still be counted in siNumIdx.
-            var SYSBLOB_idx_SYS_IL0000035183C00004 = set_SYSBLOB_idx;
-            SYSBLOB_idx_SYS_IL0000035183C00004.Add(new stHdrOO4Oindex()
+            set_SYSBLOB_idx.Add(new stHdrOO4Oindex()
             {
                 szTableName = "SYSBLOB",
                 siIdxId = 3,

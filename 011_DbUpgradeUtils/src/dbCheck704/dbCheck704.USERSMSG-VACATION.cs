@@ -33,17 +33,15 @@ namespace DbUpgradeUtils.dbCheck704
            ,new Shared.stHdrOO4Ocol{ siColId= 2, szName = "Time", siType = 12, lPrec = 1, lBegPos = 10, lEndPos = 18, lMaxLen = 8 }     
             };
             List<Shared.stHdrOO4Oindex> all_stHdrOO4Oindex = new List<Shared.stHdrOO4Oindex>();
-            // This is an alias of all_stHdrOO4Oindex, not a separate list. Every Add goes into the
-            // one list that becomes USERSMSG_idx, so the order of the Add calls fixes each index's
-            // position.
-            List<Shared.stHdrOO4Oindex> USERSMSG_idxi1 = all_stHdrOO4Oindex;
+            // Every Add goes into the one list that becomes USERSMSG_idx, so the order of the Add
+            // calls fixes each index's position.
             // lKeyLen is the key column's lMaxLen plus 2. User has lMaxLen 8, so the key length is
             // 10.
             Shared.stHdrOO4Oindex USERSMSG_idxii1 = new Shared.stHdrOO4Oindex{ szTableName= "USERSMSG", siIdxId = 1, szName = "USERSMSG_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10 };
             // siColIdxId holds 1-based siColId values, not positions in the column list. Its
             // length must equal siFldsInKey.
             USERSMSG_idxii1.siColIdxId=new short[1] { 1 };
-            USERSMSG_idxi1.Add(USERSMSG_idxii1);
+            all_stHdrOO4Oindex.Add(USERSMSG_idxii1);
             USERSMSG_idx = all_stHdrOO4Oindex;
             // lRecSize is the last column's lEndPos plus 2 (18 + 2 = 20). siNumCol and siNumIdx
             // must equal the list counts, and siPrimaryIdx is the zero-based position of the
@@ -99,24 +97,21 @@ namespace DbUpgradeUtils.dbCheck704
            ,new Shared.stHdrOO4Ocol{ siColId= 27, szName = "AvailableClinic", siType = 2, lPrec = 10, lBegPos = 309, lEndPos = 317, lMaxLen = 8 }     
             };
             List<Shared.stHdrOO4Oindex> all_stHdrOO4Oindex = new List<Shared.stHdrOO4Oindex>();
-            List<Shared.stHdrOO4Oindex> VACASET_idxi1 = all_stHdrOO4Oindex;
             // The primary key is on VacaSet (column 1, lMaxLen 8), so lKeyLen is 8 + 2 = 10.
             Shared.stHdrOO4Oindex VACASET_idxii1 = new Shared.stHdrOO4Oindex{ szTableName= "VACASET", siIdxId = 1, szName = "VACASET_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10 };
             VACASET_idxii1.siColIdxId=new short[1] { 1 };
-            VACASET_idxi1.Add(VACASET_idxii1);
-            List<Shared.stHdrOO4Oindex> VACASET_idxi2 = all_stHdrOO4Oindex;
+            all_stHdrOO4Oindex.Add(VACASET_idxii1);
             // Provider has lMaxLen 11, so this key is 11 + 2 = 13 long.
             Shared.stHdrOO4Oindex VACASET_idxii2 = new Shared.stHdrOO4Oindex{ szTableName= "VACASET", siIdxId = 2, szName = "VACASET_PROVIDER", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 13 };
             VACASET_idxii2.siColIdxId=new short[1] { 3 };
-            VACASET_idxi2.Add(VACASET_idxii2);
-            List<Shared.stHdrOO4Oindex> VACASET_idxi3 = all_stHdrOO4Oindex;
+            all_stHdrOO4Oindex.Add(VACASET_idxii2);
             // The composite key length is the sum of each part's lMaxLen plus 2. Type, User and
             // StartDate are 8 each, so the total is 10 + 10 + 10 = 30.
             Shared.stHdrOO4Oindex VACASET_idxii3 = new Shared.stHdrOO4Oindex{ szTableName= "VACASET", siIdxId = 3, szName = "VACASET_TYPE", siPrimary = 0, siUnique = 0, siFldsInKey = 3, lKeyLen = 30 };
             // Key parts are listed in key order: Type (2), User (4), StartDate (7). Reordering
             // them describes a different index.
             VACASET_idxii3.siColIdxId=new short[3] { 2, 4, 7 };
-            VACASET_idxi3.Add(VACASET_idxii3);
+            all_stHdrOO4Oindex.Add(VACASET_idxii3);
             VACASET_idx = all_stHdrOO4Oindex;
             // lRecSize is the last column's lEndPos plus 2 (317 + 2 = 319). siPrimaryIdx 0 refers
             // to VACASET_PRIMARY, the first index added.
@@ -172,17 +167,15 @@ namespace DbUpgradeUtils.dbCheck704
            ,new Shared.stHdrOO4Ocol{ siColId= 28, szName = "AvailableClinic", siType = 2, lPrec = 10, lBegPos = 319, lEndPos = 327, lMaxLen = 8 }     
             };
             List<Shared.stHdrOO4Oindex> all_stHdrOO4Oindex = new List<Shared.stHdrOO4Oindex>();
-            List<Shared.stHdrOO4Oindex> VACASETH_idxi1 = all_stHdrOO4Oindex;
             // This non-unique index on VacaSet (column 2) is added before the primary index. That
             // order is why siPrimaryIdx below is 1 rather than 0.
             Shared.stHdrOO4Oindex VACASETH_idxii1 = new Shared.stHdrOO4Oindex{ szTableName= "VACASETH", siIdxId = 1, szName = "VACASETH_ID", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10 };
             VACASETH_idxii1.siColIdxId=new short[1] { 2 };
-            VACASETH_idxi1.Add(VACASETH_idxii1);
-            List<Shared.stHdrOO4Oindex> VACASETH_idxi2 = all_stHdrOO4Oindex;
+            all_stHdrOO4Oindex.Add(VACASETH_idxii1);
             // The primary key is on VacaSetH (column 1), with lKeyLen 8 + 2 = 10.
             Shared.stHdrOO4Oindex VACASETH_idxii2 = new Shared.stHdrOO4Oindex{ szTableName= "VACASETH", siIdxId = 2, szName = "VACASETH_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10 };
             VACASETH_idxii2.siColIdxId=new short[1] { 1 };
-            VACASETH_idxi2.Add(VACASETH_idxii2);
+            all_stHdrOO4Oindex.Add(VACASETH_idxii2);
             VACASETH_idx = all_stHdrOO4Oindex;
             // siPrimaryIdx 1 is the zero-based position of VACASETH_PRIMARY in pIndex. Reordering
             // the Add calls above requires changing it. lRecSize is 327 + 2 = 329.
@@ -216,11 +209,10 @@ namespace DbUpgradeUtils.dbCheck704
            ,new Shared.stHdrOO4Ocol{ siColId= 6, szName = "AvailableClinic", siType = 2, lPrec = 10, lBegPos = 96, lEndPos = 104, lMaxLen = 8 }     
             };
             List<Shared.stHdrOO4Oindex> all_stHdrOO4Oindex = new List<Shared.stHdrOO4Oindex>();
-            List<Shared.stHdrOO4Oindex> VACATECD_idxi1 = all_stHdrOO4Oindex;
             // The key is on Description, whose lMaxLen is 31, so lKeyLen is 31 + 2 = 33.
             Shared.stHdrOO4Oindex VACATECD_idxii1 = new Shared.stHdrOO4Oindex{ szTableName= "VACATECD", siIdxId = 1, szName = "VACATECD_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 33 };
             VACATECD_idxii1.siColIdxId=new short[1] { 1 };
-            VACATECD_idxi1.Add(VACATECD_idxii1);
+            all_stHdrOO4Oindex.Add(VACATECD_idxii1);
             VACATECD_idx = all_stHdrOO4Oindex;
             // lRecSize is the last lEndPos plus 2 (104 + 2 = 106). The table has six columns and
             // one index, which sits at position 0.
@@ -264,27 +256,23 @@ namespace DbUpgradeUtils.dbCheck704
            ,new Shared.stHdrOO4Ocol{ siColId= 16, szName = "AvailableClinic", siType = 2, lPrec = 10, lBegPos = 199, lEndPos = 207, lMaxLen = 8 }     
             };
             List<Shared.stHdrOO4Oindex> all_stHdrOO4Oindex = new List<Shared.stHdrOO4Oindex>();
-            List<Shared.stHdrOO4Oindex> VACATION_idxi1 = all_stHdrOO4Oindex;
             Shared.stHdrOO4Oindex VACATION_idxii1 = new Shared.stHdrOO4Oindex{ szTableName= "VACATION", siIdxId = 1, szName = "VACATION_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10 };
             VACATION_idxii1.siColIdxId=new short[1] { 1 };
-            VACATION_idxi1.Add(VACATION_idxii1);
-            List<Shared.stHdrOO4Oindex> VACATION_idxi2 = all_stHdrOO4Oindex;
+            all_stHdrOO4Oindex.Add(VACATION_idxii1);
             // Provider has lMaxLen 11, so this key is 11 + 2 = 13 long.
             Shared.stHdrOO4Oindex VACATION_idxii2 = new Shared.stHdrOO4Oindex{ szTableName= "VACATION", siIdxId = 2, szName = "VACATION_PROVIDER", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 13 };
             VACATION_idxii2.siColIdxId=new short[1] { 2 };
-            VACATION_idxi2.Add(VACATION_idxii2);
-            List<Shared.stHdrOO4Oindex> VACATION_idxi3 = all_stHdrOO4Oindex;
+            all_stHdrOO4Oindex.Add(VACATION_idxii2);
             Shared.stHdrOO4Oindex VACATION_idxii3 = new Shared.stHdrOO4Oindex{ szTableName= "VACATION", siIdxId = 3, szName = "VACATION_TYPE", siPrimary = 0, siUnique = 0, siFldsInKey = 3, lKeyLen = 30 };
             // Key parts are given in Type (8), User (7), StartDate (4) order. These are the same
             // three columns, in the same order by name, as VACASET_TYPE, whose column ids differ.
             // The length is 3 × (8 + 2) = 30.
             VACATION_idxii3.siColIdxId=new short[3] { 8, 7, 4 };
-            VACATION_idxi3.Add(VACATION_idxii3);
-            List<Shared.stHdrOO4Oindex> VACATION_idxi4 = all_stHdrOO4Oindex;
+            all_stHdrOO4Oindex.Add(VACATION_idxii3);
             // This index is on VacaSet (column 13, lMaxLen 8), with lKeyLen 10.
             Shared.stHdrOO4Oindex VACATION_idxii4 = new Shared.stHdrOO4Oindex{ szTableName= "VACATION", siIdxId = 4, szName = "VACATION_VACASET", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10 };
             VACATION_idxii4.siColIdxId=new short[1] { 13 };
-            VACATION_idxi4.Add(VACATION_idxii4);
+            all_stHdrOO4Oindex.Add(VACATION_idxii4);
             VACATION_idx = all_stHdrOO4Oindex;
             // lRecSize is 207 + 2 = 209. siNumIdx 4 must match the four indexes added above, and
             // siPrimaryIdx 0 refers to VACATION_PRIMARY.

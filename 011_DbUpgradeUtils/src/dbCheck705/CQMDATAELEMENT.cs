@@ -57,10 +57,7 @@ namespace DbUpgradeUtils.dbCheck705
                     lMaxLen = 4001L
                 }
             };
-            // Only one index is declared, but the second alias means a further index would be
-            // added through it to this same list.
             List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> stHdrOo4OindexList1 = stHdrOo4OindexList;
             stHdrOO4Oindex hdrOo4Oindex = new stHdrOO4Oindex();
             hdrOo4Oindex.szTableName = "CQMDATAELEMENT";
             hdrOo4Oindex.siIdxId = (short) 1;
@@ -74,8 +71,7 @@ namespace DbUpgradeUtils.dbCheck705
             // the column list.
             hdrOo4Oindex.lKeyLen = 116L;
             hdrOo4Oindex.siColIdxId = new short[2] { (short) 1, (short) 2 };
-            stHdrOO4Oindex stHdrOo4Oindex = hdrOo4Oindex;
-            stHdrOo4OindexList1.Add(stHdrOo4Oindex);
+            stHdrOo4OindexList.Add(hdrOo4Oindex);
             this.CQMDATAELEMENT_idx = stHdrOo4OindexList;
             // Record size 4119 is UIDDescription's end (4117) plus 2, and siPrimaryIdx 0 is the
             // position of the only index in pIndex.

@@ -89,7 +89,6 @@ namespace DbUpgradeUtils.dbCheck705
             };
             // A single unique primary index on column 1.
             List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> stHdrOo4OindexList1 = stHdrOo4OindexList;
             stHdrOO4Oindex hdrOo4Oindex = new stHdrOO4Oindex();
             hdrOo4Oindex.szTableName = "CQMVALSET";
             hdrOo4Oindex.siIdxId = (short) 1;
@@ -100,8 +99,7 @@ namespace DbUpgradeUtils.dbCheck705
             // Key length 6 is the start of the NQF column, i.e. CQM's 4 bytes plus the 2-byte gap.
             hdrOo4Oindex.lKeyLen = 6L;
             hdrOo4Oindex.siColIdxId = new short[1] { (short) 1 };
-            stHdrOO4Oindex stHdrOo4Oindex = hdrOo4Oindex;
-            stHdrOo4OindexList1.Add(stHdrOo4Oindex);
+            stHdrOo4OindexList.Add(hdrOo4Oindex);
             this.CQMVALSET_idx = stHdrOo4OindexList;
             // Record size 387 is Version's end (385) plus 2; siNumCol and siNumIdx must stay equal
             // to the list counts.

@@ -110,7 +110,6 @@ namespace DbUpgradeUtils.dbCheck705
             // The key columns are not contiguous: UserId (8) is the third key part after CustRpt
             // and SLevel.
             List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> stHdrOo4OindexList1 = stHdrOo4OindexList;
             stHdrOO4Oindex hdrOo4Oindex = new stHdrOO4Oindex();
             hdrOo4Oindex.szTableName = "CRACCESS";
             hdrOo4Oindex.siIdxId = (short) 1;
@@ -122,8 +121,7 @@ namespace DbUpgradeUtils.dbCheck705
             // span from column 1 to column 8.
             hdrOo4Oindex.lKeyLen = 30L;
             hdrOo4Oindex.siColIdxId = new short[3] { (short) 1, (short) 2, (short) 8 };
-            stHdrOO4Oindex stHdrOo4Oindex = hdrOo4Oindex;
-            stHdrOo4OindexList1.Add(stHdrOo4Oindex);
+            stHdrOo4OindexList.Add(hdrOo4Oindex);
             this.CRACCESS_idx = stHdrOo4OindexList;
             // Record size 80 is UserId's end (78) plus 2; siPrimaryIdx 0 points at the single
             // index.

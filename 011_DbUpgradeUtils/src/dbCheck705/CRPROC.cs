@@ -47,7 +47,6 @@ namespace DbUpgradeUtils.dbCheck705
             };
             // One unique primary index covering both columns.
             List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> stHdrOo4OindexList1 = stHdrOo4OindexList;
             stHdrOO4Oindex hdrOo4Oindex = new stHdrOO4Oindex();
             hdrOo4Oindex.szTableName = "CRPROC";
             hdrOo4Oindex.siIdxId = (short) 1;
@@ -59,8 +58,7 @@ namespace DbUpgradeUtils.dbCheck705
             // ConsReq plus 10 for Procedure.
             hdrOo4Oindex.lKeyLen = 20L;
             hdrOo4Oindex.siColIdxId = new short[2] { (short) 1, (short) 2 };
-            stHdrOO4Oindex stHdrOo4Oindex = hdrOo4Oindex;
-            stHdrOo4OindexList1.Add(stHdrOo4Oindex);
+            stHdrOo4OindexList.Add(hdrOo4Oindex);
             this.CRPROC_idx = stHdrOo4OindexList;
             // Record size 20 is Procedure's end (18) plus 2.
             this.CRPROC_tab = new stHdrOO4Otbl()

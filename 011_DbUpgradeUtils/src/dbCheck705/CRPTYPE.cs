@@ -48,7 +48,6 @@ namespace DbUpgradeUtils.dbCheck705
             };
             // A single unique primary index spanning both columns.
             List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> stHdrOo4OindexList1 = stHdrOo4OindexList;
             stHdrOO4Oindex hdrOo4Oindex = new stHdrOO4Oindex();
             hdrOo4Oindex.szTableName = "CRPTYPE";
             hdrOo4Oindex.siIdxId = (short) 1;
@@ -60,8 +59,7 @@ namespace DbUpgradeUtils.dbCheck705
             // matching the record size.
             hdrOo4Oindex.lKeyLen = 14L;
             hdrOo4Oindex.siColIdxId = new short[2] { (short) 1, (short) 2 };
-            stHdrOO4Oindex stHdrOo4Oindex = hdrOo4Oindex;
-            stHdrOo4OindexList1.Add(stHdrOo4Oindex);
+            stHdrOo4OindexList.Add(hdrOo4Oindex);
             this.CRPTYPE_idx = stHdrOo4OindexList;
             // Here the buffer size equals the record size (14), unlike the other tables, where it
             // is larger.

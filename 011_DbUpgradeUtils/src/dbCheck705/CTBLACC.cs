@@ -57,7 +57,6 @@ namespace DbUpgradeUtils.dbCheck705
             };
             // One unique primary index on CTblFile and SLevel.
             List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> stHdrOo4OindexList1 = stHdrOo4OindexList;
             stHdrOO4Oindex hdrOo4Oindex = new stHdrOO4Oindex();
             hdrOo4Oindex.szTableName = "CTBLACC";
             hdrOo4Oindex.siIdxId = (short) 1;
@@ -68,8 +67,7 @@ namespace DbUpgradeUtils.dbCheck705
             // Key length 20 is two 10-byte slots, i.e. the start offset of Access.
             hdrOo4Oindex.lKeyLen = 20L;
             hdrOo4Oindex.siColIdxId = new short[2] { (short) 1, (short) 2 };
-            stHdrOO4Oindex stHdrOo4Oindex = hdrOo4Oindex;
-            stHdrOo4OindexList1.Add(stHdrOo4Oindex);
+            stHdrOo4OindexList.Add(hdrOo4Oindex);
             this.CTBLACC_idx = stHdrOo4OindexList;
             // Record size 30 is Access's end (28) plus 2.
             this.CTBLACC_tab = new stHdrOO4Otbl()

@@ -88,7 +88,6 @@ namespace DbUpgradeUtils.dbCheck705
             };
             // One unique primary index on column 1 only.
             List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> stHdrOo4OindexList1 = stHdrOo4OindexList;
             stHdrOO4Oindex hdrOo4Oindex = new stHdrOO4Oindex();
             hdrOo4Oindex.szTableName = "CTBLFILE";
             hdrOo4Oindex.siIdxId = (short) 1;
@@ -100,8 +99,7 @@ namespace DbUpgradeUtils.dbCheck705
             // start.
             hdrOo4Oindex.lKeyLen = 10L;
             hdrOo4Oindex.siColIdxId = new short[1] { (short) 1 };
-            stHdrOO4Oindex stHdrOo4Oindex = hdrOo4Oindex;
-            stHdrOo4OindexList1.Add(stHdrOo4Oindex);
+            stHdrOo4OindexList.Add(hdrOo4Oindex);
             this.CTBLFILE_idx = stHdrOo4OindexList;
             // Record size 109 is Inactive's end (107) plus 2.
             this.CTBLFILE_tab = new stHdrOO4Otbl()

@@ -107,10 +107,9 @@ namespace DbUpgradeUtils.dbCheck705
                     lMaxLen = 8L
                 }
             };
-            // Both indexes go into one list through two aliases; list order fixes each index's
-            // position, and siPrimaryIdx relies on it.
+            // Both indexes go into one list; list order fixes each index's position, and
+            // siPrimaryIdx relies on it.
             List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> stHdrOo4OindexList1 = stHdrOo4OindexList;
             stHdrOO4Oindex hdrOo4Oindex1 = new stHdrOO4Oindex();
             hdrOo4Oindex1.szTableName = "CTBLFLD";
             hdrOo4Oindex1.siIdxId = (short) 1;
@@ -123,9 +122,7 @@ namespace DbUpgradeUtils.dbCheck705
             // Key length 20 is two 10-byte slots for the two type 2 key columns.
             hdrOo4Oindex1.lKeyLen = 20L;
             hdrOo4Oindex1.siColIdxId = new short[2] { (short) 2, (short) 3 };
-            stHdrOO4Oindex stHdrOo4Oindex1 = hdrOo4Oindex1;
-            stHdrOo4OindexList1.Add(stHdrOo4Oindex1);
-            List<stHdrOO4Oindex> stHdrOo4OindexList2 = stHdrOo4OindexList;
+            stHdrOo4OindexList.Add(hdrOo4Oindex1);
             stHdrOO4Oindex hdrOo4Oindex2 = new stHdrOO4Oindex();
             hdrOo4Oindex2.szTableName = "CTBLFLD";
             // The primary index has siIdxId 2, at position 1 in the list.
@@ -136,8 +133,7 @@ namespace DbUpgradeUtils.dbCheck705
             hdrOo4Oindex2.siFldsInKey = (short) 1;
             hdrOo4Oindex2.lKeyLen = 10L;
             hdrOo4Oindex2.siColIdxId = new short[1] { (short) 1 };
-            stHdrOO4Oindex stHdrOo4Oindex2 = hdrOo4Oindex2;
-            stHdrOo4OindexList2.Add(stHdrOo4Oindex2);
+            stHdrOo4OindexList.Add(hdrOo4Oindex2);
             this.CTBLFLD_idx = stHdrOo4OindexList;
             // siPrimaryIdx 1 is the list position of CTBLFLD_PRIMARY; reordering the two Add calls
             // would break this. Record size 146 is MapToField's end (144) plus 2.

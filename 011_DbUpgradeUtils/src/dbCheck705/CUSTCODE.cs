@@ -78,7 +78,6 @@ namespace DbUpgradeUtils.dbCheck705
             };
             // One unique primary index on Type then Code.
             List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> stHdrOo4OindexList1 = stHdrOo4OindexList;
             stHdrOO4Oindex hdrOo4Oindex = new stHdrOO4Oindex();
             hdrOo4Oindex.szTableName = "CUSTCODE";
             hdrOo4Oindex.siIdxId = (short) 1;
@@ -90,8 +89,7 @@ namespace DbUpgradeUtils.dbCheck705
             // and 2-byte gap.
             hdrOo4Oindex.lKeyLen = 19L;
             hdrOo4Oindex.siColIdxId = new short[2] { (short) 1, (short) 2 };
-            stHdrOO4Oindex stHdrOo4Oindex = hdrOo4Oindex;
-            stHdrOo4OindexList1.Add(stHdrOo4Oindex);
+            stHdrOo4OindexList.Add(hdrOo4Oindex);
             this.CUSTCODE_idx = stHdrOo4OindexList;
             // Record size 72 is Inactive's end (70) plus 2.
             this.CUSTCODE_tab = new stHdrOO4Otbl()

@@ -44,7 +44,6 @@ namespace DbUpgradeUtils.dbCheck705
             // header, so both refer to the same list.
             List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
 
-            List<stHdrOO4Oindex> firstTarget = indexList;
             // Index ids follow insertion order, so this non-unique FItem index is id 1, ahead of
             // the primary.
             stHdrOO4Oindex firstIndex = new stHdrOO4Oindex();
@@ -57,11 +56,9 @@ namespace DbUpgradeUtils.dbCheck705
             firstIndex.lKeyLen = 10;
             // Column ids are the 1-based siColId values from the column list above; 2 is FItem.
             firstIndex.siColIdxId = new short[]{2};
-            firstTarget.Add(firstIndex);
+            indexList.Add(firstIndex);
 
-            List<stHdrOO4Oindex> listRef = indexList;
 
-            List<stHdrOO4Oindex> secondTarget = listRef;
             stHdrOO4Oindex secondIndex = new stHdrOO4Oindex();
             secondIndex.szTableName = "FITEMCOL";
             secondIndex.siIdxId = 2;
@@ -72,7 +69,7 @@ namespace DbUpgradeUtils.dbCheck705
             secondIndex.lKeyLen = 10;
             // Column 1 is FItemCol, so the primary key is the table's own id column.
             secondIndex.siColIdxId = new short[]{1};
-            secondTarget.Add(secondIndex);
+            indexList.Add(secondIndex);
             FITEMCOL_idx = indexList;
             // siNumCol and siNumIdx must equal the list counts (15 and 2), and siPrimaryIdx = 1
             // selects the second index by position. lRecSize 235 is the last end position 233 plus

@@ -26,7 +26,6 @@ namespace DbUpgradeUtils.dbCheck705
             };
             List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
 
-            List<stHdrOO4Oindex> firstTarget = indexList;
             stHdrOO4Oindex firstIndex = new stHdrOO4Oindex();
             firstIndex.szTableName = "FITEMREQ";
             firstIndex.siIdxId = 1;
@@ -39,11 +38,9 @@ namespace DbUpgradeUtils.dbCheck705
             // FItem plus the 9-byte key length that FORM_PRIMARY gives a six-character column of
             // type 96.
             firstIndex.siColIdxId = new short[]{2, 3};
-            firstTarget.Add(firstIndex);
+            indexList.Add(firstIndex);
 
-            List<stHdrOO4Oindex> listRef = indexList;
 
-            List<stHdrOO4Oindex> secondTarget = listRef;
             stHdrOO4Oindex secondIndex = new stHdrOO4Oindex();
             secondIndex.szTableName = "FITEMREQ";
             secondIndex.siIdxId = 2;
@@ -53,7 +50,7 @@ namespace DbUpgradeUtils.dbCheck705
             secondIndex.siFldsInKey = 1;
             secondIndex.lKeyLen = 10;
             secondIndex.siColIdxId = new short[]{1};
-            secondTarget.Add(secondIndex);
+            indexList.Add(secondIndex);
             FITEMREQ_idx = indexList;
             // lRecSize 29 is FStatus's end position 27 plus two. siPrimaryIdx = 1 points at
             // FITEMREQ_PRIMARY, the second entry in the list.

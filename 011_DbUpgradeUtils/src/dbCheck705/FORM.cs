@@ -34,7 +34,6 @@ namespace DbUpgradeUtils.dbCheck705
             };
             List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
 
-            List<stHdrOO4Oindex> firstTarget = indexList;
             stHdrOO4Oindex firstIndex = new stHdrOO4Oindex();
             firstIndex.szTableName = "FORM";
             firstIndex.siIdxId = 1;
@@ -46,11 +45,9 @@ namespace DbUpgradeUtils.dbCheck705
             // This non-unique index is on the numeric Id column (column 3), not on the primary
             // key.
             firstIndex.siColIdxId = new short[]{3};
-            firstTarget.Add(firstIndex);
+            indexList.Add(firstIndex);
 
-            List<stHdrOO4Oindex> listRef = indexList;
 
-            List<stHdrOO4Oindex> secondTarget = listRef;
             stHdrOO4Oindex secondIndex = new stHdrOO4Oindex();
             secondIndex.szTableName = "FORM";
             secondIndex.siIdxId = 2;
@@ -62,7 +59,7 @@ namespace DbUpgradeUtils.dbCheck705
             // Code, is type 96 with precision 6.
             secondIndex.lKeyLen = 9;
             secondIndex.siColIdxId = new short[]{1};
-            secondTarget.Add(secondIndex);
+            indexList.Add(secondIndex);
             FORM_idx = indexList;
             // lRecSize 4125 is CanBeAssigned's end position 4123 plus two. siPrimaryIdx = 1 is the
             // position of FORM_PRIMARY in the list.

@@ -27,7 +27,6 @@ namespace DbUpgradeUtils.dbCheck705
             };
             List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
 
-            List<stHdrOO4Oindex> firstTarget = indexList;
             stHdrOO4Oindex firstIndex = new stHdrOO4Oindex();
             firstIndex.szTableName = "FORMLIST";
             firstIndex.siIdxId = 1;
@@ -39,7 +38,7 @@ namespace DbUpgradeUtils.dbCheck705
             // The key is ListCode plus Type. Its length of 19 is 9 for the type-96 column plus 10
             // for the numeric column.
             firstIndex.siColIdxId = new short[]{1, 3};
-            firstTarget.Add(firstIndex);
+            indexList.Add(firstIndex);
             FORMLIST_idx = indexList;
             // Since the primary index is the only one in the list, siPrimaryIdx is 0 here rather
             // than 1.

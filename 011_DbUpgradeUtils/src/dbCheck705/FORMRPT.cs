@@ -30,7 +30,6 @@ namespace DbUpgradeUtils.dbCheck705
             };
             List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
 
-            List<stHdrOO4Oindex> firstTarget = indexList;
             stHdrOO4Oindex firstIndex = new stHdrOO4Oindex();
             firstIndex.szTableName = "FORMRPT";
             firstIndex.siIdxId = 1;
@@ -40,11 +39,9 @@ namespace DbUpgradeUtils.dbCheck705
             firstIndex.siFldsInKey = 1;
             firstIndex.lKeyLen = 10;
             firstIndex.siColIdxId = new short[]{1};
-            firstTarget.Add(firstIndex);
+            indexList.Add(firstIndex);
 
-            List<stHdrOO4Oindex> listRef = indexList;
 
-            List<stHdrOO4Oindex> secondTarget = listRef;
             stHdrOO4Oindex secondIndex = new stHdrOO4Oindex();
             secondIndex.szTableName = "FORMRPT";
             secondIndex.siIdxId = 2;
@@ -56,7 +53,7 @@ namespace DbUpgradeUtils.dbCheck705
             secondIndex.siFldsInKey = 0;
             secondIndex.lKeyLen = 0;
             secondIndex.siColIdxId = new short[0];
-            secondTarget.Add(secondIndex);
+            indexList.Add(secondIndex);
             FORMRPT_idx = indexList;
             // siPrimaryIdx = 0 points at FORMRPT_PRIMARY, which is added first. lRecSize 923 is
             // AfterProcedure's end position 921 plus two.

@@ -30,7 +30,6 @@ namespace DbUpgradeUtils.dbCheck705
             };
             List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
 
-            List<stHdrOO4Oindex> firstTarget = indexList;
             stHdrOO4Oindex firstIndex = new stHdrOO4Oindex();
             firstIndex.szTableName = "FORMSIG";
             firstIndex.siIdxId = 1;
@@ -40,7 +39,7 @@ namespace DbUpgradeUtils.dbCheck705
             firstIndex.siFldsInKey = 1;
             firstIndex.lKeyLen = 10;
             firstIndex.siColIdxId = new short[]{1};
-            firstTarget.Add(firstIndex);
+            indexList.Add(firstIndex);
             FORMSIG_idx = indexList;
             // lRecSize 92 is NameRequired's end position 90 plus two. The single index sits at
             // position 0.

@@ -32,7 +32,6 @@ namespace DbUpgradeUtils.dbCheck705
             };
             List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
 
-            List<stHdrOO4Oindex> firstTarget = indexList;
             stHdrOO4Oindex firstIndex = new stHdrOO4Oindex();
             firstIndex.szTableName = "FSETTING";
             firstIndex.siIdxId = 1;
@@ -44,7 +43,7 @@ namespace DbUpgradeUtils.dbCheck705
             // The key length 268 is 10 for User plus 258 for Key. Key is a type-1 column of
             // precision 255, so it counts for three more bytes than its precision.
             firstIndex.siColIdxId = new short[]{1, 2};
-            firstTarget.Add(firstIndex);
+            indexList.Add(firstIndex);
             FSETTING_idx = indexList;
             // lRecSize 12813 is Rules' end position 12811 plus two.
             FSETTING_tab = new stHdrOO4Otbl { szTableName = "FSETTING", siNumCol = 9, lRecSize = 12813, lBufSize = 12830, pColumn = FSETTING_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = FSETTING_idx };

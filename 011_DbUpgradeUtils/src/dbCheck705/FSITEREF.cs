@@ -26,7 +26,6 @@ namespace DbUpgradeUtils.dbCheck705
             };
             List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
 
-            List<stHdrOO4Oindex> firstTarget = indexList;
             stHdrOO4Oindex firstIndex = new stHdrOO4Oindex();
             firstIndex.szTableName = "FSITEREF";
             firstIndex.siIdxId = 1;
@@ -39,7 +38,7 @@ namespace DbUpgradeUtils.dbCheck705
             // Id plus 33 for a 30-character type-1 column, which again adds three bytes to the
             // precision.
             firstIndex.siColIdxId = new short[]{1, 3};
-            firstTarget.Add(firstIndex);
+            indexList.Add(firstIndex);
             FSITEREF_idx = indexList;
             // lRecSize 76 is Country's end position 74 plus two. The only index is the primary, at
             // position 0.

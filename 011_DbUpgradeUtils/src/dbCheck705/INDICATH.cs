@@ -45,11 +45,10 @@ namespace DbUpgradeUtils.dbCheck705
                 new stHdrOO4Ocol{ siColId = (short)15, szName = "EventInputData", siType = (short)2, lPrec = (long)5L, lBegPos = (long)0x10dL, lEndPos = (long)0x115L, lMaxLen = (long)8L },
                 new stHdrOO4Ocol{ siColId = (short)0x10, szName = "RefreshType", siType = (short)2, lPrec = (long)5L, lBegPos = (long)0x117L, lEndPos = (long)0x11fL, lMaxLen = (long)8L }
              };
-            // The braces only limit the scope of the temporary variables, and list1 is another
-            // name for list, so the index is added straight to INDICATH_idx.
+            // The braces only limit the scope of the temporary variables; the index is added
+            // straight to the list that becomes INDICATH_idx.
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
             {
-                List<stHdrOO4Oindex> list1 = list;
                 stHdrOO4Oindex oindex = new stHdrOO4Oindex();
                 oindex.szTableName = "INDICATH";
                 oindex.siIdxId = 1;
@@ -65,7 +64,7 @@ namespace DbUpgradeUtils.dbCheck705
                 // INDICATH_col.
                 numArray[0] = 1;
                 oindex.siColIdxId = numArray;
-                list1.Add(oindex);
+                list.Add(oindex);
             }
             this.INDICATH_idx = list;
             // lRecSize 0x121 (289) is the last column's end (0x11F) plus 2. siNumCol and siNumIdx

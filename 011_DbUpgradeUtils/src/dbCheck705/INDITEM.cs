@@ -37,7 +37,6 @@ namespace DbUpgradeUtils.dbCheck705
              };
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
             {
-                List<stHdrOO4Oindex> list1 = list;
                 stHdrOO4Oindex oindex = new stHdrOO4Oindex();
                 oindex.szTableName = "INDITEM";
                 oindex.siIdxId = 1;
@@ -50,10 +49,9 @@ namespace DbUpgradeUtils.dbCheck705
                 oindex.lKeyLen = 20L;
                 short[] numArray = new short[] { 1, 2 };
                 oindex.siColIdxId = numArray;
-                list1.Add(oindex);
+                list.Add(oindex);
             }
             {
-                List<stHdrOO4Oindex> list1 = list;
                 stHdrOO4Oindex oindex = new stHdrOO4Oindex();
                 oindex.szTableName = "INDITEM";
                 oindex.siIdxId = 2;
@@ -66,7 +64,7 @@ namespace DbUpgradeUtils.dbCheck705
                 oindex.siFldsInKey = 0;
                 oindex.lKeyLen = 0L;
                 oindex.siColIdxId = new short[0];
-                list1.Add(oindex);
+                list.Add(oindex);
             }
             this.INDITEM_idx = list;
             // lRecSize 4588 is the last end (4586) plus 2. The primary index is at position 0.

@@ -36,7 +36,6 @@ namespace DbUpgradeUtils.dbCheck705
              };
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
             {
-                List<stHdrOO4Oindex> list1 = list;
                 stHdrOO4Oindex oindex = new stHdrOO4Oindex();
                 oindex.szTableName = "INDLOG";
                 oindex.siIdxId = 1;
@@ -49,10 +48,9 @@ namespace DbUpgradeUtils.dbCheck705
                 // This points to column 8 (Audit) by its siColId.
                 numArray[0] = 8;
                 oindex.siColIdxId = numArray;
-                list1.Add(oindex);
+                list.Add(oindex);
             }
             {
-                List<stHdrOO4Oindex> list1 = list;
                 stHdrOO4Oindex oindex = new stHdrOO4Oindex();
                 oindex.szTableName = "INDLOG";
                 oindex.siIdxId = 2;
@@ -63,7 +61,7 @@ namespace DbUpgradeUtils.dbCheck705
                 oindex.lKeyLen = 20L;
                 short[] numArray = new short[] { 1, 2 };
                 oindex.siColIdxId = numArray;
-                list1.Add(oindex);
+                list.Add(oindex);
             }
             this.INDLOG_idx = list;
             // siPrimaryIdx is 1 because INDLOG_PRIMARY is the second entry added. If the two index

@@ -29,7 +29,6 @@ namespace DbUpgradeUtils.dbCheck705
              };
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
             {
-                List<stHdrOO4Oindex> list1 = list;
                 stHdrOO4Oindex oindex = new stHdrOO4Oindex();
                 oindex.szTableName = "INFOPACC";
                 oindex.siIdxId = 1;
@@ -41,7 +40,7 @@ namespace DbUpgradeUtils.dbCheck705
                 oindex.lKeyLen = 20L;
                 short[] numArray = new short[] { 1, 2 };
                 oindex.siColIdxId = numArray;
-                list1.Add(oindex);
+                list.Add(oindex);
             }
             this.INFOPACC_idx = list;
             // lBufSize 0x2A (42) is larger than lRecSize 0x1E (30). Keep both values as they are

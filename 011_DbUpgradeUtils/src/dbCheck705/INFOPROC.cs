@@ -32,7 +32,6 @@ namespace DbUpgradeUtils.dbCheck705
              };
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
             {
-                List<stHdrOO4Oindex> list1 = list;
                 stHdrOO4Oindex oindex = new stHdrOO4Oindex();
                 oindex.szTableName = "INFOPROC";
                 oindex.siIdxId = 1;
@@ -44,7 +43,7 @@ namespace DbUpgradeUtils.dbCheck705
                 short[] numArray = new short[1];
                 numArray[0] = 1;
                 oindex.siColIdxId = numArray;
-                list1.Add(oindex);
+                list.Add(oindex);
             }
             this.INFOPROC_idx = list;
             // lRecSize 0x26B (619) is the last end (0x269) plus 2, and siNumCol 6 must match the

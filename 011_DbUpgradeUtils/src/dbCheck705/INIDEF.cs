@@ -40,7 +40,6 @@ namespace DbUpgradeUtils.dbCheck705
              };
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
             {
-                List<stHdrOO4Oindex> list1 = list;
                 stHdrOO4Oindex oindex = new stHdrOO4Oindex();
                 oindex.szTableName = "INIDEF";
                 oindex.siIdxId = 1;
@@ -52,7 +51,7 @@ namespace DbUpgradeUtils.dbCheck705
                 short[] numArray = new short[1];
                 numArray[0] = 1;
                 oindex.siColIdxId = numArray;
-                list1.Add(oindex);
+                list.Add(oindex);
             }
             this.INIDEF_idx = list;
             // lRecSize 16425 is DefaultDesc's end (16423) plus 2.

@@ -30,7 +30,6 @@ namespace DbUpgradeUtils.dbCheck705
              };
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
             {
-                List<stHdrOO4Oindex> list1 = list;
                 stHdrOO4Oindex oindex = new stHdrOO4Oindex();
                 oindex.szTableName = "INIITEM";
                 oindex.siIdxId = 1;
@@ -42,7 +41,7 @@ namespace DbUpgradeUtils.dbCheck705
                 // The key order is Iniset first, then Inidef, given as siColId 1 and 2.
                 short[] numArray = new short[] { 1, 2 };
                 oindex.siColIdxId = numArray;
-                list1.Add(oindex);
+                list.Add(oindex);
             }
             this.INIITEM_idx = list;
             this.INIITEM_tab = new stHdrOO4Otbl { szTableName = "INIITEM", siNumCol = (short)4, lRecSize = (long)4033L, lBufSize = (long)4046L, pColumn = this.INIITEM_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = this.INIITEM_idx };

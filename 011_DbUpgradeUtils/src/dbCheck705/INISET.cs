@@ -29,7 +29,6 @@ namespace DbUpgradeUtils.dbCheck705
              };
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
             {
-                List<stHdrOO4Oindex> list1 = list;
                 stHdrOO4Oindex oindex = new stHdrOO4Oindex();
                 oindex.szTableName = "INISET";
                 oindex.siIdxId = 1;
@@ -41,7 +40,7 @@ namespace DbUpgradeUtils.dbCheck705
                 short[] numArray = new short[1];
                 numArray[0] = 1;
                 oindex.siColIdxId = numArray;
-                list1.Add(oindex);
+                list.Add(oindex);
             }
             this.INISET_idx = list;
             // lRecSize 83 is Station's end (81) plus 2. lBufSize 0x62 (98) is kept as a separate

@@ -580,11 +580,8 @@ namespace DbUpgradeUtils.dbCheck705
                 },
             };
 
-            // Every "...List" variable below is the same list object as tempVar. Each Add
-            // therefore appends to one shared list, which becomes POLINS_idx. The separate names
-            // do not create separate lists.
+            // Each Add appends to this one list, which becomes POLINS_idx.
             List<dbCheckShared.stHdrOO4Oindex> tempVar = new List<dbCheckShared.stHdrOO4Oindex>();
-            List<dbCheckShared.stHdrOO4Oindex> adultCoverageList = tempVar;
             // One index object is reused through p. It is re-created with new before each entry is
             // filled in, so the entries already added are not changed.
             dbCheckShared.stHdrOO4Oindex p = new dbCheckShared.stHdrOO4Oindex();
@@ -600,9 +597,8 @@ namespace DbUpgradeUtils.dbCheck705
             // This refers to column id 31, AdultCoverage, and not to a zero-based position.
             // siFldsInKey must match the length of this array.
             p.siColIdxId = new short[] { 31 };
-            adultCoverageList.Add(p);
+            tempVar.Add(p);
 
-            List<dbCheckShared.stHdrOO4Oindex> childCoverageList = tempVar;
             p = new dbCheckShared.stHdrOO4Oindex();
             p.szTableName = "POLINS";
             p.siIdxId = 2;
@@ -613,9 +609,8 @@ namespace DbUpgradeUtils.dbCheck705
             p.lKeyLen = 10;
             // Column id 30 is ChildCoverage.
             p.siColIdxId = new short[] { 30 };
-            childCoverageList.Add(p);
+            tempVar.Add(p);
 
-            List<dbCheckShared.stHdrOO4Oindex> companyList = tempVar;
             p = new dbCheckShared.stHdrOO4Oindex();
             p.szTableName = "POLINS";
             p.siIdxId = 3;
@@ -628,9 +623,8 @@ namespace DbUpgradeUtils.dbCheck705
             // column table.
             p.lKeyLen = 9;
             p.siColIdxId = new short[] { 5 };
-            companyList.Add(p);
+            tempVar.Add(p);
 
-            List<dbCheckShared.stHdrOO4Oindex> employerList = tempVar;
             p = new dbCheckShared.stHdrOO4Oindex();
             p.szTableName = "POLINS";
             p.siIdxId = 4;
@@ -641,11 +635,10 @@ namespace DbUpgradeUtils.dbCheck705
             p.lKeyLen = 10;
             // Column id 8 is Employer.
             p.siColIdxId = new short[] { 8 };
-            employerList.Add(p);
+            tempVar.Add(p);
 
             // The primary index is added last, as the fifth entry. siPrimaryIdx = 4 below depends
             // on this position. Adding an index before it means that value must change.
-            List<dbCheckShared.stHdrOO4Oindex> primaryList = tempVar;
             p = new dbCheckShared.stHdrOO4Oindex();
             p.szTableName = "POLINS";
             p.siIdxId = 5;
@@ -658,9 +651,9 @@ namespace DbUpgradeUtils.dbCheck705
             p.lKeyLen = 10;
             // The key is column 1, PolIns, the first field in the record.
             p.siColIdxId = new short[] { 1 };
-            primaryList.Add(p);
+            tempVar.Add(p);
 
-            // tempVar now holds all five entries that were added through the aliases above.
+            // tempVar now holds all five entries that were added above.
             POLINS_idx = tempVar;
             // siNumCol must equal the 48 entries in POLINS_col, and siNumIdx must equal the 5
             // entries in POLINS_idx. lRecSize 534 is the last column's lEndPos 532 plus the 2-byte

@@ -601,7 +601,6 @@ namespace DbUpgradeUtils.dbCheck705
             // As in POLINS, every "...List" name below points to tempVar. All four entries go into
             // one list, which becomes POLINSH_idx.
             List<dbCheckShared.stHdrOO4Oindex> tempVar = new List<dbCheckShared.stHdrOO4Oindex>();
-            List<dbCheckShared.stHdrOO4Oindex> adultCoverageList = tempVar;
             // p is re-created with new before each entry, so each Add stores a separate object.
             dbCheckShared.stHdrOO4Oindex p = new dbCheckShared.stHdrOO4Oindex();
             p.szTableName = "POLINSH";
@@ -616,9 +615,8 @@ namespace DbUpgradeUtils.dbCheck705
             // Column id 33 is AdultCoverage. It is 31 in POLINS, moved by the two leading history
             // columns.
             p.siColIdxId = new short[] { 33 };
-            adultCoverageList.Add(p);
+            tempVar.Add(p);
 
-            List<dbCheckShared.stHdrOO4Oindex> childCoverageList = tempVar;
             p = new dbCheckShared.stHdrOO4Oindex();
             p.szTableName = "POLINSH";
             p.siIdxId = 2;
@@ -629,12 +627,11 @@ namespace DbUpgradeUtils.dbCheck705
             p.lKeyLen = 10;
             // Column id 32 is ChildCoverage. It is 30 in POLINS.
             p.siColIdxId = new short[] { 32 };
-            childCoverageList.Add(p);
+            tempVar.Add(p);
 
             // POLINSH has an index on PolIns in place of POLINS's Company and Employer indexes.
             // This gives four indexes instead of five, which moves the primary index to position
             // 3.
-            List<dbCheckShared.stHdrOO4Oindex> polInsList = tempVar;
             p = new dbCheckShared.stHdrOO4Oindex();
             p.szTableName = "POLINSH";
             p.siIdxId = 3;
@@ -645,11 +642,10 @@ namespace DbUpgradeUtils.dbCheck705
             p.lKeyLen = 10;
             // Column id 3, PolIns, is a non-unique key. Many rows here can share one PolIns value.
             p.siColIdxId = new short[] { 3 };
-            polInsList.Add(p);
+            tempVar.Add(p);
 
             // The primary index is added last, as the fourth entry. siPrimaryIdx = 3 below depends
             // on this order.
-            List<dbCheckShared.stHdrOO4Oindex> primaryList = tempVar;
             p = new dbCheckShared.stHdrOO4Oindex();
             p.szTableName = "POLINSH";
             p.siIdxId = 4;
@@ -660,7 +656,7 @@ namespace DbUpgradeUtils.dbCheck705
             p.lKeyLen = 10;
             // The primary key is PolInsH, column 1, and not PolIns.
             p.siColIdxId = new short[] { 1 };
-            primaryList.Add(p);
+            tempVar.Add(p);
 
             // tempVar now holds all four index entries.
             POLINSH_idx = tempVar;

@@ -73,7 +73,6 @@ namespace DbUpgradeUtils.dbCheck705
                 new stHdrOO4Ocol{siColId=((short) 36), szName="IsTIN", siType=((short) 2), lPrec=((long) 5), lBegPos=((long) 4555), lEndPos=((long) 4563), lMaxLen=((long) 8)}
             };
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> stHdrOO4OindexList1 = list;
             stHdrOO4Oindex stHdrOO4Oindex = new stHdrOO4Oindex();
             stHdrOO4Oindex.szTableName = "REFERRAL";
             stHdrOO4Oindex.siIdxId = (short) 1;
@@ -90,8 +89,7 @@ namespace DbUpgradeUtils.dbCheck705
             // Column references are siColId values, which start at 1, not list positions; 1 is the
             // Referral column.
             stHdrOO4Oindex.siColIdxId = new short[1] { (short) 1 };
-            stHdrOO4Oindex element = stHdrOO4Oindex;
-            stHdrOO4OindexList1.Add(element);
+            list.Add(stHdrOO4Oindex);
             this.REFERRAL_idx = list;
             // siNumCol must match the 36 entries above, and siNumIdx the one index. lRecSize is
             // the last column's end plus the 2-byte gap: IsTIN ends at 4563, so 4563 + 2 = 4565.

@@ -72,7 +72,6 @@ namespace DbUpgradeUtils.dbCheck705
                 new stHdrOO4Ocol{siColId=((short) 37), szName="IsTIN", siType=((short) 2), lPrec=((long) 5), lBegPos=((long) 4565), lEndPos=((long) 4573), lMaxLen=((long) 8)}
             };
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> stHdrOO4OindexList1 = list;
             stHdrOO4Oindex stHdrOO4Oindex1 = new stHdrOO4Oindex();
             stHdrOO4Oindex1.szTableName = "REFHIS";
             stHdrOO4Oindex1.siIdxId = (short) 1;
@@ -86,11 +85,9 @@ namespace DbUpgradeUtils.dbCheck705
             stHdrOO4Oindex1.lKeyLen = 10L;
             // siColId 1 is Id, so history rows are keyed by their own Id rather than by Referral.
             stHdrOO4Oindex1.siColIdxId = new short[1] { (short) 1 };
-            stHdrOO4Oindex element1 = stHdrOO4Oindex1;
-            stHdrOO4OindexList1.Add(element1);
+            list.Add(stHdrOO4Oindex1);
             // The second index is added to the same list, after the primary one, so its position
             // is 1 while its siIdxId is 2.
-            List<stHdrOO4Oindex> stHdrOO4OindexList2 = list;
             stHdrOO4Oindex stHdrOO4Oindex2 = new stHdrOO4Oindex();
             stHdrOO4Oindex2.szTableName = "REFHIS";
             stHdrOO4Oindex2.siIdxId = (short) 2;
@@ -103,8 +100,7 @@ namespace DbUpgradeUtils.dbCheck705
             // siColId 2 is the Referral column, which lets the history rows of one referral be
             // looked up.
             stHdrOO4Oindex2.siColIdxId = new short[1] { (short) 2 };
-            stHdrOO4Oindex element2 = stHdrOO4Oindex2;
-            stHdrOO4OindexList2.Add(element2);
+            list.Add(stHdrOO4Oindex2);
             this.REFHIS_idx = list;
             // siNumCol 37 and siNumIdx 2 must match the lists above. IsTIN ends at 4573, so
             // lRecSize is 4573 + 2 = 4575. siPrimaryIdx 0 points at REFHIS_PRIMARY, the first

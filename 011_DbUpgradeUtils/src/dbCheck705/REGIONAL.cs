@@ -30,7 +30,6 @@ namespace DbUpgradeUtils.dbCheck705
                 new stHdrOO4Ocol{siColId=((short) 3), szName="Description", siType=((short) 1), lPrec=((long) 255), lBegPos=((long) 20), lEndPos=((long) 276), lMaxLen=((long) 256)}
             };
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> stHdrOO4OindexList = list;
             stHdrOO4Oindex stHdrOO4Oindex = new stHdrOO4Oindex();
             stHdrOO4Oindex.szTableName = "REGIONAL";
             stHdrOO4Oindex.siIdxId = (short) 1;
@@ -42,8 +41,7 @@ namespace DbUpgradeUtils.dbCheck705
             // The Key column's 8 bytes plus the 2-byte gap gives 10.
             stHdrOO4Oindex.lKeyLen = 10L;
             stHdrOO4Oindex.siColIdxId = new short[1] { (short) 1 };
-            stHdrOO4Oindex element = stHdrOO4Oindex;
-            stHdrOO4OindexList.Add(element);
+            list.Add(stHdrOO4Oindex);
             this.REGIONAL_idx = list;
             // Description ends at 276, so lRecSize is 276 + 2 = 278. siColIdxId uses siColId 1,
             // while siPrimaryIdx 0 is a list position.

@@ -27,7 +27,6 @@ namespace DbUpgradeUtils.dbCheck705
                 new stHdrOO4Ocol{siColId=((short) 1), szName="Relation", siType=((short) 96), lPrec=((long) 15), lBegPos=((long) 0), lEndPos=((long) 16), lMaxLen=((long) 16)}
             };
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> stHdrOO4OindexList = list;
             stHdrOO4Oindex stHdrOO4Oindex = new stHdrOO4Oindex();
             stHdrOO4Oindex.szTableName = "RELATION";
             stHdrOO4Oindex.siIdxId = (short) 1;
@@ -40,8 +39,7 @@ namespace DbUpgradeUtils.dbCheck705
             // column spans 16 bytes: 16 + 2 = 18.
             stHdrOO4Oindex.lKeyLen = 18L;
             stHdrOO4Oindex.siColIdxId = new short[1] { (short) 1 };
-            stHdrOO4Oindex element = stHdrOO4Oindex;
-            stHdrOO4OindexList.Add(element);
+            list.Add(stHdrOO4Oindex);
             this.RELATION_idx = list;
             // With one column, lRecSize and lKeyLen are both 16 + 2 = 18. Here lBufSize equals
             // lRecSize, unlike the other tables.

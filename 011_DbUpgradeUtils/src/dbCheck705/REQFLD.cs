@@ -31,7 +31,6 @@ namespace DbUpgradeUtils.dbCheck705
                 new stHdrOO4Ocol{siColId=((short) 3), szName="Type", siType=((short) 2), lPrec=((long) 5), lBegPos=((long) 63), lEndPos=((long) 71), lMaxLen=((long) 8)}
             };
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> stHdrOO4OindexList = list;
             stHdrOO4Oindex stHdrOO4Oindex = new stHdrOO4Oindex();
             stHdrOO4Oindex.szTableName = "REQFLD";
             stHdrOO4Oindex.siIdxId = (short) 1;
@@ -43,8 +42,7 @@ namespace DbUpgradeUtils.dbCheck705
             // The ReqFld column's 8 bytes plus the 2-byte gap gives 10.
             stHdrOO4Oindex.lKeyLen = 10L;
             stHdrOO4Oindex.siColIdxId = new short[1] { (short) 1 };
-            stHdrOO4Oindex element = stHdrOO4Oindex;
-            stHdrOO4OindexList.Add(element);
+            list.Add(stHdrOO4Oindex);
             this.REQFLD_idx = list;
             // Type ends at 71, so lRecSize is 71 + 2 = 73. siNumCol 3 and siNumIdx 1 must match
             // the lists above.

@@ -46,10 +46,9 @@ namespace DbUpgradeUtils.dbCheck706
                 new stHdrOO4Ocol { siColId = 18, szName = "EDIStatus", siType = 2, lPrec = 5, lBegPos = 730, lEndPos = 738, lMaxLen = 8 },
                 new stHdrOO4Ocol { siColId = 19, szName = "Facility", siType = 96, lPrec = 6, lBegPos = 740, lEndPos = 747, lMaxLen = 7 }
             };
-            // All seven index entries are appended to this one list. idxList1 to idxList7 are only
-            // aliases of it, so the list order matches siIdxId 1 to 7.
+            // All seven index entries are appended to this one list, so the list order matches
+            // siIdxId 1 to 7.
             List<stHdrOO4Oindex> idxList = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> idxList1 = idxList;
             stHdrOO4Oindex idx1 = new stHdrOO4Oindex();
             idx1.szTableName = "CLAIM";
             idx1.siIdxId = 1;
@@ -60,8 +59,7 @@ namespace DbUpgradeUtils.dbCheck706
             idx1.lKeyLen = 10;
             // siColIdxId holds 1-based siColId values, so 6 means the Date column.
             idx1.siColIdxId = new short[] { 6};
-            idxList1.Add(idx1);
-            List<stHdrOO4Oindex> idxList2 = idxList;
+            idxList.Add(idx1);
             stHdrOO4Oindex idx2 = new stHdrOO4Oindex();
             idx2.szTableName = "CLAIM";
             idx2.siIdxId = 2;
@@ -73,8 +71,7 @@ namespace DbUpgradeUtils.dbCheck706
             // Key on FormType (7) and Insurance (8). lKeyLen 19 differs from the 10-per-field
             // pattern that the single-column keys follow.
             idx2.siColIdxId = new short[] { 7, 8};
-            idxList2.Add(idx2);
-            List<stHdrOO4Oindex> idxList3 = idxList;
+            idxList.Add(idx2);
             stHdrOO4Oindex idx3 = new stHdrOO4Oindex();
             idx3.szTableName = "CLAIM";
             idx3.siIdxId = 3;
@@ -84,8 +81,7 @@ namespace DbUpgradeUtils.dbCheck706
             idx3.siFldsInKey = 2;
             idx3.lKeyLen = 20;
             idx3.siColIdxId = new short[] { 7, 12};
-            idxList3.Add(idx3);
-            List<stHdrOO4Oindex> idxList4 = idxList;
+            idxList.Add(idx3);
             stHdrOO4Oindex idx4 = new stHdrOO4Oindex();
             idx4.szTableName = "CLAIM";
             idx4.siIdxId = 4;
@@ -95,8 +91,7 @@ namespace DbUpgradeUtils.dbCheck706
             idx4.siFldsInKey = 1;
             idx4.lKeyLen = 10;
             idx4.siColIdxId = new short[] { 4};
-            idxList4.Add(idx4);
-            List<stHdrOO4Oindex> idxList5 = idxList;
+            idxList.Add(idx4);
             stHdrOO4Oindex idx5 = new stHdrOO4Oindex();
             idx5.szTableName = "CLAIM";
             idx5.siIdxId = 5;
@@ -108,8 +103,7 @@ namespace DbUpgradeUtils.dbCheck706
             idx5.siFldsInKey = 3;
             idx5.lKeyLen = 30;
             idx5.siColIdxId = new short[] { 1, 2, 3};
-            idxList5.Add(idx5);
-            List<stHdrOO4Oindex> idxList6 = idxList;
+            idxList.Add(idx5);
             stHdrOO4Oindex idx6 = new stHdrOO4Oindex();
             idx6.szTableName = "CLAIM";
             idx6.siIdxId = 6;
@@ -119,8 +113,7 @@ namespace DbUpgradeUtils.dbCheck706
             idx6.siFldsInKey = 1;
             idx6.lKeyLen = 41;
             idx6.siColIdxId = new short[] { 15};
-            idxList6.Add(idx6);
-            List<stHdrOO4Oindex> idxList7 = idxList;
+            idxList.Add(idx6);
             stHdrOO4Oindex idx7 = new stHdrOO4Oindex();
             idx7.szTableName = "CLAIM";
             idx7.siIdxId = 7;
@@ -132,7 +125,7 @@ namespace DbUpgradeUtils.dbCheck706
             idx7.siFldsInKey = 0;
             idx7.lKeyLen = 0;
             idx7.siColIdxId = new short[] { };
-            idxList7.Add(idx7);
+            idxList.Add(idx7);
             CLAIM_idx = idxList;
             // siNumCol and siNumIdx must equal the list counts, 19 and 7. siPrimaryIdx 4 is the
             // 0-based list position of CLAIM_PRIMARY (siIdxId 5). lRecSize 749 is the last

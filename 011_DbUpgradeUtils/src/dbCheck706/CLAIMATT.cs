@@ -35,7 +35,6 @@ namespace DbUpgradeUtils.dbCheck706
                 new stHdrOO4Ocol { siColId = 7, szName = "NEANumber", siType = 1, lPrec = 20, lBegPos = 61, lEndPos = 82, lMaxLen = 21 }
             };
             List<stHdrOO4Oindex> idxList = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> idxList1 = idxList;
             stHdrOO4Oindex idx1 = new stHdrOO4Oindex();
             idx1.szTableName = "CLAIMATT";
             idx1.siIdxId = 1;
@@ -47,8 +46,7 @@ namespace DbUpgradeUtils.dbCheck706
             // Key on AttachStatus (5) and NEAFacId (6). lKeyLen 21 does not follow the
             // 10-per-field pattern.
             idx1.siColIdxId = new short[] { 5, 6};
-            idxList1.Add(idx1);
-            List<stHdrOO4Oindex> idxList2 = idxList;
+            idxList.Add(idx1);
             stHdrOO4Oindex idx2 = new stHdrOO4Oindex();
             idx2.szTableName = "CLAIMATT";
             idx2.siIdxId = 2;
@@ -59,7 +57,7 @@ namespace DbUpgradeUtils.dbCheck706
             idx2.lKeyLen = 40;
             // The four-part primary key gives lKeyLen 4 × 10 = 40.
             idx2.siColIdxId = new short[] { 1, 2, 3, 4};
-            idxList2.Add(idx2);
+            idxList.Add(idx2);
             CLAIMATT_idx = idxList;
             // siPrimaryIdx 1 is the 0-based position of CLAIMATT_PRIMARY in the list. lRecSize 84
             // is the last lEndPos, 82, plus 2.

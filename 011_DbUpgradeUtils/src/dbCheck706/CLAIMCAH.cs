@@ -37,7 +37,6 @@ namespace DbUpgradeUtils.dbCheck706
                 new stHdrOO4Ocol { siColId = 9, szName = "GroupCode", siType = 96, lPrec = 6, lBegPos = 79, lEndPos = 86, lMaxLen = 7 }
             };
             List<stHdrOO4Oindex> idxList = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> idxList1 = idxList;
             stHdrOO4Oindex idx1 = new stHdrOO4Oindex();
             idx1.szTableName = "CLAIMCAH";
             idx1.siIdxId = 1;
@@ -48,7 +47,7 @@ namespace DbUpgradeUtils.dbCheck706
             idx1.lKeyLen = 10;
             // The key is the ClaimCAH column (siColId 1) alone.
             idx1.siColIdxId = new short[] { 1};
-            idxList1.Add(idx1);
+            idxList.Add(idx1);
             CLAIMCAH_idx = idxList;
             // siPrimaryIdx is 0 because the primary index is the only entry in the list. lRecSize
             // 88 is the last lEndPos, 86, plus 2.

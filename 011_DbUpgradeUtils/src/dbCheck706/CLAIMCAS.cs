@@ -36,7 +36,6 @@ namespace DbUpgradeUtils.dbCheck706
                 new stHdrOO4Ocol { siColId = 8, szName = "GroupCode", siType = 96, lPrec = 6, lBegPos = 69, lEndPos = 76, lMaxLen = 7 }
             };
             List<stHdrOO4Oindex> idxList = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> idxList1 = idxList;
             stHdrOO4Oindex idx1 = new stHdrOO4Oindex();
             idx1.szTableName = "CLAIMCAS";
             idx1.siIdxId = 1;
@@ -48,8 +47,7 @@ namespace DbUpgradeUtils.dbCheck706
             // Non-unique lookup on ClaimEOB (siColId 2), for rows that belong to one
             // explanation-of-benefit header.
             idx1.siColIdxId = new short[] { 2};
-            idxList1.Add(idx1);
-            List<stHdrOO4Oindex> idxList2 = idxList;
+            idxList.Add(idx1);
             stHdrOO4Oindex idx2 = new stHdrOO4Oindex();
             idx2.szTableName = "CLAIMCAS";
             idx2.siIdxId = 2;
@@ -60,7 +58,7 @@ namespace DbUpgradeUtils.dbCheck706
             idx2.lKeyLen = 10;
             idx2.siColIdxId = new short[] { 1};
             // The primary index is added second, which is why siPrimaryIdx below is 1 and not 0.
-            idxList2.Add(idx2);
+            idxList.Add(idx2);
             CLAIMCAS_idx = idxList;
             // siNumCol 8 and siNumIdx 2 must match the list counts. lRecSize 78 is the last
             // lEndPos, 76, plus 2.

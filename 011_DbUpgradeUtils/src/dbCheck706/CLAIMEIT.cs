@@ -35,7 +35,6 @@ namespace DbUpgradeUtils.dbCheck706
                 new stHdrOO4Ocol { siColId = 7, szName = "AdjudicationDate", siType = 12, lPrec = 1, lBegPos = 60, lEndPos = 68, lMaxLen = 8 }
             };
             List<stHdrOO4Oindex> idxList = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> idxList1 = idxList;
             stHdrOO4Oindex idx1 = new stHdrOO4Oindex();
             idx1.szTableName = "CLAIMEIT";
             idx1.siIdxId = 1;
@@ -46,8 +45,7 @@ namespace DbUpgradeUtils.dbCheck706
             idx1.lKeyLen = 10;
             // Non-unique because one ClaimEOB value can cover many item rows.
             idx1.siColIdxId = new short[] { 2};
-            idxList1.Add(idx1);
-            List<stHdrOO4Oindex> idxList2 = idxList;
+            idxList.Add(idx1);
             stHdrOO4Oindex idx2 = new stHdrOO4Oindex();
             idx2.szTableName = "CLAIMEIT";
             idx2.siIdxId = 2;
@@ -58,7 +56,7 @@ namespace DbUpgradeUtils.dbCheck706
             idx2.lKeyLen = 10;
             // A single-column primary key on ClaimEIt gives lKeyLen 10.
             idx2.siColIdxId = new short[] { 1};
-            idxList2.Add(idx2);
+            idxList.Add(idx2);
             CLAIMEIT_idx = idxList;
             // siPrimaryIdx 1 points to CLAIMEIT_PRIMARY, the second list entry. lRecSize 70 is the
             // last lEndPos, 68, plus 2.

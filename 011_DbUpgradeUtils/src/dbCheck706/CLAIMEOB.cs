@@ -34,7 +34,6 @@ namespace DbUpgradeUtils.dbCheck706
                 new stHdrOO4Ocol { siColId = 6, szName = "Type", siType = 2, lPrec = 5, lBegPos = 63, lEndPos = 71, lMaxLen = 8 }
             };
             List<stHdrOO4Oindex> idxList = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> idxList1 = idxList;
             stHdrOO4Oindex idx1 = new stHdrOO4Oindex();
             idx1.szTableName = "CLAIMEOB";
             idx1.siIdxId = 1;
@@ -45,8 +44,7 @@ namespace DbUpgradeUtils.dbCheck706
             idx1.lKeyLen = 10;
             // Non-unique index on Id (siColId 2), so several headers can share an Id.
             idx1.siColIdxId = new short[] { 2};
-            idxList1.Add(idx1);
-            List<stHdrOO4Oindex> idxList2 = idxList;
+            idxList.Add(idx1);
             stHdrOO4Oindex idx2 = new stHdrOO4Oindex();
             idx2.szTableName = "CLAIMEOB";
             idx2.siIdxId = 2;
@@ -57,7 +55,7 @@ namespace DbUpgradeUtils.dbCheck706
             idx2.lKeyLen = 10;
             // Unique primary key on ClaimEOB (siColId 1).
             idx2.siColIdxId = new short[] { 1};
-            idxList2.Add(idx2);
+            idxList.Add(idx2);
             CLAIMEOB_idx = idxList;
             // siPrimaryIdx 1 is the 0-based position of CLAIMEOB_PRIMARY. lRecSize 73 is the last
             // lEndPos, 71, plus 2.

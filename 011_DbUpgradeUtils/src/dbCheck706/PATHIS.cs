@@ -33,10 +33,7 @@ namespace DbUpgradeUtils.dbCheck706
         //-----------------------------------------PATHIS----
         public PATHIS()
         {
-            // v and col refer to the same list, so entries added through col are the ones stored
-            // in PATHIS_col.
-            var v = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol>();
-            var col = v;
+            var col = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol>();
 
             // All columns:  (each entry has column name, type, decimals, length, start, end
             col.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol() { siColId = 1, szName = "Id", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 });
@@ -212,10 +209,7 @@ namespace DbUpgradeUtils.dbCheck706
             // order.
             PATHIS_col = col;
 
-            // k and index refer to the same list, so entries added through index end up in
-            // PATHIS_idx.
-            var k = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
-            var index = k;
+            var index = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
 
             // All Indices: (each entry has table name, index name, is unique, is primary, number of keys, max key length and an array of sequenced column ids
             index.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex() { szTableName = "PATHIS", siIdxId = 1, szName = "PATHIS_FAMILYKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 22 } });

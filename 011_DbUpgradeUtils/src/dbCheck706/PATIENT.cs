@@ -57,10 +57,8 @@ public class PATIENT
 	/// </summary>
 	public PATIENT()
 	{
-		// Every listN local below is an alias of this one list. All the Add calls go to the same
-		// list, so column order is the order of these blocks.
+		// All the Add calls go to this one list, so column order is the order of these blocks.
 		List<dbCheckShared.stHdrOO4Ocol> columns = new List<dbCheckShared.stHdrOO4Ocol>();
-		List<dbCheckShared.stHdrOO4Ocol> list = columns;
 		// Layout rule kept by every column below: lEndPos = lBegPos + lMaxLen, and the next column
 		// starts 2 past the previous lEndPos. For example, Patient spans 0..8, so Family begins at
 		// 10.
@@ -75,8 +73,7 @@ public class PATIENT
 		// 0 + 8 = 8; Family's lBegPos of 10 leaves the 2-position gap.
 		stHdrOO4Ocol.lEndPos = 8L;
 		stHdrOO4Ocol.lMaxLen = 8L;
-		list.Add(stHdrOO4Ocol);
-		List<dbCheckShared.stHdrOO4Ocol> list2 = columns;
+		columns.Add(stHdrOO4Ocol);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol2 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol2.siColId = 2;
 		stHdrOO4Ocol2.szName = "Family";
@@ -85,8 +82,7 @@ public class PATIENT
 		stHdrOO4Ocol2.lBegPos = 10L;
 		stHdrOO4Ocol2.lEndPos = 18L;
 		stHdrOO4Ocol2.lMaxLen = 8L;
-		list2.Add(stHdrOO4Ocol2);
-		List<dbCheckShared.stHdrOO4Ocol> list3 = columns;
+		columns.Add(stHdrOO4Ocol2);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol3 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol3.siColId = 3;
 		stHdrOO4Ocol3.szName = "Last";
@@ -97,8 +93,7 @@ public class PATIENT
 		stHdrOO4Ocol3.lBegPos = 20L;
 		stHdrOO4Ocol3.lEndPos = 46L;
 		stHdrOO4Ocol3.lMaxLen = 26L;
-		list3.Add(stHdrOO4Ocol3);
-		List<dbCheckShared.stHdrOO4Ocol> list4 = columns;
+		columns.Add(stHdrOO4Ocol3);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol4 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol4.siColId = 4;
 		stHdrOO4Ocol4.szName = "First";
@@ -108,8 +103,7 @@ public class PATIENT
 		stHdrOO4Ocol4.lBegPos = 48L;
 		stHdrOO4Ocol4.lEndPos = 79L;
 		stHdrOO4Ocol4.lMaxLen = 31L;
-		list4.Add(stHdrOO4Ocol4);
-		List<dbCheckShared.stHdrOO4Ocol> list5 = columns;
+		columns.Add(stHdrOO4Ocol4);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol5 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol5.siColId = 5;
 		stHdrOO4Ocol5.szName = "Prefered";
@@ -118,8 +112,7 @@ public class PATIENT
 		stHdrOO4Ocol5.lBegPos = 81L;
 		stHdrOO4Ocol5.lEndPos = 112L;
 		stHdrOO4Ocol5.lMaxLen = 31L;
-		list5.Add(stHdrOO4Ocol5);
-		List<dbCheckShared.stHdrOO4Ocol> list6 = columns;
+		columns.Add(stHdrOO4Ocol5);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol6 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol6.siColId = 6;
 		stHdrOO4Ocol6.szName = "Middle";
@@ -128,8 +121,7 @@ public class PATIENT
 		stHdrOO4Ocol6.lBegPos = 114L;
 		stHdrOO4Ocol6.lEndPos = 130L;
 		stHdrOO4Ocol6.lMaxLen = 16L;
-		list6.Add(stHdrOO4Ocol6);
-		List<dbCheckShared.stHdrOO4Ocol> list7 = columns;
+		columns.Add(stHdrOO4Ocol6);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol7 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol7.siColId = 7;
 		stHdrOO4Ocol7.szName = "Title";
@@ -138,8 +130,7 @@ public class PATIENT
 		stHdrOO4Ocol7.lBegPos = 132L;
 		stHdrOO4Ocol7.lEndPos = 148L;
 		stHdrOO4Ocol7.lMaxLen = 16L;
-		list7.Add(stHdrOO4Ocol7);
-		List<dbCheckShared.stHdrOO4Ocol> list8 = columns;
+		columns.Add(stHdrOO4Ocol7);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol8 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol8.siColId = 8;
 		stHdrOO4Ocol8.szName = "Birth";
@@ -149,8 +140,7 @@ public class PATIENT
 		stHdrOO4Ocol8.lBegPos = 150L;
 		stHdrOO4Ocol8.lEndPos = 158L;
 		stHdrOO4Ocol8.lMaxLen = 8L;
-		list8.Add(stHdrOO4Ocol8);
-		List<dbCheckShared.stHdrOO4Ocol> list9 = columns;
+		columns.Add(stHdrOO4Ocol8);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol9 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol9.siColId = 9;
 		stHdrOO4Ocol9.szName = "Address1";
@@ -159,8 +149,7 @@ public class PATIENT
 		stHdrOO4Ocol9.lBegPos = 160L;
 		stHdrOO4Ocol9.lEndPos = 191L;
 		stHdrOO4Ocol9.lMaxLen = 31L;
-		list9.Add(stHdrOO4Ocol9);
-		List<dbCheckShared.stHdrOO4Ocol> list10 = columns;
+		columns.Add(stHdrOO4Ocol9);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol10 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol10.siColId = 10;
 		stHdrOO4Ocol10.szName = "Address2";
@@ -169,8 +158,7 @@ public class PATIENT
 		stHdrOO4Ocol10.lBegPos = 193L;
 		stHdrOO4Ocol10.lEndPos = 224L;
 		stHdrOO4Ocol10.lMaxLen = 31L;
-		list10.Add(stHdrOO4Ocol10);
-		List<dbCheckShared.stHdrOO4Ocol> list11 = columns;
+		columns.Add(stHdrOO4Ocol10);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol11 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol11.siColId = 11;
 		stHdrOO4Ocol11.szName = "City";
@@ -179,8 +167,7 @@ public class PATIENT
 		stHdrOO4Ocol11.lBegPos = 226L;
 		stHdrOO4Ocol11.lEndPos = 251L;
 		stHdrOO4Ocol11.lMaxLen = 25L;
-		list11.Add(stHdrOO4Ocol11);
-		List<dbCheckShared.stHdrOO4Ocol> list12 = columns;
+		columns.Add(stHdrOO4Ocol11);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol12 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol12.siColId = 12;
 		stHdrOO4Ocol12.szName = "Province";
@@ -189,8 +176,7 @@ public class PATIENT
 		stHdrOO4Ocol12.lBegPos = 253L;
 		stHdrOO4Ocol12.lEndPos = 260L;
 		stHdrOO4Ocol12.lMaxLen = 7L;
-		list12.Add(stHdrOO4Ocol12);
-		List<dbCheckShared.stHdrOO4Ocol> list13 = columns;
+		columns.Add(stHdrOO4Ocol12);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol13 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol13.siColId = 13;
 		stHdrOO4Ocol13.szName = "Postal";
@@ -199,8 +185,7 @@ public class PATIENT
 		stHdrOO4Ocol13.lBegPos = 262L;
 		stHdrOO4Ocol13.lEndPos = 278L;
 		stHdrOO4Ocol13.lMaxLen = 16L;
-		list13.Add(stHdrOO4Ocol13);
-		List<dbCheckShared.stHdrOO4Ocol> list14 = columns;
+		columns.Add(stHdrOO4Ocol13);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol14 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol14.siColId = 14;
 		stHdrOO4Ocol14.szName = "HomeArea";
@@ -209,8 +194,7 @@ public class PATIENT
 		stHdrOO4Ocol14.lBegPos = 280L;
 		stHdrOO4Ocol14.lEndPos = 285L;
 		stHdrOO4Ocol14.lMaxLen = 5L;
-		list14.Add(stHdrOO4Ocol14);
-		List<dbCheckShared.stHdrOO4Ocol> list15 = columns;
+		columns.Add(stHdrOO4Ocol14);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol15 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol15.siColId = 15;
 		stHdrOO4Ocol15.szName = "HomePhone";
@@ -219,8 +203,7 @@ public class PATIENT
 		stHdrOO4Ocol15.lBegPos = 287L;
 		stHdrOO4Ocol15.lEndPos = 296L;
 		stHdrOO4Ocol15.lMaxLen = 9L;
-		list15.Add(stHdrOO4Ocol15);
-		List<dbCheckShared.stHdrOO4Ocol> list16 = columns;
+		columns.Add(stHdrOO4Ocol15);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol16 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol16.siColId = 16;
 		stHdrOO4Ocol16.szName = "WorkArea";
@@ -229,8 +212,7 @@ public class PATIENT
 		stHdrOO4Ocol16.lBegPos = 298L;
 		stHdrOO4Ocol16.lEndPos = 303L;
 		stHdrOO4Ocol16.lMaxLen = 5L;
-		list16.Add(stHdrOO4Ocol16);
-		List<dbCheckShared.stHdrOO4Ocol> list17 = columns;
+		columns.Add(stHdrOO4Ocol16);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol17 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol17.siColId = 17;
 		stHdrOO4Ocol17.szName = "WorkPhone";
@@ -239,8 +221,7 @@ public class PATIENT
 		stHdrOO4Ocol17.lBegPos = 305L;
 		stHdrOO4Ocol17.lEndPos = 314L;
 		stHdrOO4Ocol17.lMaxLen = 9L;
-		list17.Add(stHdrOO4Ocol17);
-		List<dbCheckShared.stHdrOO4Ocol> list18 = columns;
+		columns.Add(stHdrOO4Ocol17);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol18 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol18.siColId = 18;
 		stHdrOO4Ocol18.szName = "WorkExt";
@@ -251,8 +232,7 @@ public class PATIENT
 		stHdrOO4Ocol18.lBegPos = 316L;
 		stHdrOO4Ocol18.lEndPos = 323L;
 		stHdrOO4Ocol18.lMaxLen = 7L;
-		list18.Add(stHdrOO4Ocol18);
-		List<dbCheckShared.stHdrOO4Ocol> list19 = columns;
+		columns.Add(stHdrOO4Ocol18);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol19 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol19.siColId = 19;
 		stHdrOO4Ocol19.szName = "OtherArea";
@@ -261,8 +241,7 @@ public class PATIENT
 		stHdrOO4Ocol19.lBegPos = 325L;
 		stHdrOO4Ocol19.lEndPos = 330L;
 		stHdrOO4Ocol19.lMaxLen = 5L;
-		list19.Add(stHdrOO4Ocol19);
-		List<dbCheckShared.stHdrOO4Ocol> list20 = columns;
+		columns.Add(stHdrOO4Ocol19);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol20 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol20.siColId = 20;
 		stHdrOO4Ocol20.szName = "OtherPhone";
@@ -271,8 +250,7 @@ public class PATIENT
 		stHdrOO4Ocol20.lBegPos = 332L;
 		stHdrOO4Ocol20.lEndPos = 341L;
 		stHdrOO4Ocol20.lMaxLen = 9L;
-		list20.Add(stHdrOO4Ocol20);
-		List<dbCheckShared.stHdrOO4Ocol> list21 = columns;
+		columns.Add(stHdrOO4Ocol20);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol21 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol21.siColId = 21;
 		stHdrOO4Ocol21.szName = "OtherExt";
@@ -281,8 +259,7 @@ public class PATIENT
 		stHdrOO4Ocol21.lBegPos = 343L;
 		stHdrOO4Ocol21.lEndPos = 350L;
 		stHdrOO4Ocol21.lMaxLen = 7L;
-		list21.Add(stHdrOO4Ocol21);
-		List<dbCheckShared.stHdrOO4Ocol> list22 = columns;
+		columns.Add(stHdrOO4Ocol21);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol22 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol22.siColId = 22;
 		stHdrOO4Ocol22.szName = "OtherLoc";
@@ -291,8 +268,7 @@ public class PATIENT
 		stHdrOO4Ocol22.lBegPos = 352L;
 		stHdrOO4Ocol22.lEndPos = 361L;
 		stHdrOO4Ocol22.lMaxLen = 9L;
-		list22.Add(stHdrOO4Ocol22);
-		List<dbCheckShared.stHdrOO4Ocol> list23 = columns;
+		columns.Add(stHdrOO4Ocol22);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol23 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol23.siColId = 23;
 		stHdrOO4Ocol23.szName = "ContactAt";
@@ -303,8 +279,7 @@ public class PATIENT
 		stHdrOO4Ocol23.lBegPos = 363L;
 		stHdrOO4Ocol23.lEndPos = 371L;
 		stHdrOO4Ocol23.lMaxLen = 8L;
-		list23.Add(stHdrOO4Ocol23);
-		List<dbCheckShared.stHdrOO4Ocol> list24 = columns;
+		columns.Add(stHdrOO4Ocol23);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol24 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol24.siColId = 24;
 		stHdrOO4Ocol24.szName = "ContactTime";
@@ -313,8 +288,7 @@ public class PATIENT
 		stHdrOO4Ocol24.lBegPos = 373L;
 		stHdrOO4Ocol24.lEndPos = 389L;
 		stHdrOO4Ocol24.lMaxLen = 16L;
-		list24.Add(stHdrOO4Ocol24);
-		List<dbCheckShared.stHdrOO4Ocol> list25 = columns;
+		columns.Add(stHdrOO4Ocol24);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol25 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol25.siColId = 25;
 		stHdrOO4Ocol25.szName = "Status";
@@ -323,8 +297,7 @@ public class PATIENT
 		stHdrOO4Ocol25.lBegPos = 391L;
 		stHdrOO4Ocol25.lEndPos = 398L;
 		stHdrOO4Ocol25.lMaxLen = 7L;
-		list25.Add(stHdrOO4Ocol25);
-		List<dbCheckShared.stHdrOO4Ocol> list26 = columns;
+		columns.Add(stHdrOO4Ocol25);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol26 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol26.siColId = 26;
 		stHdrOO4Ocol26.szName = "Sex";
@@ -333,8 +306,7 @@ public class PATIENT
 		stHdrOO4Ocol26.lBegPos = 400L;
 		stHdrOO4Ocol26.lEndPos = 408L;
 		stHdrOO4Ocol26.lMaxLen = 8L;
-		list26.Add(stHdrOO4Ocol26);
-		List<dbCheckShared.stHdrOO4Ocol> list27 = columns;
+		columns.Add(stHdrOO4Ocol26);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol27 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol27.siColId = 27;
 		stHdrOO4Ocol27.szName = "Marital";
@@ -343,8 +315,7 @@ public class PATIENT
 		stHdrOO4Ocol27.lBegPos = 410L;
 		stHdrOO4Ocol27.lEndPos = 418L;
 		stHdrOO4Ocol27.lMaxLen = 8L;
-		list27.Add(stHdrOO4Ocol27);
-		List<dbCheckShared.stHdrOO4Ocol> list28 = columns;
+		columns.Add(stHdrOO4Ocol27);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol28 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol28.siColId = 28;
 		stHdrOO4Ocol28.szName = "IsPatient";
@@ -353,8 +324,7 @@ public class PATIENT
 		stHdrOO4Ocol28.lBegPos = 420L;
 		stHdrOO4Ocol28.lEndPos = 428L;
 		stHdrOO4Ocol28.lMaxLen = 8L;
-		list28.Add(stHdrOO4Ocol28);
-		List<dbCheckShared.stHdrOO4Ocol> list29 = columns;
+		columns.Add(stHdrOO4Ocol28);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol29 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol29.siColId = 29;
 		stHdrOO4Ocol29.szName = "IsStudent";
@@ -363,8 +333,7 @@ public class PATIENT
 		stHdrOO4Ocol29.lBegPos = 430L;
 		stHdrOO4Ocol29.lEndPos = 438L;
 		stHdrOO4Ocol29.lMaxLen = 8L;
-		list29.Add(stHdrOO4Ocol29);
-		List<dbCheckShared.stHdrOO4Ocol> list30 = columns;
+		columns.Add(stHdrOO4Ocol29);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol30 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol30.siColId = 30;
 		stHdrOO4Ocol30.szName = "IsHandicaped";
@@ -373,8 +342,7 @@ public class PATIENT
 		stHdrOO4Ocol30.lBegPos = 440L;
 		stHdrOO4Ocol30.lEndPos = 448L;
 		stHdrOO4Ocol30.lMaxLen = 8L;
-		list30.Add(stHdrOO4Ocol30);
-		List<dbCheckShared.stHdrOO4Ocol> list31 = columns;
+		columns.Add(stHdrOO4Ocol30);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol31 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol31.siColId = 31;
 		stHdrOO4Ocol31.szName = "Doctor";
@@ -383,8 +351,7 @@ public class PATIENT
 		stHdrOO4Ocol31.lBegPos = 450L;
 		stHdrOO4Ocol31.lEndPos = 461L;
 		stHdrOO4Ocol31.lMaxLen = 11L;
-		list31.Add(stHdrOO4Ocol31);
-		List<dbCheckShared.stHdrOO4Ocol> list32 = columns;
+		columns.Add(stHdrOO4Ocol31);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol32 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol32.siColId = 32;
 		stHdrOO4Ocol32.szName = "Hygienist";
@@ -393,8 +360,7 @@ public class PATIENT
 		stHdrOO4Ocol32.lBegPos = 463L;
 		stHdrOO4Ocol32.lEndPos = 474L;
 		stHdrOO4Ocol32.lMaxLen = 11L;
-		list32.Add(stHdrOO4Ocol32);
-		List<dbCheckShared.stHdrOO4Ocol> list33 = columns;
+		columns.Add(stHdrOO4Ocol32);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol33 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol33.siColId = 33;
 		stHdrOO4Ocol33.szName = "Aux";
@@ -403,8 +369,7 @@ public class PATIENT
 		stHdrOO4Ocol33.lBegPos = 476L;
 		stHdrOO4Ocol33.lEndPos = 487L;
 		stHdrOO4Ocol33.lMaxLen = 11L;
-		list33.Add(stHdrOO4Ocol33);
-		List<dbCheckShared.stHdrOO4Ocol> list34 = columns;
+		columns.Add(stHdrOO4Ocol33);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol34 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol34.siColId = 34;
 		stHdrOO4Ocol34.szName = "Chart";
@@ -413,8 +378,7 @@ public class PATIENT
 		stHdrOO4Ocol34.lBegPos = 489L;
 		stHdrOO4Ocol34.lEndPos = 500L;
 		stHdrOO4Ocol34.lMaxLen = 11L;
-		list34.Add(stHdrOO4Ocol34);
-		List<dbCheckShared.stHdrOO4Ocol> list35 = columns;
+		columns.Add(stHdrOO4Ocol34);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol35 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol35.siColId = 35;
 		stHdrOO4Ocol35.szName = "Sin";
@@ -423,8 +387,7 @@ public class PATIENT
 		stHdrOO4Ocol35.lBegPos = 502L;
 		stHdrOO4Ocol35.lEndPos = 518L;
 		stHdrOO4Ocol35.lMaxLen = 16L;
-		list35.Add(stHdrOO4Ocol35);
-		List<dbCheckShared.stHdrOO4Ocol> list36 = columns;
+		columns.Add(stHdrOO4Ocol35);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol36 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol36.siColId = 36;
 		stHdrOO4Ocol36.szName = "Office1";
@@ -433,8 +396,7 @@ public class PATIENT
 		stHdrOO4Ocol36.lBegPos = 520L;
 		stHdrOO4Ocol36.lEndPos = 527L;
 		stHdrOO4Ocol36.lMaxLen = 7L;
-		list36.Add(stHdrOO4Ocol36);
-		List<dbCheckShared.stHdrOO4Ocol> list37 = columns;
+		columns.Add(stHdrOO4Ocol36);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol37 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol37.siColId = 37;
 		stHdrOO4Ocol37.szName = "Office2";
@@ -443,8 +405,7 @@ public class PATIENT
 		stHdrOO4Ocol37.lBegPos = 529L;
 		stHdrOO4Ocol37.lEndPos = 536L;
 		stHdrOO4Ocol37.lMaxLen = 7L;
-		list37.Add(stHdrOO4Ocol37);
-		List<dbCheckShared.stHdrOO4Ocol> list38 = columns;
+		columns.Add(stHdrOO4Ocol37);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol38 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol38.siColId = 38;
 		stHdrOO4Ocol38.szName = "Office3";
@@ -453,8 +414,7 @@ public class PATIENT
 		stHdrOO4Ocol38.lBegPos = 538L;
 		stHdrOO4Ocol38.lEndPos = 545L;
 		stHdrOO4Ocol38.lMaxLen = 7L;
-		list38.Add(stHdrOO4Ocol38);
-		List<dbCheckShared.stHdrOO4Ocol> list39 = columns;
+		columns.Add(stHdrOO4Ocol38);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol39 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol39.siColId = 39;
 		stHdrOO4Ocol39.szName = "Office4";
@@ -463,8 +423,7 @@ public class PATIENT
 		stHdrOO4Ocol39.lBegPos = 547L;
 		stHdrOO4Ocol39.lEndPos = 554L;
 		stHdrOO4Ocol39.lMaxLen = 7L;
-		list39.Add(stHdrOO4Ocol39);
-		List<dbCheckShared.stHdrOO4Ocol> list40 = columns;
+		columns.Add(stHdrOO4Ocol39);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol40 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol40.siColId = 40;
 		stHdrOO4Ocol40.szName = "Office5";
@@ -473,8 +432,7 @@ public class PATIENT
 		stHdrOO4Ocol40.lBegPos = 556L;
 		stHdrOO4Ocol40.lEndPos = 563L;
 		stHdrOO4Ocol40.lMaxLen = 7L;
-		list40.Add(stHdrOO4Ocol40);
-		List<dbCheckShared.stHdrOO4Ocol> list41 = columns;
+		columns.Add(stHdrOO4Ocol40);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol41 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol41.siColId = 41;
 		stHdrOO4Ocol41.szName = "Alert1";
@@ -483,8 +441,7 @@ public class PATIENT
 		stHdrOO4Ocol41.lBegPos = 565L;
 		stHdrOO4Ocol41.lEndPos = 572L;
 		stHdrOO4Ocol41.lMaxLen = 7L;
-		list41.Add(stHdrOO4Ocol41);
-		List<dbCheckShared.stHdrOO4Ocol> list42 = columns;
+		columns.Add(stHdrOO4Ocol41);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol42 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol42.siColId = 42;
 		stHdrOO4Ocol42.szName = "Alert2";
@@ -493,8 +450,7 @@ public class PATIENT
 		stHdrOO4Ocol42.lBegPos = 574L;
 		stHdrOO4Ocol42.lEndPos = 581L;
 		stHdrOO4Ocol42.lMaxLen = 7L;
-		list42.Add(stHdrOO4Ocol42);
-		List<dbCheckShared.stHdrOO4Ocol> list43 = columns;
+		columns.Add(stHdrOO4Ocol42);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol43 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol43.siColId = 43;
 		stHdrOO4Ocol43.szName = "Alert3";
@@ -503,8 +459,7 @@ public class PATIENT
 		stHdrOO4Ocol43.lBegPos = 583L;
 		stHdrOO4Ocol43.lEndPos = 590L;
 		stHdrOO4Ocol43.lMaxLen = 7L;
-		list43.Add(stHdrOO4Ocol43);
-		List<dbCheckShared.stHdrOO4Ocol> list44 = columns;
+		columns.Add(stHdrOO4Ocol43);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol44 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol44.siColId = 44;
 		stHdrOO4Ocol44.szName = "Alert4";
@@ -513,8 +468,7 @@ public class PATIENT
 		stHdrOO4Ocol44.lBegPos = 592L;
 		stHdrOO4Ocol44.lEndPos = 599L;
 		stHdrOO4Ocol44.lMaxLen = 7L;
-		list44.Add(stHdrOO4Ocol44);
-		List<dbCheckShared.stHdrOO4Ocol> list45 = columns;
+		columns.Add(stHdrOO4Ocol44);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol45 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol45.siColId = 45;
 		stHdrOO4Ocol45.szName = "Alert5";
@@ -523,8 +477,7 @@ public class PATIENT
 		stHdrOO4Ocol45.lBegPos = 601L;
 		stHdrOO4Ocol45.lEndPos = 608L;
 		stHdrOO4Ocol45.lMaxLen = 7L;
-		list45.Add(stHdrOO4Ocol45);
-		List<dbCheckShared.stHdrOO4Ocol> list46 = columns;
+		columns.Add(stHdrOO4Ocol45);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol46 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol46.siColId = 46;
 		stHdrOO4Ocol46.szName = "Permenant";
@@ -533,8 +486,7 @@ public class PATIENT
 		stHdrOO4Ocol46.lBegPos = 610L;
 		stHdrOO4Ocol46.lEndPos = 618L;
 		stHdrOO4Ocol46.lMaxLen = 8L;
-		list46.Add(stHdrOO4Ocol46);
-		List<dbCheckShared.stHdrOO4Ocol> list47 = columns;
+		columns.Add(stHdrOO4Ocol46);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol47 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol47.siColId = 47;
 		stHdrOO4Ocol47.szName = "Primary";
@@ -543,8 +495,7 @@ public class PATIENT
 		stHdrOO4Ocol47.lBegPos = 620L;
 		stHdrOO4Ocol47.lEndPos = 628L;
 		stHdrOO4Ocol47.lMaxLen = 8L;
-		list47.Add(stHdrOO4Ocol47);
-		List<dbCheckShared.stHdrOO4Ocol> list48 = columns;
+		columns.Add(stHdrOO4Ocol47);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol48 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol48.siColId = 48;
 		stHdrOO4Ocol48.szName = "Flags";
@@ -553,8 +504,7 @@ public class PATIENT
 		stHdrOO4Ocol48.lBegPos = 630L;
 		stHdrOO4Ocol48.lEndPos = 638L;
 		stHdrOO4Ocol48.lMaxLen = 8L;
-		list48.Add(stHdrOO4Ocol48);
-		List<dbCheckShared.stHdrOO4Ocol> list49 = columns;
+		columns.Add(stHdrOO4Ocol48);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol49 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol49.siColId = 49;
 		stHdrOO4Ocol49.szName = "Open";
@@ -563,8 +513,7 @@ public class PATIENT
 		stHdrOO4Ocol49.lBegPos = 640L;
 		stHdrOO4Ocol49.lEndPos = 648L;
 		stHdrOO4Ocol49.lMaxLen = 8L;
-		list49.Add(stHdrOO4Ocol49);
-		List<dbCheckShared.stHdrOO4Ocol> list50 = columns;
+		columns.Add(stHdrOO4Ocol49);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol50 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol50.siColId = 50;
 		stHdrOO4Ocol50.szName = "Close";
@@ -573,8 +522,7 @@ public class PATIENT
 		stHdrOO4Ocol50.lBegPos = 650L;
 		stHdrOO4Ocol50.lEndPos = 658L;
 		stHdrOO4Ocol50.lMaxLen = 8L;
-		list50.Add(stHdrOO4Ocol50);
-		List<dbCheckShared.stHdrOO4Ocol> list51 = columns;
+		columns.Add(stHdrOO4Ocol50);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol51 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol51.siColId = 51;
 		stHdrOO4Ocol51.szName = "FirstTreatment";
@@ -583,8 +531,7 @@ public class PATIENT
 		stHdrOO4Ocol51.lBegPos = 660L;
 		stHdrOO4Ocol51.lEndPos = 668L;
 		stHdrOO4Ocol51.lMaxLen = 8L;
-		list51.Add(stHdrOO4Ocol51);
-		List<dbCheckShared.stHdrOO4Ocol> list52 = columns;
+		columns.Add(stHdrOO4Ocol51);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol52 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol52.siColId = 52;
 		stHdrOO4Ocol52.szName = "LastClaimDate";
@@ -593,8 +540,7 @@ public class PATIENT
 		stHdrOO4Ocol52.lBegPos = 670L;
 		stHdrOO4Ocol52.lEndPos = 678L;
 		stHdrOO4Ocol52.lMaxLen = 8L;
-		list52.Add(stHdrOO4Ocol52);
-		List<dbCheckShared.stHdrOO4Ocol> list53 = columns;
+		columns.Add(stHdrOO4Ocol52);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol53 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol53.siColId = 53;
 		stHdrOO4Ocol53.szName = "LastClaimAmount";
@@ -604,8 +550,7 @@ public class PATIENT
 		stHdrOO4Ocol53.lBegPos = 680L;
 		stHdrOO4Ocol53.lEndPos = 688L;
 		stHdrOO4Ocol53.lMaxLen = 8L;
-		list53.Add(stHdrOO4Ocol53);
-		List<dbCheckShared.stHdrOO4Ocol> list54 = columns;
+		columns.Add(stHdrOO4Ocol53);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol54 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol54.siColId = 54;
 		stHdrOO4Ocol54.szName = "Extra";
@@ -614,8 +559,7 @@ public class PATIENT
 		stHdrOO4Ocol54.lBegPos = 690L;
 		stHdrOO4Ocol54.lEndPos = 698L;
 		stHdrOO4Ocol54.lMaxLen = 8L;
-		list54.Add(stHdrOO4Ocol54);
-		List<dbCheckShared.stHdrOO4Ocol> list55 = columns;
+		columns.Add(stHdrOO4Ocol54);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol55 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol55.siColId = 55;
 		stHdrOO4Ocol55.szName = "Path";
@@ -624,8 +568,7 @@ public class PATIENT
 		stHdrOO4Ocol55.lBegPos = 700L;
 		stHdrOO4Ocol55.lEndPos = 708L;
 		stHdrOO4Ocol55.lMaxLen = 8L;
-		list55.Add(stHdrOO4Ocol55);
-		List<dbCheckShared.stHdrOO4Ocol> list56 = columns;
+		columns.Add(stHdrOO4Ocol55);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol56 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol56.siColId = 56;
 		stHdrOO4Ocol56.szName = "LastVisit";
@@ -634,8 +577,7 @@ public class PATIENT
 		stHdrOO4Ocol56.lBegPos = 710L;
 		stHdrOO4Ocol56.lEndPos = 718L;
 		stHdrOO4Ocol56.lMaxLen = 8L;
-		list56.Add(stHdrOO4Ocol56);
-		List<dbCheckShared.stHdrOO4Ocol> list57 = columns;
+		columns.Add(stHdrOO4Ocol56);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol57 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol57.siColId = 57;
 		stHdrOO4Ocol57.szName = "Deleted";
@@ -644,8 +586,7 @@ public class PATIENT
 		stHdrOO4Ocol57.lBegPos = 720L;
 		stHdrOO4Ocol57.lEndPos = 728L;
 		stHdrOO4Ocol57.lMaxLen = 8L;
-		list57.Add(stHdrOO4Ocol57);
-		List<dbCheckShared.stHdrOO4Ocol> list58 = columns;
+		columns.Add(stHdrOO4Ocol57);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol58 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol58.siColId = 58;
 		stHdrOO4Ocol58.szName = "School";
@@ -654,8 +595,7 @@ public class PATIENT
 		stHdrOO4Ocol58.lBegPos = 730L;
 		stHdrOO4Ocol58.lEndPos = 756L;
 		stHdrOO4Ocol58.lMaxLen = 26L;
-		list58.Add(stHdrOO4Ocol58);
-		List<dbCheckShared.stHdrOO4Ocol> list59 = columns;
+		columns.Add(stHdrOO4Ocol58);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol59 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol59.siColId = 59;
 		stHdrOO4Ocol59.szName = "Health";
@@ -664,8 +604,7 @@ public class PATIENT
 		stHdrOO4Ocol59.lBegPos = 758L;
 		stHdrOO4Ocol59.lEndPos = 779L;
 		stHdrOO4Ocol59.lMaxLen = 21L;
-		list59.Add(stHdrOO4Ocol59);
-		List<dbCheckShared.stHdrOO4Ocol> list60 = columns;
+		columns.Add(stHdrOO4Ocol59);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol60 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol60.siColId = 60;
 		stHdrOO4Ocol60.szName = "InsPt";
@@ -674,8 +613,7 @@ public class PATIENT
 		stHdrOO4Ocol60.lBegPos = 781L;
 		stHdrOO4Ocol60.lEndPos = 789L;
 		stHdrOO4Ocol60.lMaxLen = 8L;
-		list60.Add(stHdrOO4Ocol60);
-		List<dbCheckShared.stHdrOO4Ocol> list61 = columns;
+		columns.Add(stHdrOO4Ocol60);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol61 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol61.siColId = 61;
 		stHdrOO4Ocol61.szName = "OpenBalance";
@@ -684,8 +622,7 @@ public class PATIENT
 		stHdrOO4Ocol61.lBegPos = 791L;
 		stHdrOO4Ocol61.lEndPos = 799L;
 		stHdrOO4Ocol61.lMaxLen = 8L;
-		list61.Add(stHdrOO4Ocol61);
-		List<dbCheckShared.stHdrOO4Ocol> list62 = columns;
+		columns.Add(stHdrOO4Ocol61);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol62 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol62.siColId = 62;
 		stHdrOO4Ocol62.szName = "AccountStatus";
@@ -694,8 +631,7 @@ public class PATIENT
 		stHdrOO4Ocol62.lBegPos = 801L;
 		stHdrOO4Ocol62.lEndPos = 808L;
 		stHdrOO4Ocol62.lMaxLen = 7L;
-		list62.Add(stHdrOO4Ocol62);
-		List<dbCheckShared.stHdrOO4Ocol> list63 = columns;
+		columns.Add(stHdrOO4Ocol62);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol63 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol63.siColId = 63;
 		stHdrOO4Ocol63.szName = "Assignment";
@@ -704,8 +640,7 @@ public class PATIENT
 		stHdrOO4Ocol63.lBegPos = 810L;
 		stHdrOO4Ocol63.lEndPos = 818L;
 		stHdrOO4Ocol63.lMaxLen = 8L;
-		list63.Add(stHdrOO4Ocol63);
-		List<dbCheckShared.stHdrOO4Ocol> list64 = columns;
+		columns.Add(stHdrOO4Ocol63);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol64 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol64.siColId = 64;
 		stHdrOO4Ocol64.szName = "Statements";
@@ -714,8 +649,7 @@ public class PATIENT
 		stHdrOO4Ocol64.lBegPos = 820L;
 		stHdrOO4Ocol64.lEndPos = 828L;
 		stHdrOO4Ocol64.lMaxLen = 8L;
-		list64.Add(stHdrOO4Ocol64);
-		List<dbCheckShared.stHdrOO4Ocol> list65 = columns;
+		columns.Add(stHdrOO4Ocol64);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol65 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol65.siColId = 65;
 		stHdrOO4Ocol65.szName = "Interest";
@@ -724,8 +658,7 @@ public class PATIENT
 		stHdrOO4Ocol65.lBegPos = 830L;
 		stHdrOO4Ocol65.lEndPos = 838L;
 		stHdrOO4Ocol65.lMaxLen = 8L;
-		list65.Add(stHdrOO4Ocol65);
-		List<dbCheckShared.stHdrOO4Ocol> list66 = columns;
+		columns.Add(stHdrOO4Ocol65);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol66 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol66.siColId = 66;
 		stHdrOO4Ocol66.szName = "ChartIn";
@@ -734,8 +667,7 @@ public class PATIENT
 		stHdrOO4Ocol66.lBegPos = 840L;
 		stHdrOO4Ocol66.lEndPos = 848L;
 		stHdrOO4Ocol66.lMaxLen = 8L;
-		list66.Add(stHdrOO4Ocol66);
-		List<dbCheckShared.stHdrOO4Ocol> list67 = columns;
+		columns.Add(stHdrOO4Ocol66);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol67 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol67.siColId = 67;
 		stHdrOO4Ocol67.szName = "Location";
@@ -744,8 +676,7 @@ public class PATIENT
 		stHdrOO4Ocol67.lBegPos = 850L;
 		stHdrOO4Ocol67.lEndPos = 857L;
 		stHdrOO4Ocol67.lMaxLen = 7L;
-		list67.Add(stHdrOO4Ocol67);
-		List<dbCheckShared.stHdrOO4Ocol> list68 = columns;
+		columns.Add(stHdrOO4Ocol67);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol68 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol68.siColId = 68;
 		stHdrOO4Ocol68.szName = "UserOut";
@@ -754,8 +685,7 @@ public class PATIENT
 		stHdrOO4Ocol68.lBegPos = 859L;
 		stHdrOO4Ocol68.lEndPos = 867L;
 		stHdrOO4Ocol68.lMaxLen = 8L;
-		list68.Add(stHdrOO4Ocol68);
-		List<dbCheckShared.stHdrOO4Ocol> list69 = columns;
+		columns.Add(stHdrOO4Ocol68);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol69 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol69.siColId = 69;
 		stHdrOO4Ocol69.szName = "DateOut";
@@ -764,8 +694,7 @@ public class PATIENT
 		stHdrOO4Ocol69.lBegPos = 869L;
 		stHdrOO4Ocol69.lEndPos = 877L;
 		stHdrOO4Ocol69.lMaxLen = 8L;
-		list69.Add(stHdrOO4Ocol69);
-		List<dbCheckShared.stHdrOO4Ocol> list70 = columns;
+		columns.Add(stHdrOO4Ocol69);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol70 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol70.siColId = 70;
 		stHdrOO4Ocol70.szName = "TimeOut";
@@ -774,8 +703,7 @@ public class PATIENT
 		stHdrOO4Ocol70.lBegPos = 879L;
 		stHdrOO4Ocol70.lEndPos = 887L;
 		stHdrOO4Ocol70.lMaxLen = 8L;
-		list70.Add(stHdrOO4Ocol70);
-		List<dbCheckShared.stHdrOO4Ocol> list71 = columns;
+		columns.Add(stHdrOO4Ocol70);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol71 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol71.siColId = 71;
 		stHdrOO4Ocol71.szName = "IsFreeAccess";
@@ -784,8 +712,7 @@ public class PATIENT
 		stHdrOO4Ocol71.lBegPos = 889L;
 		stHdrOO4Ocol71.lEndPos = 897L;
 		stHdrOO4Ocol71.lMaxLen = 8L;
-		list71.Add(stHdrOO4Ocol71);
-		List<dbCheckShared.stHdrOO4Ocol> list72 = columns;
+		columns.Add(stHdrOO4Ocol71);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol72 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol72.siColId = 72;
 		stHdrOO4Ocol72.szName = "Fee";
@@ -794,8 +721,7 @@ public class PATIENT
 		stHdrOO4Ocol72.lBegPos = 899L;
 		stHdrOO4Ocol72.lEndPos = 906L;
 		stHdrOO4Ocol72.lMaxLen = 7L;
-		list72.Add(stHdrOO4Ocol72);
-		List<dbCheckShared.stHdrOO4Ocol> list73 = columns;
+		columns.Add(stHdrOO4Ocol72);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol73 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol73.siColId = 73;
 		stHdrOO4Ocol73.szName = "OtherLocation";
@@ -804,8 +730,7 @@ public class PATIENT
 		stHdrOO4Ocol73.lBegPos = 908L;
 		stHdrOO4Ocol73.lEndPos = 924L;
 		stHdrOO4Ocol73.lMaxLen = 16L;
-		list73.Add(stHdrOO4Ocol73);
-		List<dbCheckShared.stHdrOO4Ocol> list74 = columns;
+		columns.Add(stHdrOO4Ocol73);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol74 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol74.siColId = 74;
 		stHdrOO4Ocol74.szName = "NoLocks";
@@ -814,8 +739,7 @@ public class PATIENT
 		stHdrOO4Ocol74.lBegPos = 926L;
 		stHdrOO4Ocol74.lEndPos = 934L;
 		stHdrOO4Ocol74.lMaxLen = 8L;
-		list74.Add(stHdrOO4Ocol74);
-		List<dbCheckShared.stHdrOO4Ocol> list75 = columns;
+		columns.Add(stHdrOO4Ocol74);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol75 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol75.siColId = 75;
 		stHdrOO4Ocol75.szName = "CustomCode1";
@@ -824,8 +748,7 @@ public class PATIENT
 		stHdrOO4Ocol75.lBegPos = 936L;
 		stHdrOO4Ocol75.lEndPos = 943L;
 		stHdrOO4Ocol75.lMaxLen = 7L;
-		list75.Add(stHdrOO4Ocol75);
-		List<dbCheckShared.stHdrOO4Ocol> list76 = columns;
+		columns.Add(stHdrOO4Ocol75);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol76 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol76.siColId = 76;
 		stHdrOO4Ocol76.szName = "CustomCode2";
@@ -834,8 +757,7 @@ public class PATIENT
 		stHdrOO4Ocol76.lBegPos = 945L;
 		stHdrOO4Ocol76.lEndPos = 952L;
 		stHdrOO4Ocol76.lMaxLen = 7L;
-		list76.Add(stHdrOO4Ocol76);
-		List<dbCheckShared.stHdrOO4Ocol> list77 = columns;
+		columns.Add(stHdrOO4Ocol76);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol77 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol77.siColId = 77;
 		stHdrOO4Ocol77.szName = "CustomCode3";
@@ -844,8 +766,7 @@ public class PATIENT
 		stHdrOO4Ocol77.lBegPos = 954L;
 		stHdrOO4Ocol77.lEndPos = 961L;
 		stHdrOO4Ocol77.lMaxLen = 7L;
-		list77.Add(stHdrOO4Ocol77);
-		List<dbCheckShared.stHdrOO4Ocol> list78 = columns;
+		columns.Add(stHdrOO4Ocol77);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol78 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol78.siColId = 78;
 		stHdrOO4Ocol78.szName = "CustomCode4";
@@ -854,8 +775,7 @@ public class PATIENT
 		stHdrOO4Ocol78.lBegPos = 963L;
 		stHdrOO4Ocol78.lEndPos = 970L;
 		stHdrOO4Ocol78.lMaxLen = 7L;
-		list78.Add(stHdrOO4Ocol78);
-		List<dbCheckShared.stHdrOO4Ocol> list79 = columns;
+		columns.Add(stHdrOO4Ocol78);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol79 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol79.siColId = 79;
 		stHdrOO4Ocol79.szName = "CustomCode5";
@@ -864,8 +784,7 @@ public class PATIENT
 		stHdrOO4Ocol79.lBegPos = 972L;
 		stHdrOO4Ocol79.lEndPos = 979L;
 		stHdrOO4Ocol79.lMaxLen = 7L;
-		list79.Add(stHdrOO4Ocol79);
-		List<dbCheckShared.stHdrOO4Ocol> list80 = columns;
+		columns.Add(stHdrOO4Ocol79);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol80 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol80.siColId = 80;
 		stHdrOO4Ocol80.szName = "CustomCode6";
@@ -874,8 +793,7 @@ public class PATIENT
 		stHdrOO4Ocol80.lBegPos = 981L;
 		stHdrOO4Ocol80.lEndPos = 988L;
 		stHdrOO4Ocol80.lMaxLen = 7L;
-		list80.Add(stHdrOO4Ocol80);
-		List<dbCheckShared.stHdrOO4Ocol> list81 = columns;
+		columns.Add(stHdrOO4Ocol80);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol81 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol81.siColId = 81;
 		stHdrOO4Ocol81.szName = "CustomCode7";
@@ -884,8 +802,7 @@ public class PATIENT
 		stHdrOO4Ocol81.lBegPos = 990L;
 		stHdrOO4Ocol81.lEndPos = 997L;
 		stHdrOO4Ocol81.lMaxLen = 7L;
-		list81.Add(stHdrOO4Ocol81);
-		List<dbCheckShared.stHdrOO4Ocol> list82 = columns;
+		columns.Add(stHdrOO4Ocol81);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol82 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol82.siColId = 82;
 		stHdrOO4Ocol82.szName = "CustomCode8";
@@ -894,8 +811,7 @@ public class PATIENT
 		stHdrOO4Ocol82.lBegPos = 999L;
 		stHdrOO4Ocol82.lEndPos = 1006L;
 		stHdrOO4Ocol82.lMaxLen = 7L;
-		list82.Add(stHdrOO4Ocol82);
-		List<dbCheckShared.stHdrOO4Ocol> list83 = columns;
+		columns.Add(stHdrOO4Ocol82);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol83 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol83.siColId = 83;
 		stHdrOO4Ocol83.szName = "CustomCode9";
@@ -904,8 +820,7 @@ public class PATIENT
 		stHdrOO4Ocol83.lBegPos = 1008L;
 		stHdrOO4Ocol83.lEndPos = 1015L;
 		stHdrOO4Ocol83.lMaxLen = 7L;
-		list83.Add(stHdrOO4Ocol83);
-		List<dbCheckShared.stHdrOO4Ocol> list84 = columns;
+		columns.Add(stHdrOO4Ocol83);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol84 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol84.siColId = 84;
 		stHdrOO4Ocol84.szName = "CustomCode10";
@@ -914,8 +829,7 @@ public class PATIENT
 		stHdrOO4Ocol84.lBegPos = 1017L;
 		stHdrOO4Ocol84.lEndPos = 1024L;
 		stHdrOO4Ocol84.lMaxLen = 7L;
-		list84.Add(stHdrOO4Ocol84);
-		List<dbCheckShared.stHdrOO4Ocol> list85 = columns;
+		columns.Add(stHdrOO4Ocol84);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol85 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol85.siColId = 85;
 		stHdrOO4Ocol85.szName = "Physician";
@@ -924,8 +838,7 @@ public class PATIENT
 		stHdrOO4Ocol85.lBegPos = 1026L;
 		stHdrOO4Ocol85.lEndPos = 1034L;
 		stHdrOO4Ocol85.lMaxLen = 8L;
-		list85.Add(stHdrOO4Ocol85);
-		List<dbCheckShared.stHdrOO4Ocol> list86 = columns;
+		columns.Add(stHdrOO4Ocol85);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol86 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol86.siColId = 86;
 		stHdrOO4Ocol86.szName = "EmergLast";
@@ -934,8 +847,7 @@ public class PATIENT
 		stHdrOO4Ocol86.lBegPos = 1036L;
 		stHdrOO4Ocol86.lEndPos = 1067L;
 		stHdrOO4Ocol86.lMaxLen = 31L;
-		list86.Add(stHdrOO4Ocol86);
-		List<dbCheckShared.stHdrOO4Ocol> list87 = columns;
+		columns.Add(stHdrOO4Ocol86);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol87 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol87.siColId = 87;
 		stHdrOO4Ocol87.szName = "EmergFirst";
@@ -944,8 +856,7 @@ public class PATIENT
 		stHdrOO4Ocol87.lBegPos = 1069L;
 		stHdrOO4Ocol87.lEndPos = 1100L;
 		stHdrOO4Ocol87.lMaxLen = 31L;
-		list87.Add(stHdrOO4Ocol87);
-		List<dbCheckShared.stHdrOO4Ocol> list88 = columns;
+		columns.Add(stHdrOO4Ocol87);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol88 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol88.siColId = 88;
 		stHdrOO4Ocol88.szName = "EmergMiddle";
@@ -954,8 +865,7 @@ public class PATIENT
 		stHdrOO4Ocol88.lBegPos = 1102L;
 		stHdrOO4Ocol88.lEndPos = 1118L;
 		stHdrOO4Ocol88.lMaxLen = 16L;
-		list88.Add(stHdrOO4Ocol88);
-		List<dbCheckShared.stHdrOO4Ocol> list89 = columns;
+		columns.Add(stHdrOO4Ocol88);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol89 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol89.siColId = 89;
 		stHdrOO4Ocol89.szName = "EmergAddress";
@@ -964,8 +874,7 @@ public class PATIENT
 		stHdrOO4Ocol89.lBegPos = 1120L;
 		stHdrOO4Ocol89.lEndPos = 1151L;
 		stHdrOO4Ocol89.lMaxLen = 31L;
-		list89.Add(stHdrOO4Ocol89);
-		List<dbCheckShared.stHdrOO4Ocol> list90 = columns;
+		columns.Add(stHdrOO4Ocol89);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol90 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol90.siColId = 90;
 		stHdrOO4Ocol90.szName = "EmergCity";
@@ -974,8 +883,7 @@ public class PATIENT
 		stHdrOO4Ocol90.lBegPos = 1153L;
 		stHdrOO4Ocol90.lEndPos = 1178L;
 		stHdrOO4Ocol90.lMaxLen = 25L;
-		list90.Add(stHdrOO4Ocol90);
-		List<dbCheckShared.stHdrOO4Ocol> list91 = columns;
+		columns.Add(stHdrOO4Ocol90);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol91 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol91.siColId = 91;
 		stHdrOO4Ocol91.szName = "EmergProvince";
@@ -984,8 +892,7 @@ public class PATIENT
 		stHdrOO4Ocol91.lBegPos = 1180L;
 		stHdrOO4Ocol91.lEndPos = 1187L;
 		stHdrOO4Ocol91.lMaxLen = 7L;
-		list91.Add(stHdrOO4Ocol91);
-		List<dbCheckShared.stHdrOO4Ocol> list92 = columns;
+		columns.Add(stHdrOO4Ocol91);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol92 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol92.siColId = 92;
 		stHdrOO4Ocol92.szName = "EmergPostal";
@@ -994,8 +901,7 @@ public class PATIENT
 		stHdrOO4Ocol92.lBegPos = 1189L;
 		stHdrOO4Ocol92.lEndPos = 1205L;
 		stHdrOO4Ocol92.lMaxLen = 16L;
-		list92.Add(stHdrOO4Ocol92);
-		List<dbCheckShared.stHdrOO4Ocol> list93 = columns;
+		columns.Add(stHdrOO4Ocol92);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol93 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol93.siColId = 93;
 		stHdrOO4Ocol93.szName = "EmergArea";
@@ -1004,8 +910,7 @@ public class PATIENT
 		stHdrOO4Ocol93.lBegPos = 1207L;
 		stHdrOO4Ocol93.lEndPos = 1212L;
 		stHdrOO4Ocol93.lMaxLen = 5L;
-		list93.Add(stHdrOO4Ocol93);
-		List<dbCheckShared.stHdrOO4Ocol> list94 = columns;
+		columns.Add(stHdrOO4Ocol93);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol94 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol94.siColId = 94;
 		stHdrOO4Ocol94.szName = "EmergPhone";
@@ -1014,8 +919,7 @@ public class PATIENT
 		stHdrOO4Ocol94.lBegPos = 1214L;
 		stHdrOO4Ocol94.lEndPos = 1223L;
 		stHdrOO4Ocol94.lMaxLen = 9L;
-		list94.Add(stHdrOO4Ocol94);
-		List<dbCheckShared.stHdrOO4Ocol> list95 = columns;
+		columns.Add(stHdrOO4Ocol94);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol95 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol95.siColId = 95;
 		stHdrOO4Ocol95.szName = "EmergRelation";
@@ -1024,8 +928,7 @@ public class PATIENT
 		stHdrOO4Ocol95.lBegPos = 1225L;
 		stHdrOO4Ocol95.lEndPos = 1241L;
 		stHdrOO4Ocol95.lMaxLen = 16L;
-		list95.Add(stHdrOO4Ocol95);
-		List<dbCheckShared.stHdrOO4Ocol> list96 = columns;
+		columns.Add(stHdrOO4Ocol95);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol96 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol96.siColId = 96;
 		stHdrOO4Ocol96.szName = "IsChartFixed";
@@ -1034,8 +937,7 @@ public class PATIENT
 		stHdrOO4Ocol96.lBegPos = 1243L;
 		stHdrOO4Ocol96.lEndPos = 1251L;
 		stHdrOO4Ocol96.lMaxLen = 8L;
-		list96.Add(stHdrOO4Ocol96);
-		List<dbCheckShared.stHdrOO4Ocol> list97 = columns;
+		columns.Add(stHdrOO4Ocol96);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol97 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol97.siColId = 97;
 		stHdrOO4Ocol97.szName = "EmergAltArea";
@@ -1044,8 +946,7 @@ public class PATIENT
 		stHdrOO4Ocol97.lBegPos = 1253L;
 		stHdrOO4Ocol97.lEndPos = 1258L;
 		stHdrOO4Ocol97.lMaxLen = 5L;
-		list97.Add(stHdrOO4Ocol97);
-		List<dbCheckShared.stHdrOO4Ocol> list98 = columns;
+		columns.Add(stHdrOO4Ocol97);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol98 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol98.siColId = 98;
 		stHdrOO4Ocol98.szName = "EmergAltPhone";
@@ -1054,8 +955,7 @@ public class PATIENT
 		stHdrOO4Ocol98.lBegPos = 1260L;
 		stHdrOO4Ocol98.lEndPos = 1269L;
 		stHdrOO4Ocol98.lMaxLen = 9L;
-		list98.Add(stHdrOO4Ocol98);
-		List<dbCheckShared.stHdrOO4Ocol> list99 = columns;
+		columns.Add(stHdrOO4Ocol98);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol99 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol99.siColId = 99;
 		stHdrOO4Ocol99.szName = "IsOrtho";
@@ -1064,8 +964,7 @@ public class PATIENT
 		stHdrOO4Ocol99.lBegPos = 1271L;
 		stHdrOO4Ocol99.lEndPos = 1279L;
 		stHdrOO4Ocol99.lMaxLen = 8L;
-		list99.Add(stHdrOO4Ocol99);
-		List<dbCheckShared.stHdrOO4Ocol> list100 = columns;
+		columns.Add(stHdrOO4Ocol99);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol100 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol100.siColId = 100;
 		stHdrOO4Ocol100.szName = "OrthoSet";
@@ -1074,8 +973,7 @@ public class PATIENT
 		stHdrOO4Ocol100.lBegPos = 1281L;
 		stHdrOO4Ocol100.lEndPos = 1288L;
 		stHdrOO4Ocol100.lMaxLen = 7L;
-		list100.Add(stHdrOO4Ocol100);
-		List<dbCheckShared.stHdrOO4Ocol> list101 = columns;
+		columns.Add(stHdrOO4Ocol100);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol101 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol101.siColId = 101;
 		stHdrOO4Ocol101.szName = "IsIn";
@@ -1084,8 +982,7 @@ public class PATIENT
 		stHdrOO4Ocol101.lBegPos = 1290L;
 		stHdrOO4Ocol101.lEndPos = 1298L;
 		stHdrOO4Ocol101.lMaxLen = 8L;
-		list101.Add(stHdrOO4Ocol101);
-		List<dbCheckShared.stHdrOO4Ocol> list102 = columns;
+		columns.Add(stHdrOO4Ocol101);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol102 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol102.siColId = 102;
 		stHdrOO4Ocol102.szName = "EmergAddress2";
@@ -1094,8 +991,7 @@ public class PATIENT
 		stHdrOO4Ocol102.lBegPos = 1300L;
 		stHdrOO4Ocol102.lEndPos = 1331L;
 		stHdrOO4Ocol102.lMaxLen = 31L;
-		list102.Add(stHdrOO4Ocol102);
-		List<dbCheckShared.stHdrOO4Ocol> list103 = columns;
+		columns.Add(stHdrOO4Ocol102);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol103 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol103.siColId = 103;
 		stHdrOO4Ocol103.szName = "AltChart";
@@ -1104,8 +1000,7 @@ public class PATIENT
 		stHdrOO4Ocol103.lBegPos = 1333L;
 		stHdrOO4Ocol103.lEndPos = 1349L;
 		stHdrOO4Ocol103.lMaxLen = 16L;
-		list103.Add(stHdrOO4Ocol103);
-		List<dbCheckShared.stHdrOO4Ocol> list104 = columns;
+		columns.Add(stHdrOO4Ocol103);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol104 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol104.siColId = 104;
 		stHdrOO4Ocol104.szName = "LastUpper";
@@ -1114,8 +1009,7 @@ public class PATIENT
 		stHdrOO4Ocol104.lBegPos = 1351L;
 		stHdrOO4Ocol104.lEndPos = 1377L;
 		stHdrOO4Ocol104.lMaxLen = 26L;
-		list104.Add(stHdrOO4Ocol104);
-		List<dbCheckShared.stHdrOO4Ocol> list105 = columns;
+		columns.Add(stHdrOO4Ocol104);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol105 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol105.siColId = 105;
 		stHdrOO4Ocol105.szName = "PrefUpper";
@@ -1124,8 +1018,7 @@ public class PATIENT
 		stHdrOO4Ocol105.lBegPos = 1379L;
 		stHdrOO4Ocol105.lEndPos = 1410L;
 		stHdrOO4Ocol105.lMaxLen = 31L;
-		list105.Add(stHdrOO4Ocol105);
-		List<dbCheckShared.stHdrOO4Ocol> list106 = columns;
+		columns.Add(stHdrOO4Ocol105);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol106 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol106.siColId = 106;
 		stHdrOO4Ocol106.szName = "AddressOther";
@@ -1134,8 +1027,7 @@ public class PATIENT
 		stHdrOO4Ocol106.lBegPos = 1412L;
 		stHdrOO4Ocol106.lEndPos = 1428L;
 		stHdrOO4Ocol106.lMaxLen = 16L;
-		list106.Add(stHdrOO4Ocol106);
-		List<dbCheckShared.stHdrOO4Ocol> list107 = columns;
+		columns.Add(stHdrOO4Ocol106);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol107 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol107.siColId = 107;
 		stHdrOO4Ocol107.szName = "BankAccount";
@@ -1144,8 +1036,7 @@ public class PATIENT
 		stHdrOO4Ocol107.lBegPos = 1430L;
 		stHdrOO4Ocol107.lEndPos = 1441L;
 		stHdrOO4Ocol107.lMaxLen = 11L;
-		list107.Add(stHdrOO4Ocol107);
-		List<dbCheckShared.stHdrOO4Ocol> list108 = columns;
+		columns.Add(stHdrOO4Ocol107);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol108 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol108.siColId = 108;
 		stHdrOO4Ocol108.szName = "RespNumber";
@@ -1154,8 +1045,7 @@ public class PATIENT
 		stHdrOO4Ocol108.lBegPos = 1443L;
 		stHdrOO4Ocol108.lEndPos = 1459L;
 		stHdrOO4Ocol108.lMaxLen = 16L;
-		list108.Add(stHdrOO4Ocol108);
-		List<dbCheckShared.stHdrOO4Ocol> list109 = columns;
+		columns.Add(stHdrOO4Ocol108);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol109 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol109.siColId = 109;
 		stHdrOO4Ocol109.szName = "EmergAddressOther";
@@ -1164,8 +1054,7 @@ public class PATIENT
 		stHdrOO4Ocol109.lBegPos = 1461L;
 		stHdrOO4Ocol109.lEndPos = 1477L;
 		stHdrOO4Ocol109.lMaxLen = 16L;
-		list109.Add(stHdrOO4Ocol109);
-		List<dbCheckShared.stHdrOO4Ocol> list110 = columns;
+		columns.Add(stHdrOO4Ocol109);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol110 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol110.siColId = 110;
 		stHdrOO4Ocol110.szName = "LastStatementDate";
@@ -1174,8 +1063,7 @@ public class PATIENT
 		stHdrOO4Ocol110.lBegPos = 1479L;
 		stHdrOO4Ocol110.lEndPos = 1487L;
 		stHdrOO4Ocol110.lMaxLen = 8L;
-		list110.Add(stHdrOO4Ocol110);
-		List<dbCheckShared.stHdrOO4Ocol> list111 = columns;
+		columns.Add(stHdrOO4Ocol110);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol111 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol111.siColId = 111;
 		stHdrOO4Ocol111.szName = "LastStatementAmount";
@@ -1184,8 +1072,7 @@ public class PATIENT
 		stHdrOO4Ocol111.lBegPos = 1489L;
 		stHdrOO4Ocol111.lEndPos = 1497L;
 		stHdrOO4Ocol111.lMaxLen = 8L;
-		list111.Add(stHdrOO4Ocol111);
-		List<dbCheckShared.stHdrOO4Ocol> list112 = columns;
+		columns.Add(stHdrOO4Ocol111);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol112 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol112.siColId = 112;
 		stHdrOO4Ocol112.szName = "EDIFlag";
@@ -1194,8 +1081,7 @@ public class PATIENT
 		stHdrOO4Ocol112.lBegPos = 1499L;
 		stHdrOO4Ocol112.lEndPos = 1507L;
 		stHdrOO4Ocol112.lMaxLen = 8L;
-		list112.Add(stHdrOO4Ocol112);
-		List<dbCheckShared.stHdrOO4Ocol> list113 = columns;
+		columns.Add(stHdrOO4Ocol112);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol113 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol113.siColId = 113;
 		stHdrOO4Ocol113.szName = "StatusEndDate";
@@ -1204,8 +1090,7 @@ public class PATIENT
 		stHdrOO4Ocol113.lBegPos = 1509L;
 		stHdrOO4Ocol113.lEndPos = 1517L;
 		stHdrOO4Ocol113.lMaxLen = 8L;
-		list113.Add(stHdrOO4Ocol113);
-		List<dbCheckShared.stHdrOO4Ocol> list114 = columns;
+		columns.Add(stHdrOO4Ocol113);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol114 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol114.siColId = 114;
 		stHdrOO4Ocol114.szName = "PatType";
@@ -1215,8 +1100,7 @@ public class PATIENT
 		stHdrOO4Ocol114.lBegPos = 1519L;
 		stHdrOO4Ocol114.lEndPos = 1521L;
 		stHdrOO4Ocol114.lMaxLen = 2L;
-		list114.Add(stHdrOO4Ocol114);
-		List<dbCheckShared.stHdrOO4Ocol> list115 = columns;
+		columns.Add(stHdrOO4Ocol114);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol115 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol115.siColId = 115;
 		stHdrOO4Ocol115.szName = "IsEmergency";
@@ -1225,8 +1109,7 @@ public class PATIENT
 		stHdrOO4Ocol115.lBegPos = 1523L;
 		stHdrOO4Ocol115.lEndPos = 1531L;
 		stHdrOO4Ocol115.lMaxLen = 8L;
-		list115.Add(stHdrOO4Ocol115);
-		List<dbCheckShared.stHdrOO4Ocol> list116 = columns;
+		columns.Add(stHdrOO4Ocol115);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol116 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol116.siColId = 116;
 		stHdrOO4Ocol116.szName = "ActiveDate";
@@ -1235,8 +1118,7 @@ public class PATIENT
 		stHdrOO4Ocol116.lBegPos = 1533L;
 		stHdrOO4Ocol116.lEndPos = 1541L;
 		stHdrOO4Ocol116.lMaxLen = 8L;
-		list116.Add(stHdrOO4Ocol116);
-		List<dbCheckShared.stHdrOO4Ocol> list117 = columns;
+		columns.Add(stHdrOO4Ocol116);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol117 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol117.siColId = 117;
 		stHdrOO4Ocol117.szName = "PartnerName";
@@ -1245,8 +1127,7 @@ public class PATIENT
 		stHdrOO4Ocol117.lBegPos = 1543L;
 		stHdrOO4Ocol117.lEndPos = 1569L;
 		stHdrOO4Ocol117.lMaxLen = 26L;
-		list117.Add(stHdrOO4Ocol117);
-		List<dbCheckShared.stHdrOO4Ocol> list118 = columns;
+		columns.Add(stHdrOO4Ocol117);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol118 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol118.siColId = 118;
 		stHdrOO4Ocol118.szName = "BoxNumber";
@@ -1255,8 +1136,7 @@ public class PATIENT
 		stHdrOO4Ocol118.lBegPos = 1571L;
 		stHdrOO4Ocol118.lEndPos = 1587L;
 		stHdrOO4Ocol118.lMaxLen = 16L;
-		list118.Add(stHdrOO4Ocol118);
-		List<dbCheckShared.stHdrOO4Ocol> list119 = columns;
+		columns.Add(stHdrOO4Ocol118);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol119 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol119.siColId = 119;
 		stHdrOO4Ocol119.szName = "Email";
@@ -1267,8 +1147,7 @@ public class PATIENT
 		stHdrOO4Ocol119.lBegPos = 1589L;
 		stHdrOO4Ocol119.lEndPos = 1690L;
 		stHdrOO4Ocol119.lMaxLen = 101L;
-		list119.Add(stHdrOO4Ocol119);
-		List<dbCheckShared.stHdrOO4Ocol> list120 = columns;
+		columns.Add(stHdrOO4Ocol119);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol120 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol120.siColId = 120;
 		stHdrOO4Ocol120.szName = "ChartSort";
@@ -1277,8 +1156,7 @@ public class PATIENT
 		stHdrOO4Ocol120.lBegPos = 1692L;
 		stHdrOO4Ocol120.lEndPos = 1703L;
 		stHdrOO4Ocol120.lMaxLen = 11L;
-		list120.Add(stHdrOO4Ocol120);
-		List<dbCheckShared.stHdrOO4Ocol> list121 = columns;
+		columns.Add(stHdrOO4Ocol120);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol121 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol121.siColId = 121;
 		stHdrOO4Ocol121.szName = "PartnerPrefix";
@@ -1287,8 +1165,7 @@ public class PATIENT
 		stHdrOO4Ocol121.lBegPos = 1705L;
 		stHdrOO4Ocol121.lEndPos = 1721L;
 		stHdrOO4Ocol121.lMaxLen = 16L;
-		list121.Add(stHdrOO4Ocol121);
-		List<dbCheckShared.stHdrOO4Ocol> list122 = columns;
+		columns.Add(stHdrOO4Ocol121);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol122 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol122.siColId = 122;
 		stHdrOO4Ocol122.szName = "PrefApptTime";
@@ -1297,8 +1174,7 @@ public class PATIENT
 		stHdrOO4Ocol122.lBegPos = 1723L;
 		stHdrOO4Ocol122.lEndPos = 1739L;
 		stHdrOO4Ocol122.lMaxLen = 16L;
-		list122.Add(stHdrOO4Ocol122);
-		List<dbCheckShared.stHdrOO4Ocol> list123 = columns;
+		columns.Add(stHdrOO4Ocol122);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol123 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol123.siColId = 123;
 		stHdrOO4Ocol123.szName = "User";
@@ -1307,8 +1183,7 @@ public class PATIENT
 		stHdrOO4Ocol123.lBegPos = 1741L;
 		stHdrOO4Ocol123.lEndPos = 1749L;
 		stHdrOO4Ocol123.lMaxLen = 8L;
-		list123.Add(stHdrOO4Ocol123);
-		List<dbCheckShared.stHdrOO4Ocol> list124 = columns;
+		columns.Add(stHdrOO4Ocol123);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol124 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol124.siColId = 124;
 		stHdrOO4Ocol124.szName = "StationId";
@@ -1317,8 +1192,7 @@ public class PATIENT
 		stHdrOO4Ocol124.lBegPos = 1751L;
 		stHdrOO4Ocol124.lEndPos = 1759L;
 		stHdrOO4Ocol124.lMaxLen = 8L;
-		list124.Add(stHdrOO4Ocol124);
-		List<dbCheckShared.stHdrOO4Ocol> list125 = columns;
+		columns.Add(stHdrOO4Ocol124);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol125 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol125.siColId = 125;
 		stHdrOO4Ocol125.szName = "XRayReceived";
@@ -1327,8 +1201,7 @@ public class PATIENT
 		stHdrOO4Ocol125.lBegPos = 1761L;
 		stHdrOO4Ocol125.lEndPos = 1769L;
 		stHdrOO4Ocol125.lMaxLen = 8L;
-		list125.Add(stHdrOO4Ocol125);
-		List<dbCheckShared.stHdrOO4Ocol> list126 = columns;
+		columns.Add(stHdrOO4Ocol125);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol126 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol126.siColId = 126;
 		stHdrOO4Ocol126.szName = "DateXRayExpected";
@@ -1337,8 +1210,7 @@ public class PATIENT
 		stHdrOO4Ocol126.lBegPos = 1771L;
 		stHdrOO4Ocol126.lEndPos = 1779L;
 		stHdrOO4Ocol126.lMaxLen = 8L;
-		list126.Add(stHdrOO4Ocol126);
-		List<dbCheckShared.stHdrOO4Ocol> list127 = columns;
+		columns.Add(stHdrOO4Ocol126);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol127 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol127.siColId = 127;
 		stHdrOO4Ocol127.szName = "DateXRayReceived";
@@ -1347,8 +1219,7 @@ public class PATIENT
 		stHdrOO4Ocol127.lBegPos = 1781L;
 		stHdrOO4Ocol127.lEndPos = 1789L;
 		stHdrOO4Ocol127.lMaxLen = 8L;
-		list127.Add(stHdrOO4Ocol127);
-		List<dbCheckShared.stHdrOO4Ocol> list128 = columns;
+		columns.Add(stHdrOO4Ocol127);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol128 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol128.siColId = 128;
 		stHdrOO4Ocol128.szName = "StatusStartDate";
@@ -1357,8 +1228,7 @@ public class PATIENT
 		stHdrOO4Ocol128.lBegPos = 1791L;
 		stHdrOO4Ocol128.lEndPos = 1799L;
 		stHdrOO4Ocol128.lMaxLen = 8L;
-		list128.Add(stHdrOO4Ocol128);
-		List<dbCheckShared.stHdrOO4Ocol> list129 = columns;
+		columns.Add(stHdrOO4Ocol128);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol129 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol129.siColId = 129;
 		stHdrOO4Ocol129.szName = "Country";
@@ -1367,8 +1237,7 @@ public class PATIENT
 		stHdrOO4Ocol129.lBegPos = 1801L;
 		stHdrOO4Ocol129.lEndPos = 1832L;
 		stHdrOO4Ocol129.lMaxLen = 31L;
-		list129.Add(stHdrOO4Ocol129);
-		List<dbCheckShared.stHdrOO4Ocol> list130 = columns;
+		columns.Add(stHdrOO4Ocol129);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol130 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol130.siColId = 130;
 		stHdrOO4Ocol130.szName = "XRayExposures";
@@ -1377,8 +1246,7 @@ public class PATIENT
 		stHdrOO4Ocol130.lBegPos = 1834L;
 		stHdrOO4Ocol130.lEndPos = 1842L;
 		stHdrOO4Ocol130.lMaxLen = 8L;
-		list130.Add(stHdrOO4Ocol130);
-		List<dbCheckShared.stHdrOO4Ocol> list131 = columns;
+		columns.Add(stHdrOO4Ocol130);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol131 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol131.siColId = 131;
 		stHdrOO4Ocol131.szName = "LastPmtDate";
@@ -1387,8 +1255,7 @@ public class PATIENT
 		stHdrOO4Ocol131.lBegPos = 1844L;
 		stHdrOO4Ocol131.lEndPos = 1852L;
 		stHdrOO4Ocol131.lMaxLen = 8L;
-		list131.Add(stHdrOO4Ocol131);
-		List<dbCheckShared.stHdrOO4Ocol> list132 = columns;
+		columns.Add(stHdrOO4Ocol131);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol132 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol132.siColId = 132;
 		stHdrOO4Ocol132.szName = "LastPaymentAmount";
@@ -1397,8 +1264,7 @@ public class PATIENT
 		stHdrOO4Ocol132.lBegPos = 1854L;
 		stHdrOO4Ocol132.lEndPos = 1862L;
 		stHdrOO4Ocol132.lMaxLen = 8L;
-		list132.Add(stHdrOO4Ocol132);
-		List<dbCheckShared.stHdrOO4Ocol> list133 = columns;
+		columns.Add(stHdrOO4Ocol132);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol133 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol133.siColId = 133;
 		stHdrOO4Ocol133.szName = "Audit";
@@ -1407,8 +1273,7 @@ public class PATIENT
 		stHdrOO4Ocol133.lBegPos = 1864L;
 		stHdrOO4Ocol133.lEndPos = 1872L;
 		stHdrOO4Ocol133.lMaxLen = 8L;
-		list133.Add(stHdrOO4Ocol133);
-		List<dbCheckShared.stHdrOO4Ocol> list134 = columns;
+		columns.Add(stHdrOO4Ocol133);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol134 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol134.siColId = 134;
 		stHdrOO4Ocol134.szName = "MergedChart";
@@ -1417,8 +1282,7 @@ public class PATIENT
 		stHdrOO4Ocol134.lBegPos = 1874L;
 		stHdrOO4Ocol134.lEndPos = 1885L;
 		stHdrOO4Ocol134.lMaxLen = 11L;
-		list134.Add(stHdrOO4Ocol134);
-		List<dbCheckShared.stHdrOO4Ocol> list135 = columns;
+		columns.Add(stHdrOO4Ocol134);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol135 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol135.siColId = 135;
 		stHdrOO4Ocol135.szName = "ChartSuffix";
@@ -1427,8 +1291,7 @@ public class PATIENT
 		stHdrOO4Ocol135.lBegPos = 1887L;
 		stHdrOO4Ocol135.lEndPos = 1889L;
 		stHdrOO4Ocol135.lMaxLen = 2L;
-		list135.Add(stHdrOO4Ocol135);
-		List<dbCheckShared.stHdrOO4Ocol> list136 = columns;
+		columns.Add(stHdrOO4Ocol135);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol136 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol136.siColId = 136;
 		stHdrOO4Ocol136.szName = "ReleaseOnFile";
@@ -1437,8 +1300,7 @@ public class PATIENT
 		stHdrOO4Ocol136.lBegPos = 1891L;
 		stHdrOO4Ocol136.lEndPos = 1899L;
 		stHdrOO4Ocol136.lMaxLen = 8L;
-		list136.Add(stHdrOO4Ocol136);
-		List<dbCheckShared.stHdrOO4Ocol> list137 = columns;
+		columns.Add(stHdrOO4Ocol136);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol137 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol137.siColId = 137;
 		stHdrOO4Ocol137.szName = "EmergExt";
@@ -1447,8 +1309,7 @@ public class PATIENT
 		stHdrOO4Ocol137.lBegPos = 1901L;
 		stHdrOO4Ocol137.lEndPos = 1908L;
 		stHdrOO4Ocol137.lMaxLen = 7L;
-		list137.Add(stHdrOO4Ocol137);
-		List<dbCheckShared.stHdrOO4Ocol> list138 = columns;
+		columns.Add(stHdrOO4Ocol137);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol138 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol138.siColId = 138;
 		stHdrOO4Ocol138.szName = "EmergAltExt";
@@ -1457,8 +1318,7 @@ public class PATIENT
 		stHdrOO4Ocol138.lBegPos = 1910L;
 		stHdrOO4Ocol138.lEndPos = 1917L;
 		stHdrOO4Ocol138.lMaxLen = 7L;
-		list138.Add(stHdrOO4Ocol138);
-		List<dbCheckShared.stHdrOO4Ocol> list139 = columns;
+		columns.Add(stHdrOO4Ocol138);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol139 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol139.siColId = 139;
 		stHdrOO4Ocol139.szName = "HomeExt";
@@ -1467,8 +1327,7 @@ public class PATIENT
 		stHdrOO4Ocol139.lBegPos = 1919L;
 		stHdrOO4Ocol139.lEndPos = 1926L;
 		stHdrOO4Ocol139.lMaxLen = 7L;
-		list139.Add(stHdrOO4Ocol139);
-		List<dbCheckShared.stHdrOO4Ocol> list140 = columns;
+		columns.Add(stHdrOO4Ocol139);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol140 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol140.siColId = 140;
 		stHdrOO4Ocol140.szName = "FeeOverride";
@@ -1477,8 +1336,7 @@ public class PATIENT
 		stHdrOO4Ocol140.lBegPos = 1928L;
 		stHdrOO4Ocol140.lEndPos = 1936L;
 		stHdrOO4Ocol140.lMaxLen = 8L;
-		list140.Add(stHdrOO4Ocol140);
-		List<dbCheckShared.stHdrOO4Ocol> list141 = columns;
+		columns.Add(stHdrOO4Ocol140);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol141 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol141.siColId = 141;
 		stHdrOO4Ocol141.szName = "DiscGrp";
@@ -1487,8 +1345,7 @@ public class PATIENT
 		stHdrOO4Ocol141.lBegPos = 1938L;
 		stHdrOO4Ocol141.lEndPos = 1945L;
 		stHdrOO4Ocol141.lMaxLen = 7L;
-		list141.Add(stHdrOO4Ocol141);
-		List<dbCheckShared.stHdrOO4Ocol> list142 = columns;
+		columns.Add(stHdrOO4Ocol141);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol142 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol142.siColId = 142;
 		stHdrOO4Ocol142.szName = "EmancedMinor";
@@ -1497,8 +1354,7 @@ public class PATIENT
 		stHdrOO4Ocol142.lBegPos = 1947L;
 		stHdrOO4Ocol142.lEndPos = 1955L;
 		stHdrOO4Ocol142.lMaxLen = 8L;
-		list142.Add(stHdrOO4Ocol142);
-		List<dbCheckShared.stHdrOO4Ocol> list143 = columns;
+		columns.Add(stHdrOO4Ocol142);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol143 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol143.siColId = 143;
 		stHdrOO4Ocol143.szName = "RequireTxConsent";
@@ -1507,8 +1363,7 @@ public class PATIENT
 		stHdrOO4Ocol143.lBegPos = 1957L;
 		stHdrOO4Ocol143.lEndPos = 1965L;
 		stHdrOO4Ocol143.lMaxLen = 8L;
-		list143.Add(stHdrOO4Ocol143);
-		List<dbCheckShared.stHdrOO4Ocol> list144 = columns;
+		columns.Add(stHdrOO4Ocol143);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol144 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol144.siColId = 144;
 		stHdrOO4Ocol144.szName = "PaperChart";
@@ -1517,8 +1372,7 @@ public class PATIENT
 		stHdrOO4Ocol144.lBegPos = 1967L;
 		stHdrOO4Ocol144.lEndPos = 1975L;
 		stHdrOO4Ocol144.lMaxLen = 8L;
-		list144.Add(stHdrOO4Ocol144);
-		List<dbCheckShared.stHdrOO4Ocol> list145 = columns;
+		columns.Add(stHdrOO4Ocol144);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol145 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol145.siColId = 145;
 		stHdrOO4Ocol145.szName = "InfoNotify";
@@ -1527,8 +1381,7 @@ public class PATIENT
 		stHdrOO4Ocol145.lBegPos = 1977L;
 		stHdrOO4Ocol145.lEndPos = 1985L;
 		stHdrOO4Ocol145.lMaxLen = 8L;
-		list145.Add(stHdrOO4Ocol145);
-		List<dbCheckShared.stHdrOO4Ocol> list146 = columns;
+		columns.Add(stHdrOO4Ocol145);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol146 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol146.siColId = 146;
 		stHdrOO4Ocol146.szName = "TaxExempt";
@@ -1537,8 +1390,7 @@ public class PATIENT
 		stHdrOO4Ocol146.lBegPos = 1987L;
 		stHdrOO4Ocol146.lEndPos = 1995L;
 		stHdrOO4Ocol146.lMaxLen = 8L;
-		list146.Add(stHdrOO4Ocol146);
-		List<dbCheckShared.stHdrOO4Ocol> list147 = columns;
+		columns.Add(stHdrOO4Ocol146);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol147 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol147.siColId = 147;
 		stHdrOO4Ocol147.szName = "RecallDoctorToUse";
@@ -1547,8 +1399,7 @@ public class PATIENT
 		stHdrOO4Ocol147.lBegPos = 1997L;
 		stHdrOO4Ocol147.lEndPos = 2005L;
 		stHdrOO4Ocol147.lMaxLen = 8L;
-		list147.Add(stHdrOO4Ocol147);
-		List<dbCheckShared.stHdrOO4Ocol> list148 = columns;
+		columns.Add(stHdrOO4Ocol147);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol148 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol148.siColId = 148;
 		stHdrOO4Ocol148.szName = "RecallHygToUse";
@@ -1557,8 +1408,7 @@ public class PATIENT
 		stHdrOO4Ocol148.lBegPos = 2007L;
 		stHdrOO4Ocol148.lEndPos = 2015L;
 		stHdrOO4Ocol148.lMaxLen = 8L;
-		list148.Add(stHdrOO4Ocol148);
-		List<dbCheckShared.stHdrOO4Ocol> list149 = columns;
+		columns.Add(stHdrOO4Ocol148);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol149 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol149.siColId = 149;
 		stHdrOO4Ocol149.szName = "CustomText1";
@@ -1567,8 +1417,7 @@ public class PATIENT
 		stHdrOO4Ocol149.lBegPos = 2017L;
 		stHdrOO4Ocol149.lEndPos = 2048L;
 		stHdrOO4Ocol149.lMaxLen = 31L;
-		list149.Add(stHdrOO4Ocol149);
-		List<dbCheckShared.stHdrOO4Ocol> list150 = columns;
+		columns.Add(stHdrOO4Ocol149);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol150 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol150.siColId = 150;
 		stHdrOO4Ocol150.szName = "CustomText2";
@@ -1577,8 +1426,7 @@ public class PATIENT
 		stHdrOO4Ocol150.lBegPos = 2050L;
 		stHdrOO4Ocol150.lEndPos = 2081L;
 		stHdrOO4Ocol150.lMaxLen = 31L;
-		list150.Add(stHdrOO4Ocol150);
-		List<dbCheckShared.stHdrOO4Ocol> list151 = columns;
+		columns.Add(stHdrOO4Ocol150);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol151 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol151.siColId = 151;
 		stHdrOO4Ocol151.szName = "CustomText3";
@@ -1587,8 +1435,7 @@ public class PATIENT
 		stHdrOO4Ocol151.lBegPos = 2083L;
 		stHdrOO4Ocol151.lEndPos = 2114L;
 		stHdrOO4Ocol151.lMaxLen = 31L;
-		list151.Add(stHdrOO4Ocol151);
-		List<dbCheckShared.stHdrOO4Ocol> list152 = columns;
+		columns.Add(stHdrOO4Ocol151);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol152 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol152.siColId = 152;
 		stHdrOO4Ocol152.szName = "CustomText4";
@@ -1597,8 +1444,7 @@ public class PATIENT
 		stHdrOO4Ocol152.lBegPos = 2116L;
 		stHdrOO4Ocol152.lEndPos = 2147L;
 		stHdrOO4Ocol152.lMaxLen = 31L;
-		list152.Add(stHdrOO4Ocol152);
-		List<dbCheckShared.stHdrOO4Ocol> list153 = columns;
+		columns.Add(stHdrOO4Ocol152);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol153 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol153.siColId = 153;
 		stHdrOO4Ocol153.szName = "CustomText5";
@@ -1607,8 +1453,7 @@ public class PATIENT
 		stHdrOO4Ocol153.lBegPos = 2149L;
 		stHdrOO4Ocol153.lEndPos = 2180L;
 		stHdrOO4Ocol153.lMaxLen = 31L;
-		list153.Add(stHdrOO4Ocol153);
-		List<dbCheckShared.stHdrOO4Ocol> list154 = columns;
+		columns.Add(stHdrOO4Ocol153);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol154 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol154.siColId = 154;
 		stHdrOO4Ocol154.szName = "MobileArea";
@@ -1617,8 +1462,7 @@ public class PATIENT
 		stHdrOO4Ocol154.lBegPos = 2182L;
 		stHdrOO4Ocol154.lEndPos = 2187L;
 		stHdrOO4Ocol154.lMaxLen = 5L;
-		list154.Add(stHdrOO4Ocol154);
-		List<dbCheckShared.stHdrOO4Ocol> list155 = columns;
+		columns.Add(stHdrOO4Ocol154);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol155 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol155.siColId = 155;
 		stHdrOO4Ocol155.szName = "MobilePhone";
@@ -1627,8 +1471,7 @@ public class PATIENT
 		stHdrOO4Ocol155.lBegPos = 2189L;
 		stHdrOO4Ocol155.lEndPos = 2198L;
 		stHdrOO4Ocol155.lMaxLen = 9L;
-		list155.Add(stHdrOO4Ocol155);
-		List<dbCheckShared.stHdrOO4Ocol> list156 = columns;
+		columns.Add(stHdrOO4Ocol155);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol156 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol156.siColId = 156;
 		stHdrOO4Ocol156.szName = "ApptFeesExempt";
@@ -1637,8 +1480,7 @@ public class PATIENT
 		stHdrOO4Ocol156.lBegPos = 2200L;
 		stHdrOO4Ocol156.lEndPos = 2208L;
 		stHdrOO4Ocol156.lMaxLen = 8L;
-		list156.Add(stHdrOO4Ocol156);
-		List<dbCheckShared.stHdrOO4Ocol> list157 = columns;
+		columns.Add(stHdrOO4Ocol156);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol157 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol157.siColId = 157;
 		stHdrOO4Ocol157.szName = "PrefLanguage";
@@ -1647,8 +1489,7 @@ public class PATIENT
 		stHdrOO4Ocol157.lBegPos = 2210L;
 		stHdrOO4Ocol157.lEndPos = 2217L;
 		stHdrOO4Ocol157.lMaxLen = 7L;
-		list157.Add(stHdrOO4Ocol157);
-		List<dbCheckShared.stHdrOO4Ocol> list158 = columns;
+		columns.Add(stHdrOO4Ocol157);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol158 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol158.siColId = 158;
 		stHdrOO4Ocol158.szName = "RaceEthDeclined";
@@ -1657,8 +1498,7 @@ public class PATIENT
 		stHdrOO4Ocol158.lBegPos = 2219L;
 		stHdrOO4Ocol158.lEndPos = 2227L;
 		stHdrOO4Ocol158.lMaxLen = 8L;
-		list158.Add(stHdrOO4Ocol158);
-		List<dbCheckShared.stHdrOO4Ocol> list159 = columns;
+		columns.Add(stHdrOO4Ocol158);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol159 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol159.siColId = 159;
 		stHdrOO4Ocol159.szName = "Ethnic";
@@ -1667,8 +1507,7 @@ public class PATIENT
 		stHdrOO4Ocol159.lBegPos = 2229L;
 		stHdrOO4Ocol159.lEndPos = 2236L;
 		stHdrOO4Ocol159.lMaxLen = 7L;
-		list159.Add(stHdrOO4Ocol159);
-		List<dbCheckShared.stHdrOO4Ocol> list160 = columns;
+		columns.Add(stHdrOO4Ocol159);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol160 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol160.siColId = 160;
 		stHdrOO4Ocol160.szName = "IsTrustedAudit";
@@ -1677,8 +1516,7 @@ public class PATIENT
 		stHdrOO4Ocol160.lBegPos = 2238L;
 		stHdrOO4Ocol160.lEndPos = 2246L;
 		stHdrOO4Ocol160.lMaxLen = 8L;
-		list160.Add(stHdrOO4Ocol160);
-		List<dbCheckShared.stHdrOO4Ocol> list161 = columns;
+		columns.Add(stHdrOO4Ocol160);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol161 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol161.siColId = 161;
 		stHdrOO4Ocol161.szName = "SecondIDType";
@@ -1687,8 +1525,7 @@ public class PATIENT
 		stHdrOO4Ocol161.lBegPos = 2248L;
 		stHdrOO4Ocol161.lEndPos = 2256L;
 		stHdrOO4Ocol161.lMaxLen = 8L;
-		list161.Add(stHdrOO4Ocol161);
-		List<dbCheckShared.stHdrOO4Ocol> list162 = columns;
+		columns.Add(stHdrOO4Ocol161);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol162 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol162.siColId = 162;
 		stHdrOO4Ocol162.szName = "SecondIDNumber";
@@ -1697,8 +1534,7 @@ public class PATIENT
 		stHdrOO4Ocol162.lBegPos = 2258L;
 		stHdrOO4Ocol162.lEndPos = 2274L;
 		stHdrOO4Ocol162.lMaxLen = 16L;
-		list162.Add(stHdrOO4Ocol162);
-		List<dbCheckShared.stHdrOO4Ocol> list163 = columns;
+		columns.Add(stHdrOO4Ocol162);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol163 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol163.siColId = 163;
 		stHdrOO4Ocol163.szName = "Is2ndIdTrustedAudit";
@@ -1707,8 +1543,7 @@ public class PATIENT
 		stHdrOO4Ocol163.lBegPos = 2276L;
 		stHdrOO4Ocol163.lEndPos = 2284L;
 		stHdrOO4Ocol163.lMaxLen = 8L;
-		list163.Add(stHdrOO4Ocol163);
-		List<dbCheckShared.stHdrOO4Ocol> list164 = columns;
+		columns.Add(stHdrOO4Ocol163);
 		dbCheckShared.stHdrOO4Ocol stHdrOO4Ocol164 = new dbCheckShared.stHdrOO4Ocol();
 		stHdrOO4Ocol164.siColId = 164;
 		stHdrOO4Ocol164.szName = "HasExternalLink";
@@ -1720,7 +1555,7 @@ public class PATIENT
 		stHdrOO4Ocol164.lBegPos = 2286L;
 		stHdrOO4Ocol164.lEndPos = 2294L;
 		stHdrOO4Ocol164.lMaxLen = 8L;
-		list164.Add(stHdrOO4Ocol164);
+		columns.Add(stHdrOO4Ocol164);
 		// This assignment has to come before the table description is built, because pColumn is
 		// read from this property.
 		PATIENT_col = columns;
@@ -1728,7 +1563,6 @@ public class PATIENT
 		// key columns of (lMaxLen + 2). siColIdxId lists siColId values in key order, and
 		// siFldsInKey matches the array length.
 		List<dbCheckShared.stHdrOO4Oindex> list165 = new List<dbCheckShared.stHdrOO4Oindex>();
-		List<dbCheckShared.stHdrOO4Oindex> list166 = list165;
 		dbCheckShared.stHdrOO4Oindex stHdrOO4Oindex = new dbCheckShared.stHdrOO4Oindex();
 		stHdrOO4Oindex.szTableName = "PATIENT";
 		stHdrOO4Oindex.siIdxId = 1;
@@ -1739,8 +1573,7 @@ public class PATIENT
 		// Column 103 (AltChart) has lMaxLen 16, so the key length is 16 + 2 = 18.
 		stHdrOO4Oindex.lKeyLen = 18L;
 		stHdrOO4Oindex.siColIdxId = new short[1] { 103 };
-		list166.Add(stHdrOO4Oindex);
-		List<dbCheckShared.stHdrOO4Oindex> list167 = list165;
+		list165.Add(stHdrOO4Oindex);
 		stHdrOO4Oindex = new dbCheckShared.stHdrOO4Oindex();
 		stHdrOO4Oindex.szTableName = "PATIENT";
 		stHdrOO4Oindex.siIdxId = 2;
@@ -1751,8 +1584,7 @@ public class PATIENT
 		// Column 133 (Audit) has lMaxLen 8, so the key length is 8 + 2 = 10.
 		stHdrOO4Oindex.lKeyLen = 10L;
 		stHdrOO4Oindex.siColIdxId = new short[1] { 133 };
-		list167.Add(stHdrOO4Oindex);
-		List<dbCheckShared.stHdrOO4Oindex> list168 = list165;
+		list165.Add(stHdrOO4Oindex);
 		stHdrOO4Oindex = new dbCheckShared.stHdrOO4Oindex();
 		stHdrOO4Oindex.szTableName = "PATIENT";
 		stHdrOO4Oindex.siIdxId = 3;
@@ -1763,8 +1595,7 @@ public class PATIENT
 		// Column 34 (Chart) has lMaxLen 11, so the key length is 11 + 2 = 13.
 		stHdrOO4Oindex.lKeyLen = 13L;
 		stHdrOO4Oindex.siColIdxId = new short[1] { 34 };
-		list168.Add(stHdrOO4Oindex);
-		List<dbCheckShared.stHdrOO4Oindex> list169 = list165;
+		list165.Add(stHdrOO4Oindex);
 		stHdrOO4Oindex = new dbCheckShared.stHdrOO4Oindex();
 		stHdrOO4Oindex.szTableName = "PATIENT";
 		stHdrOO4Oindex.siIdxId = 4;
@@ -1777,8 +1608,7 @@ public class PATIENT
 		// Key order is Chart, then Patient, then Family. The order is part of the expected
 		// definition, not just the set of columns.
 		stHdrOO4Oindex.siColIdxId = new short[3] { 34, 1, 2 };
-		list169.Add(stHdrOO4Oindex);
-		List<dbCheckShared.stHdrOO4Oindex> list170 = list165;
+		list165.Add(stHdrOO4Oindex);
 		stHdrOO4Oindex = new dbCheckShared.stHdrOO4Oindex();
 		stHdrOO4Oindex.szTableName = "PATIENT";
 		stHdrOO4Oindex.siIdxId = 5;
@@ -1790,8 +1620,7 @@ public class PATIENT
 		// columns take in PATIENT_CHARTKEY.
 		stHdrOO4Oindex.lKeyLen = 20L;
 		stHdrOO4Oindex.siColIdxId = new short[2] { 2, 1 };
-		list170.Add(stHdrOO4Oindex);
-		List<dbCheckShared.stHdrOO4Oindex> list171 = list165;
+		list165.Add(stHdrOO4Oindex);
 		stHdrOO4Oindex = new dbCheckShared.stHdrOO4Oindex();
 		stHdrOO4Oindex.szTableName = "PATIENT";
 		stHdrOO4Oindex.siIdxId = 6;
@@ -1803,8 +1632,7 @@ public class PATIENT
 		// this length.
 		stHdrOO4Oindex.lKeyLen = 28L;
 		stHdrOO4Oindex.siColIdxId = new short[2] { 104, 0 };
-		list171.Add(stHdrOO4Oindex);
-		List<dbCheckShared.stHdrOO4Oindex> list172 = list165;
+		list165.Add(stHdrOO4Oindex);
 		stHdrOO4Oindex = new dbCheckShared.stHdrOO4Oindex();
 		stHdrOO4Oindex.szTableName = "PATIENT";
 		stHdrOO4Oindex.siIdxId = 7;
@@ -1816,8 +1644,7 @@ public class PATIENT
 		// and work phone indexes use the same 11.
 		stHdrOO4Oindex.lKeyLen = 11L;
 		stHdrOO4Oindex.siColIdxId = new short[1] { 15 };
-		list172.Add(stHdrOO4Oindex);
-		List<dbCheckShared.stHdrOO4Oindex> list173 = list165;
+		list165.Add(stHdrOO4Oindex);
 		stHdrOO4Oindex = new dbCheckShared.stHdrOO4Oindex();
 		stHdrOO4Oindex.szTableName = "PATIENT";
 		stHdrOO4Oindex.siIdxId = 8;
@@ -1828,8 +1655,7 @@ public class PATIENT
 		// LastUpper (26) then PrefUpper (31): (26+2) + (31+2) = 61, the longest key on the table.
 		stHdrOO4Oindex.lKeyLen = 61L;
 		stHdrOO4Oindex.siColIdxId = new short[2] { 104, 105 };
-		list173.Add(stHdrOO4Oindex);
-		List<dbCheckShared.stHdrOO4Oindex> list174 = list165;
+		list165.Add(stHdrOO4Oindex);
 		stHdrOO4Oindex = new dbCheckShared.stHdrOO4Oindex();
 		stHdrOO4Oindex.szTableName = "PATIENT";
 		stHdrOO4Oindex.siIdxId = 9;
@@ -1839,8 +1665,7 @@ public class PATIENT
 		stHdrOO4Oindex.siFldsInKey = 1;
 		stHdrOO4Oindex.lKeyLen = 11L;
 		stHdrOO4Oindex.siColIdxId = new short[1] { 155 };
-		list174.Add(stHdrOO4Oindex);
-		List<dbCheckShared.stHdrOO4Oindex> list175 = list165;
+		list165.Add(stHdrOO4Oindex);
 		stHdrOO4Oindex = new dbCheckShared.stHdrOO4Oindex();
 		stHdrOO4Oindex.szTableName = "PATIENT";
 		stHdrOO4Oindex.siIdxId = 10;
@@ -1850,8 +1675,7 @@ public class PATIENT
 		stHdrOO4Oindex.siFldsInKey = 1;
 		stHdrOO4Oindex.lKeyLen = 11L;
 		stHdrOO4Oindex.siColIdxId = new short[1] { 20 };
-		list175.Add(stHdrOO4Oindex);
-		List<dbCheckShared.stHdrOO4Oindex> list176 = list165;
+		list165.Add(stHdrOO4Oindex);
 		stHdrOO4Oindex = new dbCheckShared.stHdrOO4Oindex();
 		stHdrOO4Oindex.szTableName = "PATIENT";
 		stHdrOO4Oindex.siIdxId = 11;
@@ -1865,8 +1689,7 @@ public class PATIENT
 		// uses the position.
 		stHdrOO4Oindex.lKeyLen = 10L;
 		stHdrOO4Oindex.siColIdxId = new short[1] { 1 };
-		list176.Add(stHdrOO4Oindex);
-		List<dbCheckShared.stHdrOO4Oindex> list177 = list165;
+		list165.Add(stHdrOO4Oindex);
 		stHdrOO4Oindex = new dbCheckShared.stHdrOO4Oindex();
 		stHdrOO4Oindex.szTableName = "PATIENT";
 		stHdrOO4Oindex.siIdxId = 12;
@@ -1877,8 +1700,7 @@ public class PATIENT
 		// Column 35 (Sin) has lMaxLen 16, so the key length is 16 + 2 = 18.
 		stHdrOO4Oindex.lKeyLen = 18L;
 		stHdrOO4Oindex.siColIdxId = new short[1] { 35 };
-		list177.Add(stHdrOO4Oindex);
-		List<dbCheckShared.stHdrOO4Oindex> list178 = list165;
+		list165.Add(stHdrOO4Oindex);
 		stHdrOO4Oindex = new dbCheckShared.stHdrOO4Oindex();
 		stHdrOO4Oindex.szTableName = "PATIENT";
 		stHdrOO4Oindex.siIdxId = 13;
@@ -1889,8 +1711,7 @@ public class PATIENT
 		// UserOut (8) then ChartIn (8): (8+2) + (8+2) = 20.
 		stHdrOO4Oindex.lKeyLen = 20L;
 		stHdrOO4Oindex.siColIdxId = new short[2] { 68, 66 };
-		list178.Add(stHdrOO4Oindex);
-		List<dbCheckShared.stHdrOO4Oindex> list179 = list165;
+		list165.Add(stHdrOO4Oindex);
 		stHdrOO4Oindex = new dbCheckShared.stHdrOO4Oindex();
 		stHdrOO4Oindex.szTableName = "PATIENT";
 		stHdrOO4Oindex.siIdxId = 14;
@@ -1900,7 +1721,7 @@ public class PATIENT
 		stHdrOO4Oindex.siFldsInKey = 1;
 		stHdrOO4Oindex.lKeyLen = 11L;
 		stHdrOO4Oindex.siColIdxId = new short[1] { 17 };
-		list179.Add(stHdrOO4Oindex);
+		list165.Add(stHdrOO4Oindex);
 		// This assignment has to come before the table description is built, because pIndex is
 		// read from this property.
 		PATIENT_idx = list165;

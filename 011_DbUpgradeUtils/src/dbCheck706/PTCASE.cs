@@ -145,10 +145,9 @@ namespace DbUpgradeUtils.dbCheck706
                     lMaxLen = 8L
                 }
             };
-            // firstTarget and secondTarget both alias this one list. The order of the Add calls
-            // fixes each index's list position, and siPrimaryIdx depends on that position.
+            // The order of the Add calls fixes each index's list position, and siPrimaryIdx depends
+            // on that position.
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> firstTarget = list;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "PTCASE";
             index.siIdxId = 1;
@@ -164,8 +163,7 @@ namespace DbUpgradeUtils.dbCheck706
             {
                 2
             };
-            firstTarget.Add(index);
-            List<stHdrOO4Oindex> secondTarget = list;
+            list.Add(index);
             index = new stHdrOO4Oindex();
             index.szTableName = "PTCASE";
             index.siIdxId = 2;
@@ -178,7 +176,7 @@ namespace DbUpgradeUtils.dbCheck706
             {
                 1
             };
-            secondTarget.Add(index);
+            list.Add(index);
             this.PTCASE_idx = list;
             // lRecSize is the last end plus 2: Audit ends at 124, so the size is 126. siNumCol and
             // siNumIdx must equal the list counts, 11 and 2.

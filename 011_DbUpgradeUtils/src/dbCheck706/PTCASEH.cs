@@ -155,10 +155,9 @@ namespace DbUpgradeUtils.dbCheck706
                     lMaxLen = 8L
                 }
             };
-            // Both target variables alias this list. Here the primary index is added first, the
-            // reverse of PTCASE, so siPrimaryIdx below is 0.
+            // Here the primary index is added first, the reverse of PTCASE, so siPrimaryIdx below
+            // is 0.
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> firstTarget = list;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "PTCASEH";
             index.siIdxId = 1;
@@ -172,8 +171,7 @@ namespace DbUpgradeUtils.dbCheck706
             {
                 1
             };
-            firstTarget.Add(index);
-            List<stHdrOO4Oindex> secondTarget = list;
+            list.Add(index);
             index = new stHdrOO4Oindex();
             index.szTableName = "PTCASEH";
             index.siIdxId = 2;
@@ -188,7 +186,7 @@ namespace DbUpgradeUtils.dbCheck706
             {
                 2
             };
-            secondTarget.Add(index);
+            list.Add(index);
             this.PTCASEH_idx = list;
             // Audit ends at 134, so lRecSize is 136. siNumCol 12 and siNumIdx 2 must match the
             // list counts.

@@ -71,10 +71,8 @@ namespace DbUpgradeUtils.dbCheck706
                     lMaxLen = 8L
                 }
             };
-            // Both target variables alias this list. The primary index goes in first, so
-            // siPrimaryIdx is 0.
+            // The primary index goes in first, so siPrimaryIdx is 0.
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> firstTarget = list;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "PTCASEJT";
             index.siIdxId = 1;
@@ -91,8 +89,7 @@ namespace DbUpgradeUtils.dbCheck706
                 2,
                 3
             };
-            firstTarget.Add(index);
-            List<stHdrOO4Oindex> secondTarget = list;
+            list.Add(index);
             index = new stHdrOO4Oindex();
             index.szTableName = "PTCASEJT";
             index.siIdxId = 2;
@@ -108,7 +105,7 @@ namespace DbUpgradeUtils.dbCheck706
                 2,
                 3
             };
-            secondTarget.Add(index);
+            list.Add(index);
             this.PTCASEJT_idx = list;
             // siNumCol 4 and siNumIdx 2 must match the list counts when columns or indexes change.
             this.PTCASEJT_tab = new stHdrOO4Otbl

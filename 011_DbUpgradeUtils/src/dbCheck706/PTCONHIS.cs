@@ -174,10 +174,8 @@ namespace DbUpgradeUtils.dbCheck706
                     lMaxLen = 8L
                 }
             };
-            // Both target variables alias this list. The non-unique Contact key is added first and
-            // the primary second, so siPrimaryIdx is 1.
+            // The non-unique Contact key is added first and the primary second, so siPrimaryIdx is 1.
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> firstTarget = list;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "PTCONHIS";
             index.siIdxId = 1;
@@ -192,8 +190,7 @@ namespace DbUpgradeUtils.dbCheck706
             {
                 3
             };
-            firstTarget.Add(index);
-            List<stHdrOO4Oindex> secondTarget = list;
+            list.Add(index);
             index = new stHdrOO4Oindex();
             index.szTableName = "PTCONHIS";
             index.siIdxId = 2;
@@ -206,7 +203,7 @@ namespace DbUpgradeUtils.dbCheck706
             {
                 1
             };
-            secondTarget.Add(index);
+            list.Add(index);
             this.PTCONHIS_idx = list;
             // lRecSize is ContactUser's end plus 2: 4130 + 2 = 4132. siNumCol 14 and siNumIdx 2
             // must match the list counts.

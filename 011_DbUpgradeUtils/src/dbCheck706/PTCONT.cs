@@ -153,10 +153,9 @@ namespace DbUpgradeUtils.dbCheck706
                     lMaxLen = 8L
                 }
             };
-            // Both target variables alias this list. PTCONT_PATIENTKEY is added first and
-            // PTCONT_PRIMARY second, so the primary index sits at position 1.
+            // PTCONT_PATIENTKEY is added first and PTCONT_PRIMARY second, so the primary index sits
+            // at position 1.
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> firstTarget = list;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "PTCONT";
             index.siIdxId = 1;
@@ -171,8 +170,7 @@ namespace DbUpgradeUtils.dbCheck706
             {
                 2
             };
-            firstTarget.Add(index);
-            List<stHdrOO4Oindex> secondTarget = list;
+            list.Add(index);
             index = new stHdrOO4Oindex();
             index.szTableName = "PTCONT";
             index.siIdxId = 2;
@@ -185,7 +183,7 @@ namespace DbUpgradeUtils.dbCheck706
             {
                 1
             };
-            secondTarget.Add(index);
+            list.Add(index);
             this.PTCONT_idx = list;
             // ContactUser ends at 4110, so lRecSize is 4112. siNumCol 12 and siNumIdx 2 must equal
             // the list counts.

@@ -44,8 +44,6 @@ namespace DbUpgradeUtils.dbCheck706
             };
 
             List<dbCheckShared.stHdrOO4Oindex> indexes = new List<dbCheckShared.stHdrOO4Oindex>();
-            // target is the same list as indexes, so adding to either one fills OFFICE_idx.
-            List<dbCheckShared.stHdrOO4Oindex> target = indexes;
             dbCheckShared.stHdrOO4Oindex index = new dbCheckShared.stHdrOO4Oindex();
             index.szTableName = "OFFICE";
             index.siIdxId = 1;
@@ -59,7 +57,7 @@ namespace DbUpgradeUtils.dbCheck706
             // siColIdxId holds siColId values, which are 1-based, and not positions in OFFICE_col.
             // Its length must equal siFldsInKey.
             index.siColIdxId = new short[1]{1};
-            target.Add(index);
+            indexes.Add(index);
             OFFICE_idx = indexes;
 
             // lRecSize is the last lEndPos plus 2: 60 + 2 = 62. siNumCol and siNumIdx must match
@@ -110,7 +108,6 @@ namespace DbUpgradeUtils.dbCheck706
             };
 
             List<dbCheckShared.stHdrOO4Oindex> indexes = new List<dbCheckShared.stHdrOO4Oindex>();
-            List<dbCheckShared.stHdrOO4Oindex> target = indexes;
             dbCheckShared.stHdrOO4Oindex index = new dbCheckShared.stHdrOO4Oindex();
             index.szTableName = "ORAPARAM";
             index.siIdxId = 1;
@@ -121,7 +118,7 @@ namespace DbUpgradeUtils.dbCheck706
             // 83 = Name's lMaxLen of 81 + 2, and it matches Value's lBegPos.
             index.lKeyLen = 83;
             index.siColIdxId = new short[1]{1};
-            target.Add(index);
+            indexes.Add(index);
             ORAPARAM_idx = indexes;
 
             // lRecSize is 4104 + 2 = 4106. If any column width changes, the later offsets, this
@@ -166,7 +163,6 @@ namespace DbUpgradeUtils.dbCheck706
             };
 
             List<dbCheckShared.stHdrOO4Oindex> indexes = new List<dbCheckShared.stHdrOO4Oindex>();
-            List<dbCheckShared.stHdrOO4Oindex> target = indexes;
             dbCheckShared.stHdrOO4Oindex index = new dbCheckShared.stHdrOO4Oindex();
             index.szTableName = "ORTHOSET";
             index.siIdxId = 1;
@@ -177,7 +173,7 @@ namespace DbUpgradeUtils.dbCheck706
             // Code's lMaxLen of 7 + 2 = 9.
             index.lKeyLen = 9;
             index.siColIdxId = new short[1]{1};
-            target.Add(index);
+            indexes.Add(index);
             ORTHOSET_idx = indexes;
 
             // lRecSize is Description's lEndPos of 40 + 2 = 42.
@@ -230,7 +226,6 @@ namespace DbUpgradeUtils.dbCheck706
             };
 
             List<dbCheckShared.stHdrOO4Oindex> indexes = new List<dbCheckShared.stHdrOO4Oindex>();
-            List<dbCheckShared.stHdrOO4Oindex> target = indexes;
             dbCheckShared.stHdrOO4Oindex index = new dbCheckShared.stHdrOO4Oindex();
             index.szTableName = "OSSTAGE";
             index.siIdxId = 1;
@@ -244,7 +239,7 @@ namespace DbUpgradeUtils.dbCheck706
             // Key columns are given in key order as siColId values. Their count must equal
             // siFldsInKey, which is 2.
             index.siColIdxId = new short[2]{1, 2};
-            target.Add(index);
+            indexes.Add(index);
             OSSTAGE_idx = indexes;
 
             // lRecSize is 76 + 2 = 78.
@@ -289,7 +284,6 @@ namespace DbUpgradeUtils.dbCheck706
             };
 
             List<dbCheckShared.stHdrOO4Oindex> indexes = new List<dbCheckShared.stHdrOO4Oindex>();
-            List<dbCheckShared.stHdrOO4Oindex> target = indexes;
             dbCheckShared.stHdrOO4Oindex index = new dbCheckShared.stHdrOO4Oindex();
             index.szTableName = "OSTEMACC";
             index.siIdxId = 1;
@@ -301,7 +295,7 @@ namespace DbUpgradeUtils.dbCheck706
             // begins.
             index.lKeyLen = 20;
             index.siColIdxId = new short[2]{1, 2};
-            target.Add(index);
+            indexes.Add(index);
             OSTEMACC_idx = indexes;
 
             // lRecSize is 28 + 2 = 30.
@@ -362,7 +356,6 @@ namespace DbUpgradeUtils.dbCheck706
             };
 
             List<dbCheckShared.stHdrOO4Oindex> indexes = new List<dbCheckShared.stHdrOO4Oindex>();
-            List<dbCheckShared.stHdrOO4Oindex> target = indexes;
             dbCheckShared.stHdrOO4Oindex index = new dbCheckShared.stHdrOO4Oindex();
             index.szTableName = "OSTEMPL";
             index.siIdxId = 1;
@@ -373,7 +366,7 @@ namespace DbUpgradeUtils.dbCheck706
             // OSTempl's lMaxLen of 8 + 2 = 10.
             index.lKeyLen = 10;
             index.siColIdxId = new short[1]{1};
-            target.Add(index);
+            indexes.Add(index);
             // The second index has no key columns. siFldsInKey and lKeyLen are 0, and siColIdxId
             // is an empty array rather than null, so code that walks the key columns sees zero
             // entries. Its name must match the live database exactly.
@@ -445,7 +438,6 @@ namespace DbUpgradeUtils.dbCheck706
             };
 
             List<dbCheckShared.stHdrOO4Oindex> indexes = new List<dbCheckShared.stHdrOO4Oindex>();
-            List<dbCheckShared.stHdrOO4Oindex> target = indexes;
             dbCheckShared.stHdrOO4Oindex index = new dbCheckShared.stHdrOO4Oindex();
             index.szTableName = "OSVBOUND";
             index.siIdxId = 1;
@@ -456,7 +448,7 @@ namespace DbUpgradeUtils.dbCheck706
             // VitalBounds' lMaxLen of 8 + 2 = 10.
             index.lKeyLen = 10;
             index.siColIdxId = new short[1]{1};
-            target.Add(index);
+            indexes.Add(index);
             OSVBOUND_idx = indexes;
 
             // lRecSize is 78 + 2 = 80, which is eight columns at 10 bytes each.
@@ -523,7 +515,6 @@ namespace DbUpgradeUtils.dbCheck706
             };
 
             List<dbCheckShared.stHdrOO4Oindex> indexes = new List<dbCheckShared.stHdrOO4Oindex>();
-            List<dbCheckShared.stHdrOO4Oindex> target = indexes;
             dbCheckShared.stHdrOO4Oindex index = new dbCheckShared.stHdrOO4Oindex();
             index.szTableName = "OSVITMON";
             index.siIdxId = 1;
@@ -534,7 +525,7 @@ namespace DbUpgradeUtils.dbCheck706
             // VitMon's lMaxLen of 7 + 2 = 9.
             index.lKeyLen = 9;
             index.siColIdxId = new short[1]{1};
-            target.Add(index);
+            indexes.Add(index);
             OSVITMON_idx = indexes;
 
             // lRecSize is 150 + 2 = 152. siNumCol must stay 13 to match the column list.

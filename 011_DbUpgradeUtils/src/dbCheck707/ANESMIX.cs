@@ -31,10 +31,8 @@ namespace DbUpgradeUtils.dbCheck707
                 new stHdrOO4Ocol { siColId = 2, szName = "MainDrug", siType = 2, lPrec = 10L, lBegPos = 10L, lEndPos = 18L, lMaxLen = 8L },
                 new stHdrOO4Ocol { siColId = 3, szName = "OtherDrug", siType = 2, lPrec = 10L, lBegPos = 20L, lEndPos = 28L, lMaxLen = 8L }
             };
-            // list2, list3 and list4 all refer to this one list, so all three indexes end up in
-            // list1 in the order they are added.
+            // All three indexes end up in list1 in the order they are added.
             List<stHdrOO4Oindex> list1 = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> list2 = list1;
             stHdrOO4Oindex hdrOO4Oindex1 = new stHdrOO4Oindex();
             hdrOO4Oindex1.szTableName = "ANESMIX";
             hdrOO4Oindex1.siIdxId = (short)1;
@@ -44,8 +42,7 @@ namespace DbUpgradeUtils.dbCheck707
             hdrOO4Oindex1.siFldsInKey = (short)1;
             hdrOO4Oindex1.lKeyLen = 10L;
             hdrOO4Oindex1.siColIdxId = new short[1] { (short)2 };
-            list2.Add(hdrOO4Oindex1);
-            List<stHdrOO4Oindex> list3 = list1;
+            list1.Add(hdrOO4Oindex1);
             stHdrOO4Oindex hdrOO4Oindex2 = new stHdrOO4Oindex();
             hdrOO4Oindex2.szTableName = "ANESMIX";
             hdrOO4Oindex2.siIdxId = (short)2;
@@ -55,8 +52,7 @@ namespace DbUpgradeUtils.dbCheck707
             hdrOO4Oindex2.siFldsInKey = (short)1;
             hdrOO4Oindex2.lKeyLen = 10L;
             hdrOO4Oindex2.siColIdxId = new short[1] { (short)3 };
-            list3.Add(hdrOO4Oindex2);
-            List<stHdrOO4Oindex> list4 = list1;
+            list1.Add(hdrOO4Oindex2);
             stHdrOO4Oindex hdrOO4Oindex3 = new stHdrOO4Oindex();
             hdrOO4Oindex3.szTableName = "ANESMIX";
             hdrOO4Oindex3.siIdxId = (short)3;
@@ -70,7 +66,7 @@ namespace DbUpgradeUtils.dbCheck707
             // siColIdxId holds the 1-based siColId values, so 1 is AnesMix and not the second
             // column.
             hdrOO4Oindex3.siColIdxId = new short[1] { (short)1 };
-            list4.Add(hdrOO4Oindex3);
+            list1.Add(hdrOO4Oindex3);
             this.ANESMIX_idx = list1;
             // lRecSize is the last column's lEndPos plus 2, so 28 + 2 = 30.
             this.ANESMIX_tab = new stHdrOO4Otbl()

@@ -34,9 +34,7 @@ namespace DbUpgradeUtils.dbCheck707
                 new stHdrOO4Ocol { siColId = 6, szName = "IsPerKg", siType = 2, lPrec = 5L, lBegPos = 73L, lEndPos = 81L, lMaxLen = 8L },
                 new stHdrOO4Ocol { siColId = 7, szName = "IsContinued", siType = 2, lPrec = 5L, lBegPos = 83L, lEndPos = 91L, lMaxLen = 8L }
             };
-            // list2 is the same list as list1.
             List<stHdrOO4Oindex> list1 = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> list2 = list1;
             stHdrOO4Oindex hdrOO4Oindex = new stHdrOO4Oindex();
             hdrOO4Oindex.szTableName = "ANESUNIT";
             hdrOO4Oindex.siIdxId = (short)1;
@@ -46,7 +44,7 @@ namespace DbUpgradeUtils.dbCheck707
             hdrOO4Oindex.siFldsInKey = (short)1;
             hdrOO4Oindex.lKeyLen = 10L;
             hdrOO4Oindex.siColIdxId = new short[1] { (short)1 };
-            list2.Add(hdrOO4Oindex);
+            list1.Add(hdrOO4Oindex);
             this.ANESUNIT_idx = list1;
             // lRecSize is 91 + 2 = 93. siPrimaryIdx 0 is the position of the only index in the
             // list.

@@ -34,9 +34,8 @@ namespace DbUpgradeUtils.dbCheck707
                 new stHdrOO4Ocol { siColId = 6, szName = "ModifiedDateTime", siType = 12, lPrec = 1L, lBegPos = 106L, lEndPos = 114L, lMaxLen = 8L },
                 new stHdrOO4Ocol { siColId = 7, szName = "User", siType = 2, lPrec = 10L, lBegPos = 116L, lEndPos = 124L, lMaxLen = 8L }
             };
-            // list2 and list3 alias list1. The add order fixes each index's position in the list.
+            // The add order fixes each index's position in the list.
             List<stHdrOO4Oindex> list1 = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> list2 = list1;
             stHdrOO4Oindex hdrOO4Oindex1 = new stHdrOO4Oindex();
             hdrOO4Oindex1.szTableName = "ANSWER2";
             hdrOO4Oindex1.siIdxId = (short)1;
@@ -48,8 +47,7 @@ namespace DbUpgradeUtils.dbCheck707
             hdrOO4Oindex1.siFldsInKey = (short)2;
             hdrOO4Oindex1.lKeyLen = 20L;
             hdrOO4Oindex1.siColIdxId = new short[2] { (short)2, (short)3 };
-            list2.Add(hdrOO4Oindex1);
-            List<stHdrOO4Oindex> list3 = list1;
+            list1.Add(hdrOO4Oindex1);
             stHdrOO4Oindex hdrOO4Oindex2 = new stHdrOO4Oindex();
             hdrOO4Oindex2.szTableName = "ANSWER2";
             hdrOO4Oindex2.siIdxId = (short)2;
@@ -60,7 +58,7 @@ namespace DbUpgradeUtils.dbCheck707
             hdrOO4Oindex2.siFldsInKey = (short)1;
             hdrOO4Oindex2.lKeyLen = 10L;
             hdrOO4Oindex2.siColIdxId = new short[1] { (short)1 };
-            list3.Add(hdrOO4Oindex2);
+            list1.Add(hdrOO4Oindex2);
             this.ANSWER2_idx = list1;
             // lRecSize is 124 + 2 = 126.
             this.ANSWER2_tab = new stHdrOO4Otbl()

@@ -33,10 +33,8 @@ namespace DbUpgradeUtils.dbCheck707
                 new stHdrOO4Ocol { siColId = 6, szName = "Limit", siType = 2, lPrec = 5L, lBegPos = 61L, lEndPos = 69L, lMaxLen = 8L },
                 new stHdrOO4Ocol { siColId = 7, szName = "AllowBacktoBack", siType = 2, lPrec = 5L, lBegPos = 71L, lEndPos = 79L, lMaxLen = 8L }
             };
-            // list2 and list3 alias list1. The primary index is added first, so it sits at
-            // position 0.
+            // The primary index is added first, so it sits at position 0.
             List<stHdrOO4Oindex> list1 = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> list2 = list1;
             stHdrOO4Oindex hdrOO4Oindex1 = new stHdrOO4Oindex();
             hdrOO4Oindex1.szTableName = "APCDMAX";
             hdrOO4Oindex1.siIdxId = (short)1;
@@ -46,8 +44,7 @@ namespace DbUpgradeUtils.dbCheck707
             hdrOO4Oindex1.siFldsInKey = (short)1;
             hdrOO4Oindex1.lKeyLen = 10L;
             hdrOO4Oindex1.siColIdxId = new short[1] { (short)1 };
-            list2.Add(hdrOO4Oindex1);
-            List<stHdrOO4Oindex> list3 = list1;
+            list1.Add(hdrOO4Oindex1);
             stHdrOO4Oindex hdrOO4Oindex2 = new stHdrOO4Oindex();
             hdrOO4Oindex2.szTableName = "APCDMAX";
             hdrOO4Oindex2.siIdxId = (short)2;
@@ -59,7 +56,7 @@ namespace DbUpgradeUtils.dbCheck707
             hdrOO4Oindex2.siFldsInKey = (short)2;
             hdrOO4Oindex2.lKeyLen = 31L;
             hdrOO4Oindex2.siColIdxId = new short[2] { (short)2, (short)3 };
-            list3.Add(hdrOO4Oindex2);
+            list1.Add(hdrOO4Oindex2);
             this.APCDMAX_idx = list1;
             // lRecSize is 79 + 2 = 81. siPrimaryIdx 0 matches the first index added.
             this.APCDMAX_tab = new stHdrOO4Otbl()

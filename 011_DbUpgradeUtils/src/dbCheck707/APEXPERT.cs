@@ -51,9 +51,8 @@ namespace DbUpgradeUtils.dbCheck707
                 new stHdrOO4Ocol { siColId = 23, szName = "SecondaryMCBFlag", siType = 2, lPrec = 5L, lBegPos = 232L, lEndPos = 240L, lMaxLen = 8L },
                 new stHdrOO4Ocol { siColId = 24, szName = "PrimaryExclusive", siType = 2, lPrec = 5L, lBegPos = 242L, lEndPos = 250L, lMaxLen = 8L }
             };
-            // list is the same list as orooIndexesList, so the single index is at position 0.
+            // The single index is at position 0.
             List<stHdrOO4Oindex> orooIndexesList = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> list = orooIndexesList;
             stHdrOO4Oindex hdrOO4Oindex = new stHdrOO4Oindex();
             hdrOO4Oindex.szTableName = "APEXPERT";
             hdrOO4Oindex.siIdxId = (short)1;
@@ -65,7 +64,7 @@ namespace DbUpgradeUtils.dbCheck707
             hdrOO4Oindex.siFldsInKey = (short)2;
             hdrOO4Oindex.lKeyLen = 20L;
             hdrOO4Oindex.siColIdxId = new short[2] { (short)1, (short)2 };
-            list.Add(hdrOO4Oindex);
+            orooIndexesList.Add(hdrOO4Oindex);
             this.APEXPERT_idx = orooIndexesList;
             // lRecSize is the last lEndPos plus 2, so 250 + 2 = 252.
             this.APEXPERT_tab = new stHdrOO4Otbl()

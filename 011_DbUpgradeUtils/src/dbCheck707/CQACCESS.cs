@@ -71,7 +71,6 @@ namespace DbUpgradeUtils.dbCheck707
             };
 
             CQACCESS_idx = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> bo = CQACCESS_idx;
             stHdrOO4Oindex p = new stHdrOO4Oindex();
             p.szTableName = "CQACCESS";
             p.siIdxId = 1;
@@ -82,7 +81,7 @@ namespace DbUpgradeUtils.dbCheck707
             // The key covers columns 1, 2 and 3, each 8 bytes plus a 2-byte gap: 3 x 10 = 30.
             p.lKeyLen = 30;
             p.siColIdxId = new short[]{1, 2, 3};
-            bo.Add(p);
+            CQACCESS_idx.Add(p);
 
             // lRecSize 40 is the last end position (38) plus the 2-byte gap. siPrimaryIdx is the
             // zero-based position of the primary index in pIndex.

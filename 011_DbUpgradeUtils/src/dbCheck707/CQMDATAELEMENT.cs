@@ -57,7 +57,6 @@ namespace DbUpgradeUtils.dbCheck707
             };
 
             CQMDATAELEMENT_idx = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> bm = CQMDATAELEMENT_idx;
             stHdrOO4Oindex p = new stHdrOO4Oindex();
             p.szTableName = "CQMDATAELEMENT";
             p.siIdxId = 1;
@@ -70,7 +69,7 @@ namespace DbUpgradeUtils.dbCheck707
             // The key covers CQMId (11 + 2) and UID (101 + 2): 13 + 103 = 116.
             p.lKeyLen = 116;
             p.siColIdxId = new short[]{1, 2};
-            bm.Add(p);
+            CQMDATAELEMENT_idx.Add(p);
 
             // lRecSize 4119 is the end of UIDDescription (4117) plus 2.
             CQMDATAELEMENT_tab = new stHdrOO4Otbl

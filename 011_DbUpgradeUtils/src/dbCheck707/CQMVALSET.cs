@@ -88,7 +88,6 @@ namespace DbUpgradeUtils.dbCheck707
             };
 
             CQMVALSET_idx = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> bs = CQMVALSET_idx;
             stHdrOO4Oindex p = new stHdrOO4Oindex();
             p.szTableName = "CQMVALSET";
             p.siIdxId = 1;
@@ -99,7 +98,7 @@ namespace DbUpgradeUtils.dbCheck707
             // The key is CQM alone: 4 bytes plus 2 = 6.
             p.lKeyLen = 6;
             p.siColIdxId = new short[]{1};
-            bs.Add(p);
+            CQMVALSET_idx.Add(p);
 
             // lRecSize 387 is the end of Version (385) plus 2. If a column is added, the record
             // size, siNumCol and the buffer size must change with it.

@@ -107,7 +107,6 @@ namespace DbUpgradeUtils.dbCheck707
             };
 
             CRACCESS_idx = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> bw = CRACCESS_idx;
             stHdrOO4Oindex p = new stHdrOO4Oindex();
             p.szTableName = "CRACCESS";
             p.siIdxId = 1;
@@ -119,7 +118,7 @@ namespace DbUpgradeUtils.dbCheck707
             // The key columns are 1, 2 and 8, not consecutive ones. The order given here is the
             // key order. The length is still 3 x 10 = 30.
             p.siColIdxId = new short[]{1, 2, 8};
-            bw.Add(p);
+            CRACCESS_idx.Add(p);
 
             // lRecSize 80 is the end of UserId (78) plus 2. siNumCol must match the 8 entries in
             // CRACCESS_col.

@@ -46,7 +46,6 @@ namespace DbUpgradeUtils.dbCheck707
             };
 
             CRPROC_idx = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> bk = CRPROC_idx;
             stHdrOO4Oindex p = new stHdrOO4Oindex();
             p.szTableName = "CRPROC";
             p.siIdxId = 1;
@@ -58,7 +57,7 @@ namespace DbUpgradeUtils.dbCheck707
             // lRecSize.
             p.lKeyLen = 20;
             p.siColIdxId = new short[]{1, 2};
-            bk.Add(p);
+            CRPROC_idx.Add(p);
 
             CRPROC_tab = new stHdrOO4Otbl
             {

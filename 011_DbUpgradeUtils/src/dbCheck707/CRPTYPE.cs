@@ -46,7 +46,6 @@ namespace DbUpgradeUtils.dbCheck707
             };
 
             CRPTYPE_idx = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> bk = CRPTYPE_idx;
             stHdrOO4Oindex p = new stHdrOO4Oindex();
             p.szTableName = "CRPTYPE";
             p.siIdxId = 1;
@@ -58,7 +57,7 @@ namespace DbUpgradeUtils.dbCheck707
             // well.
             p.lKeyLen = 14;
             p.siColIdxId = new short[]{1, 2};
-            bk.Add(p);
+            CRPTYPE_idx.Add(p);
 
             CRPTYPE_tab = new stHdrOO4Otbl
             {

@@ -55,7 +55,6 @@ namespace DbUpgradeUtils.dbCheck707
             };
 
             CTBLACC_idx = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> bm = CTBLACC_idx;
             stHdrOO4Oindex p = new stHdrOO4Oindex();
             p.szTableName = "CTBLACC";
             p.siIdxId = 1;
@@ -67,7 +66,7 @@ namespace DbUpgradeUtils.dbCheck707
             // uniqueness.
             p.lKeyLen = 20;
             p.siColIdxId = new short[]{1, 2};
-            bm.Add(p);
+            CTBLACC_idx.Add(p);
 
             // lRecSize 30 is the end of Access (28) plus 2.
             CTBLACC_tab = new stHdrOO4Otbl

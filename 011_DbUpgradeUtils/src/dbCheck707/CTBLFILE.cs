@@ -87,7 +87,6 @@ namespace DbUpgradeUtils.dbCheck707
             };
 
             CTBLFILE_idx = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> bs = CTBLFILE_idx;
             stHdrOO4Oindex p = new stHdrOO4Oindex();
             p.szTableName = "CTBLFILE";
             p.siIdxId = 1;
@@ -98,7 +97,7 @@ namespace DbUpgradeUtils.dbCheck707
             // The key is CTblFile alone: 8 + 2 = 10.
             p.lKeyLen = 10;
             p.siColIdxId = new short[]{1};
-            bs.Add(p);
+            CTBLFILE_idx.Add(p);
 
             // lRecSize 109 is the end of Inactive (107) plus 2. siNumCol 6 must match the column
             // list.

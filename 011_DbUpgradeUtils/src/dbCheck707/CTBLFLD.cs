@@ -106,7 +106,6 @@ namespace DbUpgradeUtils.dbCheck707
             };
 
             CTBLFLD_idx = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> bw = CTBLFLD_idx;
             stHdrOO4Oindex p = new stHdrOO4Oindex();
             p.szTableName = "CTBLFLD";
             p.siIdxId = 1;
@@ -118,11 +117,9 @@ namespace DbUpgradeUtils.dbCheck707
             p.siFldsInKey = 2;
             p.lKeyLen = 20;
             p.siColIdxId = new short[]{2, 3};
-            bw.Add(p);
+            CTBLFLD_idx.Add(p);
 
-            // bx refers to the same list as bw, so the primary index is appended second and sits
-            // at position 1.
-            List<stHdrOO4Oindex> bx = CTBLFLD_idx;
+            // The primary index is appended second and sits at position 1.
             p = new stHdrOO4Oindex();
             p.szTableName = "CTBLFLD";
             p.siIdxId = 2;
@@ -132,7 +129,7 @@ namespace DbUpgradeUtils.dbCheck707
             p.siFldsInKey = 1;
             p.lKeyLen = 10;
             p.siColIdxId = new short[]{1};
-            bx.Add(p);
+            CTBLFLD_idx.Add(p);
 
             // siPrimaryIdx 1 points to CTBLFLD_PRIMARY, the second entry in the list. Reordering
             // the Add calls requires changing this value. lRecSize 146 is 144 + 2.

@@ -77,7 +77,6 @@ namespace DbUpgradeUtils.dbCheck707
             };
 
             CUSTCODE_idx = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> bq = CUSTCODE_idx;
             stHdrOO4Oindex p = new stHdrOO4Oindex();
             p.szTableName = "CUSTCODE";
             p.siIdxId = 1;
@@ -89,7 +88,7 @@ namespace DbUpgradeUtils.dbCheck707
             // in the set that is not a multiple of 10.
             p.lKeyLen = 19;
             p.siColIdxId = new short[]{1, 2};
-            bq.Add(p);
+            CUSTCODE_idx.Add(p);
 
             // lRecSize 72 is the end of Inactive (70) plus 2. siNumIdx must match the one entry in
             // CUSTCODE_idx.

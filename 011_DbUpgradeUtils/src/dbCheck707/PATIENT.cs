@@ -48,11 +48,8 @@ namespace DbUpgradeUtils.dbCheck707 {
         /// both must be assigned before the header is built.
         /// </summary>
         public PATIENT() {
-            // Every per-column local below (pATIENT_colLocalList, pATIENT_col2Local and so on)
-            // refers to this one list. Every Add goes to the same list, and list order follows
-            // siColId from 1 to 164.
+            // Every Add goes to this one list, and list order follows siColId from 1 to 164.
             List<stHdrOO4Ocol> tableColumns = new List<stHdrOO4Ocol>();
-            List<stHdrOO4Ocol> pATIENT_colLocalList = tableColumns;
             stHdrOO4Ocol pATIENT_col1 = new stHdrOO4Ocol();
             // siColId values run 1..164 with no gaps and match list position plus one. The index
             // key arrays below refer to columns by this id, so renumbering or reordering a column
@@ -70,8 +67,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             // For this type-2 column, lMaxLen is 8 and equals lEndPos - lBegPos. Every type-2
             // column in this table is 8 bytes wide whatever its lPrec (10, 5 or 0).
             pATIENT_col1.lMaxLen = 8;
-            pATIENT_colLocalList.Add(pATIENT_col1);
-            List<stHdrOO4Ocol> pATIENT_col2Local = tableColumns;
+            tableColumns.Add(pATIENT_col1);
             stHdrOO4Ocol pATIENT_col2 = new stHdrOO4Ocol();
             pATIENT_col2.siColId = 2;
             pATIENT_col2.szName = "Family";
@@ -81,8 +77,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col2.lBegPos = 10;
             pATIENT_col2.lEndPos = 18;
             pATIENT_col2.lMaxLen = 8;
-            pATIENT_col2Local.Add(pATIENT_col2);
-            List<stHdrOO4Ocol> pATIENT_col3Local = tableColumns;
+            tableColumns.Add(pATIENT_col2);
             stHdrOO4Ocol pATIENT_col3 = new stHdrOO4Ocol();
             pATIENT_col3.siColId = 3;
             pATIENT_col3.szName = "Last";
@@ -93,8 +88,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col3.lBegPos = 20;
             pATIENT_col3.lEndPos = 46;
             pATIENT_col3.lMaxLen = 26;
-            pATIENT_col3Local.Add(pATIENT_col3);
-            List<stHdrOO4Ocol> pATIENT_col4Local = tableColumns;
+            tableColumns.Add(pATIENT_col3);
             stHdrOO4Ocol pATIENT_col4 = new stHdrOO4Ocol();
             pATIENT_col4.siColId = 4;
             pATIENT_col4.szName = "First";
@@ -104,8 +98,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col4.lBegPos = 48;
             pATIENT_col4.lEndPos = 79;
             pATIENT_col4.lMaxLen = 31;
-            pATIENT_col4Local.Add(pATIENT_col4);
-            List<stHdrOO4Ocol> pATIENT_col5Local = tableColumns;
+            tableColumns.Add(pATIENT_col4);
             stHdrOO4Ocol pATIENT_col5 = new stHdrOO4Ocol();
             pATIENT_col5.siColId = 5;
             pATIENT_col5.szName = "Prefered";
@@ -114,8 +107,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col5.lBegPos = 81;
             pATIENT_col5.lEndPos = 112;
             pATIENT_col5.lMaxLen = 31;
-            pATIENT_col5Local.Add(pATIENT_col5);
-            List<stHdrOO4Ocol> pATIENT_col6Local = tableColumns;
+            tableColumns.Add(pATIENT_col5);
             stHdrOO4Ocol pATIENT_col6 = new stHdrOO4Ocol();
             pATIENT_col6.siColId = 6;
             pATIENT_col6.szName = "Middle";
@@ -124,8 +116,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col6.lBegPos = 114;
             pATIENT_col6.lEndPos = 130;
             pATIENT_col6.lMaxLen = 16;
-            pATIENT_col6Local.Add(pATIENT_col6);
-            List<stHdrOO4Ocol> pATIENT_col7Local = tableColumns;
+            tableColumns.Add(pATIENT_col6);
             stHdrOO4Ocol pATIENT_col7 = new stHdrOO4Ocol();
             pATIENT_col7.siColId = 7;
             pATIENT_col7.szName = "Title";
@@ -134,8 +125,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col7.lBegPos = 132;
             pATIENT_col7.lEndPos = 148;
             pATIENT_col7.lMaxLen = 16;
-            pATIENT_col7Local.Add(pATIENT_col7);
-            List<stHdrOO4Ocol> pATIENT_col8Local = tableColumns;
+            tableColumns.Add(pATIENT_col7);
             stHdrOO4Ocol pATIENT_col8 = new stHdrOO4Ocol();
             pATIENT_col8.siColId = 8;
             pATIENT_col8.szName = "Birth";
@@ -146,8 +136,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col8.lBegPos = 150;
             pATIENT_col8.lEndPos = 158;
             pATIENT_col8.lMaxLen = 8;
-            pATIENT_col8Local.Add(pATIENT_col8);
-            List<stHdrOO4Ocol> pATIENT_col9Local = tableColumns;
+            tableColumns.Add(pATIENT_col8);
             stHdrOO4Ocol pATIENT_col9 = new stHdrOO4Ocol();
             pATIENT_col9.siColId = 9;
             pATIENT_col9.szName = "Address1";
@@ -156,8 +145,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col9.lBegPos = 160;
             pATIENT_col9.lEndPos = 191;
             pATIENT_col9.lMaxLen = 31;
-            pATIENT_col9Local.Add(pATIENT_col9);
-            List<stHdrOO4Ocol> pATIENT_col10Local = tableColumns;
+            tableColumns.Add(pATIENT_col9);
             stHdrOO4Ocol pATIENT_col10 = new stHdrOO4Ocol();
             pATIENT_col10.siColId = 10;
             pATIENT_col10.szName = "Address2";
@@ -166,8 +154,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col10.lBegPos = 193;
             pATIENT_col10.lEndPos = 224;
             pATIENT_col10.lMaxLen = 31;
-            pATIENT_col10Local.Add(pATIENT_col10);
-            List<stHdrOO4Ocol> pATIENT_col11Local = tableColumns;
+            tableColumns.Add(pATIENT_col10);
             stHdrOO4Ocol pATIENT_col11 = new stHdrOO4Ocol();
             pATIENT_col11.siColId = 11;
             pATIENT_col11.szName = "City";
@@ -176,8 +163,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col11.lBegPos = 226;
             pATIENT_col11.lEndPos = 251;
             pATIENT_col11.lMaxLen = 25;
-            pATIENT_col11Local.Add(pATIENT_col11);
-            List<stHdrOO4Ocol> pATIENT_col12Local = tableColumns;
+            tableColumns.Add(pATIENT_col11);
             stHdrOO4Ocol pATIENT_col12 = new stHdrOO4Ocol();
             pATIENT_col12.siColId = 12;
             pATIENT_col12.szName = "Province";
@@ -186,8 +172,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col12.lBegPos = 253;
             pATIENT_col12.lEndPos = 260;
             pATIENT_col12.lMaxLen = 7;
-            pATIENT_col12Local.Add(pATIENT_col12);
-            List<stHdrOO4Ocol> pATIENT_col13Local = tableColumns;
+            tableColumns.Add(pATIENT_col12);
             stHdrOO4Ocol pATIENT_col13 = new stHdrOO4Ocol();
             pATIENT_col13.siColId = 13;
             pATIENT_col13.szName = "Postal";
@@ -196,8 +181,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col13.lBegPos = 262;
             pATIENT_col13.lEndPos = 278;
             pATIENT_col13.lMaxLen = 16;
-            pATIENT_col13Local.Add(pATIENT_col13);
-            List<stHdrOO4Ocol> pATIENT_col14Local = tableColumns;
+            tableColumns.Add(pATIENT_col13);
             stHdrOO4Ocol pATIENT_col14 = new stHdrOO4Ocol();
             pATIENT_col14.siColId = 14;
             pATIENT_col14.szName = "HomeArea";
@@ -206,8 +190,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col14.lBegPos = 280;
             pATIENT_col14.lEndPos = 285;
             pATIENT_col14.lMaxLen = 5;
-            pATIENT_col14Local.Add(pATIENT_col14);
-            List<stHdrOO4Ocol> pATIENT_col15Local = tableColumns;
+            tableColumns.Add(pATIENT_col14);
             stHdrOO4Ocol pATIENT_col15 = new stHdrOO4Ocol();
             pATIENT_col15.siColId = 15;
             pATIENT_col15.szName = "HomePhone";
@@ -216,8 +199,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col15.lBegPos = 287;
             pATIENT_col15.lEndPos = 296;
             pATIENT_col15.lMaxLen = 9;
-            pATIENT_col15Local.Add(pATIENT_col15);
-            List<stHdrOO4Ocol> pATIENT_col16Local = tableColumns;
+            tableColumns.Add(pATIENT_col15);
             stHdrOO4Ocol pATIENT_col16 = new stHdrOO4Ocol();
             pATIENT_col16.siColId = 16;
             pATIENT_col16.szName = "WorkArea";
@@ -226,8 +208,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col16.lBegPos = 298;
             pATIENT_col16.lEndPos = 303;
             pATIENT_col16.lMaxLen = 5;
-            pATIENT_col16Local.Add(pATIENT_col16);
-            List<stHdrOO4Ocol> pATIENT_col17Local = tableColumns;
+            tableColumns.Add(pATIENT_col16);
             stHdrOO4Ocol pATIENT_col17 = new stHdrOO4Ocol();
             pATIENT_col17.siColId = 17;
             pATIENT_col17.szName = "WorkPhone";
@@ -236,8 +217,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col17.lBegPos = 305;
             pATIENT_col17.lEndPos = 314;
             pATIENT_col17.lMaxLen = 9;
-            pATIENT_col17Local.Add(pATIENT_col17);
-            List<stHdrOO4Ocol> pATIENT_col18Local = tableColumns;
+            tableColumns.Add(pATIENT_col17);
             stHdrOO4Ocol pATIENT_col18 = new stHdrOO4Ocol();
             pATIENT_col18.siColId = 18;
             pATIENT_col18.szName = "WorkExt";
@@ -248,8 +228,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col18.lBegPos = 316;
             pATIENT_col18.lEndPos = 323;
             pATIENT_col18.lMaxLen = 7;
-            pATIENT_col18Local.Add(pATIENT_col18);
-            List<stHdrOO4Ocol> pATIENT_col19Local = tableColumns;
+            tableColumns.Add(pATIENT_col18);
             stHdrOO4Ocol pATIENT_col19 = new stHdrOO4Ocol();
             pATIENT_col19.siColId = 19;
             pATIENT_col19.szName = "OtherArea";
@@ -258,8 +237,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col19.lBegPos = 325;
             pATIENT_col19.lEndPos = 330;
             pATIENT_col19.lMaxLen = 5;
-            pATIENT_col19Local.Add(pATIENT_col19);
-            List<stHdrOO4Ocol> pATIENT_col20Local = tableColumns;
+            tableColumns.Add(pATIENT_col19);
             stHdrOO4Ocol pATIENT_col20 = new stHdrOO4Ocol();
             pATIENT_col20.siColId = 20;
             pATIENT_col20.szName = "OtherPhone";
@@ -268,8 +246,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col20.lBegPos = 332;
             pATIENT_col20.lEndPos = 341;
             pATIENT_col20.lMaxLen = 9;
-            pATIENT_col20Local.Add(pATIENT_col20);
-            List<stHdrOO4Ocol> pATIENT_col21Local = tableColumns;
+            tableColumns.Add(pATIENT_col20);
             stHdrOO4Ocol pATIENT_col21 = new stHdrOO4Ocol();
             pATIENT_col21.siColId = 21;
             pATIENT_col21.szName = "OtherExt";
@@ -278,8 +255,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col21.lBegPos = 343;
             pATIENT_col21.lEndPos = 350;
             pATIENT_col21.lMaxLen = 7;
-            pATIENT_col21Local.Add(pATIENT_col21);
-            List<stHdrOO4Ocol> pATIENT_col22Local = tableColumns;
+            tableColumns.Add(pATIENT_col21);
             stHdrOO4Ocol pATIENT_col22 = new stHdrOO4Ocol();
             pATIENT_col22.siColId = 22;
             pATIENT_col22.szName = "OtherLoc";
@@ -288,8 +264,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col22.lBegPos = 352;
             pATIENT_col22.lEndPos = 361;
             pATIENT_col22.lMaxLen = 9;
-            pATIENT_col22Local.Add(pATIENT_col22);
-            List<stHdrOO4Ocol> pATIENT_col23Local = tableColumns;
+            tableColumns.Add(pATIENT_col22);
             stHdrOO4Ocol pATIENT_col23 = new stHdrOO4Ocol();
             pATIENT_col23.siColId = 23;
             pATIENT_col23.szName = "ContactAt";
@@ -300,8 +275,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col23.lBegPos = 363;
             pATIENT_col23.lEndPos = 371;
             pATIENT_col23.lMaxLen = 8;
-            pATIENT_col23Local.Add(pATIENT_col23);
-            List<stHdrOO4Ocol> pATIENT_col24Local = tableColumns;
+            tableColumns.Add(pATIENT_col23);
             stHdrOO4Ocol pATIENT_col24 = new stHdrOO4Ocol();
             pATIENT_col24.siColId = 24;
             pATIENT_col24.szName = "ContactTime";
@@ -310,8 +284,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col24.lBegPos = 373;
             pATIENT_col24.lEndPos = 389;
             pATIENT_col24.lMaxLen = 16;
-            pATIENT_col24Local.Add(pATIENT_col24);
-            List<stHdrOO4Ocol> pATIENT_col25Local = tableColumns;
+            tableColumns.Add(pATIENT_col24);
             stHdrOO4Ocol pATIENT_col25 = new stHdrOO4Ocol();
             pATIENT_col25.siColId = 25;
             pATIENT_col25.szName = "Status";
@@ -320,8 +293,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col25.lBegPos = 391;
             pATIENT_col25.lEndPos = 398;
             pATIENT_col25.lMaxLen = 7;
-            pATIENT_col25Local.Add(pATIENT_col25);
-            List<stHdrOO4Ocol> pATIENT_col26Local = tableColumns;
+            tableColumns.Add(pATIENT_col25);
             stHdrOO4Ocol pATIENT_col26 = new stHdrOO4Ocol();
             pATIENT_col26.siColId = 26;
             pATIENT_col26.szName = "Sex";
@@ -330,8 +302,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col26.lBegPos = 400;
             pATIENT_col26.lEndPos = 408;
             pATIENT_col26.lMaxLen = 8;
-            pATIENT_col26Local.Add(pATIENT_col26);
-            List<stHdrOO4Ocol> pATIENT_col27Local = tableColumns;
+            tableColumns.Add(pATIENT_col26);
             stHdrOO4Ocol pATIENT_col27 = new stHdrOO4Ocol();
             pATIENT_col27.siColId = 27;
             pATIENT_col27.szName = "Marital";
@@ -340,8 +311,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col27.lBegPos = 410;
             pATIENT_col27.lEndPos = 418;
             pATIENT_col27.lMaxLen = 8;
-            pATIENT_col27Local.Add(pATIENT_col27);
-            List<stHdrOO4Ocol> pATIENT_col28Local = tableColumns;
+            tableColumns.Add(pATIENT_col27);
             stHdrOO4Ocol pATIENT_col28 = new stHdrOO4Ocol();
             pATIENT_col28.siColId = 28;
             pATIENT_col28.szName = "IsPatient";
@@ -350,8 +320,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col28.lBegPos = 420;
             pATIENT_col28.lEndPos = 428;
             pATIENT_col28.lMaxLen = 8;
-            pATIENT_col28Local.Add(pATIENT_col28);
-            List<stHdrOO4Ocol> pATIENT_col29Local = tableColumns;
+            tableColumns.Add(pATIENT_col28);
             stHdrOO4Ocol pATIENT_col29 = new stHdrOO4Ocol();
             pATIENT_col29.siColId = 29;
             pATIENT_col29.szName = "IsStudent";
@@ -360,8 +329,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col29.lBegPos = 430;
             pATIENT_col29.lEndPos = 438;
             pATIENT_col29.lMaxLen = 8;
-            pATIENT_col29Local.Add(pATIENT_col29);
-            List<stHdrOO4Ocol> pATIENT_col30Local = tableColumns;
+            tableColumns.Add(pATIENT_col29);
             stHdrOO4Ocol pATIENT_col30 = new stHdrOO4Ocol();
             pATIENT_col30.siColId = 30;
             pATIENT_col30.szName = "IsHandicaped";
@@ -370,8 +338,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col30.lBegPos = 440;
             pATIENT_col30.lEndPos = 448;
             pATIENT_col30.lMaxLen = 8;
-            pATIENT_col30Local.Add(pATIENT_col30);
-            List<stHdrOO4Ocol> pATIENT_col31Local = tableColumns;
+            tableColumns.Add(pATIENT_col30);
             stHdrOO4Ocol pATIENT_col31 = new stHdrOO4Ocol();
             pATIENT_col31.siColId = 31;
             pATIENT_col31.szName = "Doctor";
@@ -380,8 +347,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col31.lBegPos = 450;
             pATIENT_col31.lEndPos = 461;
             pATIENT_col31.lMaxLen = 11;
-            pATIENT_col31Local.Add(pATIENT_col31);
-            List<stHdrOO4Ocol> pATIENT_col32Local = tableColumns;
+            tableColumns.Add(pATIENT_col31);
             stHdrOO4Ocol pATIENT_col32 = new stHdrOO4Ocol();
             pATIENT_col32.siColId = 32;
             pATIENT_col32.szName = "Hygienist";
@@ -390,8 +356,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col32.lBegPos = 463;
             pATIENT_col32.lEndPos = 474;
             pATIENT_col32.lMaxLen = 11;
-            pATIENT_col32Local.Add(pATIENT_col32);
-            List<stHdrOO4Ocol> pATIENT_col33Local = tableColumns;
+            tableColumns.Add(pATIENT_col32);
             stHdrOO4Ocol pATIENT_col33 = new stHdrOO4Ocol();
             pATIENT_col33.siColId = 33;
             pATIENT_col33.szName = "Aux";
@@ -400,8 +365,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col33.lBegPos = 476;
             pATIENT_col33.lEndPos = 487;
             pATIENT_col33.lMaxLen = 11;
-            pATIENT_col33Local.Add(pATIENT_col33);
-            List<stHdrOO4Ocol> pATIENT_col34Local = tableColumns;
+            tableColumns.Add(pATIENT_col33);
             stHdrOO4Ocol pATIENT_col34 = new stHdrOO4Ocol();
             pATIENT_col34.siColId = 34;
             pATIENT_col34.szName = "Chart";
@@ -410,8 +374,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col34.lBegPos = 489;
             pATIENT_col34.lEndPos = 500;
             pATIENT_col34.lMaxLen = 11;
-            pATIENT_col34Local.Add(pATIENT_col34);
-            List<stHdrOO4Ocol> pATIENT_col35Local = tableColumns;
+            tableColumns.Add(pATIENT_col34);
             stHdrOO4Ocol pATIENT_col35 = new stHdrOO4Ocol();
             pATIENT_col35.siColId = 35;
             pATIENT_col35.szName = "Sin";
@@ -420,8 +383,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col35.lBegPos = 502;
             pATIENT_col35.lEndPos = 518;
             pATIENT_col35.lMaxLen = 16;
-            pATIENT_col35Local.Add(pATIENT_col35);
-            List<stHdrOO4Ocol> pATIENT_col36Local = tableColumns;
+            tableColumns.Add(pATIENT_col35);
             stHdrOO4Ocol pATIENT_col36 = new stHdrOO4Ocol();
             pATIENT_col36.siColId = 36;
             pATIENT_col36.szName = "Office1";
@@ -430,8 +392,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col36.lBegPos = 520;
             pATIENT_col36.lEndPos = 527;
             pATIENT_col36.lMaxLen = 7;
-            pATIENT_col36Local.Add(pATIENT_col36);
-            List<stHdrOO4Ocol> pATIENT_col37Local = tableColumns;
+            tableColumns.Add(pATIENT_col36);
             stHdrOO4Ocol pATIENT_col37 = new stHdrOO4Ocol();
             pATIENT_col37.siColId = 37;
             pATIENT_col37.szName = "Office2";
@@ -440,8 +401,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col37.lBegPos = 529;
             pATIENT_col37.lEndPos = 536;
             pATIENT_col37.lMaxLen = 7;
-            pATIENT_col37Local.Add(pATIENT_col37);
-            List<stHdrOO4Ocol> pATIENT_col38Local = tableColumns;
+            tableColumns.Add(pATIENT_col37);
             stHdrOO4Ocol pATIENT_col38 = new stHdrOO4Ocol();
             pATIENT_col38.siColId = 38;
             pATIENT_col38.szName = "Office3";
@@ -450,8 +410,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col38.lBegPos = 538;
             pATIENT_col38.lEndPos = 545;
             pATIENT_col38.lMaxLen = 7;
-            pATIENT_col38Local.Add(pATIENT_col38);
-            List<stHdrOO4Ocol> pATIENT_col39Local = tableColumns;
+            tableColumns.Add(pATIENT_col38);
             stHdrOO4Ocol pATIENT_col39 = new stHdrOO4Ocol();
             pATIENT_col39.siColId = 39;
             pATIENT_col39.szName = "Office4";
@@ -460,8 +419,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col39.lBegPos = 547;
             pATIENT_col39.lEndPos = 554;
             pATIENT_col39.lMaxLen = 7;
-            pATIENT_col39Local.Add(pATIENT_col39);
-            List<stHdrOO4Ocol> pATIENT_col40Local = tableColumns;
+            tableColumns.Add(pATIENT_col39);
             stHdrOO4Ocol pATIENT_col40 = new stHdrOO4Ocol();
             pATIENT_col40.siColId = 40;
             pATIENT_col40.szName = "Office5";
@@ -470,8 +428,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col40.lBegPos = 556;
             pATIENT_col40.lEndPos = 563;
             pATIENT_col40.lMaxLen = 7;
-            pATIENT_col40Local.Add(pATIENT_col40);
-            List<stHdrOO4Ocol> pATIENT_col41Local = tableColumns;
+            tableColumns.Add(pATIENT_col40);
             stHdrOO4Ocol pATIENT_col41 = new stHdrOO4Ocol();
             pATIENT_col41.siColId = 41;
             pATIENT_col41.szName = "Alert1";
@@ -480,8 +437,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col41.lBegPos = 565;
             pATIENT_col41.lEndPos = 572;
             pATIENT_col41.lMaxLen = 7;
-            pATIENT_col41Local.Add(pATIENT_col41);
-            List<stHdrOO4Ocol> pATIENT_col42Local = tableColumns;
+            tableColumns.Add(pATIENT_col41);
             stHdrOO4Ocol pATIENT_col42 = new stHdrOO4Ocol();
             pATIENT_col42.siColId = 42;
             pATIENT_col42.szName = "Alert2";
@@ -490,8 +446,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col42.lBegPos = 574;
             pATIENT_col42.lEndPos = 581;
             pATIENT_col42.lMaxLen = 7;
-            pATIENT_col42Local.Add(pATIENT_col42);
-            List<stHdrOO4Ocol> pATIENT_col43Local = tableColumns;
+            tableColumns.Add(pATIENT_col42);
             stHdrOO4Ocol pATIENT_col43 = new stHdrOO4Ocol();
             pATIENT_col43.siColId = 43;
             pATIENT_col43.szName = "Alert3";
@@ -500,8 +455,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col43.lBegPos = 583;
             pATIENT_col43.lEndPos = 590;
             pATIENT_col43.lMaxLen = 7;
-            pATIENT_col43Local.Add(pATIENT_col43);
-            List<stHdrOO4Ocol> pATIENT_col44Local = tableColumns;
+            tableColumns.Add(pATIENT_col43);
             stHdrOO4Ocol pATIENT_col44 = new stHdrOO4Ocol();
             pATIENT_col44.siColId = 44;
             pATIENT_col44.szName = "Alert4";
@@ -510,8 +464,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col44.lBegPos = 592;
             pATIENT_col44.lEndPos = 599;
             pATIENT_col44.lMaxLen = 7;
-            pATIENT_col44Local.Add(pATIENT_col44);
-            List<stHdrOO4Ocol> pATIENT_col45Local = tableColumns;
+            tableColumns.Add(pATIENT_col44);
             stHdrOO4Ocol pATIENT_col45 = new stHdrOO4Ocol();
             pATIENT_col45.siColId = 45;
             pATIENT_col45.szName = "Alert5";
@@ -520,8 +473,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col45.lBegPos = 601;
             pATIENT_col45.lEndPos = 608;
             pATIENT_col45.lMaxLen = 7;
-            pATIENT_col45Local.Add(pATIENT_col45);
-            List<stHdrOO4Ocol> pATIENT_col46Local = tableColumns;
+            tableColumns.Add(pATIENT_col45);
             stHdrOO4Ocol pATIENT_col46 = new stHdrOO4Ocol();
             pATIENT_col46.siColId = 46;
             pATIENT_col46.szName = "Permenant";
@@ -530,8 +482,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col46.lBegPos = 610;
             pATIENT_col46.lEndPos = 618;
             pATIENT_col46.lMaxLen = 8;
-            pATIENT_col46Local.Add(pATIENT_col46);
-            List<stHdrOO4Ocol> pATIENT_col47Local = tableColumns;
+            tableColumns.Add(pATIENT_col46);
             stHdrOO4Ocol pATIENT_col47 = new stHdrOO4Ocol();
             pATIENT_col47.siColId = 47;
             pATIENT_col47.szName = "Primary";
@@ -540,8 +491,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col47.lBegPos = 620;
             pATIENT_col47.lEndPos = 628;
             pATIENT_col47.lMaxLen = 8;
-            pATIENT_col47Local.Add(pATIENT_col47);
-            List<stHdrOO4Ocol> pATIENT_col48Local = tableColumns;
+            tableColumns.Add(pATIENT_col47);
             stHdrOO4Ocol pATIENT_col48 = new stHdrOO4Ocol();
             pATIENT_col48.siColId = 48;
             pATIENT_col48.szName = "Flags";
@@ -550,8 +500,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col48.lBegPos = 630;
             pATIENT_col48.lEndPos = 638;
             pATIENT_col48.lMaxLen = 8;
-            pATIENT_col48Local.Add(pATIENT_col48);
-            List<stHdrOO4Ocol> pATIENT_col49Local = tableColumns;
+            tableColumns.Add(pATIENT_col48);
             stHdrOO4Ocol pATIENT_col49 = new stHdrOO4Ocol();
             pATIENT_col49.siColId = 49;
             pATIENT_col49.szName = "Open";
@@ -560,8 +509,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col49.lBegPos = 640;
             pATIENT_col49.lEndPos = 648;
             pATIENT_col49.lMaxLen = 8;
-            pATIENT_col49Local.Add(pATIENT_col49);
-            List<stHdrOO4Ocol> pATIENT_col50Local = tableColumns;
+            tableColumns.Add(pATIENT_col49);
             stHdrOO4Ocol pATIENT_col50 = new stHdrOO4Ocol();
             pATIENT_col50.siColId = 50;
             pATIENT_col50.szName = "Close";
@@ -570,8 +518,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col50.lBegPos = 650;
             pATIENT_col50.lEndPos = 658;
             pATIENT_col50.lMaxLen = 8;
-            pATIENT_col50Local.Add(pATIENT_col50);
-            List<stHdrOO4Ocol> pATIENT_col51Local = tableColumns;
+            tableColumns.Add(pATIENT_col50);
             stHdrOO4Ocol pATIENT_col51 = new stHdrOO4Ocol();
             pATIENT_col51.siColId = 51;
             pATIENT_col51.szName = "FirstTreatment";
@@ -580,8 +527,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col51.lBegPos = 660;
             pATIENT_col51.lEndPos = 668;
             pATIENT_col51.lMaxLen = 8;
-            pATIENT_col51Local.Add(pATIENT_col51);
-            List<stHdrOO4Ocol> pATIENT_col52Local = tableColumns;
+            tableColumns.Add(pATIENT_col51);
             stHdrOO4Ocol pATIENT_col52 = new stHdrOO4Ocol();
             pATIENT_col52.siColId = 52;
             pATIENT_col52.szName = "LastClaimDate";
@@ -590,8 +536,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col52.lBegPos = 670;
             pATIENT_col52.lEndPos = 678;
             pATIENT_col52.lMaxLen = 8;
-            pATIENT_col52Local.Add(pATIENT_col52);
-            List<stHdrOO4Ocol> pATIENT_col53Local = tableColumns;
+            tableColumns.Add(pATIENT_col52);
             stHdrOO4Ocol pATIENT_col53 = new stHdrOO4Ocol();
             pATIENT_col53.siColId = 53;
             pATIENT_col53.szName = "LastClaimAmount";
@@ -602,8 +547,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col53.lBegPos = 680;
             pATIENT_col53.lEndPos = 688;
             pATIENT_col53.lMaxLen = 8;
-            pATIENT_col53Local.Add(pATIENT_col53);
-            List<stHdrOO4Ocol> pATIENT_col54Local = tableColumns;
+            tableColumns.Add(pATIENT_col53);
             stHdrOO4Ocol pATIENT_col54 = new stHdrOO4Ocol();
             pATIENT_col54.siColId = 54;
             pATIENT_col54.szName = "Extra";
@@ -612,8 +556,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col54.lBegPos = 690;
             pATIENT_col54.lEndPos = 698;
             pATIENT_col54.lMaxLen = 8;
-            pATIENT_col54Local.Add(pATIENT_col54);
-            List<stHdrOO4Ocol> pATIENT_col55Local = tableColumns;
+            tableColumns.Add(pATIENT_col54);
             stHdrOO4Ocol pATIENT_col55 = new stHdrOO4Ocol();
             pATIENT_col55.siColId = 55;
             pATIENT_col55.szName = "Path";
@@ -622,8 +565,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col55.lBegPos = 700;
             pATIENT_col55.lEndPos = 708;
             pATIENT_col55.lMaxLen = 8;
-            pATIENT_col55Local.Add(pATIENT_col55);
-            List<stHdrOO4Ocol> pATIENT_col56Local = tableColumns;
+            tableColumns.Add(pATIENT_col55);
             stHdrOO4Ocol pATIENT_col56 = new stHdrOO4Ocol();
             pATIENT_col56.siColId = 56;
             pATIENT_col56.szName = "LastVisit";
@@ -632,8 +574,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col56.lBegPos = 710;
             pATIENT_col56.lEndPos = 718;
             pATIENT_col56.lMaxLen = 8;
-            pATIENT_col56Local.Add(pATIENT_col56);
-            List<stHdrOO4Ocol> pATIENT_col57Local = tableColumns;
+            tableColumns.Add(pATIENT_col56);
             stHdrOO4Ocol pATIENT_col57 = new stHdrOO4Ocol();
             pATIENT_col57.siColId = 57;
             pATIENT_col57.szName = "Deleted";
@@ -642,8 +583,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col57.lBegPos = 720;
             pATIENT_col57.lEndPos = 728;
             pATIENT_col57.lMaxLen = 8;
-            pATIENT_col57Local.Add(pATIENT_col57);
-            List<stHdrOO4Ocol> pATIENT_col58Local = tableColumns;
+            tableColumns.Add(pATIENT_col57);
             stHdrOO4Ocol pATIENT_col58 = new stHdrOO4Ocol();
             pATIENT_col58.siColId = 58;
             pATIENT_col58.szName = "School";
@@ -652,8 +592,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col58.lBegPos = 730;
             pATIENT_col58.lEndPos = 756;
             pATIENT_col58.lMaxLen = 26;
-            pATIENT_col58Local.Add(pATIENT_col58);
-            List<stHdrOO4Ocol> pATIENT_col59Local = tableColumns;
+            tableColumns.Add(pATIENT_col58);
             stHdrOO4Ocol pATIENT_col59 = new stHdrOO4Ocol();
             pATIENT_col59.siColId = 59;
             pATIENT_col59.szName = "Health";
@@ -662,8 +601,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col59.lBegPos = 758;
             pATIENT_col59.lEndPos = 779;
             pATIENT_col59.lMaxLen = 21;
-            pATIENT_col59Local.Add(pATIENT_col59);
-            List<stHdrOO4Ocol> pATIENT_col60Local = tableColumns;
+            tableColumns.Add(pATIENT_col59);
             stHdrOO4Ocol pATIENT_col60 = new stHdrOO4Ocol();
             pATIENT_col60.siColId = 60;
             pATIENT_col60.szName = "InsPt";
@@ -672,8 +610,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col60.lBegPos = 781;
             pATIENT_col60.lEndPos = 789;
             pATIENT_col60.lMaxLen = 8;
-            pATIENT_col60Local.Add(pATIENT_col60);
-            List<stHdrOO4Ocol> pATIENT_col61Local = tableColumns;
+            tableColumns.Add(pATIENT_col60);
             stHdrOO4Ocol pATIENT_col61 = new stHdrOO4Ocol();
             pATIENT_col61.siColId = 61;
             pATIENT_col61.szName = "OpenBalance";
@@ -682,8 +619,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col61.lBegPos = 791;
             pATIENT_col61.lEndPos = 799;
             pATIENT_col61.lMaxLen = 8;
-            pATIENT_col61Local.Add(pATIENT_col61);
-            List<stHdrOO4Ocol> pATIENT_col62Local = tableColumns;
+            tableColumns.Add(pATIENT_col61);
             stHdrOO4Ocol pATIENT_col62 = new stHdrOO4Ocol();
             pATIENT_col62.siColId = 62;
             pATIENT_col62.szName = "AccountStatus";
@@ -692,8 +628,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col62.lBegPos = 801;
             pATIENT_col62.lEndPos = 808;
             pATIENT_col62.lMaxLen = 7;
-            pATIENT_col62Local.Add(pATIENT_col62);
-            List<stHdrOO4Ocol> pATIENT_col63Local = tableColumns;
+            tableColumns.Add(pATIENT_col62);
             stHdrOO4Ocol pATIENT_col63 = new stHdrOO4Ocol();
             pATIENT_col63.siColId = 63;
             pATIENT_col63.szName = "Assignment";
@@ -702,8 +637,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col63.lBegPos = 810;
             pATIENT_col63.lEndPos = 818;
             pATIENT_col63.lMaxLen = 8;
-            pATIENT_col63Local.Add(pATIENT_col63);
-            List<stHdrOO4Ocol> pATIENT_col64Local = tableColumns;
+            tableColumns.Add(pATIENT_col63);
             stHdrOO4Ocol pATIENT_col64 = new stHdrOO4Ocol();
             pATIENT_col64.siColId = 64;
             pATIENT_col64.szName = "Statements";
@@ -712,8 +646,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col64.lBegPos = 820;
             pATIENT_col64.lEndPos = 828;
             pATIENT_col64.lMaxLen = 8;
-            pATIENT_col64Local.Add(pATIENT_col64);
-            List<stHdrOO4Ocol> pATIENT_col65Local = tableColumns;
+            tableColumns.Add(pATIENT_col64);
             stHdrOO4Ocol pATIENT_col65 = new stHdrOO4Ocol();
             pATIENT_col65.siColId = 65;
             pATIENT_col65.szName = "Interest";
@@ -722,8 +655,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col65.lBegPos = 830;
             pATIENT_col65.lEndPos = 838;
             pATIENT_col65.lMaxLen = 8;
-            pATIENT_col65Local.Add(pATIENT_col65);
-            List<stHdrOO4Ocol> pATIENT_col66Local = tableColumns;
+            tableColumns.Add(pATIENT_col65);
             stHdrOO4Ocol pATIENT_col66 = new stHdrOO4Ocol();
             pATIENT_col66.siColId = 66;
             pATIENT_col66.szName = "ChartIn";
@@ -732,8 +664,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col66.lBegPos = 840;
             pATIENT_col66.lEndPos = 848;
             pATIENT_col66.lMaxLen = 8;
-            pATIENT_col66Local.Add(pATIENT_col66);
-            List<stHdrOO4Ocol> pATIENT_col67Local = tableColumns;
+            tableColumns.Add(pATIENT_col66);
             stHdrOO4Ocol pATIENT_col67 = new stHdrOO4Ocol();
             pATIENT_col67.siColId = 67;
             pATIENT_col67.szName = "Location";
@@ -742,8 +673,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col67.lBegPos = 850;
             pATIENT_col67.lEndPos = 857;
             pATIENT_col67.lMaxLen = 7;
-            pATIENT_col67Local.Add(pATIENT_col67);
-            List<stHdrOO4Ocol> pATIENT_col68Local = tableColumns;
+            tableColumns.Add(pATIENT_col67);
             stHdrOO4Ocol pATIENT_col68 = new stHdrOO4Ocol();
             pATIENT_col68.siColId = 68;
             pATIENT_col68.szName = "UserOut";
@@ -752,8 +682,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col68.lBegPos = 859;
             pATIENT_col68.lEndPos = 867;
             pATIENT_col68.lMaxLen = 8;
-            pATIENT_col68Local.Add(pATIENT_col68);
-            List<stHdrOO4Ocol> pATIENT_col69Local = tableColumns;
+            tableColumns.Add(pATIENT_col68);
             stHdrOO4Ocol pATIENT_col69 = new stHdrOO4Ocol();
             pATIENT_col69.siColId = 69;
             pATIENT_col69.szName = "DateOut";
@@ -762,8 +691,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col69.lBegPos = 869;
             pATIENT_col69.lEndPos = 877;
             pATIENT_col69.lMaxLen = 8;
-            pATIENT_col69Local.Add(pATIENT_col69);
-            List<stHdrOO4Ocol> pATIENT_col70Local = tableColumns;
+            tableColumns.Add(pATIENT_col69);
             stHdrOO4Ocol pATIENT_col70 = new stHdrOO4Ocol();
             pATIENT_col70.siColId = 70;
             pATIENT_col70.szName = "TimeOut";
@@ -772,8 +700,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col70.lBegPos = 879;
             pATIENT_col70.lEndPos = 887;
             pATIENT_col70.lMaxLen = 8;
-            pATIENT_col70Local.Add(pATIENT_col70);
-            List<stHdrOO4Ocol> pATIENT_col71Local = tableColumns;
+            tableColumns.Add(pATIENT_col70);
             stHdrOO4Ocol pATIENT_col71 = new stHdrOO4Ocol();
             pATIENT_col71.siColId = 71;
             pATIENT_col71.szName = "IsFreeAccess";
@@ -782,8 +709,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col71.lBegPos = 889;
             pATIENT_col71.lEndPos = 897;
             pATIENT_col71.lMaxLen = 8;
-            pATIENT_col71Local.Add(pATIENT_col71);
-            List<stHdrOO4Ocol> pATIENT_col72Local = tableColumns;
+            tableColumns.Add(pATIENT_col71);
             stHdrOO4Ocol pATIENT_col72 = new stHdrOO4Ocol();
             pATIENT_col72.siColId = 72;
             pATIENT_col72.szName = "Fee";
@@ -792,8 +718,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col72.lBegPos = 899;
             pATIENT_col72.lEndPos = 906;
             pATIENT_col72.lMaxLen = 7;
-            pATIENT_col72Local.Add(pATIENT_col72);
-            List<stHdrOO4Ocol> pATIENT_col73Local = tableColumns;
+            tableColumns.Add(pATIENT_col72);
             stHdrOO4Ocol pATIENT_col73 = new stHdrOO4Ocol();
             pATIENT_col73.siColId = 73;
             pATIENT_col73.szName = "OtherLocation";
@@ -802,8 +727,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col73.lBegPos = 908;
             pATIENT_col73.lEndPos = 924;
             pATIENT_col73.lMaxLen = 16;
-            pATIENT_col73Local.Add(pATIENT_col73);
-            List<stHdrOO4Ocol> pATIENT_col74Local = tableColumns;
+            tableColumns.Add(pATIENT_col73);
             stHdrOO4Ocol pATIENT_col74 = new stHdrOO4Ocol();
             pATIENT_col74.siColId = 74;
             pATIENT_col74.szName = "NoLocks";
@@ -812,8 +736,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col74.lBegPos = 926;
             pATIENT_col74.lEndPos = 934;
             pATIENT_col74.lMaxLen = 8;
-            pATIENT_col74Local.Add(pATIENT_col74);
-            List<stHdrOO4Ocol> pATIENT_col75Local = tableColumns;
+            tableColumns.Add(pATIENT_col74);
             stHdrOO4Ocol pATIENT_col75 = new stHdrOO4Ocol();
             pATIENT_col75.siColId = 75;
             pATIENT_col75.szName = "CustomCode1";
@@ -822,8 +745,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col75.lBegPos = 936;
             pATIENT_col75.lEndPos = 943;
             pATIENT_col75.lMaxLen = 7;
-            pATIENT_col75Local.Add(pATIENT_col75);
-            List<stHdrOO4Ocol> pATIENT_col76Local = tableColumns;
+            tableColumns.Add(pATIENT_col75);
             stHdrOO4Ocol pATIENT_col76 = new stHdrOO4Ocol();
             pATIENT_col76.siColId = 76;
             pATIENT_col76.szName = "CustomCode2";
@@ -832,8 +754,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col76.lBegPos = 945;
             pATIENT_col76.lEndPos = 952;
             pATIENT_col76.lMaxLen = 7;
-            pATIENT_col76Local.Add(pATIENT_col76);
-            List<stHdrOO4Ocol> pATIENT_col77Local = tableColumns;
+            tableColumns.Add(pATIENT_col76);
             stHdrOO4Ocol pATIENT_col77 = new stHdrOO4Ocol();
             pATIENT_col77.siColId = 77;
             pATIENT_col77.szName = "CustomCode3";
@@ -842,8 +763,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col77.lBegPos = 954;
             pATIENT_col77.lEndPos = 961;
             pATIENT_col77.lMaxLen = 7;
-            pATIENT_col77Local.Add(pATIENT_col77);
-            List<stHdrOO4Ocol> pATIENT_col78Local = tableColumns;
+            tableColumns.Add(pATIENT_col77);
             stHdrOO4Ocol pATIENT_col78 = new stHdrOO4Ocol();
             pATIENT_col78.siColId = 78;
             pATIENT_col78.szName = "CustomCode4";
@@ -852,8 +772,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col78.lBegPos = 963;
             pATIENT_col78.lEndPos = 970;
             pATIENT_col78.lMaxLen = 7;
-            pATIENT_col78Local.Add(pATIENT_col78);
-            List<stHdrOO4Ocol> pATIENT_col79Local = tableColumns;
+            tableColumns.Add(pATIENT_col78);
             stHdrOO4Ocol pATIENT_col79 = new stHdrOO4Ocol();
             pATIENT_col79.siColId = 79;
             pATIENT_col79.szName = "CustomCode5";
@@ -862,8 +781,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col79.lBegPos = 972;
             pATIENT_col79.lEndPos = 979;
             pATIENT_col79.lMaxLen = 7;
-            pATIENT_col79Local.Add(pATIENT_col79);
-            List<stHdrOO4Ocol> pATIENT_col80Local = tableColumns;
+            tableColumns.Add(pATIENT_col79);
             stHdrOO4Ocol pATIENT_col80 = new stHdrOO4Ocol();
             pATIENT_col80.siColId = 80;
             pATIENT_col80.szName = "CustomCode6";
@@ -872,8 +790,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col80.lBegPos = 981;
             pATIENT_col80.lEndPos = 988;
             pATIENT_col80.lMaxLen = 7;
-            pATIENT_col80Local.Add(pATIENT_col80);
-            List<stHdrOO4Ocol> pATIENT_col81Local = tableColumns;
+            tableColumns.Add(pATIENT_col80);
             stHdrOO4Ocol pATIENT_col81 = new stHdrOO4Ocol();
             pATIENT_col81.siColId = 81;
             pATIENT_col81.szName = "CustomCode7";
@@ -882,8 +799,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col81.lBegPos = 990;
             pATIENT_col81.lEndPos = 997;
             pATIENT_col81.lMaxLen = 7;
-            pATIENT_col81Local.Add(pATIENT_col81);
-            List<stHdrOO4Ocol> pATIENT_col82Local = tableColumns;
+            tableColumns.Add(pATIENT_col81);
             stHdrOO4Ocol pATIENT_col82 = new stHdrOO4Ocol();
             pATIENT_col82.siColId = 82;
             pATIENT_col82.szName = "CustomCode8";
@@ -892,8 +808,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col82.lBegPos = 999;
             pATIENT_col82.lEndPos = 1006;
             pATIENT_col82.lMaxLen = 7;
-            pATIENT_col82Local.Add(pATIENT_col82);
-            List<stHdrOO4Ocol> pATIENT_col83Local = tableColumns;
+            tableColumns.Add(pATIENT_col82);
             stHdrOO4Ocol pATIENT_col83 = new stHdrOO4Ocol();
             pATIENT_col83.siColId = 83;
             pATIENT_col83.szName = "CustomCode9";
@@ -902,8 +817,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col83.lBegPos = 1008;
             pATIENT_col83.lEndPos = 1015;
             pATIENT_col83.lMaxLen = 7;
-            pATIENT_col83Local.Add(pATIENT_col83);
-            List<stHdrOO4Ocol> pATIENT_col84Local = tableColumns;
+            tableColumns.Add(pATIENT_col83);
             stHdrOO4Ocol pATIENT_col84 = new stHdrOO4Ocol();
             pATIENT_col84.siColId = 84;
             pATIENT_col84.szName = "CustomCode10";
@@ -912,8 +826,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col84.lBegPos = 1017;
             pATIENT_col84.lEndPos = 1024;
             pATIENT_col84.lMaxLen = 7;
-            pATIENT_col84Local.Add(pATIENT_col84);
-            List<stHdrOO4Ocol> pATIENT_col85Local = tableColumns;
+            tableColumns.Add(pATIENT_col84);
             stHdrOO4Ocol pATIENT_col85 = new stHdrOO4Ocol();
             pATIENT_col85.siColId = 85;
             pATIENT_col85.szName = "Physician";
@@ -922,8 +835,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col85.lBegPos = 1026;
             pATIENT_col85.lEndPos = 1034;
             pATIENT_col85.lMaxLen = 8;
-            pATIENT_col85Local.Add(pATIENT_col85);
-            List<stHdrOO4Ocol> pATIENT_col86Local = tableColumns;
+            tableColumns.Add(pATIENT_col85);
             stHdrOO4Ocol pATIENT_col86 = new stHdrOO4Ocol();
             pATIENT_col86.siColId = 86;
             pATIENT_col86.szName = "EmergLast";
@@ -932,8 +844,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col86.lBegPos = 1036;
             pATIENT_col86.lEndPos = 1067;
             pATIENT_col86.lMaxLen = 31;
-            pATIENT_col86Local.Add(pATIENT_col86);
-            List<stHdrOO4Ocol> pATIENT_col87Local = tableColumns;
+            tableColumns.Add(pATIENT_col86);
             stHdrOO4Ocol pATIENT_col87 = new stHdrOO4Ocol();
             pATIENT_col87.siColId = 87;
             pATIENT_col87.szName = "EmergFirst";
@@ -942,8 +853,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col87.lBegPos = 1069;
             pATIENT_col87.lEndPos = 1100;
             pATIENT_col87.lMaxLen = 31;
-            pATIENT_col87Local.Add(pATIENT_col87);
-            List<stHdrOO4Ocol> pATIENT_col88Local = tableColumns;
+            tableColumns.Add(pATIENT_col87);
             stHdrOO4Ocol pATIENT_col88 = new stHdrOO4Ocol();
             pATIENT_col88.siColId = 88;
             pATIENT_col88.szName = "EmergMiddle";
@@ -952,8 +862,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col88.lBegPos = 1102;
             pATIENT_col88.lEndPos = 1118;
             pATIENT_col88.lMaxLen = 16;
-            pATIENT_col88Local.Add(pATIENT_col88);
-            List<stHdrOO4Ocol> pATIENT_col89Local = tableColumns;
+            tableColumns.Add(pATIENT_col88);
             stHdrOO4Ocol pATIENT_col89 = new stHdrOO4Ocol();
             pATIENT_col89.siColId = 89;
             pATIENT_col89.szName = "EmergAddress";
@@ -962,8 +871,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col89.lBegPos = 1120;
             pATIENT_col89.lEndPos = 1151;
             pATIENT_col89.lMaxLen = 31;
-            pATIENT_col89Local.Add(pATIENT_col89);
-            List<stHdrOO4Ocol> pATIENT_col90Local = tableColumns;
+            tableColumns.Add(pATIENT_col89);
             stHdrOO4Ocol pATIENT_col90 = new stHdrOO4Ocol();
             pATIENT_col90.siColId = 90;
             pATIENT_col90.szName = "EmergCity";
@@ -972,8 +880,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col90.lBegPos = 1153;
             pATIENT_col90.lEndPos = 1178;
             pATIENT_col90.lMaxLen = 25;
-            pATIENT_col90Local.Add(pATIENT_col90);
-            List<stHdrOO4Ocol> pATIENT_col91Local = tableColumns;
+            tableColumns.Add(pATIENT_col90);
             stHdrOO4Ocol pATIENT_col91 = new stHdrOO4Ocol();
             pATIENT_col91.siColId = 91;
             pATIENT_col91.szName = "EmergProvince";
@@ -982,8 +889,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col91.lBegPos = 1180;
             pATIENT_col91.lEndPos = 1187;
             pATIENT_col91.lMaxLen = 7;
-            pATIENT_col91Local.Add(pATIENT_col91);
-            List<stHdrOO4Ocol> pATIENT_col92Local = tableColumns;
+            tableColumns.Add(pATIENT_col91);
             stHdrOO4Ocol pATIENT_col92 = new stHdrOO4Ocol();
             pATIENT_col92.siColId = 92;
             pATIENT_col92.szName = "EmergPostal";
@@ -992,8 +898,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col92.lBegPos = 1189;
             pATIENT_col92.lEndPos = 1205;
             pATIENT_col92.lMaxLen = 16;
-            pATIENT_col92Local.Add(pATIENT_col92);
-            List<stHdrOO4Ocol> pATIENT_col93Local = tableColumns;
+            tableColumns.Add(pATIENT_col92);
             stHdrOO4Ocol pATIENT_col93 = new stHdrOO4Ocol();
             pATIENT_col93.siColId = 93;
             pATIENT_col93.szName = "EmergArea";
@@ -1002,8 +907,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col93.lBegPos = 1207;
             pATIENT_col93.lEndPos = 1212;
             pATIENT_col93.lMaxLen = 5;
-            pATIENT_col93Local.Add(pATIENT_col93);
-            List<stHdrOO4Ocol> pATIENT_col94Local = tableColumns;
+            tableColumns.Add(pATIENT_col93);
             stHdrOO4Ocol pATIENT_col94 = new stHdrOO4Ocol();
             pATIENT_col94.siColId = 94;
             pATIENT_col94.szName = "EmergPhone";
@@ -1012,8 +916,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col94.lBegPos = 1214;
             pATIENT_col94.lEndPos = 1223;
             pATIENT_col94.lMaxLen = 9;
-            pATIENT_col94Local.Add(pATIENT_col94);
-            List<stHdrOO4Ocol> pATIENT_col95Local = tableColumns;
+            tableColumns.Add(pATIENT_col94);
             stHdrOO4Ocol pATIENT_col95 = new stHdrOO4Ocol();
             pATIENT_col95.siColId = 95;
             pATIENT_col95.szName = "EmergRelation";
@@ -1022,8 +925,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col95.lBegPos = 1225;
             pATIENT_col95.lEndPos = 1241;
             pATIENT_col95.lMaxLen = 16;
-            pATIENT_col95Local.Add(pATIENT_col95);
-            List<stHdrOO4Ocol> pATIENT_col96Local = tableColumns;
+            tableColumns.Add(pATIENT_col95);
             stHdrOO4Ocol pATIENT_col96 = new stHdrOO4Ocol();
             pATIENT_col96.siColId = 96;
             pATIENT_col96.szName = "IsChartFixed";
@@ -1032,8 +934,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col96.lBegPos = 1243;
             pATIENT_col96.lEndPos = 1251;
             pATIENT_col96.lMaxLen = 8;
-            pATIENT_col96Local.Add(pATIENT_col96);
-            List<stHdrOO4Ocol> pATIENT_col97Local = tableColumns;
+            tableColumns.Add(pATIENT_col96);
             stHdrOO4Ocol pATIENT_col97 = new stHdrOO4Ocol();
             pATIENT_col97.siColId = 97;
             pATIENT_col97.szName = "EmergAltArea";
@@ -1042,8 +943,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col97.lBegPos = 1253;
             pATIENT_col97.lEndPos = 1258;
             pATIENT_col97.lMaxLen = 5;
-            pATIENT_col97Local.Add(pATIENT_col97);
-            List<stHdrOO4Ocol> pATIENT_col98Local = tableColumns;
+            tableColumns.Add(pATIENT_col97);
             stHdrOO4Ocol pATIENT_col98 = new stHdrOO4Ocol();
             pATIENT_col98.siColId = 98;
             pATIENT_col98.szName = "EmergAltPhone";
@@ -1052,8 +952,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col98.lBegPos = 1260;
             pATIENT_col98.lEndPos = 1269;
             pATIENT_col98.lMaxLen = 9;
-            pATIENT_col98Local.Add(pATIENT_col98);
-            List<stHdrOO4Ocol> pATIENT_col99Local = tableColumns;
+            tableColumns.Add(pATIENT_col98);
             stHdrOO4Ocol pATIENT_col99 = new stHdrOO4Ocol();
             pATIENT_col99.siColId = 99;
             pATIENT_col99.szName = "IsOrtho";
@@ -1062,8 +961,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col99.lBegPos = 1271;
             pATIENT_col99.lEndPos = 1279;
             pATIENT_col99.lMaxLen = 8;
-            pATIENT_col99Local.Add(pATIENT_col99);
-            List<stHdrOO4Ocol> pATIENT_col100Local = tableColumns;
+            tableColumns.Add(pATIENT_col99);
             stHdrOO4Ocol pATIENT_col100 = new stHdrOO4Ocol();
             pATIENT_col100.siColId = 100;
             pATIENT_col100.szName = "OrthoSet";
@@ -1072,8 +970,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col100.lBegPos = 1281;
             pATIENT_col100.lEndPos = 1288;
             pATIENT_col100.lMaxLen = 7;
-            pATIENT_col100Local.Add(pATIENT_col100);
-            List<stHdrOO4Ocol> pATIENT_col101Local = tableColumns;
+            tableColumns.Add(pATIENT_col100);
             stHdrOO4Ocol pATIENT_col101 = new stHdrOO4Ocol();
             pATIENT_col101.siColId = 101;
             pATIENT_col101.szName = "IsIn";
@@ -1082,8 +979,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col101.lBegPos = 1290;
             pATIENT_col101.lEndPos = 1298;
             pATIENT_col101.lMaxLen = 8;
-            pATIENT_col101Local.Add(pATIENT_col101);
-            List<stHdrOO4Ocol> pATIENT_col102Local = tableColumns;
+            tableColumns.Add(pATIENT_col101);
             stHdrOO4Ocol pATIENT_col102 = new stHdrOO4Ocol();
             pATIENT_col102.siColId = 102;
             pATIENT_col102.szName = "EmergAddress2";
@@ -1092,8 +988,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col102.lBegPos = 1300;
             pATIENT_col102.lEndPos = 1331;
             pATIENT_col102.lMaxLen = 31;
-            pATIENT_col102Local.Add(pATIENT_col102);
-            List<stHdrOO4Ocol> pATIENT_col103Local = tableColumns;
+            tableColumns.Add(pATIENT_col102);
             stHdrOO4Ocol pATIENT_col103 = new stHdrOO4Ocol();
             pATIENT_col103.siColId = 103;
             pATIENT_col103.szName = "AltChart";
@@ -1102,8 +997,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col103.lBegPos = 1333;
             pATIENT_col103.lEndPos = 1349;
             pATIENT_col103.lMaxLen = 16;
-            pATIENT_col103Local.Add(pATIENT_col103);
-            List<stHdrOO4Ocol> pATIENT_col104Local = tableColumns;
+            tableColumns.Add(pATIENT_col103);
             stHdrOO4Ocol pATIENT_col104 = new stHdrOO4Ocol();
             pATIENT_col104.siColId = 104;
             pATIENT_col104.szName = "LastUpper";
@@ -1112,8 +1006,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col104.lBegPos = 1351;
             pATIENT_col104.lEndPos = 1377;
             pATIENT_col104.lMaxLen = 26;
-            pATIENT_col104Local.Add(pATIENT_col104);
-            List<stHdrOO4Ocol> pATIENT_col105Local = tableColumns;
+            tableColumns.Add(pATIENT_col104);
             stHdrOO4Ocol pATIENT_col105 = new stHdrOO4Ocol();
             pATIENT_col105.siColId = 105;
             pATIENT_col105.szName = "PrefUpper";
@@ -1122,8 +1015,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col105.lBegPos = 1379;
             pATIENT_col105.lEndPos = 1410;
             pATIENT_col105.lMaxLen = 31;
-            pATIENT_col105Local.Add(pATIENT_col105);
-            List<stHdrOO4Ocol> pATIENT_col106Local = tableColumns;
+            tableColumns.Add(pATIENT_col105);
             stHdrOO4Ocol pATIENT_col106 = new stHdrOO4Ocol();
             pATIENT_col106.siColId = 106;
             pATIENT_col106.szName = "AddressOther";
@@ -1132,8 +1024,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col106.lBegPos = 1412;
             pATIENT_col106.lEndPos = 1428;
             pATIENT_col106.lMaxLen = 16;
-            pATIENT_col106Local.Add(pATIENT_col106);
-            List<stHdrOO4Ocol> pATIENT_col107Local = tableColumns;
+            tableColumns.Add(pATIENT_col106);
             stHdrOO4Ocol pATIENT_col107 = new stHdrOO4Ocol();
             pATIENT_col107.siColId = 107;
             pATIENT_col107.szName = "BankAccount";
@@ -1142,8 +1033,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col107.lBegPos = 1430;
             pATIENT_col107.lEndPos = 1441;
             pATIENT_col107.lMaxLen = 11;
-            pATIENT_col107Local.Add(pATIENT_col107);
-            List<stHdrOO4Ocol> pATIENT_col108Local = tableColumns;
+            tableColumns.Add(pATIENT_col107);
             stHdrOO4Ocol pATIENT_col108 = new stHdrOO4Ocol();
             pATIENT_col108.siColId = 108;
             pATIENT_col108.szName = "RespNumber";
@@ -1152,8 +1042,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col108.lBegPos = 1443;
             pATIENT_col108.lEndPos = 1459;
             pATIENT_col108.lMaxLen = 16;
-            pATIENT_col108Local.Add(pATIENT_col108);
-            List<stHdrOO4Ocol> pATIENT_col109Local = tableColumns;
+            tableColumns.Add(pATIENT_col108);
             stHdrOO4Ocol pATIENT_col109 = new stHdrOO4Ocol();
             pATIENT_col109.siColId = 109;
             pATIENT_col109.szName = "EmergAddressOther";
@@ -1162,8 +1051,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col109.lBegPos = 1461;
             pATIENT_col109.lEndPos = 1477;
             pATIENT_col109.lMaxLen = 16;
-            pATIENT_col109Local.Add(pATIENT_col109);
-            List<stHdrOO4Ocol> pATIENT_col110Local = tableColumns;
+            tableColumns.Add(pATIENT_col109);
             stHdrOO4Ocol pATIENT_col110 = new stHdrOO4Ocol();
             pATIENT_col110.siColId = 110;
             pATIENT_col110.szName = "LastStatementDate";
@@ -1172,8 +1060,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col110.lBegPos = 1479;
             pATIENT_col110.lEndPos = 1487;
             pATIENT_col110.lMaxLen = 8;
-            pATIENT_col110Local.Add(pATIENT_col110);
-            List<stHdrOO4Ocol> pATIENT_col111Local = tableColumns;
+            tableColumns.Add(pATIENT_col110);
             stHdrOO4Ocol pATIENT_col111 = new stHdrOO4Ocol();
             pATIENT_col111.siColId = 111;
             pATIENT_col111.szName = "LastStatementAmount";
@@ -1182,8 +1069,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col111.lBegPos = 1489;
             pATIENT_col111.lEndPos = 1497;
             pATIENT_col111.lMaxLen = 8;
-            pATIENT_col111Local.Add(pATIENT_col111);
-            List<stHdrOO4Ocol> pATIENT_col112Local = tableColumns;
+            tableColumns.Add(pATIENT_col111);
             stHdrOO4Ocol pATIENT_col112 = new stHdrOO4Ocol();
             pATIENT_col112.siColId = 112;
             pATIENT_col112.szName = "EDIFlag";
@@ -1192,8 +1078,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col112.lBegPos = 1499;
             pATIENT_col112.lEndPos = 1507;
             pATIENT_col112.lMaxLen = 8;
-            pATIENT_col112Local.Add(pATIENT_col112);
-            List<stHdrOO4Ocol> pATIENT_col113Local = tableColumns;
+            tableColumns.Add(pATIENT_col112);
             stHdrOO4Ocol pATIENT_col113 = new stHdrOO4Ocol();
             pATIENT_col113.siColId = 113;
             pATIENT_col113.szName = "StatusEndDate";
@@ -1202,8 +1087,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col113.lBegPos = 1509;
             pATIENT_col113.lEndPos = 1517;
             pATIENT_col113.lMaxLen = 8;
-            pATIENT_col113Local.Add(pATIENT_col113);
-            List<stHdrOO4Ocol> pATIENT_col114Local = tableColumns;
+            tableColumns.Add(pATIENT_col113);
             stHdrOO4Ocol pATIENT_col114 = new stHdrOO4Ocol();
             pATIENT_col114.siColId = 114;
             pATIENT_col114.szName = "PatType";
@@ -1213,8 +1097,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col114.lBegPos = 1519;
             pATIENT_col114.lEndPos = 1521;
             pATIENT_col114.lMaxLen = 2;
-            pATIENT_col114Local.Add(pATIENT_col114);
-            List<stHdrOO4Ocol> pATIENT_col115Local = tableColumns;
+            tableColumns.Add(pATIENT_col114);
             stHdrOO4Ocol pATIENT_col115 = new stHdrOO4Ocol();
             pATIENT_col115.siColId = 115;
             pATIENT_col115.szName = "IsEmergency";
@@ -1223,8 +1106,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col115.lBegPos = 1523;
             pATIENT_col115.lEndPos = 1531;
             pATIENT_col115.lMaxLen = 8;
-            pATIENT_col115Local.Add(pATIENT_col115);
-            List<stHdrOO4Ocol> pATIENT_col116Local = tableColumns;
+            tableColumns.Add(pATIENT_col115);
             stHdrOO4Ocol pATIENT_col116 = new stHdrOO4Ocol();
             pATIENT_col116.siColId = 116;
             pATIENT_col116.szName = "ActiveDate";
@@ -1233,8 +1115,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col116.lBegPos = 1533;
             pATIENT_col116.lEndPos = 1541;
             pATIENT_col116.lMaxLen = 8;
-            pATIENT_col116Local.Add(pATIENT_col116);
-            List<stHdrOO4Ocol> pATIENT_col117Local = tableColumns;
+            tableColumns.Add(pATIENT_col116);
             stHdrOO4Ocol pATIENT_col117 = new stHdrOO4Ocol();
             pATIENT_col117.siColId = 117;
             pATIENT_col117.szName = "PartnerName";
@@ -1243,8 +1124,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col117.lBegPos = 1543;
             pATIENT_col117.lEndPos = 1569;
             pATIENT_col117.lMaxLen = 26;
-            pATIENT_col117Local.Add(pATIENT_col117);
-            List<stHdrOO4Ocol> pATIENT_col118Local = tableColumns;
+            tableColumns.Add(pATIENT_col117);
             stHdrOO4Ocol pATIENT_col118 = new stHdrOO4Ocol();
             pATIENT_col118.siColId = 118;
             pATIENT_col118.szName = "BoxNumber";
@@ -1253,8 +1133,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col118.lBegPos = 1571;
             pATIENT_col118.lEndPos = 1587;
             pATIENT_col118.lMaxLen = 16;
-            pATIENT_col118Local.Add(pATIENT_col118);
-            List<stHdrOO4Ocol> pATIENT_col119Local = tableColumns;
+            tableColumns.Add(pATIENT_col118);
             stHdrOO4Ocol pATIENT_col119 = new stHdrOO4Ocol();
             pATIENT_col119.siColId = 119;
             pATIENT_col119.szName = "Email";
@@ -1265,8 +1144,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col119.lBegPos = 1589;
             pATIENT_col119.lEndPos = 1690;
             pATIENT_col119.lMaxLen = 101;
-            pATIENT_col119Local.Add(pATIENT_col119);
-            List<stHdrOO4Ocol> pATIENT_col120Local = tableColumns;
+            tableColumns.Add(pATIENT_col119);
             stHdrOO4Ocol pATIENT_col120 = new stHdrOO4Ocol();
             pATIENT_col120.siColId = 120;
             pATIENT_col120.szName = "ChartSort";
@@ -1275,8 +1153,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col120.lBegPos = 1692;
             pATIENT_col120.lEndPos = 1703;
             pATIENT_col120.lMaxLen = 11;
-            pATIENT_col120Local.Add(pATIENT_col120);
-            List<stHdrOO4Ocol> pATIENT_col121Local = tableColumns;
+            tableColumns.Add(pATIENT_col120);
             stHdrOO4Ocol pATIENT_col121 = new stHdrOO4Ocol();
             pATIENT_col121.siColId = 121;
             pATIENT_col121.szName = "PartnerPrefix";
@@ -1285,8 +1162,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col121.lBegPos = 1705;
             pATIENT_col121.lEndPos = 1721;
             pATIENT_col121.lMaxLen = 16;
-            pATIENT_col121Local.Add(pATIENT_col121);
-            List<stHdrOO4Ocol> pATIENT_col122Local = tableColumns;
+            tableColumns.Add(pATIENT_col121);
             stHdrOO4Ocol pATIENT_col122 = new stHdrOO4Ocol();
             pATIENT_col122.siColId = 122;
             pATIENT_col122.szName = "PrefApptTime";
@@ -1295,8 +1171,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col122.lBegPos = 1723;
             pATIENT_col122.lEndPos = 1739;
             pATIENT_col122.lMaxLen = 16;
-            pATIENT_col122Local.Add(pATIENT_col122);
-            List<stHdrOO4Ocol> pATIENT_col123Local = tableColumns;
+            tableColumns.Add(pATIENT_col122);
             stHdrOO4Ocol pATIENT_col123 = new stHdrOO4Ocol();
             pATIENT_col123.siColId = 123;
             pATIENT_col123.szName = "User";
@@ -1305,8 +1180,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col123.lBegPos = 1741;
             pATIENT_col123.lEndPos = 1749;
             pATIENT_col123.lMaxLen = 8;
-            pATIENT_col123Local.Add(pATIENT_col123);
-            List<stHdrOO4Ocol> pATIENT_col124Local = tableColumns;
+            tableColumns.Add(pATIENT_col123);
             stHdrOO4Ocol pATIENT_col124 = new stHdrOO4Ocol();
             pATIENT_col124.siColId = 124;
             pATIENT_col124.szName = "StationId";
@@ -1315,8 +1189,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col124.lBegPos = 1751;
             pATIENT_col124.lEndPos = 1759;
             pATIENT_col124.lMaxLen = 8;
-            pATIENT_col124Local.Add(pATIENT_col124);
-            List<stHdrOO4Ocol> pATIENT_col125Local = tableColumns;
+            tableColumns.Add(pATIENT_col124);
             stHdrOO4Ocol pATIENT_col125 = new stHdrOO4Ocol();
             pATIENT_col125.siColId = 125;
             pATIENT_col125.szName = "XRayReceived";
@@ -1325,8 +1198,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col125.lBegPos = 1761;
             pATIENT_col125.lEndPos = 1769;
             pATIENT_col125.lMaxLen = 8;
-            pATIENT_col125Local.Add(pATIENT_col125);
-            List<stHdrOO4Ocol> pATIENT_col126Local = tableColumns;
+            tableColumns.Add(pATIENT_col125);
             stHdrOO4Ocol pATIENT_col126 = new stHdrOO4Ocol();
             pATIENT_col126.siColId = 126;
             pATIENT_col126.szName = "DateXRayExpected";
@@ -1335,8 +1207,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col126.lBegPos = 1771;
             pATIENT_col126.lEndPos = 1779;
             pATIENT_col126.lMaxLen = 8;
-            pATIENT_col126Local.Add(pATIENT_col126);
-            List<stHdrOO4Ocol> pATIENT_col127Local = tableColumns;
+            tableColumns.Add(pATIENT_col126);
             stHdrOO4Ocol pATIENT_col127 = new stHdrOO4Ocol();
             pATIENT_col127.siColId = 127;
             pATIENT_col127.szName = "DateXRayReceived";
@@ -1345,8 +1216,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col127.lBegPos = 1781;
             pATIENT_col127.lEndPos = 1789;
             pATIENT_col127.lMaxLen = 8;
-            pATIENT_col127Local.Add(pATIENT_col127);
-            List<stHdrOO4Ocol> pATIENT_col128Local = tableColumns;
+            tableColumns.Add(pATIENT_col127);
             stHdrOO4Ocol pATIENT_col128 = new stHdrOO4Ocol();
             pATIENT_col128.siColId = 128;
             pATIENT_col128.szName = "StatusStartDate";
@@ -1355,8 +1225,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col128.lBegPos = 1791;
             pATIENT_col128.lEndPos = 1799;
             pATIENT_col128.lMaxLen = 8;
-            pATIENT_col128Local.Add(pATIENT_col128);
-            List<stHdrOO4Ocol> pATIENT_col129Local = tableColumns;
+            tableColumns.Add(pATIENT_col128);
             stHdrOO4Ocol pATIENT_col129 = new stHdrOO4Ocol();
             pATIENT_col129.siColId = 129;
             pATIENT_col129.szName = "Country";
@@ -1365,8 +1234,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col129.lBegPos = 1801;
             pATIENT_col129.lEndPos = 1832;
             pATIENT_col129.lMaxLen = 31;
-            pATIENT_col129Local.Add(pATIENT_col129);
-            List<stHdrOO4Ocol> pATIENT_col130Local = tableColumns;
+            tableColumns.Add(pATIENT_col129);
             stHdrOO4Ocol pATIENT_col130 = new stHdrOO4Ocol();
             pATIENT_col130.siColId = 130;
             pATIENT_col130.szName = "XRayExposures";
@@ -1375,8 +1243,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col130.lBegPos = 1834;
             pATIENT_col130.lEndPos = 1842;
             pATIENT_col130.lMaxLen = 8;
-            pATIENT_col130Local.Add(pATIENT_col130);
-            List<stHdrOO4Ocol> pATIENT_col131Local = tableColumns;
+            tableColumns.Add(pATIENT_col130);
             stHdrOO4Ocol pATIENT_col131 = new stHdrOO4Ocol();
             pATIENT_col131.siColId = 131;
             pATIENT_col131.szName = "LastPmtDate";
@@ -1385,8 +1252,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col131.lBegPos = 1844;
             pATIENT_col131.lEndPos = 1852;
             pATIENT_col131.lMaxLen = 8;
-            pATIENT_col131Local.Add(pATIENT_col131);
-            List<stHdrOO4Ocol> pATIENT_col132Local = tableColumns;
+            tableColumns.Add(pATIENT_col131);
             stHdrOO4Ocol pATIENT_col132 = new stHdrOO4Ocol();
             pATIENT_col132.siColId = 132;
             pATIENT_col132.szName = "LastPaymentAmount";
@@ -1395,8 +1261,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col132.lBegPos = 1854;
             pATIENT_col132.lEndPos = 1862;
             pATIENT_col132.lMaxLen = 8;
-            pATIENT_col132Local.Add(pATIENT_col132);
-            List<stHdrOO4Ocol> pATIENT_col133Local = tableColumns;
+            tableColumns.Add(pATIENT_col132);
             stHdrOO4Ocol pATIENT_col133 = new stHdrOO4Ocol();
             pATIENT_col133.siColId = 133;
             pATIENT_col133.szName = "Audit";
@@ -1405,8 +1270,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col133.lBegPos = 1864;
             pATIENT_col133.lEndPos = 1872;
             pATIENT_col133.lMaxLen = 8;
-            pATIENT_col133Local.Add(pATIENT_col133);
-            List<stHdrOO4Ocol> pATIENT_col134Local = tableColumns;
+            tableColumns.Add(pATIENT_col133);
             stHdrOO4Ocol pATIENT_col134 = new stHdrOO4Ocol();
             pATIENT_col134.siColId = 134;
             pATIENT_col134.szName = "MergedChart";
@@ -1415,8 +1279,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col134.lBegPos = 1874;
             pATIENT_col134.lEndPos = 1885;
             pATIENT_col134.lMaxLen = 11;
-            pATIENT_col134Local.Add(pATIENT_col134);
-            List<stHdrOO4Ocol> pATIENT_col135Local = tableColumns;
+            tableColumns.Add(pATIENT_col134);
             stHdrOO4Ocol pATIENT_col135 = new stHdrOO4Ocol();
             pATIENT_col135.siColId = 135;
             pATIENT_col135.szName = "ChartSuffix";
@@ -1425,8 +1288,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col135.lBegPos = 1887;
             pATIENT_col135.lEndPos = 1889;
             pATIENT_col135.lMaxLen = 2;
-            pATIENT_col135Local.Add(pATIENT_col135);
-            List<stHdrOO4Ocol> pATIENT_col136Local = tableColumns;
+            tableColumns.Add(pATIENT_col135);
             stHdrOO4Ocol pATIENT_col136 = new stHdrOO4Ocol();
             pATIENT_col136.siColId = 136;
             pATIENT_col136.szName = "ReleaseOnFile";
@@ -1435,8 +1297,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col136.lBegPos = 1891;
             pATIENT_col136.lEndPos = 1899;
             pATIENT_col136.lMaxLen = 8;
-            pATIENT_col136Local.Add(pATIENT_col136);
-            List<stHdrOO4Ocol> pATIENT_col137Local = tableColumns;
+            tableColumns.Add(pATIENT_col136);
             stHdrOO4Ocol pATIENT_col137 = new stHdrOO4Ocol();
             pATIENT_col137.siColId = 137;
             pATIENT_col137.szName = "EmergExt";
@@ -1445,8 +1306,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col137.lBegPos = 1901;
             pATIENT_col137.lEndPos = 1908;
             pATIENT_col137.lMaxLen = 7;
-            pATIENT_col137Local.Add(pATIENT_col137);
-            List<stHdrOO4Ocol> pATIENT_col138Local = tableColumns;
+            tableColumns.Add(pATIENT_col137);
             stHdrOO4Ocol pATIENT_col138 = new stHdrOO4Ocol();
             pATIENT_col138.siColId = 138;
             pATIENT_col138.szName = "EmergAltExt";
@@ -1455,8 +1315,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col138.lBegPos = 1910;
             pATIENT_col138.lEndPos = 1917;
             pATIENT_col138.lMaxLen = 7;
-            pATIENT_col138Local.Add(pATIENT_col138);
-            List<stHdrOO4Ocol> pATIENT_col139Local = tableColumns;
+            tableColumns.Add(pATIENT_col138);
             stHdrOO4Ocol pATIENT_col139 = new stHdrOO4Ocol();
             pATIENT_col139.siColId = 139;
             pATIENT_col139.szName = "HomeExt";
@@ -1465,8 +1324,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col139.lBegPos = 1919;
             pATIENT_col139.lEndPos = 1926;
             pATIENT_col139.lMaxLen = 7;
-            pATIENT_col139Local.Add(pATIENT_col139);
-            List<stHdrOO4Ocol> pATIENT_col140Local = tableColumns;
+            tableColumns.Add(pATIENT_col139);
             stHdrOO4Ocol pATIENT_col140 = new stHdrOO4Ocol();
             pATIENT_col140.siColId = 140;
             pATIENT_col140.szName = "FeeOverride";
@@ -1475,8 +1333,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col140.lBegPos = 1928;
             pATIENT_col140.lEndPos = 1936;
             pATIENT_col140.lMaxLen = 8;
-            pATIENT_col140Local.Add(pATIENT_col140);
-            List<stHdrOO4Ocol> pATIENT_col141Local = tableColumns;
+            tableColumns.Add(pATIENT_col140);
             stHdrOO4Ocol pATIENT_col141 = new stHdrOO4Ocol();
             pATIENT_col141.siColId = 141;
             pATIENT_col141.szName = "DiscGrp";
@@ -1485,8 +1342,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col141.lBegPos = 1938;
             pATIENT_col141.lEndPos = 1945;
             pATIENT_col141.lMaxLen = 7;
-            pATIENT_col141Local.Add(pATIENT_col141);
-            List<stHdrOO4Ocol> pATIENT_col142Local = tableColumns;
+            tableColumns.Add(pATIENT_col141);
             stHdrOO4Ocol pATIENT_col142 = new stHdrOO4Ocol();
             pATIENT_col142.siColId = 142;
             pATIENT_col142.szName = "EmancedMinor";
@@ -1495,8 +1351,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col142.lBegPos = 1947;
             pATIENT_col142.lEndPos = 1955;
             pATIENT_col142.lMaxLen = 8;
-            pATIENT_col142Local.Add(pATIENT_col142);
-            List<stHdrOO4Ocol> pATIENT_col143Local = tableColumns;
+            tableColumns.Add(pATIENT_col142);
             stHdrOO4Ocol pATIENT_col143 = new stHdrOO4Ocol();
             pATIENT_col143.siColId = 143;
             pATIENT_col143.szName = "RequireTxConsent";
@@ -1505,8 +1360,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col143.lBegPos = 1957;
             pATIENT_col143.lEndPos = 1965;
             pATIENT_col143.lMaxLen = 8;
-            pATIENT_col143Local.Add(pATIENT_col143);
-            List<stHdrOO4Ocol> pATIENT_col144Local = tableColumns;
+            tableColumns.Add(pATIENT_col143);
             stHdrOO4Ocol pATIENT_col144 = new stHdrOO4Ocol();
             pATIENT_col144.siColId = 144;
             pATIENT_col144.szName = "PaperChart";
@@ -1515,8 +1369,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col144.lBegPos = 1967;
             pATIENT_col144.lEndPos = 1975;
             pATIENT_col144.lMaxLen = 8;
-            pATIENT_col144Local.Add(pATIENT_col144);
-            List<stHdrOO4Ocol> pATIENT_col145Local = tableColumns;
+            tableColumns.Add(pATIENT_col144);
             stHdrOO4Ocol pATIENT_col145 = new stHdrOO4Ocol();
             pATIENT_col145.siColId = 145;
             pATIENT_col145.szName = "InfoNotify";
@@ -1525,8 +1378,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col145.lBegPos = 1977;
             pATIENT_col145.lEndPos = 1985;
             pATIENT_col145.lMaxLen = 8;
-            pATIENT_col145Local.Add(pATIENT_col145);
-            List<stHdrOO4Ocol> pATIENT_col146Local = tableColumns;
+            tableColumns.Add(pATIENT_col145);
             stHdrOO4Ocol pATIENT_col146 = new stHdrOO4Ocol();
             pATIENT_col146.siColId = 146;
             pATIENT_col146.szName = "TaxExempt";
@@ -1535,8 +1387,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col146.lBegPos = 1987;
             pATIENT_col146.lEndPos = 1995;
             pATIENT_col146.lMaxLen = 8;
-            pATIENT_col146Local.Add(pATIENT_col146);
-            List<stHdrOO4Ocol> pATIENT_col147Local = tableColumns;
+            tableColumns.Add(pATIENT_col146);
             stHdrOO4Ocol pATIENT_col147 = new stHdrOO4Ocol();
             pATIENT_col147.siColId = 147;
             pATIENT_col147.szName = "RecallDoctorToUse";
@@ -1545,8 +1396,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col147.lBegPos = 1997;
             pATIENT_col147.lEndPos = 2005;
             pATIENT_col147.lMaxLen = 8;
-            pATIENT_col147Local.Add(pATIENT_col147);
-            List<stHdrOO4Ocol> pATIENT_col148Local = tableColumns;
+            tableColumns.Add(pATIENT_col147);
             stHdrOO4Ocol pATIENT_col148 = new stHdrOO4Ocol();
             pATIENT_col148.siColId = 148;
             pATIENT_col148.szName = "RecallHygToUse";
@@ -1555,8 +1405,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col148.lBegPos = 2007;
             pATIENT_col148.lEndPos = 2015;
             pATIENT_col148.lMaxLen = 8;
-            pATIENT_col148Local.Add(pATIENT_col148);
-            List<stHdrOO4Ocol> pATIENT_col149Local = tableColumns;
+            tableColumns.Add(pATIENT_col148);
             stHdrOO4Ocol pATIENT_col149 = new stHdrOO4Ocol();
             pATIENT_col149.siColId = 149;
             pATIENT_col149.szName = "CustomText1";
@@ -1565,8 +1414,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col149.lBegPos = 2017;
             pATIENT_col149.lEndPos = 2048;
             pATIENT_col149.lMaxLen = 31;
-            pATIENT_col149Local.Add(pATIENT_col149);
-            List<stHdrOO4Ocol> pATIENT_col150Local = tableColumns;
+            tableColumns.Add(pATIENT_col149);
             stHdrOO4Ocol pATIENT_col150 = new stHdrOO4Ocol();
             pATIENT_col150.siColId = 150;
             pATIENT_col150.szName = "CustomText2";
@@ -1575,8 +1423,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col150.lBegPos = 2050;
             pATIENT_col150.lEndPos = 2081;
             pATIENT_col150.lMaxLen = 31;
-            pATIENT_col150Local.Add(pATIENT_col150);
-            List<stHdrOO4Ocol> pATIENT_col151Local = tableColumns;
+            tableColumns.Add(pATIENT_col150);
             stHdrOO4Ocol pATIENT_col151 = new stHdrOO4Ocol();
             pATIENT_col151.siColId = 151;
             pATIENT_col151.szName = "CustomText3";
@@ -1585,8 +1432,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col151.lBegPos = 2083;
             pATIENT_col151.lEndPos = 2114;
             pATIENT_col151.lMaxLen = 31;
-            pATIENT_col151Local.Add(pATIENT_col151);
-            List<stHdrOO4Ocol> pATIENT_col152Local = tableColumns;
+            tableColumns.Add(pATIENT_col151);
             stHdrOO4Ocol pATIENT_col152 = new stHdrOO4Ocol();
             pATIENT_col152.siColId = 152;
             pATIENT_col152.szName = "CustomText4";
@@ -1595,8 +1441,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col152.lBegPos = 2116;
             pATIENT_col152.lEndPos = 2147;
             pATIENT_col152.lMaxLen = 31;
-            pATIENT_col152Local.Add(pATIENT_col152);
-            List<stHdrOO4Ocol> pATIENT_col153Local = tableColumns;
+            tableColumns.Add(pATIENT_col152);
             stHdrOO4Ocol pATIENT_col153 = new stHdrOO4Ocol();
             pATIENT_col153.siColId = 153;
             pATIENT_col153.szName = "CustomText5";
@@ -1605,8 +1450,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col153.lBegPos = 2149;
             pATIENT_col153.lEndPos = 2180;
             pATIENT_col153.lMaxLen = 31;
-            pATIENT_col153Local.Add(pATIENT_col153);
-            List<stHdrOO4Ocol> pATIENT_col154Local = tableColumns;
+            tableColumns.Add(pATIENT_col153);
             stHdrOO4Ocol pATIENT_col154 = new stHdrOO4Ocol();
             pATIENT_col154.siColId = 154;
             pATIENT_col154.szName = "MobileArea";
@@ -1615,8 +1459,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col154.lBegPos = 2182;
             pATIENT_col154.lEndPos = 2187;
             pATIENT_col154.lMaxLen = 5;
-            pATIENT_col154Local.Add(pATIENT_col154);
-            List<stHdrOO4Ocol> pATIENT_col155Local = tableColumns;
+            tableColumns.Add(pATIENT_col154);
             stHdrOO4Ocol pATIENT_col155 = new stHdrOO4Ocol();
             pATIENT_col155.siColId = 155;
             pATIENT_col155.szName = "MobilePhone";
@@ -1625,8 +1468,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col155.lBegPos = 2189;
             pATIENT_col155.lEndPos = 2198;
             pATIENT_col155.lMaxLen = 9;
-            pATIENT_col155Local.Add(pATIENT_col155);
-            List<stHdrOO4Ocol> pATIENT_col156Local = tableColumns;
+            tableColumns.Add(pATIENT_col155);
             stHdrOO4Ocol pATIENT_col156 = new stHdrOO4Ocol();
             pATIENT_col156.siColId = 156;
             pATIENT_col156.szName = "ApptFeesExempt";
@@ -1635,8 +1477,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col156.lBegPos = 2200;
             pATIENT_col156.lEndPos = 2208;
             pATIENT_col156.lMaxLen = 8;
-            pATIENT_col156Local.Add(pATIENT_col156);
-            List<stHdrOO4Ocol> pATIENT_col157Local = tableColumns;
+            tableColumns.Add(pATIENT_col156);
             stHdrOO4Ocol pATIENT_col157 = new stHdrOO4Ocol();
             pATIENT_col157.siColId = 157;
             pATIENT_col157.szName = "PrefLanguage";
@@ -1645,8 +1486,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col157.lBegPos = 2210;
             pATIENT_col157.lEndPos = 2217;
             pATIENT_col157.lMaxLen = 7;
-            pATIENT_col157Local.Add(pATIENT_col157);
-            List<stHdrOO4Ocol> pATIENT_col158Local = tableColumns;
+            tableColumns.Add(pATIENT_col157);
             stHdrOO4Ocol pATIENT_col158 = new stHdrOO4Ocol();
             pATIENT_col158.siColId = 158;
             pATIENT_col158.szName = "RaceEthDeclined";
@@ -1655,8 +1495,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col158.lBegPos = 2219;
             pATIENT_col158.lEndPos = 2227;
             pATIENT_col158.lMaxLen = 8;
-            pATIENT_col158Local.Add(pATIENT_col158);
-            List<stHdrOO4Ocol> pATIENT_col159Local = tableColumns;
+            tableColumns.Add(pATIENT_col158);
             stHdrOO4Ocol pATIENT_col159 = new stHdrOO4Ocol();
             pATIENT_col159.siColId = 159;
             pATIENT_col159.szName = "Ethnic";
@@ -1665,8 +1504,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col159.lBegPos = 2229;
             pATIENT_col159.lEndPos = 2236;
             pATIENT_col159.lMaxLen = 7;
-            pATIENT_col159Local.Add(pATIENT_col159);
-            List<stHdrOO4Ocol> pATIENT_col160Local = tableColumns;
+            tableColumns.Add(pATIENT_col159);
             stHdrOO4Ocol pATIENT_col160 = new stHdrOO4Ocol();
             pATIENT_col160.siColId = 160;
             pATIENT_col160.szName = "IsTrustedAudit";
@@ -1675,8 +1513,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col160.lBegPos = 2238;
             pATIENT_col160.lEndPos = 2246;
             pATIENT_col160.lMaxLen = 8;
-            pATIENT_col160Local.Add(pATIENT_col160);
-            List<stHdrOO4Ocol> pATIENT_col161Local = tableColumns;
+            tableColumns.Add(pATIENT_col160);
             stHdrOO4Ocol pATIENT_col161 = new stHdrOO4Ocol();
             pATIENT_col161.siColId = 161;
             pATIENT_col161.szName = "SecondIDType";
@@ -1685,8 +1522,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col161.lBegPos = 2248;
             pATIENT_col161.lEndPos = 2256;
             pATIENT_col161.lMaxLen = 8;
-            pATIENT_col161Local.Add(pATIENT_col161);
-            List<stHdrOO4Ocol> pATIENT_col162Local = tableColumns;
+            tableColumns.Add(pATIENT_col161);
             stHdrOO4Ocol pATIENT_col162 = new stHdrOO4Ocol();
             pATIENT_col162.siColId = 162;
             pATIENT_col162.szName = "SecondIDNumber";
@@ -1695,8 +1531,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col162.lBegPos = 2258;
             pATIENT_col162.lEndPos = 2274;
             pATIENT_col162.lMaxLen = 16;
-            pATIENT_col162Local.Add(pATIENT_col162);
-            List<stHdrOO4Ocol> pATIENT_col163Local = tableColumns;
+            tableColumns.Add(pATIENT_col162);
             stHdrOO4Ocol pATIENT_col163 = new stHdrOO4Ocol();
             pATIENT_col163.siColId = 163;
             pATIENT_col163.szName = "Is2ndIdTrustedAudit";
@@ -1705,8 +1540,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col163.lBegPos = 2276;
             pATIENT_col163.lEndPos = 2284;
             pATIENT_col163.lMaxLen = 8;
-            pATIENT_col163Local.Add(pATIENT_col163);
-            List<stHdrOO4Ocol> pATIENT_col164Local = tableColumns;
+            tableColumns.Add(pATIENT_col163);
             stHdrOO4Ocol pATIENT_col164 = new stHdrOO4Ocol();
             pATIENT_col164.siColId = 164;
             // Last column. Its lEndPos of 2294 plus the 2-byte gap gives the header's lRecSize of
@@ -1717,15 +1551,14 @@ namespace DbUpgradeUtils.dbCheck707 {
             pATIENT_col164.lBegPos = 2286;
             pATIENT_col164.lEndPos = 2294;
             pATIENT_col164.lMaxLen = 8;
-            pATIENT_col164Local.Add(pATIENT_col164);
+            tableColumns.Add(pATIENT_col164);
             // PATIENT_col now holds the same list reference the header will store in pColumn.
             // Adding to or removing from this list later also changes the header's view. Assigning
             // a new list to PATIENT_col does not update pColumn.
             this.PATIENT_col = tableColumns;
-            // Each per-index local below refers to this one list, in siIdxId order from 1 to 14.
+            // Indexes are added to this one list in siIdxId order from 1 to 14.
             // siPrimaryIdx in the header depends on this order.
             List<stHdrOO4Oindex> pATIENT_idxList = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> pATIENT_idx1Local = pATIENT_idxList;
             stHdrOO4Oindex pATIENT_idx1 = new stHdrOO4Oindex();
             pATIENT_idx1.szTableName = "PATIENT";
             pATIENT_idx1.siIdxId = 1;
@@ -1741,8 +1574,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             short[] pATIENT_idx1Arr = new short[] {
                     ((short)(103))};
             pATIENT_idx1.siColIdxId = pATIENT_idx1Arr;
-            pATIENT_idx1Local.Add(pATIENT_idx1);
-            List<stHdrOO4Oindex> pATIENT_idx2Local = pATIENT_idxList;
+            pATIENT_idxList.Add(pATIENT_idx1);
             stHdrOO4Oindex pATIENT_idx2 = new stHdrOO4Oindex();
             pATIENT_idx2.szTableName = "PATIENT";
             pATIENT_idx2.siIdxId = 2;
@@ -1755,8 +1587,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             short[] pATIENT_idx2Arr = new short[] {
                     ((short)(133))};
             pATIENT_idx2.siColIdxId = pATIENT_idx2Arr;
-            pATIENT_idx2Local.Add(pATIENT_idx2);
-            List<stHdrOO4Oindex> pATIENT_idx3Local = pATIENT_idxList;
+            pATIENT_idxList.Add(pATIENT_idx2);
             stHdrOO4Oindex pATIENT_idx3 = new stHdrOO4Oindex();
             pATIENT_idx3.szTableName = "PATIENT";
             pATIENT_idx3.siIdxId = 3;
@@ -1769,8 +1600,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             short[] pATIENT_idx3Arr = new short[] {
                     ((short)(34))};
             pATIENT_idx3.siColIdxId = pATIENT_idx3Arr;
-            pATIENT_idx3Local.Add(pATIENT_idx3);
-            List<stHdrOO4Oindex> pATIENT_idx4Local = pATIENT_idxList;
+            pATIENT_idxList.Add(pATIENT_idx3);
             stHdrOO4Oindex pATIENT_idx4 = new stHdrOO4Oindex();
             pATIENT_idx4.szTableName = "PATIENT";
             pATIENT_idx4.siIdxId = 4;
@@ -1787,8 +1617,7 @@ namespace DbUpgradeUtils.dbCheck707 {
                     ((short)(1)),
                     ((short)(2))};
             pATIENT_idx4.siColIdxId = pATIENT_idx4Arr;
-            pATIENT_idx4Local.Add(pATIENT_idx4);
-            List<stHdrOO4Oindex> pATIENT_idx5Local = pATIENT_idxList;
+            pATIENT_idxList.Add(pATIENT_idx4);
             stHdrOO4Oindex pATIENT_idx5 = new stHdrOO4Oindex();
             pATIENT_idx5.szTableName = "PATIENT";
             pATIENT_idx5.siIdxId = 5;
@@ -1804,8 +1633,7 @@ namespace DbUpgradeUtils.dbCheck707 {
                     ((short)(2)),
                     ((short)(1))};
             pATIENT_idx5.siColIdxId = pATIENT_idx5Arr;
-            pATIENT_idx5Local.Add(pATIENT_idx5);
-            List<stHdrOO4Oindex> pATIENT_idx6Local = pATIENT_idxList;
+            pATIENT_idxList.Add(pATIENT_idx5);
             stHdrOO4Oindex pATIENT_idx6 = new stHdrOO4Oindex();
             pATIENT_idx6.szTableName = "PATIENT";
             pATIENT_idx6.siIdxId = 6;
@@ -1818,8 +1646,7 @@ namespace DbUpgradeUtils.dbCheck707 {
                     ((short)(104)),
                     ((short)(0))};
             pATIENT_idx6.siColIdxId = pATIENT_idx6Arr;
-            pATIENT_idx6Local.Add(pATIENT_idx6);
-            List<stHdrOO4Oindex> pATIENT_idx7Local = pATIENT_idxList;
+            pATIENT_idxList.Add(pATIENT_idx6);
             stHdrOO4Oindex pATIENT_idx7 = new stHdrOO4Oindex();
             pATIENT_idx7.szTableName = "PATIENT";
             pATIENT_idx7.siIdxId = 7;
@@ -1833,8 +1660,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             short[] pATIENT_idx7Arr = new short[] {
                     ((short)(15))};
             pATIENT_idx7.siColIdxId = pATIENT_idx7Arr;
-            pATIENT_idx7Local.Add(pATIENT_idx7);
-            List<stHdrOO4Oindex> pATIENT_idx8Local = pATIENT_idxList;
+            pATIENT_idxList.Add(pATIENT_idx7);
             stHdrOO4Oindex pATIENT_idx8 = new stHdrOO4Oindex();
             pATIENT_idx8.szTableName = "PATIENT";
             pATIENT_idx8.siIdxId = 8;
@@ -1848,8 +1674,7 @@ namespace DbUpgradeUtils.dbCheck707 {
                     ((short)(104)),
                     ((short)(105))};
             pATIENT_idx8.siColIdxId = pATIENT_idx8Arr;
-            pATIENT_idx8Local.Add(pATIENT_idx8);
-            List<stHdrOO4Oindex> pATIENT_idx9Local = pATIENT_idxList;
+            pATIENT_idxList.Add(pATIENT_idx8);
             stHdrOO4Oindex pATIENT_idx9 = new stHdrOO4Oindex();
             pATIENT_idx9.szTableName = "PATIENT";
             pATIENT_idx9.siIdxId = 9;
@@ -1861,8 +1686,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             short[] pATIENT_idx9Arr = new short[] {
                     ((short)(155))};
             pATIENT_idx9.siColIdxId = pATIENT_idx9Arr;
-            pATIENT_idx9Local.Add(pATIENT_idx9);
-            List<stHdrOO4Oindex> pATIENT_idx10Local = pATIENT_idxList;
+            pATIENT_idxList.Add(pATIENT_idx9);
             stHdrOO4Oindex pATIENT_idx10 = new stHdrOO4Oindex();
             pATIENT_idx10.szTableName = "PATIENT";
             pATIENT_idx10.siIdxId = 10;
@@ -1874,8 +1698,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             short[] pATIENT_idx10Arr = new short[] {
                     ((short)(20))};
             pATIENT_idx10.siColIdxId = pATIENT_idx10Arr;
-            pATIENT_idx10Local.Add(pATIENT_idx10);
-            List<stHdrOO4Oindex> pATIENT_idx11Local = pATIENT_idxList;
+            pATIENT_idxList.Add(pATIENT_idx10);
             stHdrOO4Oindex pATIENT_idx11 = new stHdrOO4Oindex();
             pATIENT_idx11.szTableName = "PATIENT";
             pATIENT_idx11.siIdxId = 11;
@@ -1888,8 +1711,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             short[] pATIENT_idx11Arr = new short[] {
                     ((short)(1))};
             pATIENT_idx11.siColIdxId = pATIENT_idx11Arr;
-            pATIENT_idx11Local.Add(pATIENT_idx11);
-            List<stHdrOO4Oindex> pATIENT_idx12Local = pATIENT_idxList;
+            pATIENT_idxList.Add(pATIENT_idx11);
             stHdrOO4Oindex pATIENT_idx12 = new stHdrOO4Oindex();
             pATIENT_idx12.szTableName = "PATIENT";
             pATIENT_idx12.siIdxId = 12;
@@ -1902,8 +1724,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             short[] pATIENT_idx12Arr = new short[] {
                     ((short)(35))};
             pATIENT_idx12.siColIdxId = pATIENT_idx12Arr;
-            pATIENT_idx12Local.Add(pATIENT_idx12);
-            List<stHdrOO4Oindex> pATIENT_idx13Local = pATIENT_idxList;
+            pATIENT_idxList.Add(pATIENT_idx12);
             stHdrOO4Oindex pATIENT_idx13 = new stHdrOO4Oindex();
             pATIENT_idx13.szTableName = "PATIENT";
             pATIENT_idx13.siIdxId = 13;
@@ -1917,8 +1738,7 @@ namespace DbUpgradeUtils.dbCheck707 {
                     ((short)(68)),
                     ((short)(66))};
             pATIENT_idx13.siColIdxId = pATIENT_idx13Arr;
-            pATIENT_idx13Local.Add(pATIENT_idx13);
-            List<stHdrOO4Oindex> pATIENT_idx14Local = pATIENT_idxList;
+            pATIENT_idxList.Add(pATIENT_idx13);
             stHdrOO4Oindex pATIENT_idx14 = new stHdrOO4Oindex();
             pATIENT_idx14.szTableName = "PATIENT";
             pATIENT_idx14.siIdxId = 14;
@@ -1930,7 +1750,7 @@ namespace DbUpgradeUtils.dbCheck707 {
             short[] pATIENT_idx14Arr = new short[] {
                     ((short)(17))};
             pATIENT_idx14.siColIdxId = pATIENT_idx14Arr;
-            pATIENT_idx14Local.Add(pATIENT_idx14);
+            pATIENT_idxList.Add(pATIENT_idx14);
             // As with the columns, the header stores this same list reference in pIndex. Changes
             // made through either property are seen by both.
             this.PATIENT_idx = pATIENT_idxList;

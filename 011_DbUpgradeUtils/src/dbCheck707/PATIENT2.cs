@@ -36,10 +36,8 @@ namespace DbUpgradeUtils.dbCheck707
         new stHdrOO4Ocol() { siColId = (short) 12, szName = "Date", siType = (short) 12, lPrec = 1L, lBegPos = 265L, lEndPos = 273L, lMaxLen = 8L },
         new stHdrOO4Ocol() { siColId = (short) 13, szName = "StationId", siType = (short) 2, lPrec = 10L, lBegPos = 275L, lEndPos = 283L, lMaxLen = 8L }
       };
-            // The numbered list variables all refer to this single list, so each Add appends to
-            // the same index list.
+            // Each Add appends to this one index list.
             List<stHdrOO4Oindex> stHdrOO4OindexList1 = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> stHdrOO4OindexList2 = stHdrOO4OindexList1;
             stHdrOO4Oindex stHdrOO4Oindex1 = new stHdrOO4Oindex();
             stHdrOO4Oindex1.szTableName = "PATIENT2";
             stHdrOO4Oindex1.siIdxId = 1;
@@ -53,8 +51,7 @@ namespace DbUpgradeUtils.dbCheck707
             // The values here are siColId numbers, not list positions: ChartId, LastName,
             // FirstName.
             stHdrOO4Oindex1.siColIdxId = new short[3] { (short)2, (short)3, (short)4 };
-            stHdrOO4OindexList2.Add(stHdrOO4Oindex1);
-            List<stHdrOO4Oindex> stHdrOO4OindexList3 = stHdrOO4OindexList1;
+            stHdrOO4OindexList1.Add(stHdrOO4Oindex1);
             stHdrOO4Oindex stHdrOO4Oindex2 = new stHdrOO4Oindex();
             stHdrOO4Oindex2.szTableName = "PATIENT2";
             stHdrOO4Oindex2.siIdxId = 2;
@@ -65,8 +62,7 @@ namespace DbUpgradeUtils.dbCheck707
             // 8-byte Auto plus 2 gives 10.
             stHdrOO4Oindex2.lKeyLen = 10L;
             stHdrOO4Oindex2.siColIdxId = new short[1] { (short)1 };
-            stHdrOO4OindexList3.Add(stHdrOO4Oindex2);
-            List<stHdrOO4Oindex> stHdrOO4OindexList4 = stHdrOO4OindexList1;
+            stHdrOO4OindexList1.Add(stHdrOO4Oindex2);
             stHdrOO4Oindex stHdrOO4Oindex3 = new stHdrOO4Oindex();
             stHdrOO4Oindex3.szTableName = "PATIENT2";
             stHdrOO4Oindex3.siIdxId = 3;
@@ -76,7 +72,7 @@ namespace DbUpgradeUtils.dbCheck707
             stHdrOO4Oindex3.siFldsInKey = (short)1;
             stHdrOO4Oindex3.lKeyLen = 10L;
             stHdrOO4Oindex3.siColIdxId = new short[1] { (short)8 };
-            stHdrOO4OindexList4.Add(stHdrOO4Oindex3);
+            stHdrOO4OindexList1.Add(stHdrOO4Oindex3);
             this.PATIENT2_idx = stHdrOO4OindexList1;
             // lRecSize 285 is the last lEndPos 283 plus the 2-byte gap. siNumCol and siNumIdx must
             // equal the list counts.

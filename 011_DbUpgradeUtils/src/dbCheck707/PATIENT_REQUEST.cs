@@ -51,9 +51,7 @@ namespace DbUpgradeUtils.dbCheck707
                 new stHdrOO4Ocol() { siColId = 28, szName = "AddressOther", siType = 1, lPrec = 255L, lBegPos = 5726L, lEndPos = 5982L, lMaxLen = 256L },
                 new stHdrOO4Ocol() { siColId = 29, szName = "FaxPhone", siType = 1, lPrec = 255L, lBegPos = 5984L, lEndPos = 6240L, lMaxLen = 256L }
             };
-            // Both list variables name the same list, so the Add below fills PATIENT_REQUEST_idx.
             List<stHdrOO4Oindex> stHdrOO4OindexList1 = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> stHdrOO4OindexList2 = stHdrOO4OindexList1;
             stHdrOO4Oindex stHdrOO4Oindex1 = new stHdrOO4Oindex();
             stHdrOO4Oindex1.szTableName = "PATIENT_REQUEST";
             stHdrOO4Oindex1.siIdxId = 1;
@@ -64,7 +62,7 @@ namespace DbUpgradeUtils.dbCheck707
             // The key is the 8-byte Id plus 2, giving 10.
             stHdrOO4Oindex1.lKeyLen = 10L;
             stHdrOO4Oindex1.siColIdxId = new short[1] { (short)1 };
-            stHdrOO4OindexList2.Add(stHdrOO4Oindex1);
+            stHdrOO4OindexList1.Add(stHdrOO4Oindex1);
             this.PATIENT_REQUEST_idx = stHdrOO4OindexList1;
             // lRecSize 6242 is FaxPhone's lEndPos 6240 plus 2. siNumCol must stay at 29, matching
             // the column list.

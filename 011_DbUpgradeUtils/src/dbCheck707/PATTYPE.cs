@@ -27,7 +27,6 @@ namespace DbUpgradeUtils.dbCheck707
         new stHdrOO4Ocol() { siColId = (short) 5, szName = "RecallTypeLimit", siType = (short) 2, lPrec = 5L, lBegPos = 62L, lEndPos = 70L, lMaxLen = 8L }
       };
             List<stHdrOO4Oindex> stHdrOO4OindexList1 = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> stHdrOO4OindexList2 = stHdrOO4OindexList1;
             stHdrOO4Oindex stHdrOO4Oindex1 = new stHdrOO4Oindex();
             stHdrOO4Oindex1.szTableName = "PATTYPE";
             stHdrOO4Oindex1.siIdxId = 1;
@@ -38,7 +37,7 @@ namespace DbUpgradeUtils.dbCheck707
             // The key is PatType's 7 bytes plus 2, giving 9.
             stHdrOO4Oindex1.lKeyLen = 9L;
             stHdrOO4Oindex1.siColIdxId = new short[1] { (short)1 };
-            stHdrOO4OindexList2.Add(stHdrOO4Oindex1);
+            stHdrOO4OindexList1.Add(stHdrOO4Oindex1);
             this.PATTYPE_idx = stHdrOO4OindexList1;
             // lRecSize 72 is the final lEndPos 70 plus 2. The primary index is the first and only
             // entry, so siPrimaryIdx is 0.

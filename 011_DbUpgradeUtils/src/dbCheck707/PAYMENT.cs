@@ -34,7 +34,6 @@ namespace DbUpgradeUtils.dbCheck707
         new stHdrOO4Ocol() { siColId = (short) 11, szName = "Inactive", siType = (short) 2, lPrec = 5L, lBegPos = 143L, lEndPos = 151L, lMaxLen = 8L }
       };
             List<stHdrOO4Oindex> stHdrOO4OindexList1 = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> stHdrOO4OindexList2 = stHdrOO4OindexList1;
             stHdrOO4Oindex stHdrOO4Oindex1 = new stHdrOO4Oindex();
             stHdrOO4Oindex1.szTableName = "PAYMENT";
             stHdrOO4Oindex1.siIdxId = 1;
@@ -45,7 +44,7 @@ namespace DbUpgradeUtils.dbCheck707
             // The key is Payment's 7 bytes plus 2, giving 9.
             stHdrOO4Oindex1.lKeyLen = 9L;
             stHdrOO4Oindex1.siColIdxId = new short[1] { (short)1 };
-            stHdrOO4OindexList2.Add(stHdrOO4Oindex1);
+            stHdrOO4OindexList1.Add(stHdrOO4Oindex1);
             this.PAYMENT_idx = stHdrOO4OindexList1;
             // lRecSize 153 is Inactive's lEndPos 151 plus 2. siNumCol 11 and siNumIdx 1 must match
             // the lists, and siPrimaryIdx 0 points at the single primary index.

@@ -178,9 +178,8 @@ namespace DbUpgradeUtils.dbCheck707
 
             short[] ss1 = new short[1] { 1 };
 
-            List<stHdrOO4Oindex> value = list1;
             {
-                value.Add(new()
+                list1.Add(new()
                 {
                     szTableName = "XRAYINFO",
                     siIdxId = 1,

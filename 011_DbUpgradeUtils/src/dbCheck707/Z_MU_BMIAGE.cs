@@ -82,9 +82,8 @@ namespace DbUpgradeUtils.dbCheck707
             // siFldsInKey must equal ss1.Length.
             short[] ss1 = new short[2] { 1, 2 };
 
-            List<stHdrOO4Oindex> value = list1;
             {
-                value.Add(new()
+                list1.Add(new()
                 {
                     szTableName = "Z_MU_BMIAGE",
                     siIdxId = 1,

@@ -50,9 +50,8 @@ namespace DbUpgradeUtils.dbCheck707
             // The key holds column 1 only, so lKeyLen is one 10-byte slot.
             short[] ss1 = new short[1] { 1 };
 
-            List<stHdrOO4Oindex> value = list1;
             {
-                value.Add(new()
+                list1.Add(new()
                 {
                     szTableName = "Z_MU_ZSCORECHART",
                     siIdxId = 1,

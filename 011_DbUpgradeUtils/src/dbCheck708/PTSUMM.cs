@@ -125,9 +125,6 @@ namespace DbUpgradeUtils.dbCheck708
         }
       };
             List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList = new List<dbCheckShared.stHdrOO4Oindex>();
-            // This is the same list object as hdrOo4OindexList, so each Add fills the list later
-            // assigned to PTSUMM_idx.
-            List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList1 = hdrOo4OindexList;
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex1 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex1.szTableName = "PTSUMM";
             stHdrOo4Oindex1.siIdxId = (short) 1;
@@ -137,8 +134,7 @@ namespace DbUpgradeUtils.dbCheck708
             stHdrOo4Oindex1.siFldsInKey = (short) 1;
             stHdrOo4Oindex1.lKeyLen = 10L;
             stHdrOo4Oindex1.siColIdxId = new short[1]{ (short) 1 };
-            hdrOo4OindexList1.Add(stHdrOo4Oindex1);
-            List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList2 = hdrOo4OindexList;
+            hdrOo4OindexList.Add(stHdrOo4Oindex1);
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex2 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex2.szTableName = "PTSUMM";
             stHdrOo4Oindex2.siIdxId = (short) 2;
@@ -154,7 +150,7 @@ namespace DbUpgradeUtils.dbCheck708
         (short) 1,
         (short) 2
             };
-            hdrOo4OindexList2.Add(stHdrOo4Oindex2);
+            hdrOo4OindexList.Add(stHdrOo4Oindex2);
             this.PTSUMM_idx = hdrOo4OindexList;
             // lRecSize is the last column's lEndPos plus the two-byte gap: 4172 + 2 = 4174.
             // siNumCol and siNumIdx must equal the list counts (9 and 2).

@@ -133,8 +133,6 @@ namespace DbUpgradeUtils.dbCheck708
         }
       };
             List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList = new List<dbCheckShared.stHdrOO4Oindex>();
-            // This aliases the list that becomes PTSUMMH_idx. Adds go straight into it.
-            List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList1 = hdrOo4OindexList;
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex1 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex1.szTableName = "PTSUMMH";
             stHdrOo4Oindex1.siIdxId = (short) 1;
@@ -146,8 +144,7 @@ namespace DbUpgradeUtils.dbCheck708
             // This points at column 2 (Patient), not column 1, because the id column comes first
             // in this table.
             stHdrOo4Oindex1.siColIdxId = new short[1]{ (short) 2 };
-            hdrOo4OindexList1.Add(stHdrOo4Oindex1);
-            List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList2 = hdrOo4OindexList;
+            hdrOo4OindexList.Add(stHdrOo4Oindex1);
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex2 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex2.szTableName = "PTSUMMH";
             stHdrOo4Oindex2.siIdxId = (short) 2;
@@ -159,7 +156,7 @@ namespace DbUpgradeUtils.dbCheck708
             stHdrOo4Oindex2.siFldsInKey = (short) 1;
             stHdrOo4Oindex2.lKeyLen = 10L;
             stHdrOo4Oindex2.siColIdxId = new short[1]{ (short) 1 };
-            hdrOo4OindexList2.Add(stHdrOo4Oindex2);
+            hdrOo4OindexList.Add(stHdrOo4Oindex2);
             this.PTSUMMH_idx = hdrOo4OindexList;
             // lRecSize = 4182 + 2 = 4184, taken from the OverrideAudit end offset. siNumCol 10 and
             // siNumIdx 2 must match the lists.

@@ -235,7 +235,6 @@ namespace DbUpgradeUtils.dbCheck708
       };
             // The index list is built in order. Its position numbering drives siPrimaryIdx.
             List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList = new List<dbCheckShared.stHdrOO4Oindex>();
-            List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList1 = hdrOo4OindexList;
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex1 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex1.szTableName = "PTSURG";
             stHdrOo4Oindex1.siIdxId = (short) 1;
@@ -247,8 +246,7 @@ namespace DbUpgradeUtils.dbCheck708
             // The non-unique key is on column 2, Appointment, so several rows can share one
             // appointment.
             stHdrOo4Oindex1.siColIdxId = new short[1]{ (short) 2 };
-            hdrOo4OindexList1.Add(stHdrOo4Oindex1);
-            List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList2 = hdrOo4OindexList;
+            hdrOo4OindexList.Add(stHdrOo4Oindex1);
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex2 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex2.szTableName = "PTSURG";
             stHdrOo4Oindex2.siIdxId = (short) 2;
@@ -260,7 +258,7 @@ namespace DbUpgradeUtils.dbCheck708
             stHdrOo4Oindex2.siFldsInKey = (short) 1;
             stHdrOo4Oindex2.lKeyLen = 10L;
             stHdrOo4Oindex2.siColIdxId = new short[1]{ (short) 1 };
-            hdrOo4OindexList2.Add(stHdrOo4Oindex2);
+            hdrOo4OindexList.Add(stHdrOo4Oindex2);
             this.PTSURG_idx = hdrOo4OindexList;
             // lRecSize = 198 + 2 = 200, from the IsPediatric end offset. siNumCol 20 must equal
             // the column list count.

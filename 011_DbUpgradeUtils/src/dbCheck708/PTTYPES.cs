@@ -70,8 +70,6 @@ namespace DbUpgradeUtils.dbCheck708
         }
       };
             List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList = new List<dbCheckShared.stHdrOO4Oindex>();
-            // This aliases the list that becomes PTTYPES_idx.
-            List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList1 = hdrOo4OindexList;
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex.szTableName = "PTTYPES";
             stHdrOo4Oindex.siIdxId = (short) 1;
@@ -87,7 +85,7 @@ namespace DbUpgradeUtils.dbCheck708
         (short) 1,
         (short) 2
             };
-            hdrOo4OindexList1.Add(stHdrOo4Oindex);
+            hdrOo4OindexList.Add(stHdrOo4Oindex);
             this.PTTYPES_idx = hdrOo4OindexList;
             // With one index, the primary's list position is 0. lRecSize = 37 + 2 = 39.
             this.PTTYPES_tab = new dbCheckShared.stHdrOO4Otbl()

@@ -81,8 +81,6 @@ namespace DbUpgradeUtils.dbCheck708
         }
       };
             List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList = new List<dbCheckShared.stHdrOO4Oindex>();
-            // This aliases the list that becomes PTTYPHIS_idx.
-            List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList1 = hdrOo4OindexList;
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex1 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex1.szTableName = "PTTYPHIS";
             stHdrOo4Oindex1.siIdxId = (short) 1;
@@ -94,8 +92,7 @@ namespace DbUpgradeUtils.dbCheck708
             stHdrOo4Oindex1.siFldsInKey = (short) 1;
             stHdrOo4Oindex1.lKeyLen = 10L;
             stHdrOo4Oindex1.siColIdxId = new short[1]{ (short) 1 };
-            hdrOo4OindexList1.Add(stHdrOo4Oindex1);
-            List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList2 = hdrOo4OindexList;
+            hdrOo4OindexList.Add(stHdrOo4Oindex1);
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex2 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex2.szTableName = "PTTYPHIS";
             stHdrOo4Oindex2.siIdxId = (short) 2;
@@ -111,7 +108,7 @@ namespace DbUpgradeUtils.dbCheck708
         (short) 2,
         (short) 3
             };
-            hdrOo4OindexList2.Add(stHdrOo4Oindex2);
+            hdrOo4OindexList.Add(stHdrOo4Oindex2);
             this.PTTYPHIS_idx = hdrOo4OindexList;
             // lRecSize = 47 + 2 = 49. siNumCol 5 and siNumIdx 2 must match the lists.
             this.PTTYPHIS_tab = new dbCheckShared.stHdrOO4Otbl()

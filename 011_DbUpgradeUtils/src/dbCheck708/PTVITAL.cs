@@ -192,8 +192,6 @@ namespace DbUpgradeUtils.dbCheck708
         }
       };
             List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList = new List<dbCheckShared.stHdrOO4Oindex>();
-            // This aliases the list that becomes PTVITAL_idx.
-            List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList1 = hdrOo4OindexList;
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex1 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex1.szTableName = "PTVITAL";
             stHdrOo4Oindex1.siIdxId = (short) 1;
@@ -209,8 +207,7 @@ namespace DbUpgradeUtils.dbCheck708
         (short) 2,
         (short) 4
             };
-            hdrOo4OindexList1.Add(stHdrOo4Oindex1);
-            List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList2 = hdrOo4OindexList;
+            hdrOo4OindexList.Add(stHdrOo4Oindex1);
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex2 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex2.szTableName = "PTVITAL";
             stHdrOo4Oindex2.siIdxId = (short) 2;
@@ -221,7 +218,7 @@ namespace DbUpgradeUtils.dbCheck708
             stHdrOo4Oindex2.siFldsInKey = (short) 1;
             stHdrOo4Oindex2.lKeyLen = 10L;
             stHdrOo4Oindex2.siColIdxId = new short[1]{ (short) 1 };
-            hdrOo4OindexList2.Add(stHdrOo4Oindex2);
+            hdrOo4OindexList.Add(stHdrOo4Oindex2);
             this.PTVITAL_idx = hdrOo4OindexList;
             // lRecSize = 157 + 2 = 159, from the Deleted end offset. siNumCol 16 must equal the
             // column count.

@@ -51,10 +51,8 @@ namespace DbUpgradeUtils.dbCheck708
 
             //------ index PTXRAY_ORIGRECNO ---------------
             List<stHdrOO4Oindex> PTXRAY_index = new List<stHdrOO4Oindex>();
-            // Each "indexseg" local refers to the one shared PTXRAY_index list, not a new list.
-            // Every Add in this constructor appends to that list, so the order of the blocks sets
-            // each index's position.
-            List<stHdrOO4Oindex> PTXRAY_index_1_indexseg_0 = PTXRAY_index;
+            // Every Add in this constructor appends to the one PTXRAY_index list, so the order of the
+            // blocks sets each index's position.
             // lKeyLen is the key column's lMaxLen plus two. OrigRecNo has lMaxLen 8, so the key
             // length is 10. siColIdxId adds one to the EnumCOL value to get the 1-based siColId;
             // OrigRecNo is column 12.
@@ -70,10 +68,9 @@ namespace DbUpgradeUtils.dbCheck708
                 siColIdxId = new short[] { (short)(EnumCOL.PTXRAY_ORIGRECNO+1)},
             };
             // Position 0 in the index list.
-            PTXRAY_index_1_indexseg_0.Add(PTXRAY_index_1_row_indexseg_0);
+            PTXRAY_index.Add(PTXRAY_index_1_row_indexseg_0);
 
             //------ index PTXRAY_PATIENTKEY ---------------
-            List<stHdrOO4Oindex> PTXRAY_index_2_indexseg_0 = PTXRAY_index;
             // Same key length rule: Patient has lMaxLen 8, so the key length is 10. This index is
             // neither primary nor unique, so many X-ray rows may share one patient.
             stHdrOO4Oindex PTXRAY_index_2_row_indexseg_0 = new stHdrOO4Oindex()
@@ -88,10 +85,9 @@ namespace DbUpgradeUtils.dbCheck708
                 siColIdxId = new short[] { (short)(EnumCOL.PTXRAY_PATIENT+1) },
             };
             // Position 1 in the index list.
-            PTXRAY_index_2_indexseg_0.Add(PTXRAY_index_2_row_indexseg_0);
+            PTXRAY_index.Add(PTXRAY_index_2_row_indexseg_0);
 
             //------ index PTXRAY_PRIMARY ---------------
-            List<stHdrOO4Oindex> PTXRAY_index_3_indexseg_0 = PTXRAY_index;
             // This is the only primary and unique index on the table. Its key is the PtXRay
             // column, column 1.
             stHdrOO4Oindex PTXRAY_index_3_row_indexseg_0 = new stHdrOO4Oindex()
@@ -107,7 +103,7 @@ namespace DbUpgradeUtils.dbCheck708
             };
             // Position 2 in the index list. siPrimaryIdx below is 2 because of this, so reordering
             // these Add calls means updating siPrimaryIdx.
-            PTXRAY_index_3_indexseg_0.Add(PTXRAY_index_3_row_indexseg_0);
+            PTXRAY_index.Add(PTXRAY_index_3_row_indexseg_0);
 
             // Must be assigned before the header is built, because pIndex takes this property's
             // value.
@@ -201,8 +197,6 @@ namespace DbUpgradeUtils.dbCheck708
 
             //------ index QUESTION_PRIMARY ---------------
             List<stHdrOO4Oindex> QUESTION_index = new List<stHdrOO4Oindex>();
-            // This local is the same list as QUESTION_index.
-            List<stHdrOO4Oindex> QUESTION_index_1_indexseg_0 = QUESTION_index;
             // The key length is the Question column's lMaxLen 7 plus two, giving 9.
             stHdrOO4Oindex QUESTION_index_1_row_indexseg_0 = new stHdrOO4Oindex()
             {
@@ -215,7 +209,7 @@ namespace DbUpgradeUtils.dbCheck708
                 lKeyLen = 9,
                 siColIdxId = new short[] { (short)(EnumCOL.QUESTION_QUESTION+1) },
             };
-            QUESTION_index_1_indexseg_0.Add(QUESTION_index_1_row_indexseg_0);
+            QUESTION_index.Add(QUESTION_index_1_row_indexseg_0);
 
             QUESTION_idx = QUESTION_index;
 
@@ -261,7 +255,6 @@ namespace DbUpgradeUtils.dbCheck708
 
             //------ index RACE_PRIMARY ---------------
             List<stHdrOO4Oindex> RACE_index = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> RACE_index_1_indexseg_0 = RACE_index;
             // The key length is 7 + 2 = 9, from the Race column's lMaxLen.
             stHdrOO4Oindex RACE_index_1_row_indexseg_0 = new stHdrOO4Oindex()
             {
@@ -274,7 +267,7 @@ namespace DbUpgradeUtils.dbCheck708
                 lKeyLen = 9,
                 siColIdxId = new short[] { (short)(EnumCOL.RACE_RACE+1) },
             };
-            RACE_index_1_indexseg_0.Add(RACE_index_1_row_indexseg_0);
+            RACE_index.Add(RACE_index_1_row_indexseg_0);
 
             RACE_idx = RACE_index;
 
@@ -321,7 +314,6 @@ namespace DbUpgradeUtils.dbCheck708
 
             //------ index RAREMARK_PRIMARY ---------------
             List<stHdrOO4Oindex> RAREMARK_index = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> RAREMARK_index_1_indexseg_0 = RAREMARK_index;
             // The key length is 7 + 2 = 9, from the RARemark column.
             stHdrOO4Oindex RAREMARK_index_1_row_indexseg_0 = new stHdrOO4Oindex()
             {
@@ -334,7 +326,7 @@ namespace DbUpgradeUtils.dbCheck708
                 lKeyLen = 9,
                 siColIdxId = new short[] { (short)(EnumCOL.RAREMARK_RAREMARK+1) },
             };
-            RAREMARK_index_1_indexseg_0.Add(RAREMARK_index_1_row_indexseg_0);
+            RAREMARK_index.Add(RAREMARK_index_1_row_indexseg_0);
 
             RAREMARK_idx = RAREMARK_index;
 
@@ -378,7 +370,6 @@ namespace DbUpgradeUtils.dbCheck708
 
             //------ index RCGROUP_PRIMARY ---------------
             List<stHdrOO4Oindex> RCGROUP_index = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> RCGROUP_index_1_indexseg_0 = RCGROUP_index;
             // RcGroup has lMaxLen 8, so the key length is 10.
             stHdrOO4Oindex RCGROUP_index_1_row_indexseg_0 = new stHdrOO4Oindex()
             {
@@ -391,7 +382,7 @@ namespace DbUpgradeUtils.dbCheck708
                 lKeyLen = 10,
                 siColIdxId = new short[] { (short)(EnumCOL.RCGROUP_RCGROUP+1) },
             };
-            RCGROUP_index_1_indexseg_0.Add(RCGROUP_index_1_row_indexseg_0);
+            RCGROUP_index.Add(RCGROUP_index_1_row_indexseg_0);
 
             RCGROUP_idx = RCGROUP_index;
 
@@ -435,7 +426,6 @@ namespace DbUpgradeUtils.dbCheck708
 
             //------ index RCGRPIT_PRIMARY ---------------
             List<stHdrOO4Oindex> RCGRPIT_index = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> RCGRPIT_index_1_indexseg_0 = RCGRPIT_index;
             // The key is RecallType alone, not RcGroup, and it is unique. So a given recall type
             // can appear in at most one row of this table. The key length is 7 + 2 = 9.
             stHdrOO4Oindex RCGRPIT_index_1_row_indexseg_0 = new stHdrOO4Oindex()
@@ -449,7 +439,7 @@ namespace DbUpgradeUtils.dbCheck708
                 lKeyLen = 9,
                 siColIdxId = new short[] { (short)(EnumCOL.RCGRPIT_RECALLTYPE+1) },
             };
-            RCGRPIT_index_1_indexseg_0.Add(RCGRPIT_index_1_row_indexseg_0);
+            RCGRPIT_index.Add(RCGRPIT_index_1_row_indexseg_0);
 
             RCGRPIT_idx = RCGRPIT_index;
 
@@ -495,7 +485,6 @@ namespace DbUpgradeUtils.dbCheck708
 
             //------ index RCTYPE_PRIMARY ---------------
             List<stHdrOO4Oindex> RCTYPE_index = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> RCTYPE_index_1_indexseg_0 = RCTYPE_index;
             // The key length is 7 + 2 = 9.
             stHdrOO4Oindex RCTYPE_index_1_row_indexseg_0 = new stHdrOO4Oindex()
             {
@@ -508,7 +497,7 @@ namespace DbUpgradeUtils.dbCheck708
                 lKeyLen = 9,
                 siColIdxId = new short[] { (short)(EnumCOL.RCTYPE_RECALLTYPE+1) },
             };
-            RCTYPE_index_1_indexseg_0.Add(RCTYPE_index_1_row_indexseg_0);
+            RCTYPE_index.Add(RCTYPE_index_1_row_indexseg_0);
 
             RCTYPE_idx = RCTYPE_index;
 
@@ -555,7 +544,6 @@ namespace DbUpgradeUtils.dbCheck708
 
             //------ index RECALL_PRIMARY ---------------
             List<stHdrOO4Oindex> RECALL_index = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> RECALL_index_1_indexseg_0 = RECALL_index;
             // The key length is 7 + 2 = 9.
             stHdrOO4Oindex RECALL_index_1_row_indexseg_0 = new stHdrOO4Oindex()
             {
@@ -568,7 +556,7 @@ namespace DbUpgradeUtils.dbCheck708
                 lKeyLen = 9,
                 siColIdxId = new short[] { (short)(EnumCOL.RECALL_RECALL+1) },
             };
-            RECALL_index_1_indexseg_0.Add(RECALL_index_1_row_indexseg_0);
+            RECALL_index.Add(RECALL_index_1_row_indexseg_0);
 
             RECALL_idx = RECALL_index;
 
@@ -615,7 +603,6 @@ namespace DbUpgradeUtils.dbCheck708
 
             //------ index REFASSIGN_OVERRIDE_PK ---------------
             List<stHdrOO4Oindex> REFASSIGN_OVERRIDE_index = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> REFASSIGN_OVERRIDE_index_1_indexseg_0 = REFASSIGN_OVERRIDE_index;
             // The key length is 256 + 2 = 258, which makes this much the longest key of these
             // tables.
             stHdrOO4Oindex REFASSIGN_OVERRIDE_index_1_row_indexseg_0 = new stHdrOO4Oindex()
@@ -629,7 +616,7 @@ namespace DbUpgradeUtils.dbCheck708
                 lKeyLen = 258,
                 siColIdxId = new short[] { (short)(EnumCOL.REFASSIGN_OVERRIDE_REFERRALTYPE+1) },
             };
-            REFASSIGN_OVERRIDE_index_1_indexseg_0.Add(REFASSIGN_OVERRIDE_index_1_row_indexseg_0);
+            REFASSIGN_OVERRIDE_index.Add(REFASSIGN_OVERRIDE_index_1_row_indexseg_0);
 
             REFASSIGN_OVERRIDE_idx = REFASSIGN_OVERRIDE_index;
 

@@ -132,10 +132,9 @@ namespace DbUpgradeUtils.dbCheck709
             };
 
 
-            // idxList1 and idxList2 both refer to this same list. Each Add appends to it, so an
-            // index's position in the list is the order of the Add calls, not its siIdxId.
+            // Each Add appends to this one list, so an index's position in the list is the order of
+            // the Add calls, not its siIdxId.
             Generic.List<stHdrOO4Oindex> idxList = new List<stHdrOO4Oindex>();
-            Generic.List<stHdrOO4Oindex> idxList1 = idxList;
 
             stHdrOO4Oindex idxDef1 = new stHdrOO4Oindex();
             idxDef1.szTableName = "ELMAH$ERROR";
@@ -149,10 +148,9 @@ namespace DbUpgradeUtils.dbCheck709
             // Values in this array are siColId numbers from the column list above, so 1 refers to
             // ERRORID.
             idxDef1.siColIdxId = new short[] { 1 };
-            idxList1.Add(idxDef1);
+            idxList.Add(idxDef1);
 
 
-            Generic.List<stHdrOO4Oindex> idxList2 = idxList;
 
             stHdrOO4Oindex idxDef2 = new stHdrOO4Oindex();
             idxDef2.szTableName = "ELMAH$ERROR";
@@ -164,7 +162,7 @@ namespace DbUpgradeUtils.dbCheck709
             // 123 is APPLICATION's lMaxLen plus two (121 + 2).
             idxDef2.lKeyLen = 123;
             idxDef2.siColIdxId = new short[] { 2, 0, 0 };
-            idxList2.Add(idxDef2);
+            idxList.Add(idxDef2);
 
 
 

@@ -105,10 +105,7 @@ namespace DbUpgradeUtils.dbCheck709
                     lMaxLen = 7 }
             };
 
-            // idxList1 aliases idxList, so the Add below puts the index into the list that is
-            // stored in EMAILCD_idx.
             Generic.List<stHdrOO4Oindex> idxList = new List<stHdrOO4Oindex>();
-            Generic.List<stHdrOO4Oindex> idxList1 = idxList;
 
             stHdrOO4Oindex idxDef1 = new stHdrOO4Oindex();
             idxDef1.szTableName = "EMAILCD";
@@ -121,7 +118,7 @@ namespace DbUpgradeUtils.dbCheck709
             idxDef1.lKeyLen = 9;
             // This is the siColId of EMailCd, not a zero-based position.
             idxDef1.siColIdxId = new short[] { 1 };
-            idxList1.Add(idxDef1);
+            idxList.Add(idxDef1);
 
 
 

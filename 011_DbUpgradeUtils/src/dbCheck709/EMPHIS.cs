@@ -160,10 +160,8 @@ namespace DbUpgradeUtils.dbCheck709
                     lMaxLen = 8 }
             };
 
-            // idxList1 and idxList2 are the same list as idxList. The order of the Add calls sets
-            // each index's list position.
+            // The order of the Add calls sets each index's list position.
             Generic.List<stHdrOO4Oindex> idxList = new List<stHdrOO4Oindex>();
-            Generic.List<stHdrOO4Oindex> idxList1 = idxList;
 
             stHdrOO4Oindex idxDef1 = new stHdrOO4Oindex();
             idxDef1.szTableName = "EMPHIS";
@@ -176,11 +174,10 @@ namespace DbUpgradeUtils.dbCheck709
             idxDef1.lKeyLen = 10;
             // Keys on siColId 2, which is Employer.
             idxDef1.siColIdxId = new short[] { 2 };
-            idxList1.Add(idxDef1);
+            idxList.Add(idxDef1);
 
 
             // The second Add goes to the same list, so EMPHIS_PRIMARY ends up at position 1.
-            Generic.List<stHdrOO4Oindex> idxList2 = idxList;
 
             stHdrOO4Oindex idxDef2 = new stHdrOO4Oindex();
             idxDef2.szTableName = "EMPHIS";
@@ -192,7 +189,7 @@ namespace DbUpgradeUtils.dbCheck709
             idxDef2.lKeyLen = 10;
             // Keys on siColId 1, which is Id.
             idxDef2.siColIdxId = new short[] { 1 };
-            idxList2.Add(idxDef2);
+            idxList.Add(idxDef2);
 
 
 

@@ -153,10 +153,8 @@ namespace DbUpgradeUtils.dbCheck709
                     lMaxLen = 8 }
             };
 
-            // idxList1 and idxList2 alias idxList. Each index's position in the list follows the
-            // order of the Add calls.
+            // Each index's position in the list follows the order of the Add calls.
             Generic.List<stHdrOO4Oindex> idxList = new List<stHdrOO4Oindex>();
-            Generic.List<stHdrOO4Oindex> idxList1 = idxList;
 
             stHdrOO4Oindex idxDef1 = new stHdrOO4Oindex();
             idxDef1.szTableName = "EMPLOYER";
@@ -169,11 +167,10 @@ namespace DbUpgradeUtils.dbCheck709
             idxDef1.lKeyLen = 53;
             // Keys on siColId 2, which is Name.
             idxDef1.siColIdxId = new short[] { 2 };
-            idxList1.Add(idxDef1);
+            idxList.Add(idxDef1);
 
 
             // This second Add places EMPLOYER_PRIMARY at list position 1.
-            Generic.List<stHdrOO4Oindex> idxList2 = idxList;
 
             stHdrOO4Oindex idxDef2 = new stHdrOO4Oindex();
             idxDef2.szTableName = "EMPLOYER";
@@ -185,7 +182,7 @@ namespace DbUpgradeUtils.dbCheck709
             // 10 is Employer's lMaxLen plus two (8 + 2).
             idxDef2.lKeyLen = 10;
             idxDef2.siColIdxId = new short[] { 1 };
-            idxList2.Add(idxDef2);
+            idxList.Add(idxDef2);
 
 
 

@@ -96,9 +96,7 @@ namespace DbUpgradeUtils.dbCheck709
                     lMaxLen = 101 }
             };
 
-            // idxList1 aliases idxList, so the Add below fills EOBADJ_idx.
             Generic.List<stHdrOO4Oindex> idxList = new List<stHdrOO4Oindex>();
-            Generic.List<stHdrOO4Oindex> idxList1 = idxList;
 
             stHdrOO4Oindex idxDef1 = new stHdrOO4Oindex();
             idxDef1.szTableName = "EOBADJ";
@@ -110,7 +108,7 @@ namespace DbUpgradeUtils.dbCheck709
             // 10 is EOBAdj's lMaxLen plus two (8 + 2).
             idxDef1.lKeyLen = 10;
             idxDef1.siColIdxId = new short[] { 1 };
-            idxList1.Add(idxDef1);
+            idxList.Add(idxDef1);
 
 
 

@@ -80,9 +80,7 @@ namespace DbUpgradeUtils.dbCheck709
                     lMaxLen = 8 }
             };
 
-            // idxList1 aliases idxList, so the Add below fills EOBAMT_idx.
             Generic.List<stHdrOO4Oindex> idxList = new List<stHdrOO4Oindex>();
-            Generic.List<stHdrOO4Oindex> idxList1 = idxList;
 
             stHdrOO4Oindex idxDef1 = new stHdrOO4Oindex();
             idxDef1.szTableName = "EOBAMT";
@@ -94,7 +92,7 @@ namespace DbUpgradeUtils.dbCheck709
             // 10 is EOBAmt's lMaxLen plus two (8 + 2).
             idxDef1.lKeyLen = 10;
             idxDef1.siColIdxId = new short[] { 1 };
-            idxList1.Add(idxDef1);
+            idxList.Add(idxDef1);
 
 
 

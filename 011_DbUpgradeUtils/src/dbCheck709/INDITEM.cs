@@ -154,9 +154,7 @@ namespace DbUpgradeUtils.dbCheck709
                     lMaxLen= 8L
                 }
             };
-            // indexList and indexes are the same list, so Add on one fills INDITEM_idx.
             var indexes=new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> indexList=indexes;
             var primaryIndex=new stHdrOO4Oindex();
             primaryIndex.szTableName="INDITEM";
             primaryIndex.siIdxId=(short)1;
@@ -168,7 +166,7 @@ namespace DbUpgradeUtils.dbCheck709
             // The key is columns 1 and 2 (Indicat, Value), matching siFldsInKey = 2. lKeyLen is
             // stored as given, not summed from the columns.
             primaryIndex.siColIdxId=new short[]{(short)1,(short)2};
-            indexList.Add(primaryIndex);
+            indexes.Add(primaryIndex);
             INDITEM_idx = indexes;
 
             // lRecSize is the last lEndPos plus 2 (4586 + 2 = 4588). lBufSize is 30 bytes more.

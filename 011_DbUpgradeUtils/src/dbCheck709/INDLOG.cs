@@ -154,10 +154,8 @@ namespace DbUpgradeUtils.dbCheck709
                     lMaxLen= 8L
                 }
             };
-            // auditList, patientList and primaryList are all the same list as indexes. The Add
-            // order fixes each index's position in pIndex.
+            // The Add order fixes each index's position in pIndex.
             var indexes=new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> auditList=indexes;
             var auditIndex=new stHdrOO4Oindex();
             auditIndex.szTableName="INDLOG";
             auditIndex.siIdxId=(short)1;
@@ -168,8 +166,7 @@ namespace DbUpgradeUtils.dbCheck709
             auditIndex.lKeyLen=10L;
             // Column 8 is Audit. This index is non-unique with a single key field.
             auditIndex.siColIdxId=new short[]{(short)8};
-            auditList.Add(auditIndex);
-            List<stHdrOO4Oindex> patientList=indexes;
+            indexes.Add(auditIndex);
             var patientIndex=new stHdrOO4Oindex();
             patientIndex.szTableName="INDLOG";
             patientIndex.siIdxId=(short)2;
@@ -180,8 +177,7 @@ namespace DbUpgradeUtils.dbCheck709
             patientIndex.lKeyLen=10L;
             // Column 4 is Patient.
             patientIndex.siColIdxId=new short[]{(short)4};
-            patientList.Add(patientIndex);
-            List<stHdrOO4Oindex> primaryList=indexes;
+            indexes.Add(patientIndex);
             var primaryIndex=new stHdrOO4Oindex();
             primaryIndex.szTableName="INDLOG";
             // The primary index is added third, so it sits at position 2 in pIndex. siPrimaryIdx
@@ -193,7 +189,7 @@ namespace DbUpgradeUtils.dbCheck709
             primaryIndex.siFldsInKey=(short)2;
             primaryIndex.lKeyLen=20L;
             primaryIndex.siColIdxId=new short[]{(short)1,(short)2};
-            primaryList.Add(primaryIndex);
+            indexes.Add(primaryIndex);
             INDLOG_idx = indexes;
 
 

@@ -119,7 +119,6 @@ namespace DbUpgradeUtils.dbCheck709
                 }
             };
             var indexes=new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> indexList=indexes;
             var primaryIndex=new stHdrOO4Oindex();
             primaryIndex.szTableName="INFOPROC";
             primaryIndex.siIdxId=(short)1;
@@ -130,7 +129,7 @@ namespace DbUpgradeUtils.dbCheck709
             primaryIndex.lKeyLen=10L;
             // The key is column 1 (InfoProc) alone, matching siFldsInKey = 1.
             primaryIndex.siColIdxId=new short[]{(short)1};
-            indexList.Add(primaryIndex);
+            indexes.Add(primaryIndex);
             INFOPROC_idx = indexes;
 
             // lRecSize is the last lEndPos plus 2 (627 + 2 = 629), and lBufSize is 21 bytes more.

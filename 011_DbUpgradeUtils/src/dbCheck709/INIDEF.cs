@@ -175,7 +175,6 @@ namespace DbUpgradeUtils.dbCheck709
                 }
             };
             var indexes=new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> indexList=indexes;
             var primaryIndex=new stHdrOO4Oindex();
             primaryIndex.szTableName="INIDEF";
             primaryIndex.siIdxId=(short)1;
@@ -186,7 +185,7 @@ namespace DbUpgradeUtils.dbCheck709
             primaryIndex.lKeyLen=10L;
             // The key is column 1 (Inidef) alone, matching siFldsInKey = 1.
             primaryIndex.siColIdxId=new short[]{(short)1};
-            indexList.Add(primaryIndex);
+            indexes.Add(primaryIndex);
             INIDEF_idx = indexes;
 
             // lRecSize is 16423 + 2 = 16425, and lBufSize is 17 bytes more. siNumCol 12 must match

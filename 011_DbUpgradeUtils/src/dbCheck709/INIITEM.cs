@@ -84,7 +84,6 @@ namespace DbUpgradeUtils.dbCheck709
                 }
             };
             var indexes=new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> indexList=indexes;
             var primaryIndex=new stHdrOO4Oindex();
             primaryIndex.szTableName="INIITEM";
             primaryIndex.siIdxId=(short)1;
@@ -95,7 +94,7 @@ namespace DbUpgradeUtils.dbCheck709
             primaryIndex.lKeyLen=20L;
             // Key columns 1 and 2 are Iniset and Inidef, matching siFldsInKey = 2.
             primaryIndex.siColIdxId=new short[]{(short)1,(short)2};
-            indexList.Add(primaryIndex);
+            indexes.Add(primaryIndex);
             INIITEM_idx = indexes;
 
             // lRecSize is 4031 + 2 = 4033, and lBufSize is 13 bytes more. siPrimaryIdx 0 is the

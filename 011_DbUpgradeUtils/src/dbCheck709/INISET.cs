@@ -84,7 +84,6 @@ namespace DbUpgradeUtils.dbCheck709
                 }
             };
             var indexes=new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> indexList=indexes;
             var primaryIndex=new stHdrOO4Oindex();
             primaryIndex.szTableName="INISET";
             primaryIndex.siIdxId=(short)1;
@@ -95,7 +94,7 @@ namespace DbUpgradeUtils.dbCheck709
             primaryIndex.lKeyLen=10L;
             // The key is column 1 (Iniset) only.
             primaryIndex.siColIdxId=new short[]{(short)1};
-            indexList.Add(primaryIndex);
+            indexes.Add(primaryIndex);
             INISET_idx = indexes;
 
             // lRecSize is 81 + 2 = 83, and lBufSize is 15 bytes more. siNumCol 4 must match the

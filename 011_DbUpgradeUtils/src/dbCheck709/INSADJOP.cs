@@ -130,7 +130,6 @@ namespace DbUpgradeUtils.dbCheck709
                 }
             };
             var indexes=new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> indexList=indexes;
             var primaryIndex=new stHdrOO4Oindex();
             primaryIndex.szTableName="INSADJOP";
             primaryIndex.siIdxId=(short)1;
@@ -143,7 +142,7 @@ namespace DbUpgradeUtils.dbCheck709
             // lKeyLen 27 is stored as given, not summed from the key columns.
             primaryIndex.lKeyLen=27L;
             primaryIndex.siColIdxId=new short[]{(short)1,(short)2};
-            indexList.Add(primaryIndex);
+            indexes.Add(primaryIndex);
             INSADJOP_idx = indexes;
 
             // lRecSize is 82 + 2 = 84, and lBufSize is 18 bytes more. siNumCol 8 and siNumIdx 1

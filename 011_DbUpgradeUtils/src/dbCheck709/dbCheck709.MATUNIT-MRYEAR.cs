@@ -39,10 +39,8 @@ namespace DbUpgradeUtils.dbCheck709
                 new stHdrOO4Ocol {siColId = 1, szName = "UnitDesc", siType = 96, lPrec = 10, lBegPos = 0, lEndPos = 11, lMaxLen = 11}
 
             };
-            // tempvar2 and the later tempvarN locals are aliases of tempvar. Every Add goes into
-            // the one list that is stored as the index list.
+            // Every Add goes into the one list that is stored as the index list.
             List<stHdrOO4Oindex> tempvar = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> tempvar2 = tempvar;
             stHdrOO4Oindex tempvar3 = new stHdrOO4Oindex();
             tempvar3.szTableName = "MATUNIT";
             tempvar3.siIdxId = 1;
@@ -56,7 +54,7 @@ namespace DbUpgradeUtils.dbCheck709
             // The entries in siColIdxId are 1-based siColId values, not positions in the column
             // list.
             tempvar3.siColIdxId = new short[] { 1 };
-            tempvar2.Add(tempvar3);
+            tempvar.Add(tempvar3);
             MATUNIT_idx = tempvar;
             // lRecSize is the last column's lEndPos + 2, so 11 + 2 = 13. pColumn and pIndex hold
             // references to the lists built above. Reassigning the _col or _idx property later
@@ -135,7 +133,6 @@ namespace DbUpgradeUtils.dbCheck709
             // The indexes are added in name order, and siIdxId follows that order. The primary
             // index is therefore second in the list, not first.
             List<stHdrOO4Oindex> tempvar = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> tempvar2 = tempvar;
             stHdrOO4Oindex tempvar3 = new stHdrOO4Oindex();
             tempvar3.szTableName = "MEDALERT";
             tempvar3.siIdxId = 1;
@@ -146,8 +143,7 @@ namespace DbUpgradeUtils.dbCheck709
             // This key covers AlertType (8) and Code (8): (8 + 2) + (8 + 2) = 20.
             tempvar3.lKeyLen = 20;
             tempvar3.siColIdxId = new short[] { 2, 4 };
-            tempvar2.Add(tempvar3);
-            List<stHdrOO4Oindex> tempvar4 = tempvar;
+            tempvar.Add(tempvar3);
             stHdrOO4Oindex tempvar5 = new stHdrOO4Oindex();
             tempvar5.szTableName = "MEDALERT";
             tempvar5.siIdxId = 2;
@@ -157,8 +153,7 @@ namespace DbUpgradeUtils.dbCheck709
             tempvar5.siFldsInKey = 1;
             tempvar5.lKeyLen = 10;
             tempvar5.siColIdxId = new short[] { 1 };
-            tempvar4.Add(tempvar5);
-            List<stHdrOO4Oindex> tempvar6 = tempvar;
+            tempvar.Add(tempvar5);
             stHdrOO4Oindex tempvar7 = new stHdrOO4Oindex();
             tempvar7.szTableName = "MEDALERT";
             tempvar7.siIdxId = 3;
@@ -169,8 +164,7 @@ namespace DbUpgradeUtils.dbCheck709
             // This key covers AlertType (8) and RcopiaID (33): 10 + 35 = 45.
             tempvar7.lKeyLen = 45;
             tempvar7.siColIdxId = new short[] { 2, 10 };
-            tempvar6.Add(tempvar7);
-            List<stHdrOO4Oindex> tempvar8 = tempvar;
+            tempvar.Add(tempvar7);
             stHdrOO4Oindex tempvar9 = new stHdrOO4Oindex();
             tempvar9.szTableName = "MEDALERT";
             tempvar9.siIdxId = 4;
@@ -181,8 +175,7 @@ namespace DbUpgradeUtils.dbCheck709
             // This key covers SNOCode alone: 19 + 2 = 21.
             tempvar9.lKeyLen = 21;
             tempvar9.siColIdxId = new short[] { 11 };
-            tempvar8.Add(tempvar9);
-            List<stHdrOO4Oindex> tempvar10 = tempvar;
+            tempvar.Add(tempvar9);
             stHdrOO4Oindex tempvar11 = new stHdrOO4Oindex();
             tempvar11.szTableName = "MEDALERT";
             tempvar11.siIdxId = 5;
@@ -193,7 +186,7 @@ namespace DbUpgradeUtils.dbCheck709
             // This key covers AlertType, Type and Code, at 10 each, for 30.
             tempvar11.lKeyLen = 30;
             tempvar11.siColIdxId = new short[] { 2, 3, 4 };
-            tempvar10.Add(tempvar11);
+            tempvar.Add(tempvar11);
             MEDALERT_idx = tempvar;
             // siPrimaryIdx is the zero-based position of the MEDALERT_PRIMARY entry in pIndex,
             // which is 1. If the list order changes, this value must change with it. siNumCol and
@@ -261,7 +254,6 @@ namespace DbUpgradeUtils.dbCheck709
 
             };
             List<stHdrOO4Oindex> tempvar = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> tempvar2 = tempvar;
             stHdrOO4Oindex tempvar3 = new stHdrOO4Oindex();
             tempvar3.szTableName = "MERGELOG";
             tempvar3.siIdxId = 1;
@@ -271,7 +263,7 @@ namespace DbUpgradeUtils.dbCheck709
             tempvar3.siFldsInKey = 1;
             tempvar3.lKeyLen = 10;
             tempvar3.siColIdxId = new short[] { 1 };
-            tempvar2.Add(tempvar3);
+            tempvar.Add(tempvar3);
             MERGELOG_idx = tempvar;
             // lRecSize is the last lEndPos 1031 + 2 = 1033. The primary index is the only entry,
             // so siPrimaryIdx is 0.
@@ -364,7 +356,6 @@ namespace DbUpgradeUtils.dbCheck709
             // The indexes are in name order: EMAILSTATUSKEY, PRIMARY, SENDER. The siIdxId values 1
             // to 3 follow that order.
             List<stHdrOO4Oindex> tempvar = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> tempvar2 = tempvar;
             stHdrOO4Oindex tempvar3 = new stHdrOO4Oindex();
             tempvar3.szTableName = "MESSAGE";
             tempvar3.siIdxId = 1;
@@ -376,8 +367,7 @@ namespace DbUpgradeUtils.dbCheck709
             // The key is on EMailStatus, column 17, an 8-byte type 2 column, so the key length is
             // 8 + 2 = 10.
             tempvar3.siColIdxId = new short[] { 17 };
-            tempvar2.Add(tempvar3);
-            List<stHdrOO4Oindex> tempvar4 = tempvar;
+            tempvar.Add(tempvar3);
             stHdrOO4Oindex tempvar5 = new stHdrOO4Oindex();
             tempvar5.szTableName = "MESSAGE";
             tempvar5.siIdxId = 2;
@@ -387,8 +377,7 @@ namespace DbUpgradeUtils.dbCheck709
             tempvar5.siFldsInKey = 1;
             tempvar5.lKeyLen = 10;
             tempvar5.siColIdxId = new short[] { 1 };
-            tempvar4.Add(tempvar5);
-            List<stHdrOO4Oindex> tempvar6 = tempvar;
+            tempvar.Add(tempvar5);
             stHdrOO4Oindex tempvar7 = new stHdrOO4Oindex();
             tempvar7.szTableName = "MESSAGE";
             tempvar7.siIdxId = 3;
@@ -399,7 +388,7 @@ namespace DbUpgradeUtils.dbCheck709
             tempvar7.lKeyLen = 10;
             // The key is on Sender, column 4, not on SenderRespiUser.
             tempvar7.siColIdxId = new short[] { 4 };
-            tempvar6.Add(tempvar7);
+            tempvar.Add(tempvar7);
             MESSAGE_idx = tempvar;
             // siPrimaryIdx is 1 because MESSAGE_PRIMARY is the second entry in the list. lRecSize
             // is 12661 + 2 = 12663.
@@ -465,7 +454,6 @@ namespace DbUpgradeUtils.dbCheck709
             // The only index is non-unique and non-primary. It is keyed on XID$$, column 7, with 8
             // + 2 = 10.
             List<stHdrOO4Oindex> tempvar = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> tempvar2 = tempvar;
             stHdrOO4Oindex tempvar3 = new stHdrOO4Oindex();
             tempvar3.szTableName = "MLOG$_PTLDETAILS";
             tempvar3.siIdxId = 1;
@@ -475,7 +463,7 @@ namespace DbUpgradeUtils.dbCheck709
             tempvar3.siFldsInKey = 1;
             tempvar3.lKeyLen = 10;
             tempvar3.siColIdxId = new short[] { 7 };
-            tempvar2.Add(tempvar3);
+            tempvar.Add(tempvar3);
             MLOG__PTLDETAILS_idx = tempvar;
             // lRecSize is the last lEndPos 552 + 2 = 554.
             MLOG__PTLDETAILS_tab = new stHdrOO4Otbl
@@ -519,7 +507,6 @@ namespace DbUpgradeUtils.dbCheck709
 
             };
             List<stHdrOO4Oindex> tempvar = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> tempvar2 = tempvar;
             stHdrOO4Oindex tempvar3 = new stHdrOO4Oindex();
             tempvar3.szTableName = "MODIFIER";
             tempvar3.siIdxId = 1;
@@ -530,7 +517,7 @@ namespace DbUpgradeUtils.dbCheck709
             // The key covers Code alone: 3 + 2 = 5.
             tempvar3.lKeyLen = 5;
             tempvar3.siColIdxId = new short[] { 1 };
-            tempvar2.Add(tempvar3);
+            tempvar.Add(tempvar3);
             MODIFIER_idx = tempvar;
             // lRecSize is Description's lEndPos 36 + 2 = 38.
             MODIFIER_tab = new stHdrOO4Otbl
@@ -599,7 +586,6 @@ namespace DbUpgradeUtils.dbCheck709
 
             };
             List<stHdrOO4Oindex> tempvar = new List<stHdrOO4Oindex>();
-            List<stHdrOO4Oindex> tempvar2 = tempvar;
             stHdrOO4Oindex tempvar3 = new stHdrOO4Oindex();
             tempvar3.szTableName = "MRYEAR";
             tempvar3.siIdxId = 1;
@@ -611,7 +597,7 @@ namespace DbUpgradeUtils.dbCheck709
             // The composite key is User then Year, both 8-byte type 2 columns: 10 + 10 = 20. The
             // column order in this array is the key order.
             tempvar3.siColIdxId = new short[] { 1, 2 };
-            tempvar2.Add(tempvar3);
+            tempvar.Add(tempvar3);
             MRYEAR_idx = tempvar;
             // lRecSize is Stage's lEndPos 667 + 2 = 669.
             MRYEAR_tab = new stHdrOO4Otbl

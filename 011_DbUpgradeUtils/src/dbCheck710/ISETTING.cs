@@ -120,9 +120,8 @@ namespace DbUpgradeUtils.dbCheck710
             ISETTING_idx = new List<stHdrOO4Oindex>();
 
             // ISETTING_KEY_IDX
-            List<stHdrOO4Oindex> local_ISETTING_idx = ISETTING_idx;
             // siIdxId counts from 1 in the order the entries are added.
-            local_ISETTING_idx.Add(new stHdrOO4Oindex
+            ISETTING_idx.Add(new stHdrOO4Oindex
             {
                 szTableName = "ISETTING",
                 siIdxId = 1,
@@ -134,10 +133,9 @@ namespace DbUpgradeUtils.dbCheck710
                 siColIdxId = new short[1]
             });
             // ISETTING_PK
-            List<stHdrOO4Oindex> local_ISETTING_idx1 = ISETTING_idx;
             // lKeyLen 10 is the 8-byte iSetting column plus 2. siColIdxId { 1 } points at siColId
             // 1, not at a list position.
-            local_ISETTING_idx1.Add(new stHdrOO4Oindex
+            ISETTING_idx.Add(new stHdrOO4Oindex
             {
                 szTableName = "ISETTING",
                 siIdxId = 2,

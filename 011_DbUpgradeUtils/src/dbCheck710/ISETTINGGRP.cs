@@ -81,9 +81,8 @@ namespace DbUpgradeUtils.dbCheck710
             ISETTINGGRP_idx = new List<stHdrOO4Oindex>();
 
             // ISETTINGGRP_PK
-            List<stHdrOO4Oindex> local_ISETTINGGRP_idx = ISETTINGGRP_idx;
             // Key length is 8 + 2 = 10 for the single numeric column iSettingGrp.
-            local_ISETTINGGRP_idx.Add(new stHdrOO4Oindex
+            ISETTINGGRP_idx.Add(new stHdrOO4Oindex
             {
                 szTableName = "ISETTINGGRP",
                 siIdxId = 1,

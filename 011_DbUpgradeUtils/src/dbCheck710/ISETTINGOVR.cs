@@ -81,9 +81,8 @@ namespace DbUpgradeUtils.dbCheck710
             ISETTINGOVR_idx = new List<stHdrOO4Oindex>();
 
             // ISETTINGOVR_PK
-            List<stHdrOO4Oindex> local_ISETTINGOVR_idx = ISETTINGOVR_idx;
             // lKeyLen 10 is the 8-byte iSettingOvr column plus 2.
-            local_ISETTINGOVR_idx.Add(new stHdrOO4Oindex
+            ISETTINGOVR_idx.Add(new stHdrOO4Oindex
             {
                 szTableName = "ISETTINGOVR",
                 siIdxId = 1,

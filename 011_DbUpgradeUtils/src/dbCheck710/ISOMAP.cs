@@ -59,10 +59,9 @@ namespace DbUpgradeUtils.dbCheck710
             ISOMAP_idx = new List<stHdrOO4Oindex>();
 
             // ISOMAP_PRIMARY
-            List<stHdrOO4Oindex> local_ISOMAP_idx = ISOMAP_idx;
             // lKeyLen 6 is the 4-byte ISO639_2B column plus 2, the same plus-2 rule the 8-byte
             // keys use to get 10.
-            local_ISOMAP_idx.Add(new stHdrOO4Oindex
+            ISOMAP_idx.Add(new stHdrOO4Oindex
             {
                 szTableName = "ISOMAP",
                 siIdxId = 1,

@@ -91,9 +91,8 @@ namespace DbUpgradeUtils.dbCheck710
             ISTICKYNOTE_idx = new List<stHdrOO4Oindex>();
 
             // ISTICKYNOTE_PK
-            List<stHdrOO4Oindex> local_ISTICKYNOTE_idx = ISTICKYNOTE_idx;
             // lKeyLen 10 is the 8-byte Auto column plus 2.
-            local_ISTICKYNOTE_idx.Add(new stHdrOO4Oindex
+            ISTICKYNOTE_idx.Add(new stHdrOO4Oindex
             {
                 szTableName = "ISTICKYNOTE",
                 siIdxId = 1,

@@ -288,10 +288,9 @@ namespace DbUpgradeUtils.dbCheck710
             IUSER_idx = new List<stHdrOO4Oindex>();
 
             // IUSERS_USERNAME
-            List<stHdrOO4Oindex> local_IUSER_idx = IUSER_idx;
             // siIdxId runs 1 to 4 in the order the entries are added. The list position, counted
             // from 0, is what siPrimaryIdx uses.
-            local_IUSER_idx.Add(new stHdrOO4Oindex
+            IUSER_idx.Add(new stHdrOO4Oindex
             {
                 szTableName = "IUSER",
                 siIdxId = 1,
@@ -303,9 +302,8 @@ namespace DbUpgradeUtils.dbCheck710
                 siColIdxId = new short[1]
             });
             // IUSER_AUDIT
-            List<stHdrOO4Oindex> local_IUSER_idx1 = IUSER_idx;
             // Non-unique key on siColId 9, Audit. lKeyLen 10 is 8 + 2.
-            local_IUSER_idx1.Add(new stHdrOO4Oindex
+            IUSER_idx.Add(new stHdrOO4Oindex
             {
                 szTableName = "IUSER",
                 siIdxId = 2,
@@ -317,10 +315,9 @@ namespace DbUpgradeUtils.dbCheck710
                 siColIdxId = new short[] { 9 }
             });
             // IUSER_PRIMARY
-            List<stHdrOO4Oindex> local_IUSER_idx2 = IUSER_idx;
             // This is the third entry added, at zero-based position 2, which is the value the
             // table's siPrimaryIdx holds.
-            local_IUSER_idx2.Add(new stHdrOO4Oindex
+            IUSER_idx.Add(new stHdrOO4Oindex
             {
                 szTableName = "IUSER",
                 siIdxId = 3,
@@ -332,10 +329,9 @@ namespace DbUpgradeUtils.dbCheck710
                 siColIdxId = new short[] { 1 }
             });
             // IUSER_TYPEID
-            List<stHdrOO4Oindex> local_IUSER_idx3 = IUSER_idx;
             // Two-column key on Type then Id. lKeyLen 20 is (8 + 2) for each of the two columns,
             // and siFldsInKey must match the array length of 2.
-            local_IUSER_idx3.Add(new stHdrOO4Oindex
+            IUSER_idx.Add(new stHdrOO4Oindex
             {
                 szTableName = "IUSER",
                 siIdxId = 4,

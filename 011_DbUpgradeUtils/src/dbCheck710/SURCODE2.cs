@@ -36,10 +36,8 @@ namespace DbUpgradeUtils.dbCheck710
       #endregion
 
       #region SURCODE2_idx = new List<stHdrOO4Oindex> { ... }
-      // The lstHdrOO4Oindex2 and lstHdrOO4Oindex3 locals both refer to this one list, so the
-      // indexes are added in order.
+      // The indexes are added to this one list in order.
       List<stHdrOO4Oindex> SURCODE2_LstIndex = new List<stHdrOO4Oindex>();
-      List<stHdrOO4Oindex> lstHdrOO4Oindex2 = SURCODE2_LstIndex;
       stHdrOO4Oindex stHdrOO4Oindex2 = new stHdrOO4Oindex();
       stHdrOO4Oindex2.szTableName = "SURCODE2";
       stHdrOO4Oindex2.siIdxId = 1;
@@ -51,8 +49,7 @@ namespace DbUpgradeUtils.dbCheck710
       // Entries in siColIdxId are siColId values from the column list, not list positions.
       stHdrOO4Oindex2.siColIdxId = new short[1] { 2
 };
-      lstHdrOO4Oindex2.Add(stHdrOO4Oindex2);
-      List<stHdrOO4Oindex> lstHdrOO4Oindex3 = SURCODE2_LstIndex;
+      SURCODE2_LstIndex.Add(stHdrOO4Oindex2);
       stHdrOO4Oindex2 = new stHdrOO4Oindex();
       stHdrOO4Oindex2.szTableName = "SURCODE2";
       stHdrOO4Oindex2.siIdxId = 2;
@@ -64,7 +61,7 @@ namespace DbUpgradeUtils.dbCheck710
       stHdrOO4Oindex2.lKeyLen = 10;
       stHdrOO4Oindex2.siColIdxId = new short[1] { 1
 };
-      lstHdrOO4Oindex3.Add(stHdrOO4Oindex2);
+      SURCODE2_LstIndex.Add(stHdrOO4Oindex2);
       SURCODE2_idx = SURCODE2_LstIndex;
       #endregion
 

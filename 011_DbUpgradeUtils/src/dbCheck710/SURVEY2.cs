@@ -38,7 +38,6 @@ namespace DbUpgradeUtils.dbCheck710
 
       #region SURVEY2_idx = new List<stHdrOO4Oindex> { ... }
       List<stHdrOO4Oindex> SURVEY2_LstIndex = new List<stHdrOO4Oindex>();
-      List<stHdrOO4Oindex> lstHdrOO4Oindex2 = SURVEY2_LstIndex;
       stHdrOO4Oindex stHdrOO4Oindex2 = new stHdrOO4Oindex();
       stHdrOO4Oindex2.szTableName = "SURVEY2";
       stHdrOO4Oindex2.siIdxId = 1;
@@ -52,8 +51,7 @@ namespace DbUpgradeUtils.dbCheck710
       // QuestIndex. Reordering them describes a different index.
       stHdrOO4Oindex2.siColIdxId = new short[3] { 2, 3, 4
 };
-      lstHdrOO4Oindex2.Add(stHdrOO4Oindex2);
-      List<stHdrOO4Oindex> lstHdrOO4Oindex3 = SURVEY2_LstIndex;
+      SURVEY2_LstIndex.Add(stHdrOO4Oindex2);
       stHdrOO4Oindex2 = new stHdrOO4Oindex();
       stHdrOO4Oindex2.szTableName = "SURVEY2";
       stHdrOO4Oindex2.siIdxId = 2;
@@ -64,7 +62,7 @@ namespace DbUpgradeUtils.dbCheck710
       stHdrOO4Oindex2.lKeyLen = 10;
       stHdrOO4Oindex2.siColIdxId = new short[1] { 1
 };
-      lstHdrOO4Oindex3.Add(stHdrOO4Oindex2);
+      SURVEY2_LstIndex.Add(stHdrOO4Oindex2);
       SURVEY2_idx = SURVEY2_LstIndex;
       #endregion
 

@@ -47,7 +47,6 @@ namespace DbUpgradeUtils.dbCheck710
 
       #region SWIPE_idx = new List<stHdrOO4Oindex> { ... }
       List<stHdrOO4Oindex> SWIPE_LstIndex = new List<stHdrOO4Oindex>();
-      List<stHdrOO4Oindex> lstHdrOO4Oindex2 = SWIPE_LstIndex;
       stHdrOO4Oindex stHdrOO4Oindex2 = new stHdrOO4Oindex();
       stHdrOO4Oindex2.szTableName = "SWIPE";
       stHdrOO4Oindex2.siIdxId = 1;
@@ -59,7 +58,7 @@ namespace DbUpgradeUtils.dbCheck710
       stHdrOO4Oindex2.lKeyLen = 10;
       stHdrOO4Oindex2.siColIdxId = new short[1] { 1
 };
-      lstHdrOO4Oindex2.Add(stHdrOO4Oindex2);
+      SWIPE_LstIndex.Add(stHdrOO4Oindex2);
       SWIPE_idx = SWIPE_LstIndex;
       #endregion
 

@@ -36,7 +36,6 @@ namespace DbUpgradeUtils.dbCheck710
 
       #region SYMBOL_idx = new List<stHdrOO4Oindex> { ... }
       List<stHdrOO4Oindex> SYMBOL_LstIndex = new List<stHdrOO4Oindex>();
-      List<stHdrOO4Oindex> lstHdrOO4Oindex2 = SYMBOL_LstIndex;
       stHdrOO4Oindex stHdrOO4Oindex2 = new stHdrOO4Oindex();
       stHdrOO4Oindex2.szTableName = "SYMBOL";
       stHdrOO4Oindex2.siIdxId = 1;
@@ -49,7 +48,7 @@ namespace DbUpgradeUtils.dbCheck710
       stHdrOO4Oindex2.lKeyLen = 9;
       stHdrOO4Oindex2.siColIdxId = new short[1] { 1
 };
-      lstHdrOO4Oindex2.Add(stHdrOO4Oindex2);
+      SYMBOL_LstIndex.Add(stHdrOO4Oindex2);
       SYMBOL_idx = SYMBOL_LstIndex;
       #endregion
 

@@ -32,7 +32,6 @@ namespace DbUpgradeUtils.dbCheck710
 
       #region SYSBLOB_idx = new List<stHdrOO4Oindex> { ... }
       List<stHdrOO4Oindex> SYSBLOB_LstIndex = new List<stHdrOO4Oindex>();
-      List<stHdrOO4Oindex> lstHdrOO4Oindex2 = SYSBLOB_LstIndex;
       stHdrOO4Oindex stHdrOO4Oindex2 = new stHdrOO4Oindex();
       stHdrOO4Oindex2.szTableName = "SYSBLOB";
       stHdrOO4Oindex2.siIdxId = 1;
@@ -43,8 +42,7 @@ namespace DbUpgradeUtils.dbCheck710
       stHdrOO4Oindex2.lKeyLen = 10;
       stHdrOO4Oindex2.siColIdxId = new short[1] { 1
 };
-      lstHdrOO4Oindex2.Add(stHdrOO4Oindex2);
-      List<stHdrOO4Oindex> lstHdrOO4Oindex3 = SYSBLOB_LstIndex;
+      SYSBLOB_LstIndex.Add(stHdrOO4Oindex2);
       stHdrOO4Oindex2 = new stHdrOO4Oindex();
       stHdrOO4Oindex2.szTableName = "SYSBLOB";
       stHdrOO4Oindex2.siIdxId = 2;
@@ -57,7 +55,7 @@ namespace DbUpgradeUtils.dbCheck710
       // Type comes before Name in the key. Swapping them changes the index.
       stHdrOO4Oindex2.siColIdxId = new short[2] { 2, 3
 };
-      lstHdrOO4Oindex3.Add(stHdrOO4Oindex2);
+      SYSBLOB_LstIndex.Add(stHdrOO4Oindex2);
       SYSBLOB_idx = SYSBLOB_LstIndex;
       #endregion
 

@@ -32,7 +32,6 @@ namespace DbUpgradeUtils.dbCheck710
 
       #region SYSOPTS_idx = new List<stHdrOO4Oindex> { ... }
       List<stHdrOO4Oindex> SYSOPTS_LstIndex = new List<stHdrOO4Oindex>();
-      List<stHdrOO4Oindex> lstHdrOO4Oindex2 = SYSOPTS_LstIndex;
       stHdrOO4Oindex stHdrOO4Oindex2 = new stHdrOO4Oindex();
       stHdrOO4Oindex2.szTableName = "SYSOPTS";
       stHdrOO4Oindex2.siIdxId = 1;
@@ -44,7 +43,7 @@ namespace DbUpgradeUtils.dbCheck710
       stHdrOO4Oindex2.lKeyLen = 258;
       stHdrOO4Oindex2.siColIdxId = new short[1] { 1
 };
-      lstHdrOO4Oindex2.Add(stHdrOO4Oindex2);
+      SYSOPTS_LstIndex.Add(stHdrOO4Oindex2);
       SYSOPTS_idx = SYSOPTS_LstIndex;
       #endregion
 

@@ -29,7 +29,6 @@ namespace DbUpgradeUtils.dbCheck710
 
       #region TABLE_OF_DATES_idx = new List<stHdrOO4Oindex> { ... }
       List<stHdrOO4Oindex> TABLE_OF_DATES_LstIndex = new List<stHdrOO4Oindex>();
-      List<stHdrOO4Oindex> lstHdrOO4Oindex2 = TABLE_OF_DATES_LstIndex;
       stHdrOO4Oindex stHdrOO4Oindex2 = new stHdrOO4Oindex();
       stHdrOO4Oindex2.szTableName = "TABLE_OF_DATES";
       stHdrOO4Oindex2.siIdxId = 1;
@@ -43,7 +42,7 @@ namespace DbUpgradeUtils.dbCheck710
       stHdrOO4Oindex2.lKeyLen = 10;
       stHdrOO4Oindex2.siColIdxId = new short[1] { 1
 };
-      lstHdrOO4Oindex2.Add(stHdrOO4Oindex2);
+      TABLE_OF_DATES_LstIndex.Add(stHdrOO4Oindex2);
       TABLE_OF_DATES_idx = TABLE_OF_DATES_LstIndex;
       #endregion
 

@@ -36,7 +36,6 @@ namespace DbUpgradeUtils.dbCheck710
 
       #region TCUNLOCK_idx = new List<stHdrOO4Oindex> { ... }
       List<stHdrOO4Oindex> TCUNLOCK_LstIndex = new List<stHdrOO4Oindex>();
-      List<stHdrOO4Oindex> lstHdrOO4Oindex2 = TCUNLOCK_LstIndex;
       stHdrOO4Oindex stHdrOO4Oindex2 = new stHdrOO4Oindex();
       stHdrOO4Oindex2.szTableName = "TCUNLOCK";
       stHdrOO4Oindex2.siIdxId = 1;
@@ -47,8 +46,7 @@ namespace DbUpgradeUtils.dbCheck710
       stHdrOO4Oindex2.lKeyLen = 10;
       stHdrOO4Oindex2.siColIdxId = new short[1] { 1
 };
-      lstHdrOO4Oindex2.Add(stHdrOO4Oindex2);
-      List<stHdrOO4Oindex> lstHdrOO4Oindex3 = TCUNLOCK_LstIndex;
+      TCUNLOCK_LstIndex.Add(stHdrOO4Oindex2);
       stHdrOO4Oindex2 = new stHdrOO4Oindex();
       stHdrOO4Oindex2.szTableName = "TCUNLOCK";
       stHdrOO4Oindex2.siIdxId = 2;
@@ -61,7 +59,7 @@ namespace DbUpgradeUtils.dbCheck710
       // wide like the numeric columns, so the length is still 3 * (8 + 2) = 30.
       stHdrOO4Oindex2.siColIdxId = new short[3] { 2, 3, 4
 };
-      lstHdrOO4Oindex3.Add(stHdrOO4Oindex2);
+      TCUNLOCK_LstIndex.Add(stHdrOO4Oindex2);
       TCUNLOCK_idx = TCUNLOCK_LstIndex;
       #endregion
 

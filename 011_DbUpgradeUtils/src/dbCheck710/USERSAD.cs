@@ -31,9 +31,7 @@ new stHdrOO4Ocol(){siColId=1, szName="User", siType=2, lPrec=10, lBegPos=0, lEnd
 ,new stHdrOO4Ocol(){siColId=5, szName="ADDomain", siType=1, lPrec=128, lBegPos=403, lEndPos=532, lMaxLen=129}
 };
 			List<stHdrOO4Oindex> tempLocalVar = new List<stHdrOO4Oindex>();
-			// tempLocalVar2, tempLocalVar3 and tempLocalVar4 all refer to the same list, so the
-			// three indexes end up in USERSAD_idx in this order.
-			List<stHdrOO4Oindex> tempLocalVar2 = tempLocalVar;
+			// The three indexes end up in USERSAD_idx in this order.
 			stHdrOO4Oindex temp_Object = new stHdrOO4Oindex();
 			temp_Object.szTableName = "USERSAD";
 			temp_Object.siIdxId = 1;
@@ -45,8 +43,7 @@ new stHdrOO4Ocol(){siColId=1, szName="User", siType=2, lPrec=10, lBegPos=0, lEnd
 			// row layout.
 			temp_Object.lKeyLen = 131;
 			temp_Object.siColIdxId = new short[]{4};
-			tempLocalVar2.Add(temp_Object);
-			List<stHdrOO4Oindex> tempLocalVar3 = tempLocalVar;
+			tempLocalVar.Add(temp_Object);
 			stHdrOO4Oindex temp_Object2 = new stHdrOO4Oindex();
 			temp_Object2.szTableName = "USERSAD";
 			temp_Object2.siIdxId = 2;
@@ -56,8 +53,7 @@ new stHdrOO4Ocol(){siColId=1, szName="User", siType=2, lPrec=10, lBegPos=0, lEnd
 			temp_Object2.siFldsInKey = 1;
 			temp_Object2.lKeyLen = 131;
 			temp_Object2.siColIdxId = new short[]{2};
-			tempLocalVar3.Add(temp_Object2);
-			List<stHdrOO4Oindex> tempLocalVar4 = tempLocalVar;
+			tempLocalVar.Add(temp_Object2);
 			stHdrOO4Oindex temp_Object3 = new stHdrOO4Oindex();
 			temp_Object3.szTableName = "USERSAD";
 			temp_Object3.siIdxId = 3;
@@ -68,7 +64,7 @@ new stHdrOO4Ocol(){siColId=1, szName="User", siType=2, lPrec=10, lBegPos=0, lEnd
 			// Key length sums each key column's length plus 2: (8+2) + (129+2) + (129+2) = 272.
 			temp_Object3.lKeyLen = 272;
 			temp_Object3.siColIdxId = new short[]{1, 2, 3};
-			tempLocalVar4.Add(temp_Object3);
+			tempLocalVar.Add(temp_Object3);
 			USERSAD_idx = tempLocalVar;
 			// siPrimaryIdx is the zero-based position in USERSAD_idx of USERSAD_PRIMARY (third
 			// entry, siIdxId 3). lRecSize 534 is ADDomain's lEndPos 532 plus 2, and lBufSize adds

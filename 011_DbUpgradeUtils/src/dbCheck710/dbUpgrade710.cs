@@ -35,9 +35,6 @@ namespace DbUpgradeUtils.dbCheck710
 
             List<stHdrOO4Oindex> indexes = new List<stHdrOO4Oindex>();
 
-            // primaryTarget is the same list as indexes, not a copy. The index is added straight
-            // to the list that PERSITE_idx will hold.
-            List<stHdrOO4Oindex> primaryTarget = indexes;
             stHdrOO4Oindex primaryIndex = new stHdrOO4Oindex();
             primaryIndex.szTableName = "PERSITE";
             // siIdxId is one-based and equals the index's position in the list plus one.
@@ -52,7 +49,7 @@ namespace DbUpgradeUtils.dbCheck710
             // These numbers are siColId values (one-based), not list positions. siFldsInKey must
             // equal the array length.
             primaryIndex.siColIdxId = new short[]{1, 2, 9};
-            primaryTarget.Add(primaryIndex);
+            indexes.Add(primaryIndex);
 
             PERSITE_idx = indexes;
 
@@ -98,7 +95,6 @@ namespace DbUpgradeUtils.dbCheck710
 
             List<stHdrOO4Oindex> indexes = new List<stHdrOO4Oindex>();
 
-            List<stHdrOO4Oindex> primaryTarget = indexes;
             stHdrOO4Oindex primaryIndex = new stHdrOO4Oindex();
             primaryIndex.szTableName = "PERSUDIS";
             primaryIndex.siIdxId = 1;
@@ -109,11 +105,10 @@ namespace DbUpgradeUtils.dbCheck710
             // One key column of lMaxLen 8 gives 8 + 2 = 10.
             primaryIndex.lKeyLen = 10;
             primaryIndex.siColIdxId = new short[]{1};
-            primaryTarget.Add(primaryIndex);
+            indexes.Add(primaryIndex);
 
             // The second index goes into the same list, after the primary, which fixes its siIdxId
             // at 2.
-            List<stHdrOO4Oindex> providerTarget = indexes;
             stHdrOO4Oindex providerIndex = new stHdrOO4Oindex();
             providerIndex.szTableName = "PERSUDIS";
             providerIndex.siIdxId = 2;
@@ -124,7 +119,7 @@ namespace DbUpgradeUtils.dbCheck710
             // Columns 2, 3 and 4 give (2+2) + (11+2) + (7+2) = 26.
             providerIndex.lKeyLen = 26;
             providerIndex.siColIdxId = new short[]{2, 3, 4};
-            providerTarget.Add(providerIndex);
+            indexes.Add(providerIndex);
 
             PERSUDIS_idx = indexes;
 
@@ -159,7 +154,6 @@ namespace DbUpgradeUtils.dbCheck710
 
             List<stHdrOO4Oindex> indexes = new List<stHdrOO4Oindex>();
 
-            List<stHdrOO4Oindex> primaryTarget = indexes;
             stHdrOO4Oindex primaryIndex = new stHdrOO4Oindex();
             primaryIndex.szTableName = "PERSUMM";
             primaryIndex.siIdxId = 1;
@@ -170,7 +164,7 @@ namespace DbUpgradeUtils.dbCheck710
             // A single key column of lMaxLen 7 gives 7 + 2 = 9.
             primaryIndex.lKeyLen = 9;
             primaryIndex.siColIdxId = new short[]{1};
-            primaryTarget.Add(primaryIndex);
+            indexes.Add(primaryIndex);
 
             PERSUMM_idx = indexes;
 
@@ -205,7 +199,6 @@ namespace DbUpgradeUtils.dbCheck710
 
             List<stHdrOO4Oindex> indexes = new List<stHdrOO4Oindex>();
 
-            List<stHdrOO4Oindex> primaryTarget = indexes;
             stHdrOO4Oindex primaryIndex = new stHdrOO4Oindex();
             primaryIndex.szTableName = "PERTYPE";
             primaryIndex.siIdxId = 1;
@@ -216,7 +209,7 @@ namespace DbUpgradeUtils.dbCheck710
             // The same rule gives 7 + 2 = 9 for the one key column.
             primaryIndex.lKeyLen = 9;
             primaryIndex.siColIdxId = new short[]{1};
-            primaryTarget.Add(primaryIndex);
+            indexes.Add(primaryIndex);
 
             PERTYPE_idx = indexes;
 
@@ -256,7 +249,6 @@ namespace DbUpgradeUtils.dbCheck710
 
             List<stHdrOO4Oindex> indexes = new List<stHdrOO4Oindex>();
 
-            List<stHdrOO4Oindex> primaryTarget = indexes;
             stHdrOO4Oindex primaryIndex = new stHdrOO4Oindex();
             primaryIndex.szTableName = "PERVAL";
             primaryIndex.siIdxId = 1;
@@ -267,7 +259,7 @@ namespace DbUpgradeUtils.dbCheck710
             // Columns 1 and 2 give (7+2) + (3+2) = 14.
             primaryIndex.lKeyLen = 14;
             primaryIndex.siColIdxId = new short[]{1, 2};
-            primaryTarget.Add(primaryIndex);
+            indexes.Add(primaryIndex);
 
             PERVAL_idx = indexes;
 
@@ -321,7 +313,6 @@ namespace DbUpgradeUtils.dbCheck710
             // primary's zero-based position.
             List<stHdrOO4Oindex> indexes = new List<stHdrOO4Oindex>();
 
-            List<stHdrOO4Oindex> assignedUserTarget = indexes;
             stHdrOO4Oindex assignedUserIndex = new stHdrOO4Oindex();
             assignedUserIndex.szTableName = "PFORM";
             assignedUserIndex.siIdxId = 1;
@@ -332,9 +323,8 @@ namespace DbUpgradeUtils.dbCheck710
             // Columns 18 and 19 give (8+2) + (7+2) = 19.
             assignedUserIndex.lKeyLen = 19;
             assignedUserIndex.siColIdxId = new short[]{18, 19};
-            assignedUserTarget.Add(assignedUserIndex);
+            indexes.Add(assignedUserIndex);
 
-            List<stHdrOO4Oindex> ownerTarget = indexes;
             stHdrOO4Oindex ownerIndex = new stHdrOO4Oindex();
             ownerIndex.szTableName = "PFORM";
             ownerIndex.siIdxId = 2;
@@ -345,9 +335,8 @@ namespace DbUpgradeUtils.dbCheck710
             // Columns 7 and 8 give (8+2) + (8+2) = 20.
             ownerIndex.lKeyLen = 20;
             ownerIndex.siColIdxId = new short[]{7, 8};
-            ownerTarget.Add(ownerIndex);
+            indexes.Add(ownerIndex);
 
-            List<stHdrOO4Oindex> formKeyTarget = indexes;
             stHdrOO4Oindex formKeyIndex = new stHdrOO4Oindex();
             formKeyIndex.szTableName = "PFORM";
             formKeyIndex.siIdxId = 3;
@@ -357,11 +346,10 @@ namespace DbUpgradeUtils.dbCheck710
             formKeyIndex.siFldsInKey = 1;
             formKeyIndex.lKeyLen = 10;
             formKeyIndex.siColIdxId = new short[]{5};
-            formKeyTarget.Add(formKeyIndex);
+            indexes.Add(formKeyIndex);
 
             // The primary is added fourth, so siIdxId is 4 and siPrimaryIdx in the table below is
             // 3. Moving this block changes both.
-            List<stHdrOO4Oindex> primaryTarget = indexes;
             stHdrOO4Oindex primaryIndex = new stHdrOO4Oindex();
             primaryIndex.szTableName = "PFORM";
             primaryIndex.siIdxId = 4;
@@ -374,7 +362,7 @@ namespace DbUpgradeUtils.dbCheck710
             // Key column order is FormCode, Patient, PForm. This is the order listed here, not
             // column order, and the comparison should treat it as part of the definition.
             primaryIndex.siColIdxId = new short[]{2, 1, 5};
-            primaryTarget.Add(primaryIndex);
+            indexes.Add(primaryIndex);
 
             PFORM_idx = indexes;
 
@@ -415,7 +403,6 @@ namespace DbUpgradeUtils.dbCheck710
 
             List<stHdrOO4Oindex> indexes = new List<stHdrOO4Oindex>();
 
-            List<stHdrOO4Oindex> assignedUserTarget = indexes;
             stHdrOO4Oindex assignedUserIndex = new stHdrOO4Oindex();
             assignedUserIndex.szTableName = "PFORMEVT";
             assignedUserIndex.siIdxId = 1;
@@ -425,10 +412,9 @@ namespace DbUpgradeUtils.dbCheck710
             assignedUserIndex.siFldsInKey = 1;
             assignedUserIndex.lKeyLen = 10;
             assignedUserIndex.siColIdxId = new short[]{5};
-            assignedUserTarget.Add(assignedUserIndex);
+            indexes.Add(assignedUserIndex);
 
             // The primary is added second, so siIdxId is 2 and siPrimaryIdx below is 1.
-            List<stHdrOO4Oindex> primaryTarget = indexes;
             stHdrOO4Oindex primaryIndex = new stHdrOO4Oindex();
             primaryIndex.szTableName = "PFORMEVT";
             primaryIndex.siIdxId = 2;
@@ -438,7 +424,7 @@ namespace DbUpgradeUtils.dbCheck710
             primaryIndex.siFldsInKey = 1;
             primaryIndex.lKeyLen = 10;
             primaryIndex.siColIdxId = new short[]{1};
-            primaryTarget.Add(primaryIndex);
+            indexes.Add(primaryIndex);
 
             PFORMEVT_idx = indexes;
 

@@ -128,10 +128,7 @@ namespace DbUpgradeUtils.dbCheck711
                     lMaxLen = 8L
                 }
             };
-            // The indexTarget1 alias points to the same list as indexList, so the Add below fills
-            // INDITEM_idx.
             System.Collections.Generic.List<stHdrOO4Oindex> indexList = new System.Collections.Generic.List<stHdrOO4Oindex>();
-            System.Collections.Generic.List<stHdrOO4Oindex> indexTarget1 = indexList;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "INDITEM";
             index.siIdxId = (short) 1;
@@ -143,7 +140,7 @@ namespace DbUpgradeUtils.dbCheck711
             // lPrec of 10 and 5 rounded to 10 per key part.
             index.lKeyLen = 20L;
             index.siColIdxId = new short[2]{ (short) 1, (short) 2 };
-            indexTarget1.Add(index);
+            indexList.Add(index);
             this.INDITEM_idx = indexList;
             // lRecSize 4588 is the end of the last column (4586) plus the two-byte gap.
             // siPrimaryIdx is a zero-based position in pIndex, so 0 points to INDITEM_PRIMARY.

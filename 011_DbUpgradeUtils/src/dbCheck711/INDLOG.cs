@@ -128,10 +128,8 @@ namespace DbUpgradeUtils.dbCheck711
                     lMaxLen = 8L
                 }
             };
-            // indexTarget1, indexTarget2 and indexTarget3 all point to indexList, so the three
-            // indexes end up in one list in the order they are added.
+            // The three indexes end up in one list in the order they are added.
             System.Collections.Generic.List<stHdrOO4Oindex> indexList = new System.Collections.Generic.List<stHdrOO4Oindex>();
-            System.Collections.Generic.List<stHdrOO4Oindex> indexTarget1 = indexList;
             // The one index variable is reused: it gets a new object before each block of
             // settings. Without that, the earlier entries would be overwritten.
             stHdrOO4Oindex index = new stHdrOO4Oindex();
@@ -145,8 +143,7 @@ namespace DbUpgradeUtils.dbCheck711
             // This index is not unique and holds one key column, column 8 (Audit), which is why
             // lKeyLen is 10.
             index.siColIdxId = new short[1]{ (short) 8 };
-            indexTarget1.Add(index);
-            System.Collections.Generic.List<stHdrOO4Oindex> indexTarget2 = indexList;
+            indexList.Add(index);
             index = new stHdrOO4Oindex();
             index.szTableName = "INDLOG";
             index.siIdxId = (short) 2;
@@ -157,8 +154,7 @@ namespace DbUpgradeUtils.dbCheck711
             index.lKeyLen = 10L;
             // This index covers column 4 (Patient) alone and is not unique.
             index.siColIdxId = new short[1]{ (short) 4 };
-            indexTarget2.Add(index);
-            System.Collections.Generic.List<stHdrOO4Oindex> indexTarget3 = indexList;
+            indexList.Add(index);
             index = new stHdrOO4Oindex();
             index.szTableName = "INDLOG";
             index.siIdxId = (short) 3;
@@ -170,7 +166,7 @@ namespace DbUpgradeUtils.dbCheck711
             index.siFldsInKey = (short) 2;
             index.lKeyLen = 20L;
             index.siColIdxId = new short[2]{ (short) 1, (short) 2 };
-            indexTarget3.Add(index);
+            indexList.Add(index);
             this.INDLOG_idx = indexList;
             // lRecSize 8086 is the end of the last column (8084) plus 2. siNumIdx 3 must match the
             // number of indexes added above.

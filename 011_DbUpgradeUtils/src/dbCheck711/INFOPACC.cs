@@ -55,9 +55,7 @@ namespace DbUpgradeUtils.dbCheck711
                     lMaxLen = 8L
                 }
             };
-            // The indexTarget1 alias adds to indexList, which becomes INFOPACC_idx.
             System.Collections.Generic.List<stHdrOO4Oindex> indexList = new System.Collections.Generic.List<stHdrOO4Oindex>();
-            System.Collections.Generic.List<stHdrOO4Oindex> indexTarget1 = indexList;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "INFOPACC";
             index.siIdxId = (short) 1;
@@ -68,7 +66,7 @@ namespace DbUpgradeUtils.dbCheck711
             index.lKeyLen = 20L;
             // The key is InfoProc plus SLevel. Two parts of 10 give the key length of 20.
             index.siColIdxId = new short[2]{ (short) 1, (short) 2 };
-            indexTarget1.Add(index);
+            indexList.Add(index);
             this.INFOPACC_idx = indexList;
             // lRecSize is 28 + 2 = 30. siPrimaryIdx 0 refers to the only index in the list.
             this.INFOPACC_tab = new stHdrOO4Otbl()

@@ -97,9 +97,7 @@ namespace DbUpgradeUtils.dbCheck711
                     lMaxLen = 8L
                 }
             };
-            // The alias variable and indexList are the same list, so Add fills INFOPROC_idx.
             System.Collections.Generic.List<stHdrOO4Oindex> indexList = new System.Collections.Generic.List<stHdrOO4Oindex>();
-            System.Collections.Generic.List<stHdrOO4Oindex> indexTarget1 = indexList;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "INFOPROC";
             index.siIdxId = (short) 1;
@@ -110,7 +108,7 @@ namespace DbUpgradeUtils.dbCheck711
             index.lKeyLen = 10L;
             // The primary key has one part, column 1, so siFldsInKey is 1 and lKeyLen is 10.
             index.siColIdxId = new short[1]{ (short) 1 };
-            indexTarget1.Add(index);
+            indexList.Add(index);
             this.INFOPROC_idx = indexList;
             // lRecSize 629 is the end of the last column (627) plus 2. siPrimaryIdx 0 is the only
             // index.

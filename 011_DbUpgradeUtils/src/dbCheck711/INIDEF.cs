@@ -147,9 +147,7 @@ namespace DbUpgradeUtils.dbCheck711
                     lMaxLen = 101L
                 }
             };
-            // indexTarget1 is the same list as indexList. Its single entry becomes INIDEF_idx.
             System.Collections.Generic.List<stHdrOO4Oindex> indexList = new System.Collections.Generic.List<stHdrOO4Oindex>();
-            System.Collections.Generic.List<stHdrOO4Oindex> indexTarget1 = indexList;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "INIDEF";
             index.siIdxId = (short) 1;
@@ -160,7 +158,7 @@ namespace DbUpgradeUtils.dbCheck711
             index.lKeyLen = 10L;
             // The key covers column 1 only, which gives one key field and a key length of 10.
             index.siColIdxId = new short[1]{ (short) 1 };
-            indexTarget1.Add(index);
+            indexList.Add(index);
             this.INIDEF_idx = indexList;
             // lRecSize 16425 is the end of the last column (16423) plus 2.
             this.INIDEF_tab = new stHdrOO4Otbl()

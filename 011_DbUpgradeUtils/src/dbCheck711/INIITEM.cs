@@ -64,9 +64,7 @@ namespace DbUpgradeUtils.dbCheck711
                     lMaxLen = 4001L
                 }
             };
-            // Adding through the alias fills indexList, which is then assigned to INIITEM_idx.
             System.Collections.Generic.List<stHdrOO4Oindex> indexList = new System.Collections.Generic.List<stHdrOO4Oindex>();
-            System.Collections.Generic.List<stHdrOO4Oindex> indexTarget1 = indexList;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "INIITEM";
             index.siIdxId = (short) 1;
@@ -77,7 +75,7 @@ namespace DbUpgradeUtils.dbCheck711
             index.lKeyLen = 20L;
             // Key columns 1 and 2 at 10 each give lKeyLen 20.
             index.siColIdxId = new short[2]{ (short) 1, (short) 2 };
-            indexTarget1.Add(index);
+            indexList.Add(index);
             this.INIITEM_idx = indexList;
             // lRecSize is 4031 + 2 = 4033.
             this.INIITEM_tab = new stHdrOO4Otbl()

@@ -64,9 +64,7 @@ namespace DbUpgradeUtils.dbCheck711
                     lMaxLen = 8L
                 }
             };
-            // The alias and indexList are one list, which ends up as INISET_idx.
             System.Collections.Generic.List<stHdrOO4Oindex> indexList = new System.Collections.Generic.List<stHdrOO4Oindex>();
-            System.Collections.Generic.List<stHdrOO4Oindex> indexTarget1 = indexList;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "INISET";
             index.siIdxId = (short) 1;
@@ -77,7 +75,7 @@ namespace DbUpgradeUtils.dbCheck711
             index.lKeyLen = 10L;
             // The single key column, Iniset, gives lKeyLen 10.
             index.siColIdxId = new short[1]{ (short) 1 };
-            indexTarget1.Add(index);
+            indexList.Add(index);
             this.INISET_idx = indexList;
             // lRecSize is 81 + 2 = 83. siPrimaryIdx 0 refers to INISET_PRIMARY.
             this.INISET_tab = new stHdrOO4Otbl()

@@ -107,9 +107,7 @@ namespace DbUpgradeUtils.dbCheck711
                     lMaxLen = 7L
                 }
             };
-            // indexTarget1 is the same list as indexList, so the Add fills INSADJOP_idx.
             System.Collections.Generic.List<stHdrOO4Oindex> indexList = new System.Collections.Generic.List<stHdrOO4Oindex>();
-            System.Collections.Generic.List<stHdrOO4Oindex> indexTarget1 = indexList;
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "INSADJOP";
             index.siIdxId = (short) 1;
@@ -121,7 +119,7 @@ namespace DbUpgradeUtils.dbCheck711
             // values plus two each: (7 + 2) + (16 + 2).
             index.lKeyLen = 27L;
             index.siColIdxId = new short[2]{ (short) 1, (short) 2 };
-            indexTarget1.Add(index);
+            indexList.Add(index);
             this.INSADJOP_idx = indexList;
             // lRecSize 84 is the end of the last column (82) plus 2. siNumCol 8 must match the
             // column list.

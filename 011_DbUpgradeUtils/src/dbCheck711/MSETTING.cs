@@ -115,10 +115,9 @@ namespace DbUpgradeUtils.dbCheck711
                 // lKeyLen is the sum of each key column's lMaxLen plus two: (8+2) for User and
                 // (256+2) for Key gives 268. That is also where the third column begins, because
                 // the key columns come first.
-                List<stHdrOO4Oindex> idx = this.MSETTING_idx;
                 // Composite primary key on User then Key, so each user has at most one row per
                 // key.
-                idx.Add(new stHdrOO4Oindex()
+                this.MSETTING_idx.Add(new stHdrOO4Oindex()
                 {
                     szTableName = "MSETTING",
                     siIdxId = 1,

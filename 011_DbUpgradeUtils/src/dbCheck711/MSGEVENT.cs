@@ -119,8 +119,7 @@ namespace DbUpgradeUtils.dbCheck711
             {
                 // A one-column key on MsgEvent: lKeyLen is 8 + 2 = 10. siFldsInKey must match the
                 // length of siColIdxId.
-                List<stHdrOO4Oindex> idx = this.MSGEVENT_idx;
-                idx.Add(new stHdrOO4Oindex()
+                this.MSGEVENT_idx.Add(new stHdrOO4Oindex()
                 {
                     szTableName = "MSGEVENT",
                     siIdxId = 1,

@@ -66,8 +66,7 @@ namespace DbUpgradeUtils.dbCheck711
             {
                 // The key covers both columns, so the pair is unique. lKeyLen 20 is (8+2) + (8+2),
                 // equal to the whole record size.
-                List<stHdrOO4Oindex> idx = this.MSGEVENT_SLEVEL_idx;
-                idx.Add(new stHdrOO4Oindex()
+                this.MSGEVENT_SLEVEL_idx.Add(new stHdrOO4Oindex()
                 {
                     szTableName = "MSGEVENT_SLEVEL",
                     siIdxId = 1,

@@ -104,8 +104,7 @@ namespace DbUpgradeUtils.dbCheck711
             this.MSGSENT_idx = new List<stHdrOO4Oindex>();
             {
                 // Primary key on Message, User and UGroup. lKeyLen is 10 + 10 + (7+2) = 29.
-                List<stHdrOO4Oindex> idx = this.MSGSENT_idx;
-                idx.Add(new stHdrOO4Oindex()
+                this.MSGSENT_idx.Add(new stHdrOO4Oindex()
                 {
                     szTableName = "MSGSENT",
                     siIdxId = 1,
@@ -118,8 +117,7 @@ namespace DbUpgradeUtils.dbCheck711
             }
             {
                 // A non-unique index, so many rows may share one User.
-                List<stHdrOO4Oindex> idx = this.MSGSENT_idx;
-                idx.Add(new stHdrOO4Oindex()
+                this.MSGSENT_idx.Add(new stHdrOO4Oindex()
                 {
                     szTableName = "MSGSENT",
                     siIdxId = 2,
@@ -134,8 +132,7 @@ namespace DbUpgradeUtils.dbCheck711
                 // siColIdxId order is the key order (User, Status, Message), not column order.
                 // lKeyLen is 3 × (8+2) = 30. Reordering the array describes a different index even
                 // though the length stays the same.
-                List<stHdrOO4Oindex> idx = this.MSGSENT_idx;
-                idx.Add(new stHdrOO4Oindex()
+                this.MSGSENT_idx.Add(new stHdrOO4Oindex()
                 {
                     szTableName = "MSGSENT",
                     siIdxId = 3,

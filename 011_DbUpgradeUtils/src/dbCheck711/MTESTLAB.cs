@@ -116,8 +116,7 @@ namespace DbUpgradeUtils.dbCheck711
             this.MTESTLAB_idx = new List<stHdrOO4Oindex>();
             {
                 // Primary key on MTestLab only. lKeyLen is 8 + 2 = 10.
-                List<stHdrOO4Oindex> idx = this.MTESTLAB_idx;
-                idx.Add(new stHdrOO4Oindex()
+                this.MTESTLAB_idx.Add(new stHdrOO4Oindex()
                 {
                     szTableName = "MTESTLAB",
                     siIdxId = 1,

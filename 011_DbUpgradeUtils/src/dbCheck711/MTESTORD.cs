@@ -112,8 +112,7 @@ namespace DbUpgradeUtils.dbCheck711
             {
                 // A non-unique index on OrderNumber, so duplicate order numbers are allowed.
                 // lKeyLen is 256 + 2 = 258.
-                List<stHdrOO4Oindex> idx = this.MTESTORD_idx;
-                idx.Add(new stHdrOO4Oindex()
+                this.MTESTORD_idx.Add(new stHdrOO4Oindex()
                 {
                     szTableName = "MTESTORD",
                     siIdxId = 1,
@@ -126,8 +125,7 @@ namespace DbUpgradeUtils.dbCheck711
             }
             {
                 // A non-unique index on Patient. lKeyLen is 8 + 2 = 10.
-                List<stHdrOO4Oindex> idx = this.MTESTORD_idx;
-                idx.Add(new stHdrOO4Oindex()
+                this.MTESTORD_idx.Add(new stHdrOO4Oindex()
                 {
                     szTableName = "MTESTORD",
                     siIdxId = 2,
@@ -141,8 +139,7 @@ namespace DbUpgradeUtils.dbCheck711
             {
                 // The primary key comes last in the list. It is the entry that siPrimaryIdx 2
                 // selects.
-                List<stHdrOO4Oindex> idx = this.MTESTORD_idx;
-                idx.Add(new stHdrOO4Oindex()
+                this.MTESTORD_idx.Add(new stHdrOO4Oindex()
                 {
                     szTableName = "MTESTORD",
                     siIdxId = 3,

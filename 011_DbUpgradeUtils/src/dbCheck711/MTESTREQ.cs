@@ -126,8 +126,7 @@ namespace DbUpgradeUtils.dbCheck711
             {
                 // A non-unique index on the MTestOrd column, so one order can have many requests.
                 // lKeyLen is 8 + 2 = 10.
-                List<stHdrOO4Oindex> idx = this.MTESTREQ_idx;
-                idx.Add(new stHdrOO4Oindex()
+                this.MTESTREQ_idx.Add(new stHdrOO4Oindex()
                 {
                     szTableName = "MTESTREQ",
                     siIdxId = 1,
@@ -141,8 +140,7 @@ namespace DbUpgradeUtils.dbCheck711
             {
                 // The primary key on MTestReq is listed second. Moving it changes the required
                 // siPrimaryIdx.
-                List<stHdrOO4Oindex> idx = this.MTESTREQ_idx;
-                idx.Add(new stHdrOO4Oindex()
+                this.MTESTREQ_idx.Add(new stHdrOO4Oindex()
                 {
                     szTableName = "MTESTREQ",
                     siIdxId = 2,

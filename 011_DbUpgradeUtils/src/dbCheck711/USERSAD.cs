@@ -24,8 +24,7 @@ namespace DbUpgradeUtils.dbCheck711
         new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol() { siColId = 5, szName = "ADDomain", siType = 1, lPrec = 128, lBegPos = 403, lEndPos = 532, lMaxLen = 129 }
       };
             List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> stHdrOO4OindexList = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
-            // These variables all refer to the one list, so every Add goes into USERSAD_idx.
-            List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> stHdrOO4OindexList1 = stHdrOO4OindexList;
+            // Every Add goes into this one list, which becomes USERSAD_idx.
             DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex stHdrOO4Oindex1 = new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex();
             stHdrOO4Oindex1.szTableName = "USERSAD";
             stHdrOO4Oindex1.siIdxId = (short)1;
@@ -37,8 +36,7 @@ namespace DbUpgradeUtils.dbCheck711
             // between positions.
             stHdrOO4Oindex1.lKeyLen = 131L;
             stHdrOO4Oindex1.siColIdxId = new short[1] { (short)4 };
-            stHdrOO4OindexList1.Add(stHdrOO4Oindex1);
-            List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> stHdrOO4OindexList2 = stHdrOO4OindexList;
+            stHdrOO4OindexList.Add(stHdrOO4Oindex1);
             DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex stHdrOO4Oindex2 = new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex();
             stHdrOO4Oindex2.szTableName = "USERSAD";
             stHdrOO4Oindex2.siIdxId = (short)2;
@@ -48,8 +46,7 @@ namespace DbUpgradeUtils.dbCheck711
             stHdrOO4Oindex2.siFldsInKey = (short)1;
             stHdrOO4Oindex2.lKeyLen = 131L;
             stHdrOO4Oindex2.siColIdxId = new short[1] { (short)2 };
-            stHdrOO4OindexList2.Add(stHdrOO4Oindex2);
-            List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> stHdrOO4OindexList3 = stHdrOO4OindexList;
+            stHdrOO4OindexList.Add(stHdrOO4Oindex2);
             DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex stHdrOO4Oindex3 = new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex();
             stHdrOO4Oindex3.szTableName = "USERSAD";
             stHdrOO4Oindex3.siIdxId = (short)3;
@@ -62,7 +59,7 @@ namespace DbUpgradeUtils.dbCheck711
             stHdrOO4Oindex3.lKeyLen = 272L;
             // Values are siColId numbers from USERSAD_col: User, ADPre2KLogon, ADPre2KDomain.
             stHdrOO4Oindex3.siColIdxId = new short[3] { (short)1, (short)2, (short)3 };
-            stHdrOO4OindexList3.Add(stHdrOO4Oindex3);
+            stHdrOO4OindexList.Add(stHdrOO4Oindex3);
             this.USERSAD_idx = stHdrOO4OindexList;
             this.USERSAD_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl()
             {

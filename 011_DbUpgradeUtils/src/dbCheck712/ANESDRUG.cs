@@ -37,11 +37,10 @@ namespace DbUpgradeUtils.dbCheck712
                 new stHdrOO4Ocol{siColId=(9),szName="Waste",siType=(2),lPrec=(5),lBegPos=(83),lEndPos=(91),lMaxLen=(8)},
                 new stHdrOO4Ocol{siColId=(10),szName="ShortName",siType=(1),lPrec=(15),lBegPos=(93),lEndPos=(109),lMaxLen=(16)}
             };
-            // The inner block limits v and obj to one index definition, so the same names can be
-            // reused for further indexes.
+            // The inner block limits obj to one index definition, so the same name can be reused
+            // for further indexes.
             List<stHdrOO4Oindex> INT_ool_index = new List<stHdrOO4Oindex>();
             {
-                var v = INT_ool_index;
                 var obj = new stHdrOO4Oindex();
                 obj.szTableName = "ANESDRUG";
                 obj.siIdxId = (1);
@@ -52,7 +51,7 @@ namespace DbUpgradeUtils.dbCheck712
                 // This single-column key is on AnesDrug, whose lPrec is 10, the same as lKeyLen.
                 obj.lKeyLen = (10);
                 obj.siColIdxId = new short[] { 1 };
-                v.Add(obj);
+                INT_ool_index.Add(obj);
             }
 
             ANESDRUG_idx = INT_ool_index;

@@ -28,7 +28,6 @@ namespace DbUpgradeUtils.dbCheck712
             };
             List<stHdrOO4Oindex> INT_ool_index = new List<stHdrOO4Oindex>();
             {
-                var v = INT_ool_index;
                 var obj = new stHdrOO4Oindex();
                 obj.szTableName = "ANESGAUG";
                 obj.siIdxId = (1);
@@ -38,7 +37,7 @@ namespace DbUpgradeUtils.dbCheck712
                 obj.siFldsInKey = (1);
                 obj.lKeyLen = (10);
                 obj.siColIdxId = new short[] { 1 };
-                v.Add(obj);
+                INT_ool_index.Add(obj);
             }
 
             ANESGAUG_idx = INT_ool_index;

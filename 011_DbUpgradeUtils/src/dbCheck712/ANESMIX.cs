@@ -29,7 +29,6 @@ namespace DbUpgradeUtils.dbCheck712
             List<stHdrOO4Oindex> INT_ool_index = new List<stHdrOO4Oindex>();
             {
                 // Non-unique, because the same MainDrug value may appear in many rows.
-                var v = INT_ool_index;
                 var obj = new stHdrOO4Oindex();
                 obj.szTableName = "ANESMIX";
                 obj.siIdxId = (1);
@@ -39,12 +38,11 @@ namespace DbUpgradeUtils.dbCheck712
                 obj.siFldsInKey = (1);
                 obj.lKeyLen = (10);
                 obj.siColIdxId = new short[] { 2 };
-                v.Add(obj);
+                INT_ool_index.Add(obj);
             }
 
             {
                 // Non-unique on OtherDrug for the same reason as the MainDrug key.
-                var v = INT_ool_index;
                 var obj = new stHdrOO4Oindex();
                 obj.szTableName = "ANESMIX";
                 obj.siIdxId = (2);
@@ -54,13 +52,12 @@ namespace DbUpgradeUtils.dbCheck712
                 obj.siFldsInKey = (1);
                 obj.lKeyLen = (10);
                 obj.siColIdxId = new short[] { 3 };
-                v.Add(obj);
+                INT_ool_index.Add(obj);
             }
 
             {
                 // Added third, so it sits at position 2 in the list. siPrimaryIdx below depends on
                 // that position. Reordering these blocks requires changing siPrimaryIdx.
-                var v = INT_ool_index;
                 var obj = new stHdrOO4Oindex();
                 obj.szTableName = "ANESMIX";
                 obj.siIdxId = (3);
@@ -70,7 +67,7 @@ namespace DbUpgradeUtils.dbCheck712
                 obj.siFldsInKey = (1);
                 obj.lKeyLen = (10);
                 obj.siColIdxId = new short[] { 1 };
-                v.Add(obj);
+                INT_ool_index.Add(obj);
             }
 
             ANESMIX_idx = INT_ool_index;

@@ -32,7 +32,6 @@ namespace DbUpgradeUtils.dbCheck712
             };
             List<stHdrOO4Oindex> INT_ool_index = new List<stHdrOO4Oindex>();
             {
-                var v = INT_ool_index;
                 var obj = new stHdrOO4Oindex();
                 obj.szTableName = "ANESUNIT";
                 obj.siIdxId = (1);
@@ -42,7 +41,7 @@ namespace DbUpgradeUtils.dbCheck712
                 obj.siFldsInKey = (1);
                 obj.lKeyLen = (10);
                 obj.siColIdxId = new short[] { 1 };
-                v.Add(obj);
+                INT_ool_index.Add(obj);
             }
 
             ANESUNIT_idx = INT_ool_index;

@@ -32,7 +32,6 @@ namespace DbUpgradeUtils.dbCheck712
             };
             List<stHdrOO4Oindex> INT_ool_index = new List<stHdrOO4Oindex>();
             {
-                var v = INT_ool_index;
                 var obj = new stHdrOO4Oindex();
                 obj.szTableName = "ANSWER2";
                 obj.siIdxId = (1);
@@ -44,11 +43,10 @@ namespace DbUpgradeUtils.dbCheck712
                 obj.siFldsInKey = (2);
                 obj.lKeyLen = (20);
                 obj.siColIdxId = new short[] { 2, 3 };
-                v.Add(obj);
+                INT_ool_index.Add(obj);
             }
 
             {
-                var v = INT_ool_index;
                 var obj = new stHdrOO4Oindex();
                 obj.szTableName = "ANSWER2";
                 obj.siIdxId = (2);
@@ -60,7 +58,7 @@ namespace DbUpgradeUtils.dbCheck712
                 obj.siColIdxId = new short[] { 1 };
                 // Second in the list, so its zero-based position is 1. This is the value of
                 // siPrimaryIdx below.
-                v.Add(obj);
+                INT_ool_index.Add(obj);
             }
 
             ANSWER2_idx = INT_ool_index;

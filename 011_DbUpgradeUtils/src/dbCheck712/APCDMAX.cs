@@ -34,7 +34,6 @@ namespace DbUpgradeUtils.dbCheck712
             List<stHdrOO4Oindex> INT_ool_index = new List<stHdrOO4Oindex>();
             {
                 // Added first, so siPrimaryIdx below is 0.
-                var v = INT_ool_index;
                 var obj = new stHdrOO4Oindex();
                 obj.szTableName = "APCDMAX";
                 obj.siIdxId = (1);
@@ -44,11 +43,10 @@ namespace DbUpgradeUtils.dbCheck712
                 obj.siFldsInKey = (1);
                 obj.lKeyLen = (10);
                 obj.siColIdxId = new short[] { 1 };
-                v.Add(obj);
+                INT_ool_index.Add(obj);
             }
 
             {
-                var v = INT_ool_index;
                 var obj = new stHdrOO4Oindex();
                 obj.szTableName = "APCDMAX";
                 obj.siIdxId = (2);
@@ -60,7 +58,7 @@ namespace DbUpgradeUtils.dbCheck712
                 obj.siFldsInKey = (2);
                 obj.lKeyLen = (31);
                 obj.siColIdxId = new short[] { 2, 3 };
-                v.Add(obj);
+                INT_ool_index.Add(obj);
             }
 
             APCDMAX_idx = INT_ool_index;

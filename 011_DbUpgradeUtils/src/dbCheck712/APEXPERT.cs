@@ -52,7 +52,6 @@ namespace DbUpgradeUtils.dbCheck712
             };
             List<stHdrOO4Oindex> INT_ool_index = new List<stHdrOO4Oindex>();
             {
-                var v = INT_ool_index;
                 var obj = new stHdrOO4Oindex();
                 obj.szTableName = "APEXPERT";
                 obj.siIdxId = (1);
@@ -65,7 +64,7 @@ namespace DbUpgradeUtils.dbCheck712
                 // lKeyLen 20 is the lPrec of 10 for each of the two key columns.
                 obj.lKeyLen = (20);
                 obj.siColIdxId = new short[] { 1, 2 };
-                v.Add(obj);
+                INT_ool_index.Add(obj);
             }
 
             APEXPERT_idx = INT_ool_index;

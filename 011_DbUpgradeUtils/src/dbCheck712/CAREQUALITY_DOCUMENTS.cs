@@ -30,13 +30,9 @@ namespace DbUpgradeUtils.dbCheck712
                 new stHdrOO4Ocol() {siColId  = 5, szName  = "TopicName", siType = di_type.OO4O_VARCHAR, lPrec = 255, lBegPos  = 40, lEndPos = 296, lMaxLen = 256}
             };
 
-            // listIndex is an alias of indexes, so the Add below fills the list that is assigned
-            // to CAREQUALITY_DOCUMENTS_idx.
             List<stHdrOO4Oindex> indexes = new List<stHdrOO4Oindex>();
             stHdrOO4Oindex index;
-            List<stHdrOO4Oindex> listIndex;
 
-            listIndex = indexes;
             index = new stHdrOO4Oindex();
             index.szTableName = "CAREQUALITY_DOCUMENTS";
             index.siIdxId = 1;
@@ -47,7 +43,7 @@ namespace DbUpgradeUtils.dbCheck712
             // Key length is 10, that is the 8-byte Id plus its 2-byte gap.
             index.lKeyLen = 10;
             index.siColIdxId = new short[] {1};
-            listIndex.Add(index);
+            indexes.Add(index);
         
 
             CAREQUALITY_DOCUMENTS_idx = indexes;

@@ -177,9 +177,7 @@ namespace DbUpgradeUtils.dbCheck712 {
         }
       };
 
-      // idx1 and idx2 point to this same list, so both Add calls fill PINVITEM_idx.
       var idx = new List<stHdrOO4Oindex>();
-      var idx1 = idx;
       var stHdrOO4Oindex = new stHdrOO4Oindex {
         szTableName = "PINVITEM",
         siIdxId = 1,
@@ -193,8 +191,7 @@ namespace DbUpgradeUtils.dbCheck712 {
         }
       };
       // The primary index keys on column 1 (PInvItem). lKeyLen is 10 for each key field.
-      idx1.Add(stHdrOO4Oindex);
-      var idx2 = idx;
+      idx.Add(stHdrOO4Oindex);
       stHdrOO4Oindex = new stHdrOO4Oindex {
         szTableName = "PINVITEM",
         siIdxId = 2,
@@ -211,7 +208,7 @@ namespace DbUpgradeUtils.dbCheck712 {
       };
       // PINVITEM_TX keys on Type, Id and Treatment (columns 3, 4, 5). lKeyLen is 3 × 10 = 30, even
       // though their lPrec values add up to only 20.
-      idx2.Add(stHdrOO4Oindex);
+      idx.Add(stHdrOO4Oindex);
       PINVITEM_idx = idx;
 
       // lRecSize is the last lEndPos plus 2: ErrCode ends at 173, so 175. siNumCol and siNumIdx

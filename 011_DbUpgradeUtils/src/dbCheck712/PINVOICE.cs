@@ -186,9 +186,7 @@ namespace DbUpgradeUtils.dbCheck712 {
         }
       };
 
-      // idx1 points to the same list, so the Add below fills PINVOICE_idx.
       var idx = new List<stHdrOO4Oindex>();
-      var idx1 = idx;
       var stHdrOO4Oindex = new stHdrOO4Oindex {
         szTableName = "PINVOICE",
         siIdxId = 1,
@@ -203,7 +201,7 @@ namespace DbUpgradeUtils.dbCheck712 {
       };
       // The single index is the unique primary key on PInvoice (column 1). lKeyLen is 10 for this
       // one key field.
-      idx1.Add(stHdrOO4Oindex);
+      idx.Add(stHdrOO4Oindex);
       PINVOICE_idx = idx;
 
       // lRecSize is the last lEndPos plus 2: Refund ends at 194, so 196. siNumCol must be 19 to

@@ -197,9 +197,7 @@ namespace DbUpgradeUtils.dbCheck712 {
         }
       };
 
-      // idx1 points to the same list, so the Add below fills PINVOICH_idx.
       var idx = new List<stHdrOO4Oindex>();
-      var idx1 = idx;
       var stHdrOO4Oindex = new stHdrOO4Oindex {
         szTableName = "PINVOICH",
         siIdxId = 1,
@@ -214,7 +212,7 @@ namespace DbUpgradeUtils.dbCheck712 {
       };
       // The single index is the unique primary key on PInvoicH (column 1). lKeyLen is 10 for this
       // one key field.
-      idx1.Add(stHdrOO4Oindex);
+      idx.Add(stHdrOO4Oindex);
       PINVOICH_idx = idx;
 
       // lRecSize is the last lEndPos plus 2: Refund ends at 204, so 206. lBufSize grows by 16 per

@@ -188,10 +188,9 @@ namespace DbUpgradeUtils.dbCheck713
                 lEndPos = ((long)(163)),
                 lMaxLen = ((long)(8)),
             } };
-            // list and list1 are both the same collection, so the two Add calls build one index
-            // list in order. That order decides which position siPrimaryIdx points to.
+            // The two Add calls build one index list in order. That order decides which position
+            // siPrimaryIdx points to.
             System.Collections.Generic.List<stHdrOO4Oindex> collection = new System.Collections.Generic.List<stHdrOO4Oindex>();
-            System.Collections.Generic.List<stHdrOO4Oindex> list = collection;
             // This secondary, non-unique index on column 2 (Id) lets several rows share one value.
             // Its key length is 10, which is the 8-byte column plus 2.
             stHdrOO4Oindex item = new stHdrOO4Oindex();
@@ -204,8 +203,7 @@ namespace DbUpgradeUtils.dbCheck713
             item.lKeyLen = ((long)(10));
             item.siColIdxId = new short[] {
                     ((short)(2))};
-            list.Add(item);
-            System.Collections.Generic.List<stHdrOO4Oindex> list1 = collection;
+            collection.Add(item);
             item = new stHdrOO4Oindex();
             item.szTableName = "IDLSCHH";
             item.siIdxId = 2;
@@ -218,7 +216,7 @@ namespace DbUpgradeUtils.dbCheck713
             item.lKeyLen = ((long)(10));
             item.siColIdxId = new short[] {
                     ((short)(1))};
-            list1.Add(item);
+            collection.Add(item);
             this.IDLSCHH_idx = collection;
             // lRecSize 165 is the end of the last column (163) plus the 2-byte gap. siNumCol 17
             // and siNumIdx 2 must match the list counts.

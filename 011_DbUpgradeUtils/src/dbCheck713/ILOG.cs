@@ -93,7 +93,6 @@ namespace DbUpgradeUtils.dbCheck713
             // The primary key is column 1 (iLog), and its key length of 10 is the 8-byte column
             // plus 2.
             System.Collections.Generic.List<stHdrOO4Oindex> collection = new System.Collections.Generic.List<stHdrOO4Oindex>();
-            System.Collections.Generic.List<stHdrOO4Oindex> list = collection;
             stHdrOO4Oindex item = new stHdrOO4Oindex();
             item.szTableName = "ILOG";
             item.siIdxId = 1;
@@ -104,7 +103,7 @@ namespace DbUpgradeUtils.dbCheck713
             item.lKeyLen = ((long)(10));
             item.siColIdxId = new short[] {
                     ((short)(1))};
-            list.Add(item);
+            collection.Add(item);
             this.ILOG_idx = collection;
             // lRecSize 284 is the last end offset (282) plus 2. siPrimaryIdx 0 is the position of
             // ILOG_PRIMARY in the single-entry index list.

@@ -157,7 +157,6 @@ namespace DbUpgradeUtils.dbCheck713
             // The key is the text column DeviceId, so lKeyLen 258 is its 256 bytes plus 2,
             // following the same rule as the 10-byte keys on 8-byte numeric columns.
             System.Collections.Generic.List<stHdrOO4Oindex> collection = new System.Collections.Generic.List<stHdrOO4Oindex>();
-            System.Collections.Generic.List<stHdrOO4Oindex> list = collection;
             stHdrOO4Oindex item = new stHdrOO4Oindex();
             item.szTableName = "IMPLNADD";
             item.siIdxId = 1;
@@ -168,7 +167,7 @@ namespace DbUpgradeUtils.dbCheck713
             item.lKeyLen = ((long)(258));
             item.siColIdxId = new short[] {
                     ((short)(1))};
-            list.Add(item);
+            collection.Add(item);
             this.IMPLNADD_idx = collection;
             // lRecSize 2983 is ManualEntry's end offset (2981) plus 2. Resizing any text column
             // shifts every later offset and this total.

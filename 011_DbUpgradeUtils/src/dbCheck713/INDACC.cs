@@ -61,7 +61,6 @@ namespace DbUpgradeUtils.dbCheck713
                 lMaxLen = ((long)(8)),
             } };
             System.Collections.Generic.List<stHdrOO4Oindex> collection = new System.Collections.Generic.List<stHdrOO4Oindex>();
-            System.Collections.Generic.List<stHdrOO4Oindex> list = collection;
             stHdrOO4Oindex item = new stHdrOO4Oindex();
             item.szTableName = "INDACC";
             item.siIdxId = 1;
@@ -75,7 +74,7 @@ namespace DbUpgradeUtils.dbCheck713
             item.siColIdxId = new short[] {
                     ((short)(1)),
                     ((short)(2))};
-            list.Add(item);
+            collection.Add(item);
             this.INDACC_idx = collection;
             // lRecSize 40 is the last end offset (38) plus 2.
             this.INDACC_tab = new stHdrOO4Otbl

@@ -43,7 +43,6 @@ namespace DbUpgradeUtils.dbCheck713
                 lMaxLen = ((long)(8)),
             } };
             System.Collections.Generic.List<stHdrOO4Oindex> collection = new System.Collections.Generic.List<stHdrOO4Oindex>();
-            System.Collections.Generic.List<stHdrOO4Oindex> list = collection;
             stHdrOO4Oindex item = new stHdrOO4Oindex();
             item.szTableName = "INDEVENT";
             item.siIdxId = 1;
@@ -57,7 +56,7 @@ namespace DbUpgradeUtils.dbCheck713
             item.siColIdxId = new short[] {
                     ((short)(1)),
                     ((short)(2))};
-            list.Add(item);
+            collection.Add(item);
             this.INDEVENT_idx = collection;
             // lRecSize 20 is EventId's end offset (18) plus 2, so the key spans the entire record.
             this.INDEVENT_tab = new stHdrOO4Otbl

@@ -156,7 +156,6 @@ namespace DbUpgradeUtils.dbCheck713
             } };
             // The primary key is column 1 (Indicat), with a key length of 10 for its 8-byte value.
             System.Collections.Generic.List<stHdrOO4Oindex> collection = new System.Collections.Generic.List<stHdrOO4Oindex>();
-            System.Collections.Generic.List<stHdrOO4Oindex> list = collection;
             stHdrOO4Oindex item = new stHdrOO4Oindex();
             item.szTableName = "INDICAT";
             item.siIdxId = 1;
@@ -167,7 +166,7 @@ namespace DbUpgradeUtils.dbCheck713
             item.lKeyLen = ((long)(10));
             item.siColIdxId = new short[] {
                     ((short)(1))};
-            list.Add(item);
+            collection.Add(item);
             this.INDICAT_idx = collection;
             // lRecSize 269 is the end of NeedAdditionalParams (267) plus 2. siNumCol 14 must match
             // the column list.

@@ -176,7 +176,6 @@ namespace DbUpgradeUtils.dbCheck713
             // The primary key is IndicatH (column 1), not Indicat, so several rows may share one
             // Indicat value.
             System.Collections.Generic.List<stHdrOO4Oindex> collection = new System.Collections.Generic.List<stHdrOO4Oindex>();
-            System.Collections.Generic.List<stHdrOO4Oindex> list = collection;
             stHdrOO4Oindex item = new stHdrOO4Oindex();
             item.szTableName = "INDICATH";
             item.siIdxId = 1;
@@ -187,7 +186,7 @@ namespace DbUpgradeUtils.dbCheck713
             item.lKeyLen = ((long)(10));
             item.siColIdxId = new short[] {
                     ((short)(1))};
-            list.Add(item);
+            collection.Add(item);
             this.INDICATH_idx = collection;
             // lRecSize 289 is RefreshType's end offset (287) plus 2, and siNumCol 16 must match
             // the column list.

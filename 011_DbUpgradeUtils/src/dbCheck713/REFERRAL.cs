@@ -76,16 +76,13 @@ namespace DbUpgradeUtils.dbCheck713
             new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol { siColId = 36, szName = "IsTIN", siType = 2, lPrec = 5, lBegPos = 4555, lEndPos = 4563, lMaxLen = 8 } //35
             };
 
-            // The index list is filled through the local alias idx, so adding to idx changes
-            // REFERRAL_idx itself.
             REFERRAL_idx = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
-            List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> idx = REFERRAL_idx;
             DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex hldIdx = null;
 
             // The single primary and unique key covers column id 1 (Referral); siFldsInKey must
             // match the length of siColIdxId, and lKeyLen 10 equals that column's lPrec.
             hldIdx = new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex { szTableName = "REFERRAL", siIdxId = 1, szName = "REFERRAL_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } };
-            idx.Add(hldIdx);
+            REFERRAL_idx.Add(hldIdx);
 
             // siNumCol must equal the 36 entries above. lRecSize 4565 is the last end position
             // 4563 plus 2, and siPrimaryIdx 0 points at the first entry in pIndex.

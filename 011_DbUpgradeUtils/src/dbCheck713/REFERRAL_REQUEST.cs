@@ -57,15 +57,13 @@ namespace DbUpgradeUtils.dbCheck713
             new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol { siColId = 19, szName = "Source", siType = 1, lPrec = 255, lBegPos = 2391, lEndPos = 2647, lMaxLen = 256 } //18
             };
 
-            // idx is an alias of REFERRAL_REQUEST_idx, so adding through it fills the public list.
             REFERRAL_REQUEST_idx = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
-            List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> idx = REFERRAL_REQUEST_idx;
             DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex hldIdx = null;
 
             // The primary key is the single column with id 1 (Id), and its key length of 10 equals
             // that column's lPrec.
             hldIdx = new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex { szTableName = "REFERRAL_REQUEST", siIdxId = 1, szName = "REFERRAL_REQUEST_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } };
-            idx.Add(hldIdx);
+            REFERRAL_REQUEST_idx.Add(hldIdx);
 
             // lRecSize 2649 is the end of Source, 2647, plus 2; siNumCol 19 must match the column
             // count above.

@@ -57,16 +57,13 @@ namespace DbUpgradeUtils.dbCheck713
             new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol { siColId = 20, szName = "AddressOther", siType = 1, lPrec = 255, lBegPos = 4138, lEndPos = 4394, lMaxLen = 256 } //19
             };
 
-            // idx is an alias of REFERRER_REQUEST_idx, so entries added through it land in the
-            // public list.
             REFERRER_REQUEST_idx = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
-            List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> idx = REFERRER_REQUEST_idx;
             DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex hldIdx = null;
 
             // Primary unique key on column id 1 (Id); siFldsInKey 1 matches the single entry in
             // siColIdxId.
             hldIdx = new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex { szTableName = "REFERRER_REQUEST", siIdxId = 1, szName = "REFERRER_REQUEST_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } };
-            idx.Add(hldIdx);
+            REFERRER_REQUEST_idx.Add(hldIdx);
 
             // lRecSize 4396 is the end of AddressOther, 4394, plus 2; siNumCol 20 and siNumIdx 1
             // must match the list lengths.
