@@ -24,7 +24,7 @@ namespace DbUpgradeUtils.dbCheck709 {
         /// because the table holds references to both lists rather than copies.
         /// </summary>
         public  LISTITEM() {
-            /* Step 6
+            /*
                This method will write the LISTITEM_col array
             */
             LISTITEM_col = new List<stHdrOO4Ocol>() {
@@ -36,7 +36,7 @@ namespace DbUpgradeUtils.dbCheck709 {
                 new stHdrOO4Ocol(){siColId = 6, szName = "RefCode", siType = 1, lPrec = 10, lBegPos = 92, lEndPos = 103, lMaxLen = 11}
             };
 
-            /* Step 7
+            /*
                This method will write the LISTITEM_idx array 
            */
             List<stHdrOO4Oindex> temp_idx = new List<stHdrOO4Oindex>();
@@ -60,7 +60,7 @@ namespace DbUpgradeUtils.dbCheck709 {
             // change what GetTableDefn returns.
             LISTITEM_idx = temp_idx;
 
-            /* Step 8 
+            /*
                 This method will write the LISTITEM_tab object 
             */
             LISTITEM_tab = new stHdrOO4Otbl()

@@ -21,7 +21,7 @@ namespace DbUpgradeUtils.dbCheck709 {
         /// it, so they must be assigned first.
         /// </summary>
         public  LLACCESS() {
-            /* Step 6
+            /*
                This method will write the LLACCESS_col array
             */
             LLACCESS_col = new List<stHdrOO4Ocol>() {
@@ -32,7 +32,7 @@ namespace DbUpgradeUtils.dbCheck709 {
                 new stHdrOO4Ocol(){siColId = 5, szName = "Access", siType = 2, lPrec = 5, lBegPos = 40, lEndPos = 48, lMaxLen = 8}
             };
 
-            /* Step 7
+            /*
                This method will write the LLACCESS_idx array 
            */
             List<stHdrOO4Oindex> temp_idx = new List<stHdrOO4Oindex>();
@@ -55,7 +55,7 @@ namespace DbUpgradeUtils.dbCheck709 {
             // the table object.
             LLACCESS_idx = temp_idx;
 
-            /* Step 8 
+            /*
                 This method will write the LLACCESS_tab object 
             */
             LLACCESS_tab = new stHdrOO4Otbl()

@@ -22,7 +22,7 @@ namespace DbUpgradeUtils.dbCheck709 {
         /// shifts every later lBegPos.
         /// </summary>
         public  LOCATION() {
-            /* Step 6
+            /*
                This method will write the LOCATION_col array
             */
             LOCATION_col = new List<stHdrOO4Ocol>() {
@@ -41,7 +41,7 @@ namespace DbUpgradeUtils.dbCheck709 {
                 new stHdrOO4Ocol(){siColId = 13, szName = "Sunday", siType = 2, lPrec = 5, lBegPos = 141, lEndPos = 149, lMaxLen = 8}
             };
 
-            /* Step 7
+            /*
                This method will write the LOCATION_idx array 
            */
             List<stHdrOO4Oindex> temp_idx = new List<stHdrOO4Oindex>();
@@ -64,7 +64,7 @@ namespace DbUpgradeUtils.dbCheck709 {
             // below is built.
             LOCATION_idx = temp_idx;
 
-            /* Step 8 
+            /*
                 This method will write the LOCATION_tab object 
             */
             LOCATION_tab = new stHdrOO4Otbl()

@@ -22,7 +22,7 @@ namespace DbUpgradeUtils.dbCheck709 {
         /// lPrec.
         /// </summary>
         public  LOG() {
-            /* Step 6
+            /*
                This method will write the LOG_col array
             */
             LOG_col = new List<stHdrOO4Ocol>() {
@@ -43,7 +43,7 @@ namespace DbUpgradeUtils.dbCheck709 {
                 new stHdrOO4Ocol(){siColId = 15, szName = "InstanceID", siType = 2, lPrec = 5, lBegPos = 518, lEndPos = 526, lMaxLen = 8}
             };
 
-            /* Step 7
+            /*
                This method will write the LOG_idx array 
            */
             List<stHdrOO4Oindex> temp_idx = new List<stHdrOO4Oindex>();
@@ -94,7 +94,7 @@ namespace DbUpgradeUtils.dbCheck709 {
             // number of entries added above.
             LOG_idx = temp_idx;
 
-            /* Step 8 
+            /*
                 This method will write the LOG_tab object 
             */
             LOG_tab = new stHdrOO4Otbl()

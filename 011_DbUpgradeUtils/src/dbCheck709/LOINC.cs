@@ -22,7 +22,7 @@ namespace DbUpgradeUtils.dbCheck709 {
         /// two.
         /// </summary>
         public  LOINC() {
-            /* Step 6
+            /*
                This method will write the LOINC_col array
             */
             LOINC_col = new List<stHdrOO4Ocol>() {
@@ -34,7 +34,7 @@ namespace DbUpgradeUtils.dbCheck709 {
                 new stHdrOO4Ocol(){siColId = 6, szName = "LongCommonName", siType = 1, lPrec = 255, lBegPos = 100, lEndPos = 356, lMaxLen = 256}
             };
 
-            /* Step 7
+            /*
                This method will write the LOINC_idx array 
            */
             List<stHdrOO4Oindex> temp_idx = new List<stHdrOO4Oindex>();
@@ -57,7 +57,7 @@ namespace DbUpgradeUtils.dbCheck709 {
             // built.
             LOINC_idx = temp_idx;
 
-            /* Step 8 
+            /*
                 This method will write the LOINC_tab object 
             */
             LOINC_tab = new stHdrOO4Otbl()

@@ -21,7 +21,7 @@ namespace DbUpgradeUtils.dbCheck709 {
         /// with two more bytes gives lRecSize 268.
         /// </summary>
         public  MAINTRECENT() {
-            /* Step 6
+            /*
                This method will write the MAINTRECENT_col array
             */
             MAINTRECENT_col = new List<stHdrOO4Ocol>() {
@@ -29,7 +29,7 @@ namespace DbUpgradeUtils.dbCheck709 {
                 new stHdrOO4Ocol(){siColId = 2, szName = "RecentActivityIds", siType = 1, lPrec = 255, lBegPos = 10, lEndPos = 266, lMaxLen = 256}
             };
 
-            /* Step 7
+            /*
                This method will write the MAINTRECENT_idx array 
            */
             List<stHdrOO4Oindex> temp_idx = new List<stHdrOO4Oindex>();
@@ -51,7 +51,7 @@ namespace DbUpgradeUtils.dbCheck709 {
             // Assign before building the table, which stores this list as its pIndex.
             MAINTRECENT_idx = temp_idx;
 
-            /* Step 8 
+            /*
                 This method will write the MAINTRECENT_tab object 
             */
             MAINTRECENT_tab = new stHdrOO4Otbl()

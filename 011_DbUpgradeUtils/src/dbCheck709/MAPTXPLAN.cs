@@ -20,7 +20,7 @@ namespace DbUpgradeUtils.dbCheck709 {
         /// and New ends at 47, giving lRecSize 49.
         /// </summary>
         public  MAPTXPLAN() {
-            /* Step 6
+            /*
                This method will write the MAPTXPLAN_col array
             */
             MAPTXPLAN_col = new List<stHdrOO4Ocol>() {
@@ -30,7 +30,7 @@ namespace DbUpgradeUtils.dbCheck709 {
                 new stHdrOO4Ocol(){siColId = 4, szName = "New", siType = 2, lPrec = 10, lBegPos = 39, lEndPos = 47, lMaxLen = 8}
             };
 
-            /* Step 7
+            /*
                This method will write the MAPTXPLAN_idx array 
            */
             List<stHdrOO4Oindex> temp_idx = new List<stHdrOO4Oindex>();
@@ -52,7 +52,7 @@ namespace DbUpgradeUtils.dbCheck709 {
             // Shared by reference with MAPTXPLAN_tab.pIndex.
             MAPTXPLAN_idx = temp_idx;
 
-            /* Step 8 
+            /*
                 This method will write the MAPTXPLAN_tab object 
             */
             MAPTXPLAN_tab = new stHdrOO4Otbl()

@@ -21,14 +21,14 @@ namespace DbUpgradeUtils.dbCheck709 {
         /// position of 16 plus two.
         /// </summary>
         public  MATCAT() {
-            /* Step 6
+            /*
                This method will write the MATCAT_col array
             */
             MATCAT_col = new List<stHdrOO4Ocol>() {
                 new stHdrOO4Ocol(){siColId = 1, szName = "Category", siType = 1, lPrec = 15, lBegPos = 0, lEndPos = 16, lMaxLen = 16}
             };
 
-            /* Step 7
+            /*
                This method will write the MATCAT_idx array 
            */
             List<stHdrOO4Oindex> temp_idx = new List<stHdrOO4Oindex>();
@@ -50,7 +50,7 @@ namespace DbUpgradeUtils.dbCheck709 {
             // list.
             MATCAT_idx = temp_idx;
 
-            /* Step 8 
+            /*
                 This method will write the MATCAT_tab object 
             */
             MATCAT_tab = new stHdrOO4Otbl()

@@ -21,7 +21,7 @@ namespace DbUpgradeUtils.dbCheck709 {
         /// 23; MatCostPerUnit ends at 62, which gives lRecSize 64.
         /// </summary>
         public  MATERIAL() {
-            /* Step 6
+            /*
                This method will write the MATERIAL_col array
             */
             MATERIAL_col = new List<stHdrOO4Ocol>() {
@@ -31,7 +31,7 @@ namespace DbUpgradeUtils.dbCheck709 {
                 new stHdrOO4Ocol(){siColId = 4, szName = "MatCostPerUnit", siType = 2, lPrec = 0, lBegPos = 54, lEndPos = 62, lMaxLen = 8}
             };
 
-            /* Step 7
+            /*
                This method will write the MATERIAL_idx array 
            */
             List<stHdrOO4Oindex> temp_idx = new List<stHdrOO4Oindex>();
@@ -53,7 +53,7 @@ namespace DbUpgradeUtils.dbCheck709 {
             // The table object below keeps a reference to this list, not a copy.
             MATERIAL_idx = temp_idx;
 
-            /* Step 8 
+            /*
                 This method will write the MATERIAL_tab object 
             */
             MATERIAL_tab = new stHdrOO4Otbl()
