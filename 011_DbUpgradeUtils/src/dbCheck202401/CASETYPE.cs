@@ -26,10 +26,10 @@ namespace DbUpgradeUtils.dbCheck202401
 				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId=2, szName="Description", siType=1, lPrec=30, lBegPos=9, lEndPos=40, lMaxLen=31},
 				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId=3, szName="Inactive", siType=2, lPrec=5, lBegPos=42, lEndPos=50, lMaxLen=8},
 			};
-			List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> bl = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
+			List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> indexList = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
 			// Key length 9 is the 7-byte CaseType column plus 2.
-			bl.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex(){szTableName="CASETYPE", siIdxId=1, szName="CASETYPE_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId=new short[]{1}});
-			CASETYPE_idx = bl;
+			indexList.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex(){szTableName="CASETYPE", siIdxId=1, szName="CASETYPE_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId=new short[]{1}});
+			CASETYPE_idx = indexList;
 			// siNumCol and siNumIdx must match the list counts, and the last column ends at 50, so
 			// the record size is 52.
 			CASETYPE_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl(){szTableName = "CASETYPE", siNumCol = 3, lRecSize = 52, lBufSize = 58, pColumn = CASETYPE_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = CASETYPE_idx};

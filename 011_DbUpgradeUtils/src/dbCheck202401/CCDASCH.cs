@@ -45,10 +45,10 @@ namespace DbUpgradeUtils.dbCheck202401
 				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId=20, szName="OracleDir", siType=1, lPrec=255, lBegPos=666, lEndPos=922, lMaxLen=256},
 				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId=21, szName="FilePrefix", siType=1, lPrec=255, lBegPos=924, lEndPos=1180, lMaxLen=256},
 			};
-			List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> bl = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
+			List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> indexList = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
 			// Key length 10 is the 8-byte CCDASch column plus 2.
-			bl.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex(){szTableName="CCDASCH", siIdxId=1, szName="CCDASCH_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId=new short[]{1}});
-			CCDASCH_idx = bl;
+			indexList.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex(){szTableName="CCDASCH", siIdxId=1, szName="CCDASCH_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId=new short[]{1}});
+			CCDASCH_idx = indexList;
 			// Record size 1182 is the FilePrefix end position 1180 plus 2. The count of 21 must
 			// match the number of entries in the column list.
 			CCDASCH_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl(){szTableName = "CCDASCH", siNumCol = 21, lRecSize = 1182, lBufSize = 1290, pColumn = CCDASCH_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = CCDASCH_idx};

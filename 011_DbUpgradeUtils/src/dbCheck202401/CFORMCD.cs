@@ -41,11 +41,11 @@ namespace DbUpgradeUtils.dbCheck202401
 				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId=17, szName="PrintClaimNo", siType=2, lPrec=5, lBegPos=182, lEndPos=190, lMaxLen=8},
 				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId=18, szName="DefaultOrtho", siType=2, lPrec=5, lBegPos=192, lEndPos=200, lMaxLen=8},
 			};
-			List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> bl = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
+			List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> indexList = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
 			// Key length 9 is the 7-byte FormCode column plus 2. CFormCdId is a separate column
 			// and is not part of any index listed here.
-			bl.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex(){szTableName="CFORMCD", siIdxId=1, szName="CFORMCD_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId=new short[]{1}});
-			CFORMCD_idx = bl;
+			indexList.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex(){szTableName="CFORMCD", siIdxId=1, szName="CFORMCD_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId=new short[]{1}});
+			CFORMCD_idx = indexList;
 			// Record size 202 is the DefaultOrtho end position 200 plus 2. There are 18 columns
 			// and a single index at position 0.
 			CFORMCD_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl(){szTableName = "CFORMCD", siNumCol = 18, lRecSize = 202, lBufSize = 298, pColumn = CFORMCD_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = CFORMCD_idx};

@@ -32,17 +32,17 @@ namespace DbUpgradeUtils.dbCheck202401
 				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId=11, szName="IsOverflow", siType=2, lPrec=5, lBegPos=166, lEndPos=174, lMaxLen=8},
 				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId=12, szName="OverflowOrder", siType=2, lPrec=5, lBegPos=176, lEndPos=184, lMaxLen=8},
 			};
-			List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> bl = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
+			List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> indexList = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
 			// siColIdxId lists columns in key order, not column order: Clinic, Unavailable, Chair,
 			// then Name. Key length 48 is (8+2)+(8+2)+(8+2)+(16+2), so reordering or resizing
 			// those columns changes it.
-			bl.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex(){szTableName="CHAIR", siIdxId=1, szName="CHAIR_CLINIC", siPrimary=0, siUnique=0, siFldsInKey=4, lKeyLen=48, siColIdxId=new short[]{4,7,1,2}});
-			bl.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex(){szTableName="CHAIR", siIdxId=2, szName="CHAIR_IMPORT", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=13, siColIdxId=new short[]{8}});
-			bl.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex(){szTableName="CHAIR", siIdxId=3, szName="CHAIR_NAME", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=18, siColIdxId=new short[]{2}});
+			indexList.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex(){szTableName="CHAIR", siIdxId=1, szName="CHAIR_CLINIC", siPrimary=0, siUnique=0, siFldsInKey=4, lKeyLen=48, siColIdxId=new short[]{4,7,1,2}});
+			indexList.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex(){szTableName="CHAIR", siIdxId=2, szName="CHAIR_IMPORT", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=13, siColIdxId=new short[]{8}});
+			indexList.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex(){szTableName="CHAIR", siIdxId=3, szName="CHAIR_NAME", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=18, siColIdxId=new short[]{2}});
 			// The primary index comes last in the list, at position 3, which is why siPrimaryIdx
 			// below is 3 rather than 0.
-			bl.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex(){szTableName="CHAIR", siIdxId=4, szName="CHAIR_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId=new short[]{1}});
-			CHAIR_idx = bl;
+			indexList.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex(){szTableName="CHAIR", siIdxId=4, szName="CHAIR_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId=new short[]{1}});
+			CHAIR_idx = indexList;
 			// siPrimaryIdx is a zero-based position in pIndex, not an siIdxId. It must point at
 			// the entry with siPrimary=1.
 			CHAIR_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl(){szTableName = "CHAIR", siNumCol = 12, lRecSize = 186, lBufSize = 234, pColumn = CHAIR_col, siNumIdx = 4, siPrimaryIdx = 3, pIndex = CHAIR_idx};

@@ -30,10 +30,10 @@ namespace DbUpgradeUtils.dbCheck202401
 				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId=6, szName="User", siType=2, lPrec=10, lBegPos=51, lEndPos=59, lMaxLen=8},
 				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol{siColId=7, szName="WSchItemId", siType=2, lPrec=10, lBegPos=61, lEndPos=69, lMaxLen=8},
 			};
-			List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> bl = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
+			List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> indexList = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
 			// Key length 20 is (8+2) for GroupLayout plus (8+2) for Chair.
-			bl.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex(){szTableName="CHAIRL", siIdxId=1, szName="CHAIRL_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=2, lKeyLen=20, siColIdxId=new short[]{1,2}});
-			CHAIRL_idx = bl;
+			indexList.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex(){szTableName="CHAIRL", siIdxId=1, szName="CHAIRL_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=2, lKeyLen=20, siColIdxId=new short[]{1,2}});
+			CHAIRL_idx = indexList;
 			// Record size 71 is the WSchItemId end position 69 plus 2.
 			CHAIRL_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl(){szTableName = "CHAIRL", siNumCol = 7, lRecSize = 71, lBufSize = 98, pColumn = CHAIRL_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = CHAIRL_idx};
 		}

@@ -39,15 +39,15 @@ namespace DbUpgradeUtils.dbCheck704
 				   new stHdrOO4Ocol {siColId=8, szName="Rules", siType= (short) clAscii.oo4ostSTRING , lPrec=255, lBegPos=12545, lEndPos=12801, lMaxLen=256}
 				};
 
-			    List<stHdrOO4Oindex> InI = new List< stHdrOO4Oindex>();
+			    List<stHdrOO4Oindex> indexList = new List< stHdrOO4Oindex>();
 
 			   // lKeyLen is the sum of (lMaxLen + 2) over the key columns: User (8 + 2) plus Key
 			   // (256 + 2) gives 268. siFldsInKey must equal the length of siColIdxId.
-			   InI.Add(new stHdrOO4Oindex { szTableName = "MSETTING" , siIdxId= 1, szName="MSETTING_PK", siPrimary= 1, siUnique= 1, siFldsInKey= 2, lKeyLen= 268 ,
+			   indexList.Add(new stHdrOO4Oindex { szTableName = "MSETTING" , siIdxId= 1, szName="MSETTING_PK", siPrimary= 1, siUnique= 1, siFldsInKey= 2, lKeyLen= 268 ,
 				   siColIdxId= new short[] { 1, 2}
 			       });
 
-			   MSETTING_idx = InI;
+			   MSETTING_idx = indexList;
 
                // lRecSize is the last column's lEndPos plus 2, here 12801 + 2 = 12803. siNumCol
                // and siNumIdx must match the list counts, because the checker compares these
@@ -94,14 +94,14 @@ namespace DbUpgradeUtils.dbCheck704
 				   new stHdrOO4Ocol {siColId=8, szName="EMailType", siType= (short) clAscii.oo4ostSHORT, lPrec=5, lBegPos=116, lEndPos=124, lMaxLen=8}
 				};
 
-			    List<stHdrOO4Oindex> InI = new List< stHdrOO4Oindex>();
+			    List<stHdrOO4Oindex> indexList = new List< stHdrOO4Oindex>();
 
 			   // A single LONG key has length 8 + 2 = 10.
-			   InI.Add(new stHdrOO4Oindex { szTableName = "MSGEVENT" , siIdxId= 1, szName="MSGEVENT_PRIMARY", siPrimary= 1, siUnique= 1, siFldsInKey= 1, lKeyLen= 10 ,
+			   indexList.Add(new stHdrOO4Oindex { szTableName = "MSGEVENT" , siIdxId= 1, szName="MSGEVENT_PRIMARY", siPrimary= 1, siUnique= 1, siFldsInKey= 1, lKeyLen= 10 ,
 				   siColIdxId= new short[] { 1}
 			       });
 
-			   MSGEVENT_idx = InI;
+			   MSGEVENT_idx = indexList;
 
                // lRecSize is 124 + 2 = 126, the EMailType end plus 2.
                MSGEVENT_tab = new stHdrOO4Otbl() { szTableName = "MSGEVENT", siNumCol = 8, lRecSize = 126, lBufSize = 162,
@@ -144,23 +144,23 @@ namespace DbUpgradeUtils.dbCheck704
 				   new stHdrOO4Ocol {siColId=7, szName="EMailStatus", siType= (short) clAscii.oo4ostSHORT , lPrec=5, lBegPos=59, lEndPos=67, lMaxLen=8}
 				};
 
-			    List<stHdrOO4Oindex> InI = new List< stHdrOO4Oindex>();
+			    List<stHdrOO4Oindex> indexList = new List< stHdrOO4Oindex>();
 
 			   // The key length is Message (10) + User (10) + UGroup (7 + 2) = 29.
-			   InI.Add(new stHdrOO4Oindex { szTableName = "MSGSENT" , siIdxId= 1, szName="MSGSENT_PRIMARY", siPrimary= 1, siUnique= 1, siFldsInKey= 3, lKeyLen= 29 ,
+			   indexList.Add(new stHdrOO4Oindex { szTableName = "MSGSENT" , siIdxId= 1, szName="MSGSENT_PRIMARY", siPrimary= 1, siUnique= 1, siFldsInKey= 3, lKeyLen= 29 ,
 				   siColIdxId= new short[] { 1, 2, 3}
 			       });
 			   // Non-unique secondary index on User alone, so its key length is 10.
-			   InI.Add(new stHdrOO4Oindex { szTableName = "MSGSENT" , siIdxId= 2, szName="MSGSENT_USER", siPrimary= 0, siUnique= 0, siFldsInKey= 1, lKeyLen= 10 ,
+			   indexList.Add(new stHdrOO4Oindex { szTableName = "MSGSENT" , siIdxId= 2, szName="MSGSENT_USER", siPrimary= 0, siUnique= 0, siFldsInKey= 1, lKeyLen= 10 ,
 				   siColIdxId= new short[] { 2}
 			       });
 			   // siColIdxId lists the columns in key order (User, Status, Message), not in
 			   // column-id order. Its key length is 10 + 10 + 10 = 30.
-			   InI.Add(new stHdrOO4Oindex { szTableName = "MSGSENT" , siIdxId= 3, szName="MSGSENT_USERSTATUSMSGKEY", siPrimary= 0, siUnique= 0, siFldsInKey= 3, lKeyLen= 30 ,
+			   indexList.Add(new stHdrOO4Oindex { szTableName = "MSGSENT" , siIdxId= 3, szName="MSGSENT_USERSTATUSMSGKEY", siPrimary= 0, siUnique= 0, siFldsInKey= 3, lKeyLen= 30 ,
 				   siColIdxId= new short[] { 2, 4, 1}
 			       });
 
-			   MSGSENT_idx = InI;
+			   MSGSENT_idx = indexList;
 
                // siPrimaryIdx 0 is the zero-based position of MSGSENT_PRIMARY in pIndex.
                MSGSENT_tab = new stHdrOO4Otbl() { szTableName = "MSGSENT", siNumCol = 7, lRecSize = 69, lBufSize = 98,
@@ -205,13 +205,13 @@ namespace DbUpgradeUtils.dbCheck704
 				   new stHdrOO4Ocol {siColId=9, szName="AddressOther", siType= (short) clAscii.oo4ostSTRING , lPrec=30, lBegPos=421, lEndPos=452, lMaxLen=31}
 				};
 
-			    List<stHdrOO4Oindex> InI = new List< stHdrOO4Oindex>();
+			    List<stHdrOO4Oindex> indexList = new List< stHdrOO4Oindex>();
 
-			   InI.Add(new stHdrOO4Oindex { szTableName = "MTESTLAB" , siIdxId= 1, szName="MTESTLAB_PRIMARY", siPrimary= 1, siUnique= 1, siFldsInKey= 1, lKeyLen= 10 ,
+			   indexList.Add(new stHdrOO4Oindex { szTableName = "MTESTLAB" , siIdxId= 1, szName="MTESTLAB_PRIMARY", siPrimary= 1, siUnique= 1, siFldsInKey= 1, lKeyLen= 10 ,
 				   siColIdxId= new short[] { 1}
 			       });
 
-			   MTESTLAB_idx = InI;
+			   MTESTLAB_idx = indexList;
 
                // lRecSize is the AddressOther end plus 2, here 452 + 2 = 454.
                MTESTLAB_tab = new stHdrOO4Otbl() { szTableName = "MTESTLAB", siNumCol = 9, lRecSize = 454, lBufSize = 474,
@@ -254,22 +254,22 @@ namespace DbUpgradeUtils.dbCheck704
 				   new stHdrOO4Ocol {siColId=8, szName="Deleted", siType= (short) clAscii.oo4ostSHORT, lPrec=5, lBegPos=367, lEndPos=375, lMaxLen=8}
 				};
 
-			    List<stHdrOO4Oindex> InI = new List< stHdrOO4Oindex>();
+			    List<stHdrOO4Oindex> indexList = new List< stHdrOO4Oindex>();
 
 			   // The key length is OrderNumber's 256 + 2 = 258. This index is not unique, so
 			   // duplicate order numbers are allowed.
-			   InI.Add(new stHdrOO4Oindex { szTableName = "MTESTORD" , siIdxId= 1, szName="MTESTORD_ORDERNUMBERKEY", siPrimary= 0, siUnique= 0, siFldsInKey= 1, lKeyLen= 258 ,
+			   indexList.Add(new stHdrOO4Oindex { szTableName = "MTESTORD" , siIdxId= 1, szName="MTESTORD_ORDERNUMBERKEY", siPrimary= 0, siUnique= 0, siFldsInKey= 1, lKeyLen= 258 ,
 				   siColIdxId= new short[] { 3}
 			       });
-			   InI.Add(new stHdrOO4Oindex { szTableName = "MTESTORD" , siIdxId= 2, szName="MTESTORD_PATIENTKEY", siPrimary= 0, siUnique= 0, siFldsInKey= 1, lKeyLen= 10 ,
+			   indexList.Add(new stHdrOO4Oindex { szTableName = "MTESTORD" , siIdxId= 2, szName="MTESTORD_PATIENTKEY", siPrimary= 0, siUnique= 0, siFldsInKey= 1, lKeyLen= 10 ,
 				   siColIdxId= new short[] { 2}
 			       });
 			   // The primary index is the third entry in the list, although its siIdxId is 3.
-			   InI.Add(new stHdrOO4Oindex { szTableName = "MTESTORD" , siIdxId= 3, szName="MTESTORD_PRIMARY", siPrimary= 1, siUnique= 1, siFldsInKey= 1, lKeyLen= 10 ,
+			   indexList.Add(new stHdrOO4Oindex { szTableName = "MTESTORD" , siIdxId= 3, szName="MTESTORD_PRIMARY", siPrimary= 1, siUnique= 1, siFldsInKey= 1, lKeyLen= 10 ,
 				   siColIdxId= new short[] { 1}
 			       });
 
-			   MTESTORD_idx = InI;
+			   MTESTORD_idx = indexList;
 
                // siPrimaryIdx is the zero-based list position, so it is 2 here, not the siIdxId of
                // 3. If the indexes are reordered, this value must change with them.
@@ -316,18 +316,18 @@ namespace DbUpgradeUtils.dbCheck704
 				   new stHdrOO4Ocol {siColId=10, szName="Deleted", siType= (short) clAscii.oo4ostSHORT, lPrec=5, lBegPos=4339, lEndPos=4347, lMaxLen=8}
 				};
 
-			    List<stHdrOO4Oindex> InI = new List< stHdrOO4Oindex>();
+			    List<stHdrOO4Oindex> indexList = new List< stHdrOO4Oindex>();
 
 			   // Non-unique index on MTestOrd (column 2), so many requests can share one order.
-			   InI.Add(new stHdrOO4Oindex { szTableName = "MTESTREQ" , siIdxId= 1, szName="MTESTREQ_MTESTORDKEY", siPrimary= 0, siUnique= 0, siFldsInKey= 1, lKeyLen= 10 ,
+			   indexList.Add(new stHdrOO4Oindex { szTableName = "MTESTREQ" , siIdxId= 1, szName="MTESTREQ_MTESTORDKEY", siPrimary= 0, siUnique= 0, siFldsInKey= 1, lKeyLen= 10 ,
 				   siColIdxId= new short[] { 2}
 			       });
 			   // The primary index sits at list position 1, which matches siPrimaryIdx below.
-			   InI.Add(new stHdrOO4Oindex { szTableName = "MTESTREQ" , siIdxId= 2, szName="MTESTREQ_PRIMARY", siPrimary= 1, siUnique= 1, siFldsInKey= 1, lKeyLen= 10 ,
+			   indexList.Add(new stHdrOO4Oindex { szTableName = "MTESTREQ" , siIdxId= 2, szName="MTESTREQ_PRIMARY", siPrimary= 1, siUnique= 1, siFldsInKey= 1, lKeyLen= 10 ,
 				   siColIdxId= new short[] { 1}
 			       });
 
-			   MTESTREQ_idx = InI;
+			   MTESTREQ_idx = indexList;
 
                // lRecSize is Deleted's end plus 2, here 4347 + 2 = 4349. siNumIdx 2 matches the
                // two entries in pIndex.

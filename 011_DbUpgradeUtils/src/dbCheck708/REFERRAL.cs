@@ -461,9 +461,9 @@ namespace DbUpgradeUtils.dbCheck708
             };
             // The index list is built separately and assigned to REFERRAL_idx only once it is
             // complete.
-            List<stHdrOO4Oindex> xx = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             // -------------------------------------------------------------------------
-            xx.Add (new stHdrOO4Oindex()
+            indexList.Add (new stHdrOO4Oindex()
             {
                 szTableName = "REFERRAL"
                 ,siIdxId = 1
@@ -475,7 +475,7 @@ namespace DbUpgradeUtils.dbCheck708
                 ,siColIdxId = new short[] {1}
             });
             // -------------------------------------------------------------------------
-            REFERRAL_idx = xx;
+            REFERRAL_idx = indexList;
             // -------------------------------------------------------------------------
             REFERRAL_tab = new stHdrOO4Otbl()
             {

@@ -270,9 +270,9 @@ namespace DbUpgradeUtils.dbCheck708
                 // -------------------------------------------------------------------------
             };
             // Index order matters: siPrimaryIdx 0 selects the first entry added here.
-            List<stHdrOO4Oindex> xx = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             // -------------------------------------------------------------------------
-            xx.Add (new stHdrOO4Oindex()
+            indexList.Add (new stHdrOO4Oindex()
             {
                 szTableName = "REFERRAL_REQUEST"
                 ,siIdxId = 1
@@ -284,7 +284,7 @@ namespace DbUpgradeUtils.dbCheck708
                 ,siColIdxId = new short[] {1}
             });
             // -------------------------------------------------------------------------
-            xx.Add (new stHdrOO4Oindex()
+            indexList.Add (new stHdrOO4Oindex()
             {
                 szTableName = "REFERRAL_REQUEST"
                 ,siIdxId = 2
@@ -296,7 +296,7 @@ namespace DbUpgradeUtils.dbCheck708
                 ,siColIdxId = new short[0] 
             });
             // -------------------------------------------------------------------------
-            REFERRAL_REQUEST_idx = xx;
+            REFERRAL_REQUEST_idx = indexList;
             // -------------------------------------------------------------------------
             REFERRAL_REQUEST_tab = new stHdrOO4Otbl()
             {

@@ -279,9 +279,9 @@ namespace DbUpgradeUtils.dbCheck708
             };
             // The first index added becomes position 0, which is the position siPrimaryIdx points
             // to.
-            List<stHdrOO4Oindex> xx = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             // -------------------------------------------------------------------------
-            xx.Add (new stHdrOO4Oindex()
+            indexList.Add (new stHdrOO4Oindex()
             {
                 szTableName = "REFERRER_REQUEST"
                 ,siIdxId = 1
@@ -293,7 +293,7 @@ namespace DbUpgradeUtils.dbCheck708
                 ,siColIdxId = new short[] {1}
             });
             // -------------------------------------------------------------------------
-            xx.Add (new stHdrOO4Oindex()
+            indexList.Add (new stHdrOO4Oindex()
             {
                 szTableName = "REFERRER_REQUEST"
                 ,siIdxId = 2
@@ -305,7 +305,7 @@ namespace DbUpgradeUtils.dbCheck708
                 ,siColIdxId = new short[0] 
             });
             // -------------------------------------------------------------------------
-            REFERRER_REQUEST_idx = xx;
+            REFERRER_REQUEST_idx = indexList;
             // -------------------------------------------------------------------------
             REFERRER_REQUEST_tab = new stHdrOO4Otbl()
             {

@@ -44,9 +44,9 @@ namespace DbUpgradeUtils.dbCheck710
             // The primary key covers ApptCode and Provider, so lKeyLen 31 equals their lMaxLen
             // values, 16 + 11, plus a trailing gap byte per field (16 + 11 + 2 + 2), keeping it in
             // step with the column sizes.
-            List<stHdrOO4Oindex> ___list = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             {
-                ___list.Add(new stHdrOO4Oindex
+                indexList.Add(new stHdrOO4Oindex
                 { 
                     szTableName = "DRAPPTCD",
                     siIdxId = 1,
@@ -58,7 +58,7 @@ namespace DbUpgradeUtils.dbCheck710
                     siColIdxId = new short[] { 1, 2 }
                 });
                 
-                DRAPPTCD_idx = ___list;
+                DRAPPTCD_idx = indexList;
             }
             
             // lRecSize 161 is one past the last column's lEndPos of 159 plus the gap byte, and

@@ -31,9 +31,9 @@ namespace DbUpgradeUtils.dbCheck710
             
             // The single-field key on DReason has lKeyLen 9, which is its lMaxLen of 7 plus two
             // bytes.
-            List<stHdrOO4Oindex> ___list = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             {
-                ___list.Add(new stHdrOO4Oindex
+                indexList.Add(new stHdrOO4Oindex
                 { 
                     szTableName = "DREASON",
                     siIdxId = 1,
@@ -45,7 +45,7 @@ namespace DbUpgradeUtils.dbCheck710
                     siColIdxId = new short[]{1}
                 });
                 
-                DREASON_idx = ___list;
+                DREASON_idx = indexList;
             }
             
             // lRecSize 70 follows RefundCode ending at 68 plus the gap byte; siPrimaryIdx 0 refers

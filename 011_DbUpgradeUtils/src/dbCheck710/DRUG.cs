@@ -46,10 +46,10 @@ namespace DbUpgradeUtils.dbCheck710
             
             // Index order matters here: the non-unique description index is listed first, so the
             // primary key sits at list position 1.
-            List<stHdrOO4Oindex> ___list = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             {
                 // lKeyLen 103 is Description's lMaxLen of 101 plus two bytes.
-                ___list.Add(new stHdrOO4Oindex
+                indexList.Add(new stHdrOO4Oindex
                 { 
                     szTableName = "DRUG",
                     siIdxId = 1,
@@ -61,7 +61,7 @@ namespace DbUpgradeUtils.dbCheck710
                     siColIdxId = new short[]{2}
                 });
                 // lKeyLen 13 is Drug's lMaxLen of 11 plus two bytes.
-                ___list.Add(new stHdrOO4Oindex
+                indexList.Add(new stHdrOO4Oindex
                 { 
                     szTableName = "DRUG",
                     siIdxId = 2,
@@ -73,7 +73,7 @@ namespace DbUpgradeUtils.dbCheck710
                     siColIdxId = new short[]{1}
                 });
                 
-                DRUG_idx = ___list;
+                DRUG_idx = indexList;
             }
             
             // siPrimaryIdx 1 must match DRUG_PRIMARY's position in DRUG_idx, and reordering the

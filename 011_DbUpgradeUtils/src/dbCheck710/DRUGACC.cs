@@ -28,9 +28,9 @@ namespace DbUpgradeUtils.dbCheck710
             ;
             
             // lKeyLen 23 equals 11 + 8 for Drug and SLevel, plus two bytes for each field.
-            List<stHdrOO4Oindex> ___list = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             {
-                ___list.Add(new stHdrOO4Oindex
+                indexList.Add(new stHdrOO4Oindex
                 { 
                     szTableName = "DRUGACC",
                     siIdxId = 1,
@@ -42,7 +42,7 @@ namespace DbUpgradeUtils.dbCheck710
                     siColIdxId = new short[]{1, 2}
                 });
                 
-                DRUGACC_idx = ___list;
+                DRUGACC_idx = indexList;
             }
             
             // lRecSize 43 follows CanApprove ending at 41 plus the gap byte; the only index is the

@@ -27,11 +27,11 @@ namespace DbUpgradeUtils.dbCheck710
             }
             ;
             
-            List<stHdrOO4Oindex> ___list = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             {
                 // The key spans three fields, so lKeyLen 51 is 11 + 26 + 8 plus two bytes each (45
                 // + 6).
-                ___list.Add(new stHdrOO4Oindex
+                indexList.Add(new stHdrOO4Oindex
                 { 
                     szTableName = "DRUGDFRQ",
                     siIdxId = 1,
@@ -43,7 +43,7 @@ namespace DbUpgradeUtils.dbCheck710
                     siColIdxId = new short[]{1, 2, 3}
                 });
                 
-                DRUGDFRQ_idx = ___list;
+                DRUGDFRQ_idx = indexList;
             }
             
             // lRecSize 61 follows Default ending at 59 plus the gap byte.

@@ -28,10 +28,10 @@ namespace DbUpgradeUtils.dbCheck710
             }
             ;
             
-            List<stHdrOO4Oindex> ___list = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             {
                 // lKeyLen 41 is Drug's 11 plus Dose's 26, plus two bytes per field.
-                ___list.Add(new stHdrOO4Oindex
+                indexList.Add(new stHdrOO4Oindex
                 { 
                     szTableName = "DRUGDOSE",
                     siIdxId = 1,
@@ -44,7 +44,7 @@ namespace DbUpgradeUtils.dbCheck710
                 });
                 // A non-unique index on RxNorm, so several doses may share one value; lKeyLen 11
                 // is its lMaxLen of 9 plus two bytes.
-                ___list.Add(new stHdrOO4Oindex
+                indexList.Add(new stHdrOO4Oindex
                 { 
                     szTableName = "DRUGDOSE",
                     siIdxId = 2,
@@ -56,7 +56,7 @@ namespace DbUpgradeUtils.dbCheck710
                     siColIdxId = new short[]{4}
                 });
                
-                DRUGDOSE_idx = ___list;
+                DRUGDOSE_idx = indexList;
             }
             
             // siPrimaryIdx 0 depends on DRUGDOSE_PRIMARY being added first, and lRecSize 175

@@ -26,10 +26,10 @@ namespace DbUpgradeUtils.dbCheck710
             }
             ;
             
-            List<stHdrOO4Oindex> ___list = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             {
                 // lKeyLen 10 is DrugFrq's lMaxLen of 8 plus two bytes.
-                ___list.Add(new stHdrOO4Oindex
+                indexList.Add(new stHdrOO4Oindex
                 { 
                     szTableName = "DRUGFRQ",
                     siIdxId = 1,
@@ -41,7 +41,7 @@ namespace DbUpgradeUtils.dbCheck710
                     siColIdxId = new short[]{1}
                 });
                 
-                DRUGFRQ_idx = ___list;
+                DRUGFRQ_idx = indexList;
             }
             
             // lRecSize 273 follows Inactive ending at 271 plus the gap byte.

@@ -31,11 +31,11 @@ namespace DbUpgradeUtils.dbCheck710
             }
             ;
             
-            List<stHdrOO4Oindex> ___list = new List<stHdrOO4Oindex>();
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
             {
                 // The key is DrugFrqDescLike alone, so its values must be unique; lKeyLen 253 is
                 // 251 plus two bytes.
-                ___list.Add(new stHdrOO4Oindex
+                indexList.Add(new stHdrOO4Oindex
                 { 
                     szTableName = "DRUGFRQREFERENTIAL",
                     siIdxId = 1,
@@ -47,7 +47,7 @@ namespace DbUpgradeUtils.dbCheck710
                     siColIdxId = new short[]{1}
                 });
                 
-                DRUGFRQREFERENTIAL_idx = ___list;
+                DRUGFRQREFERENTIAL_idx = indexList;
             }
             
             // lRecSize 1265 follows Description ending at 1263 plus the gap byte; index 0 is the

@@ -37,8 +37,8 @@ namespace DbUpgradeUtils.dbCheck710
 
             // The key length is the sum of lMaxLen + 2 for each key column: (8+2) + (256+2) = 268.
             // This is also where column 3 begins.
-            List<stHdrOO4Oindex> ci = new List<stHdrOO4Oindex>();
-            ci.Add(new stHdrOO4Oindex()
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
+            indexList.Add(new stHdrOO4Oindex()
             {
                 szTableName = "FSETTING",
                 siIdxId = 1,
@@ -49,7 +49,7 @@ namespace DbUpgradeUtils.dbCheck710
                 lKeyLen = 268,
                 siColIdxId = new short[] { 1, 2 }
             });
-            FSETTING_idx = ci;
+            FSETTING_idx = indexList;
 
             // lRecSize is the last column's lEndPos plus 2: 12811 + 2 = 12813. siNumCol and
             // siNumIdx must equal the counts of the lists assigned beside them.

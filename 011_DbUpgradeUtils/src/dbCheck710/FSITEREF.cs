@@ -27,8 +27,8 @@ namespace DbUpgradeUtils.dbCheck710
 
             // The key skips column 2, so its length counts only Id and Country: (8+2) + (31+2) =
             // 43. It is not a column offset.
-            List<stHdrOO4Oindex> ci = new List<stHdrOO4Oindex>();
-            ci.Add(new stHdrOO4Oindex()
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
+            indexList.Add(new stHdrOO4Oindex()
             {
                 szTableName = "FSITEREF",
                 siIdxId = 1,
@@ -39,7 +39,7 @@ namespace DbUpgradeUtils.dbCheck710
                 lKeyLen = 43,
                 siColIdxId = new short[] { 1, 3 }
             });
-            FSITEREF_idx = ci;
+            FSITEREF_idx = indexList;
 
             // lRecSize is 74 + 2 = 76. siPrimaryIdx 0 points at the only entry in pIndex.
             FSITEREF_tab = new stHdrOO4Otbl()

@@ -38,8 +38,8 @@ namespace DbUpgradeUtils.dbCheck710
 
             // The key covers FormCode and FStatus: (7+2) + (7+2) = 18. This matches Description's
             // start at 18.
-            List<stHdrOO4Oindex> ci = new List<stHdrOO4Oindex>();
-            ci.Add(new stHdrOO4Oindex()
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
+            indexList.Add(new stHdrOO4Oindex()
             {
                 szTableName = "FSTATUS",
                 siIdxId = 1,
@@ -50,7 +50,7 @@ namespace DbUpgradeUtils.dbCheck710
                 lKeyLen = 18,
                 siColIdxId = new short[] { 1, 2 }
             });
-            FSTATUS_idx = ci;
+            FSTATUS_idx = indexList;
 
             // lRecSize is 138 + 2 = 140. Keep siNumCol at 10 to match the ten column entries.
             FSTATUS_tab = new stHdrOO4Otbl()

@@ -34,8 +34,8 @@ namespace DbUpgradeUtils.dbCheck710
             };
 
             // The single-column key on ExceptionId is 8 + 2 = 10 bytes.
-            List<stHdrOO4Oindex> ci = new List<stHdrOO4Oindex>();
-            ci.Add(new stHdrOO4Oindex()
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
+            indexList.Add(new stHdrOO4Oindex()
             {
                 szTableName = "FTACLEXCEPTION",
                 siIdxId = 1,
@@ -46,7 +46,7 @@ namespace DbUpgradeUtils.dbCheck710
                 lKeyLen = 10,
                 siColIdxId = new short[] { 1 }
             });
-            FTACLEXCEPTION_idx = ci;
+            FTACLEXCEPTION_idx = indexList;
 
             // lRecSize is LANGCD's end plus 2: 4060 + 2 = 4062.
             FTACLEXCEPTION_tab = new stHdrOO4Otbl()

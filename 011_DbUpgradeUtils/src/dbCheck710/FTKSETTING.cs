@@ -31,8 +31,8 @@ namespace DbUpgradeUtils.dbCheck710
 
             // The key covers Profile and Key: (8+2) + (256+2) = 268, the same shape as the
             // FSETTING key.
-            List<stHdrOO4Oindex> ci = new List<stHdrOO4Oindex>();
-            ci.Add(new stHdrOO4Oindex()
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
+            indexList.Add(new stHdrOO4Oindex()
             {
                 szTableName = "FTKSETTING",
                 siIdxId = 1,
@@ -43,7 +43,7 @@ namespace DbUpgradeUtils.dbCheck710
                 lKeyLen = 268,
                 siColIdxId = new short[] { 1, 2 }
             });
-            FTKSETTING_idx = ci;
+            FTKSETTING_idx = indexList;
 
             // lRecSize is 4755 + 2 = 4757. siNumCol 4 matches the four column entries.
             FTKSETTING_tab = new stHdrOO4Otbl()

@@ -28,8 +28,8 @@ namespace DbUpgradeUtils.dbCheck710
             };
 
             // The key is Id alone: 8 + 2 = 10 bytes.
-            List<stHdrOO4Oindex> ci = new List<stHdrOO4Oindex>();
-            ci.Add(new stHdrOO4Oindex()
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
+            indexList.Add(new stHdrOO4Oindex()
             {
                 szTableName = "FUSERTICKET",
                 siIdxId = 1,
@@ -40,7 +40,7 @@ namespace DbUpgradeUtils.dbCheck710
                 lKeyLen = 10,
                 siColIdxId = new short[] { 1 }
             });
-            FUSERTICKET_idx = ci;
+            FUSERTICKET_idx = indexList;
 
             // lRecSize is Date's end plus 2: 28 + 2 = 30. siNumCol 3 matches the three column
             // entries.

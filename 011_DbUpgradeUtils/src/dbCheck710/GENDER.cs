@@ -30,8 +30,8 @@ namespace DbUpgradeUtils.dbCheck710
             };
 
             // The key is Gender alone: 2 + 2 = 4 bytes.
-            List<stHdrOO4Oindex> ci = new List<stHdrOO4Oindex>();
-            ci.Add(new stHdrOO4Oindex()
+            List<stHdrOO4Oindex> indexList = new List<stHdrOO4Oindex>();
+            indexList.Add(new stHdrOO4Oindex()
             {
                 szTableName = "GENDER",
                 siIdxId = 1,
@@ -42,7 +42,7 @@ namespace DbUpgradeUtils.dbCheck710
                 lKeyLen = 4,
                 siColIdxId = new short[] { 1 }
             });
-            GENDER_idx = ci;
+            GENDER_idx = indexList;
 
             // lRecSize is Inactive's end plus 2: 55 + 2 = 57. siPrimaryIdx 0 points at the only
             // entry in pIndex.
