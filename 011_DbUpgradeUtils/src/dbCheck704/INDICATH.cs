@@ -25,22 +25,22 @@ namespace DbUpgradeUtils.dbCheck704 {
             // lPrec + 1, so FunctionName takes 51 bytes, from 83 to 134. ModifiedDate (siType 12)
             // also takes 8.
             INDICATH_col = new List<stHdrOO4Ocol>() {
-            new stHdrOO4Ocol() {siColId = 1, szName = "IndicatH", siType = 2, lPrec = 10, lBegPos = (long)0, lEndPos = (long)8, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 2, szName = "Indicat", siType = 2, lPrec = 10, lBegPos = (long)10, lEndPos = (long)18, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 3, szName = "Description", siType = 1, lPrec = 50, lBegPos = (long)20, lEndPos = (long)71, lMaxLen = (long)51},
-            new stHdrOO4Ocol() {siColId = 4, szName = "IndicatorType", siType = 2, lPrec = 5, lBegPos = (long)73, lEndPos = (long)81, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 5, szName = "FunctionName", siType = 1, lPrec = 50, lBegPos = (long)83, lEndPos = (long)134, lMaxLen = (long)51},
-            new stHdrOO4Ocol() {siColId = 6, szName = "RefreshTime", siType = 2, lPrec = 10, lBegPos = (long)136, lEndPos = (long)144, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 7, szName = "PatientBased", siType = 2, lPrec = 5, lBegPos = (long)146, lEndPos = (long)154, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 8, szName = "TextColor", siType = 2, lPrec = 10, lBegPos = (long)156, lEndPos = (long)164, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 9, szName = "BackgroundColor", siType = 2, lPrec = 10, lBegPos = (long)166, lEndPos = (long)174, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 10, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = (long)176, lEndPos = (long)184, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 11, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = (long)186, lEndPos = (long)194, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 12, szName = "IsIntervention", siType = 2, lPrec = 5, lBegPos = (long)196, lEndPos = (long)204, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 13, szName = "ModifiedDate", siType = 12, lPrec = 1, lBegPos = (long)206, lEndPos = (long)214, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 14, szName = "DetailFunction", siType = 1, lPrec = 50, lBegPos = (long)216, lEndPos = (long)267, lMaxLen = (long)51},
-            new stHdrOO4Ocol() {siColId = 15, szName = "EventInputData", siType = 2, lPrec = 5, lBegPos = (long)269, lEndPos = (long)277, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 16, szName = "RefreshType", siType = 2, lPrec = 5, lBegPos = (long)279, lEndPos = (long)287, lMaxLen = (long)8}};
+            new stHdrOO4Ocol() {siColId = 1, szName = "IndicatH", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 2, szName = "Indicat", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 3, szName = "Description", siType = 1, lPrec = 50, lBegPos = 20, lEndPos = 71, lMaxLen = 51},
+            new stHdrOO4Ocol() {siColId = 4, szName = "IndicatorType", siType = 2, lPrec = 5, lBegPos = 73, lEndPos = 81, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 5, szName = "FunctionName", siType = 1, lPrec = 50, lBegPos = 83, lEndPos = 134, lMaxLen = 51},
+            new stHdrOO4Ocol() {siColId = 6, szName = "RefreshTime", siType = 2, lPrec = 10, lBegPos = 136, lEndPos = 144, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 7, szName = "PatientBased", siType = 2, lPrec = 5, lBegPos = 146, lEndPos = 154, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 8, szName = "TextColor", siType = 2, lPrec = 10, lBegPos = 156, lEndPos = 164, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 9, szName = "BackgroundColor", siType = 2, lPrec = 10, lBegPos = 166, lEndPos = 174, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 10, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = 176, lEndPos = 184, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 11, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 186, lEndPos = 194, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 12, szName = "IsIntervention", siType = 2, lPrec = 5, lBegPos = 196, lEndPos = 204, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 13, szName = "ModifiedDate", siType = 12, lPrec = 1, lBegPos = 206, lEndPos = 214, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 14, szName = "DetailFunction", siType = 1, lPrec = 50, lBegPos = 216, lEndPos = 267, lMaxLen = 51},
+            new stHdrOO4Ocol() {siColId = 15, szName = "EventInputData", siType = 2, lPrec = 5, lBegPos = 269, lEndPos = 277, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 16, szName = "RefreshType", siType = 2, lPrec = 5, lBegPos = 279, lEndPos = 287, lMaxLen = 8}};
             List<stHdrOO4Oindex> idxLst = new List<stHdrOO4Oindex>();
             // The key is IndicatH alone (siColId 1), and lKeyLen is 10 for the one field.
             idxLst.Add(new stHdrOO4Oindex() {szTableName = "INDICATH", siIdxId = 1, szName = "INDICATH_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {1}});
@@ -48,7 +48,7 @@ namespace DbUpgradeUtils.dbCheck704 {
             // siNumCol 16 must match the column list. lRecSize = 287 + 2 = 289, taken from the
             // last column, RefreshType. Adding a column means updating siNumCol, lRecSize and
             // lBufSize together.
-            INDICATH_tab = new stHdrOO4Otbl() {szTableName = "INDICATH", siNumCol = 16, lRecSize = (long)289, lBufSize = (long)370, pColumn = INDICATH_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = INDICATH_idx};
+            INDICATH_tab = new stHdrOO4Otbl() {szTableName = "INDICATH", siNumCol = 16, lRecSize = 289, lBufSize = 370, pColumn = INDICATH_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = INDICATH_idx};
         }
 
 	}

@@ -30,16 +30,16 @@ namespace DbUpgradeUtils.dbCheck704 {
             // lMaxLen is 31 and the slot runs from 20 to 51. The siType 2 columns always take 8
             // bytes whatever their lPrec.
             INDITEM_col = new List<stHdrOO4Ocol>() {
-            new stHdrOO4Ocol() {siColId = 1, szName = "Indicat", siType = 2, lPrec = 10, lBegPos = (long)0, lEndPos = (long)8, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 2, szName = "Value", siType = 2, lPrec = 5, lBegPos = (long)10, lEndPos = (long)18, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 3, szName = "Tooltip", siType = 1, lPrec = 30, lBegPos = (long)20, lEndPos = (long)51, lMaxLen = (long)31},
-            new stHdrOO4Ocol() {siColId = 4, szName = "IMAGE", siType = 113, lPrec = 1, lBegPos = (long)53, lEndPos = (long)537, lMaxLen = (long)484},
-            new stHdrOO4Ocol() {siColId = 5, szName = "DisplayText", siType = 96, lPrec = 3, lBegPos = (long)539, lEndPos = (long)543, lMaxLen = (long)4},
-            new stHdrOO4Ocol() {siColId = 6, szName = "TextColor", siType = 2, lPrec = 10, lBegPos = (long)545, lEndPos = (long)553, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 7, szName = "BackgroundColor", siType = 2, lPrec = 10, lBegPos = (long)555, lEndPos = (long)563, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 8, szName = "InterventionText", siType = 1, lPrec = 4000, lBegPos = (long)565, lEndPos = (long)4566, lMaxLen = (long)4001},
-            new stHdrOO4Ocol() {siColId = 9, szName = "IntSeverity", siType = 2, lPrec = 5, lBegPos = (long)4568, lEndPos = (long)4576, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 10, szName = "IntDegree", siType = 2, lPrec = 5, lBegPos = (long)4578, lEndPos = (long)4586, lMaxLen = (long)8}};
+            new stHdrOO4Ocol() {siColId = 1, szName = "Indicat", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 2, szName = "Value", siType = 2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 3, szName = "Tooltip", siType = 1, lPrec = 30, lBegPos = 20, lEndPos = 51, lMaxLen = 31},
+            new stHdrOO4Ocol() {siColId = 4, szName = "IMAGE", siType = 113, lPrec = 1, lBegPos = 53, lEndPos = 537, lMaxLen = 484},
+            new stHdrOO4Ocol() {siColId = 5, szName = "DisplayText", siType = 96, lPrec = 3, lBegPos = 539, lEndPos = 543, lMaxLen = 4},
+            new stHdrOO4Ocol() {siColId = 6, szName = "TextColor", siType = 2, lPrec = 10, lBegPos = 545, lEndPos = 553, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 7, szName = "BackgroundColor", siType = 2, lPrec = 10, lBegPos = 555, lEndPos = 563, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 8, szName = "InterventionText", siType = 1, lPrec = 4000, lBegPos = 565, lEndPos = 4566, lMaxLen = 4001},
+            new stHdrOO4Ocol() {siColId = 9, szName = "IntSeverity", siType = 2, lPrec = 5, lBegPos = 4568, lEndPos = 4576, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 10, szName = "IntDegree", siType = 2, lPrec = 5, lBegPos = 4578, lEndPos = 4586, lMaxLen = 8}};
             List<stHdrOO4Oindex> idxLst = new List<stHdrOO4Oindex>();
             // siColIdxId holds 1-based siColId values, here Indicat and Value. lKeyLen is 10 per
             // key column even though Value has lPrec 5, so 2 fields give 20.
@@ -51,7 +51,7 @@ namespace DbUpgradeUtils.dbCheck704 {
             // lRecSize is the last lEndPos + 2 (4586 + 2 = 4588). siNumCol and siNumIdx must match
             // the list counts (10 and 2). siPrimaryIdx is the 0-based position of INDITEM_PRIMARY
             // in INDITEM_idx.
-            INDITEM_tab = new stHdrOO4Otbl() {szTableName = "INDITEM", siNumCol = 10, lRecSize = (long)4588, lBufSize = (long)4618, pColumn = INDITEM_col, siNumIdx = 2, siPrimaryIdx = 0, pIndex = INDITEM_idx};
+            INDITEM_tab = new stHdrOO4Otbl() {szTableName = "INDITEM", siNumCol = 10, lRecSize = 4588, lBufSize = 4618, pColumn = INDITEM_col, siNumIdx = 2, siPrimaryIdx = 0, pIndex = INDITEM_idx};
         }
 
 	}

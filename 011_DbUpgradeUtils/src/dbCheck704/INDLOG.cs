@@ -24,16 +24,16 @@ namespace DbUpgradeUtils.dbCheck704 {
             // Text and Details are siType 1 with lPrec 4000, at 4001 bytes each. Text occupies 60
             // to 4061, so Audit starts at 4063.
             INDLOG_col = new List<stHdrOO4Ocol>() {
-            new stHdrOO4Ocol() {siColId = 1, szName = "IndLog", siType = 2, lPrec = 10, lBegPos = (long)0, lEndPos = (long)8, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 2, szName = "Indicat", siType = 2, lPrec = 10, lBegPos = (long)10, lEndPos = (long)18, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 3, szName = "Value", siType = 2, lPrec = 5, lBegPos = (long)20, lEndPos = (long)28, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 4, szName = "Patient", siType = 2, lPrec = 10, lBegPos = (long)30, lEndPos = (long)38, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 5, szName = "State", siType = 2, lPrec = 5, lBegPos = (long)40, lEndPos = (long)48, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 6, szName = "Severity", siType = 2, lPrec = 5, lBegPos = (long)50, lEndPos = (long)58, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 7, szName = "Text", siType = 1, lPrec = 4000, lBegPos = (long)60, lEndPos = (long)4061, lMaxLen = (long)4001},
-            new stHdrOO4Ocol() {siColId = 8, szName = "Audit", siType = 2, lPrec = 10, lBegPos = (long)4063, lEndPos = (long)4071, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 9, szName = "Details", siType = 1, lPrec = 4000, lBegPos = (long)4073, lEndPos = (long)8074, lMaxLen = (long)4001},
-            new stHdrOO4Ocol() {siColId = 10, szName = "Degree", siType = 2, lPrec = 5, lBegPos = (long)8076, lEndPos = (long)8084, lMaxLen = (long)8}};
+            new stHdrOO4Ocol() {siColId = 1, szName = "IndLog", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 2, szName = "Indicat", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 3, szName = "Value", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 4, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 30, lEndPos = 38, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 5, szName = "State", siType = 2, lPrec = 5, lBegPos = 40, lEndPos = 48, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 6, szName = "Severity", siType = 2, lPrec = 5, lBegPos = 50, lEndPos = 58, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 7, szName = "Text", siType = 1, lPrec = 4000, lBegPos = 60, lEndPos = 4061, lMaxLen = 4001},
+            new stHdrOO4Ocol() {siColId = 8, szName = "Audit", siType = 2, lPrec = 10, lBegPos = 4063, lEndPos = 4071, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 9, szName = "Details", siType = 1, lPrec = 4000, lBegPos = 4073, lEndPos = 8074, lMaxLen = 4001},
+            new stHdrOO4Ocol() {siColId = 10, szName = "Degree", siType = 2, lPrec = 5, lBegPos = 8076, lEndPos = 8084, lMaxLen = 8}};
             List<stHdrOO4Oindex> idxLst = new List<stHdrOO4Oindex>();
             // This is a non-unique, non-primary index on Audit (siColId 8). Because it is added
             // first, it occupies position 0.
@@ -44,7 +44,7 @@ namespace DbUpgradeUtils.dbCheck704 {
             INDLOG_idx = idxLst;
             // siPrimaryIdx 1 is the 0-based position of INDLOG_PRIMARY in INDLOG_idx. lRecSize =
             // 8084 + 2 = 8086. siNumIdx 2 must match the index list.
-            INDLOG_tab = new stHdrOO4Otbl() {szTableName = "INDLOG", siNumCol = 10, lRecSize = (long)8086, lBufSize = (long)8122, pColumn = INDLOG_col, siNumIdx = 2, siPrimaryIdx = 1, pIndex = INDLOG_idx};
+            INDLOG_tab = new stHdrOO4Otbl() {szTableName = "INDLOG", siNumCol = 10, lRecSize = 8086, lBufSize = 8122, pColumn = INDLOG_col, siNumIdx = 2, siPrimaryIdx = 1, pIndex = INDLOG_idx};
         }
 
 	}

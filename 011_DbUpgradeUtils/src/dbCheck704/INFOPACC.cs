@@ -22,9 +22,9 @@ namespace DbUpgradeUtils.dbCheck704 {
 		}
 		public INFOPACC() {
             INFOPACC_col = new List<stHdrOO4Ocol>() {
-            new stHdrOO4Ocol() {siColId = 1, szName = "InfoProc", siType = 2, lPrec = 10, lBegPos = (long)0, lEndPos = (long)8, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 2, szName = "SLevel", siType = 2, lPrec = 10, lBegPos = (long)10, lEndPos = (long)18, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 3, szName = "Access", siType = 2, lPrec = 5, lBegPos = (long)20, lEndPos = (long)28, lMaxLen = (long)8}};
+            new stHdrOO4Ocol() {siColId = 1, szName = "InfoProc", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 2, szName = "SLevel", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 3, szName = "Access", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8}};
             List<stHdrOO4Oindex> idxLst = new List<stHdrOO4Oindex>();
             // The composite key is on InfoProc and SLevel (siColId 1, 2), at 10 per field, which
             // gives lKeyLen 20.
@@ -32,7 +32,7 @@ namespace DbUpgradeUtils.dbCheck704 {
             INFOPACC_idx = idxLst;
             // lRecSize = 28 + 2 = 30. siPrimaryIdx 0 is the position of INFOPACC_PRIMARY within
             // INFOPACC_idx.
-            INFOPACC_tab = new stHdrOO4Otbl() {szTableName = "INFOPACC", siNumCol = 3, lRecSize = (long)30, lBufSize = (long)42, pColumn = INFOPACC_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = INFOPACC_idx};
+            INFOPACC_tab = new stHdrOO4Otbl() {szTableName = "INFOPACC", siNumCol = 3, lRecSize = 30, lBufSize = 42, pColumn = INFOPACC_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = INFOPACC_idx};
         }
 
 	}

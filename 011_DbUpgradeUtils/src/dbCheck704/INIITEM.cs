@@ -24,17 +24,17 @@ namespace DbUpgradeUtils.dbCheck704 {
             // ValueStr has lPrec 4000, so lMaxLen is 4001, spanning 30 to 4031. The three numeric
             // columns before it take 8 bytes each, spaced 2 apart.
             INIITEM_col = new List<stHdrOO4Ocol>() {
-            new stHdrOO4Ocol() {siColId = 1, szName = "Iniset", siType = 2, lPrec = 10, lBegPos = (long)0, lEndPos = (long)8, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 2, szName = "Inidef", siType = 2, lPrec = 10, lBegPos = (long)10, lEndPos = (long)18, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 3, szName = "ValueNum", siType = 2, lPrec = 10, lBegPos = (long)20, lEndPos = (long)28, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 4, szName = "ValueStr", siType = 1, lPrec = 4000, lBegPos = (long)30, lEndPos = (long)4031, lMaxLen = (long)4001}};
+            new stHdrOO4Ocol() {siColId = 1, szName = "Iniset", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 2, szName = "Inidef", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 3, szName = "ValueNum", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 4, szName = "ValueStr", siType = 1, lPrec = 4000, lBegPos = 30, lEndPos = 4031, lMaxLen = 4001}};
             List<stHdrOO4Oindex> idxLst = new List<stHdrOO4Oindex>();
             // The composite key is Iniset + Inidef (siColId 1, 2), at 10 per field, which gives
             // lKeyLen 20.
             idxLst.Add(new stHdrOO4Oindex() {szTableName = "INIITEM", siIdxId = 1, szName = "INIITEM_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] {1, 2}});
             INIITEM_idx = idxLst;
             // lRecSize = 4031 + 2 = 4033. siPrimaryIdx 0 points at INIITEM_PRIMARY.
-            INIITEM_tab = new stHdrOO4Otbl() {szTableName = "INIITEM", siNumCol = 4, lRecSize = (long)4033, lBufSize = (long)4046, pColumn = INIITEM_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = INIITEM_idx};
+            INIITEM_tab = new stHdrOO4Otbl() {szTableName = "INIITEM", siNumCol = 4, lRecSize = 4033, lBufSize = 4046, pColumn = INIITEM_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = INIITEM_idx};
         }
 
 	}

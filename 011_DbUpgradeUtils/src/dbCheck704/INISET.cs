@@ -22,17 +22,17 @@ namespace DbUpgradeUtils.dbCheck704 {
 		}
 		public INISET() {
             INISET_col = new List<stHdrOO4Ocol>() {
-            new stHdrOO4Ocol() {siColId = 1, szName = "Iniset", siType = 2, lPrec = 10, lBegPos = (long)0, lEndPos = (long)8, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 2, szName = "IsTemplate", siType = 2, lPrec = 5, lBegPos = (long)10, lEndPos = (long)18, lMaxLen = (long)8},
-            new stHdrOO4Ocol() {siColId = 3, szName = "Description", siType = 1, lPrec = 50, lBegPos = (long)20, lEndPos = (long)71, lMaxLen = (long)51},
-            new stHdrOO4Ocol() {siColId = 4, szName = "Station", siType = 2, lPrec = 10, lBegPos = (long)73, lEndPos = (long)81, lMaxLen = (long)8}};
+            new stHdrOO4Ocol() {siColId = 1, szName = "Iniset", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 2, szName = "IsTemplate", siType = 2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+            new stHdrOO4Ocol() {siColId = 3, szName = "Description", siType = 1, lPrec = 50, lBegPos = 20, lEndPos = 71, lMaxLen = 51},
+            new stHdrOO4Ocol() {siColId = 4, szName = "Station", siType = 2, lPrec = 10, lBegPos = 73, lEndPos = 81, lMaxLen = 8}};
             List<stHdrOO4Oindex> idxLst = new List<stHdrOO4Oindex>();
             // The single-column key on Iniset has lKeyLen 10. siColIdxId refers to siColId 1.
             idxLst.Add(new stHdrOO4Oindex() {szTableName = "INISET", siIdxId = 1, szName = "INISET_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {1}});
             INISET_idx = idxLst;
             // lRecSize = 81 + 2 = 83. siNumCol must equal the 4 list entries. siPrimaryIdx 0
             // points at the only index.
-            INISET_tab = new stHdrOO4Otbl() {szTableName = "INISET", siNumCol = 4, lRecSize = (long)83, lBufSize = (long)98, pColumn = INISET_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = INISET_idx};
+            INISET_tab = new stHdrOO4Otbl() {szTableName = "INISET", siNumCol = 4, lRecSize = 83, lBufSize = 98, pColumn = INISET_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = INISET_idx};
         }
 
 	}

@@ -46,7 +46,7 @@ namespace DbUpgradeUtils.dbCheck704 {
 	                siUnique = 1,
 	                siFldsInKey = 2,
 	                lKeyLen = 19,
-	                siColIdxId = new short[2]{(short)1, (short)2}
+	                siColIdxId = new short[2]{1, 2}
 	            }
 	        };
 	        // siNumCol and siNumIdx must match the list counts (7 and 1). lRecSize 69 is the last

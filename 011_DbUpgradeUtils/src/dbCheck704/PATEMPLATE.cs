@@ -42,7 +42,7 @@ namespace DbUpgradeUtils.dbCheck704 {
 	                siUnique = 1,
 	                siFldsInKey = 1,
 	                lKeyLen = 10,
-	                siColIdxId = new short[1]{(short)1}
+	                siColIdxId = new short[1]{1}
 	            },
 	            new dbCheckShared.stHdrOO4Oindex {
 	                szTableName = "PATEMPLATE",

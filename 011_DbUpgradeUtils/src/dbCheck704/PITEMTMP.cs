@@ -90,12 +90,12 @@ namespace DbUpgradeUtils.dbCheck704
             PITEMTMP_tab = new dbCheckShared.stHdrOO4Otbl()
             {
                 szTableName = "PITEMTMP",
-                siNumCol = (short)17,
+                siNumCol = 17,
                 lRecSize = 936,
                 lBufSize = 1018,
                 pColumn = PITEMTMP_col,
-                siNumIdx = (short)2,
-                siPrimaryIdx = (short)0,
+                siNumIdx = 2,
+                siPrimaryIdx = 0,
                 pIndex = PITEMTMP_idx
             };
         }

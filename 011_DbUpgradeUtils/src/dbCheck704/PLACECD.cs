@@ -50,12 +50,12 @@ namespace DbUpgradeUtils.dbCheck704
             PLACECD_tab = new dbCheckShared.stHdrOO4Otbl()
             {
                 szTableName = "PLACECD",
-                siNumCol = (short)3,
+                siNumCol = 3,
                 lRecSize = 23,
                 lBufSize = 30,
                 pColumn = PLACECD_col,
-                siNumIdx = (short)1,
-                siPrimaryIdx = (short)0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = PLACECD_idx
             };
         }

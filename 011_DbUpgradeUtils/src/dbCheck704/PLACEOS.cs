@@ -47,12 +47,12 @@ namespace DbUpgradeUtils.dbCheck704
             PLACEOS_tab = new dbCheckShared.stHdrOO4Otbl()
             {
                 szTableName = "PLACEOS",
-                siNumCol = (short)4,
+                siNumCol = 4,
                 lRecSize = 52,
                 lBufSize = 62,
                 pColumn = PLACEOS_col,
-                siNumIdx = (short)1,
-                siPrimaryIdx = (short)0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = PLACEOS_idx
             };
         }

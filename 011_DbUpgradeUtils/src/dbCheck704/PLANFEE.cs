@@ -103,12 +103,12 @@ namespace DbUpgradeUtils.dbCheck704
             PLANFEE_tab = new dbCheckShared.stHdrOO4Otbl()
             {
                 szTableName = "PLANFEE",
-                siNumCol = (short)14,
+                siNumCol = 14,
                 lRecSize = 140,
                 lBufSize = 210,
                 pColumn = PLANFEE_col,
-                siNumIdx = (short)4,
-                siPrimaryIdx = (short)2,
+                siNumIdx = 4,
+                siPrimaryIdx = 2,
                 pIndex = PLANFEE_idx
             };
         }

@@ -76,12 +76,12 @@ namespace DbUpgradeUtils.dbCheck704
             PLANFHIS_tab = new dbCheckShared.stHdrOO4Otbl()
             {
                 szTableName = "PLANFHIS",
-                siNumCol = (short)15,
+                siNumCol = 15,
                 lRecSize = 150,
                 lBufSize = 226,
                 pColumn = PLANFHIS_col,
-                siNumIdx = (short)2,
-                siPrimaryIdx = (short)1,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
                 pIndex = PLANFHIS_idx
             };
         }

@@ -31,21 +31,21 @@ namespace DbUpgradeUtils.dbCheck704
             // you resize a column, shift every later lBegPos and lEndPos.
             PTEMPHIS_col = new List<stHdrOO4Ocol>
             {
-                new stHdrOO4Ocol{ siColId=1, szName="PtEmpHis", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)0, lEndPos=(long)8, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=2, szName="HistoryType", siType=(short)DataType.OO4OT_NUM, lPrec=(long)5, lBegPos=(long)10, lEndPos=(long)18, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=3, szName="Patient", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)20, lEndPos=(long)28, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=4, szName="Employer", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)30, lEndPos=(long)38, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=5, szName="Primary", siType=(short)DataType.OO4OT_NUM, lPrec=(long)5, lBegPos=(long)40, lEndPos=(long)48, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=6, szName="Area", siType=(short)DataType.OO4OT_CSTB_S, lPrec=(long)4, lBegPos=(long)50, lEndPos=(long)55, lMaxLen=(long)5 },
-                new stHdrOO4Ocol{ siColId=7, szName="Tel", siType=(short)DataType.OO4OT_CSTB_S, lPrec=(long)8, lBegPos=(long)57, lEndPos=(long)66, lMaxLen=(long)9 },
-                new stHdrOO4Ocol{ siColId=8, szName="Ext", siType=(short)DataType.OO4OT_RTXT, lPrec=(long)6, lBegPos=(long)68, lEndPos=(long)75, lMaxLen=(long)7 },
-                new stHdrOO4Ocol{ siColId=9, szName="Occupation", siType=(short)DataType.OO4OT_CSTB_S, lPrec=(long)30, lBegPos=(long)77, lEndPos=(long)108, lMaxLen=(long)31 },
-                new stHdrOO4Ocol{ siColId=10, szName="Date", siType=(short)DataType.OO4OT_CSTBDATE, lPrec=(long)1, lBegPos=(long)110, lEndPos=(long)118, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=11, szName="Time", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)120, lEndPos=(long)128, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=12, szName="User", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)130, lEndPos=(long)138, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=13, szName="StationId", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)140, lEndPos=(long)148, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=14, szName="Deleted", siType=(short)DataType.OO4OT_NUM, lPrec=(long)5, lBegPos=(long)150, lEndPos=(long)158, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=15, szName="EndDate", siType=(short)DataType.OO4OT_CSTBDATE, lPrec=(long)1, lBegPos=(long)160, lEndPos=(long)168, lMaxLen=(long)8 }
+                new stHdrOO4Ocol{ siColId=1, szName="PtEmpHis", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=2, szName="HistoryType", siType=(short)DataType.OO4OT_NUM, lPrec=5, lBegPos=10, lEndPos=18, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=3, szName="Patient", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=20, lEndPos=28, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=4, szName="Employer", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=30, lEndPos=38, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=5, szName="Primary", siType=(short)DataType.OO4OT_NUM, lPrec=5, lBegPos=40, lEndPos=48, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=6, szName="Area", siType=(short)DataType.OO4OT_CSTB_S, lPrec=4, lBegPos=50, lEndPos=55, lMaxLen=5 },
+                new stHdrOO4Ocol{ siColId=7, szName="Tel", siType=(short)DataType.OO4OT_CSTB_S, lPrec=8, lBegPos=57, lEndPos=66, lMaxLen=9 },
+                new stHdrOO4Ocol{ siColId=8, szName="Ext", siType=(short)DataType.OO4OT_RTXT, lPrec=6, lBegPos=68, lEndPos=75, lMaxLen=7 },
+                new stHdrOO4Ocol{ siColId=9, szName="Occupation", siType=(short)DataType.OO4OT_CSTB_S, lPrec=30, lBegPos=77, lEndPos=108, lMaxLen=31 },
+                new stHdrOO4Ocol{ siColId=10, szName="Date", siType=(short)DataType.OO4OT_CSTBDATE, lPrec=1, lBegPos=110, lEndPos=118, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=11, szName="Time", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=120, lEndPos=128, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=12, szName="User", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=130, lEndPos=138, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=13, szName="StationId", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=140, lEndPos=148, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=14, szName="Deleted", siType=(short)DataType.OO4OT_NUM, lPrec=5, lBegPos=150, lEndPos=158, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=15, szName="EndDate", siType=(short)DataType.OO4OT_CSTBDATE, lPrec=1, lBegPos=160, lEndPos=168, lMaxLen=8 }
             };
             // siColIdxId values are one-based siColId numbers, not list positions. PTEMPLOYKEY
             // keys on Patient (3) and Employer (4), and each numeric key part counts as 10 toward
@@ -57,24 +57,24 @@ namespace DbUpgradeUtils.dbCheck704
                     // szTableName must match the table header's name so the index is matched to
                     // this table.
                     szTableName = "PTEMPHIS",
-                    siIdxId = (short)1,
+                    siIdxId = 1,
                     szName = "PTEMPHIS_PRIMARY",
-                    siPrimary = (short)1,
-                    siUnique = (short)1,
-                    siFldsInKey = (short)1,
-                    lKeyLen = (long)10,
-                    siColIdxId = new short[]{ (short)1 }
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new short[]{ 1 }
                 },
                 new stHdrOO4Oindex
                 {
                     szTableName = "PTEMPHIS",
-                    siIdxId = (short)2,
+                    siIdxId = 2,
                     szName = "PTEMPHIS_PTEMPLOYKEY",
-                    siPrimary = (short)0,
-                    siUnique = (short)0,
-                    siFldsInKey = (short)2,
-                    lKeyLen = (long)20,
-                    siColIdxId = new short[]{ (short)3, (short)4 }
+                    siPrimary = 0,
+                    siUnique = 0,
+                    siFldsInKey = 2,
+                    lKeyLen = 20,
+                    siColIdxId = new short[]{ 3, 4 }
                 }
             };
             // siNumCol and siNumIdx must equal the list counts (15 and 2). lRecSize is the last
@@ -83,12 +83,12 @@ namespace DbUpgradeUtils.dbCheck704
             PTEMPHIS_tab = new stHdrOO4Otbl
             {
                 szTableName = "PTEMPHIS",
-                siNumCol = (short)15,
-                lRecSize = (long)170,
-                lBufSize = (long)234,
+                siNumCol = 15,
+                lRecSize = 170,
+                lBufSize = 234,
                 pColumn = PTEMPHIS_col,
-                siNumIdx = (short)2,
-                siPrimaryIdx = (short)0,
+                siNumIdx = 2,
+                siPrimaryIdx = 0,
                 pIndex = PTEMPHIS_idx
             };
         }

@@ -30,19 +30,19 @@ namespace DbUpgradeUtils.dbCheck704
             // must shift all later positions and lRecSize.
             PTEMPLOY_col = new List<stHdrOO4Ocol>
             {
-                new stHdrOO4Ocol{ siColId=1, szName="Patient", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)0, lEndPos=(long)8, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=2, szName="Employer", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)10, lEndPos=(long)18, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=3, szName="Primary", siType=(short)DataType.OO4OT_NUM, lPrec=(long)5, lBegPos=(long)20, lEndPos=(long)28, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=4, szName="Area", siType=(short)DataType.OO4OT_CSTB_S, lPrec=(long)4, lBegPos=(long)30, lEndPos=(long)35, lMaxLen=(long)5 },
-                new stHdrOO4Ocol{ siColId=5, szName="Tel", siType=(short)DataType.OO4OT_CSTB_S, lPrec=(long)8, lBegPos=(long)37, lEndPos=(long)46, lMaxLen=(long)9 },
-                new stHdrOO4Ocol{ siColId=6, szName="Ext", siType=(short)DataType.OO4OT_RTXT, lPrec=(long)6, lBegPos=(long)48, lEndPos=(long)55, lMaxLen=(long)7 },
-                new stHdrOO4Ocol{ siColId=7, szName="Occupation", siType=(short)DataType.OO4OT_CSTB_S, lPrec=(long)30, lBegPos=(long)57, lEndPos=(long)88, lMaxLen=(long)31 },
-                new stHdrOO4Ocol{ siColId=8, szName="Date", siType=(short)DataType.OO4OT_CSTBDATE, lPrec=(long)1, lBegPos=(long)90, lEndPos=(long)98, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=9, szName="Time", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)100, lEndPos=(long)108, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=10, szName="User", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)110, lEndPos=(long)118, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=11, szName="StationId", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)120, lEndPos=(long)128, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=12, szName="Deleted", siType=(short)DataType.OO4OT_NUM, lPrec=(long)5, lBegPos=(long)130, lEndPos=(long)138, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=13, szName="EndDate", siType=(short)DataType.OO4OT_CSTBDATE, lPrec=(long)1, lBegPos=(long)140, lEndPos=(long)148, lMaxLen=(long)8 }
+                new stHdrOO4Ocol{ siColId=1, szName="Patient", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=2, szName="Employer", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=3, szName="Primary", siType=(short)DataType.OO4OT_NUM, lPrec=5, lBegPos=20, lEndPos=28, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=4, szName="Area", siType=(short)DataType.OO4OT_CSTB_S, lPrec=4, lBegPos=30, lEndPos=35, lMaxLen=5 },
+                new stHdrOO4Ocol{ siColId=5, szName="Tel", siType=(short)DataType.OO4OT_CSTB_S, lPrec=8, lBegPos=37, lEndPos=46, lMaxLen=9 },
+                new stHdrOO4Ocol{ siColId=6, szName="Ext", siType=(short)DataType.OO4OT_RTXT, lPrec=6, lBegPos=48, lEndPos=55, lMaxLen=7 },
+                new stHdrOO4Ocol{ siColId=7, szName="Occupation", siType=(short)DataType.OO4OT_CSTB_S, lPrec=30, lBegPos=57, lEndPos=88, lMaxLen=31 },
+                new stHdrOO4Ocol{ siColId=8, szName="Date", siType=(short)DataType.OO4OT_CSTBDATE, lPrec=1, lBegPos=90, lEndPos=98, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=9, szName="Time", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=100, lEndPos=108, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=10, szName="User", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=110, lEndPos=118, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=11, szName="StationId", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=120, lEndPos=128, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=12, szName="Deleted", siType=(short)DataType.OO4OT_NUM, lPrec=5, lBegPos=130, lEndPos=138, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=13, szName="EndDate", siType=(short)DataType.OO4OT_CSTBDATE, lPrec=1, lBegPos=140, lEndPos=148, lMaxLen=8 }
             };
             // This table's primary key is the composite Patient + Employer (third entry) rather
             // than a single id column, so one patient–employer pair can exist only once.
@@ -53,46 +53,46 @@ namespace DbUpgradeUtils.dbCheck704
                     // Every index must carry this exact table name. A typo would leave the index
                     // unmatched against the installed table.
                     szTableName = "PTEMPLOY",
-                    siIdxId = (short)1,
+                    siIdxId = 1,
                     szName = "PTEMPLOY_EMPLOYER",
-                    siPrimary = (short)0,
-                    siUnique = (short)0,
-                    siFldsInKey = (short)1,
-                    lKeyLen = (long)10,
-                    siColIdxId = new short[]{ (short)2 }
+                    siPrimary = 0,
+                    siUnique = 0,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new short[]{ 2 }
                 },
                 new stHdrOO4Oindex
                 {
                     szTableName = "PTEMPLOY",
-                    siIdxId = (short)2,
+                    siIdxId = 2,
                     szName = "PTEMPLOY_PATIENT",
-                    siPrimary = (short)0,
-                    siUnique = (short)0,
-                    siFldsInKey = (short)1,
-                    lKeyLen = (long)10,
-                    siColIdxId = new short[]{ (short)1 }
+                    siPrimary = 0,
+                    siUnique = 0,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new short[]{ 1 }
                 },
                 new stHdrOO4Oindex
                 {
                     szTableName = "PTEMPLOY",
-                    siIdxId = (short)3,
+                    siIdxId = 3,
                     szName = "PTEMPLOY_PRIMARY",
-                    siPrimary = (short)1,
-                    siUnique = (short)1,
-                    siFldsInKey = (short)2,
-                    lKeyLen = (long)20,
-                    siColIdxId = new short[]{ (short)1, (short)2 }
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 2,
+                    lKeyLen = 20,
+                    siColIdxId = new short[]{ 1, 2 }
                 },
                 new stHdrOO4Oindex
                 {
                     szTableName = "PTEMPLOY",
-                    siIdxId = (short)4,
+                    siIdxId = 4,
                     szName = "PTEMPLOY_PRIMARYFLAGKEY",
-                    siPrimary = (short)0,
-                    siUnique = (short)0,
-                    siFldsInKey = (short)2,
-                    lKeyLen = (long)20,
-                    siColIdxId = new short[]{ (short)1, (short)3 }
+                    siPrimary = 0,
+                    siUnique = 0,
+                    siFldsInKey = 2,
+                    lKeyLen = 20,
+                    siColIdxId = new short[]{ 1, 3 }
                 }
             };
             // siPrimaryIdx is 2 because PTEMPLOY_PRIMARY sits at zero-based position 2 in the
@@ -101,12 +101,12 @@ namespace DbUpgradeUtils.dbCheck704
             PTEMPLOY_tab = new stHdrOO4Otbl
             {
                 szTableName = "PTEMPLOY",
-                siNumCol = (short)13,
-                lRecSize = (long)150,
-                lBufSize = (long)202,
+                siNumCol = 13,
+                lRecSize = 150,
+                lBufSize = 202,
                 pColumn = PTEMPLOY_col,
-                siNumIdx = (short)4,
-                siPrimaryIdx = (short)2,
+                siNumIdx = 4,
+                siPrimaryIdx = 2,
                 pIndex = PTEMPLOY_idx
             };
         }

@@ -28,12 +28,12 @@ namespace DbUpgradeUtils.dbCheck704
             // gap.
             PTERX_col = new List<stHdrOO4Ocol>
             {
-                new stHdrOO4Ocol{ siColId=1, szName="Patient", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)0, lEndPos=(long)8, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=2, szName="LastUpdateRx", siType=(short)DataType.OO4OT_RTXT, lPrec=(long)24, lBegPos=(long)10, lEndPos=(long)35, lMaxLen=(long)25 },
-                new stHdrOO4Ocol{ siColId=3, szName="LastUpdateMeds", siType=(short)DataType.OO4OT_RTXT, lPrec=(long)24, lBegPos=(long)37, lEndPos=(long)62, lMaxLen=(long)25 },
-                new stHdrOO4Ocol{ siColId=4, szName="LastUpdateReviews", siType=(short)DataType.OO4OT_RTXT, lPrec=(long)24, lBegPos=(long)64, lEndPos=(long)89, lMaxLen=(long)25 },
-                new stHdrOO4Ocol{ siColId=5, szName="LastUpdateAllergies", siType=(short)DataType.OO4OT_RTXT, lPrec=(long)24, lBegPos=(long)91, lEndPos=(long)116, lMaxLen=(long)25 },
-                new stHdrOO4Ocol{ siColId=6, szName="LastUpdateProblems", siType=(short)DataType.OO4OT_RTXT, lPrec=(long)24, lBegPos=(long)118, lEndPos=(long)143, lMaxLen=(long)25 }
+                new stHdrOO4Ocol{ siColId=1, szName="Patient", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=2, szName="LastUpdateRx", siType=(short)DataType.OO4OT_RTXT, lPrec=24, lBegPos=10, lEndPos=35, lMaxLen=25 },
+                new stHdrOO4Ocol{ siColId=3, szName="LastUpdateMeds", siType=(short)DataType.OO4OT_RTXT, lPrec=24, lBegPos=37, lEndPos=62, lMaxLen=25 },
+                new stHdrOO4Ocol{ siColId=4, szName="LastUpdateReviews", siType=(short)DataType.OO4OT_RTXT, lPrec=24, lBegPos=64, lEndPos=89, lMaxLen=25 },
+                new stHdrOO4Ocol{ siColId=5, szName="LastUpdateAllergies", siType=(short)DataType.OO4OT_RTXT, lPrec=24, lBegPos=91, lEndPos=116, lMaxLen=25 },
+                new stHdrOO4Ocol{ siColId=6, szName="LastUpdateProblems", siType=(short)DataType.OO4OT_RTXT, lPrec=24, lBegPos=118, lEndPos=143, lMaxLen=25 }
             };
             // The single index is unique on Patient, so at most one stamp row can exist per
             // patient.
@@ -42,13 +42,13 @@ namespace DbUpgradeUtils.dbCheck704
                 new stHdrOO4Oindex
                 {
                     szTableName = "PTERX",
-                    siIdxId = (short)1,
+                    siIdxId = 1,
                     szName = "PTERX_PRIMARY",
-                    siPrimary = (short)1,
-                    siUnique = (short)1,
-                    siFldsInKey = (short)1,
-                    lKeyLen = (long)10,
-                    siColIdxId = new short[]{ (short)1 }
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new short[]{ 1 }
                 }
             };
             // lRecSize is 143 + 2 = 145. If you add a column, siNumCol, lRecSize and lBufSize must
@@ -56,12 +56,12 @@ namespace DbUpgradeUtils.dbCheck704
             PTERX_tab = new stHdrOO4Otbl
             {
                 szTableName = "PTERX",
-                siNumCol = (short)6,
-                lRecSize = (long)145,
-                lBufSize = (long)150,
+                siNumCol = 6,
+                lRecSize = 145,
+                lBufSize = 150,
                 pColumn = PTERX_col,
-                siNumIdx = (short)1,
-                siPrimaryIdx = (short)0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = PTERX_idx
             };
         }

@@ -27,13 +27,13 @@ namespace DbUpgradeUtils.dbCheck704
             // Every later position depends on that width.
             PTFACUL_col = new List<stHdrOO4Ocol>
             {
-                new stHdrOO4Ocol{ siColId=1, szName="PtFacul", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)0, lEndPos=(long)8, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=2, szName="Patient", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)10, lEndPos=(long)18, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=3, szName="Faculty", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)20, lEndPos=(long)28, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=4, szName="Discipline", siType=(short)DataType.OO4OT_CSTB_S, lPrec=(long)15, lBegPos=(long)30, lEndPos=(long)46, lMaxLen=(long)16 },
-                new stHdrOO4Ocol{ siColId=5, szName="Deleted", siType=(short)DataType.OO4OT_NUM, lPrec=(long)5, lBegPos=(long)48, lEndPos=(long)56, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=6, szName="Audit", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)58, lEndPos=(long)66, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=7, szName="IsPrimary", siType=(short)DataType.OO4OT_NUM, lPrec=(long)5, lBegPos=(long)68, lEndPos=(long)76, lMaxLen=(long)8 }
+                new stHdrOO4Ocol{ siColId=1, szName="PtFacul", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=2, szName="Patient", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=3, szName="Faculty", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=20, lEndPos=28, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=4, szName="Discipline", siType=(short)DataType.OO4OT_CSTB_S, lPrec=15, lBegPos=30, lEndPos=46, lMaxLen=16 },
+                new stHdrOO4Ocol{ siColId=5, szName="Deleted", siType=(short)DataType.OO4OT_NUM, lPrec=5, lBegPos=48, lEndPos=56, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=6, szName="Audit", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=58, lEndPos=66, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=7, szName="IsPrimary", siType=(short)DataType.OO4OT_NUM, lPrec=5, lBegPos=68, lEndPos=76, lMaxLen=8 }
             };
             // PATIENTKEY is non-unique across Patient, Faculty and Discipline, so the same
             // assignment can repeat and must be told apart by PtFacul. Its lKeyLen is 38, which is
@@ -45,24 +45,24 @@ namespace DbUpgradeUtils.dbCheck704
                 {
                     // Index entries are matched to the table through this name.
                     szTableName = "PTFACUL",
-                    siIdxId = (short)1,
+                    siIdxId = 1,
                     szName = "PTFACUL_PATIENTKEY",
-                    siPrimary = (short)0,
-                    siUnique = (short)0,
-                    siFldsInKey = (short)3,
-                    lKeyLen = (long)38,
-                    siColIdxId = new short[]{ (short)2, (short)3, (short)4 }
+                    siPrimary = 0,
+                    siUnique = 0,
+                    siFldsInKey = 3,
+                    lKeyLen = 38,
+                    siColIdxId = new short[]{ 2, 3, 4 }
                 },
                 new stHdrOO4Oindex
                 {
                     szTableName = "PTFACUL",
-                    siIdxId = (short)2,
+                    siIdxId = 2,
                     szName = "PTFACUL_PRIMARY",
-                    siPrimary = (short)1,
-                    siUnique = (short)1,
-                    siFldsInKey = (short)1,
-                    lKeyLen = (long)10,
-                    siColIdxId = new short[]{ (short)1 }
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new short[]{ 1 }
                 }
             };
             // The primary index is the second entry, so siPrimaryIdx is 1. Its siIdxId is 2.
@@ -70,12 +70,12 @@ namespace DbUpgradeUtils.dbCheck704
             PTFACUL_tab = new stHdrOO4Otbl
             {
                 szTableName = "PTFACUL",
-                siNumCol = (short)7,
-                lRecSize = (long)78,
-                lBufSize = (long)106,
+                siNumCol = 7,
+                lRecSize = 78,
+                lBufSize = 106,
                 pColumn = PTFACUL_col,
-                siNumIdx = (short)2,
-                siPrimaryIdx = (short)1,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
                 pIndex = PTFACUL_idx
             };
         }

@@ -29,16 +29,16 @@ namespace DbUpgradeUtils.dbCheck704
             // 69..270.
             PTFUND_col = new List<stHdrOO4Ocol>
             {
-                new stHdrOO4Ocol{ siColId=1, szName="PtFund", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)0, lEndPos=(long)8, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=2, szName="Patient", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)10, lEndPos=(long)18, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=3, szName="Insurance", siType=(short)DataType.OO4OT_CSTB_S, lPrec=(long)6, lBegPos=(long)20, lEndPos=(long)27, lMaxLen=(long)7 },
-                new stHdrOO4Ocol{ siColId=4, szName="Type", siType=(short)DataType.OO4OT_NUM, lPrec=(long)5, lBegPos=(long)29, lEndPos=(long)37, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=5, szName="Amount", siType=(short)DataType.OO4OT_NUM, lPrec=(long)0, lBegPos=(long)39, lEndPos=(long)47, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=6, szName="TrxType", siType=(short)DataType.OO4OT_NUM, lPrec=(long)5, lBegPos=(long)49, lEndPos=(long)57, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=7, szName="TrxOrigRecNo", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)59, lEndPos=(long)67, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=8, szName="Comment", siType=(short)DataType.OO4OT_RTXT, lPrec=(long)200, lBegPos=(long)69, lEndPos=(long)270, lMaxLen=(long)201 },
-                new stHdrOO4Ocol{ siColId=9, szName="Method", siType=(short)DataType.OO4OT_NUM, lPrec=(long)5, lBegPos=(long)272, lEndPos=(long)280, lMaxLen=(long)8 },
-                new stHdrOO4Ocol{ siColId=10, szName="Audit", siType=(short)DataType.OO4OT_NUM, lPrec=(long)10, lBegPos=(long)282, lEndPos=(long)290, lMaxLen=(long)8 }
+                new stHdrOO4Ocol{ siColId=1, szName="PtFund", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=2, szName="Patient", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=3, szName="Insurance", siType=(short)DataType.OO4OT_CSTB_S, lPrec=6, lBegPos=20, lEndPos=27, lMaxLen=7 },
+                new stHdrOO4Ocol{ siColId=4, szName="Type", siType=(short)DataType.OO4OT_NUM, lPrec=5, lBegPos=29, lEndPos=37, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=5, szName="Amount", siType=(short)DataType.OO4OT_NUM, lPrec=0, lBegPos=39, lEndPos=47, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=6, szName="TrxType", siType=(short)DataType.OO4OT_NUM, lPrec=5, lBegPos=49, lEndPos=57, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=7, szName="TrxOrigRecNo", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=59, lEndPos=67, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=8, szName="Comment", siType=(short)DataType.OO4OT_RTXT, lPrec=200, lBegPos=69, lEndPos=270, lMaxLen=201 },
+                new stHdrOO4Ocol{ siColId=9, szName="Method", siType=(short)DataType.OO4OT_NUM, lPrec=5, lBegPos=272, lEndPos=280, lMaxLen=8 },
+                new stHdrOO4Ocol{ siColId=10, szName="Audit", siType=(short)DataType.OO4OT_NUM, lPrec=10, lBegPos=282, lEndPos=290, lMaxLen=8 }
             };
             // TRXORIGRECNO indexes column 7, TrxOrigRecNo, so entries can be found by the record
             // number they came from. It is non-unique, so several entries may share one origin.
@@ -48,35 +48,35 @@ namespace DbUpgradeUtils.dbCheck704
                 {
                     // Index entries are matched to the table through this name.
                     szTableName = "PTFUND",
-                    siIdxId = (short)1,
+                    siIdxId = 1,
                     szName = "PTFUND_PATIENT",
-                    siPrimary = (short)0,
-                    siUnique = (short)0,
-                    siFldsInKey = (short)1,
-                    lKeyLen = (long)10,
-                    siColIdxId = new short[]{ (short)2 }
+                    siPrimary = 0,
+                    siUnique = 0,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new short[]{ 2 }
                 },
                 new stHdrOO4Oindex
                 {
                     szTableName = "PTFUND",
-                    siIdxId = (short)2,
+                    siIdxId = 2,
                     szName = "PTFUND_PRIMARY",
-                    siPrimary = (short)1,
-                    siUnique = (short)1,
-                    siFldsInKey = (short)1,
-                    lKeyLen = (long)10,
-                    siColIdxId = new short[]{ (short)1 }
+                    siPrimary = 1,
+                    siUnique = 1,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new short[]{ 1 }
                 },
                 new stHdrOO4Oindex
                 {
                     szTableName = "PTFUND",
-                    siIdxId = (short)3,
+                    siIdxId = 3,
                     szName = "PTFUND_TRXORIGRECNO",
-                    siPrimary = (short)0,
-                    siUnique = (short)0,
-                    siFldsInKey = (short)1,
-                    lKeyLen = (long)10,
-                    siColIdxId = new short[]{ (short)7 }
+                    siPrimary = 0,
+                    siUnique = 0,
+                    siFldsInKey = 1,
+                    lKeyLen = 10,
+                    siColIdxId = new short[]{ 7 }
                 }
             };
             // PTFUND_PRIMARY is the second entry, so siPrimaryIdx is 1. lRecSize is Audit's end at
@@ -84,12 +84,12 @@ namespace DbUpgradeUtils.dbCheck704
             PTFUND_tab = new stHdrOO4Otbl
             {
                 szTableName = "PTFUND",
-                siNumCol = (short)10,
-                lRecSize = (long)292,
-                lBufSize = (long)330,
+                siNumCol = 10,
+                lRecSize = 292,
+                lBufSize = 330,
                 pColumn = PTFUND_col,
-                siNumIdx = (short)3,
-                siPrimaryIdx = (short)1,
+                siNumIdx = 3,
+                siPrimaryIdx = 1,
                 pIndex = PTFUND_idx
             };
         }

@@ -105,16 +105,16 @@ namespace DbUpgradeUtils.dbCheck704
                 // siFldsInKey must equal the array length. lKeyLen is 10 per key column here, so
                 // the three-column IDX3 has 30.
                 List<stHdrOO4Oindex> localIndex = new List<stHdrOO4Oindex>();
-                localIndex.Add(new stHdrOO4Oindex { szTableName = "HISTORY_AR_GLOBAL_TEMP3", siIdxId = 1, szName = "HISTORY_AR_GLOBAL_TEMP3_IDX1", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = (long)10, siColIdxId = new short[] {1} });
-                localIndex.Add(new stHdrOO4Oindex { szTableName = "HISTORY_AR_GLOBAL_TEMP3", siIdxId = 2, szName = "HISTORY_AR_GLOBAL_TEMP3_IDX2", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = (long)10, siColIdxId = new short[] {3} });
+                localIndex.Add(new stHdrOO4Oindex { szTableName = "HISTORY_AR_GLOBAL_TEMP3", siIdxId = 1, szName = "HISTORY_AR_GLOBAL_TEMP3_IDX1", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {1} });
+                localIndex.Add(new stHdrOO4Oindex { szTableName = "HISTORY_AR_GLOBAL_TEMP3", siIdxId = 2, szName = "HISTORY_AR_GLOBAL_TEMP3_IDX2", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {3} });
                 // Key order is HistoryType, OrigRecNo, Type (columns 2, 3, 4). The order matters
                 // when comparing against the database, so keep it as listed.
-                localIndex.Add(new stHdrOO4Oindex { szTableName = "HISTORY_AR_GLOBAL_TEMP3", siIdxId = 3, szName = "HISTORY_AR_GLOBAL_TEMP3_IDX3", siPrimary = 0, siUnique = 0, siFldsInKey = 3, lKeyLen = (long)30, siColIdxId = new short[] {2, 3, 4} });
+                localIndex.Add(new stHdrOO4Oindex { szTableName = "HISTORY_AR_GLOBAL_TEMP3", siIdxId = 3, szName = "HISTORY_AR_GLOBAL_TEMP3_IDX3", siPrimary = 0, siUnique = 0, siFldsInKey = 3, lKeyLen = 30, siColIdxId = new short[] {2, 3, 4} });
                 this.HISTORY_AR_GLOBAL_TEMP3_idx = localIndex;
                 // siNumCol must match the 69 entries above, and siNumIdx must match the 3 indexes.
                 // lRecSize is the last lEndPos plus the two-byte gap: 790 + 2 = 792. None of the
                 // indexes is primary or unique, so the table holds no primary key.
-                this.HISTORY_AR_GLOBAL_TEMP3_tab = new stHdrOO4Otbl { szTableName = "HISTORY_AR_GLOBAL_TEMP3", siNumCol = (short)69, lRecSize = (long)792, lBufSize = (long)1082, pColumn = HISTORY_AR_GLOBAL_TEMP3_col, siNumIdx = 3, siPrimaryIdx = 0, pIndex = HISTORY_AR_GLOBAL_TEMP3_idx };
+                this.HISTORY_AR_GLOBAL_TEMP3_tab = new stHdrOO4Otbl { szTableName = "HISTORY_AR_GLOBAL_TEMP3", siNumCol = 69, lRecSize = 792, lBufSize = 1082, pColumn = HISTORY_AR_GLOBAL_TEMP3_col, siNumIdx = 3, siPrimaryIdx = 0, pIndex = HISTORY_AR_GLOBAL_TEMP3_idx };
             }
     }
 }
@@ -143,7 +143,7 @@ namespace DbUpgradeUtils.dbCheck704
                 };
                 // lRecSize is History's end 8 plus the gap, giving 10. pIndex is null rather than
                 // an empty list, with siNumIdx 0 to match.
-                this.HISTORY_AR_GLOBAL_TEMP4_tab = new stHdrOO4Otbl { szTableName = "HISTORY_AR_GLOBAL_TEMP4", siNumCol = (short)1, lRecSize = (long)10, lBufSize = (long)10, pColumn = HISTORY_AR_GLOBAL_TEMP4_col, siNumIdx = 0, siPrimaryIdx = 0, pIndex = null };
+                this.HISTORY_AR_GLOBAL_TEMP4_tab = new stHdrOO4Otbl { szTableName = "HISTORY_AR_GLOBAL_TEMP4", siNumCol = 1, lRecSize = 10, lBufSize = 10, pColumn = HISTORY_AR_GLOBAL_TEMP4_col, siNumIdx = 0, siPrimaryIdx = 0, pIndex = null };
             }
     }
 }
@@ -190,11 +190,11 @@ namespace DbUpgradeUtils.dbCheck704
                 // The only index is both primary and unique on column 19 (Id). Its key length is
                 // 10, the same as the single-column keys in TEMP3.
                 List<stHdrOO4Oindex> localIndex = new List<stHdrOO4Oindex>();
-                localIndex.Add(new stHdrOO4Oindex { szTableName = "HIT_PQRI_LOG", siIdxId = 1, szName = "HIT_PQRI_LOG_PK", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = (long)10, siColIdxId = new short[] {19} });
+                localIndex.Add(new stHdrOO4Oindex { szTableName = "HIT_PQRI_LOG", siIdxId = 1, szName = "HIT_PQRI_LOG_PK", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] {19} });
                 this.HIT_PQRI_LOG_idx = localIndex;
                 // lRecSize is Id's end 305 plus 2, giving 307. siNumCol 19 and siNumIdx 1 must
                 // track the lists above if columns or indexes are added.
-                this.HIT_PQRI_LOG_tab = new stHdrOO4Otbl { szTableName = "HIT_PQRI_LOG", siNumCol = (short)19, lRecSize = (long)307, lBufSize = (long)370, pColumn = HIT_PQRI_LOG_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = HIT_PQRI_LOG_idx };
+                this.HIT_PQRI_LOG_tab = new stHdrOO4Otbl { szTableName = "HIT_PQRI_LOG", siNumCol = 19, lRecSize = 307, lBufSize = 370, pColumn = HIT_PQRI_LOG_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = HIT_PQRI_LOG_idx };
             }
     }
 }

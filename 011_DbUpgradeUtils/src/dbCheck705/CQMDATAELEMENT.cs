@@ -28,9 +28,9 @@ namespace DbUpgradeUtils.dbCheck705
                 {
                     // Each column starts two bytes after the previous one ends: CQMId ends at 11,
                     // so UID begins at 13; UID ends at 114, so UIDDescription begins at 116.
-                    siColId = (short) 1,
+                    siColId = 1,
                     szName = "CQMId",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 10L,
                     lBegPos = 0L,
                     lEndPos = 11L,
@@ -38,9 +38,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 2,
+                    siColId = 2,
                     szName = "UID",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 100L,
                     lBegPos = 13L,
                     lEndPos = 114L,
@@ -48,9 +48,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 3,
+                    siColId = 3,
                     szName = "UIDDescription",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 4000L,
                     lBegPos = 116L,
                     lEndPos = 4117L,
@@ -60,17 +60,17 @@ namespace DbUpgradeUtils.dbCheck705
             List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
             stHdrOO4Oindex hdrOo4Oindex = new stHdrOO4Oindex();
             hdrOo4Oindex.szTableName = "CQMDATAELEMENT";
-            hdrOo4Oindex.siIdxId = (short) 1;
+            hdrOo4Oindex.siIdxId = 1;
             hdrOo4Oindex.szName = "CQMDATAELEMENT_PK";
             // This index is named as a primary key yet flagged neither primary nor unique; the
             // checker compares these flags exactly as written.
-            hdrOo4Oindex.siPrimary = (short) 0;
-            hdrOo4Oindex.siUnique = (short) 0;
-            hdrOo4Oindex.siFldsInKey = (short) 2;
+            hdrOo4Oindex.siPrimary = 0;
+            hdrOo4Oindex.siUnique = 0;
+            hdrOo4Oindex.siFldsInKey = 2;
             // Key length 116 is where the second key column (UID) begins, the same offset as in
             // the column list.
             hdrOo4Oindex.lKeyLen = 116L;
-            hdrOo4Oindex.siColIdxId = new short[2] { (short) 1, (short) 2 };
+            hdrOo4Oindex.siColIdxId = new short[2] { 1, 2 };
             stHdrOo4OindexList.Add(hdrOo4Oindex);
             this.CQMDATAELEMENT_idx = stHdrOo4OindexList;
             // Record size 4119 is UIDDescription's end (4117) plus 2, and siPrimaryIdx 0 is the
@@ -78,12 +78,12 @@ namespace DbUpgradeUtils.dbCheck705
             this.CQMDATAELEMENT_tab = new stHdrOO4Otbl()
             {
                 szTableName = "CQMDATAELEMENT",
-                siNumCol = (short) 3,
+                siNumCol = 3,
                 lRecSize = 4119L,
                 lBufSize = 4122L,
                 pColumn = this.CQMDATAELEMENT_col,
-                siNumIdx = (short) 1,
-                siPrimaryIdx = (short) 0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.CQMDATAELEMENT_idx
             };
         }

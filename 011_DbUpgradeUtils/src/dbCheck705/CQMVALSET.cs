@@ -28,9 +28,9 @@ namespace DbUpgradeUtils.dbCheck705
                     // Type 96 columns here take prec + 1 bytes (CQM: 3 gives 4), as do type 1
                     // columns; type 2 columns always take 8 bytes whatever their precision
                     // (Version, prec 5, spans 377 to 385).
-                    siColId = (short) 1,
+                    siColId = 1,
                     szName = "CQM",
-                    siType = (short) 96,
+                    siType = 96,
                     lPrec = 3L,
                     lBegPos = 0L,
                     lEndPos = 4L,
@@ -38,9 +38,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 2,
+                    siColId = 2,
                     szName = "NQF",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 32L,
                     lBegPos = 6L,
                     lEndPos = 39L,
@@ -48,9 +48,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 3,
+                    siColId = 3,
                     szName = "Title",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 255L,
                     lBegPos = 41L,
                     lEndPos = 297L,
@@ -58,9 +58,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 4,
+                    siColId = 4,
                     szName = "NeutralId",
-                    siType = (short) 96,
+                    siType = 96,
                     lPrec = 36L,
                     lBegPos = 299L,
                     lEndPos = 336L,
@@ -68,9 +68,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 5,
+                    siColId = 5,
                     szName = "SpecificId",
-                    siType = (short) 96,
+                    siType = 96,
                     lPrec = 36L,
                     lBegPos = 338L,
                     lEndPos = 375L,
@@ -78,9 +78,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 6,
+                    siColId = 6,
                     szName = "Version",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 377L,
                     lEndPos = 385L,
@@ -91,14 +91,14 @@ namespace DbUpgradeUtils.dbCheck705
             List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
             stHdrOO4Oindex hdrOo4Oindex = new stHdrOO4Oindex();
             hdrOo4Oindex.szTableName = "CQMVALSET";
-            hdrOo4Oindex.siIdxId = (short) 1;
+            hdrOo4Oindex.siIdxId = 1;
             hdrOo4Oindex.szName = "CQMVALSET_PK";
-            hdrOo4Oindex.siPrimary = (short) 1;
-            hdrOo4Oindex.siUnique = (short) 1;
-            hdrOo4Oindex.siFldsInKey = (short) 1;
+            hdrOo4Oindex.siPrimary = 1;
+            hdrOo4Oindex.siUnique = 1;
+            hdrOo4Oindex.siFldsInKey = 1;
             // Key length 6 is the start of the NQF column, i.e. CQM's 4 bytes plus the 2-byte gap.
             hdrOo4Oindex.lKeyLen = 6L;
-            hdrOo4Oindex.siColIdxId = new short[1] { (short) 1 };
+            hdrOo4Oindex.siColIdxId = new short[1] { 1 };
             stHdrOo4OindexList.Add(hdrOo4Oindex);
             this.CQMVALSET_idx = stHdrOo4OindexList;
             // Record size 387 is Version's end (385) plus 2; siNumCol and siNumIdx must stay equal
@@ -106,12 +106,12 @@ namespace DbUpgradeUtils.dbCheck705
             this.CQMVALSET_tab = new stHdrOO4Otbl()
             {
                 szTableName = "CQMVALSET",
-                siNumCol = (short) 6,
+                siNumCol = 6,
                 lRecSize = 387L,
                 lBufSize = 394L,
                 pColumn = this.CQMVALSET_col,
-                siNumIdx = (short) 1,
-                siPrimaryIdx = (short) 0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.CQMVALSET_idx
             };
         }

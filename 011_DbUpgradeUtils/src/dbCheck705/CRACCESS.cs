@@ -28,9 +28,9 @@ namespace DbUpgradeUtils.dbCheck705
                 {
                     // Every column here is type 2, so each occupies 8 bytes and starts 10 after
                     // the previous one (0, 10, 20 ... 70).
-                    siColId = (short) 1,
+                    siColId = 1,
                     szName = "CustRpt",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 0L,
                     lEndPos = 8L,
@@ -38,9 +38,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 2,
+                    siColId = 2,
                     szName = "SLevel",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 10L,
                     lEndPos = 18L,
@@ -48,9 +48,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 3,
+                    siColId = 3,
                     szName = "Access",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 20L,
                     lEndPos = 28L,
@@ -58,9 +58,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 4,
+                    siColId = 4,
                     szName = "DisablePrint",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 30L,
                     lEndPos = 38L,
@@ -68,9 +68,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 5,
+                    siColId = 5,
                     szName = "DisableExport",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 40L,
                     lEndPos = 48L,
@@ -78,9 +78,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 6,
+                    siColId = 6,
                     szName = "IsDefault",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 50L,
                     lEndPos = 58L,
@@ -88,9 +88,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 7,
+                    siColId = 7,
                     szName = "DisableAttach",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 60L,
                     lEndPos = 68L,
@@ -98,9 +98,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 8,
+                    siColId = 8,
                     szName = "UserId",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 70L,
                     lEndPos = 78L,
@@ -112,15 +112,15 @@ namespace DbUpgradeUtils.dbCheck705
             List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
             stHdrOO4Oindex hdrOo4Oindex = new stHdrOO4Oindex();
             hdrOo4Oindex.szTableName = "CRACCESS";
-            hdrOo4Oindex.siIdxId = (short) 1;
+            hdrOo4Oindex.siIdxId = 1;
             hdrOo4Oindex.szName = "CRACCESS_PRIMARY";
-            hdrOo4Oindex.siPrimary = (short) 1;
-            hdrOo4Oindex.siUnique = (short) 1;
-            hdrOo4Oindex.siFldsInKey = (short) 3;
+            hdrOo4Oindex.siPrimary = 1;
+            hdrOo4Oindex.siUnique = 1;
+            hdrOo4Oindex.siFldsInKey = 3;
             // Key length 30 counts three 10-byte slots (8 bytes plus the 2-byte gap each), not the
             // span from column 1 to column 8.
             hdrOo4Oindex.lKeyLen = 30L;
-            hdrOo4Oindex.siColIdxId = new short[3] { (short) 1, (short) 2, (short) 8 };
+            hdrOo4Oindex.siColIdxId = new short[3] { 1, 2, 8 };
             stHdrOo4OindexList.Add(hdrOo4Oindex);
             this.CRACCESS_idx = stHdrOo4OindexList;
             // Record size 80 is UserId's end (78) plus 2; siPrimaryIdx 0 points at the single
@@ -128,12 +128,12 @@ namespace DbUpgradeUtils.dbCheck705
             this.CRACCESS_tab = new stHdrOO4Otbl()
             {
                 szTableName = "CRACCESS",
-                siNumCol = (short) 8,
+                siNumCol = 8,
                 lRecSize = 80L,
                 lBufSize = 122L,
                 pColumn = this.CRACCESS_col,
-                siNumIdx = (short) 1,
-                siPrimaryIdx = (short) 0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.CRACCESS_idx
             };
         }

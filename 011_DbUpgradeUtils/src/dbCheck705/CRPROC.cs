@@ -26,9 +26,9 @@ namespace DbUpgradeUtils.dbCheck705
                 new stHdrOO4Ocol()
                 {
                     // Procedure is type 96 with precision 7, so it takes 8 bytes (10 to 18).
-                    siColId = (short) 1,
+                    siColId = 1,
                     szName = "ConsReq",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 0L,
                     lEndPos = 8L,
@@ -36,9 +36,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 2,
+                    siColId = 2,
                     szName = "Procedure",
-                    siType = (short) 96,
+                    siType = 96,
                     lPrec = 7L,
                     lBegPos = 10L,
                     lEndPos = 18L,
@@ -49,27 +49,27 @@ namespace DbUpgradeUtils.dbCheck705
             List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
             stHdrOO4Oindex hdrOo4Oindex = new stHdrOO4Oindex();
             hdrOo4Oindex.szTableName = "CRPROC";
-            hdrOo4Oindex.siIdxId = (short) 1;
+            hdrOo4Oindex.siIdxId = 1;
             hdrOo4Oindex.szName = "CRPROC_PRIMARY";
-            hdrOo4Oindex.siPrimary = (short) 1;
-            hdrOo4Oindex.siUnique = (short) 1;
-            hdrOo4Oindex.siFldsInKey = (short) 2;
+            hdrOo4Oindex.siPrimary = 1;
+            hdrOo4Oindex.siUnique = 1;
+            hdrOo4Oindex.siFldsInKey = 2;
             // Key length 20 equals the record size, since every column is in the key: 10 for
             // ConsReq plus 10 for Procedure.
             hdrOo4Oindex.lKeyLen = 20L;
-            hdrOo4Oindex.siColIdxId = new short[2] { (short) 1, (short) 2 };
+            hdrOo4Oindex.siColIdxId = new short[2] { 1, 2 };
             stHdrOo4OindexList.Add(hdrOo4Oindex);
             this.CRPROC_idx = stHdrOo4OindexList;
             // Record size 20 is Procedure's end (18) plus 2.
             this.CRPROC_tab = new stHdrOO4Otbl()
             {
                 szTableName = "CRPROC",
-                siNumCol = (short) 2,
+                siNumCol = 2,
                 lRecSize = 20L,
                 lBufSize = 22L,
                 pColumn = this.CRPROC_col,
-                siNumIdx = (short) 1,
-                siPrimaryIdx = (short) 0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.CRPROC_idx
             };
         }

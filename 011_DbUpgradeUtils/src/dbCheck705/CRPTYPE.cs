@@ -27,9 +27,9 @@ namespace DbUpgradeUtils.dbCheck705
                 new stHdrOO4Ocol()
                 {
                     // ProvType precision 1 gives a 2-byte field (10 to 12).
-                    siColId = (short) 1,
+                    siColId = 1,
                     szName = "ConsReq",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 0L,
                     lEndPos = 8L,
@@ -37,9 +37,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 2,
+                    siColId = 2,
                     szName = "ProvType",
-                    siType = (short) 96,
+                    siType = 96,
                     lPrec = 1L,
                     lBegPos = 10L,
                     lEndPos = 12L,
@@ -50,15 +50,15 @@ namespace DbUpgradeUtils.dbCheck705
             List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
             stHdrOO4Oindex hdrOo4Oindex = new stHdrOO4Oindex();
             hdrOo4Oindex.szTableName = "CRPTYPE";
-            hdrOo4Oindex.siIdxId = (short) 1;
+            hdrOo4Oindex.siIdxId = 1;
             hdrOo4Oindex.szName = "CRPTYPE_PRIMARY";
-            hdrOo4Oindex.siPrimary = (short) 1;
-            hdrOo4Oindex.siUnique = (short) 1;
-            hdrOo4Oindex.siFldsInKey = (short) 2;
+            hdrOo4Oindex.siPrimary = 1;
+            hdrOo4Oindex.siUnique = 1;
+            hdrOo4Oindex.siFldsInKey = 2;
             // Key length 14 covers ConsReq's 10 bytes plus ProvType's 2-byte field and gap,
             // matching the record size.
             hdrOo4Oindex.lKeyLen = 14L;
-            hdrOo4Oindex.siColIdxId = new short[2] { (short) 1, (short) 2 };
+            hdrOo4Oindex.siColIdxId = new short[2] { 1, 2 };
             stHdrOo4OindexList.Add(hdrOo4Oindex);
             this.CRPTYPE_idx = stHdrOo4OindexList;
             // Here the buffer size equals the record size (14), unlike the other tables, where it
@@ -66,12 +66,12 @@ namespace DbUpgradeUtils.dbCheck705
             this.CRPTYPE_tab = new stHdrOO4Otbl()
             {
                 szTableName = "CRPTYPE",
-                siNumCol = (short) 2,
+                siNumCol = 2,
                 lRecSize = 14L,
                 lBufSize = 14L,
                 pColumn = this.CRPTYPE_col,
-                siNumIdx = (short) 1,
-                siPrimaryIdx = (short) 0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.CRPTYPE_idx
             };
         }

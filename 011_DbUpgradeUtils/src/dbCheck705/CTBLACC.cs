@@ -26,9 +26,9 @@ namespace DbUpgradeUtils.dbCheck705
                 new stHdrOO4Ocol()
                 {
                     // All columns are type 2, so positions step by 10: 0, 10, 20.
-                    siColId = (short) 1,
+                    siColId = 1,
                     szName = "CTblFile",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 0L,
                     lEndPos = 8L,
@@ -36,9 +36,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 2,
+                    siColId = 2,
                     szName = "SLevel",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 10L,
                     lEndPos = 18L,
@@ -46,9 +46,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 3,
+                    siColId = 3,
                     szName = "Access",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 20L,
                     lEndPos = 28L,
@@ -59,26 +59,26 @@ namespace DbUpgradeUtils.dbCheck705
             List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
             stHdrOO4Oindex hdrOo4Oindex = new stHdrOO4Oindex();
             hdrOo4Oindex.szTableName = "CTBLACC";
-            hdrOo4Oindex.siIdxId = (short) 1;
+            hdrOo4Oindex.siIdxId = 1;
             hdrOo4Oindex.szName = "CTBLACC_PRIMARY";
-            hdrOo4Oindex.siPrimary = (short) 1;
-            hdrOo4Oindex.siUnique = (short) 1;
-            hdrOo4Oindex.siFldsInKey = (short) 2;
+            hdrOo4Oindex.siPrimary = 1;
+            hdrOo4Oindex.siUnique = 1;
+            hdrOo4Oindex.siFldsInKey = 2;
             // Key length 20 is two 10-byte slots, i.e. the start offset of Access.
             hdrOo4Oindex.lKeyLen = 20L;
-            hdrOo4Oindex.siColIdxId = new short[2] { (short) 1, (short) 2 };
+            hdrOo4Oindex.siColIdxId = new short[2] { 1, 2 };
             stHdrOo4OindexList.Add(hdrOo4Oindex);
             this.CTBLACC_idx = stHdrOo4OindexList;
             // Record size 30 is Access's end (28) plus 2.
             this.CTBLACC_tab = new stHdrOO4Otbl()
             {
                 szTableName = "CTBLACC",
-                siNumCol = (short) 3,
+                siNumCol = 3,
                 lRecSize = 30L,
                 lBufSize = 42L,
                 pColumn = this.CTBLACC_col,
-                siNumIdx = (short) 1,
-                siPrimaryIdx = (short) 0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.CTBLACC_idx
             };
         }

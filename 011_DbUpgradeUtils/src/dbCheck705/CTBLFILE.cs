@@ -27,9 +27,9 @@ namespace DbUpgradeUtils.dbCheck705
                 {
                     // Type 1 text columns take prec + 1 bytes (SchemaName: 30 gives 31, from 10 to
                     // 41); type 2 columns take 8.
-                    siColId = (short) 1,
+                    siColId = 1,
                     szName = "CTblFile",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 0L,
                     lEndPos = 8L,
@@ -37,9 +37,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 2,
+                    siColId = 2,
                     szName = "SchemaName",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 30L,
                     lBegPos = 10L,
                     lEndPos = 41L,
@@ -47,9 +47,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 3,
+                    siColId = 3,
                     szName = "FileType",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 43L,
                     lEndPos = 51L,
@@ -57,9 +57,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 4,
+                    siColId = 4,
                     szName = "DisplayName",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 30L,
                     lBegPos = 53L,
                     lEndPos = 84L,
@@ -67,9 +67,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 5,
+                    siColId = 5,
                     szName = "DisplayPrefix",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 10L,
                     lBegPos = 86L,
                     lEndPos = 97L,
@@ -77,9 +77,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 6,
+                    siColId = 6,
                     szName = "Inactive",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 99L,
                     lEndPos = 107L,
@@ -90,27 +90,27 @@ namespace DbUpgradeUtils.dbCheck705
             List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
             stHdrOO4Oindex hdrOo4Oindex = new stHdrOO4Oindex();
             hdrOo4Oindex.szTableName = "CTBLFILE";
-            hdrOo4Oindex.siIdxId = (short) 1;
+            hdrOo4Oindex.siIdxId = 1;
             hdrOo4Oindex.szName = "CTBLFILE_PRIMARY";
-            hdrOo4Oindex.siPrimary = (short) 1;
-            hdrOo4Oindex.siUnique = (short) 1;
-            hdrOo4Oindex.siFldsInKey = (short) 1;
+            hdrOo4Oindex.siPrimary = 1;
+            hdrOo4Oindex.siUnique = 1;
+            hdrOo4Oindex.siFldsInKey = 1;
             // Key length 10 is CTblFile's 8 bytes plus the 2-byte gap, matching SchemaName's
             // start.
             hdrOo4Oindex.lKeyLen = 10L;
-            hdrOo4Oindex.siColIdxId = new short[1] { (short) 1 };
+            hdrOo4Oindex.siColIdxId = new short[1] { 1 };
             stHdrOo4OindexList.Add(hdrOo4Oindex);
             this.CTBLFILE_idx = stHdrOo4OindexList;
             // Record size 109 is Inactive's end (107) plus 2.
             this.CTBLFILE_tab = new stHdrOO4Otbl()
             {
                 szTableName = "CTBLFILE",
-                siNumCol = (short) 6,
+                siNumCol = 6,
                 lRecSize = 109L,
                 lBufSize = 122L,
                 pColumn = this.CTBLFILE_col,
-                siNumIdx = (short) 1,
-                siPrimaryIdx = (short) 0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.CTBLFILE_idx
             };
         }

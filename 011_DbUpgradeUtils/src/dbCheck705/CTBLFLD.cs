@@ -28,9 +28,9 @@ namespace DbUpgradeUtils.dbCheck705
                 {
                     // DisplayName (prec 50) takes 51 bytes from 73 to 124; the other widths follow
                     // the same prec + 1 or fixed-8 pattern.
-                    siColId = (short) 1,
+                    siColId = 1,
                     szName = "CTblFld",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 0L,
                     lEndPos = 8L,
@@ -38,9 +38,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 2,
+                    siColId = 2,
                     szName = "CTblFile",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 10L,
                     lEndPos = 18L,
@@ -48,9 +48,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 3,
+                    siColId = 3,
                     szName = "FieldId",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 20L,
                     lEndPos = 28L,
@@ -58,9 +58,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 4,
+                    siColId = 4,
                     szName = "FieldName",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 30L,
                     lBegPos = 30L,
                     lEndPos = 61L,
@@ -68,9 +68,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 5,
+                    siColId = 5,
                     szName = "FieldType",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 63L,
                     lEndPos = 71L,
@@ -78,9 +78,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 6,
+                    siColId = 6,
                     szName = "DisplayName",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 50L,
                     lBegPos = 73L,
                     lEndPos = 124L,
@@ -88,9 +88,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 7,
+                    siColId = 7,
                     szName = "Inactive",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 126L,
                     lEndPos = 134L,
@@ -98,9 +98,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 8,
+                    siColId = 8,
                     szName = "MapToField",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 136L,
                     lEndPos = 144L,
@@ -112,27 +112,27 @@ namespace DbUpgradeUtils.dbCheck705
             List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
             stHdrOO4Oindex hdrOo4Oindex1 = new stHdrOO4Oindex();
             hdrOo4Oindex1.szTableName = "CTBLFLD";
-            hdrOo4Oindex1.siIdxId = (short) 1;
+            hdrOo4Oindex1.siIdxId = 1;
             // Non-unique secondary index on CTblFile then FieldId, so one file's fields are looked
             // up in field order.
             hdrOo4Oindex1.szName = "CTBLFLD_CTBLFILEKEY";
-            hdrOo4Oindex1.siPrimary = (short) 0;
-            hdrOo4Oindex1.siUnique = (short) 0;
-            hdrOo4Oindex1.siFldsInKey = (short) 2;
+            hdrOo4Oindex1.siPrimary = 0;
+            hdrOo4Oindex1.siUnique = 0;
+            hdrOo4Oindex1.siFldsInKey = 2;
             // Key length 20 is two 10-byte slots for the two type 2 key columns.
             hdrOo4Oindex1.lKeyLen = 20L;
-            hdrOo4Oindex1.siColIdxId = new short[2] { (short) 2, (short) 3 };
+            hdrOo4Oindex1.siColIdxId = new short[2] { 2, 3 };
             stHdrOo4OindexList.Add(hdrOo4Oindex1);
             stHdrOO4Oindex hdrOo4Oindex2 = new stHdrOO4Oindex();
             hdrOo4Oindex2.szTableName = "CTBLFLD";
             // The primary index has siIdxId 2, at position 1 in the list.
-            hdrOo4Oindex2.siIdxId = (short) 2;
+            hdrOo4Oindex2.siIdxId = 2;
             hdrOo4Oindex2.szName = "CTBLFLD_PRIMARY";
-            hdrOo4Oindex2.siPrimary = (short) 1;
-            hdrOo4Oindex2.siUnique = (short) 1;
-            hdrOo4Oindex2.siFldsInKey = (short) 1;
+            hdrOo4Oindex2.siPrimary = 1;
+            hdrOo4Oindex2.siUnique = 1;
+            hdrOo4Oindex2.siFldsInKey = 1;
             hdrOo4Oindex2.lKeyLen = 10L;
-            hdrOo4Oindex2.siColIdxId = new short[1] { (short) 1 };
+            hdrOo4Oindex2.siColIdxId = new short[1] { 1 };
             stHdrOo4OindexList.Add(hdrOo4Oindex2);
             this.CTBLFLD_idx = stHdrOo4OindexList;
             // siPrimaryIdx 1 is the list position of CTBLFLD_PRIMARY; reordering the two Add calls
@@ -140,12 +140,12 @@ namespace DbUpgradeUtils.dbCheck705
             this.CTBLFLD_tab = new stHdrOO4Otbl()
             {
                 szTableName = "CTBLFLD",
-                siNumCol = (short) 8,
+                siNumCol = 8,
                 lRecSize = 146L,
                 lBufSize = 178L,
                 pColumn = this.CTBLFLD_col,
-                siNumIdx = (short) 2,
-                siPrimaryIdx = (short) 1,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
                 pIndex = this.CTBLFLD_idx
             };
         }

@@ -27,9 +27,9 @@ namespace DbUpgradeUtils.dbCheck705
                 {
                     // Code is type 96 with precision 6, so it takes 7 bytes (10 to 17);
                     // Description takes 31.
-                    siColId = (short) 1,
+                    siColId = 1,
                     szName = "Type",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 0L,
                     lEndPos = 8L,
@@ -37,9 +37,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 2,
+                    siColId = 2,
                     szName = "Code",
-                    siType = (short) 96,
+                    siType = 96,
                     lPrec = 6L,
                     lBegPos = 10L,
                     lEndPos = 17L,
@@ -47,9 +47,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 3,
+                    siColId = 3,
                     szName = "Description",
-                    siType = (short) 96,
+                    siType = 96,
                     lPrec = 30L,
                     lBegPos = 19L,
                     lEndPos = 50L,
@@ -57,9 +57,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 4,
+                    siColId = 4,
                     szName = "Default",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 52L,
                     lEndPos = 60L,
@@ -67,9 +67,9 @@ namespace DbUpgradeUtils.dbCheck705
                 },
                 new stHdrOO4Ocol()
                 {
-                    siColId = (short) 5,
+                    siColId = 5,
                     szName = "Inactive",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 62L,
                     lEndPos = 70L,
@@ -80,27 +80,27 @@ namespace DbUpgradeUtils.dbCheck705
             List<stHdrOO4Oindex> stHdrOo4OindexList = new List<stHdrOO4Oindex>();
             stHdrOO4Oindex hdrOo4Oindex = new stHdrOO4Oindex();
             hdrOo4Oindex.szTableName = "CUSTCODE";
-            hdrOo4Oindex.siIdxId = (short) 1;
+            hdrOo4Oindex.siIdxId = 1;
             hdrOo4Oindex.szName = "CUSTCODE_PRIMARY";
-            hdrOo4Oindex.siPrimary = (short) 1;
-            hdrOo4Oindex.siUnique = (short) 1;
-            hdrOo4Oindex.siFldsInKey = (short) 2;
+            hdrOo4Oindex.siPrimary = 1;
+            hdrOo4Oindex.siUnique = 1;
+            hdrOo4Oindex.siFldsInKey = 2;
             // Key length 19 is Description's start offset: Type's 10-byte slot plus Code's 7 bytes
             // and 2-byte gap.
             hdrOo4Oindex.lKeyLen = 19L;
-            hdrOo4Oindex.siColIdxId = new short[2] { (short) 1, (short) 2 };
+            hdrOo4Oindex.siColIdxId = new short[2] { 1, 2 };
             stHdrOo4OindexList.Add(hdrOo4Oindex);
             this.CUSTCODE_idx = stHdrOo4OindexList;
             // Record size 72 is Inactive's end (70) plus 2.
             this.CUSTCODE_tab = new stHdrOO4Otbl()
             {
                 szTableName = "CUSTCODE",
-                siNumCol = (short) 5,
+                siNumCol = 5,
                 lRecSize = 72L,
                 lBufSize = 90L,
                 pColumn = this.CUSTCODE_col,
-                siNumIdx = (short) 1,
-                siPrimaryIdx = (short) 0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.CUSTCODE_idx
             };
         }

@@ -28,22 +28,22 @@ namespace DbUpgradeUtils.dbCheck705
             // that end. For example, Indicat takes 10 to 18 and Description starts at 20. Text
             // columns get lMaxLen = lPrec + 1 (50 -> 51), and numeric ones always take 8.
             this.INDICATH_col = new List<stHdrOO4Ocol> {
-                new stHdrOO4Ocol{ siColId = (short)1, szName = "IndicatH", siType = (short)2, lPrec = (long)10L, lBegPos = 0L, lEndPos = (long)8L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)2, szName = "Indicat", siType = (short)2, lPrec = (long)10L, lBegPos = (long)10L, lEndPos = (long)0x12L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)3, szName = "Description", siType = (short)1, lPrec = (long)50L, lBegPos = (long)20L, lEndPos = (long)0x47L, lMaxLen = (long)0x33L },
-                new stHdrOO4Ocol{ siColId = (short)4, szName = "IndicatorType", siType = (short)2, lPrec = (long)5L, lBegPos = (long)0x49L, lEndPos = (long)0x51L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)5, szName = "FunctionName", siType = (short)1, lPrec = (long)50L, lBegPos = (long)0x53L, lEndPos = (long)0x86L, lMaxLen = (long)0x33L },
-                new stHdrOO4Ocol{ siColId = (short)6, szName = "RefreshTime", siType = (short)2, lPrec = (long)10L, lBegPos = (long)0x88L, lEndPos = (long)0x90L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)7, szName = "PatientBased", siType = (short)2, lPrec = (long)5L, lBegPos = (long)0x92L, lEndPos = (long)0x9aL, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)8, szName = "TextColor", siType = (short)2, lPrec = (long)10L, lBegPos = (long)0x9cL, lEndPos = (long)0xa4L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)9, szName = "BackgroundColor", siType = (short)2, lPrec = (long)10L, lBegPos = (long)0xa6L, lEndPos = (long)0xaeL, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)10, szName = "Inactive", siType = (short)2, lPrec = (long)5L, lBegPos = (long)0xb0L, lEndPos = (long)0xb8L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)11, szName = "Deleted", siType = (short)2, lPrec = (long)5L, lBegPos = (long)0xbaL, lEndPos = (long)0xc2L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)12, szName = "IsIntervention", siType = (short)2, lPrec = (long)5L, lBegPos = (long)0xc4L, lEndPos = (long)0xccL, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)13, szName = "ModifiedDate", siType = (short)12, lPrec = (long)1L, lBegPos = (long)0xceL, lEndPos = (long)0xd6L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)14, szName = "DetailFunction", siType = (short)1, lPrec = (long)50L, lBegPos = (long)0xd8L, lEndPos = (long)0x10bL, lMaxLen = (long)0x33L },
-                new stHdrOO4Ocol{ siColId = (short)15, szName = "EventInputData", siType = (short)2, lPrec = (long)5L, lBegPos = (long)0x10dL, lEndPos = (long)0x115L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)0x10, szName = "RefreshType", siType = (short)2, lPrec = (long)5L, lBegPos = (long)0x117L, lEndPos = (long)0x11fL, lMaxLen = (long)8L }
+                new stHdrOO4Ocol{ siColId = 1, szName = "IndicatH", siType = 2, lPrec = 10L, lBegPos = 0L, lEndPos = 8L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 2, szName = "Indicat", siType = 2, lPrec = 10L, lBegPos = 10L, lEndPos = 0x12L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 3, szName = "Description", siType = 1, lPrec = 50L, lBegPos = 20L, lEndPos = 0x47L, lMaxLen = 0x33L },
+                new stHdrOO4Ocol{ siColId = 4, szName = "IndicatorType", siType = 2, lPrec = 5L, lBegPos = 0x49L, lEndPos = 0x51L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 5, szName = "FunctionName", siType = 1, lPrec = 50L, lBegPos = 0x53L, lEndPos = 0x86L, lMaxLen = 0x33L },
+                new stHdrOO4Ocol{ siColId = 6, szName = "RefreshTime", siType = 2, lPrec = 10L, lBegPos = 0x88L, lEndPos = 0x90L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 7, szName = "PatientBased", siType = 2, lPrec = 5L, lBegPos = 0x92L, lEndPos = 0x9aL, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 8, szName = "TextColor", siType = 2, lPrec = 10L, lBegPos = 0x9cL, lEndPos = 0xa4L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 9, szName = "BackgroundColor", siType = 2, lPrec = 10L, lBegPos = 0xa6L, lEndPos = 0xaeL, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 10, szName = "Inactive", siType = 2, lPrec = 5L, lBegPos = 0xb0L, lEndPos = 0xb8L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 11, szName = "Deleted", siType = 2, lPrec = 5L, lBegPos = 0xbaL, lEndPos = 0xc2L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 12, szName = "IsIntervention", siType = 2, lPrec = 5L, lBegPos = 0xc4L, lEndPos = 0xccL, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 13, szName = "ModifiedDate", siType = 12, lPrec = 1L, lBegPos = 0xceL, lEndPos = 0xd6L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 14, szName = "DetailFunction", siType = 1, lPrec = 50L, lBegPos = 0xd8L, lEndPos = 0x10bL, lMaxLen = 0x33L },
+                new stHdrOO4Ocol{ siColId = 15, szName = "EventInputData", siType = 2, lPrec = 5L, lBegPos = 0x10dL, lEndPos = 0x115L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 0x10, szName = "RefreshType", siType = 2, lPrec = 5L, lBegPos = 0x117L, lEndPos = 0x11fL, lMaxLen = 8L }
              };
             // The braces only limit the scope of the temporary variables; the index is added
             // straight to the list that becomes INDICATH_idx.
@@ -70,7 +70,7 @@ namespace DbUpgradeUtils.dbCheck705
             // lRecSize 0x121 (289) is the last column's end (0x11F) plus 2. siNumCol and siNumIdx
             // must match the list counts, and siPrimaryIdx is the 0-based position of the primary
             // index in pIndex.
-            this.INDICATH_tab = new stHdrOO4Otbl { szTableName = "INDICATH", siNumCol = (short)0x10, lRecSize = (long)0x121L, lBufSize = (long)370L, pColumn = this.INDICATH_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = this.INDICATH_idx };
+            this.INDICATH_tab = new stHdrOO4Otbl { szTableName = "INDICATH", siNumCol = 0x10, lRecSize = 0x121L, lBufSize = 370L, pColumn = this.INDICATH_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = this.INDICATH_idx };
         }
     }
 }

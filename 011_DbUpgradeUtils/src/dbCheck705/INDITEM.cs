@@ -24,16 +24,16 @@ namespace DbUpgradeUtils.dbCheck705
             // = lPrec + 1. Their sizes here are fixed at 0x1E4 and 4. Everything after them
             // depends on where they end, so changing their sizes shifts the later columns.
             this.INDITEM_col = new List<stHdrOO4Ocol> {
-                new stHdrOO4Ocol{ siColId = (short)1, szName = "Indicat", siType = (short)2, lPrec = (long)10L, lBegPos = 0L, lEndPos = (long)8L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)2, szName = "Value", siType = (short)2, lPrec = (long)5L, lBegPos = (long)10L, lEndPos = (long)0x12L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)3, szName = "Tooltip", siType = (short)1, lPrec = (long)30L, lBegPos = (long)20L, lEndPos = (long)0x33L, lMaxLen = (long)0x1fL },
-                new stHdrOO4Ocol{ siColId = (short)4, szName = "IMAGE", siType = (short)0x71, lPrec = (long)1L, lBegPos = (long)0x35L, lEndPos = (long)0x219L, lMaxLen = (long)0x1e4L },
-                new stHdrOO4Ocol{ siColId = (short)5, szName = "DisplayText", siType = (short)0x60, lPrec = (long)3L, lBegPos = (long)0x21bL, lEndPos = (long)0x21fL, lMaxLen = (long)4L },
-                new stHdrOO4Ocol{ siColId = (short)6, szName = "TextColor", siType = (short)2, lPrec = (long)10L, lBegPos = (long)0x221L, lEndPos = (long)0x229L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)7, szName = "BackgroundColor", siType = (short)2, lPrec = (long)10L, lBegPos = (long)0x22bL, lEndPos = (long)0x233L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)8, szName = "InterventionText", siType = (short)1, lPrec = (long)0xfa0L, lBegPos = (long)0x235L, lEndPos = (long)4566L, lMaxLen = (long)0xfa1L },
-                new stHdrOO4Ocol{ siColId = (short)9, szName = "IntSeverity", siType = (short)2, lPrec = (long)5L, lBegPos = (long)4568L, lEndPos = (long)4576L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)10, szName = "IntDegree", siType = (short)2, lPrec = (long)5L, lBegPos = (long)4578L, lEndPos = (long)4586L, lMaxLen = (long)8L }
+                new stHdrOO4Ocol{ siColId = 1, szName = "Indicat", siType = 2, lPrec = 10L, lBegPos = 0L, lEndPos = 8L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 2, szName = "Value", siType = 2, lPrec = 5L, lBegPos = 10L, lEndPos = 0x12L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 3, szName = "Tooltip", siType = 1, lPrec = 30L, lBegPos = 20L, lEndPos = 0x33L, lMaxLen = 0x1fL },
+                new stHdrOO4Ocol{ siColId = 4, szName = "IMAGE", siType = 0x71, lPrec = 1L, lBegPos = 0x35L, lEndPos = 0x219L, lMaxLen = 0x1e4L },
+                new stHdrOO4Ocol{ siColId = 5, szName = "DisplayText", siType = 0x60, lPrec = 3L, lBegPos = 0x21bL, lEndPos = 0x21fL, lMaxLen = 4L },
+                new stHdrOO4Ocol{ siColId = 6, szName = "TextColor", siType = 2, lPrec = 10L, lBegPos = 0x221L, lEndPos = 0x229L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 7, szName = "BackgroundColor", siType = 2, lPrec = 10L, lBegPos = 0x22bL, lEndPos = 0x233L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 8, szName = "InterventionText", siType = 1, lPrec = 0xfa0L, lBegPos = 0x235L, lEndPos = 4566L, lMaxLen = 0xfa1L },
+                new stHdrOO4Ocol{ siColId = 9, szName = "IntSeverity", siType = 2, lPrec = 5L, lBegPos = 4568L, lEndPos = 4576L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 10, szName = "IntDegree", siType = 2, lPrec = 5L, lBegPos = 4578L, lEndPos = 4586L, lMaxLen = 8L }
              };
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
             {
@@ -68,7 +68,7 @@ namespace DbUpgradeUtils.dbCheck705
             }
             this.INDITEM_idx = list;
             // lRecSize 4588 is the last end (4586) plus 2. The primary index is at position 0.
-            this.INDITEM_tab = new stHdrOO4Otbl { szTableName = "INDITEM", siNumCol = (short)10, lRecSize = (long)4588L, lBufSize = (long)4618L, pColumn = this.INDITEM_col, siNumIdx = 2, siPrimaryIdx = 0, pIndex = this.INDITEM_idx };
+            this.INDITEM_tab = new stHdrOO4Otbl { szTableName = "INDITEM", siNumCol = 10, lRecSize = 4588L, lBufSize = 4618L, pColumn = this.INDITEM_col, siNumIdx = 2, siPrimaryIdx = 0, pIndex = this.INDITEM_idx };
         }
     }
 }

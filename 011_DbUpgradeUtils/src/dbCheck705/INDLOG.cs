@@ -23,16 +23,16 @@ namespace DbUpgradeUtils.dbCheck705
             // Text and Details are both 4000-character columns of 4001 bytes each. For example,
             // Text runs from 60 to 4061, and the next column starts at 4063.
             this.INDLOG_col = new List<stHdrOO4Ocol> {
-                new stHdrOO4Ocol{ siColId = (short)1, szName = "IndLog", siType = (short)2, lPrec = (long)10L, lBegPos = 0L, lEndPos = (long)8L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)2, szName = "Indicat", siType = (short)2, lPrec = (long)10L, lBegPos = (long)10L, lEndPos = (long)0x12L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)3, szName = "Value", siType = (short)2, lPrec = (long)5L, lBegPos = (long)20L, lEndPos = (long)0x1cL, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)4, szName = "Patient", siType = (short)2, lPrec = (long)10L, lBegPos = (long)30L, lEndPos = (long)0x26L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)5, szName = "State", siType = (short)2, lPrec = (long)5L, lBegPos = (long)40L, lEndPos = (long)0x30L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)6, szName = "Severity", siType = (short)2, lPrec = (long)5L, lBegPos = (long)50L, lEndPos = (long)0x3aL, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)7, szName = "Text", siType = (short)1, lPrec = (long)0xfa0L, lBegPos = (long)60L, lEndPos = (long)4061L, lMaxLen = (long)0xfa1L },
-                new stHdrOO4Ocol{ siColId = (short)8, szName = "Audit", siType = (short)2, lPrec = (long)10L, lBegPos = (long)4063L, lEndPos = (long)4071L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)9, szName = "Details", siType = (short)1, lPrec = (long)0xfa0L, lBegPos = (long)4073L, lEndPos = (long)8074L, lMaxLen = (long)0xfa1L },
-                new stHdrOO4Ocol{ siColId = (short)10, szName = "Degree", siType = (short)2, lPrec = (long)5L, lBegPos = (long)8076L, lEndPos = (long)8084L, lMaxLen = (long)8L }
+                new stHdrOO4Ocol{ siColId = 1, szName = "IndLog", siType = 2, lPrec = 10L, lBegPos = 0L, lEndPos = 8L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 2, szName = "Indicat", siType = 2, lPrec = 10L, lBegPos = 10L, lEndPos = 0x12L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 3, szName = "Value", siType = 2, lPrec = 5L, lBegPos = 20L, lEndPos = 0x1cL, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 4, szName = "Patient", siType = 2, lPrec = 10L, lBegPos = 30L, lEndPos = 0x26L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 5, szName = "State", siType = 2, lPrec = 5L, lBegPos = 40L, lEndPos = 0x30L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 6, szName = "Severity", siType = 2, lPrec = 5L, lBegPos = 50L, lEndPos = 0x3aL, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 7, szName = "Text", siType = 1, lPrec = 0xfa0L, lBegPos = 60L, lEndPos = 4061L, lMaxLen = 0xfa1L },
+                new stHdrOO4Ocol{ siColId = 8, szName = "Audit", siType = 2, lPrec = 10L, lBegPos = 4063L, lEndPos = 4071L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 9, szName = "Details", siType = 1, lPrec = 0xfa0L, lBegPos = 4073L, lEndPos = 8074L, lMaxLen = 0xfa1L },
+                new stHdrOO4Ocol{ siColId = 10, szName = "Degree", siType = 2, lPrec = 5L, lBegPos = 8076L, lEndPos = 8084L, lMaxLen = 8L }
              };
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
             {
@@ -66,7 +66,7 @@ namespace DbUpgradeUtils.dbCheck705
             this.INDLOG_idx = list;
             // siPrimaryIdx is 1 because INDLOG_PRIMARY is the second entry added. If the two index
             // blocks were reordered, this value would have to change with them.
-            this.INDLOG_tab = new stHdrOO4Otbl { szTableName = "INDLOG", siNumCol = (short)10, lRecSize = (long)8086L, lBufSize = (long)8122L, pColumn = this.INDLOG_col, siNumIdx = 2, siPrimaryIdx = 1, pIndex = this.INDLOG_idx };
+            this.INDLOG_tab = new stHdrOO4Otbl { szTableName = "INDLOG", siNumCol = 10, lRecSize = 8086L, lBufSize = 8122L, pColumn = this.INDLOG_col, siNumIdx = 2, siPrimaryIdx = 1, pIndex = this.INDLOG_idx };
         }
     }
 }

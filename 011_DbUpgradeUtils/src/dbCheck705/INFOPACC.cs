@@ -23,9 +23,9 @@ namespace DbUpgradeUtils.dbCheck705
             // Three 8-byte columns at 0, 10 and 20 give lRecSize 30 (0x1E), which is the last end
             // (0x1C = 28) plus 2.
             this.INFOPACC_col = new List<stHdrOO4Ocol> {
-                new stHdrOO4Ocol{ siColId = (short)1, szName = "InfoProc", siType = (short)2, lPrec = (long)10L, lBegPos = 0L, lEndPos = (long)8L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)2, szName = "SLevel", siType = (short)2, lPrec = (long)10L, lBegPos = (long)10L, lEndPos = (long)0x12L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)3, szName = "Access", siType = (short)2, lPrec = (long)5L, lBegPos = (long)20L, lEndPos = (long)0x1cL, lMaxLen = (long)8L }
+                new stHdrOO4Ocol{ siColId = 1, szName = "InfoProc", siType = 2, lPrec = 10L, lBegPos = 0L, lEndPos = 8L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 2, szName = "SLevel", siType = 2, lPrec = 10L, lBegPos = 10L, lEndPos = 0x12L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 3, szName = "Access", siType = 2, lPrec = 5L, lBegPos = 20L, lEndPos = 0x1cL, lMaxLen = 8L }
              };
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
             {
@@ -45,7 +45,7 @@ namespace DbUpgradeUtils.dbCheck705
             this.INFOPACC_idx = list;
             // lBufSize 0x2A (42) is larger than lRecSize 0x1E (30). Keep both values as they are
             // rather than working one out from the other.
-            this.INFOPACC_tab = new stHdrOO4Otbl { szTableName = "INFOPACC", siNumCol = (short)3, lRecSize = (long)0x1eL, lBufSize = (long)0x2aL, pColumn = this.INFOPACC_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = this.INFOPACC_idx };
+            this.INFOPACC_tab = new stHdrOO4Otbl { szTableName = "INFOPACC", siNumCol = 3, lRecSize = 0x1eL, lBufSize = 0x2aL, pColumn = this.INFOPACC_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = this.INFOPACC_idx };
         }
     }
 }

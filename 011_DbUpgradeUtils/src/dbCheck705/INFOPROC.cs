@@ -23,12 +23,12 @@ namespace DbUpgradeUtils.dbCheck705
             // bytes, from 0x60 to 0x255. CreateDate uses type 12 with lPrec 1 and 8 bytes, in the
             // same way as ModifiedDate in INDICATH.
             this.INFOPROC_col = new List<stHdrOO4Ocol> {
-                new stHdrOO4Ocol{ siColId = (short)1, szName = "InfoProc", siType = (short)2, lPrec = (long)10L, lBegPos = 0L, lEndPos = (long)8L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)2, szName = "Description", siType = (short)1, lPrec = (long)30L, lBegPos = (long)10L, lEndPos = (long)0x29L, lMaxLen = (long)0x1fL },
-                new stHdrOO4Ocol{ siColId = (short)3, szName = "Procedure", siType = (short)1, lPrec = (long)50L, lBegPos = (long)0x2bL, lEndPos = (long)0x5eL, lMaxLen = (long)0x33L },
-                new stHdrOO4Ocol{ siColId = (short)4, szName = "Warning", siType = (short)1, lPrec = (long)500L, lBegPos = (long)0x60L, lEndPos = (long)0x255L, lMaxLen = (long)0x1f5L },
-                new stHdrOO4Ocol{ siColId = (short)5, szName = "CreateUser", siType = (short)2, lPrec = (long)10L, lBegPos = (long)0x257L, lEndPos = (long)0x25fL, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)6, szName = "CreateDate", siType = (short)12, lPrec = (long)1L, lBegPos = (long)0x261L, lEndPos = (long)0x269L, lMaxLen = (long)8L }
+                new stHdrOO4Ocol{ siColId = 1, szName = "InfoProc", siType = 2, lPrec = 10L, lBegPos = 0L, lEndPos = 8L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 2, szName = "Description", siType = 1, lPrec = 30L, lBegPos = 10L, lEndPos = 0x29L, lMaxLen = 0x1fL },
+                new stHdrOO4Ocol{ siColId = 3, szName = "Procedure", siType = 1, lPrec = 50L, lBegPos = 0x2bL, lEndPos = 0x5eL, lMaxLen = 0x33L },
+                new stHdrOO4Ocol{ siColId = 4, szName = "Warning", siType = 1, lPrec = 500L, lBegPos = 0x60L, lEndPos = 0x255L, lMaxLen = 0x1f5L },
+                new stHdrOO4Ocol{ siColId = 5, szName = "CreateUser", siType = 2, lPrec = 10L, lBegPos = 0x257L, lEndPos = 0x25fL, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 6, szName = "CreateDate", siType = 12, lPrec = 1L, lBegPos = 0x261L, lEndPos = 0x269L, lMaxLen = 8L }
              };
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
             {
@@ -48,7 +48,7 @@ namespace DbUpgradeUtils.dbCheck705
             this.INFOPROC_idx = list;
             // lRecSize 0x26B (619) is the last end (0x269) plus 2, and siNumCol 6 must match the
             // number of entries in INFOPROC_col.
-            this.INFOPROC_tab = new stHdrOO4Otbl { szTableName = "INFOPROC", siNumCol = (short)6, lRecSize = (long)0x26bL, lBufSize = (long)0x27aL, pColumn = this.INFOPROC_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = this.INFOPROC_idx };
+            this.INFOPROC_tab = new stHdrOO4Otbl { szTableName = "INFOPROC", siNumCol = 6, lRecSize = 0x26bL, lBufSize = 0x27aL, pColumn = this.INFOPROC_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = this.INFOPROC_idx };
         }
     }
 }

@@ -25,18 +25,18 @@ namespace DbUpgradeUtils.dbCheck705
             // Description, Values, Default and Comment each take 4001 bytes. For example, Values
             // runs from 4107 to 8108. Every later start position depends on these sizes.
             this.INIDEF_col = new List<stHdrOO4Ocol> {
-                new stHdrOO4Ocol{ siColId = (short)1, szName = "Inidef", siType = (short)2, lPrec = (long)10L, lBegPos = 0L, lEndPos = (long)8L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)2, szName = "Module", siType = (short)1, lPrec = (long)25L, lBegPos = (long)10L, lEndPos = (long)36L, lMaxLen = (long)0x1aL },
-                new stHdrOO4Ocol{ siColId = (short)3, szName = "Section", siType = (short)1, lPrec = (long)20L, lBegPos = (long)0x26L, lEndPos = (long)0x3bL, lMaxLen = (long)0x15L },
-                new stHdrOO4Ocol{ siColId = (short)4, szName = "Key", siType = (short)1, lPrec = (long)30L, lBegPos = (long)0x3dL, lEndPos = (long)0x5cL, lMaxLen = (long)0x1fL },
-                new stHdrOO4Ocol{ siColId = (short)5, szName = "Type", siType = (short)2, lPrec = (long)5L, lBegPos = (long)0x5eL, lEndPos = (long)0x66L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)6, szName = "Description", siType = (short)1, lPrec = (long)0xfa0L, lBegPos = (long)0x68L, lEndPos = (long)4105L, lMaxLen = (long)0xfa1L },
-                new stHdrOO4Ocol{ siColId = (short)7, szName = "Values", siType = (short)1, lPrec = (long)0xfa0L, lBegPos = (long)4107L, lEndPos = (long)8108L, lMaxLen = (long)0xfa1L },
-                new stHdrOO4Ocol{ siColId = (short)8, szName = "Default", siType = (short)1, lPrec = (long)0xfa0L, lBegPos = (long)8110L, lEndPos = (long)12111L, lMaxLen = (long)0xfa1L },
-                new stHdrOO4Ocol{ siColId = (short)9, szName = "SetBy", siType = (short)1, lPrec = (long)100L, lBegPos = (long)12113L, lEndPos = (long)12214L, lMaxLen = (long)101L },
-                new stHdrOO4Ocol{ siColId = (short)10, szName = "FieldName", siType = (short)1, lPrec = (long)100L, lBegPos = (long)12216L, lEndPos = (long)12317L, lMaxLen = (long)101L },
-                new stHdrOO4Ocol{ siColId = (short)11, szName = "Comment", siType = (short)1, lPrec = (long)0xfa0L, lBegPos = (long)12319L, lEndPos = (long)16320L, lMaxLen = (long)0xfa1L },
-                new stHdrOO4Ocol{ siColId = (short)12, szName = "DefaultDesc", siType = (short)1, lPrec = (long)100L, lBegPos = (long)16322L, lEndPos = (long)16423L, lMaxLen = (long)101L }
+                new stHdrOO4Ocol{ siColId = 1, szName = "Inidef", siType = 2, lPrec = 10L, lBegPos = 0L, lEndPos = 8L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 2, szName = "Module", siType = 1, lPrec = 25L, lBegPos = 10L, lEndPos = 36L, lMaxLen = 0x1aL },
+                new stHdrOO4Ocol{ siColId = 3, szName = "Section", siType = 1, lPrec = 20L, lBegPos = 0x26L, lEndPos = 0x3bL, lMaxLen = 0x15L },
+                new stHdrOO4Ocol{ siColId = 4, szName = "Key", siType = 1, lPrec = 30L, lBegPos = 0x3dL, lEndPos = 0x5cL, lMaxLen = 0x1fL },
+                new stHdrOO4Ocol{ siColId = 5, szName = "Type", siType = 2, lPrec = 5L, lBegPos = 0x5eL, lEndPos = 0x66L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 6, szName = "Description", siType = 1, lPrec = 0xfa0L, lBegPos = 0x68L, lEndPos = 4105L, lMaxLen = 0xfa1L },
+                new stHdrOO4Ocol{ siColId = 7, szName = "Values", siType = 1, lPrec = 0xfa0L, lBegPos = 4107L, lEndPos = 8108L, lMaxLen = 0xfa1L },
+                new stHdrOO4Ocol{ siColId = 8, szName = "Default", siType = 1, lPrec = 0xfa0L, lBegPos = 8110L, lEndPos = 12111L, lMaxLen = 0xfa1L },
+                new stHdrOO4Ocol{ siColId = 9, szName = "SetBy", siType = 1, lPrec = 100L, lBegPos = 12113L, lEndPos = 12214L, lMaxLen = 101L },
+                new stHdrOO4Ocol{ siColId = 10, szName = "FieldName", siType = 1, lPrec = 100L, lBegPos = 12216L, lEndPos = 12317L, lMaxLen = 101L },
+                new stHdrOO4Ocol{ siColId = 11, szName = "Comment", siType = 1, lPrec = 0xfa0L, lBegPos = 12319L, lEndPos = 16320L, lMaxLen = 0xfa1L },
+                new stHdrOO4Ocol{ siColId = 12, szName = "DefaultDesc", siType = 1, lPrec = 100L, lBegPos = 16322L, lEndPos = 16423L, lMaxLen = 101L }
              };
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
             {
@@ -55,7 +55,7 @@ namespace DbUpgradeUtils.dbCheck705
             }
             this.INIDEF_idx = list;
             // lRecSize 16425 is DefaultDesc's end (16423) plus 2.
-            this.INIDEF_tab = new stHdrOO4Otbl { szTableName = "INIDEF", siNumCol = (short)12, lRecSize = (long)16425L, lBufSize = (long)16442L, pColumn = this.INIDEF_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = this.INIDEF_idx };
+            this.INIDEF_tab = new stHdrOO4Otbl { szTableName = "INIDEF", siNumCol = 12, lRecSize = 16425L, lBufSize = 16442L, pColumn = this.INIDEF_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = this.INIDEF_idx };
         }
     }
 }

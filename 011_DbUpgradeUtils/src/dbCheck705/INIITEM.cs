@@ -23,10 +23,10 @@ namespace DbUpgradeUtils.dbCheck705
             // ValueStr has 4000 characters, so it takes 4001 bytes, from 30 to 4031, which makes
             // lRecSize 4033.
             this.INIITEM_col = new List<stHdrOO4Ocol> {
-                new stHdrOO4Ocol{ siColId = (short)1, szName = "Iniset", siType = (short)2, lPrec = (long)10L, lBegPos = 0L, lEndPos = (long)8L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)2, szName = "Inidef", siType = (short)2, lPrec = (long)10L, lBegPos = (long)10L, lEndPos = (long)0x12L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)3, szName = "ValueNum", siType = (short)2, lPrec = (long)10L, lBegPos = (long)20L, lEndPos = (long)0x1cL, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)4, szName = "ValueStr", siType = (short)1, lPrec = (long)0xfa0L, lBegPos = (long)30L, lEndPos = (long)4031L, lMaxLen = (long)0xfa1L }
+                new stHdrOO4Ocol{ siColId = 1, szName = "Iniset", siType = 2, lPrec = 10L, lBegPos = 0L, lEndPos = 8L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 2, szName = "Inidef", siType = 2, lPrec = 10L, lBegPos = 10L, lEndPos = 0x12L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 3, szName = "ValueNum", siType = 2, lPrec = 10L, lBegPos = 20L, lEndPos = 0x1cL, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 4, szName = "ValueStr", siType = 1, lPrec = 0xfa0L, lBegPos = 30L, lEndPos = 4031L, lMaxLen = 0xfa1L }
              };
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
             {
@@ -44,7 +44,7 @@ namespace DbUpgradeUtils.dbCheck705
                 list.Add(oindex);
             }
             this.INIITEM_idx = list;
-            this.INIITEM_tab = new stHdrOO4Otbl { szTableName = "INIITEM", siNumCol = (short)4, lRecSize = (long)4033L, lBufSize = (long)4046L, pColumn = this.INIITEM_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = this.INIITEM_idx };
+            this.INIITEM_tab = new stHdrOO4Otbl { szTableName = "INIITEM", siNumCol = 4, lRecSize = 4033L, lBufSize = 4046L, pColumn = this.INIITEM_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = this.INIITEM_idx };
         }
     }
 }

@@ -22,10 +22,10 @@ namespace DbUpgradeUtils.dbCheck705
             // The Description column is 51 bytes long, from 20 to 0x47 (71), so Station starts at
             // 0x49 and ends at 0x51 (81).
             this.INISET_col = new List<stHdrOO4Ocol> {
-                new stHdrOO4Ocol{ siColId = (short)1, szName = "Iniset", siType = (short)2, lPrec = (long)10L, lBegPos = 0L, lEndPos = (long)8L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)2, szName = "IsTemplate", siType = (short)2, lPrec = (long)5L, lBegPos = (long)10L, lEndPos = (long)0x12L, lMaxLen = (long)8L },
-                new stHdrOO4Ocol{ siColId = (short)3, szName = "Description", siType = (short)1, lPrec = (long)50L, lBegPos = (long)20L, lEndPos = (long)0x47L, lMaxLen = (long)0x33L },
-                new stHdrOO4Ocol{ siColId = (short)4, szName = "Station", siType = (short)2, lPrec = (long)10L, lBegPos = (long)0x49L, lEndPos = (long)0x51L, lMaxLen = (long)8L }
+                new stHdrOO4Ocol{ siColId = 1, szName = "Iniset", siType = 2, lPrec = 10L, lBegPos = 0L, lEndPos = 8L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 2, szName = "IsTemplate", siType = 2, lPrec = 5L, lBegPos = 10L, lEndPos = 0x12L, lMaxLen = 8L },
+                new stHdrOO4Ocol{ siColId = 3, szName = "Description", siType = 1, lPrec = 50L, lBegPos = 20L, lEndPos = 0x47L, lMaxLen = 0x33L },
+                new stHdrOO4Ocol{ siColId = 4, szName = "Station", siType = 2, lPrec = 10L, lBegPos = 0x49L, lEndPos = 0x51L, lMaxLen = 8L }
              };
             List<stHdrOO4Oindex> list = new List<stHdrOO4Oindex>();
             {
@@ -45,7 +45,7 @@ namespace DbUpgradeUtils.dbCheck705
             this.INISET_idx = list;
             // lRecSize 83 is Station's end (81) plus 2. lBufSize 0x62 (98) is kept as a separate
             // value.
-            this.INISET_tab = new stHdrOO4Otbl { szTableName = "INISET", siNumCol = (short)4, lRecSize = (long)83L, lBufSize = (long)0x62L, pColumn = this.INISET_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = this.INISET_idx };
+            this.INISET_tab = new stHdrOO4Otbl { szTableName = "INISET", siNumCol = 4, lRecSize = 83L, lBufSize = 0x62L, pColumn = this.INISET_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = this.INISET_idx };
         }
     }
 }

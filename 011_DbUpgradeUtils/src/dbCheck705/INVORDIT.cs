@@ -44,7 +44,7 @@ namespace DbUpgradeUtils.dbCheck705 {
 			INVORDIT_idx = localINVORDIT_idx;
 			// siPrimaryIdx is a zero-based position in pIndex, so 1 picks INVORDIT_PRIMARY, the
 			// second entry. lRecSize 4219 is the last column's end, 4217, plus 2.
-			INVORDIT_tab = new stHdrOO4Otbl{szTableName="INVORDIT",siNumCol=(short)18,lRecSize=4219,lBufSize=4306,pColumn=INVORDIT_col,siNumIdx=(short)3,siPrimaryIdx=(short)1,pIndex=INVORDIT_idx};
+			INVORDIT_tab = new stHdrOO4Otbl{szTableName="INVORDIT",siNumCol=18,lRecSize=4219,lBufSize=4306,pColumn=INVORDIT_col,siNumIdx=3,siPrimaryIdx=1,pIndex=INVORDIT_idx};
 		}
 	}
 }

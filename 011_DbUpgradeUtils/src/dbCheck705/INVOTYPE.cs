@@ -26,7 +26,7 @@ namespace DbUpgradeUtils.dbCheck705 {
 			localINVOTYPE_idx.Add(new stHdrOO4Oindex{szTableName="INVOTYPE",siIdxId=2,szName="SYS_IL0000035196C00005$$",siPrimary=Convert.ToInt16(false),siUnique=Convert.ToInt16(true),siFldsInKey=0,lKeyLen=0,siColIdxId=new short[]{}});
 			INVOTYPE_idx = localINVOTYPE_idx;
 			// siPrimaryIdx 0 points at the first list entry, INVOTYPE_PRIMARY.
-			INVOTYPE_tab = new stHdrOO4Otbl{szTableName="INVOTYPE",siNumCol=(short)6,lRecSize=806,lBufSize=818,pColumn=INVOTYPE_col,siNumIdx=(short)2,siPrimaryIdx=(short)0,pIndex=INVOTYPE_idx};
+			INVOTYPE_tab = new stHdrOO4Otbl{szTableName="INVOTYPE",siNumCol=6,lRecSize=806,lBufSize=818,pColumn=INVOTYPE_col,siNumIdx=2,siPrimaryIdx=0,pIndex=INVOTYPE_idx};
 		}
 	}
 }

@@ -25,7 +25,7 @@ namespace DbUpgradeUtils.dbCheck705 {
 			INVREC_idx = localINVREC_idx;
 			// lRecSize 72 is the end of Audit (70) plus the 2-byte gap; siPrimaryIdx 0 is the sole
 			// index.
-			INVREC_tab = new stHdrOO4Otbl{szTableName="INVREC",siNumCol=(short)7,lRecSize=72,lBufSize=98,pColumn=INVREC_col,siNumIdx=(short)1,siPrimaryIdx=(short)0,pIndex=INVREC_idx};
+			INVREC_tab = new stHdrOO4Otbl{szTableName="INVREC",siNumCol=7,lRecSize=72,lBufSize=98,pColumn=INVREC_col,siNumIdx=1,siPrimaryIdx=0,pIndex=INVREC_idx};
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace DbUpgradeUtils.dbCheck705 {
 			localIPROCMAP_idx.Add(new stHdrOO4Oindex{szTableName="IPROCMAP",siIdxId=2,szName="IPROCMAP_PK",siPrimary=Convert.ToInt16(true),siUnique=Convert.ToInt16(true),siFldsInKey=2,lKeyLen=19,siColIdxId=new short[]{1,2}});
 			IPROCMAP_idx = localIPROCMAP_idx;
 			// siPrimaryIdx 1 is IPROCMAP_PK, the second index, keyed on Company and ProcMapFrom.
-			IPROCMAP_tab = new stHdrOO4Otbl{szTableName="IPROCMAP",siNumCol=(short)3,lRecSize=29,lBufSize=34,pColumn=IPROCMAP_col,siNumIdx=(short)2,siPrimaryIdx=(short)1,pIndex=IPROCMAP_idx};
+			IPROCMAP_tab = new stHdrOO4Otbl{szTableName="IPROCMAP",siNumCol=3,lRecSize=29,lBufSize=34,pColumn=IPROCMAP_col,siNumIdx=2,siPrimaryIdx=1,pIndex=IPROCMAP_idx};
 		}
 	}
 }

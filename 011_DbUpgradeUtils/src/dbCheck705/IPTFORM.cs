@@ -33,7 +33,7 @@ namespace DbUpgradeUtils.dbCheck705 {
 			IPTFORM_idx = localIPTFORM_idx;
 			// siNumIdx and siNumCol repeat the list counts and have to be edited together with the
 			// lists.
-			IPTFORM_tab = new stHdrOO4Otbl{szTableName="IPTFORM",siNumCol=(short)8,lRecSize=79,lBufSize=114,pColumn=IPTFORM_col,siNumIdx=(short)4,siPrimaryIdx=(short)3,pIndex=IPTFORM_idx};
+			IPTFORM_tab = new stHdrOO4Otbl{szTableName="IPTFORM",siNumCol=8,lRecSize=79,lBufSize=114,pColumn=IPTFORM_col,siNumIdx=4,siPrimaryIdx=3,pIndex=IPTFORM_idx};
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace DbUpgradeUtils.dbCheck705 {
 			localISECUREQ_idx.Add(new stHdrOO4Oindex{szTableName="ISECUREQ",siIdxId=2,szName="ISECUREQ_UK1",siPrimary=Convert.ToInt16(false),siUnique=Convert.ToInt16(true),siFldsInKey=2,lKeyLen=93,siColIdxId=new short[]{1,2}});
 			ISECUREQ_idx = localISECUREQ_idx;
 			// siPrimaryIdx 0 picks ISECUREQ_PRIMARY, not the unique key that covers both columns.
-			ISECUREQ_tab = new stHdrOO4Otbl{szTableName="ISECUREQ",siNumCol=(short)2,lRecSize=93,lBufSize=94,pColumn=ISECUREQ_col,siNumIdx=(short)2,siPrimaryIdx=(short)0,pIndex=ISECUREQ_idx};
+			ISECUREQ_tab = new stHdrOO4Otbl{szTableName="ISECUREQ",siNumCol=2,lRecSize=93,lBufSize=94,pColumn=ISECUREQ_col,siNumIdx=2,siPrimaryIdx=0,pIndex=ISECUREQ_idx};
 		}
 	}
 }

@@ -28,7 +28,7 @@ namespace DbUpgradeUtils.dbCheck705 {
 			ISETTING_idx = localISETTING_idx;
 			// lRecSize 8304 is Description's end, 8302, plus 2; siPrimaryIdx 1 points at
 			// ISETTING_PK.
-			ISETTING_tab = new stHdrOO4Otbl{szTableName="ISETTING",siNumCol=(short)7,lRecSize=8304,lBufSize=8322,pColumn=ISETTING_col,siNumIdx=(short)2,siPrimaryIdx=(short)1,pIndex=ISETTING_idx};
+			ISETTING_tab = new stHdrOO4Otbl{szTableName="ISETTING",siNumCol=7,lRecSize=8304,lBufSize=8322,pColumn=ISETTING_col,siNumIdx=2,siPrimaryIdx=1,pIndex=ISETTING_idx};
 		}
 	}
 }

@@ -25,22 +25,22 @@ namespace DbUpgradeUtils.dbCheck705
 		{
 
 		   this.PREVCARE_col = new List<stHdrOO4Ocol>() { 
-		  	 new stHdrOO4Ocol() { siColId=1, szName="PrevCare", siType=(short)96, lPrec=(int)6, lBegPos=(int)0, lEndPos=(int)7, lMaxLen=(int)7 },
-			 new stHdrOO4Ocol() { siColId=2, szName="Type", siType=(short)2, lPrec=(int)5, lBegPos=(int)9, lEndPos=(int)17, lMaxLen=(int)8 },
-			 new stHdrOO4Ocol() { siColId=3, szName="Description", siType=(short)1, lPrec=(int)30, lBegPos=(int)19, lEndPos=(int)50, lMaxLen=(int)31 },
-			 new stHdrOO4Ocol() { siColId=4, szName="CycleMonths", siType=(short)2, lPrec=(int)5, lBegPos=(int)52, lEndPos=(int)60, lMaxLen=(int)8 },
-			 new stHdrOO4Ocol() { siColId=5, szName="WithinDays", siType=(short)2, lPrec=(int)5, lBegPos=(int)62, lEndPos=(int)70, lMaxLen=(int)8 },
-			 new stHdrOO4Ocol() { siColId=6, szName="Inactive", siType=(short)2, lPrec=(int)5, lBegPos=(int)72, lEndPos=(int)80, lMaxLen=(int)8 }
+		  	 new stHdrOO4Ocol() { siColId=1, szName="PrevCare", siType=96, lPrec=6, lBegPos=0, lEndPos=7, lMaxLen=7 },
+			 new stHdrOO4Ocol() { siColId=2, szName="Type", siType=2, lPrec=5, lBegPos=9, lEndPos=17, lMaxLen=8 },
+			 new stHdrOO4Ocol() { siColId=3, szName="Description", siType=1, lPrec=30, lBegPos=19, lEndPos=50, lMaxLen=31 },
+			 new stHdrOO4Ocol() { siColId=4, szName="CycleMonths", siType=2, lPrec=5, lBegPos=52, lEndPos=60, lMaxLen=8 },
+			 new stHdrOO4Ocol() { siColId=5, szName="WithinDays", siType=2, lPrec=5, lBegPos=62, lEndPos=70, lMaxLen=8 },
+			 new stHdrOO4Ocol() { siColId=6, szName="Inactive", siType=2, lPrec=5, lBegPos=72, lEndPos=80, lMaxLen=8 }
 		   };
 
 		   // lKeyLen is the key column's lMaxLen plus 2: PrevCare's 7 + 2 = 9. Resize the column
 		   // and this must change too.
 		   PREVCARE_idx = new List<stHdrOO4Oindex>(); 
-		   	PREVCARE_idx.Add(new stHdrOO4Oindex() { szTableName="PREVCARE",  siIdxId=1,  szName="PREVCARE_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=(int)9, siColIdxId = new Int16[] { 1 } });
+		   	PREVCARE_idx.Add(new stHdrOO4Oindex() { szTableName="PREVCARE",  siIdxId=1,  szName="PREVCARE_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId = new Int16[] { 1 } });
 
 		   // lRecSize is the last column's lEndPos plus the 2-byte gap: 80 + 2 = 82. siNumCol must
 		   // equal the number of entries in PREVCARE_col.
-		   PREVCARE_tab = new stHdrOO4Otbl { szTableName="PREVCARE", siNumCol=6, lRecSize=(int)82, lBufSize=(int)106, pColumn= PREVCARE_col, siNumIdx= 1, siPrimaryIdx=0, pIndex= PREVCARE_idx };
+		   PREVCARE_tab = new stHdrOO4Otbl { szTableName="PREVCARE", siNumCol=6, lRecSize=82, lBufSize=106, pColumn= PREVCARE_col, siNumIdx= 1, siPrimaryIdx=0, pIndex= PREVCARE_idx };
 		}
 
 	}

@@ -93,10 +93,10 @@ namespace DbUpgradeUtils.dbCheck706
             List<stHdrOO4Oindex> tmpIdx = new List<stHdrOO4Oindex>();
 			// lKeyLen is the key column's span plus 2. Appointment spans 10 to 18, which is 8,
 			// giving 10.
-			tmpIdx.Add(new stHdrOO4Oindex() { szTableName="APPTHIS", siIdxId=1, szName="APPTHIS_APPOINTMENT", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId= new short[] {(short)2}} );
+			tmpIdx.Add(new stHdrOO4Oindex() { szTableName="APPTHIS", siIdxId=1, szName="APPTHIS_APPOINTMENT", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId= new short[] {2}} );
 			// The primary index is listed second, so any code that reads it by position must use
 			// index 1.
-			tmpIdx.Add(new stHdrOO4Oindex() { szTableName="APPTHIS", siIdxId=2, szName="APPTHIS_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId= new short[] {(short)1}} );
+			tmpIdx.Add(new stHdrOO4Oindex() { szTableName="APPTHIS", siIdxId=2, szName="APPTHIS_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId= new short[] {1}} );
 			APPTHIS_idx = tmpIdx;
 
 			// lRecSize is the last column's lEndPos plus 2. PrimaryExclusive ends at 780, giving

@@ -32,7 +32,7 @@ namespace DbUpgradeUtils.dbCheck706
 
             List<stHdrOO4Oindex> tmpIdx = new List<stHdrOO4Oindex>();
 			// lKeyLen 9 is the ApptInd span of 7 plus 2.
-			tmpIdx.Add(new stHdrOO4Oindex() { szTableName="APPTIND", siIdxId=1, szName="APPTIND_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId= new short[] {(short)1}} );
+			tmpIdx.Add(new stHdrOO4Oindex() { szTableName="APPTIND", siIdxId=1, szName="APPTIND_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId= new short[] {1}} );
 			APPTIND_idx = tmpIdx;
 
 			// lRecSize 125 is Active's lEndPos of 123 plus 2. siPrimaryIdx 0 is the primary

@@ -32,7 +32,7 @@ namespace DbUpgradeUtils.dbCheck706
             List<stHdrOO4Oindex> tmpIdx = new List<stHdrOO4Oindex>();
 			// For a two-column key, lKeyLen adds each column's span plus 2: (7+2) + (8+2) = 19.
 			// Columns are keyed in the order listed in siColIdxId.
-			tmpIdx.Add(new stHdrOO4Oindex() { szTableName="APPTINIT", siIdxId=1, szName="APPTINIT_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=2, lKeyLen=19, siColIdxId= new short[] {(short)1, (short)2}} );
+			tmpIdx.Add(new stHdrOO4Oindex() { szTableName="APPTINIT", siIdxId=1, szName="APPTINIT_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=2, lKeyLen=19, siColIdxId= new short[] {1, 2}} );
 			APPTINIT_idx = tmpIdx;
 
 			// lRecSize 86 is Inverted's lEndPos of 84 plus 2.

@@ -27,9 +27,9 @@ namespace DbUpgradeUtils.dbCheck706
             List<stHdrOO4Oindex> tmpIdx = new List<stHdrOO4Oindex>();
 			// lKeyLen 23 is (8+2) for Appointment plus (11+2) for Provider. The order {1, 2} sets
 			// the key column order.
-			tmpIdx.Add(new stHdrOO4Oindex() { szTableName="APPTPROV", siIdxId=1, szName="APPTPROV_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=2, lKeyLen=23, siColIdxId= new short[] {(short)1, (short)2}} );
+			tmpIdx.Add(new stHdrOO4Oindex() { szTableName="APPTPROV", siIdxId=1, szName="APPTPROV_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=2, lKeyLen=23, siColIdxId= new short[] {1, 2}} );
 			// A secondary index on Provider alone: 11 plus 2 gives 13.
-			tmpIdx.Add(new stHdrOO4Oindex() { szTableName="APPTPROV", siIdxId=2, szName="APPTPROV_PROVIDER", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=13, siColIdxId= new short[] {(short)2}} );
+			tmpIdx.Add(new stHdrOO4Oindex() { szTableName="APPTPROV", siIdxId=2, szName="APPTPROV_PROVIDER", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=13, siColIdxId= new short[] {2}} );
 			APPTPROV_idx = tmpIdx;
 
 			// lRecSize 23 is Provider's lEndPos of 21 plus 2. The primary index is first in the

@@ -27,9 +27,9 @@ namespace DbUpgradeUtils.dbCheck706
             List<stHdrOO4Oindex> tmpIdx = new List<stHdrOO4Oindex>();
 			// lKeyLen 20 is (8+2) for each of the two key columns, in the order Appointment then
 			// PtRecall.
-			tmpIdx.Add(new stHdrOO4Oindex() { szTableName="APPTRECL", siIdxId=1, szName="APPTRECL_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=2, lKeyLen=20, siColIdxId= new short[] {(short)1, (short)2}} );
+			tmpIdx.Add(new stHdrOO4Oindex() { szTableName="APPTRECL", siIdxId=1, szName="APPTRECL_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=2, lKeyLen=20, siColIdxId= new short[] {1, 2}} );
 			// A secondary index on PtRecall alone: 8 plus 2 gives 10.
-			tmpIdx.Add(new stHdrOO4Oindex() { szTableName="APPTRECL", siIdxId=2, szName="APPTRECL_PTRECALL", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId= new short[] {(short)2}} );
+			tmpIdx.Add(new stHdrOO4Oindex() { szTableName="APPTRECL", siIdxId=2, szName="APPTRECL_PTRECALL", siPrimary=0, siUnique=0, siFldsInKey=1, lKeyLen=10, siColIdxId= new short[] {2}} );
 			APPTRECL_idx = tmpIdx;
 
 			// lRecSize 20 is PtRecall's lEndPos of 18 plus 2. siPrimaryIdx 0 points at

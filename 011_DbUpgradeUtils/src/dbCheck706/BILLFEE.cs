@@ -26,19 +26,19 @@ namespace DbUpgradeUtils.dbCheck706
 			// example, Company ends at 7 and ProdType starts at 9.
 			BILLFEE_col = new List<stHdrOO4Ocol>()
 			{
-				new stHdrOO4Ocol{siColId=(short)1,szName="Company",siType=(short)96,lPrec=(long)6,lBegPos=(long)0,lEndPos=(long)7,lMaxLen=(long)7},
-				new stHdrOO4Ocol{siColId=(short)2,szName="ProdType",siType=(short)96,lPrec=(long)1,lBegPos=(long)9,lEndPos=(long)11,lMaxLen=(long)2},
-				new stHdrOO4Ocol{siColId=(short)3,szName="ClaimDoctor",siType=(short)96,lPrec=(long)10,lBegPos=(long)13,lEndPos=(long)24,lMaxLen=(long)11},
-				new stHdrOO4Ocol{siColId=(short)4,szName="BillOverride",siType=(short)2,lPrec=(long)5,lBegPos=(long)26,lEndPos=(long)34,lMaxLen=(long)8},
+				new stHdrOO4Ocol{siColId=1,szName="Company",siType=96,lPrec=6,lBegPos=0,lEndPos=7,lMaxLen=7},
+				new stHdrOO4Ocol{siColId=2,szName="ProdType",siType=96,lPrec=1,lBegPos=9,lEndPos=11,lMaxLen=2},
+				new stHdrOO4Ocol{siColId=3,szName="ClaimDoctor",siType=96,lPrec=10,lBegPos=13,lEndPos=24,lMaxLen=11},
+				new stHdrOO4Ocol{siColId=4,szName="BillOverride",siType=2,lPrec=5,lBegPos=26,lEndPos=34,lMaxLen=8},
 			};
 			// lKeyLen adds two bytes to each key column's lMaxLen: (7+2)+(2+2)=13.
 			BILLFEE_idx = new List<stHdrOO4Oindex>()
 			{
-				new stHdrOO4Oindex{szTableName=@"BILLFEE",siIdxId=(short)1,szName=@"BILLFEE_PRIMARY",siPrimary=(short)1,siUnique=(short)1,siFldsInKey=(short)2,lKeyLen=(long)13,siColIdxId=new short[]{1,2}},
+				new stHdrOO4Oindex{szTableName=@"BILLFEE",siIdxId=1,szName=@"BILLFEE_PRIMARY",siPrimary=1,siUnique=1,siFldsInKey=2,lKeyLen=13,siColIdxId=new short[]{1,2}},
 			};
 			// lRecSize is the last column's lEndPos plus two (34+2=36). siPrimaryIdx is a
 			// zero-based position in pIndex.
-			BILLFEE_tab = new stHdrOO4Otbl { szTableName = "BILLFEE", siNumCol = (short)4, lRecSize = (long)36, lBufSize = (long)42, pColumn = BILLFEE_col, siNumIdx = (short)1, siPrimaryIdx = (short)0, pIndex = BILLFEE_idx };
+			BILLFEE_tab = new stHdrOO4Otbl { szTableName = "BILLFEE", siNumCol = 4, lRecSize = 36, lBufSize = 42, pColumn = BILLFEE_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = BILLFEE_idx };
 		}
 	}
 }

@@ -24,31 +24,31 @@ namespace DbUpgradeUtils.dbCheck706
 			// equals lMaxLen. Changing one size therefore shifts every later position.
 			BILLING_col = new List<stHdrOO4Ocol>()
 			{
-				new stHdrOO4Ocol{siColId=(short)1,szName="Company",siType=(short)96,lPrec=(long)6,lBegPos=(long)0,lEndPos=(long)7,lMaxLen=(long)7},
-				new stHdrOO4Ocol{siColId=(short)2,szName="Producer",siType=(short)96,lPrec=(long)10,lBegPos=(long)9,lEndPos=(long)20,lMaxLen=(long)11},
-				new stHdrOO4Ocol{siColId=(short)3,szName="Number",siType=(short)96,lPrec=(long)15,lBegPos=(long)22,lEndPos=(long)38,lMaxLen=(long)16},
-				new stHdrOO4Ocol{siColId=(short)4,szName="Group",siType=(short)96,lPrec=(long)15,lBegPos=(long)40,lEndPos=(long)56,lMaxLen=(long)16},
-				new stHdrOO4Ocol{siColId=(short)5,szName="AssignOverride",siType=(short)2,lPrec=(long)5,lBegPos=(long)58,lEndPos=(long)66,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)6,szName="NetworkId",siType=(short)1,lPrec=(long)15,lBegPos=(long)68,lEndPos=(long)84,lMaxLen=(long)16},
-				new stHdrOO4Ocol{siColId=(short)7,szName="IsApproved",siType=(short)2,lPrec=(long)5,lBegPos=(long)86,lEndPos=(long)94,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)8,szName="Qualifier",siType=(short)1,lPrec=(long)2,lBegPos=(long)96,lEndPos=(long)99,lMaxLen=(long)3},
-				new stHdrOO4Ocol{siColId=(short)9,szName="GroupIdQual",siType=(short)1,lPrec=(long)2,lBegPos=(long)101,lEndPos=(long)104,lMaxLen=(long)3},
-				new stHdrOO4Ocol{siColId=(short)10,szName="NetworkIdQual",siType=(short)1,lPrec=(long)2,lBegPos=(long)106,lEndPos=(long)109,lMaxLen=(long)3},
-				new stHdrOO4Ocol{siColId=(short)11,szName="BillingName",siType=(short)2,lPrec=(long)5,lBegPos=(long)111,lEndPos=(long)119,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)12,szName="NameQual",siType=(short)2,lPrec=(long)5,lBegPos=(long)121,lEndPos=(long)129,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)13,szName="ClaimLast",siType=(short)1,lPrec=(long)40,lBegPos=(long)131,lEndPos=(long)172,lMaxLen=(long)41},
-				new stHdrOO4Ocol{siColId=(short)14,szName="ClaimFirst",siType=(short)1,lPrec=(long)30,lBegPos=(long)174,lEndPos=(long)205,lMaxLen=(long)31},
-				new stHdrOO4Ocol{siColId=(short)15,szName="EDIOfficeId",siType=(short)96,lPrec=(long)7,lBegPos=(long)207,lEndPos=(long)215,lMaxLen=(long)8},
+				new stHdrOO4Ocol{siColId=1,szName="Company",siType=96,lPrec=6,lBegPos=0,lEndPos=7,lMaxLen=7},
+				new stHdrOO4Ocol{siColId=2,szName="Producer",siType=96,lPrec=10,lBegPos=9,lEndPos=20,lMaxLen=11},
+				new stHdrOO4Ocol{siColId=3,szName="Number",siType=96,lPrec=15,lBegPos=22,lEndPos=38,lMaxLen=16},
+				new stHdrOO4Ocol{siColId=4,szName="Group",siType=96,lPrec=15,lBegPos=40,lEndPos=56,lMaxLen=16},
+				new stHdrOO4Ocol{siColId=5,szName="AssignOverride",siType=2,lPrec=5,lBegPos=58,lEndPos=66,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=6,szName="NetworkId",siType=1,lPrec=15,lBegPos=68,lEndPos=84,lMaxLen=16},
+				new stHdrOO4Ocol{siColId=7,szName="IsApproved",siType=2,lPrec=5,lBegPos=86,lEndPos=94,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=8,szName="Qualifier",siType=1,lPrec=2,lBegPos=96,lEndPos=99,lMaxLen=3},
+				new stHdrOO4Ocol{siColId=9,szName="GroupIdQual",siType=1,lPrec=2,lBegPos=101,lEndPos=104,lMaxLen=3},
+				new stHdrOO4Ocol{siColId=10,szName="NetworkIdQual",siType=1,lPrec=2,lBegPos=106,lEndPos=109,lMaxLen=3},
+				new stHdrOO4Ocol{siColId=11,szName="BillingName",siType=2,lPrec=5,lBegPos=111,lEndPos=119,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=12,szName="NameQual",siType=2,lPrec=5,lBegPos=121,lEndPos=129,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=13,szName="ClaimLast",siType=1,lPrec=40,lBegPos=131,lEndPos=172,lMaxLen=41},
+				new stHdrOO4Ocol{siColId=14,szName="ClaimFirst",siType=1,lPrec=30,lBegPos=174,lEndPos=205,lMaxLen=31},
+				new stHdrOO4Ocol{siColId=15,szName="EDIOfficeId",siType=96,lPrec=7,lBegPos=207,lEndPos=215,lMaxLen=8},
 			};
 			// siColIdxId holds one-based siColId values, not list positions. The key length is
 			// (7+2)+(11+2)=22.
 			BILLING_idx = new List<stHdrOO4Oindex>()
 			{
-				new stHdrOO4Oindex{szTableName=@"BILLING",siIdxId=(short)1,szName=@"BILLING_PRIMARY",siPrimary=(short)1,siUnique=(short)1,siFldsInKey=(short)2,lKeyLen=(long)22,siColIdxId=new short[]{1,2}},
+				new stHdrOO4Oindex{szTableName=@"BILLING",siIdxId=1,szName=@"BILLING_PRIMARY",siPrimary=1,siUnique=1,siFldsInKey=2,lKeyLen=22,siColIdxId=new short[]{1,2}},
 			};
 			// siNumCol must match the 15 entries in BILLING_col. lRecSize is 215+2=217, from
 			// EDIOfficeId's end.
-			BILLING_tab = new stHdrOO4Otbl { szTableName = "BILLING", siNumCol = (short)15, lRecSize = (long)217, lBufSize = (long)262, pColumn = BILLING_col, siNumIdx = (short)1, siPrimaryIdx = (short)0, pIndex = BILLING_idx };
+			BILLING_tab = new stHdrOO4Otbl { szTableName = "BILLING", siNumCol = 15, lRecSize = 217, lBufSize = 262, pColumn = BILLING_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = BILLING_idx };
 		}
 	}
 }

@@ -24,38 +24,38 @@ namespace DbUpgradeUtils.dbCheck706
 			// column from the next, so Tab1Name begins at 74+2=76.
 			BOOK_col = new List<stHdrOO4Ocol>()
 			{
-				new stHdrOO4Ocol{siColId=(short)1,szName="Book",siType=(short)2,lPrec=(long)10,lBegPos=(long)0,lEndPos=(long)8,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)2,szName="Name",siType=(short)96,lPrec=(long)63,lBegPos=(long)10,lEndPos=(long)74,lMaxLen=(long)64},
-				new stHdrOO4Ocol{siColId=(short)3,szName="Tab1Name",siType=(short)96,lPrec=(long)15,lBegPos=(long)76,lEndPos=(long)92,lMaxLen=(long)16},
-				new stHdrOO4Ocol{siColId=(short)4,szName="Tab1Days",siType=(short)2,lPrec=(long)10,lBegPos=(long)94,lEndPos=(long)102,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)5,szName="Tab2Name",siType=(short)96,lPrec=(long)15,lBegPos=(long)104,lEndPos=(long)120,lMaxLen=(long)16},
-				new stHdrOO4Ocol{siColId=(short)6,szName="Tab2Days",siType=(short)2,lPrec=(long)10,lBegPos=(long)122,lEndPos=(long)130,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)7,szName="Tab3Name",siType=(short)96,lPrec=(long)15,lBegPos=(long)132,lEndPos=(long)148,lMaxLen=(long)16},
-				new stHdrOO4Ocol{siColId=(short)8,szName="Tab3Days",siType=(short)2,lPrec=(long)10,lBegPos=(long)150,lEndPos=(long)158,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)9,szName="Tab4Name",siType=(short)96,lPrec=(long)15,lBegPos=(long)160,lEndPos=(long)176,lMaxLen=(long)16},
-				new stHdrOO4Ocol{siColId=(short)10,szName="Tab4Days",siType=(short)2,lPrec=(long)10,lBegPos=(long)178,lEndPos=(long)186,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)11,szName="Flag",siType=(short)2,lPrec=(long)10,lBegPos=(long)188,lEndPos=(long)196,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)12,szName="HasReserves",siType=(short)2,lPrec=(long)5,lBegPos=(long)198,lEndPos=(long)206,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)13,szName="DisplayReserves",siType=(short)2,lPrec=(long)5,lBegPos=(long)208,lEndPos=(long)216,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)14,szName="ColsPerPage",siType=(short)2,lPrec=(long)5,lBegPos=(long)218,lEndPos=(long)226,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)15,szName="SortChair",siType=(short)2,lPrec=(long)5,lBegPos=(long)228,lEndPos=(long)236,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)16,szName="ReservesByProvider",siType=(short)2,lPrec=(long)5,lBegPos=(long)238,lEndPos=(long)246,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)17,szName="ShowAllProviders",siType=(short)2,lPrec=(long)5,lBegPos=(long)248,lEndPos=(long)256,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)18,szName="DynamicCol",siType=(short)2,lPrec=(long)5,lBegPos=(long)258,lEndPos=(long)266,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)19,szName="ReserveClinic",siType=(short)2,lPrec=(long)10,lBegPos=(long)268,lEndPos=(long)276,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)20,szName="ShowSecondaryAppts",siType=(short)2,lPrec=(long)5,lBegPos=(long)278,lEndPos=(long)286,lMaxLen=(long)8},
+				new stHdrOO4Ocol{siColId=1,szName="Book",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=2,szName="Name",siType=96,lPrec=63,lBegPos=10,lEndPos=74,lMaxLen=64},
+				new stHdrOO4Ocol{siColId=3,szName="Tab1Name",siType=96,lPrec=15,lBegPos=76,lEndPos=92,lMaxLen=16},
+				new stHdrOO4Ocol{siColId=4,szName="Tab1Days",siType=2,lPrec=10,lBegPos=94,lEndPos=102,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=5,szName="Tab2Name",siType=96,lPrec=15,lBegPos=104,lEndPos=120,lMaxLen=16},
+				new stHdrOO4Ocol{siColId=6,szName="Tab2Days",siType=2,lPrec=10,lBegPos=122,lEndPos=130,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=7,szName="Tab3Name",siType=96,lPrec=15,lBegPos=132,lEndPos=148,lMaxLen=16},
+				new stHdrOO4Ocol{siColId=8,szName="Tab3Days",siType=2,lPrec=10,lBegPos=150,lEndPos=158,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=9,szName="Tab4Name",siType=96,lPrec=15,lBegPos=160,lEndPos=176,lMaxLen=16},
+				new stHdrOO4Ocol{siColId=10,szName="Tab4Days",siType=2,lPrec=10,lBegPos=178,lEndPos=186,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=11,szName="Flag",siType=2,lPrec=10,lBegPos=188,lEndPos=196,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=12,szName="HasReserves",siType=2,lPrec=5,lBegPos=198,lEndPos=206,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=13,szName="DisplayReserves",siType=2,lPrec=5,lBegPos=208,lEndPos=216,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=14,szName="ColsPerPage",siType=2,lPrec=5,lBegPos=218,lEndPos=226,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=15,szName="SortChair",siType=2,lPrec=5,lBegPos=228,lEndPos=236,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=16,szName="ReservesByProvider",siType=2,lPrec=5,lBegPos=238,lEndPos=246,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=17,szName="ShowAllProviders",siType=2,lPrec=5,lBegPos=248,lEndPos=256,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=18,szName="DynamicCol",siType=2,lPrec=5,lBegPos=258,lEndPos=266,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=19,szName="ReserveClinic",siType=2,lPrec=10,lBegPos=268,lEndPos=276,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=20,szName="ShowSecondaryAppts",siType=2,lPrec=5,lBegPos=278,lEndPos=286,lMaxLen=8},
 			};
 			// The non-unique name index comes first in this list. Its key length is Name's 64
 			// bytes plus two, giving 66. The primary key is Book alone: 8+2=10.
 			BOOK_idx = new List<stHdrOO4Oindex>()
 			{
-				new stHdrOO4Oindex{szTableName=@"BOOK",siIdxId=(short)1,szName=@"BOOK_NAME",siPrimary=(short)0,siUnique=(short)0,siFldsInKey=(short)1,lKeyLen=(long)66,siColIdxId=new short[]{2}},
-				new stHdrOO4Oindex{szTableName=@"BOOK",siIdxId=(short)2,szName=@"BOOK_PRIMARY",siPrimary=(short)1,siUnique=(short)1,siFldsInKey=(short)1,lKeyLen=(long)10,siColIdxId=new short[]{1}},
+				new stHdrOO4Oindex{szTableName=@"BOOK",siIdxId=1,szName=@"BOOK_NAME",siPrimary=0,siUnique=0,siFldsInKey=1,lKeyLen=66,siColIdxId=new short[]{2}},
+				new stHdrOO4Oindex{szTableName=@"BOOK",siIdxId=2,szName=@"BOOK_PRIMARY",siPrimary=1,siUnique=1,siFldsInKey=1,lKeyLen=10,siColIdxId=new short[]{1}},
 			};
 			// siPrimaryIdx is 1 because BOOK_PRIMARY is the second entry, at zero-based position 1
 			// of BOOK_idx. Reordering the index list requires changing this value too. lRecSize is
 			// 286+2=288.
-			BOOK_tab = new stHdrOO4Otbl { szTableName = "BOOK", siNumCol = (short)20, lRecSize = (long)288, lBufSize = (long)370, pColumn = BOOK_col, siNumIdx = (short)2, siPrimaryIdx = (short)1, pIndex = BOOK_idx };
+			BOOK_tab = new stHdrOO4Otbl { szTableName = "BOOK", siNumCol = 20, lRecSize = 288, lBufSize = 370, pColumn = BOOK_col, siNumIdx = 2, siPrimaryIdx = 1, pIndex = BOOK_idx };
 		}
 	}
 }

@@ -22,17 +22,17 @@ namespace DbUpgradeUtils.dbCheck706
 			// them.
 			BOOKCHR_col = new List<stHdrOO4Ocol>()
 			{
-				new stHdrOO4Ocol{siColId=(short)1,szName="BookDetail",siType=(short)2,lPrec=(long)10,lBegPos=(long)0,lEndPos=(long)8,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)2,szName="Chair",siType=(short)2,lPrec=(long)10,lBegPos=(long)10,lEndPos=(long)18,lMaxLen=(long)8},
-				new stHdrOO4Ocol{siColId=(short)3,szName="Order",siType=(short)2,lPrec=(long)5,lBegPos=(long)20,lEndPos=(long)28,lMaxLen=(long)8},
+				new stHdrOO4Ocol{siColId=1,szName="BookDetail",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=2,szName="Chair",siType=2,lPrec=10,lBegPos=10,lEndPos=18,lMaxLen=8},
+				new stHdrOO4Ocol{siColId=3,szName="Order",siType=2,lPrec=5,lBegPos=20,lEndPos=28,lMaxLen=8},
 			};
 			// lKeyLen is (8+2)+(8+2)=20.
 			BOOKCHR_idx = new List<stHdrOO4Oindex>()
 			{
-				new stHdrOO4Oindex{szTableName=@"BOOKCHR",siIdxId=(short)1,szName=@"BOOKCHR_PRIMARY",siPrimary=(short)1,siUnique=(short)1,siFldsInKey=(short)2,lKeyLen=(long)20,siColIdxId=new short[]{1,2}},
+				new stHdrOO4Oindex{szTableName=@"BOOKCHR",siIdxId=1,szName=@"BOOKCHR_PRIMARY",siPrimary=1,siUnique=1,siFldsInKey=2,lKeyLen=20,siColIdxId=new short[]{1,2}},
 			};
 			// lRecSize is Order's lEndPos plus two (28+2=30).
-			BOOKCHR_tab = new stHdrOO4Otbl { szTableName = "BOOKCHR", siNumCol = (short)3, lRecSize = (long)30, lBufSize = (long)42, pColumn = BOOKCHR_col, siNumIdx = (short)1, siPrimaryIdx = (short)0, pIndex = BOOKCHR_idx };
+			BOOKCHR_tab = new stHdrOO4Otbl { szTableName = "BOOKCHR", siNumCol = 3, lRecSize = 30, lBufSize = 42, pColumn = BOOKCHR_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = BOOKCHR_idx };
 		}
 	}
 }

@@ -35,106 +35,106 @@ namespace DbUpgradeUtils.dbCheck706
               // 8 + 2 = 10 for Type. Changing one width shifts every later lBegPos and lRecSize.
               siColId = 1, szName = "ClinSch", 
                      siType = 2, 
-	 		              lPrec = (long) 10, 
-	              lBegPos = (long) 0, 
-	              lEndPos = (long) 8, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 10, 
+	              lBegPos = 0, 
+	              lEndPos = 8, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 2, szName = "Type", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 10, 
-	              lEndPos = (long) 18, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 10, 
+	              lEndPos = 18, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 3, szName = "Overdue", 
                      siType = 96, 
-	 		              lPrec = (long) 6, 
-	              lBegPos = (long) 20, 
-	              lEndPos = (long) 27, 
-                     lMaxLen = (long) 7 
+	 		              lPrec = 6, 
+	              lBegPos = 20, 
+	              lEndPos = 27, 
+                     lMaxLen = 7 
               } ,
                new stHdrOO4Ocol() {
               siColId = 4, szName = "Description", 
                      siType = 96, 
-	 		              lPrec = (long) 30, 
-	              lBegPos = (long) 29, 
-	              lEndPos = (long) 60, 
-                     lMaxLen = (long) 31 
+	 		              lPrec = 30, 
+	              lBegPos = 29, 
+	              lEndPos = 60, 
+                     lMaxLen = 31 
               } ,
                new stHdrOO4Ocol() {
               siColId = 5, szName = "StartDate", 
                      siType = 12, 
-	 		              lPrec = (long) 1, 
-	              lBegPos = (long) 62, 
-	              lEndPos = (long) 70, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 1, 
+	              lBegPos = 62, 
+	              lEndPos = 70, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 6, szName = "EndDate", 
                      siType = 12, 
-	 		              lPrec = (long) 1, 
-	              lBegPos = (long) 72, 
-	              lEndPos = (long) 80, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 1, 
+	              lBegPos = 72, 
+	              lEndPos = 80, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 7, szName = "Monday", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 82, 
-	              lEndPos = (long) 90, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 82, 
+	              lEndPos = 90, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 8, szName = "Tuesday", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 92, 
-	              lEndPos = (long) 100, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 92, 
+	              lEndPos = 100, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 9, szName = "Wednesday", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 102, 
-	              lEndPos = (long) 110, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 102, 
+	              lEndPos = 110, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 10, szName = "Thursday", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 112, 
-	              lEndPos = (long) 120, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 112, 
+	              lEndPos = 120, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 11, szName = "Friday", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 122, 
-	              lEndPos = (long) 130, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 122, 
+	              lEndPos = 130, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 12, szName = "Saturday", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 132, 
-	              lEndPos = (long) 140, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 132, 
+	              lEndPos = 140, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 13, szName = "Sunday", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 142, 
-	              lEndPos = (long) 150, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 142, 
+	              lEndPos = 150, 
+                     lMaxLen = 8 
               } 
             };
             // An index key length is each key column's lMaxLen plus 2, summed. The primary key is
@@ -148,7 +148,7 @@ namespace DbUpgradeUtils.dbCheck706
                      siPrimary = 1, 
                      siUnique = 1, 
 	              siFldsInKey = 1, 
-	  		              lKeyLen = (long) 10, 
+	  		              lKeyLen = 10, 
                     siColIdxId = new short[] { 1}
               } ,
                new stHdrOO4Oindex() {
@@ -156,7 +156,7 @@ namespace DbUpgradeUtils.dbCheck706
                      siPrimary = 0, 
                      siUnique = 0, 
 	              siFldsInKey = 2, 
-	  		              lKeyLen = (long) 19, 
+	  		              lKeyLen = 19, 
                     siColIdxId = new short[] {2, 3}
               } 
             };
@@ -165,7 +165,7 @@ namespace DbUpgradeUtils.dbCheck706
             // CLINSCH_idx, while its siIdxId is 1.
             CLINSCH_tab = new stHdrOO4Otbl()
             {
-              szTableName = "CLINSCH", siNumCol = 13, lRecSize = (long) 152, lBufSize = (long) 218,pColumn = CLINSCH_col, 
+              szTableName = "CLINSCH", siNumCol = 13, lRecSize = 152, lBufSize = 218,pColumn = CLINSCH_col, 
               siNumIdx = 2, siPrimaryIdx = 0, pIndex = CLINSCH_idx
             }; 
          }

@@ -29,18 +29,18 @@ namespace DbUpgradeUtils.dbCheck706
               // lMaxLen is lPrec + 1.
               siColId = 1, szName = "ClmNote", 
                      siType = 96, 
-	 		              lPrec = (long) 6, 
-	              lBegPos = (long) 0, 
-	              lEndPos = (long) 7, 
-                     lMaxLen = (long) 7 
+	 		              lPrec = 6, 
+	              lBegPos = 0, 
+	              lEndPos = 7, 
+                     lMaxLen = 7 
               } ,
                new stHdrOO4Ocol() {
               siColId = 2, szName = "Text", 
                      siType = 96, 
-	 		              lPrec = (long) 100, 
-	              lBegPos = (long) 9, 
-	              lEndPos = (long) 110, 
-                     lMaxLen = (long) 101 
+	 		              lPrec = 100, 
+	              lBegPos = 9, 
+	              lEndPos = 110, 
+                     lMaxLen = 101 
               } 
             };
             CLMNOTE_idx = new List <stHdrOO4Oindex>()
@@ -51,7 +51,7 @@ namespace DbUpgradeUtils.dbCheck706
                      siPrimary = 1, 
                      siUnique = 1, 
 	              siFldsInKey = 1, 
-	  		              lKeyLen = (long) 9, 
+	  		              lKeyLen = 9, 
                     siColIdxId = new short[] { 1}
               } 
             };
@@ -59,7 +59,7 @@ namespace DbUpgradeUtils.dbCheck706
             // position of the primary index.
             CLMNOTE_tab = new stHdrOO4Otbl()
             {
-              szTableName = "CLMNOTE", siNumCol = 2, lRecSize = (long) 112, lBufSize = (long) 114,pColumn = CLMNOTE_col, 
+              szTableName = "CLMNOTE", siNumCol = 2, lRecSize = 112, lBufSize = 114,pColumn = CLMNOTE_col, 
               siNumIdx = 1, siPrimaryIdx = 0, pIndex = CLMNOTE_idx
             }; 
          }

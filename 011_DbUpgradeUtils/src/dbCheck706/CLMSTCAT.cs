@@ -29,34 +29,34 @@ namespace DbUpgradeUtils.dbCheck706
               // then 520 + 2 = 522). Resizing Description moves both later columns.
               siColId = 1, szName = "Code", 
                      siType = 96, 
-	 		              lPrec = (long) 6, 
-	              lBegPos = (long) 0, 
-	              lEndPos = (long) 7, 
-                     lMaxLen = (long) 7 
+	 		              lPrec = 6, 
+	              lBegPos = 0, 
+	              lEndPos = 7, 
+                     lMaxLen = 7 
               } ,
                new stHdrOO4Ocol() {
               siColId = 2, szName = "Description", 
                      siType = 1, 
-	 		              lPrec = (long) 500, 
-	              lBegPos = (long) 9, 
-	              lEndPos = (long) 510, 
-                     lMaxLen = (long) 501 
+	 		              lPrec = 500, 
+	              lBegPos = 9, 
+	              lEndPos = 510, 
+                     lMaxLen = 501 
               } ,
                new stHdrOO4Ocol() {
               siColId = 3, szName = "IsRejection", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 512, 
-	              lEndPos = (long) 520, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 512, 
+	              lEndPos = 520, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 4, szName = "ShowResponse", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 522, 
-	              lEndPos = (long) 530, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 522, 
+	              lEndPos = 530, 
+                     lMaxLen = 8 
               } 
             };
             CLMSTCAT_idx = new List <stHdrOO4Oindex>()
@@ -67,7 +67,7 @@ namespace DbUpgradeUtils.dbCheck706
                      siPrimary = 1, 
                      siUnique = 1, 
 	              siFldsInKey = 1, 
-	  		              lKeyLen = (long) 9, 
+	  		              lKeyLen = 9, 
                     siColIdxId = new short[] { 1}
               } 
             };
@@ -75,7 +75,7 @@ namespace DbUpgradeUtils.dbCheck706
             // column count.
             CLMSTCAT_tab = new stHdrOO4Otbl()
             {
-              szTableName = "CLMSTCAT", siNumCol = 4, lRecSize = (long) 532, lBufSize = (long) 546,pColumn = CLMSTCAT_col, 
+              szTableName = "CLMSTCAT", siNumCol = 4, lRecSize = 532, lBufSize = 546,pColumn = CLMSTCAT_col, 
               siNumIdx = 1, siPrimaryIdx = 0, pIndex = CLMSTCAT_idx
             }; 
          }

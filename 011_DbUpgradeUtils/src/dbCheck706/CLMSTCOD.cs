@@ -29,18 +29,18 @@ namespace DbUpgradeUtils.dbCheck706
               // (500 + 1 = 501).
               siColId = 1, szName = "Code", 
                      siType = 96, 
-	 		              lPrec = (long) 6, 
-	              lBegPos = (long) 0, 
-	              lEndPos = (long) 7, 
-                     lMaxLen = (long) 7 
+	 		              lPrec = 6, 
+	              lBegPos = 0, 
+	              lEndPos = 7, 
+                     lMaxLen = 7 
               } ,
                new stHdrOO4Ocol() {
               siColId = 2, szName = "Description", 
                      siType = 1, 
-	 		              lPrec = (long) 500, 
-	              lBegPos = (long) 9, 
-	              lEndPos = (long) 510, 
-                     lMaxLen = (long) 501 
+	 		              lPrec = 500, 
+	              lBegPos = 9, 
+	              lEndPos = 510, 
+                     lMaxLen = 501 
               } 
             };
             CLMSTCOD_idx = new List <stHdrOO4Oindex>()
@@ -51,7 +51,7 @@ namespace DbUpgradeUtils.dbCheck706
                      siPrimary = 1, 
                      siUnique = 1, 
 	              siFldsInKey = 1, 
-	  		              lKeyLen = (long) 9, 
+	  		              lKeyLen = 9, 
                     siColIdxId = new short[] { 1}
               } 
             };
@@ -59,7 +59,7 @@ namespace DbUpgradeUtils.dbCheck706
             // the first entry of CLMSTCOD_idx.
             CLMSTCOD_tab = new stHdrOO4Otbl()
             {
-              szTableName = "CLMSTCOD", siNumCol = 2, lRecSize = (long) 512, lBufSize = (long) 514,pColumn = CLMSTCOD_col, 
+              szTableName = "CLMSTCOD", siNumCol = 2, lRecSize = 512, lBufSize = 514,pColumn = CLMSTCOD_col, 
               siNumIdx = 1, siPrimaryIdx = 0, pIndex = CLMSTCOD_idx
             }; 
          }

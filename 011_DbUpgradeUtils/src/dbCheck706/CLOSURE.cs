@@ -29,34 +29,34 @@ namespace DbUpgradeUtils.dbCheck706
               // starts two past the previous end: 33, 43, 53.
               siColId = 1, szName = "Reason", 
                      siType = 1, 
-	 		              lPrec = (long) 30, 
-	              lBegPos = (long) 0, 
-	              lEndPos = (long) 31, 
-                     lMaxLen = (long) 31 
+	 		              lPrec = 30, 
+	              lBegPos = 0, 
+	              lEndPos = 31, 
+                     lMaxLen = 31 
               } ,
                new stHdrOO4Ocol() {
               siColId = 2, szName = "AllChairs", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 33, 
-	              lEndPos = (long) 41, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 33, 
+	              lEndPos = 41, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 3, szName = "IsDefault", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 43, 
-	              lEndPos = (long) 51, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 43, 
+	              lEndPos = 51, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 4, szName = "Inactive", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 53, 
-	              lEndPos = (long) 61, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 53, 
+	              lEndPos = 61, 
+                     lMaxLen = 8 
               } 
             };
             CLOSURE_idx = new List <stHdrOO4Oindex>()
@@ -68,14 +68,14 @@ namespace DbUpgradeUtils.dbCheck706
                      siPrimary = 1, 
                      siUnique = 1, 
 	              siFldsInKey = 1, 
-	  		              lKeyLen = (long) 33, 
+	  		              lKeyLen = 33, 
                     siColIdxId = new short[] { 1}
               } 
             };
             // lRecSize is Inactive's lEndPos plus 2 (61 + 2 = 63).
             CLOSURE_tab = new stHdrOO4Otbl()
             {
-              szTableName = "CLOSURE", siNumCol = 4, lRecSize = (long) 63, lBufSize = (long) 82,pColumn = CLOSURE_col, 
+              szTableName = "CLOSURE", siNumCol = 4, lRecSize = 63, lBufSize = 82,pColumn = CLOSURE_col, 
               siNumIdx = 1, siPrimaryIdx = 0, pIndex = CLOSURE_idx
             }; 
          }

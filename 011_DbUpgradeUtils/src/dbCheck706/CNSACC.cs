@@ -29,26 +29,26 @@ namespace DbUpgradeUtils.dbCheck706
               // span follows siType, not lPrec.
               siColId = 1, szName = "CNState", 
                      siType = 96, 
-	 		              lPrec = (long) 6, 
-	              lBegPos = (long) 0, 
-	              lEndPos = (long) 7, 
-                     lMaxLen = (long) 7 
+	 		              lPrec = 6, 
+	              lBegPos = 0, 
+	              lEndPos = 7, 
+                     lMaxLen = 7 
               } ,
                new stHdrOO4Ocol() {
               siColId = 2, szName = "SLevel", 
                      siType = 2, 
-	 		              lPrec = (long) 10, 
-	              lBegPos = (long) 9, 
-	              lEndPos = (long) 17, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 10, 
+	              lBegPos = 9, 
+	              lEndPos = 17, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 3, szName = "Access", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 19, 
-	              lEndPos = (long) 27, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 19, 
+	              lEndPos = 27, 
+                     lMaxLen = 8 
               } 
             };
             CNSACC_idx = new List <stHdrOO4Oindex>()
@@ -60,14 +60,14 @@ namespace DbUpgradeUtils.dbCheck706
                      siPrimary = 1, 
                      siUnique = 1, 
 	              siFldsInKey = 2, 
-	  		              lKeyLen = (long) 19, 
+	  		              lKeyLen = 19, 
                     siColIdxId = new short[] {1, 2}
               } 
             };
             // lRecSize is Access's lEndPos plus 2 (27 + 2 = 29).
             CNSACC_tab = new stHdrOO4Otbl()
             {
-              szTableName = "CNSACC", siNumCol = 3, lRecSize = (long) 29, lBufSize = (long) 42,pColumn = CNSACC_col, 
+              szTableName = "CNSACC", siNumCol = 3, lRecSize = 29, lBufSize = 42,pColumn = CNSACC_col, 
               siNumIdx = 1, siPrimaryIdx = 0, pIndex = CNSACC_idx
             }; 
          }

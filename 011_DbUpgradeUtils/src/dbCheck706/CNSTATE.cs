@@ -30,82 +30,82 @@ namespace DbUpgradeUtils.dbCheck706
               // and lEndPos values and lRecSize.
               siColId = 1, szName = "CNState", 
                      siType = 96, 
-	 		              lPrec = (long) 6, 
-	              lBegPos = (long) 0, 
-	              lEndPos = (long) 7, 
-                     lMaxLen = (long) 7 
+	 		              lPrec = 6, 
+	              lBegPos = 0, 
+	              lEndPos = 7, 
+                     lMaxLen = 7 
               } ,
                new stHdrOO4Ocol() {
               siColId = 2, szName = "ShortDesc", 
                      siType = 96, 
-	 		              lPrec = (long) 12, 
-	              lBegPos = (long) 9, 
-	              lEndPos = (long) 22, 
-                     lMaxLen = (long) 13 
+	 		              lPrec = 12, 
+	              lBegPos = 9, 
+	              lEndPos = 22, 
+                     lMaxLen = 13 
               } ,
                new stHdrOO4Ocol() {
               siColId = 3, szName = "Description", 
                      siType = 1, 
-	 		              lPrec = (long) 30, 
-	              lBegPos = (long) 24, 
-	              lEndPos = (long) 55, 
-                     lMaxLen = (long) 31 
+	 		              lPrec = 30, 
+	              lBegPos = 24, 
+	              lEndPos = 55, 
+                     lMaxLen = 31 
               } ,
                new stHdrOO4Ocol() {
               siColId = 4, szName = "Order", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 57, 
-	              lEndPos = (long) 65, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 57, 
+	              lEndPos = 65, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 5, szName = "BkgColor", 
                      siType = 2, 
-	 		              lPrec = (long) 10, 
-	              lBegPos = (long) 67, 
-	              lEndPos = (long) 75, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 10, 
+	              lBegPos = 67, 
+	              lEndPos = 75, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 6, szName = "PtColorPersists", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 77, 
-	              lEndPos = (long) 85, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 77, 
+	              lEndPos = 85, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 7, szName = "SessionBased", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 87, 
-	              lEndPos = (long) 95, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 87, 
+	              lEndPos = 95, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 8, szName = "Inactive", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 97, 
-	              lEndPos = (long) 105, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 97, 
+	              lEndPos = 105, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 9, szName = "Priority", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 107, 
-	              lEndPos = (long) 115, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 107, 
+	              lEndPos = 115, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 10, szName = "IsApprRequest", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 117, 
-	              lEndPos = (long) 125, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 117, 
+	              lEndPos = 125, 
+                     lMaxLen = 8 
               } 
             };
             CNSTATE_idx = new List <stHdrOO4Oindex>()
@@ -117,7 +117,7 @@ namespace DbUpgradeUtils.dbCheck706
                      siPrimary = 1, 
                      siUnique = 1, 
 	              siFldsInKey = 1, 
-	  		              lKeyLen = (long) 9, 
+	  		              lKeyLen = 9, 
                     siColIdxId = new short[] { 1}
               } 
             };
@@ -125,7 +125,7 @@ namespace DbUpgradeUtils.dbCheck706
             // the number of entries in CNSTATE_col.
             CNSTATE_tab = new stHdrOO4Otbl()
             {
-              szTableName = "CNSTATE", siNumCol = 10, lRecSize = (long) 127, lBufSize = (long) 170,pColumn = CNSTATE_col, 
+              szTableName = "CNSTATE", siNumCol = 10, lRecSize = 127, lBufSize = 170,pColumn = CNSTATE_col, 
               siNumIdx = 1, siPrimaryIdx = 0, pIndex = CNSTATE_idx
             }; 
          }

@@ -30,50 +30,50 @@ namespace DbUpgradeUtils.dbCheck706
               // The two 255-character columns (lMaxLen 256) take up most of the record.
               siColId = 1, szName = "RecordType", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 0, 
-	              lEndPos = (long) 8, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 0, 
+	              lEndPos = 8, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 2, szName = "DataType", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 10, 
-	              lEndPos = (long) 18, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 10, 
+	              lEndPos = 18, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 3, szName = "ExternalCode", 
                      siType = 1, 
-	 		              lPrec = (long) 255, 
-	              lBegPos = (long) 20, 
-	              lEndPos = (long) 276, 
-                     lMaxLen = (long) 256 
+	 		              lPrec = 255, 
+	              lBegPos = 20, 
+	              lEndPos = 276, 
+                     lMaxLen = 256 
               } ,
                new stHdrOO4Ocol() {
               siColId = 4, szName = "MapNumber", 
                      siType = 2, 
-	 		              lPrec = (long) 5, 
-	              lBegPos = (long) 278, 
-	              lEndPos = (long) 286, 
-                     lMaxLen = (long) 8 
+	 		              lPrec = 5, 
+	              lBegPos = 278, 
+	              lEndPos = 286, 
+                     lMaxLen = 8 
               } ,
                new stHdrOO4Ocol() {
               siColId = 5, szName = "MapCode", 
                      siType = 96, 
-	 		              lPrec = (long) 6, 
-	              lBegPos = (long) 288, 
-	              lEndPos = (long) 295, 
-                     lMaxLen = (long) 7 
+	 		              lPrec = 6, 
+	              lBegPos = 288, 
+	              lEndPos = 295, 
+                     lMaxLen = 7 
               } ,
                new stHdrOO4Ocol() {
               siColId = 6, szName = "MapOther", 
                      siType = 1, 
-	 		              lPrec = (long) 255, 
-	              lBegPos = (long) 297, 
-	              lEndPos = (long) 553, 
-                     lMaxLen = (long) 256 
+	 		              lPrec = 255, 
+	              lBegPos = 297, 
+	              lEndPos = 553, 
+                     lMaxLen = 256 
               } 
             };
             CODE_MAPPING_idx = new List <stHdrOO4Oindex>()
@@ -86,7 +86,7 @@ namespace DbUpgradeUtils.dbCheck706
                      siPrimary = 1, 
                      siUnique = 1, 
 	              siFldsInKey = 2, 
-	  		              lKeyLen = (long) 268, 
+	  		              lKeyLen = 268, 
                     siColIdxId = new short[] {1, 3}
               } 
             };
@@ -94,7 +94,7 @@ namespace DbUpgradeUtils.dbCheck706
             // position of CODE_MAPPING_PK in CODE_MAPPING_idx.
             CODE_MAPPING_tab = new stHdrOO4Otbl()
             {
-              szTableName = "CODE_MAPPING", siNumCol = 6, lRecSize = (long) 555, lBufSize = (long) 570,pColumn = CODE_MAPPING_col, 
+              szTableName = "CODE_MAPPING", siNumCol = 6, lRecSize = 555, lBufSize = 570,pColumn = CODE_MAPPING_col, 
               siNumIdx = 1, siPrimaryIdx = 0, pIndex = CODE_MAPPING_idx
             }; 
          }

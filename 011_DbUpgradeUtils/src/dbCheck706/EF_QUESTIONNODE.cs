@@ -26,82 +26,82 @@ namespace DbUpgradeUtils.dbCheck706
 		{
 			this.EF_QUESTIONNODE_col = new List<stHdrOO4Ocol>(){
 				new stHdrOO4Ocol{
-					siColId = (short)1,
+					siColId = 1,
 					szName = @"Id",
-					siType = (short)96,
-					lPrec = (long)32,
-					lBegPos = (long)0,
-					lEndPos = (long)33,
-					lMaxLen = (long)33},
+					siType = 96,
+					lPrec = 32,
+					lBegPos = 0,
+					lEndPos = 33,
+					lMaxLen = 33},
 				new stHdrOO4Ocol{
-					siColId = (short)2,
+					siColId = 2,
 					szName = @"QuestionId",
-					siType = (short)96,
-					lPrec = (long)32,
-					lBegPos = (long)35,
-					lEndPos = (long)68,
-					lMaxLen = (long)33},
+					siType = 96,
+					lPrec = 32,
+					lBegPos = 35,
+					lEndPos = 68,
+					lMaxLen = 33},
 				new stHdrOO4Ocol{
-					siColId = (short)3,
+					siColId = 3,
 					szName = @"NodeId",
-					siType = (short)96,
-					lPrec = (long)32,
-					lBegPos = (long)70,
-					lEndPos = (long)103,
-					lMaxLen = (long)33},
+					siType = 96,
+					lPrec = 32,
+					lBegPos = 70,
+					lEndPos = 103,
+					lMaxLen = 33},
 				new stHdrOO4Ocol{
-					siColId = (short)4,
+					siColId = 4,
 					szName = @"Audit",
-					siType = (short)2,
-					lPrec = (long)10,
-					lBegPos = (long)105,
-					lEndPos = (long)113,
-					lMaxLen = (long)8}
+					siType = 2,
+					lPrec = 10,
+					lBegPos = 105,
+					lEndPos = 113,
+					lMaxLen = 8}
 				};
 			// Key lengths are the column length plus 2: 33+2=35 for the id columns and 8+2=10 for
 			// Audit.
 			List<stHdrOO4Oindex> tmp_list = new List<stHdrOO4Oindex>();
 			tmp_list.Add(new stHdrOO4Oindex{
 				szTableName = "EF_QUESTIONNODE",
-				siIdxId = (short)1,
+				siIdxId = 1,
 				szName = @"EF_QUESTIONNODE_AUDITKEY",
-				siPrimary = (short)0,
-				siUnique = (short)0,
-				siFldsInKey = (short)1,
-				lKeyLen = (long)10,
-				siColIdxId = new short[]{(short)4}
+				siPrimary = 0,
+				siUnique = 0,
+				siFldsInKey = 1,
+				lKeyLen = 10,
+				siColIdxId = new short[]{4}
 					 });
 			tmp_list.Add(new stHdrOO4Oindex{
 				szTableName = "EF_QUESTIONNODE",
-				siIdxId = (short)2,
+				siIdxId = 2,
 				szName = @"EF_QUESTIONNODE_NODEKEY",
-				siPrimary = (short)0,
-				siUnique = (short)0,
-				siFldsInKey = (short)1,
-				lKeyLen = (long)35,
-				siColIdxId = new short[]{(short)3}
+				siPrimary = 0,
+				siUnique = 0,
+				siFldsInKey = 1,
+				lKeyLen = 35,
+				siColIdxId = new short[]{3}
 					 });
 			// This is the primary and unique key on column 1 (Id). It sits at zero-based list
 			// position 2.
 			tmp_list.Add(new stHdrOO4Oindex{
 				szTableName = "EF_QUESTIONNODE",
-				siIdxId = (short)3,
+				siIdxId = 3,
 				szName = @"EF_QUESTIONNODE_PK",
-				siPrimary = (short)1,
-				siUnique = (short)1,
-				siFldsInKey = (short)1,
-				lKeyLen = (long)35,
-				siColIdxId = new short[]{(short)1}
+				siPrimary = 1,
+				siUnique = 1,
+				siFldsInKey = 1,
+				lKeyLen = 35,
+				siColIdxId = new short[]{1}
 					 });
 			tmp_list.Add(new stHdrOO4Oindex{
 				szTableName = "EF_QUESTIONNODE",
-				siIdxId = (short)4,
+				siIdxId = 4,
 				szName = @"EF_QUESTIONNODE_QTNKEY",
-				siPrimary = (short)0,
-				siUnique = (short)0,
-				siFldsInKey = (short)1,
-				lKeyLen = (long)35,
-				siColIdxId = new short[]{(short)2}
+				siPrimary = 0,
+				siUnique = 0,
+				siFldsInKey = 1,
+				lKeyLen = 35,
+				siColIdxId = new short[]{2}
 					 });
 			this.EF_QUESTIONNODE_idx = tmp_list;
 			// The record size of 115 is Audit's end of 113 plus 2. siPrimaryIdx 2 is the
@@ -109,12 +109,12 @@ namespace DbUpgradeUtils.dbCheck706
 			// the Adds are reordered.
 			this.EF_QUESTIONNODE_tab = new stHdrOO4Otbl{
 				szTableName = "EF_QUESTIONNODE",
-				siNumCol = (short)4,
-				lRecSize = (long)115,
-				lBufSize = (long)122,
+				siNumCol = 4,
+				lRecSize = 115,
+				lBufSize = 122,
 				pColumn = this.EF_QUESTIONNODE_col,
-				siNumIdx = (short)4,
-				siPrimaryIdx = (short)2,
+				siNumIdx = 4,
+				siPrimaryIdx = 2,
 				pIndex = this.EF_QUESTIONNODE_idx,
 			};
 		}

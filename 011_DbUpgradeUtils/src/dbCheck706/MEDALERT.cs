@@ -38,11 +38,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)1,
                     szName = (String)"MedAlert",
-                    siType = (short)2,
-                    lPrec = (Int64)10,
-                    lBegPos = (Int64)0,
-                    lEndPos = (Int64)8,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8
                 }
             );
             MEDALERT_col.Add(
@@ -50,11 +50,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)2,
                     szName = (String)"AlertType",
-                    siType = (short)2,
-                    lPrec = (Int64)5,
-                    lBegPos = (Int64)10,
-                    lEndPos = (Int64)18,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 10,
+                    lEndPos = 18,
+                    lMaxLen = 8
                 }
             );
             MEDALERT_col.Add(
@@ -62,11 +62,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)3,
                     szName = (String)"Type",
-                    siType = (short)2,
-                    lPrec = (Int64)10,
-                    lBegPos = (Int64)20,
-                    lEndPos = (Int64)28,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 20,
+                    lEndPos = 28,
+                    lMaxLen = 8
                 }
             );
             // This column is 8 bytes long: precision 7 plus one byte, the same precision+1 rule
@@ -76,11 +76,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)4,
                     szName = (String)"Code",
-                    siType = (short)96,
-                    lPrec = (Int64)7,
-                    lBegPos = (Int64)30,
-                    lEndPos = (Int64)38,
-                    lMaxLen = (Int64)8
+                    siType = 96,
+                    lPrec = 7,
+                    lBegPos = 30,
+                    lEndPos = 38,
+                    lMaxLen = 8
                 }
             );
             // For character columns lMaxLen is lPrec + 1. Here 255 + 1 = 256, so the column ends
@@ -90,11 +90,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)5,
                     szName = (String)"Description",
-                    siType = (short)1,
-                    lPrec = (Int64)255,
-                    lBegPos = (Int64)40,
-                    lEndPos = (Int64)296,
-                    lMaxLen = (Int64)256
+                    siType = 1,
+                    lPrec = 255,
+                    lBegPos = 40,
+                    lEndPos = 296,
+                    lMaxLen = 256
                 }
             );
             MEDALERT_col.Add(
@@ -102,11 +102,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)6,
                     szName = (String)"Inactive",
-                    siType = (short)2,
-                    lPrec = (Int64)5,
-                    lBegPos = (Int64)298,
-                    lEndPos = (Int64)306,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 298,
+                    lEndPos = 306,
+                    lMaxLen = 8
                 }
             );
             // This 4001-byte column pushes every later column past 4300. Note ends at 308 + 4001 =
@@ -116,11 +116,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)7,
                     szName = (String)"Note",
-                    siType = (short)1,
-                    lPrec = (Int64)4000,
-                    lBegPos = (Int64)308,
-                    lEndPos = (Int64)4309,
-                    lMaxLen = (Int64)4001
+                    siType = 1,
+                    lPrec = 4000,
+                    lBegPos = 308,
+                    lEndPos = 4309,
+                    lMaxLen = 4001
                 }
             );
             MEDALERT_col.Add(
@@ -128,11 +128,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)8,
                     szName = (String)"Color",
-                    siType = (short)2,
-                    lPrec = (Int64)10,
-                    lBegPos = (Int64)4311,
-                    lEndPos = (Int64)4319,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 4311,
+                    lEndPos = 4319,
+                    lMaxLen = 8
                 }
             );
             MEDALERT_col.Add(
@@ -140,11 +140,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)9,
                     szName = (String)"eRxSyncAudit",
-                    siType = (short)2,
-                    lPrec = (Int64)10,
-                    lBegPos = (Int64)4321,
-                    lEndPos = (Int64)4329,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 4321,
+                    lEndPos = 4329,
+                    lMaxLen = 8
                 }
             );
             MEDALERT_col.Add(
@@ -152,11 +152,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)10,
                     szName = (String)"RcopiaID",
-                    siType = (short)1,
-                    lPrec = (Int64)32,
-                    lBegPos = (Int64)4331,
-                    lEndPos = (Int64)4364,
-                    lMaxLen = (Int64)33
+                    siType = 1,
+                    lPrec = 32,
+                    lBegPos = 4331,
+                    lEndPos = 4364,
+                    lMaxLen = 33
                 }
             );
             MEDALERT_col.Add(
@@ -164,11 +164,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)11,
                     szName = (String)"SNOCode",
-                    siType = (short)96,
-                    lPrec = (Int64)18,
-                    lBegPos = (Int64)4366,
-                    lEndPos = (Int64)4385,
-                    lMaxLen = (Int64)19
+                    siType = 96,
+                    lPrec = 18,
+                    lBegPos = 4366,
+                    lEndPos = 4385,
+                    lMaxLen = 19
                 }
             );
 
@@ -181,8 +181,8 @@ namespace DbUpgradeUtils.dbCheck706
                     szTableName = "MEDALERT",
                     siIdxId = 1,
                     szName = "MEDALERT_CODEKEY",
-                    siPrimary = (short)0,
-                    siUnique = (short)0,
+                    siPrimary = 0,
+                    siUnique = 0,
                     siFldsInKey = 2,
                     lKeyLen = 20,
                     siColIdxId = new short[] { 2, 4 }
@@ -194,8 +194,8 @@ namespace DbUpgradeUtils.dbCheck706
                     szTableName = "MEDALERT",
                     siIdxId = 2,
                     szName = "MEDALERT_PRIMARY",
-                    siPrimary = (short)1,
-                    siUnique = (short)1,
+                    siPrimary = 1,
+                    siUnique = 1,
                     siFldsInKey = 1,
                     lKeyLen = 10,
                     siColIdxId = new short[] { 1 }
@@ -208,8 +208,8 @@ namespace DbUpgradeUtils.dbCheck706
                     szTableName = "MEDALERT",
                     siIdxId = 3,
                     szName = "MEDALERT_RCOPIAKEY",
-                    siPrimary = (short)0,
-                    siUnique = (short)0,
+                    siPrimary = 0,
+                    siUnique = 0,
                     siFldsInKey = 2,
                     lKeyLen = 45,
                     siColIdxId = new short[] { 2, 10 }
@@ -222,8 +222,8 @@ namespace DbUpgradeUtils.dbCheck706
                     szTableName = "MEDALERT",
                     siIdxId = 4,
                     szName = "MEDALERT_SNOCODE",
-                    siPrimary = (short)0,
-                    siUnique = (short)0,
+                    siPrimary = 0,
+                    siUnique = 0,
                     siFldsInKey = 1,
                     lKeyLen = 21,
                     siColIdxId = new short[] { 11 }
@@ -235,8 +235,8 @@ namespace DbUpgradeUtils.dbCheck706
                     szTableName = "MEDALERT",
                     siIdxId = 5,
                     szName = "MEDALERT_TYPEKEY",
-                    siPrimary = (short)0,
-                    siUnique = (short)0,
+                    siPrimary = 0,
+                    siUnique = 0,
                     siFldsInKey = 3,
                     lKeyLen = 30,
                     siColIdxId = new short[] { 2, 3, 4 }
@@ -249,12 +249,12 @@ namespace DbUpgradeUtils.dbCheck706
             MEDALERT_tab = new stHdrOO4Otbl()
             {
                 szTableName = "MEDALERT",
-                siNumCol = (short)11,
+                siNumCol = 11,
                 lRecSize = 4387,
                 lBufSize = 4422,
                 pColumn = MEDALERT_col,
                 siNumIdx = 5,
-                siPrimaryIdx = (short)1,
+                siPrimaryIdx = 1,
                 pIndex = MEDALERT_idx
             };
 

@@ -31,11 +31,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)1,
                     szName = (String)"MergeLog",
-                    siType = (short)2,
-                    lPrec = (Int64)10,
-                    lBegPos = (Int64)0,
-                    lEndPos = (Int64)8,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8
                 }
             );
             MERGELOG_col.Add(
@@ -43,11 +43,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)2,
                     szName = (String)"BadPatient",
-                    siType = (short)2,
-                    lPrec = (Int64)10,
-                    lBegPos = (Int64)10,
-                    lEndPos = (Int64)18,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 10,
+                    lEndPos = 18,
+                    lMaxLen = 8
                 }
             );
             MERGELOG_col.Add(
@@ -55,11 +55,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)3,
                     szName = (String)"GoodPatient",
-                    siType = (short)2,
-                    lPrec = (Int64)10,
-                    lBegPos = (Int64)20,
-                    lEndPos = (Int64)28,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 20,
+                    lEndPos = 28,
+                    lMaxLen = 8
                 }
             );
             // siType 12 columns also take 8 bytes, with precision 1.
@@ -68,11 +68,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)4,
                     szName = (String)"DateTime",
-                    siType = (short)12,
-                    lPrec = (Int64)1,
-                    lBegPos = (Int64)30,
-                    lEndPos = (Int64)38,
-                    lMaxLen = (Int64)8
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 30,
+                    lEndPos = 38,
+                    lMaxLen = 8
                 }
             );
             // Precision 8 plus one byte gives 9 bytes, so the column ends at 40 + 9 = 49.
@@ -81,11 +81,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)5,
                     szName = (String)"TableName",
-                    siType = (short)96,
-                    lPrec = (Int64)8,
-                    lBegPos = (Int64)40,
-                    lEndPos = (Int64)49,
-                    lMaxLen = (Int64)9
+                    siType = 96,
+                    lPrec = 8,
+                    lBegPos = 40,
+                    lEndPos = 49,
+                    lMaxLen = 9
                 }
             );
             MERGELOG_col.Add(
@@ -93,11 +93,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)6,
                     szName = (String)"RECORDID",
-                    siType = (short)112,
-                    lPrec = (Int64)1,
-                    lBegPos = (Int64)51,
-                    lEndPos = (Int64)535,
-                    lMaxLen = (Int64)484
+                    siType = 112,
+                    lPrec = 1,
+                    lBegPos = 51,
+                    lEndPos = 535,
+                    lMaxLen = 484
                 }
             );
             MERGELOG_col.Add(
@@ -105,11 +105,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)7,
                     szName = (String)"RECORDCONTENT",
-                    siType = (short)112,
-                    lPrec = (Int64)1,
-                    lBegPos = (Int64)537,
-                    lEndPos = (Int64)1021,
-                    lMaxLen = (Int64)484
+                    siType = 112,
+                    lPrec = 1,
+                    lBegPos = 537,
+                    lEndPos = 1021,
+                    lMaxLen = 484
                 }
             );
             MERGELOG_col.Add(
@@ -117,11 +117,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)8,
                     szName = (String)"Action",
-                    siType = (short)2,
-                    lPrec = (Int64)5,
-                    lBegPos = (Int64)1023,
-                    lEndPos = (Int64)1031,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 1023,
+                    lEndPos = 1031,
+                    lMaxLen = 8
                 }
             );
 
@@ -134,8 +134,8 @@ namespace DbUpgradeUtils.dbCheck706
                     szTableName = "MERGELOG",
                     siIdxId = 1,
                     szName = "MERGELOG_PRIMARY",
-                    siPrimary = (short)1,
-                    siUnique = (short)1,
+                    siPrimary = 1,
+                    siUnique = 1,
                     siFldsInKey = 1,
                     lKeyLen = 10,
                     siColIdxId = new short[] { 1 }
@@ -150,8 +150,8 @@ namespace DbUpgradeUtils.dbCheck706
                     szTableName = "MERGELOG",
                     siIdxId = 2,
                     szName = "SYS_IL0000035223C00006$$",
-                    siPrimary = (short)0,
-                    siUnique = (short)1,
+                    siPrimary = 0,
+                    siUnique = 1,
                     siFldsInKey = 0,
                     lKeyLen = 0,
                     siColIdxId = new short[] { }
@@ -163,8 +163,8 @@ namespace DbUpgradeUtils.dbCheck706
                     szTableName = "MERGELOG",
                     siIdxId = 3,
                     szName = "SYS_IL0000035223C00007$$",
-                    siPrimary = (short)0,
-                    siUnique = (short)1,
+                    siPrimary = 0,
+                    siUnique = 1,
                     siFldsInKey = 0,
                     lKeyLen = 0,
                     siColIdxId = new short[] { }
@@ -176,12 +176,12 @@ namespace DbUpgradeUtils.dbCheck706
             MERGELOG_tab = new stHdrOO4Otbl()
             {
                 szTableName = "MERGELOG",
-                siNumCol = (short)8,
+                siNumCol = 8,
                 lRecSize = 1033,
                 lBufSize = 1058,
                 pColumn = MERGELOG_col,
                 siNumIdx = 3,
-                siPrimaryIdx = (short)0,
+                siPrimaryIdx = 0,
                 pIndex = MERGELOG_idx
             };
 

@@ -31,11 +31,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)1,
                     szName = (String)"Message",
-                    siType = (short)2,
-                    lPrec = (Int64)10,
-                    lBegPos = (Int64)0,
-                    lEndPos = (Int64)8,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8
                 }
             );
             MESSAGE_col.Add(
@@ -43,11 +43,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)2,
                     szName = (String)"Date",
-                    siType = (short)12,
-                    lPrec = (Int64)1,
-                    lBegPos = (Int64)10,
-                    lEndPos = (Int64)18,
-                    lMaxLen = (Int64)8
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 10,
+                    lEndPos = 18,
+                    lMaxLen = 8
                 }
             );
             MESSAGE_col.Add(
@@ -55,11 +55,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)3,
                     szName = (String)"Time",
-                    siType = (short)2,
-                    lPrec = (Int64)10,
-                    lBegPos = (Int64)20,
-                    lEndPos = (Int64)28,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 20,
+                    lEndPos = 28,
+                    lMaxLen = 8
                 }
             );
             MESSAGE_col.Add(
@@ -67,11 +67,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)4,
                     szName = (String)"Sender",
-                    siType = (short)2,
-                    lPrec = (Int64)10,
-                    lBegPos = (Int64)30,
-                    lEndPos = (Int64)38,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 30,
+                    lEndPos = 38,
+                    lMaxLen = 8
                 }
             );
             // For character columns the size is precision + 1: 4000 + 1 = 4001. Subject ends at 40
@@ -81,11 +81,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)5,
                     szName = (String)"Subject",
-                    siType = (short)1,
-                    lPrec = (Int64)4000,
-                    lBegPos = (Int64)40,
-                    lEndPos = (Int64)4041,
-                    lMaxLen = (Int64)4001
+                    siType = 1,
+                    lPrec = 4000,
+                    lBegPos = 40,
+                    lEndPos = 4041,
+                    lMaxLen = 4001
                 }
             );
             // This type 112 column takes 484 bytes at precision 1, so it spans 4043..4527.
@@ -94,11 +94,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)6,
                     szName = (String)"TEXT",
-                    siType = (short)112,
-                    lPrec = (Int64)1,
-                    lBegPos = (Int64)4043,
-                    lEndPos = (Int64)4527,
-                    lMaxLen = (Int64)484
+                    siType = 112,
+                    lPrec = 1,
+                    lBegPos = 4043,
+                    lEndPos = 4527,
+                    lMaxLen = 484
                 }
             );
             MESSAGE_col.Add(
@@ -106,11 +106,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)7,
                     szName = (String)"Deleted",
-                    siType = (short)2,
-                    lPrec = (Int64)5,
-                    lBegPos = (Int64)4529,
-                    lEndPos = (Int64)4537,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 4529,
+                    lEndPos = 4537,
+                    lMaxLen = 8
                 }
             );
             // Recipients spans 4539 + 4001 = 4540 + 4000 = 8540. Every column after it shifts with
@@ -120,11 +120,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)8,
                     szName = (String)"Recipients",
-                    siType = (short)1,
-                    lPrec = (Int64)4000,
-                    lBegPos = (Int64)4539,
-                    lEndPos = (Int64)8540,
-                    lMaxLen = (Int64)4001
+                    siType = 1,
+                    lPrec = 4000,
+                    lBegPos = 4539,
+                    lEndPos = 8540,
+                    lMaxLen = 4001
                 }
             );
             MESSAGE_col.Add(
@@ -132,11 +132,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)9,
                     szName = (String)"IsPriority",
-                    siType = (short)2,
-                    lPrec = (Int64)5,
-                    lBegPos = (Int64)8542,
-                    lEndPos = (Int64)8550,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 8542,
+                    lEndPos = 8550,
+                    lMaxLen = 8
                 }
             );
             MESSAGE_col.Add(
@@ -144,11 +144,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)10,
                     szName = (String)"UMsgFld",
-                    siType = (short)2,
-                    lPrec = (Int64)10,
-                    lBegPos = (Int64)8552,
-                    lEndPos = (Int64)8560,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 8552,
+                    lEndPos = 8560,
+                    lMaxLen = 8
                 }
             );
             MESSAGE_col.Add(
@@ -156,11 +156,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)11,
                     szName = (String)"IsAutoReply",
-                    siType = (short)2,
-                    lPrec = (Int64)5,
-                    lBegPos = (Int64)8562,
-                    lEndPos = (Int64)8570,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 8562,
+                    lEndPos = 8570,
+                    lMaxLen = 8
                 }
             );
             MESSAGE_col.Add(
@@ -168,11 +168,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)12,
                     szName = (String)"CCRecipients",
-                    siType = (short)1,
-                    lPrec = (Int64)4000,
-                    lBegPos = (Int64)8572,
-                    lEndPos = (Int64)12573,
-                    lMaxLen = (Int64)4001
+                    siType = 1,
+                    lPrec = 4000,
+                    lBegPos = 8572,
+                    lEndPos = 12573,
+                    lMaxLen = 4001
                 }
             );
             // Precision 45 plus one byte gives 46, so HashValue ends at 12575 + 46 = 12621.
@@ -181,11 +181,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)13,
                     szName = (String)"HashValue",
-                    siType = (short)1,
-                    lPrec = (Int64)45,
-                    lBegPos = (Int64)12575,
-                    lEndPos = (Int64)12621,
-                    lMaxLen = (Int64)46
+                    siType = 1,
+                    lPrec = 45,
+                    lBegPos = 12575,
+                    lEndPos = 12621,
+                    lMaxLen = 46
                 }
             );
             MESSAGE_col.Add(
@@ -193,11 +193,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)14,
                     szName = (String)"SenderRespiUser",
-                    siType = (short)2,
-                    lPrec = (Int64)10,
-                    lBegPos = (Int64)12623,
-                    lEndPos = (Int64)12631,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 12623,
+                    lEndPos = 12631,
+                    lMaxLen = 8
                 }
             );
             MESSAGE_col.Add(
@@ -205,11 +205,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)15,
                     szName = (String)"SendEMail",
-                    siType = (short)2,
-                    lPrec = (Int64)5,
-                    lBegPos = (Int64)12633,
-                    lEndPos = (Int64)12641,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 12633,
+                    lEndPos = 12641,
+                    lMaxLen = 8
                 }
             );
             MESSAGE_col.Add(
@@ -217,11 +217,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)16,
                     szName = (String)"EMailType",
-                    siType = (short)2,
-                    lPrec = (Int64)5,
-                    lBegPos = (Int64)12643,
-                    lEndPos = (Int64)12651,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 12643,
+                    lEndPos = 12651,
+                    lMaxLen = 8
                 }
             );
             MESSAGE_col.Add(
@@ -229,11 +229,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)17,
                     szName = (String)"EMailStatus",
-                    siType = (short)2,
-                    lPrec = (Int64)5,
-                    lBegPos = (Int64)12653,
-                    lEndPos = (Int64)12661,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 12653,
+                    lEndPos = 12661,
+                    lMaxLen = 8
                 }
             );
 
@@ -247,8 +247,8 @@ namespace DbUpgradeUtils.dbCheck706
                     szTableName = "MESSAGE",
                     siIdxId = 1,
                     szName = "MESSAGE_EMAILSTATUSKEY",
-                    siPrimary = (short)0,
-                    siUnique = (short)0,
+                    siPrimary = 0,
+                    siUnique = 0,
                     siFldsInKey = 1,
                     lKeyLen = 10,
                     siColIdxId = new short[] { 17 }
@@ -260,8 +260,8 @@ namespace DbUpgradeUtils.dbCheck706
                     szTableName = "MESSAGE",
                     siIdxId = 2,
                     szName = "MESSAGE_PRIMARY",
-                    siPrimary = (short)1,
-                    siUnique = (short)1,
+                    siPrimary = 1,
+                    siUnique = 1,
                     siFldsInKey = 1,
                     lKeyLen = 10,
                     siColIdxId = new short[] { 1 }
@@ -273,8 +273,8 @@ namespace DbUpgradeUtils.dbCheck706
                     szTableName = "MESSAGE",
                     siIdxId = 3,
                     szName = "MESSAGE_SENDER",
-                    siPrimary = (short)0,
-                    siUnique = (short)0,
+                    siPrimary = 0,
+                    siUnique = 0,
                     siFldsInKey = 1,
                     lKeyLen = 10,
                     siColIdxId = new short[] { 4 }
@@ -288,8 +288,8 @@ namespace DbUpgradeUtils.dbCheck706
                     szTableName = "MESSAGE",
                     siIdxId = 4,
                     szName = "SYS_IL0000035101C00006$$",
-                    siPrimary = (short)0,
-                    siUnique = (short)1,
+                    siPrimary = 0,
+                    siUnique = 1,
                     siFldsInKey = 0,
                     lKeyLen = 0,
                     siColIdxId = new short[] { }
@@ -301,12 +301,12 @@ namespace DbUpgradeUtils.dbCheck706
             MESSAGE_tab = new stHdrOO4Otbl()
             {
                 szTableName = "MESSAGE",
-                siNumCol = (short)17,
+                siNumCol = 17,
                 lRecSize = 12663,
                 lBufSize = 12722,
                 pColumn = MESSAGE_col,
                 siNumIdx = 4,
-                siPrimaryIdx = (short)1,
+                siPrimaryIdx = 1,
                 pIndex = MESSAGE_idx
             };
 

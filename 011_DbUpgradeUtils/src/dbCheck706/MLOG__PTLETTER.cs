@@ -31,11 +31,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)1,
                     szName = (String)"PtLetter",
-                    siType = (short)2,
-                    lPrec = (Int64)10,
-                    lBegPos = (Int64)0,
-                    lEndPos = (Int64)8,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8
                 }
             );
             MLOG__PTLETTER_col.Add(
@@ -43,11 +43,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)2,
                     szName = (String)"M_ROW$$",
-                    siType = (short)1,
-                    lPrec = (Int64)255,
-                    lBegPos = (Int64)10,
-                    lEndPos = (Int64)266,
-                    lMaxLen = (Int64)256
+                    siType = 1,
+                    lPrec = 255,
+                    lBegPos = 10,
+                    lEndPos = 266,
+                    lMaxLen = 256
                 }
             );
             MLOG__PTLETTER_col.Add(
@@ -55,11 +55,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)3,
                     szName = (String)"SNAPTIME$$",
-                    siType = (short)12,
-                    lPrec = (Int64)1,
-                    lBegPos = (Int64)268,
-                    lEndPos = (Int64)276,
-                    lMaxLen = (Int64)8
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 268,
+                    lEndPos = 276,
+                    lMaxLen = 8
                 }
             );
             MLOG__PTLETTER_col.Add(
@@ -67,11 +67,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)4,
                     szName = (String)"DMLTYPE$$",
-                    siType = (short)1,
-                    lPrec = (Int64)1,
-                    lBegPos = (Int64)278,
-                    lEndPos = (Int64)280,
-                    lMaxLen = (Int64)2
+                    siType = 1,
+                    lPrec = 1,
+                    lBegPos = 278,
+                    lEndPos = 280,
+                    lMaxLen = 2
                 }
             );
             MLOG__PTLETTER_col.Add(
@@ -79,11 +79,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)5,
                     szName = (String)"OLD_NEW$$",
-                    siType = (short)1,
-                    lPrec = (Int64)1,
-                    lBegPos = (Int64)282,
-                    lEndPos = (Int64)284,
-                    lMaxLen = (Int64)2
+                    siType = 1,
+                    lPrec = 1,
+                    lBegPos = 282,
+                    lEndPos = 284,
+                    lMaxLen = 2
                 }
             );
             // This is a siType 0 column of 256 bytes at precision 255, spanning 286..542.
@@ -92,11 +92,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)6,
                     szName = (String)"CHANGE_VECTOR$$",
-                    siType = (short)0,
-                    lPrec = (Int64)255,
-                    lBegPos = (Int64)286,
-                    lEndPos = (Int64)542,
-                    lMaxLen = (Int64)256
+                    siType = 0,
+                    lPrec = 255,
+                    lBegPos = 286,
+                    lEndPos = 542,
+                    lMaxLen = 256
                 }
             );
             // This siType 2 column has precision 0 but still takes 8 bytes, like the other numeric
@@ -106,11 +106,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)7,
                     szName = (String)"XID$$",
-                    siType = (short)2,
-                    lPrec = (Int64)0,
-                    lBegPos = (Int64)544,
-                    lEndPos = (Int64)552,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 0,
+                    lBegPos = 544,
+                    lEndPos = 552,
+                    lMaxLen = 8
                 }
             );
 
@@ -123,8 +123,8 @@ namespace DbUpgradeUtils.dbCheck706
                     szTableName = "MLOG$_PTLETTER",
                     siIdxId = 1,
                     szName = "I_MLOG$_PTLETTER",
-                    siPrimary = (short)0,
-                    siUnique = (short)0,
+                    siPrimary = 0,
+                    siUnique = 0,
                     siFldsInKey = 1,
                     lKeyLen = 10,
                     siColIdxId = new short[] { 7 }
@@ -136,12 +136,12 @@ namespace DbUpgradeUtils.dbCheck706
             MLOG__PTLETTER_tab = new stHdrOO4Otbl()
             {
                 szTableName = "MLOG$_PTLETTER",
-                siNumCol = (short)7,
+                siNumCol = 7,
                 lRecSize = 554,
                 lBufSize = 570,
                 pColumn = MLOG__PTLETTER_col,
                 siNumIdx = 1,
-                siPrimaryIdx = (short)0,
+                siPrimaryIdx = 0,
                 pIndex = MLOG__PTLETTER_idx
             };
 

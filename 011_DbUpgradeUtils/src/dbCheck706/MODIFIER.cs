@@ -27,11 +27,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)1,
                     szName = (String)"Code",
-                    siType = (short)96,
-                    lPrec = (Int64)2,
-                    lBegPos = (Int64)0,
-                    lEndPos = (Int64)3,
-                    lMaxLen = (Int64)3
+                    siType = 96,
+                    lPrec = 2,
+                    lBegPos = 0,
+                    lEndPos = 3,
+                    lMaxLen = 3
                 }
             );
             // Precision 30 gives 31 bytes: 5 + 31 = 36.
@@ -40,11 +40,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)2,
                     szName = (String)"Description",
-                    siType = (short)96,
-                    lPrec = (Int64)30,
-                    lBegPos = (Int64)5,
-                    lEndPos = (Int64)36,
-                    lMaxLen = (Int64)31
+                    siType = 96,
+                    lPrec = 30,
+                    lBegPos = 5,
+                    lEndPos = 36,
+                    lMaxLen = 31
                 }
             );
 
@@ -56,8 +56,8 @@ namespace DbUpgradeUtils.dbCheck706
                     szTableName = "MODIFIER",
                     siIdxId = 1,
                     szName = "MODIFIER_PRIMARY",
-                    siPrimary = (short)1,
-                    siUnique = (short)1,
+                    siPrimary = 1,
+                    siUnique = 1,
                     siFldsInKey = 1,
                     lKeyLen = 5,
                     siColIdxId = new short[] { 1 }
@@ -68,12 +68,12 @@ namespace DbUpgradeUtils.dbCheck706
             MODIFIER_tab = new stHdrOO4Otbl()
             {
                 szTableName = "MODIFIER",
-                siNumCol = (short)2,
+                siNumCol = 2,
                 lRecSize = 38,
                 lBufSize = 42,
                 pColumn = MODIFIER_col,
                 siNumIdx = 1,
-                siPrimaryIdx = (short)0,
+                siPrimaryIdx = 0,
                 pIndex = MODIFIER_idx
             };
 

@@ -30,11 +30,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)1,
                     szName = (String)"User",
-                    siType = (short)2,
-                    lPrec = (Int64)10,
-                    lBegPos = (Int64)0,
-                    lEndPos = (Int64)8,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 10,
+                    lBegPos = 0,
+                    lEndPos = 8,
+                    lMaxLen = 8
                 }
             );
             MRYEAR_col.Add(
@@ -42,11 +42,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)2,
                     szName = (String)"Year",
-                    siType = (short)2,
-                    lPrec = (Int64)5,
-                    lBegPos = (Int64)10,
-                    lEndPos = (Int64)18,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 10,
+                    lEndPos = 18,
+                    lMaxLen = 8
                 }
             );
             MRYEAR_col.Add(
@@ -54,11 +54,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)3,
                     szName = (String)"DateFrom",
-                    siType = (short)12,
-                    lPrec = (Int64)1,
-                    lBegPos = (Int64)20,
-                    lEndPos = (Int64)28,
-                    lMaxLen = (Int64)8
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 20,
+                    lEndPos = 28,
+                    lMaxLen = 8
                 }
             );
             MRYEAR_col.Add(
@@ -66,11 +66,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)4,
                     szName = (String)"DateTo",
-                    siType = (short)12,
-                    lPrec = (Int64)1,
-                    lBegPos = (Int64)30,
-                    lEndPos = (Int64)38,
-                    lMaxLen = (Int64)8
+                    siType = 12,
+                    lPrec = 1,
+                    lBegPos = 30,
+                    lEndPos = 38,
+                    lMaxLen = 8
                 }
             );
             MRYEAR_col.Add(
@@ -78,11 +78,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)5,
                     szName = (String)"Status",
-                    siType = (short)2,
-                    lPrec = (Int64)5,
-                    lBegPos = (Int64)40,
-                    lEndPos = (Int64)48,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 40,
+                    lEndPos = 48,
+                    lMaxLen = 8
                 }
             );
             MRYEAR_col.Add(
@@ -90,11 +90,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)6,
                     szName = (String)"MedicaidVolumeType",
-                    siType = (short)2,
-                    lPrec = (Int64)5,
-                    lBegPos = (Int64)50,
-                    lEndPos = (Int64)58,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 50,
+                    lEndPos = 58,
+                    lMaxLen = 8
                 }
             );
             MRYEAR_col.Add(
@@ -102,11 +102,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)7,
                     szName = (String)"Submitted",
-                    siType = (short)2,
-                    lPrec = (Int64)5,
-                    lBegPos = (Int64)60,
-                    lEndPos = (Int64)68,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 60,
+                    lEndPos = 68,
+                    lMaxLen = 8
                 }
             );
             // Precision 100 gives 101 bytes, so PDFName ends at 70 + 101 = 171 and PDFSummary
@@ -116,11 +116,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)8,
                     szName = (String)"PDFName",
-                    siType = (short)1,
-                    lPrec = (Int64)100,
-                    lBegPos = (Int64)70,
-                    lEndPos = (Int64)171,
-                    lMaxLen = (Int64)101
+                    siType = 1,
+                    lPrec = 100,
+                    lBegPos = 70,
+                    lEndPos = 171,
+                    lMaxLen = 101
                 }
             );
             MRYEAR_col.Add(
@@ -128,11 +128,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)9,
                     szName = (String)"PDFSummary",
-                    siType = (short)113,
-                    lPrec = (Int64)1,
-                    lBegPos = (Int64)173,
-                    lEndPos = (Int64)657,
-                    lMaxLen = (Int64)484
+                    siType = 113,
+                    lPrec = 1,
+                    lBegPos = 173,
+                    lEndPos = 657,
+                    lMaxLen = 484
                 }
             );
             MRYEAR_col.Add(
@@ -140,11 +140,11 @@ namespace DbUpgradeUtils.dbCheck706
                 {
                     siColId = (UInt16)10,
                     szName = (String)"Stage",
-                    siType = (short)2,
-                    lPrec = (Int64)5,
-                    lBegPos = (Int64)659,
-                    lEndPos = (Int64)667,
-                    lMaxLen = (Int64)8
+                    siType = 2,
+                    lPrec = 5,
+                    lBegPos = 659,
+                    lEndPos = 667,
+                    lMaxLen = 8
                 }
             );
 
@@ -157,8 +157,8 @@ namespace DbUpgradeUtils.dbCheck706
                     szTableName = "MRYEAR",
                     siIdxId = 1,
                     szName = "MRYEAR_PRIMARY",
-                    siPrimary = (short)1,
-                    siUnique = (short)1,
+                    siPrimary = 1,
+                    siUnique = 1,
                     siFldsInKey = 2,
                     lKeyLen = 20,
                     siColIdxId = new short[] { 1, 2 }
@@ -172,8 +172,8 @@ namespace DbUpgradeUtils.dbCheck706
                     szTableName = "MRYEAR",
                     siIdxId = 2,
                     szName = "SYS_IL0000035214C00009$$",
-                    siPrimary = (short)0,
-                    siUnique = (short)1,
+                    siPrimary = 0,
+                    siUnique = 1,
                     siFldsInKey = 0,
                     lKeyLen = 0,
                     siColIdxId = new short[] { }
@@ -184,12 +184,12 @@ namespace DbUpgradeUtils.dbCheck706
             MRYEAR_tab = new stHdrOO4Otbl()
             {
                 szTableName = "MRYEAR",
-                siNumCol = (short)10,
+                siNumCol = 10,
                 lRecSize = 669,
                 lBufSize = 714,
                 pColumn = MRYEAR_col,
                 siNumIdx = 2,
-                siPrimaryIdx = (short)0,
+                siPrimaryIdx = 0,
                 pIndex = MRYEAR_idx
             };
 

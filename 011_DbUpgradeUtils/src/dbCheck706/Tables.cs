@@ -125,7 +125,7 @@ namespace DbUpgradeUtils.dbCheck706
 			};
 			// Entries are siColId values, which start at 1, not list positions. Their count must
 			// equal siFldsInKey, and their order is the key order.
-			_idx01.siColIdxId = (new short[] { (short)1, (short)2 });
+			_idx01.siColIdxId = (new short[] { 1, 2 });
 			_idx.Add(_idx01);
 			this.INSADJOP_idx = _idx;
 			// lRecSize is the last column's lEndPos plus 2: OverpayAutoAdjust ends at 82, giving
@@ -210,7 +210,7 @@ namespace DbUpgradeUtils.dbCheck706
 			    siFldsInKey = 1,
 			    lKeyLen = 9L
 			};
-			_idx01.siColIdxId = (new short[] { (short)1 });
+			_idx01.siColIdxId = (new short[] { 1 });
 			_idx.Add(_idx01);
 			this.INSEDI_idx = _idx;
 			// Encryption ends at 46, so lRecSize is 48.
@@ -274,7 +274,7 @@ namespace DbUpgradeUtils.dbCheck706
 			    siFldsInKey = 2,
 			    lKeyLen = 18L
 			};
-			_idx01.siColIdxId = (new short[] { (short)1, (short)2 });
+			_idx01.siColIdxId = (new short[] { 1, 2 });
 			_idx.Add(_idx01);
 			this.INSGROUP_idx = _idx;
 			// The last column ends at 16, giving a record size of 18.
@@ -401,7 +401,7 @@ namespace DbUpgradeUtils.dbCheck706
 			    siFldsInKey = 2,
 			    lKeyLen = 19L
 			};
-			_idx01.siColIdxId = (new short[] { (short)1, (short)2 });
+			_idx01.siColIdxId = (new short[] { 1, 2 });
 			_idx.Add(_idx01);
 			this.INSPROC_idx = _idx;
 			// NeedAttach ends at 87, giving lRecSize 89. siNumCol must stay 9 to match the column
@@ -487,7 +487,7 @@ namespace DbUpgradeUtils.dbCheck706
 			};
 			// Column ids 1, 2 and 3 are Company, Type and MapFrom. Adding MapTo would require
 			// siFldsInKey 4 and lKeyLen 31.
-			_idx01.siColIdxId = (new short[] { (short)1, (short)2, (short)3 });
+			_idx01.siColIdxId = (new short[] { 1, 2, 3 });
 			_idx.Add(_idx01);
 			this.INSSITE_idx = _idx;
 			// MapTo ends at 29, giving lRecSize 31.
@@ -578,7 +578,7 @@ namespace DbUpgradeUtils.dbCheck706
 			    siFldsInKey = 1,
 			    lKeyLen = 9L
 			};
-			_idx01.siColIdxId = (new short[] { (short)1 });
+			_idx01.siColIdxId = (new short[] { 1 });
 			_idx.Add(_idx01);
 			this.INSTRUMT_idx = _idx;
 			// Inactive ends at 100, giving lRecSize 102.
