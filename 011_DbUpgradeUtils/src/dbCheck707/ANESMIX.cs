@@ -35,37 +35,37 @@ namespace DbUpgradeUtils.dbCheck707
             List<stHdrOO4Oindex> list1 = new List<stHdrOO4Oindex>();
             stHdrOO4Oindex hdrOO4Oindex1 = new stHdrOO4Oindex();
             hdrOO4Oindex1.szTableName = "ANESMIX";
-            hdrOO4Oindex1.siIdxId = (short)1;
+            hdrOO4Oindex1.siIdxId = 1;
             hdrOO4Oindex1.szName = "ANESMIX_MAINDRUGKEY";
-            hdrOO4Oindex1.siPrimary = (short)0;
-            hdrOO4Oindex1.siUnique = (short)0;
-            hdrOO4Oindex1.siFldsInKey = (short)1;
+            hdrOO4Oindex1.siPrimary = 0;
+            hdrOO4Oindex1.siUnique = 0;
+            hdrOO4Oindex1.siFldsInKey = 1;
             hdrOO4Oindex1.lKeyLen = 10L;
-            hdrOO4Oindex1.siColIdxId = new short[1] { (short)2 };
+            hdrOO4Oindex1.siColIdxId = new short[1] { 2 };
             list1.Add(hdrOO4Oindex1);
             stHdrOO4Oindex hdrOO4Oindex2 = new stHdrOO4Oindex();
             hdrOO4Oindex2.szTableName = "ANESMIX";
-            hdrOO4Oindex2.siIdxId = (short)2;
+            hdrOO4Oindex2.siIdxId = 2;
             hdrOO4Oindex2.szName = "ANESMIX_OTHERDRUGKEY";
-            hdrOO4Oindex2.siPrimary = (short)0;
-            hdrOO4Oindex2.siUnique = (short)0;
-            hdrOO4Oindex2.siFldsInKey = (short)1;
+            hdrOO4Oindex2.siPrimary = 0;
+            hdrOO4Oindex2.siUnique = 0;
+            hdrOO4Oindex2.siFldsInKey = 1;
             hdrOO4Oindex2.lKeyLen = 10L;
-            hdrOO4Oindex2.siColIdxId = new short[1] { (short)3 };
+            hdrOO4Oindex2.siColIdxId = new short[1] { 3 };
             list1.Add(hdrOO4Oindex2);
             stHdrOO4Oindex hdrOO4Oindex3 = new stHdrOO4Oindex();
             hdrOO4Oindex3.szTableName = "ANESMIX";
-            hdrOO4Oindex3.siIdxId = (short)3;
+            hdrOO4Oindex3.siIdxId = 3;
             hdrOO4Oindex3.szName = "ANESMIX_PRIMARY";
             // Primary is added third, so its zero-based position in the list is 2. siPrimaryIdx
             // below must stay 2 unless this order changes.
-            hdrOO4Oindex3.siPrimary = (short)1;
-            hdrOO4Oindex3.siUnique = (short)1;
-            hdrOO4Oindex3.siFldsInKey = (short)1;
+            hdrOO4Oindex3.siPrimary = 1;
+            hdrOO4Oindex3.siUnique = 1;
+            hdrOO4Oindex3.siFldsInKey = 1;
             hdrOO4Oindex3.lKeyLen = 10L;
             // siColIdxId holds the 1-based siColId values, so 1 is AnesMix and not the second
             // column.
-            hdrOO4Oindex3.siColIdxId = new short[1] { (short)1 };
+            hdrOO4Oindex3.siColIdxId = new short[1] { 1 };
             list1.Add(hdrOO4Oindex3);
             this.ANESMIX_idx = list1;
             // lRecSize is the last column's lEndPos plus 2, so 28 + 2 = 30.

@@ -37,13 +37,13 @@ namespace DbUpgradeUtils.dbCheck707
             List<stHdrOO4Oindex> list1 = new List<stHdrOO4Oindex>();
             stHdrOO4Oindex hdrOO4Oindex = new stHdrOO4Oindex();
             hdrOO4Oindex.szTableName = "ANESUNIT";
-            hdrOO4Oindex.siIdxId = (short)1;
+            hdrOO4Oindex.siIdxId = 1;
             hdrOO4Oindex.szName = "ANESUNIT_PRIMARY";
-            hdrOO4Oindex.siPrimary = (short)1;
-            hdrOO4Oindex.siUnique = (short)1;
-            hdrOO4Oindex.siFldsInKey = (short)1;
+            hdrOO4Oindex.siPrimary = 1;
+            hdrOO4Oindex.siUnique = 1;
+            hdrOO4Oindex.siFldsInKey = 1;
             hdrOO4Oindex.lKeyLen = 10L;
-            hdrOO4Oindex.siColIdxId = new short[1] { (short)1 };
+            hdrOO4Oindex.siColIdxId = new short[1] { 1 };
             list1.Add(hdrOO4Oindex);
             this.ANESUNIT_idx = list1;
             // lRecSize is 91 + 2 = 93. siPrimaryIdx 0 is the position of the only index in the

@@ -38,26 +38,26 @@ namespace DbUpgradeUtils.dbCheck707
             List<stHdrOO4Oindex> list1 = new List<stHdrOO4Oindex>();
             stHdrOO4Oindex hdrOO4Oindex1 = new stHdrOO4Oindex();
             hdrOO4Oindex1.szTableName = "ANSWER2";
-            hdrOO4Oindex1.siIdxId = (short)1;
+            hdrOO4Oindex1.siIdxId = 1;
             hdrOO4Oindex1.szName = "ANSWER2_PId";
-            hdrOO4Oindex1.siPrimary = (short)0;
-            hdrOO4Oindex1.siUnique = (short)0;
+            hdrOO4Oindex1.siPrimary = 0;
+            hdrOO4Oindex1.siUnique = 0;
             // This is a two-column key on PId and SId (siColId 2 and 3). lKeyLen 20 is the sum of
             // their lPrec values, 10 + 10.
-            hdrOO4Oindex1.siFldsInKey = (short)2;
+            hdrOO4Oindex1.siFldsInKey = 2;
             hdrOO4Oindex1.lKeyLen = 20L;
-            hdrOO4Oindex1.siColIdxId = new short[2] { (short)2, (short)3 };
+            hdrOO4Oindex1.siColIdxId = new short[2] { 2, 3 };
             list1.Add(hdrOO4Oindex1);
             stHdrOO4Oindex hdrOO4Oindex2 = new stHdrOO4Oindex();
             hdrOO4Oindex2.szTableName = "ANSWER2";
-            hdrOO4Oindex2.siIdxId = (short)2;
+            hdrOO4Oindex2.siIdxId = 2;
             // Added second, so its zero-based position is 1, which siPrimaryIdx must match.
             hdrOO4Oindex2.szName = "ANSWER2_PRIMARY";
-            hdrOO4Oindex2.siPrimary = (short)1;
-            hdrOO4Oindex2.siUnique = (short)1;
-            hdrOO4Oindex2.siFldsInKey = (short)1;
+            hdrOO4Oindex2.siPrimary = 1;
+            hdrOO4Oindex2.siUnique = 1;
+            hdrOO4Oindex2.siFldsInKey = 1;
             hdrOO4Oindex2.lKeyLen = 10L;
-            hdrOO4Oindex2.siColIdxId = new short[1] { (short)1 };
+            hdrOO4Oindex2.siColIdxId = new short[1] { 1 };
             list1.Add(hdrOO4Oindex2);
             this.ANSWER2_idx = list1;
             // lRecSize is 124 + 2 = 126.

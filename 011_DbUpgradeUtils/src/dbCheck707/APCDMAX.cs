@@ -37,25 +37,25 @@ namespace DbUpgradeUtils.dbCheck707
             List<stHdrOO4Oindex> list1 = new List<stHdrOO4Oindex>();
             stHdrOO4Oindex hdrOO4Oindex1 = new stHdrOO4Oindex();
             hdrOO4Oindex1.szTableName = "APCDMAX";
-            hdrOO4Oindex1.siIdxId = (short)1;
+            hdrOO4Oindex1.siIdxId = 1;
             hdrOO4Oindex1.szName = "APCDMAX_PRIMARY";
-            hdrOO4Oindex1.siPrimary = (short)1;
-            hdrOO4Oindex1.siUnique = (short)1;
-            hdrOO4Oindex1.siFldsInKey = (short)1;
+            hdrOO4Oindex1.siPrimary = 1;
+            hdrOO4Oindex1.siUnique = 1;
+            hdrOO4Oindex1.siFldsInKey = 1;
             hdrOO4Oindex1.lKeyLen = 10L;
-            hdrOO4Oindex1.siColIdxId = new short[1] { (short)1 };
+            hdrOO4Oindex1.siColIdxId = new short[1] { 1 };
             list1.Add(hdrOO4Oindex1);
             stHdrOO4Oindex hdrOO4Oindex2 = new stHdrOO4Oindex();
             hdrOO4Oindex2.szTableName = "APCDMAX";
-            hdrOO4Oindex2.siIdxId = (short)2;
+            hdrOO4Oindex2.siIdxId = 2;
             hdrOO4Oindex2.szName = "APCDMAX_PROVAPPTCODE";
-            hdrOO4Oindex2.siPrimary = (short)0;
-            hdrOO4Oindex2.siUnique = (short)0;
+            hdrOO4Oindex2.siPrimary = 0;
+            hdrOO4Oindex2.siUnique = 0;
             // This key covers Provider and ApptCode (siColId 2 and 3). lKeyLen is set to 31 for
             // the two of them together.
-            hdrOO4Oindex2.siFldsInKey = (short)2;
+            hdrOO4Oindex2.siFldsInKey = 2;
             hdrOO4Oindex2.lKeyLen = 31L;
-            hdrOO4Oindex2.siColIdxId = new short[2] { (short)2, (short)3 };
+            hdrOO4Oindex2.siColIdxId = new short[2] { 2, 3 };
             list1.Add(hdrOO4Oindex2);
             this.APCDMAX_idx = list1;
             // lRecSize is 79 + 2 = 81. siPrimaryIdx 0 matches the first index added.

@@ -55,15 +55,15 @@ namespace DbUpgradeUtils.dbCheck707
             List<stHdrOO4Oindex> orooIndexesList = new List<stHdrOO4Oindex>();
             stHdrOO4Oindex hdrOO4Oindex = new stHdrOO4Oindex();
             hdrOO4Oindex.szTableName = "APEXPERT";
-            hdrOO4Oindex.siIdxId = (short)1;
+            hdrOO4Oindex.siIdxId = 1;
             hdrOO4Oindex.szName = "APEXPERT_PRIMARY";
-            hdrOO4Oindex.siPrimary = (short)1;
-            hdrOO4Oindex.siUnique = (short)1;
+            hdrOO4Oindex.siPrimary = 1;
+            hdrOO4Oindex.siUnique = 1;
             // The primary key is composite: ExpertId plus ApptNum (siColId 1 and 2). lKeyLen is
             // their lPrec values summed, 10 + 10 = 20.
-            hdrOO4Oindex.siFldsInKey = (short)2;
+            hdrOO4Oindex.siFldsInKey = 2;
             hdrOO4Oindex.lKeyLen = 20L;
-            hdrOO4Oindex.siColIdxId = new short[2] { (short)1, (short)2 };
+            hdrOO4Oindex.siColIdxId = new short[2] { 1, 2 };
             orooIndexesList.Add(hdrOO4Oindex);
             this.APEXPERT_idx = orooIndexesList;
             // lRecSize is the last lEndPos plus 2, so 250 + 2 = 252.

@@ -56,12 +56,12 @@ namespace DbUpgradeUtils.dbCheck707
             stHdrOO4Oindex1.szTableName = "PATIENT_REQUEST";
             stHdrOO4Oindex1.siIdxId = 1;
             stHdrOO4Oindex1.szName = "PATIENT_REQUEST_PRIMARY";
-            stHdrOO4Oindex1.siPrimary = (short)1;
-            stHdrOO4Oindex1.siUnique = (short)1;
-            stHdrOO4Oindex1.siFldsInKey = (short)1;
+            stHdrOO4Oindex1.siPrimary = 1;
+            stHdrOO4Oindex1.siUnique = 1;
+            stHdrOO4Oindex1.siFldsInKey = 1;
             // The key is the 8-byte Id plus 2, giving 10.
             stHdrOO4Oindex1.lKeyLen = 10L;
-            stHdrOO4Oindex1.siColIdxId = new short[1] { (short)1 };
+            stHdrOO4Oindex1.siColIdxId = new short[1] { 1 };
             stHdrOO4OindexList1.Add(stHdrOO4Oindex1);
             this.PATIENT_REQUEST_idx = stHdrOO4OindexList1;
             // lRecSize 6242 is FaxPhone's lEndPos 6240 plus 2. siNumCol must stay at 29, matching

@@ -21,29 +21,29 @@ namespace DbUpgradeUtils.dbCheck707
             // precision 30 spans 31 bytes.
             this.PAYMENT_col = new List<stHdrOO4Ocol>()
       {
-        new stHdrOO4Ocol() { siColId = (short) 1, szName = "Payment", siType = (short) 96, lPrec = 6L, lBegPos = 0L, lEndPos = 7L, lMaxLen = 7L },
-        new stHdrOO4Ocol() { siColId = (short) 2, szName = "Description", siType = (short) 96, lPrec = 30L, lBegPos = 9L, lEndPos = 40L, lMaxLen = 31L },
-        new stHdrOO4Ocol() { siColId = (short) 3, szName = "PrintDescription", siType = (short) 96, lPrec = 30L, lBegPos = 42L, lEndPos = 73L, lMaxLen = 31L },
-        new stHdrOO4Ocol() { siColId = (short) 4, szName = "Bank", siType = (short) 96, lPrec = 6L, lBegPos = 75L, lEndPos = 82L, lMaxLen = 7L },
-        new stHdrOO4Ocol() { siColId = (short) 5, szName = "From", siType = (short) 2, lPrec = 5L, lBegPos = 84L, lEndPos = 92L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 6, szName = "Deposit", siType = (short) 2, lPrec = 5L, lBegPos = 94L, lEndPos = 102L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 7, szName = "DiscountCode", siType = (short) 96, lPrec = 6L, lBegPos = 104L, lEndPos = 111L, lMaxLen = 7L },
-        new stHdrOO4Ocol() { siColId = (short) 8, szName = "DiscountPct", siType = (short) 2, lPrec = 0L, lBegPos = 113L, lEndPos = 121L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 9, szName = "DiscountFull", siType = (short) 2, lPrec = 5L, lBegPos = 123L, lEndPos = 131L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 10, szName = "IsEDI", siType = (short) 2, lPrec = 5L, lBegPos = 133L, lEndPos = 141L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 11, szName = "Inactive", siType = (short) 2, lPrec = 5L, lBegPos = 143L, lEndPos = 151L, lMaxLen = 8L }
+        new stHdrOO4Ocol() { siColId = 1, szName = "Payment", siType = 96, lPrec = 6L, lBegPos = 0L, lEndPos = 7L, lMaxLen = 7L },
+        new stHdrOO4Ocol() { siColId = 2, szName = "Description", siType = 96, lPrec = 30L, lBegPos = 9L, lEndPos = 40L, lMaxLen = 31L },
+        new stHdrOO4Ocol() { siColId = 3, szName = "PrintDescription", siType = 96, lPrec = 30L, lBegPos = 42L, lEndPos = 73L, lMaxLen = 31L },
+        new stHdrOO4Ocol() { siColId = 4, szName = "Bank", siType = 96, lPrec = 6L, lBegPos = 75L, lEndPos = 82L, lMaxLen = 7L },
+        new stHdrOO4Ocol() { siColId = 5, szName = "From", siType = 2, lPrec = 5L, lBegPos = 84L, lEndPos = 92L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 6, szName = "Deposit", siType = 2, lPrec = 5L, lBegPos = 94L, lEndPos = 102L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 7, szName = "DiscountCode", siType = 96, lPrec = 6L, lBegPos = 104L, lEndPos = 111L, lMaxLen = 7L },
+        new stHdrOO4Ocol() { siColId = 8, szName = "DiscountPct", siType = 2, lPrec = 0L, lBegPos = 113L, lEndPos = 121L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 9, szName = "DiscountFull", siType = 2, lPrec = 5L, lBegPos = 123L, lEndPos = 131L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 10, szName = "IsEDI", siType = 2, lPrec = 5L, lBegPos = 133L, lEndPos = 141L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 11, szName = "Inactive", siType = 2, lPrec = 5L, lBegPos = 143L, lEndPos = 151L, lMaxLen = 8L }
       };
             List<stHdrOO4Oindex> stHdrOO4OindexList1 = new List<stHdrOO4Oindex>();
             stHdrOO4Oindex stHdrOO4Oindex1 = new stHdrOO4Oindex();
             stHdrOO4Oindex1.szTableName = "PAYMENT";
             stHdrOO4Oindex1.siIdxId = 1;
             stHdrOO4Oindex1.szName = "PAYMENT_PRIMARY";
-            stHdrOO4Oindex1.siPrimary = (short)1;
-            stHdrOO4Oindex1.siUnique = (short)1;
-            stHdrOO4Oindex1.siFldsInKey = (short)1;
+            stHdrOO4Oindex1.siPrimary = 1;
+            stHdrOO4Oindex1.siUnique = 1;
+            stHdrOO4Oindex1.siFldsInKey = 1;
             // The key is Payment's 7 bytes plus 2, giving 9.
             stHdrOO4Oindex1.lKeyLen = 9L;
-            stHdrOO4Oindex1.siColIdxId = new short[1] { (short)1 };
+            stHdrOO4Oindex1.siColIdxId = new short[1] { 1 };
             stHdrOO4OindexList1.Add(stHdrOO4Oindex1);
             this.PAYMENT_idx = stHdrOO4OindexList1;
             // lRecSize 153 is Inactive's lEndPos 151 plus 2. siNumCol 11 and siNumIdx 1 must match

@@ -30,18 +30,18 @@ namespace DbUpgradeUtils.dbCheck707
           // bytes, 0..7. Each next column starts two bytes past the previous end (7+2=9).
           PLACEOS_col = new List<stHdrOO4Ocol>
           {
-            new stHdrOO4Ocol() { siColId=(short)1, szName="Code", siType=96, lPrec=6, lBegPos=0, lEndPos=7, lMaxLen=7},
-            new stHdrOO4Ocol() { siColId=(short)2, szName="Description", siType=96, lPrec=30, lBegPos=9, lEndPos=40, lMaxLen=31},
-            new stHdrOO4Ocol() { siColId=(short)3, szName="HIPAACode", siType=96, lPrec=2, lBegPos=42, lEndPos=45, lMaxLen=3},
-            new stHdrOO4Ocol() { siColId=(short)4, szName="InstitutionCode", siType=96, lPrec=2, lBegPos=47, lEndPos=50, lMaxLen=3}
+            new stHdrOO4Ocol() { siColId=1, szName="Code", siType=96, lPrec=6, lBegPos=0, lEndPos=7, lMaxLen=7},
+            new stHdrOO4Ocol() { siColId=2, szName="Description", siType=96, lPrec=30, lBegPos=9, lEndPos=40, lMaxLen=31},
+            new stHdrOO4Ocol() { siColId=3, szName="HIPAACode", siType=96, lPrec=2, lBegPos=42, lEndPos=45, lMaxLen=3},
+            new stHdrOO4Ocol() { siColId=4, szName="InstitutionCode", siType=96, lPrec=2, lBegPos=47, lEndPos=50, lMaxLen=3}
           };
 
           List<stHdrOO4Oindex> lidx = new List<stHdrOO4Oindex>();
           // lKeyLen 9 is the 7-byte Code plus two. siColIdxId holds siColId values, not list
           // positions.
-          lidx.Add(new stHdrOO4Oindex() { szTableName="PLACEOS", siIdxId=(short)1,
-                                  szName="PLACEOS_PRIMARY", siPrimary=(short)1,
-                                  siUnique=(short)1, siFldsInKey=(short)1,
+          lidx.Add(new stHdrOO4Oindex() { szTableName="PLACEOS", siIdxId=1,
+                                  szName="PLACEOS_PRIMARY", siPrimary=1,
+                                  siUnique=1, siFldsInKey=1,
                                   lKeyLen=9, siColIdxId=new short[]{ 1 }
                                  }
                  );
@@ -49,9 +49,9 @@ namespace DbUpgradeUtils.dbCheck707
 
           // lRecSize is the last end plus two: 50+2=52. siNumCol and siNumIdx must equal the list
           // counts. siPrimaryIdx is the zero-based list position of PLACEOS_PRIMARY.
-          PLACEOS_tab = new stHdrOO4Otbl() { szTableName="PLACEOS", siNumCol=(short)4,
+          PLACEOS_tab = new stHdrOO4Otbl() { szTableName="PLACEOS", siNumCol=4,
                                            lRecSize=52, lBufSize=62, pColumn=PLACEOS_col,
-                                           siNumIdx=(short)1, siPrimaryIdx=(short)0, pIndex=PLACEOS_idx
+                                           siNumIdx=1, siPrimaryIdx=0, pIndex=PLACEOS_idx
                                          };
 
         }   // constructor to initialize the structures

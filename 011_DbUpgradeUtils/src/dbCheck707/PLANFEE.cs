@@ -32,48 +32,48 @@ namespace DbUpgradeUtils.dbCheck707
           // in 8 bytes (lPrec 7 + 1).
           PLANFEE_col = new List<stHdrOO4Ocol>
           {
-            new stHdrOO4Ocol() { siColId=(short)1, szName="PlanId", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)2, szName="PlanItem", siType=2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)3, szName="Type", siType=2, lPrec=5, lBegPos=20, lEndPos=28, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)4, szName="Date", siType=12, lPrec=1, lBegPos=30, lEndPos=38, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)5, szName="Amount", siType=2, lPrec=0, lBegPos=40, lEndPos=48, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)6, szName="TrxId", siType=2, lPrec=10, lBegPos=50, lEndPos=58, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)7, szName="TrxTreatment", siType=2, lPrec=5, lBegPos=60, lEndPos=68, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)8, szName="Procedure", siType=96, lPrec=7, lBegPos=70, lEndPos=78, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)9, szName="InsAmount", siType=2, lPrec=0, lBegPos=80, lEndPos=88, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)10, szName="ClaimDate", siType=12, lPrec=1, lBegPos=90, lEndPos=98, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)11, szName="ClaimCreated", siType=2, lPrec=5, lBegPos=100, lEndPos=108, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)12, szName="Audit", siType=2, lPrec=10, lBegPos=110, lEndPos=118, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)13, szName="ClaimFlag", siType=2, lPrec=5, lBegPos=120, lEndPos=128, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)14, szName="CustomaryAmount", siType=2, lPrec=0, lBegPos=130, lEndPos=138, lMaxLen=8}
+            new stHdrOO4Ocol() { siColId=1, szName="PlanId", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=2, szName="PlanItem", siType=2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=3, szName="Type", siType=2, lPrec=5, lBegPos=20, lEndPos=28, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=4, szName="Date", siType=12, lPrec=1, lBegPos=30, lEndPos=38, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=5, szName="Amount", siType=2, lPrec=0, lBegPos=40, lEndPos=48, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=6, szName="TrxId", siType=2, lPrec=10, lBegPos=50, lEndPos=58, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=7, szName="TrxTreatment", siType=2, lPrec=5, lBegPos=60, lEndPos=68, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=8, szName="Procedure", siType=96, lPrec=7, lBegPos=70, lEndPos=78, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=9, szName="InsAmount", siType=2, lPrec=0, lBegPos=80, lEndPos=88, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=10, szName="ClaimDate", siType=12, lPrec=1, lBegPos=90, lEndPos=98, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=11, szName="ClaimCreated", siType=2, lPrec=5, lBegPos=100, lEndPos=108, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=12, szName="Audit", siType=2, lPrec=10, lBegPos=110, lEndPos=118, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=13, szName="ClaimFlag", siType=2, lPrec=5, lBegPos=120, lEndPos=128, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=14, szName="CustomaryAmount", siType=2, lPrec=0, lBegPos=130, lEndPos=138, lMaxLen=8}
           };
 
           List<stHdrOO4Oindex> lidx = new List<stHdrOO4Oindex>();
           // A one-column numeric key is 10 bytes (8-byte field plus two); ClaimDate is siColId 10.
-          lidx.Add(new stHdrOO4Oindex() { szTableName="PLANFEE", siIdxId=(short)1,
-                                  szName="PLANFEE_CLAIMDATE", siPrimary=(short)0,
-                                  siUnique=(short)0, siFldsInKey=(short)1,
+          lidx.Add(new stHdrOO4Oindex() { szTableName="PLANFEE", siIdxId=1,
+                                  szName="PLANFEE_CLAIMDATE", siPrimary=0,
+                                  siUnique=0, siFldsInKey=1,
                                   lKeyLen=10, siColIdxId=new short[]{ 10 }
                                  }
                  );
-          lidx.Add(new stHdrOO4Oindex() { szTableName="PLANFEE", siIdxId=(short)2,
-                                  szName="PLANFEE_DATE", siPrimary=(short)0,
-                                  siUnique=(short)0, siFldsInKey=(short)1,
+          lidx.Add(new stHdrOO4Oindex() { szTableName="PLANFEE", siIdxId=2,
+                                  szName="PLANFEE_DATE", siPrimary=0,
+                                  siUnique=0, siFldsInKey=1,
                                   lKeyLen=10, siColIdxId=new short[]{ 4 }
                                  }
                  );
           // Two numeric columns give lKeyLen 20 (2 x 10). PlanId and PlanItem together must be
           // unique.
-          lidx.Add(new stHdrOO4Oindex() { szTableName="PLANFEE", siIdxId=(short)3,
-                                  szName="PLANFEE_PRIMARY", siPrimary=(short)1,
-                                  siUnique=(short)1, siFldsInKey=(short)2,
+          lidx.Add(new stHdrOO4Oindex() { szTableName="PLANFEE", siIdxId=3,
+                                  szName="PLANFEE_PRIMARY", siPrimary=1,
+                                  siUnique=1, siFldsInKey=2,
                                   lKeyLen=20, siColIdxId=new short[]{ 1, 2 }
                                  }
                  );
           // Not unique: one TrxId/TrxTreatment pair may have several fee rows.
-          lidx.Add(new stHdrOO4Oindex() { szTableName="PLANFEE", siIdxId=(short)4,
-                                  szName="PLANFEE_TRXID", siPrimary=(short)0,
-                                  siUnique=(short)0, siFldsInKey=(short)2,
+          lidx.Add(new stHdrOO4Oindex() { szTableName="PLANFEE", siIdxId=4,
+                                  szName="PLANFEE_TRXID", siPrimary=0,
+                                  siUnique=0, siFldsInKey=2,
                                   lKeyLen=20, siColIdxId=new short[]{ 6, 7 }
                                  }
                  );
@@ -81,9 +81,9 @@ namespace DbUpgradeUtils.dbCheck707
 
           // lRecSize 140 is the last end 138 plus two. siPrimaryIdx 2 is zero-based and points at
           // the third entry, PLANFEE_PRIMARY. Reordering the index list means changing it too.
-          PLANFEE_tab = new stHdrOO4Otbl() { szTableName="PLANFEE", siNumCol=(short)14,
+          PLANFEE_tab = new stHdrOO4Otbl() { szTableName="PLANFEE", siNumCol=14,
                                            lRecSize=140, lBufSize=210, pColumn=PLANFEE_col,
-                                           siNumIdx=(short)4, siPrimaryIdx=(short)2, pIndex=PLANFEE_idx
+                                           siNumIdx=4, siPrimaryIdx=2, pIndex=PLANFEE_idx
                                          };
 
         }   // constructor to initialize the structures

@@ -31,36 +31,36 @@ namespace DbUpgradeUtils.dbCheck707
           // at 50 instead of 40, because PlanFHis takes 8 bytes plus the two-byte gap.
           PLANFHIS_col = new List<stHdrOO4Ocol>
           {
-            new stHdrOO4Ocol() { siColId=(short)1, szName="PlanFHis", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)2, szName="PlanId", siType=2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)3, szName="PlanItem", siType=2, lPrec=10, lBegPos=20, lEndPos=28, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)4, szName="Type", siType=2, lPrec=5, lBegPos=30, lEndPos=38, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)5, szName="Date", siType=12, lPrec=1, lBegPos=40, lEndPos=48, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)6, szName="Amount", siType=2, lPrec=0, lBegPos=50, lEndPos=58, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)7, szName="TrxId", siType=2, lPrec=10, lBegPos=60, lEndPos=68, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)8, szName="TrxTreatment", siType=2, lPrec=5, lBegPos=70, lEndPos=78, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)9, szName="Procedure", siType=96, lPrec=7, lBegPos=80, lEndPos=88, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)10, szName="InsAmount", siType=2, lPrec=0, lBegPos=90, lEndPos=98, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)11, szName="ClaimDate", siType=12, lPrec=1, lBegPos=100, lEndPos=108, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)12, szName="ClaimCreated", siType=2, lPrec=5, lBegPos=110, lEndPos=118, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)13, szName="Audit", siType=2, lPrec=10, lBegPos=120, lEndPos=128, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)14, szName="ClaimFlag", siType=2, lPrec=5, lBegPos=130, lEndPos=138, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)15, szName="CustomaryAmount", siType=2, lPrec=0, lBegPos=140, lEndPos=148, lMaxLen=8}
+            new stHdrOO4Ocol() { siColId=1, szName="PlanFHis", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=2, szName="PlanId", siType=2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=3, szName="PlanItem", siType=2, lPrec=10, lBegPos=20, lEndPos=28, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=4, szName="Type", siType=2, lPrec=5, lBegPos=30, lEndPos=38, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=5, szName="Date", siType=12, lPrec=1, lBegPos=40, lEndPos=48, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=6, szName="Amount", siType=2, lPrec=0, lBegPos=50, lEndPos=58, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=7, szName="TrxId", siType=2, lPrec=10, lBegPos=60, lEndPos=68, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=8, szName="TrxTreatment", siType=2, lPrec=5, lBegPos=70, lEndPos=78, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=9, szName="Procedure", siType=96, lPrec=7, lBegPos=80, lEndPos=88, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=10, szName="InsAmount", siType=2, lPrec=0, lBegPos=90, lEndPos=98, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=11, szName="ClaimDate", siType=12, lPrec=1, lBegPos=100, lEndPos=108, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=12, szName="ClaimCreated", siType=2, lPrec=5, lBegPos=110, lEndPos=118, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=13, szName="Audit", siType=2, lPrec=10, lBegPos=120, lEndPos=128, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=14, szName="ClaimFlag", siType=2, lPrec=5, lBegPos=130, lEndPos=138, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=15, szName="CustomaryAmount", siType=2, lPrec=0, lBegPos=140, lEndPos=148, lMaxLen=8}
           };
 
           List<stHdrOO4Oindex> lidx = new List<stHdrOO4Oindex>();
           // Links history rows to PLANFEE through PlanId and PlanItem (siColId 2 and 3). The key
           // is not unique because a fee may have many history rows. lKeyLen is 20 = 2 x 10.
-          lidx.Add(new stHdrOO4Oindex() { szTableName="PLANFHIS", siIdxId=(short)1,
-                                  szName="PLANFHIS_PLANFEE", siPrimary=(short)0,
-                                  siUnique=(short)0, siFldsInKey=(short)2,
+          lidx.Add(new stHdrOO4Oindex() { szTableName="PLANFHIS", siIdxId=1,
+                                  szName="PLANFHIS_PLANFEE", siPrimary=0,
+                                  siUnique=0, siFldsInKey=2,
                                   lKeyLen=20, siColIdxId=new short[]{ 2, 3 }
                                  }
                  );
           // Only the single PlanFHis column is unique here.
-          lidx.Add(new stHdrOO4Oindex() { szTableName="PLANFHIS", siIdxId=(short)2,
-                                  szName="PLANFHIS_PRIMARY", siPrimary=(short)1,
-                                  siUnique=(short)1, siFldsInKey=(short)1,
+          lidx.Add(new stHdrOO4Oindex() { szTableName="PLANFHIS", siIdxId=2,
+                                  szName="PLANFHIS_PRIMARY", siPrimary=1,
+                                  siUnique=1, siFldsInKey=1,
                                   lKeyLen=10, siColIdxId=new short[]{ 1 }
                                  }
                  );
@@ -68,9 +68,9 @@ namespace DbUpgradeUtils.dbCheck707
 
           // lRecSize 150 = 148+2. siPrimaryIdx 1 is the zero-based position of PLANFHIS_PRIMARY,
           // the second entry.
-          PLANFHIS_tab = new stHdrOO4Otbl() { szTableName="PLANFHIS", siNumCol=(short)15,
+          PLANFHIS_tab = new stHdrOO4Otbl() { szTableName="PLANFHIS", siNumCol=15,
                                            lRecSize=150, lBufSize=226, pColumn=PLANFHIS_col,
-                                           siNumIdx=(short)2, siPrimaryIdx=(short)1, pIndex=PLANFHIS_idx
+                                           siNumIdx=2, siPrimaryIdx=1, pIndex=PLANFHIS_idx
                                          };
 
         }   // constructor to initialize the structures

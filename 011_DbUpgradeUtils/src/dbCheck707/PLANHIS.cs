@@ -32,43 +32,43 @@ namespace DbUpgradeUtils.dbCheck707
           // length. Widening Comment moves Status through RegularSch and lRecSize.
           PLANHIS_col = new List<stHdrOO4Ocol>
           {
-            new stHdrOO4Ocol() { siColId=(short)1, szName="PlanHis", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)2, szName="PlanId", siType=2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)3, szName="Patient", siType=2, lPrec=10, lBegPos=20, lEndPos=28, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)4, szName="Family", siType=2, lPrec=10, lBegPos=30, lEndPos=38, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)5, szName="Type", siType=2, lPrec=5, lBegPos=40, lEndPos=48, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)6, szName="Total", siType=2, lPrec=0, lBegPos=50, lEndPos=58, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)7, szName="InitialFee", siType=2, lPrec=0, lBegPos=60, lEndPos=68, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)8, szName="InitialDate", siType=12, lPrec=1, lBegPos=70, lEndPos=78, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)9, szName="Period", siType=2, lPrec=5, lBegPos=80, lEndPos=88, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)10, szName="RegularStart", siType=12, lPrec=1, lBegPos=90, lEndPos=98, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)11, szName="RegularFee", siType=2, lPrec=0, lBegPos=100, lEndPos=108, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)12, szName="RegularCount", siType=2, lPrec=5, lBegPos=110, lEndPos=118, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)13, szName="FinalFee", siType=2, lPrec=0, lBegPos=120, lEndPos=128, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)14, szName="FinalDate", siType=12, lPrec=1, lBegPos=130, lEndPos=138, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)15, szName="Comment", siType=96, lPrec=100, lBegPos=140, lEndPos=241, lMaxLen=101},
-            new stHdrOO4Ocol() { siColId=(short)16, szName="Status", siType=2, lPrec=5, lBegPos=243, lEndPos=251, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)17, szName="ClosingBalance", siType=2, lPrec=0, lBegPos=253, lEndPos=261, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)18, szName="RespId", siType=2, lPrec=10, lBegPos=263, lEndPos=271, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)19, szName="CreationDate", siType=12, lPrec=1, lBegPos=273, lEndPos=281, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)20, szName="Contract", siType=2, lPrec=10, lBegPos=283, lEndPos=291, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)21, szName="Audit", siType=2, lPrec=10, lBegPos=293, lEndPos=301, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)22, szName="VisitLimit", siType=2, lPrec=5, lBegPos=303, lEndPos=311, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)23, szName="RegularSch", siType=2, lPrec=5, lBegPos=313, lEndPos=321, lMaxLen=8}
+            new stHdrOO4Ocol() { siColId=1, szName="PlanHis", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=2, szName="PlanId", siType=2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=3, szName="Patient", siType=2, lPrec=10, lBegPos=20, lEndPos=28, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=4, szName="Family", siType=2, lPrec=10, lBegPos=30, lEndPos=38, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=5, szName="Type", siType=2, lPrec=5, lBegPos=40, lEndPos=48, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=6, szName="Total", siType=2, lPrec=0, lBegPos=50, lEndPos=58, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=7, szName="InitialFee", siType=2, lPrec=0, lBegPos=60, lEndPos=68, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=8, szName="InitialDate", siType=12, lPrec=1, lBegPos=70, lEndPos=78, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=9, szName="Period", siType=2, lPrec=5, lBegPos=80, lEndPos=88, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=10, szName="RegularStart", siType=12, lPrec=1, lBegPos=90, lEndPos=98, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=11, szName="RegularFee", siType=2, lPrec=0, lBegPos=100, lEndPos=108, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=12, szName="RegularCount", siType=2, lPrec=5, lBegPos=110, lEndPos=118, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=13, szName="FinalFee", siType=2, lPrec=0, lBegPos=120, lEndPos=128, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=14, szName="FinalDate", siType=12, lPrec=1, lBegPos=130, lEndPos=138, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=15, szName="Comment", siType=96, lPrec=100, lBegPos=140, lEndPos=241, lMaxLen=101},
+            new stHdrOO4Ocol() { siColId=16, szName="Status", siType=2, lPrec=5, lBegPos=243, lEndPos=251, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=17, szName="ClosingBalance", siType=2, lPrec=0, lBegPos=253, lEndPos=261, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=18, szName="RespId", siType=2, lPrec=10, lBegPos=263, lEndPos=271, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=19, szName="CreationDate", siType=12, lPrec=1, lBegPos=273, lEndPos=281, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=20, szName="Contract", siType=2, lPrec=10, lBegPos=283, lEndPos=291, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=21, szName="Audit", siType=2, lPrec=10, lBegPos=293, lEndPos=301, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=22, szName="VisitLimit", siType=2, lPrec=5, lBegPos=303, lEndPos=311, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=23, szName="RegularSch", siType=2, lPrec=5, lBegPos=313, lEndPos=321, lMaxLen=8}
           };
 
           List<stHdrOO4Oindex> lidx = new List<stHdrOO4Oindex>();
           // Not unique, so one PlanId may have many history rows. The key is one numeric column,
           // 8+2=10 bytes.
-          lidx.Add(new stHdrOO4Oindex() { szTableName="PLANHIS", siIdxId=(short)1,
-                                  szName="PLANHIS_PLANID", siPrimary=(short)0,
-                                  siUnique=(short)0, siFldsInKey=(short)1,
+          lidx.Add(new stHdrOO4Oindex() { szTableName="PLANHIS", siIdxId=1,
+                                  szName="PLANHIS_PLANID", siPrimary=0,
+                                  siUnique=0, siFldsInKey=1,
                                   lKeyLen=10, siColIdxId=new short[]{ 2 }
                                  }
                  );
-          lidx.Add(new stHdrOO4Oindex() { szTableName="PLANHIS", siIdxId=(short)2,
-                                  szName="PLANHIS_PRIMARY", siPrimary=(short)1,
-                                  siUnique=(short)1, siFldsInKey=(short)1,
+          lidx.Add(new stHdrOO4Oindex() { szTableName="PLANHIS", siIdxId=2,
+                                  szName="PLANHIS_PRIMARY", siPrimary=1,
+                                  siUnique=1, siFldsInKey=1,
                                   lKeyLen=10, siColIdxId=new short[]{ 1 }
                                  }
                  );
@@ -76,9 +76,9 @@ namespace DbUpgradeUtils.dbCheck707
 
           // lRecSize 323 = RegularSch end 321 + 2. siNumCol 23 must match the column list.
           // siPrimaryIdx 1 selects PLANHIS_PRIMARY, the second list entry, counting from zero.
-          PLANHIS_tab = new stHdrOO4Otbl() { szTableName="PLANHIS", siNumCol=(short)23,
+          PLANHIS_tab = new stHdrOO4Otbl() { szTableName="PLANHIS", siNumCol=23,
                                            lRecSize=323, lBufSize=450, pColumn=PLANHIS_col,
-                                           siNumIdx=(short)2, siPrimaryIdx=(short)1, pIndex=PLANHIS_idx
+                                           siNumIdx=2, siPrimaryIdx=1, pIndex=PLANHIS_idx
                                          };
 
         }   // constructor to initialize the structures

@@ -29,24 +29,24 @@ namespace DbUpgradeUtils.dbCheck707
           // bytes). Description is siType 1 here, not 96.
           PLBCODE_col = new List<stHdrOO4Ocol>
           {
-            new stHdrOO4Ocol() { siColId=(short)1, szName="Code", siType=96, lPrec=6, lBegPos=0, lEndPos=7, lMaxLen=7},
-            new stHdrOO4Ocol() { siColId=(short)2, szName="Description", siType=1, lPrec=30, lBegPos=9, lEndPos=40, lMaxLen=31}
+            new stHdrOO4Ocol() { siColId=1, szName="Code", siType=96, lPrec=6, lBegPos=0, lEndPos=7, lMaxLen=7},
+            new stHdrOO4Ocol() { siColId=2, szName="Description", siType=1, lPrec=30, lBegPos=9, lEndPos=40, lMaxLen=31}
           };
 
           List<stHdrOO4Oindex> lidx = new List<stHdrOO4Oindex>();
           // lKeyLen 9 = 7-byte Code + 2.
-          lidx.Add(new stHdrOO4Oindex() { szTableName="PLBCODE", siIdxId=(short)1,
-                                  szName="PLBCODE_PRIMARY", siPrimary=(short)1,
-                                  siUnique=(short)1, siFldsInKey=(short)1,
+          lidx.Add(new stHdrOO4Oindex() { szTableName="PLBCODE", siIdxId=1,
+                                  szName="PLBCODE_PRIMARY", siPrimary=1,
+                                  siUnique=1, siFldsInKey=1,
                                   lKeyLen=9, siColIdxId=new short[]{ 1 }
                                  }
                  );
           PLBCODE_idx = lidx;
 
           // lRecSize 42 = 40+2. The single index sits at list position 0.
-          PLBCODE_tab = new stHdrOO4Otbl() { szTableName="PLBCODE", siNumCol=(short)2,
+          PLBCODE_tab = new stHdrOO4Otbl() { szTableName="PLBCODE", siNumCol=2,
                                            lRecSize=42, lBufSize=46, pColumn=PLBCODE_col,
-                                           siNumIdx=(short)1, siPrimaryIdx=(short)0, pIndex=PLBCODE_idx
+                                           siNumIdx=1, siPrimaryIdx=0, pIndex=PLBCODE_idx
                                          };
 
         }   // constructor to initialize the structures

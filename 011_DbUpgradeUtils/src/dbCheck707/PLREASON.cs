@@ -30,19 +30,19 @@ namespace DbUpgradeUtils.dbCheck707
           // (AdjustType 42..50). Each column starts two bytes after the previous end.
           PLREASON_col = new List<stHdrOO4Ocol>
           {
-            new stHdrOO4Ocol() { siColId=(short)1, szName="Code", siType=96, lPrec=6, lBegPos=0, lEndPos=7, lMaxLen=7},
-            new stHdrOO4Ocol() { siColId=(short)2, szName="Description", siType=1, lPrec=30, lBegPos=9, lEndPos=40, lMaxLen=31},
-            new stHdrOO4Ocol() { siColId=(short)3, szName="AdjustType", siType=2, lPrec=5, lBegPos=42, lEndPos=50, lMaxLen=8},
-            new stHdrOO4Ocol() { siColId=(short)4, szName="AdjustDB", siType=96, lPrec=6, lBegPos=52, lEndPos=59, lMaxLen=7},
-            new stHdrOO4Ocol() { siColId=(short)5, szName="AdjustCR", siType=96, lPrec=6, lBegPos=61, lEndPos=68, lMaxLen=7},
-            new stHdrOO4Ocol() { siColId=(short)6, szName="Inactive", siType=2, lPrec=5, lBegPos=70, lEndPos=78, lMaxLen=8}
+            new stHdrOO4Ocol() { siColId=1, szName="Code", siType=96, lPrec=6, lBegPos=0, lEndPos=7, lMaxLen=7},
+            new stHdrOO4Ocol() { siColId=2, szName="Description", siType=1, lPrec=30, lBegPos=9, lEndPos=40, lMaxLen=31},
+            new stHdrOO4Ocol() { siColId=3, szName="AdjustType", siType=2, lPrec=5, lBegPos=42, lEndPos=50, lMaxLen=8},
+            new stHdrOO4Ocol() { siColId=4, szName="AdjustDB", siType=96, lPrec=6, lBegPos=52, lEndPos=59, lMaxLen=7},
+            new stHdrOO4Ocol() { siColId=5, szName="AdjustCR", siType=96, lPrec=6, lBegPos=61, lEndPos=68, lMaxLen=7},
+            new stHdrOO4Ocol() { siColId=6, szName="Inactive", siType=2, lPrec=5, lBegPos=70, lEndPos=78, lMaxLen=8}
           };
 
           List<stHdrOO4Oindex> lidx = new List<stHdrOO4Oindex>();
           // Code is siColId 1; lKeyLen 9 = 7 + 2.
-          lidx.Add(new stHdrOO4Oindex() { szTableName="PLREASON", siIdxId=(short)1,
-                                  szName="PLREASON_PRIMARY", siPrimary=(short)1,
-                                  siUnique=(short)1, siFldsInKey=(short)1,
+          lidx.Add(new stHdrOO4Oindex() { szTableName="PLREASON", siIdxId=1,
+                                  szName="PLREASON_PRIMARY", siPrimary=1,
+                                  siUnique=1, siFldsInKey=1,
                                   lKeyLen=9, siColIdxId=new short[]{ 1 }
                                  }
                  );
@@ -50,9 +50,9 @@ namespace DbUpgradeUtils.dbCheck707
 
           // lRecSize 80 = Inactive end 78 + 2. siNumCol 6 must match the column list, and
           // siPrimaryIdx 0 is the only index.
-          PLREASON_tab = new stHdrOO4Otbl() { szTableName="PLREASON", siNumCol=(short)6,
+          PLREASON_tab = new stHdrOO4Otbl() { szTableName="PLREASON", siNumCol=6,
                                            lRecSize=80, lBufSize=98, pColumn=PLREASON_col,
-                                           siNumIdx=(short)1, siPrimaryIdx=(short)0, pIndex=PLREASON_idx
+                                           siNumIdx=1, siPrimaryIdx=0, pIndex=PLREASON_idx
                                          };
 
         }   // constructor to initialize the structures

@@ -41,10 +41,10 @@ namespace DbUpgradeUtils.dbCheck707
             List<stHdrOO4Oindex> ndxlst = new List<stHdrOO4Oindex>();
             // The key length is 10 for a single type 2 column, which matches the column's lPrec of
             // 10 even though its stored width is 8.
-            ndxlst.Add(new stHdrOO4Oindex(){szTableName = "PTPRBDXH", siIdxId = 1, szName = "PTPRBDXH_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{(short)1} });
+            ndxlst.Add(new stHdrOO4Oindex(){szTableName = "PTPRBDXH", siIdxId = 1, szName = "PTPRBDXH_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{1} });
             // The order of key columns matters: TxPDx (col 3) comes before PtPrb (col 2). lKeyLen
             // 20 is the two 10-wide type 2 keys added together.
-            ndxlst.Add(new stHdrOO4Oindex(){szTableName = "PTPRBDXH", siIdxId = 2, szName = "PTPRBDXH_PTPRBDX", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[]{(short)3, (short)2} });
+            ndxlst.Add(new stHdrOO4Oindex(){szTableName = "PTPRBDXH", siIdxId = 2, szName = "PTPRBDXH_PTPRBDX", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[]{3, 2} });
             PTPRBDXH_idx = ndxlst;
 
             // lRecSize 50 is the last lEndPos (48) plus 2. siNumCol and siNumIdx must equal the

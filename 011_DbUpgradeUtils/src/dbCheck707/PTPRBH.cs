@@ -54,10 +54,10 @@ namespace DbUpgradeUtils.dbCheck707
             List<stHdrOO4Oindex> ndxlst = new List<stHdrOO4Oindex>();
             // A single-column primary key on PtPrbH (col 1). siColIdxId holds siColId values,
             // which start at 1, not list positions.
-            ndxlst.Add(new stHdrOO4Oindex(){szTableName = "PTPRBH", siIdxId = 1, szName = "PTPRBH_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{(short)1} });
+            ndxlst.Add(new stHdrOO4Oindex(){szTableName = "PTPRBH", siIdxId = 1, szName = "PTPRBH_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{1} });
             // A non-unique lookup on PtPrb (col 2), so many history rows may share one problem
             // key.
-            ndxlst.Add(new stHdrOO4Oindex(){szTableName = "PTPRBH", siIdxId = 2, szName = "PTPRBH_PTPRB", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{(short)2} });
+            ndxlst.Add(new stHdrOO4Oindex(){szTableName = "PTPRBH", siIdxId = 2, szName = "PTPRBH_PTPRB", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{2} });
             PTPRBH_idx = ndxlst;
 
             // lRecSize 4203 is the last lEndPos (Date, 4201) plus 2. siNumCol 16 must match the 16

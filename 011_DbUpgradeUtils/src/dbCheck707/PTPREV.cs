@@ -46,7 +46,7 @@ namespace DbUpgradeUtils.dbCheck707
             List<stHdrOO4Oindex> ndxlst = new List<stHdrOO4Oindex>();
             // The primary key is the single type 2 column PtPrev, with key length 10 to match its
             // lPrec.
-            ndxlst.Add(new stHdrOO4Oindex(){szTableName = "PTPREV", siIdxId = 1, szName = "PTPREV_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{(short)1} });
+            ndxlst.Add(new stHdrOO4Oindex(){szTableName = "PTPREV", siIdxId = 1, szName = "PTPREV_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{1} });
             PTPREV_idx = ndxlst;
 
             // lRecSize 99 is ExamState's lEndPos 97 plus 2. siNumCol 10 and siNumIdx 1 must stay

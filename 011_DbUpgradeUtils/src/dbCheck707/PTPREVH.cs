@@ -48,7 +48,7 @@ namespace DbUpgradeUtils.dbCheck707
             List<stHdrOO4Oindex> ndxlst = new List<stHdrOO4Oindex>();
             // Only PtPrevH is indexed. There is no index on PtPrev, so PTPREVH is not looked up by
             // its parent row through an index.
-            ndxlst.Add(new stHdrOO4Oindex(){szTableName = "PTPREVH", siIdxId = 1, szName = "PTPREVH_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{(short)1} });
+            ndxlst.Add(new stHdrOO4Oindex(){szTableName = "PTPREVH", siIdxId = 1, szName = "PTPREVH_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{1} });
             PTPREVH_idx = ndxlst;
 
             // lRecSize 109 is ExamState's lEndPos 107 plus 2. The record is 10 bytes longer than

@@ -51,11 +51,11 @@ namespace DbUpgradeUtils.dbCheck707
             // A composite non-unique key on Patient then Producer. lKeyLen 23 is Patient's 10 plus
             // Producer's 13. Producer's 13 is its lMaxLen of 11 plus 2, as PTPROD_PRODUCER's key
             // length shows.
-            ndxlst.Add(new stHdrOO4Oindex(){szTableName = "PTPROD", siIdxId = 1, szName = "PTPROD_PATKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 23, siColIdxId = new short[]{(short)1, (short)2} });
+            ndxlst.Add(new stHdrOO4Oindex(){szTableName = "PTPROD", siIdxId = 1, szName = "PTPROD_PATKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 23, siColIdxId = new short[]{1, 2} });
             // The primary index is second in the list, with siIdxId 2. It keys on Id (col 9).
-            ndxlst.Add(new stHdrOO4Oindex(){szTableName = "PTPROD", siIdxId = 2, szName = "PTPROD_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{(short)9} });
+            ndxlst.Add(new stHdrOO4Oindex(){szTableName = "PTPROD", siIdxId = 2, szName = "PTPROD_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[]{9} });
             // Producer alone, non-unique, with key length 13 as in PTPROD_PATKEY.
-            ndxlst.Add(new stHdrOO4Oindex(){szTableName = "PTPROD", siIdxId = 3, szName = "PTPROD_PRODUCER", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 13, siColIdxId = new short[]{(short)2} });
+            ndxlst.Add(new stHdrOO4Oindex(){szTableName = "PTPROD", siIdxId = 3, szName = "PTPROD_PRODUCER", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 13, siColIdxId = new short[]{2} });
             PTPROD_idx = ndxlst;
 
             // siPrimaryIdx is 1 because it is the zero-based position of PTPROD_PRIMARY in pIndex,

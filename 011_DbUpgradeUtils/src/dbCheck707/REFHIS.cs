@@ -104,12 +104,12 @@ namespace DbUpgradeUtils.dbCheck707
             REFHIS_tab = new stHdrOO4Otbl
             {
                 szTableName = "REFHIS",
-                siNumCol = (short)37,
+                siNumCol = 37,
                 lRecSize = 4575,
                 lBufSize = 4674,
                 pColumn = REFHIS_col,
-                siNumIdx = (short)2,
-                siPrimaryIdx = (short)0,
+                siNumIdx = 2,
+                siPrimaryIdx = 0,
                 pIndex = REFHIS_idx
             };
         }

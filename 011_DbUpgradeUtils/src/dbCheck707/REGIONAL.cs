@@ -47,12 +47,12 @@ namespace DbUpgradeUtils.dbCheck707
             REGIONAL_tab = new stHdrOO4Otbl
             {
                 szTableName = "REGIONAL",
-                siNumCol = (short)3,
+                siNumCol = 3,
                 lRecSize = 278,
                 lBufSize = 286,
                 pColumn = REGIONAL_col,
-                siNumIdx = (short)1,
-                siPrimaryIdx = (short)0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = REGIONAL_idx
             };
         }

@@ -43,12 +43,12 @@ namespace DbUpgradeUtils.dbCheck707
             RELATION_tab = new stHdrOO4Otbl
             {
                 szTableName = "RELATION",
-                siNumCol = (short)1,
+                siNumCol = 1,
                 lRecSize = 18,
                 lBufSize = 18,
                 pColumn = RELATION_col,
-                siNumIdx = (short)1,
-                siPrimaryIdx = (short)0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = RELATION_idx
             };
         }

@@ -47,12 +47,12 @@ namespace DbUpgradeUtils.dbCheck707
             REQFLD_tab = new stHdrOO4Otbl
             {
                 szTableName = "REQFLD",
-                siNumCol = (short)3,
+                siNumCol = 3,
                 lRecSize = 73,
                 lBufSize = 82,
                 pColumn = REQFLD_col,
-                siNumIdx = (short)1,
-                siPrimaryIdx = (short)0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = REQFLD_idx
             };
         }

@@ -62,12 +62,12 @@ namespace DbUpgradeUtils.dbCheck707
             REQFLDCR_tab = new stHdrOO4Otbl
             {
                 szTableName = "REQFLDCR",
-                siNumCol = (short)4,
+                siNumCol = 4,
                 lRecSize = 39,
                 lBufSize = 50,
                 pColumn = REQFLDCR_col,
-                siNumIdx = (short)2,
-                siPrimaryIdx = (short)0,
+                siNumIdx = 2,
+                siPrimaryIdx = 0,
                 pIndex = REQFLDCR_idx
             };
         }

@@ -48,12 +48,12 @@ namespace DbUpgradeUtils.dbCheck707
             REQFLDIT_tab = new stHdrOO4Otbl
             {
                 szTableName = "REQFLDIT",
-                siNumCol = (short)4,
+                siNumCol = 4,
                 lRecSize = 93,
                 lBufSize = 106,
                 pColumn = REQFLDIT_col,
-                siNumIdx = (short)1,
-                siPrimaryIdx = (short)0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = REQFLDIT_idx
             };
         }

@@ -69,12 +69,12 @@ namespace DbUpgradeUtils.dbCheck707
             REQNOTE_tab = new stHdrOO4Otbl
             {
                 szTableName = "REQNOTE",
-                siNumCol = (short)9,
+                siNumCol = 9,
                 lRecSize = 4083,
                 lBufSize = 4126,
                 pColumn = REQNOTE_col,
-                siNumIdx = (short)2,
-                siPrimaryIdx = (short)1,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
                 pIndex = REQNOTE_idx
             };
         }

@@ -113,7 +113,7 @@ namespace DbUpgradeUtils.dbCheck707
                 siUnique = 0,
                 siFldsInKey = 1,
                 lKeyLen = 10,
-                siColIdxId = new short[] { (short)2}
+                siColIdxId = new short[] { 2}
             });
 
             // Keyed on column 1 (ApptHis), so each history row has its own key, while several rows
@@ -128,7 +128,7 @@ namespace DbUpgradeUtils.dbCheck707
                 siUnique = 1,
                 siFldsInKey = 1,
                 lKeyLen = 10,
-                siColIdxId = new short[] { (short)1}
+                siColIdxId = new short[] { 1}
             });
 
 
@@ -197,7 +197,7 @@ namespace DbUpgradeUtils.dbCheck707
                 siUnique = 1,
                 siFldsInKey = 1,
                 lKeyLen = 9,
-                siColIdxId = new short[] { (short)1}
+                siColIdxId = new short[] { 1}
             });
 
 
@@ -265,7 +265,7 @@ namespace DbUpgradeUtils.dbCheck707
                 siUnique = 1,
                 siFldsInKey = 2,
                 lKeyLen = 19,
-                siColIdxId = new short[] { (short)1, (short)2}
+                siColIdxId = new short[] { 1, 2}
             });
 
 
@@ -330,7 +330,7 @@ namespace DbUpgradeUtils.dbCheck707
                 siUnique = 1,
                 siFldsInKey = 2,
                 lKeyLen = 23,
-                siColIdxId = new short[] { (short)1, (short)2}
+                siColIdxId = new short[] { 1, 2}
             });
 
             // Secondary lookup by Provider alone, non-unique. Its 13 equals the Provider part of
@@ -344,7 +344,7 @@ namespace DbUpgradeUtils.dbCheck707
                 siUnique = 0,
                 siFldsInKey = 1,
                 lKeyLen = 13,
-                siColIdxId = new short[] { (short)2}
+                siColIdxId = new short[] { 2}
             });
 
 
@@ -408,7 +408,7 @@ namespace DbUpgradeUtils.dbCheck707
                 siUnique = 1,
                 siFldsInKey = 2,
                 lKeyLen = 20,
-                siColIdxId = new short[] { (short)1, (short)2}
+                siColIdxId = new short[] { 1, 2}
             });
 
             // Non-unique lookup by PtRecall alone, with a key length of 10 for its single integer
@@ -422,7 +422,7 @@ namespace DbUpgradeUtils.dbCheck707
                 siUnique = 0,
                 siFldsInKey = 1,
                 lKeyLen = 10,
-                siColIdxId = new short[] { (short)2}
+                siColIdxId = new short[] { 2}
             });
 
 

@@ -232,12 +232,12 @@ namespace DbUpgradeUtils.dbCheck708
             this.GROUPL_tab = new dbCheckShared.stHdrOO4Otbl
             {
                 szTableName = "GROUPL",
-                siNumCol = (short)15,
+                siNumCol = 15,
                 lRecSize = 173,
                 lBufSize = 250,
                 pColumn = GROUPL_col,
-                siNumIdx = (short)3,
-                siPrimaryIdx = (short)1,
+                siNumIdx = 3,
+                siPrimaryIdx = 1,
                 pIndex = GROUPL_idx
             };
         }

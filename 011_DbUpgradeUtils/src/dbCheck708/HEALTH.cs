@@ -68,12 +68,12 @@ namespace DbUpgradeUtils.dbCheck708
             this.HEALTH_tab = new dbCheckShared.stHdrOO4Otbl
             {
                 szTableName = "HEALTH",
-                siNumCol = (short)2,
+                siNumCol = 2,
                 lRecSize = 42,
                 lBufSize = 46,
                 pColumn = HEALTH_col,
-                siNumIdx = (short)1,
-                siPrimaryIdx = (short)0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = HEALTH_idx
             };
         }

@@ -124,7 +124,7 @@ namespace DbUpgradeUtils.dbCheck708
                 siUnique = 1,
                 siFldsInKey = 1,
                 lKeyLen = 4,
-                siColIdxId = new short[1] { (short)1, },
+                siColIdxId = new short[1] { 1, },
             });
             PRODTYPE_idx = t;
             // lRecSize is the last column's lEndPos plus 2 (75 + 2 = 77). siNumCol and siNumIdx

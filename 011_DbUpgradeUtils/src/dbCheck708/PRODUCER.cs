@@ -936,7 +936,7 @@ namespace DbUpgradeUtils.dbCheck708
                 siUnique = 0,
                 siFldsInKey = 1,
                 lKeyLen = 9,
-                siColIdxId = new short[1] { (short)16, },
+                siColIdxId = new short[1] { 16, },
             });
             // Non-unique index on Import (siColId 34). The key length is lMaxLen 11 + 2 = 13.
             t.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex()
@@ -948,7 +948,7 @@ namespace DbUpgradeUtils.dbCheck708
                 siUnique = 0,
                 siFldsInKey = 1,
                 lKeyLen = 13,
-                siColIdxId = new short[1] { (short)34, },
+                siColIdxId = new short[1] { 34, },
             });
             // Unique primary index on Producer (siColId 1), with key length 11 + 2 = 13. It is
             // third in the list, so the header's siPrimaryIdx is 2 while its siIdxId is 3.
@@ -961,7 +961,7 @@ namespace DbUpgradeUtils.dbCheck708
                 siUnique = 1,
                 siFldsInKey = 1,
                 lKeyLen = 13,
-                siColIdxId = new short[1] { (short)1, },
+                siColIdxId = new short[1] { 1, },
             });
             // Non-unique index on the second "Type" column in this file, the one with siColId 28.
             // Its key length is lMaxLen 8 + 2 = 10.
@@ -974,7 +974,7 @@ namespace DbUpgradeUtils.dbCheck708
                 siUnique = 0,
                 siFldsInKey = 1,
                 lKeyLen = 10,
-                siColIdxId = new short[1] { (short)28, },
+                siColIdxId = new short[1] { 28, },
             });
             PRODUCER_idx = t;
             // lRecSize is the last lEndPos plus 2 (1127 + 2 = 1129). siNumCol = 88 and siNumIdx =

@@ -63,12 +63,12 @@ namespace DbUpgradeUtils.dbCheck708
         PTPRBDXH_tab = new stHdrOO4Otbl
     {
         szTableName = "PTPRBDXH",
-        siNumCol = (short)5,
+        siNumCol = 5,
         lRecSize = 50L,
         lBufSize = 74L,
         pColumn = PTPRBDXH_col,
-        siNumIdx = (short)2,
-        siPrimaryIdx = (short)0,
+        siNumIdx = 2,
+        siPrimaryIdx = 0,
         pIndex = PTPRBDXH_idx
     };
     }

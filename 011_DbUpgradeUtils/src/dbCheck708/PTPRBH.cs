@@ -73,12 +73,12 @@ namespace DbUpgradeUtils.dbCheck708
         PTPRBH_tab = new stHdrOO4Otbl
     {
         szTableName = "PTPRBH",
-        siNumCol = (short)16,
+        siNumCol = 16,
         lRecSize = 4203L,
         lBufSize = 4266L,
         pColumn = PTPRBH_col,
-        siNumIdx = (short)2,
-        siPrimaryIdx = (short)0,
+        siNumIdx = 2,
+        siPrimaryIdx = 0,
         pIndex = PTPRBH_idx
     };
     }

@@ -54,12 +54,12 @@ namespace DbUpgradeUtils.dbCheck708
         PTPREV_tab = new stHdrOO4Otbl
     {
         szTableName = "PTPREV",
-        siNumCol = (short)10,
+        siNumCol = 10,
         lRecSize = 99L,
         lBufSize = 146L,
         pColumn = PTPREV_col,
-        siNumIdx = (short)1,
-        siPrimaryIdx = (short)0,
+        siNumIdx = 1,
+        siPrimaryIdx = 0,
         pIndex = PTPREV_idx
     };
     }

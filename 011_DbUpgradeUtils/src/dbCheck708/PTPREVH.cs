@@ -56,12 +56,12 @@ namespace DbUpgradeUtils.dbCheck708
         PTPREVH_tab = new stHdrOO4Otbl
     {
         szTableName = "PTPREVH",
-        siNumCol = (short)11,
+        siNumCol = 11,
         lRecSize = 109L,
         lBufSize = 162L,
         pColumn = PTPREVH_col,
-        siNumIdx = (short)1,
-        siPrimaryIdx = (short)0,
+        siNumIdx = 1,
+        siPrimaryIdx = 0,
         pIndex = PTPREVH_idx
     };
     }

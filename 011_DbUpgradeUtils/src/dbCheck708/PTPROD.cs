@@ -86,12 +86,12 @@ namespace DbUpgradeUtils.dbCheck708
         PTPROD_tab = new stHdrOO4Otbl
     {
         szTableName = "PTPROD",
-        siNumCol = (short)14,
+        siNumCol = 14,
         lRecSize = 4144L,
         lBufSize = 4206L,
         pColumn = PTPROD_col,
-        siNumIdx = (short)3,
-        siPrimaryIdx = (short)1,
+        siNumIdx = 3,
+        siPrimaryIdx = 1,
         pIndex = PTPROD_idx
     };
     }

@@ -35,9 +35,9 @@ namespace DbUpgradeUtils.dbCheck708
         {
           // siColId is one-based. Index siColIdxId arrays refer to columns by this id, not by list
           // position.
-          siColId = (short) 1,
+          siColId = 1,
           szName = "Patient",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 0L,
           lEndPos = 8L,
@@ -45,9 +45,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 2,
+          siColId = 2,
           szName = "SummCode",
-          siType = (short) 96,
+          siType = 96,
           lPrec = 6L,
           lBegPos = 10L,
           lEndPos = 17L,
@@ -55,9 +55,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 3,
+          siColId = 3,
           szName = "Value1",
-          siType = (short) 1,
+          siType = 1,
           lPrec = 30L,
           lBegPos = 19L,
           lEndPos = 50L,
@@ -65,9 +65,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 4,
+          siColId = 4,
           szName = "Value2",
-          siType = (short) 1,
+          siType = 1,
           lPrec = 30L,
           lBegPos = 52L,
           lEndPos = 83L,
@@ -75,9 +75,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 5,
+          siColId = 5,
           szName = "Audit",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 85L,
           lEndPos = 93L,
@@ -85,9 +85,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 6,
+          siColId = 6,
           szName = "Value1Override",
-          siType = (short) 1,
+          siType = 1,
           lPrec = 30L,
           lBegPos = 95L,
           lEndPos = 126L,
@@ -95,9 +95,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 7,
+          siColId = 7,
           szName = "Value2Override",
-          siType = (short) 1,
+          siType = 1,
           lPrec = 30L,
           lBegPos = 128L,
           lEndPos = 159L,
@@ -105,9 +105,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 8,
+          siColId = 8,
           szName = "OverrideNote",
-          siType = (short) 1,
+          siType = 1,
           lPrec = 4000L,
           lBegPos = 161L,
           lEndPos = 4162L,
@@ -115,9 +115,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 9,
+          siColId = 9,
           szName = "OverrideAudit",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 4164L,
           lEndPos = 4172L,
@@ -127,28 +127,28 @@ namespace DbUpgradeUtils.dbCheck708
             List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList = new List<dbCheckShared.stHdrOO4Oindex>();
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex1 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex1.szTableName = "PTSUMM";
-            stHdrOo4Oindex1.siIdxId = (short) 1;
+            stHdrOo4Oindex1.siIdxId = 1;
             stHdrOo4Oindex1.szName = "PTSUMM_PATIENTKEY";
-            stHdrOo4Oindex1.siPrimary = (short) 0;
-            stHdrOo4Oindex1.siUnique = (short) 0;
-            stHdrOo4Oindex1.siFldsInKey = (short) 1;
+            stHdrOo4Oindex1.siPrimary = 0;
+            stHdrOo4Oindex1.siUnique = 0;
+            stHdrOo4Oindex1.siFldsInKey = 1;
             stHdrOo4Oindex1.lKeyLen = 10L;
-            stHdrOo4Oindex1.siColIdxId = new short[1]{ (short) 1 };
+            stHdrOo4Oindex1.siColIdxId = new short[1]{ 1 };
             hdrOo4OindexList.Add(stHdrOo4Oindex1);
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex2 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex2.szTableName = "PTSUMM";
-            stHdrOo4Oindex2.siIdxId = (short) 2;
+            stHdrOo4Oindex2.siIdxId = 2;
             // The primary index is second in the list. siPrimaryIdx below is its zero-based list
             // position (1), not its siIdxId (2), so keep the two in step if you reorder.
             stHdrOo4Oindex2.szName = "PTSUMM_PRIMARY";
-            stHdrOo4Oindex2.siPrimary = (short) 1;
-            stHdrOo4Oindex2.siUnique = (short) 1;
-            stHdrOo4Oindex2.siFldsInKey = (short) 2;
+            stHdrOo4Oindex2.siPrimary = 1;
+            stHdrOo4Oindex2.siUnique = 1;
+            stHdrOo4Oindex2.siFldsInKey = 2;
             stHdrOo4Oindex2.lKeyLen = 19L;
             stHdrOo4Oindex2.siColIdxId = new short[2]
             {
-        (short) 1,
-        (short) 2
+        1,
+        2
             };
             hdrOo4OindexList.Add(stHdrOo4Oindex2);
             this.PTSUMM_idx = hdrOo4OindexList;
@@ -157,12 +157,12 @@ namespace DbUpgradeUtils.dbCheck708
             this.PTSUMM_tab = new dbCheckShared.stHdrOO4Otbl()
             {
                 szTableName = "PTSUMM",
-                siNumCol = (short) 9,
+                siNumCol = 9,
                 lRecSize = 4174L,
                 lBufSize = 4194L,
                 pColumn = this.PTSUMM_col,
-                siNumIdx = (short) 2,
-                siPrimaryIdx = (short) 1,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
                 pIndex = this.PTSUMM_idx
             };
         }

@@ -33,9 +33,9 @@ namespace DbUpgradeUtils.dbCheck708
         new dbCheckShared.stHdrOO4Ocol
         {
           // Column ids run 1 to 10. The indexes below refer to Patient as 2 and PtSummH as 1.
-          siColId = (short) 1,
+          siColId = 1,
           szName = "PtSummH",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 0L,
           lEndPos = 8L,
@@ -43,9 +43,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 2,
+          siColId = 2,
           szName = "Patient",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 10L,
           lEndPos = 18L,
@@ -53,9 +53,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 3,
+          siColId = 3,
           szName = "SummCode",
-          siType = (short) 96,
+          siType = 96,
           lPrec = 6L,
           lBegPos = 20L,
           lEndPos = 27L,
@@ -63,9 +63,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 4,
+          siColId = 4,
           szName = "Value1",
-          siType = (short) 1,
+          siType = 1,
           lPrec = 30L,
           lBegPos = 29L,
           lEndPos = 60L,
@@ -73,9 +73,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 5,
+          siColId = 5,
           szName = "Value2",
-          siType = (short) 1,
+          siType = 1,
           lPrec = 30L,
           lBegPos = 62L,
           lEndPos = 93L,
@@ -83,9 +83,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 6,
+          siColId = 6,
           szName = "Audit",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 95L,
           lEndPos = 103L,
@@ -93,9 +93,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 7,
+          siColId = 7,
           szName = "Value1Override",
-          siType = (short) 1,
+          siType = 1,
           lPrec = 30L,
           lBegPos = 105L,
           lEndPos = 136L,
@@ -103,9 +103,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 8,
+          siColId = 8,
           szName = "Value2Override",
-          siType = (short) 1,
+          siType = 1,
           lPrec = 30L,
           lBegPos = 138L,
           lEndPos = 169L,
@@ -113,9 +113,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 9,
+          siColId = 9,
           szName = "OverrideNote",
-          siType = (short) 1,
+          siType = 1,
           lPrec = 4000L,
           lBegPos = 171L,
           lEndPos = 4172L,
@@ -123,9 +123,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 10,
+          siColId = 10,
           szName = "OverrideAudit",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 4174L,
           lEndPos = 4182L,
@@ -135,27 +135,27 @@ namespace DbUpgradeUtils.dbCheck708
             List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList = new List<dbCheckShared.stHdrOO4Oindex>();
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex1 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex1.szTableName = "PTSUMMH";
-            stHdrOo4Oindex1.siIdxId = (short) 1;
+            stHdrOo4Oindex1.siIdxId = 1;
             stHdrOo4Oindex1.szName = "PTSUMMH_PATIENTKEY";
-            stHdrOo4Oindex1.siPrimary = (short) 0;
-            stHdrOo4Oindex1.siUnique = (short) 0;
-            stHdrOo4Oindex1.siFldsInKey = (short) 1;
+            stHdrOo4Oindex1.siPrimary = 0;
+            stHdrOo4Oindex1.siUnique = 0;
+            stHdrOo4Oindex1.siFldsInKey = 1;
             stHdrOo4Oindex1.lKeyLen = 10L;
             // This points at column 2 (Patient), not column 1, because the id column comes first
             // in this table.
-            stHdrOo4Oindex1.siColIdxId = new short[1]{ (short) 2 };
+            stHdrOo4Oindex1.siColIdxId = new short[1]{ 2 };
             hdrOo4OindexList.Add(stHdrOo4Oindex1);
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex2 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex2.szTableName = "PTSUMMH";
-            stHdrOo4Oindex2.siIdxId = (short) 2;
+            stHdrOo4Oindex2.siIdxId = 2;
             // The primary index is the second entry, which matches siPrimaryIdx = 1 below. Unlike
             // PTSUMM, the key is the single id column.
             stHdrOo4Oindex2.szName = "PTSUMMH_PRIMARY";
-            stHdrOo4Oindex2.siPrimary = (short) 1;
-            stHdrOo4Oindex2.siUnique = (short) 1;
-            stHdrOo4Oindex2.siFldsInKey = (short) 1;
+            stHdrOo4Oindex2.siPrimary = 1;
+            stHdrOo4Oindex2.siUnique = 1;
+            stHdrOo4Oindex2.siFldsInKey = 1;
             stHdrOo4Oindex2.lKeyLen = 10L;
-            stHdrOo4Oindex2.siColIdxId = new short[1]{ (short) 1 };
+            stHdrOo4Oindex2.siColIdxId = new short[1]{ 1 };
             hdrOo4OindexList.Add(stHdrOo4Oindex2);
             this.PTSUMMH_idx = hdrOo4OindexList;
             // lRecSize = 4182 + 2 = 4184, taken from the OverrideAudit end offset. siNumCol 10 and
@@ -163,12 +163,12 @@ namespace DbUpgradeUtils.dbCheck708
             this.PTSUMMH_tab = new dbCheckShared.stHdrOO4Otbl()
             {
                 szTableName = "PTSUMMH",
-                siNumCol = (short) 10,
+                siNumCol = 10,
                 lRecSize = 4184L,
                 lBufSize = 4210L,
                 pColumn = this.PTSUMMH_col,
-                siNumIdx = (short) 2,
-                siPrimaryIdx = (short) 1,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
                 pIndex = this.PTSUMMH_idx
             };
         }

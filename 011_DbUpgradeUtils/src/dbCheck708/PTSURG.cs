@@ -34,9 +34,9 @@ namespace DbUpgradeUtils.dbCheck708
         {
           // The columns use only types 2 and 12. The date columns (type 12) keep lPrec 1, and BMI
           // has lPrec 0. The comparison checks these values as written.
-          siColId = (short) 1,
+          siColId = 1,
           szName = "PtSurg",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 0L,
           lEndPos = 8L,
@@ -44,9 +44,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 2,
+          siColId = 2,
           szName = "Appointment",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 10L,
           lEndPos = 18L,
@@ -54,9 +54,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 3,
+          siColId = 3,
           szName = "HeightType",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 5L,
           lBegPos = 20L,
           lEndPos = 28L,
@@ -64,9 +64,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 4,
+          siColId = 4,
           szName = "Height",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 30L,
           lEndPos = 38L,
@@ -74,9 +74,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 5,
+          siColId = 5,
           szName = "HeightADate",
-          siType = (short) 12,
+          siType = 12,
           lPrec = 1L,
           lBegPos = 40L,
           lEndPos = 48L,
@@ -84,9 +84,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 6,
+          siColId = 6,
           szName = "HeightAUser",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 50L,
           lEndPos = 58L,
@@ -94,9 +94,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 7,
+          siColId = 7,
           szName = "Height2",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 60L,
           lEndPos = 68L,
@@ -104,9 +104,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 8,
+          siColId = 8,
           szName = "Height2ADate",
-          siType = (short) 12,
+          siType = 12,
           lPrec = 1L,
           lBegPos = 70L,
           lEndPos = 78L,
@@ -114,9 +114,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 9,
+          siColId = 9,
           szName = "Height2AUser",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 80L,
           lEndPos = 88L,
@@ -124,9 +124,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 10,
+          siColId = 10,
           szName = "WeightType",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 5L,
           lBegPos = 90L,
           lEndPos = 98L,
@@ -134,9 +134,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 11,
+          siColId = 11,
           szName = "Weight",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 100L,
           lEndPos = 108L,
@@ -144,9 +144,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 12,
+          siColId = 12,
           szName = "WeightADate",
-          siType = (short) 12,
+          siType = 12,
           lPrec = 1L,
           lBegPos = 110L,
           lEndPos = 118L,
@@ -154,9 +154,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 13,
+          siColId = 13,
           szName = "WeightAUser",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 120L,
           lEndPos = 128L,
@@ -164,9 +164,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 14,
+          siColId = 14,
           szName = "BMI",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 0L,
           lBegPos = 130L,
           lEndPos = 138L,
@@ -174,9 +174,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 15,
+          siColId = 15,
           szName = "Audit",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 140L,
           lEndPos = 148L,
@@ -184,9 +184,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 16,
+          siColId = 16,
           szName = "ApprovalUser",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 150L,
           lEndPos = 158L,
@@ -194,9 +194,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 17,
+          siColId = 17,
           szName = "ApprovalDate",
-          siType = (short) 12,
+          siType = 12,
           lPrec = 1L,
           lBegPos = 160L,
           lEndPos = 168L,
@@ -204,9 +204,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 18,
+          siColId = 18,
           szName = "WasteApprovalUser",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 170L,
           lEndPos = 178L,
@@ -214,9 +214,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 19,
+          siColId = 19,
           szName = "WasteApprovalDate",
-          siType = (short) 12,
+          siType = 12,
           lPrec = 1L,
           lBegPos = 180L,
           lEndPos = 188L,
@@ -224,9 +224,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 20,
+          siColId = 20,
           szName = "IsPediatric",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 5L,
           lBegPos = 190L,
           lEndPos = 198L,
@@ -237,27 +237,27 @@ namespace DbUpgradeUtils.dbCheck708
             List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList = new List<dbCheckShared.stHdrOO4Oindex>();
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex1 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex1.szTableName = "PTSURG";
-            stHdrOo4Oindex1.siIdxId = (short) 1;
+            stHdrOo4Oindex1.siIdxId = 1;
             stHdrOo4Oindex1.szName = "PTSURG_APPTKEY";
-            stHdrOo4Oindex1.siPrimary = (short) 0;
-            stHdrOo4Oindex1.siUnique = (short) 0;
-            stHdrOo4Oindex1.siFldsInKey = (short) 1;
+            stHdrOo4Oindex1.siPrimary = 0;
+            stHdrOo4Oindex1.siUnique = 0;
+            stHdrOo4Oindex1.siFldsInKey = 1;
             stHdrOo4Oindex1.lKeyLen = 10L;
             // The non-unique key is on column 2, Appointment, so several rows can share one
             // appointment.
-            stHdrOo4Oindex1.siColIdxId = new short[1]{ (short) 2 };
+            stHdrOo4Oindex1.siColIdxId = new short[1]{ 2 };
             hdrOo4OindexList.Add(stHdrOo4Oindex1);
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex2 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex2.szTableName = "PTSURG";
-            stHdrOo4Oindex2.siIdxId = (short) 2;
+            stHdrOo4Oindex2.siIdxId = 2;
             // The primary index is the second entry, so siPrimaryIdx is 1. Its key is column 1,
             // PtSurg.
             stHdrOo4Oindex2.szName = "PTSURG_PRIMARY";
-            stHdrOo4Oindex2.siPrimary = (short) 1;
-            stHdrOo4Oindex2.siUnique = (short) 1;
-            stHdrOo4Oindex2.siFldsInKey = (short) 1;
+            stHdrOo4Oindex2.siPrimary = 1;
+            stHdrOo4Oindex2.siUnique = 1;
+            stHdrOo4Oindex2.siFldsInKey = 1;
             stHdrOo4Oindex2.lKeyLen = 10L;
-            stHdrOo4Oindex2.siColIdxId = new short[1]{ (short) 1 };
+            stHdrOo4Oindex2.siColIdxId = new short[1]{ 1 };
             hdrOo4OindexList.Add(stHdrOo4Oindex2);
             this.PTSURG_idx = hdrOo4OindexList;
             // lRecSize = 198 + 2 = 200, from the IsPediatric end offset. siNumCol 20 must equal
@@ -265,12 +265,12 @@ namespace DbUpgradeUtils.dbCheck708
             this.PTSURG_tab = new dbCheckShared.stHdrOO4Otbl()
             {
                 szTableName = "PTSURG",
-                siNumCol = (short) 20,
+                siNumCol = 20,
                 lRecSize = 200L,
                 lBufSize = 314L,
                 pColumn = this.PTSURG_col,
-                siNumIdx = (short) 2,
-                siPrimaryIdx = (short) 1,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
                 pIndex = this.PTSURG_idx
             };
         }

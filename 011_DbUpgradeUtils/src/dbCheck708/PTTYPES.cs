@@ -30,9 +30,9 @@ namespace DbUpgradeUtils.dbCheck708
       {
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 1,
+          siColId = 1,
           szName = "Patient",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 0L,
           lEndPos = 8L,
@@ -40,9 +40,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 2,
+          siColId = 2,
           szName = "PatType",
-          siType = (short) 96,
+          siType = 96,
           lPrec = 6L,
           lBegPos = 10L,
           lEndPos = 17L,
@@ -50,9 +50,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 3,
+          siColId = 3,
           szName = "Deleted",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 5L,
           lBegPos = 19L,
           lEndPos = 27L,
@@ -60,9 +60,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 4,
+          siColId = 4,
           szName = "Audit",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 29L,
           lEndPos = 37L,
@@ -72,18 +72,18 @@ namespace DbUpgradeUtils.dbCheck708
             List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList = new List<dbCheckShared.stHdrOO4Oindex>();
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex.szTableName = "PTTYPES";
-            stHdrOo4Oindex.siIdxId = (short) 1;
+            stHdrOo4Oindex.siIdxId = 1;
             stHdrOo4Oindex.szName = "PTTYPES_PRIMARY";
-            stHdrOo4Oindex.siPrimary = (short) 1;
-            stHdrOo4Oindex.siUnique = (short) 1;
+            stHdrOo4Oindex.siPrimary = 1;
+            stHdrOo4Oindex.siUnique = 1;
             // This is a composite unique key on Patient and PatType (ids 1 and 2). Each patient
             // can hold a given type only once.
-            stHdrOo4Oindex.siFldsInKey = (short) 2;
+            stHdrOo4Oindex.siFldsInKey = 2;
             stHdrOo4Oindex.lKeyLen = 19L;
             stHdrOo4Oindex.siColIdxId = new short[2]
             {
-        (short) 1,
-        (short) 2
+        1,
+        2
             };
             hdrOo4OindexList.Add(stHdrOo4Oindex);
             this.PTTYPES_idx = hdrOo4OindexList;
@@ -91,12 +91,12 @@ namespace DbUpgradeUtils.dbCheck708
             this.PTTYPES_tab = new dbCheckShared.stHdrOO4Otbl()
             {
                 szTableName = "PTTYPES",
-                siNumCol = (short) 4,
+                siNumCol = 4,
                 lRecSize = 39L,
                 lBufSize = 50L,
                 pColumn = this.PTTYPES_col,
-                siNumIdx = (short) 1,
-                siPrimaryIdx = (short) 0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.PTTYPES_idx
             };
         }

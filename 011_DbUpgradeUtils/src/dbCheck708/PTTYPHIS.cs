@@ -31,9 +31,9 @@ namespace DbUpgradeUtils.dbCheck708
       {
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 1,
+          siColId = 1,
           szName = "Id",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 0L,
           lEndPos = 8L,
@@ -41,9 +41,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 2,
+          siColId = 2,
           szName = "Patient",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 10L,
           lEndPos = 18L,
@@ -51,9 +51,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 3,
+          siColId = 3,
           szName = "PatType",
-          siType = (short) 96,
+          siType = 96,
           lPrec = 6L,
           lBegPos = 20L,
           lEndPos = 27L,
@@ -61,9 +61,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 4,
+          siColId = 4,
           szName = "Deleted",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 5L,
           lBegPos = 29L,
           lEndPos = 37L,
@@ -71,9 +71,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 5,
+          siColId = 5,
           szName = "Audit",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 39L,
           lEndPos = 47L,
@@ -83,30 +83,30 @@ namespace DbUpgradeUtils.dbCheck708
             List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList = new List<dbCheckShared.stHdrOO4Oindex>();
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex1 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex1.szTableName = "PTTYPHIS";
-            stHdrOo4Oindex1.siIdxId = (short) 1;
+            stHdrOo4Oindex1.siIdxId = 1;
             // Here the primary index is the first entry, so siPrimaryIdx below is 0, unlike
             // PTSUMMH where it is second.
             stHdrOo4Oindex1.szName = "PTTYPHIS_PRIMARY";
-            stHdrOo4Oindex1.siPrimary = (short) 1;
-            stHdrOo4Oindex1.siUnique = (short) 1;
-            stHdrOo4Oindex1.siFldsInKey = (short) 1;
+            stHdrOo4Oindex1.siPrimary = 1;
+            stHdrOo4Oindex1.siUnique = 1;
+            stHdrOo4Oindex1.siFldsInKey = 1;
             stHdrOo4Oindex1.lKeyLen = 10L;
-            stHdrOo4Oindex1.siColIdxId = new short[1]{ (short) 1 };
+            stHdrOo4Oindex1.siColIdxId = new short[1]{ 1 };
             hdrOo4OindexList.Add(stHdrOo4Oindex1);
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex2 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex2.szTableName = "PTTYPHIS";
-            stHdrOo4Oindex2.siIdxId = (short) 2;
+            stHdrOo4Oindex2.siIdxId = 2;
             stHdrOo4Oindex2.szName = "PTTYPHIS_PTTYPE";
-            stHdrOo4Oindex2.siPrimary = (short) 0;
-            stHdrOo4Oindex2.siUnique = (short) 0;
+            stHdrOo4Oindex2.siPrimary = 0;
+            stHdrOo4Oindex2.siUnique = 0;
             // This is a non-unique Patient + PatType key (ids 2 and 3). History rows can repeat a
             // pair that PTTYPES keeps unique.
-            stHdrOo4Oindex2.siFldsInKey = (short) 2;
+            stHdrOo4Oindex2.siFldsInKey = 2;
             stHdrOo4Oindex2.lKeyLen = 19L;
             stHdrOo4Oindex2.siColIdxId = new short[2]
             {
-        (short) 2,
-        (short) 3
+        2,
+        3
             };
             hdrOo4OindexList.Add(stHdrOo4Oindex2);
             this.PTTYPHIS_idx = hdrOo4OindexList;
@@ -114,12 +114,12 @@ namespace DbUpgradeUtils.dbCheck708
             this.PTTYPHIS_tab = new dbCheckShared.stHdrOO4Otbl()
             {
                 szTableName = "PTTYPHIS",
-                siNumCol = (short) 5,
+                siNumCol = 5,
                 lRecSize = 49L,
                 lBufSize = 66L,
                 pColumn = this.PTTYPHIS_col,
-                siNumIdx = (short) 2,
-                siPrimaryIdx = (short) 0,
+                siNumIdx = 2,
+                siPrimaryIdx = 0,
                 pIndex = this.PTTYPHIS_idx
             };
         }

@@ -32,9 +32,9 @@ namespace DbUpgradeUtils.dbCheck708
         new dbCheckShared.stHdrOO4Ocol
         {
           // Column ids are one-based. The indexes refer to Appointment as 2 and EntryTime as 4.
-          siColId = (short) 1,
+          siColId = 1,
           szName = "PtVital",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 0L,
           lEndPos = 8L,
@@ -42,9 +42,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 2,
+          siColId = 2,
           szName = "Appointment",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 10L,
           lEndPos = 18L,
@@ -52,9 +52,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 3,
+          siColId = 3,
           szName = "EntryMode",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 5L,
           lBegPos = 20L,
           lEndPos = 28L,
@@ -62,9 +62,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 4,
+          siColId = 4,
           szName = "EntryTime",
-          siType = (short) 12,
+          siType = 12,
           lPrec = 1L,
           lBegPos = 30L,
           lEndPos = 38L,
@@ -72,9 +72,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 5,
+          siColId = 5,
           szName = "Error",
-          siType = (short) 96,
+          siType = 96,
           lPrec = 7L,
           lBegPos = 40L,
           lEndPos = 48L,
@@ -82,9 +82,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 6,
+          siColId = 6,
           szName = "Artifact",
-          siType = (short) 96,
+          siType = 96,
           lPrec = 7L,
           lBegPos = 50L,
           lEndPos = 58L,
@@ -92,9 +92,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 7,
+          siColId = 7,
           szName = "HeartRate",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 5L,
           lBegPos = 60L,
           lEndPos = 68L,
@@ -102,9 +102,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 8,
+          siColId = 8,
           szName = "Temperature",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 5L,
           lBegPos = 70L,
           lEndPos = 78L,
@@ -112,9 +112,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 9,
+          siColId = 9,
           szName = "RespRate",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 5L,
           lBegPos = 80L,
           lEndPos = 88L,
@@ -122,9 +122,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 10,
+          siColId = 10,
           szName = "SystolicBP",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 5L,
           lBegPos = 90L,
           lEndPos = 98L,
@@ -132,9 +132,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 11,
+          siColId = 11,
           szName = "DiastolicBP",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 5L,
           lBegPos = 100L,
           lEndPos = 108L,
@@ -142,9 +142,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 12,
+          siColId = 12,
           szName = "SpO2",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 5L,
           lBegPos = 110L,
           lEndPos = 118L,
@@ -152,9 +152,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 13,
+          siColId = 13,
           szName = "ECO2",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 5L,
           lBegPos = 120L,
           lEndPos = 128L,
@@ -162,9 +162,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 14,
+          siColId = 14,
           szName = "Audit",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 10L,
           lBegPos = 130L,
           lEndPos = 138L,
@@ -172,9 +172,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 15,
+          siColId = 15,
           szName = "VitMon",
-          siType = (short) 96,
+          siType = 96,
           lPrec = 6L,
           lBegPos = 140L,
           lEndPos = 147L,
@@ -182,9 +182,9 @@ namespace DbUpgradeUtils.dbCheck708
         },
         new dbCheckShared.stHdrOO4Ocol
         {
-          siColId = (short) 16,
+          siColId = 16,
           szName = "Deleted",
-          siType = (short) 2,
+          siType = 2,
           lPrec = 5L,
           lBegPos = 149L,
           lEndPos = 157L,
@@ -194,30 +194,30 @@ namespace DbUpgradeUtils.dbCheck708
             List<dbCheckShared.stHdrOO4Oindex> hdrOo4OindexList = new List<dbCheckShared.stHdrOO4Oindex>();
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex1 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex1.szTableName = "PTVITAL";
-            stHdrOo4Oindex1.siIdxId = (short) 1;
+            stHdrOo4Oindex1.siIdxId = 1;
             stHdrOo4Oindex1.szName = "PTVITAL_APPTENTRYTIMEKEY";
-            stHdrOo4Oindex1.siPrimary = (short) 0;
-            stHdrOo4Oindex1.siUnique = (short) 0;
-            stHdrOo4Oindex1.siFldsInKey = (short) 2;
+            stHdrOo4Oindex1.siPrimary = 0;
+            stHdrOo4Oindex1.siUnique = 0;
+            stHdrOo4Oindex1.siFldsInKey = 2;
             // This key spans Appointment and EntryTime (ids 2 and 4). Its lKeyLen of 20 differs
             // from the 19 used for the type 2 + type 96 keys in other tables.
             stHdrOo4Oindex1.lKeyLen = 20L;
             stHdrOo4Oindex1.siColIdxId = new short[2]
             {
-        (short) 2,
-        (short) 4
+        2,
+        4
             };
             hdrOo4OindexList.Add(stHdrOo4Oindex1);
             dbCheckShared.stHdrOO4Oindex stHdrOo4Oindex2 = new dbCheckShared.stHdrOO4Oindex();
             stHdrOo4Oindex2.szTableName = "PTVITAL";
-            stHdrOo4Oindex2.siIdxId = (short) 2;
+            stHdrOo4Oindex2.siIdxId = 2;
             // The primary index is the second entry, which matches siPrimaryIdx = 1 below.
             stHdrOo4Oindex2.szName = "PTVITAL_PRIMARY";
-            stHdrOo4Oindex2.siPrimary = (short) 1;
-            stHdrOo4Oindex2.siUnique = (short) 1;
-            stHdrOo4Oindex2.siFldsInKey = (short) 1;
+            stHdrOo4Oindex2.siPrimary = 1;
+            stHdrOo4Oindex2.siUnique = 1;
+            stHdrOo4Oindex2.siFldsInKey = 1;
             stHdrOo4Oindex2.lKeyLen = 10L;
-            stHdrOo4Oindex2.siColIdxId = new short[1]{ (short) 1 };
+            stHdrOo4Oindex2.siColIdxId = new short[1]{ 1 };
             hdrOo4OindexList.Add(stHdrOo4Oindex2);
             this.PTVITAL_idx = hdrOo4OindexList;
             // lRecSize = 157 + 2 = 159, from the Deleted end offset. siNumCol 16 must equal the
@@ -225,12 +225,12 @@ namespace DbUpgradeUtils.dbCheck708
             this.PTVITAL_tab = new dbCheckShared.stHdrOO4Otbl()
             {
                 szTableName = "PTVITAL",
-                siNumCol = (short) 16,
+                siNumCol = 16,
                 lRecSize = 159L,
                 lBufSize = 234L,
                 pColumn = this.PTVITAL_col,
-                siNumIdx = (short) 2,
-                siPrimaryIdx = (short) 1,
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
                 pIndex = this.PTVITAL_idx
             };
         }

@@ -77,7 +77,7 @@ namespace DbUpgradeUtils.dbCheck708
                                     siUnique = 1,  
                                     siFldsInKey = 1,
                                     lKeyLen  = 9,
-                                    siColIdxId = new short[] { (short)1 } }
+                                    siColIdxId = new short[] { 1 } }
 
             };
 

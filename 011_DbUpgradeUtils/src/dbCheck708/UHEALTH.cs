@@ -131,7 +131,7 @@ namespace DbUpgradeUtils.dbCheck708
                                     siUnique = 1,  
                                     siFldsInKey = 1,
                                     lKeyLen  = 10,
-                                    siColIdxId = new short[] { (short)1 } },
+                                    siColIdxId = new short[] { 1 } },
 
                                new stHdrOO4Oindex {
                                     szTableName = "UHEALTH",
@@ -141,7 +141,7 @@ namespace DbUpgradeUtils.dbCheck708
                                     siUnique = 0,  
                                     siFldsInKey = 1,
                                     lKeyLen  = 10,
-                                    siColIdxId = new short[] { (short)2 } }
+                                    siColIdxId = new short[] { 2 } }
 
             };
 

@@ -93,7 +93,7 @@ namespace DbUpgradeUtils.dbCheck708
                                     siUnique = 1,  
                                     siFldsInKey = 1,
                                     lKeyLen  = 10,
-                                    siColIdxId = new short[] { (short)1 } }
+                                    siColIdxId = new short[] { 1 } }
 
             };
 

@@ -35,7 +35,7 @@ namespace DbUpgradeUtils.dbCheck709
              CODE_MAPPING_idx = new List<stHdrOO4Oindex>
              {
                  new stHdrOO4Oindex { szTableName = "CODE_MAPPING", siIdxId=1, szName="CODE_MAPPING_PK", siPrimary=1, siUnique=1, siFldsInKey=2, lKeyLen=268,
-                                      siColIdxId = new short[]{ (short) 1, 3} }
+                                      siColIdxId = new short[]{ 1, 3} }
              };
  
              CODE_MAPPING_tab = new stHdrOO4Otbl

@@ -30,7 +30,7 @@ namespace DbUpgradeUtils.dbCheck709
              COMACC_idx = new List<stHdrOO4Oindex>
              {
                  new stHdrOO4Oindex { szTableName = "COMACC", siIdxId=1, szName="COMACC_PK", siPrimary=1, siUnique=1, siFldsInKey=2, lKeyLen=20,
-                                      siColIdxId = new short[]{ (short) 1, 2} }
+                                      siColIdxId = new short[]{ 1, 2} }
              };
  
              COMACC_tab = new stHdrOO4Otbl

@@ -48,7 +48,7 @@ namespace DbUpgradeUtils.dbCheck709
                  new stHdrOO4Oindex { szTableName = "COMMENT2", siIdxId=2, szName="COMMENT2_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10,
                                       siColIdxId = new []{ (short) 1} },
                  new stHdrOO4Oindex { szTableName = "COMMENT2", siIdxId=3, szName="COMMENT2_Type", siPrimary=0, siUnique=0, siFldsInKey=3, lKeyLen=30,
-                                      siColIdxId = new short[]{ (short) 2, 5, 3} }
+                                      siColIdxId = new short[]{ 2, 5, 3} }
              };
  
              COMMENT2_tab = new stHdrOO4Otbl

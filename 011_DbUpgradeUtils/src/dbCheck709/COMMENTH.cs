@@ -44,7 +44,7 @@ namespace DbUpgradeUtils.dbCheck709
              COMMENTH_idx = new List<stHdrOO4Oindex>
              {
                  new stHdrOO4Oindex { szTableName = "COMMENTH", siIdxId=1, szName="COMMENTH_CODE", siPrimary=0, siUnique=0, siFldsInKey=2, lKeyLen=20,
-                                      siColIdxId = new short[]{ (short) 4, 12} },
+                                      siColIdxId = new short[]{ 4, 12} },
                  new stHdrOO4Oindex { szTableName = "COMMENTH", siIdxId=2, szName="COMMENTH_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10,
                                       siColIdxId = new []{ (short) 1} }
              };

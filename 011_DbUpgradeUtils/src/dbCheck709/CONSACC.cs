@@ -32,7 +32,7 @@ namespace DbUpgradeUtils.dbCheck709
              CONSACC_idx = new List<stHdrOO4Oindex>
              {
                  new stHdrOO4Oindex { szTableName = "CONSACC", siIdxId=1, szName="CONSACC_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=2, lKeyLen=19,
-                                      siColIdxId = new short[]{ (short) 1, 2} }
+                                      siColIdxId = new short[]{ 1, 2} }
              };
  
              CONSACC_tab = new stHdrOO4Otbl

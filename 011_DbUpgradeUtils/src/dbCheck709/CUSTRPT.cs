@@ -53,12 +53,12 @@ namespace DbUpgradeUtils.dbCheck709
             CUSTRPT_tab = new stHdrOO4Otbl
       {
         szTableName = "CUSTRPT",
-        siNumCol = (short)15,
+        siNumCol = 15,
         lRecSize = 4889,
         lBufSize = 4946,
         pColumn = CUSTRPT_col,
-        siNumIdx = (short)1,
-        siPrimaryIdx = (int)0,
+        siNumIdx = 1,
+        siPrimaryIdx = 0,
         pIndex = CUSTRPT_idx
       };
         }

@@ -31,12 +31,12 @@ namespace DbUpgradeUtils.dbCheck709
             CUSTTEXT_tab = new stHdrOO4Otbl
       {
         szTableName = "CUSTTEXT",
-        siNumCol = (short)3,
+        siNumCol = 3,
         lRecSize = 523,
         lBufSize = 530,
         pColumn = CUSTTEXT_col,
-        siNumIdx = (short)1,
-        siPrimaryIdx = (int)0,
+        siNumIdx = 1,
+        siPrimaryIdx = 0,
         pIndex = CUSTTEXT_idx
       };
         }

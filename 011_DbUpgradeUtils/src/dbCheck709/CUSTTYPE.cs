@@ -35,12 +35,12 @@ namespace DbUpgradeUtils.dbCheck709
             CUSTTYPE_tab = new stHdrOO4Otbl
       {
         szTableName = "CUSTTYPE",
-        siNumCol = (short)5,
+        siNumCol = 5,
         lRecSize = 63,
         lBufSize = 82,
         pColumn = CUSTTYPE_col,
-        siNumIdx = (short)1,
-        siPrimaryIdx = (int)0,
+        siNumIdx = 1,
+        siPrimaryIdx = 0,
         pIndex = CUSTTYPE_idx
       };
         }

@@ -41,12 +41,12 @@ namespace DbUpgradeUtils.dbCheck709
             CUST_QRY_tab = new stHdrOO4Otbl
       {
         szTableName = "CUST_QRY",
-        siNumCol = (short)7,
+        siNumCol = 7,
         lRecSize = 782,
         lBufSize = 810,
         pColumn = CUST_QRY_col,
-        siNumIdx = (short)2,
-        siPrimaryIdx = (int)0,
+        siNumIdx = 2,
+        siPrimaryIdx = 0,
         pIndex = CUST_QRY_idx
       };
         }

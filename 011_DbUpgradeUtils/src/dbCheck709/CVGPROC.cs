@@ -32,12 +32,12 @@ namespace DbUpgradeUtils.dbCheck709
             CVGPROC_tab = new stHdrOO4Otbl
       {
         szTableName = "CVGPROC",
-        siNumCol = (short)3,
+        siNumCol = 3,
         lRecSize = 30,
         lBufSize = 42,
         pColumn = CVGPROC_col,
-        siNumIdx = (short)1,
-        siPrimaryIdx = (int)0,
+        siNumIdx = 1,
+        siPrimaryIdx = 0,
         pIndex = CVGPROC_idx
       };
         }

@@ -172,8 +172,8 @@ namespace DbUpgradeUtils.dbCheck709
             };
 
             List<stHdrOO4Oindex> arrIdx = new List<stHdrOO4Oindex>();
-            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTEMPHIS", siIdxId = 1, szName = "PTEMPHIS_PRIMARY", siPrimary = (short)1, siUnique = (short)1, siFldsInKey = (short)1, lKeyLen = 10, siColIdxId = new short[] { (short)1 } });
-            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTEMPHIS", siIdxId = 2, szName = "PTEMPHIS_PTEMPLOYKEY", siPrimary = (short)0, siUnique = (short)0, siFldsInKey = (short)2, lKeyLen = 20, siColIdxId = new short[] { (short)3, (short)4 } });
+            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTEMPHIS", siIdxId = 1, szName = "PTEMPHIS_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTEMPHIS", siIdxId = 2, szName = "PTEMPHIS_PTEMPLOYKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 3, 4 } });
             PTEMPHIS_idx = arrIdx;
 
             PTEMPHIS_tab = new stHdrOO4Otbl
@@ -338,10 +338,10 @@ namespace DbUpgradeUtils.dbCheck709
             };
 
             List<stHdrOO4Oindex> arrIdx = new List<stHdrOO4Oindex>();
-            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTEMPLOY", siIdxId = 1, szName = "PTEMPLOY_EMPLOYER", siPrimary = (short)0, siUnique = (short)0, siFldsInKey = (short)1, lKeyLen = 10, siColIdxId = new short[] { (short)2 } });
-            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTEMPLOY", siIdxId = 2, szName = "PTEMPLOY_PATIENT", siPrimary = (short)0, siUnique = (short)0, siFldsInKey = (short)1, lKeyLen = 10, siColIdxId = new short[] { (short)1 } });
-            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTEMPLOY", siIdxId = 3, szName = "PTEMPLOY_PRIMARY", siPrimary = (short)1, siUnique = (short)1, siFldsInKey = (short)2, lKeyLen = 20, siColIdxId = new short[] { (short)1, (short)2 } });
-            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTEMPLOY", siIdxId = 4, szName = "PTEMPLOY_PRIMARYFLAGKEY", siPrimary = (short)0, siUnique = (short)0, siFldsInKey = (short)2, lKeyLen = 20, siColIdxId = new short[] { (short)1, (short)3 } });
+            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTEMPLOY", siIdxId = 1, szName = "PTEMPLOY_EMPLOYER", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2 } });
+            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTEMPLOY", siIdxId = 2, szName = "PTEMPLOY_PATIENT", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTEMPLOY", siIdxId = 3, szName = "PTEMPLOY_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 1, 2 } });
+            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTEMPLOY", siIdxId = 4, szName = "PTEMPLOY_PRIMARYFLAGKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 1, 3 } });
             PTEMPLOY_idx = arrIdx;
 
             PTEMPLOY_tab = new stHdrOO4Otbl
@@ -446,7 +446,7 @@ namespace DbUpgradeUtils.dbCheck709
             };
 
             List<stHdrOO4Oindex> arrIdx = new List<stHdrOO4Oindex>();
-            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTERX", siIdxId = 1, szName = "PTERX_PRIMARY", siPrimary = (short)1, siUnique = (short)1, siFldsInKey = (short)1, lKeyLen = 10, siColIdxId = new short[] { (short)1 } });
+            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTERX", siIdxId = 1, szName = "PTERX_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
             PTERX_idx = arrIdx;
 
             PTERX_tab = new stHdrOO4Otbl
@@ -551,8 +551,8 @@ namespace DbUpgradeUtils.dbCheck709
             };
 
             List<stHdrOO4Oindex> arrIdx = new List<stHdrOO4Oindex>();
-            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTFACUL", siIdxId = 1, szName = "PTFACUL_PATIENTKEY", siPrimary = (short)0, siUnique = (short)0, siFldsInKey = (short)3, lKeyLen = 38, siColIdxId = new short[] { (short)2, (short)3, (short)4 } });
-            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTFACUL", siIdxId = 2, szName = "PTFACUL_PRIMARY", siPrimary = (short)1, siUnique = (short)1, siFldsInKey = (short)1, lKeyLen = 10, siColIdxId = new short[] { (short)1 } });
+            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTFACUL", siIdxId = 1, szName = "PTFACUL_PATIENTKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 3, lKeyLen = 38, siColIdxId = new short[] { 2, 3, 4 } });
+            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTFACUL", siIdxId = 2, szName = "PTFACUL_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
             PTFACUL_idx = arrIdx;
 
             PTFACUL_tab = new stHdrOO4Otbl
@@ -667,8 +667,8 @@ namespace DbUpgradeUtils.dbCheck709
             };
 
             List<stHdrOO4Oindex> arrIdx = new List<stHdrOO4Oindex>();
-            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTFACULH", siIdxId = 1, szName = "PTFACULH_PRIMARY", siPrimary = (short)1, siUnique = (short)1, siFldsInKey = (short)1, lKeyLen = 10, siColIdxId = new short[] { (short)1 } });
-            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTFACULH", siIdxId = 2, szName = "PTFACULH_PTFACULKEY", siPrimary = (short)0, siUnique = (short)0, siFldsInKey = (short)1, lKeyLen = 10, siColIdxId = new short[] { (short)2 } });
+            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTFACULH", siIdxId = 1, szName = "PTFACULH_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTFACULH", siIdxId = 2, szName = "PTFACULH_PTFACULKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2 } });
             PTFACULH_idx = arrIdx;
 
             PTFACULH_tab = new stHdrOO4Otbl
@@ -803,9 +803,9 @@ namespace DbUpgradeUtils.dbCheck709
             };
 
             List<stHdrOO4Oindex> arrIdx = new List<stHdrOO4Oindex>();
-            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTFUND", siIdxId = 1, szName = "PTFUND_PATIENT", siPrimary = (short)0, siUnique = (short)0, siFldsInKey = (short)1, lKeyLen = 10, siColIdxId = new short[] { (short)2 } });
-            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTFUND", siIdxId = 2, szName = "PTFUND_PRIMARY", siPrimary = (short)1, siUnique = (short)1, siFldsInKey = (short)1, lKeyLen = 10, siColIdxId = new short[] { (short)1 } });
-            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTFUND", siIdxId = 3, szName = "PTFUND_TRXORIGRECNO", siPrimary = (short)0, siUnique = (short)0, siFldsInKey = (short)1, lKeyLen = 10, siColIdxId = new short[] { (short)7 } });
+            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTFUND", siIdxId = 1, szName = "PTFUND_PATIENT", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2 } });
+            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTFUND", siIdxId = 2, szName = "PTFUND_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+            arrIdx.Add(new stHdrOO4Oindex { szTableName = "PTFUND", siIdxId = 3, szName = "PTFUND_TRXORIGRECNO", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 7 } });
             PTFUND_idx = arrIdx;
 
             PTFUND_tab = new stHdrOO4Otbl

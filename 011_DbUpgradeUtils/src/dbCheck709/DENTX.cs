@@ -35,12 +35,12 @@ namespace DbUpgradeUtils.dbCheck709
             DENTX_tab = new stHdrOO4Otbl
       {
         szTableName = "DENTX",
-        siNumCol = (short)5,
+        siNumCol = 5,
         lRecSize = 50,
         lBufSize = 66,
         pColumn = DENTX_col,
-        siNumIdx = (short)1,
-        siPrimaryIdx = (int)0,
+        siNumIdx = 1,
+        siPrimaryIdx = 0,
         pIndex = DENTX_idx
       };
         }

@@ -45,12 +45,12 @@ namespace DbUpgradeUtils.dbCheck709
             DEPLIMIT_tab = new stHdrOO4Otbl
       {
         szTableName = "DEPLIMIT",
-        siNumCol = (short)12,
+        siNumCol = 12,
         lRecSize = 142,
         lBufSize = 194,
         pColumn = DEPLIMIT_col,
-        siNumIdx = (short)1,
-        siPrimaryIdx = (int)0,
+        siNumIdx = 1,
+        siPrimaryIdx = 0,
         pIndex = DEPLIMIT_idx
       };
         }

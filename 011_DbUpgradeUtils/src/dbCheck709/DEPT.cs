@@ -32,12 +32,12 @@ namespace DbUpgradeUtils.dbCheck709
             DEPT_tab = new stHdrOO4Otbl
       {
         szTableName = "DEPT",
-        siNumCol = (short)3,
+        siNumCol = 3,
         lRecSize = 72,
         lBufSize = 82,
         pColumn = DEPT_col,
-        siNumIdx = (short)1,
-        siPrimaryIdx = (int)0,
+        siNumIdx = 1,
+        siPrimaryIdx = 0,
         pIndex = DEPT_idx
       };
         }

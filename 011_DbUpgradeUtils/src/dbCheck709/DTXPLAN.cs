@@ -402,7 +402,7 @@ namespace DbUpgradeUtils.dbCheck709
 			siUnique = 0,
 			siFldsInKey = 1,
 			lKeyLen = 10,
-			siColIdxId = new short[] { (short)3 }
+			siColIdxId = new short[] { 3 }
 			});
 			idx.Add(new stHdrOO4Oindex()
 			{
@@ -413,7 +413,7 @@ namespace DbUpgradeUtils.dbCheck709
 			siUnique = 0,
 			siFldsInKey = 1,
 			lKeyLen = 10,
-			siColIdxId = new short[] { (short)21 }
+			siColIdxId = new short[] { 21 }
 			});
 			idx.Add(new stHdrOO4Oindex()
 			{
@@ -424,7 +424,7 @@ namespace DbUpgradeUtils.dbCheck709
 			siUnique = 0,
 			siFldsInKey = 1,
 			lKeyLen = 10,
-			siColIdxId = new short[] { (short)2 }
+			siColIdxId = new short[] { 2 }
 			});
 			// The primary index is the fourth entry, so siPrimaryIdx below is 3 because it counts
 			// from zero while siIdxId counts from one.
@@ -437,7 +437,7 @@ namespace DbUpgradeUtils.dbCheck709
 			siUnique = 1,
 			siFldsInKey = 1,
 			lKeyLen = 10,
-			siColIdxId = new short[] { (short)1 }
+			siColIdxId = new short[] { 1 }
 			});
 			idx.Add(new stHdrOO4Oindex()
 			{
@@ -448,7 +448,7 @@ namespace DbUpgradeUtils.dbCheck709
 			siUnique = 0,
 			siFldsInKey = 1,
 			lKeyLen = 10,
-			siColIdxId = new short[] { (short)20 }
+			siColIdxId = new short[] { 20 }
 			});
 			DTXPLAN_idx = idx;
 

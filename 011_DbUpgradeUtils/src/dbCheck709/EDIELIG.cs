@@ -119,7 +119,7 @@ namespace DbUpgradeUtils.dbCheck709
 			siUnique = 0,
 			siFldsInKey = 1,
 			lKeyLen = 10,
-			siColIdxId = new short[] { (short)2 }
+			siColIdxId = new short[] { 2 }
 			});
 			// The primary index is the second entry, hence siPrimaryIdx 1 below.
 			idx.Add(new stHdrOO4Oindex()
@@ -131,7 +131,7 @@ namespace DbUpgradeUtils.dbCheck709
 			siUnique = 1,
 			siFldsInKey = 1,
 			lKeyLen = 10,
-			siColIdxId = new short[] { (short)1 }
+			siColIdxId = new short[] { 1 }
 			});
 			EDIELIG_idx = idx;
 

@@ -77,7 +77,7 @@ namespace DbUpgradeUtils.dbCheck709
 			siUnique = 1,
 			siFldsInKey = 2,
 			lKeyLen = 19,
-			siColIdxId = new short[] { (short)1, (short)2 }
+			siColIdxId = new short[] { 1, 2 }
 			});
 			EDIERR_idx = idx;
 

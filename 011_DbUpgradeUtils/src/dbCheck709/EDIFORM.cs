@@ -166,7 +166,7 @@ namespace DbUpgradeUtils.dbCheck709
 			siUnique = 0,
 			siFldsInKey = 1,
 			lKeyLen = 10,
-			siColIdxId = new short[] { (short)6 }
+			siColIdxId = new short[] { 6 }
 			});
 			idx.Add(new stHdrOO4Oindex()
 			{
@@ -177,7 +177,7 @@ namespace DbUpgradeUtils.dbCheck709
 			siUnique = 1,
 			siFldsInKey = 1,
 			lKeyLen = 10,
-			siColIdxId = new short[] { (short)1 }
+			siColIdxId = new short[] { 1 }
 			});
 			EDIFORM_idx = idx;
 

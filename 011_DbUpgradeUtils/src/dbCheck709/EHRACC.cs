@@ -64,7 +64,7 @@ namespace DbUpgradeUtils.dbCheck709
 			siUnique = 1,
 			siFldsInKey = 2,
 			lKeyLen = 20,
-			siColIdxId = new short[] { (short)1, (short)2 }
+			siColIdxId = new short[] { 1, 2 }
 			});
 			EHRACC_idx = idx;
 

@@ -44,23 +44,23 @@ namespace DbUpgradeUtils.dbCheck709
             // every type 2 column whatever its lPrec. When inserting or resizing a column, shift
             // every later position so this stays true.
             this.IDLSCHH_col = new List<stHdrOO4Ocol>{
-                new stHdrOO4Ocol() {siColId = (short)1, szName = "IdlSchH", siType = (short)2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)2, szName = "Id", siType = (short)2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)3, szName = "WschitemId", siType = (short)2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)4, szName = "StartTime", siType = (short)2, lPrec = 10, lBegPos = 30, lEndPos = 38, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)5, szName = "EndTime", siType = (short)2, lPrec = 10, lBegPos = 40, lEndPos = 48, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)6, szName = "Preferred", siType = (short)96, lPrec = 6, lBegPos = 50, lEndPos = 57, lMaxLen = 7},
-                new stHdrOO4Ocol() {siColId = (short)7, szName = "Restricted1", siType = (short)96, lPrec = 6, lBegPos = 59, lEndPos = 66, lMaxLen = 7},
-                new stHdrOO4Ocol() {siColId = (short)8, szName = "Restricted2", siType = (short)96, lPrec = 6, lBegPos = 68, lEndPos = 75, lMaxLen = 7},
-                new stHdrOO4Ocol() {siColId = (short)9, szName = "Restricted3", siType = (short)96, lPrec = 6, lBegPos = 77, lEndPos = 84, lMaxLen = 7},
-                new stHdrOO4Ocol() {siColId = (short)10, szName = "Restricted4", siType = (short)96, lPrec = 6, lBegPos = 86, lEndPos = 93, lMaxLen = 7},
-                new stHdrOO4Ocol() {siColId = (short)11, szName = "Deleted", siType = (short)2, lPrec = 5, lBegPos = 95, lEndPos = 103, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)12, szName = "AuditId", siType = (short)2, lPrec = 10, lBegPos = 105, lEndPos = 113, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)13, szName = "Enforced", siType = (short)2, lPrec = 5, lBegPos = 115, lEndPos = 123, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)14, szName = "MaxWaitDays", siType = (short)2, lPrec = 5, lBegPos = 125, lEndPos = 133, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)15, szName = "HoldTime", siType = (short)2, lPrec = 10, lBegPos = 135, lEndPos = 143, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)16, szName = "ReleaseDays", siType = (short)2, lPrec = 5, lBegPos = 145, lEndPos = 153, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)17, szName = "ReleaseTime", siType = (short)2, lPrec = 10, lBegPos = 155, lEndPos = 163, lMaxLen = 8}};
+                new stHdrOO4Ocol() {siColId = 1, szName = "IdlSchH", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 2, szName = "Id", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 3, szName = "WschitemId", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 4, szName = "StartTime", siType = 2, lPrec = 10, lBegPos = 30, lEndPos = 38, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 5, szName = "EndTime", siType = 2, lPrec = 10, lBegPos = 40, lEndPos = 48, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 6, szName = "Preferred", siType = 96, lPrec = 6, lBegPos = 50, lEndPos = 57, lMaxLen = 7},
+                new stHdrOO4Ocol() {siColId = 7, szName = "Restricted1", siType = 96, lPrec = 6, lBegPos = 59, lEndPos = 66, lMaxLen = 7},
+                new stHdrOO4Ocol() {siColId = 8, szName = "Restricted2", siType = 96, lPrec = 6, lBegPos = 68, lEndPos = 75, lMaxLen = 7},
+                new stHdrOO4Ocol() {siColId = 9, szName = "Restricted3", siType = 96, lPrec = 6, lBegPos = 77, lEndPos = 84, lMaxLen = 7},
+                new stHdrOO4Ocol() {siColId = 10, szName = "Restricted4", siType = 96, lPrec = 6, lBegPos = 86, lEndPos = 93, lMaxLen = 7},
+                new stHdrOO4Ocol() {siColId = 11, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 95, lEndPos = 103, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 12, szName = "AuditId", siType = 2, lPrec = 10, lBegPos = 105, lEndPos = 113, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 13, szName = "Enforced", siType = 2, lPrec = 5, lBegPos = 115, lEndPos = 123, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 14, szName = "MaxWaitDays", siType = 2, lPrec = 5, lBegPos = 125, lEndPos = 133, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 15, szName = "HoldTime", siType = 2, lPrec = 10, lBegPos = 135, lEndPos = 143, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 16, szName = "ReleaseDays", siType = 2, lPrec = 5, lBegPos = 145, lEndPos = 153, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 17, szName = "ReleaseTime", siType = 2, lPrec = 10, lBegPos = 155, lEndPos = 163, lMaxLen = 8}};
 
             // The index order here matters. siPrimaryIdx in the table definition is a zero-based
             // position in this list.
@@ -70,36 +70,36 @@ namespace DbUpgradeUtils.dbCheck709
             // is the 8-byte column plus the 2-byte gap.
             lidx.Add(new stHdrOO4Oindex() {
                 szTableName = "IDLSCHH",
-                siIdxId = (short)1,
+                siIdxId = 1,
                 szName = "IDLSCHH_IDEALSCH",
-                siPrimary = (short)0,
-                siUnique = (short)0,
-                siFldsInKey = (short)1,
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
                 lKeyLen = 10,
-                siColIdxId = new short[]{(short)2}});
+                siColIdxId = new short[]{2}});
             // This index is second in the list, which is why the table's siPrimaryIdx is 1.
             // Putting it first would require siPrimaryIdx 0.
             lidx.Add(new stHdrOO4Oindex() {
                 szTableName = "IDLSCHH",
-                siIdxId = (short)2,
+                siIdxId = 2,
                 szName = "IDLSCHH_PRIMARY",
-                siPrimary = (short)1,
-                siUnique = (short)1,
-                siFldsInKey = (short)1,
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
                 lKeyLen = 10,
-                siColIdxId = new short[]{(short)1}});
+                siColIdxId = new short[]{1}});
       		this.IDLSCHH_idx = lidx;
 
             // lRecSize 165 is the last column's end (163) plus the 2-byte gap. siNumCol and
             // siNumIdx must match the list counts (17 and 2).
             this.IDLSCHH_tab = new stHdrOO4Otbl(){ 
 				szTableName = "IDLSCHH", 
-				siNumCol = (short)17, 
-				lRecSize = (long)165, 
-				lBufSize = (long)242, 
+				siNumCol = 17, 
+				lRecSize = 165, 
+				lBufSize = 242, 
 				pColumn = this.IDLSCHH_col, 
-				siNumIdx = (short)2, 
-				siPrimaryIdx = (short)1, 
+				siNumIdx = 2, 
+				siPrimaryIdx = 1, 
 				pIndex = this.IDLSCHH_idx} ;
     	}
     }    

@@ -39,10 +39,10 @@ namespace DbUpgradeUtils.dbCheck709
             // There are four 8-byte numeric columns at a stride of 10 (0, 10, 20, 30). Show and
             // Order have lPrec 5 but still take 8 bytes.
             this.INDACC_col = new List<stHdrOO4Ocol>{
-                new stHdrOO4Ocol() {siColId = (short)1, szName = "Indicat", siType = (short)2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)2, szName = "SLevel", siType = (short)2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)3, szName = "Show", siType = (short)2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)4, szName = "Order", siType = (short)2, lPrec = 5, lBegPos = 30, lEndPos = 38, lMaxLen = 8}};
+                new stHdrOO4Ocol() {siColId = 1, szName = "Indicat", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 2, szName = "SLevel", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 3, szName = "Show", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 4, szName = "Order", siType = 2, lPrec = 5, lBegPos = 30, lEndPos = 38, lMaxLen = 8}};
 
             List<stHdrOO4Oindex> lidx = new List<stHdrOO4Oindex>();
 
@@ -50,24 +50,24 @@ namespace DbUpgradeUtils.dbCheck709
             // the array length. lKeyLen 20 is two columns at 10 each (8 bytes plus 2).
             lidx.Add(new stHdrOO4Oindex() {
                 szTableName = "INDACC",
-                siIdxId = (short)1,
+                siIdxId = 1,
                 szName = "INDACC_PRIMARY",
-                siPrimary = (short)1,
-                siUnique = (short)1,
-                siFldsInKey = (short)2,
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 2,
                 lKeyLen = 20,
-                siColIdxId = new short[]{(short)1, (short)2}});
+                siColIdxId = new short[]{1, 2}});
       		this.INDACC_idx = lidx;
 
             // lRecSize 40 is Order's end (38) plus 2.
             this.INDACC_tab = new stHdrOO4Otbl(){ 
 				szTableName = "INDACC", 
-				siNumCol = (short)4, 
-				lRecSize = (long)40, 
-				lBufSize = (long)58, 
+				siNumCol = 4, 
+				lRecSize = 40, 
+				lBufSize = 58, 
 				pColumn = this.INDACC_col, 
-				siNumIdx = (short)1, 
-				siPrimaryIdx = (short)0, 
+				siNumIdx = 1, 
+				siPrimaryIdx = 0, 
 				pIndex = this.INDACC_idx} ;
     	}
     }    

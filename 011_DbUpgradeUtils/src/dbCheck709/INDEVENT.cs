@@ -39,8 +39,8 @@ namespace DbUpgradeUtils.dbCheck709
             // EventId has lPrec 5 but takes the same 8 bytes as Indicat. It starts at 10, two
             // bytes after Indicat ends at 8.
             this.INDEVENT_col = new List<stHdrOO4Ocol>{
-                new stHdrOO4Ocol() {siColId = (short)1, szName = "Indicat", siType = (short)2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)2, szName = "EventId", siType = (short)2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8}};
+                new stHdrOO4Ocol() {siColId = 1, szName = "Indicat", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 2, szName = "EventId", siType = 2, lPrec = 5, lBegPos = 10, lEndPos = 18, lMaxLen = 8}};
 
             List<stHdrOO4Oindex> lidx = new List<stHdrOO4Oindex>();
 
@@ -48,25 +48,25 @@ namespace DbUpgradeUtils.dbCheck709
             // 10 = 20.
             lidx.Add(new stHdrOO4Oindex() {
                 szTableName = "INDEVENT",
-                siIdxId = (short)1,
+                siIdxId = 1,
                 szName = "INDEVENT_PRIMARY",
-                siPrimary = (short)1,
-                siUnique = (short)1,
-                siFldsInKey = (short)2,
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 2,
                 lKeyLen = 20,
-                siColIdxId = new short[]{(short)1, (short)2}});
+                siColIdxId = new short[]{1, 2}});
       		this.INDEVENT_idx = lidx;
 
             // lRecSize 20 is 18 + 2. Because the key spans every column, the key length and the
             // record size are equal here.
             this.INDEVENT_tab = new stHdrOO4Otbl(){ 
 				szTableName = "INDEVENT", 
-				siNumCol = (short)2, 
-				lRecSize = (long)20, 
-				lBufSize = (long)26, 
+				siNumCol = 2, 
+				lRecSize = 20, 
+				lBufSize = 26, 
 				pColumn = this.INDEVENT_col, 
-				siNumIdx = (short)1, 
-				siPrimaryIdx = (short)0, 
+				siNumIdx = 1, 
+				siPrimaryIdx = 0, 
 				pIndex = this.INDEVENT_idx} ;
     	}
     }    

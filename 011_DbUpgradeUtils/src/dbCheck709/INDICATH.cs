@@ -42,22 +42,22 @@ namespace DbUpgradeUtils.dbCheck709
             // is type 12 and takes 8 bytes. Text columns take lPrec + 1 bytes, and each start is
             // the previous end plus 2.
             this.INDICATH_col = new List<stHdrOO4Ocol>{
-                new stHdrOO4Ocol() {siColId = (short)1, szName = "IndicatH", siType = (short)2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)2, szName = "Indicat", siType = (short)2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)3, szName = "Description", siType = (short)1, lPrec = 50, lBegPos = 20, lEndPos = 71, lMaxLen = 51},
-                new stHdrOO4Ocol() {siColId = (short)4, szName = "IndicatorType", siType = (short)2, lPrec = 5, lBegPos = 73, lEndPos = 81, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)5, szName = "FunctionName", siType = (short)1, lPrec = 50, lBegPos = 83, lEndPos = 134, lMaxLen = 51},
-                new stHdrOO4Ocol() {siColId = (short)6, szName = "RefreshTime", siType = (short)2, lPrec = 10, lBegPos = 136, lEndPos = 144, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)7, szName = "PatientBased", siType = (short)2, lPrec = 5, lBegPos = 146, lEndPos = 154, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)8, szName = "TextColor", siType = (short)2, lPrec = 10, lBegPos = 156, lEndPos = 164, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)9, szName = "BackgroundColor", siType = (short)2, lPrec = 10, lBegPos = 166, lEndPos = 174, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)10, szName = "Inactive", siType = (short)2, lPrec = 5, lBegPos = 176, lEndPos = 184, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)11, szName = "Deleted", siType = (short)2, lPrec = 5, lBegPos = 186, lEndPos = 194, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)12, szName = "IsIntervention", siType = (short)2, lPrec = 5, lBegPos = 196, lEndPos = 204, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)13, szName = "ModifiedDate", siType = (short)12, lPrec = 1, lBegPos = 206, lEndPos = 214, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)14, szName = "DetailFunction", siType = (short)1, lPrec = 50, lBegPos = 216, lEndPos = 267, lMaxLen = 51},
-                new stHdrOO4Ocol() {siColId = (short)15, szName = "EventInputData", siType = (short)2, lPrec = 5, lBegPos = 269, lEndPos = 277, lMaxLen = 8},
-                new stHdrOO4Ocol() {siColId = (short)16, szName = "RefreshType", siType = (short)2, lPrec = 5, lBegPos = 279, lEndPos = 287, lMaxLen = 8}};
+                new stHdrOO4Ocol() {siColId = 1, szName = "IndicatH", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 2, szName = "Indicat", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 3, szName = "Description", siType = 1, lPrec = 50, lBegPos = 20, lEndPos = 71, lMaxLen = 51},
+                new stHdrOO4Ocol() {siColId = 4, szName = "IndicatorType", siType = 2, lPrec = 5, lBegPos = 73, lEndPos = 81, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 5, szName = "FunctionName", siType = 1, lPrec = 50, lBegPos = 83, lEndPos = 134, lMaxLen = 51},
+                new stHdrOO4Ocol() {siColId = 6, szName = "RefreshTime", siType = 2, lPrec = 10, lBegPos = 136, lEndPos = 144, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 7, szName = "PatientBased", siType = 2, lPrec = 5, lBegPos = 146, lEndPos = 154, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 8, szName = "TextColor", siType = 2, lPrec = 10, lBegPos = 156, lEndPos = 164, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 9, szName = "BackgroundColor", siType = 2, lPrec = 10, lBegPos = 166, lEndPos = 174, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 10, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = 176, lEndPos = 184, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 11, szName = "Deleted", siType = 2, lPrec = 5, lBegPos = 186, lEndPos = 194, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 12, szName = "IsIntervention", siType = 2, lPrec = 5, lBegPos = 196, lEndPos = 204, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 13, szName = "ModifiedDate", siType = 12, lPrec = 1, lBegPos = 206, lEndPos = 214, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 14, szName = "DetailFunction", siType = 1, lPrec = 50, lBegPos = 216, lEndPos = 267, lMaxLen = 51},
+                new stHdrOO4Ocol() {siColId = 15, szName = "EventInputData", siType = 2, lPrec = 5, lBegPos = 269, lEndPos = 277, lMaxLen = 8},
+                new stHdrOO4Ocol() {siColId = 16, szName = "RefreshType", siType = 2, lPrec = 5, lBegPos = 279, lEndPos = 287, lMaxLen = 8}};
 
             List<stHdrOO4Oindex> lidx = new List<stHdrOO4Oindex>();
 
@@ -65,25 +65,25 @@ namespace DbUpgradeUtils.dbCheck709
             // in many rows. lKeyLen 10 is 8 bytes plus 2.
             lidx.Add(new stHdrOO4Oindex() {
                 szTableName = "INDICATH",
-                siIdxId = (short)1,
+                siIdxId = 1,
                 szName = "INDICATH_PRIMARY",
-                siPrimary = (short)1,
-                siUnique = (short)1,
-                siFldsInKey = (short)1,
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
                 lKeyLen = 10,
-                siColIdxId = new short[]{(short)1}});
+                siColIdxId = new short[]{1}});
       		this.INDICATH_idx = lidx;
 
             // lRecSize 289 is RefreshType's end (287) plus 2. The only index sits at list position
             // 0, so siPrimaryIdx is 0.
             this.INDICATH_tab = new stHdrOO4Otbl(){ 
 				szTableName = "INDICATH", 
-				siNumCol = (short)16, 
-				lRecSize = (long)289, 
-				lBufSize = (long)370, 
+				siNumCol = 16, 
+				lRecSize = 289, 
+				lBufSize = 370, 
 				pColumn = this.INDICATH_col, 
-				siNumIdx = (short)1, 
-				siPrimaryIdx = (short)0, 
+				siNumIdx = 1, 
+				siPrimaryIdx = 0, 
 				pIndex = this.INDICATH_idx} ;
     	}
     }    

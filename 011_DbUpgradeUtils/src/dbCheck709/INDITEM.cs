@@ -157,15 +157,15 @@ namespace DbUpgradeUtils.dbCheck709
             var indexes=new List<stHdrOO4Oindex>();
             var primaryIndex=new stHdrOO4Oindex();
             primaryIndex.szTableName="INDITEM";
-            primaryIndex.siIdxId=(short)1;
+            primaryIndex.siIdxId=1;
             primaryIndex.szName="INDITEM_PRIMARY";
-            primaryIndex.siPrimary=(short)1;
-            primaryIndex.siUnique=(short)1;
-            primaryIndex.siFldsInKey=(short)2;
+            primaryIndex.siPrimary=1;
+            primaryIndex.siUnique=1;
+            primaryIndex.siFldsInKey=2;
             primaryIndex.lKeyLen=20L;
             // The key is columns 1 and 2 (Indicat, Value), matching siFldsInKey = 2. lKeyLen is
             // stored as given, not summed from the columns.
-            primaryIndex.siColIdxId=new short[]{(short)1,(short)2};
+            primaryIndex.siColIdxId=new short[]{1,2};
             indexes.Add(primaryIndex);
             INDITEM_idx = indexes;
 

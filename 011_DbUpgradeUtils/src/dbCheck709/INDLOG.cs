@@ -158,37 +158,37 @@ namespace DbUpgradeUtils.dbCheck709
             var indexes=new List<stHdrOO4Oindex>();
             var auditIndex=new stHdrOO4Oindex();
             auditIndex.szTableName="INDLOG";
-            auditIndex.siIdxId=(short)1;
+            auditIndex.siIdxId=1;
             auditIndex.szName="INDLOG_AUDIT";
-            auditIndex.siPrimary=(short)0;
-            auditIndex.siUnique=(short)0;
-            auditIndex.siFldsInKey=(short)1;
+            auditIndex.siPrimary=0;
+            auditIndex.siUnique=0;
+            auditIndex.siFldsInKey=1;
             auditIndex.lKeyLen=10L;
             // Column 8 is Audit. This index is non-unique with a single key field.
-            auditIndex.siColIdxId=new short[]{(short)8};
+            auditIndex.siColIdxId=new short[]{8};
             indexes.Add(auditIndex);
             var patientIndex=new stHdrOO4Oindex();
             patientIndex.szTableName="INDLOG";
-            patientIndex.siIdxId=(short)2;
+            patientIndex.siIdxId=2;
             patientIndex.szName="INDLOG_PATIENT";
-            patientIndex.siPrimary=(short)0;
-            patientIndex.siUnique=(short)0;
-            patientIndex.siFldsInKey=(short)1;
+            patientIndex.siPrimary=0;
+            patientIndex.siUnique=0;
+            patientIndex.siFldsInKey=1;
             patientIndex.lKeyLen=10L;
             // Column 4 is Patient.
-            patientIndex.siColIdxId=new short[]{(short)4};
+            patientIndex.siColIdxId=new short[]{4};
             indexes.Add(patientIndex);
             var primaryIndex=new stHdrOO4Oindex();
             primaryIndex.szTableName="INDLOG";
             // The primary index is added third, so it sits at position 2 in pIndex. siPrimaryIdx
             // in the header depends on this order, not on siIdxId 3.
-            primaryIndex.siIdxId=(short)3;
+            primaryIndex.siIdxId=3;
             primaryIndex.szName="INDLOG_PRIMARY";
-            primaryIndex.siPrimary=(short)1;
-            primaryIndex.siUnique=(short)1;
-            primaryIndex.siFldsInKey=(short)2;
+            primaryIndex.siPrimary=1;
+            primaryIndex.siUnique=1;
+            primaryIndex.siFldsInKey=2;
             primaryIndex.lKeyLen=20L;
-            primaryIndex.siColIdxId=new short[]{(short)1,(short)2};
+            primaryIndex.siColIdxId=new short[]{1,2};
             indexes.Add(primaryIndex);
             INDLOG_idx = indexes;
 

@@ -76,7 +76,7 @@ namespace DbUpgradeUtils.dbCheck709
         primaryIndex = new stHdrOO4Oindex();
         primaryIndex.szTableName="INFOPACC";
         primaryIndex.siIdxId=
-        (short)1;
+        1;
         primaryIndex.szName="INFOPACC_PRIMARY";
         primaryIndex.siPrimary=(short)
         1;

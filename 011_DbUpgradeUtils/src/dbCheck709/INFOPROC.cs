@@ -121,14 +121,14 @@ namespace DbUpgradeUtils.dbCheck709
             var indexes=new List<stHdrOO4Oindex>();
             var primaryIndex=new stHdrOO4Oindex();
             primaryIndex.szTableName="INFOPROC";
-            primaryIndex.siIdxId=(short)1;
+            primaryIndex.siIdxId=1;
             primaryIndex.szName="INFOPROC_PRIMARY";
-            primaryIndex.siPrimary=(short)1;
-            primaryIndex.siUnique=(short)1;
-            primaryIndex.siFldsInKey=(short)1;
+            primaryIndex.siPrimary=1;
+            primaryIndex.siUnique=1;
+            primaryIndex.siFldsInKey=1;
             primaryIndex.lKeyLen=10L;
             // The key is column 1 (InfoProc) alone, matching siFldsInKey = 1.
-            primaryIndex.siColIdxId=new short[]{(short)1};
+            primaryIndex.siColIdxId=new short[]{1};
             indexes.Add(primaryIndex);
             INFOPROC_idx = indexes;
 

@@ -177,14 +177,14 @@ namespace DbUpgradeUtils.dbCheck709
             var indexes=new List<stHdrOO4Oindex>();
             var primaryIndex=new stHdrOO4Oindex();
             primaryIndex.szTableName="INIDEF";
-            primaryIndex.siIdxId=(short)1;
+            primaryIndex.siIdxId=1;
             primaryIndex.szName="INIDEF_PRIMARY";
-            primaryIndex.siPrimary=(short)1;
-            primaryIndex.siUnique=(short)1;
-            primaryIndex.siFldsInKey=(short)1;
+            primaryIndex.siPrimary=1;
+            primaryIndex.siUnique=1;
+            primaryIndex.siFldsInKey=1;
             primaryIndex.lKeyLen=10L;
             // The key is column 1 (Inidef) alone, matching siFldsInKey = 1.
-            primaryIndex.siColIdxId=new short[]{(short)1};
+            primaryIndex.siColIdxId=new short[]{1};
             indexes.Add(primaryIndex);
             INIDEF_idx = indexes;
 

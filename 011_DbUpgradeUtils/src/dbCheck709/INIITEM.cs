@@ -86,14 +86,14 @@ namespace DbUpgradeUtils.dbCheck709
             var indexes=new List<stHdrOO4Oindex>();
             var primaryIndex=new stHdrOO4Oindex();
             primaryIndex.szTableName="INIITEM";
-            primaryIndex.siIdxId=(short)1;
+            primaryIndex.siIdxId=1;
             primaryIndex.szName="INIITEM_PRIMARY";
-            primaryIndex.siPrimary=(short)1;
-            primaryIndex.siUnique=(short)1;
-            primaryIndex.siFldsInKey=(short)2;
+            primaryIndex.siPrimary=1;
+            primaryIndex.siUnique=1;
+            primaryIndex.siFldsInKey=2;
             primaryIndex.lKeyLen=20L;
             // Key columns 1 and 2 are Iniset and Inidef, matching siFldsInKey = 2.
-            primaryIndex.siColIdxId=new short[]{(short)1,(short)2};
+            primaryIndex.siColIdxId=new short[]{1,2};
             indexes.Add(primaryIndex);
             INIITEM_idx = indexes;
 

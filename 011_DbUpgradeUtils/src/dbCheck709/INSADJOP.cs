@@ -132,16 +132,16 @@ namespace DbUpgradeUtils.dbCheck709
             var indexes=new List<stHdrOO4Oindex>();
             var primaryIndex=new stHdrOO4Oindex();
             primaryIndex.szTableName="INSADJOP";
-            primaryIndex.siIdxId=(short)1;
+            primaryIndex.siIdxId=1;
             // This index is named with _PK rather than _PRIMARY, and the name is compared as
             // written.
             primaryIndex.szName="INSADJOP_PK";
-            primaryIndex.siPrimary=(short)1;
-            primaryIndex.siUnique=(short)1;
-            primaryIndex.siFldsInKey=(short)2;
+            primaryIndex.siPrimary=1;
+            primaryIndex.siUnique=1;
+            primaryIndex.siFldsInKey=2;
             // lKeyLen 27 is stored as given, not summed from the key columns.
             primaryIndex.lKeyLen=27L;
-            primaryIndex.siColIdxId=new short[]{(short)1,(short)2};
+            primaryIndex.siColIdxId=new short[]{1,2};
             indexes.Add(primaryIndex);
             INSADJOP_idx = indexes;
 

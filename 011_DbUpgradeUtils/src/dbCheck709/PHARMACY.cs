@@ -182,7 +182,7 @@ namespace DbUpgradeUtils.dbCheck709
                 siUnique = 1,
                 siFldsInKey = 1,
                 lKeyLen = 53,
-                siColIdxId = new short[1] {(short)1
+                siColIdxId = new short[1] {1
                 }
                 ,
             }

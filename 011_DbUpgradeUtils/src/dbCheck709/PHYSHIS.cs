@@ -254,7 +254,7 @@ namespace DbUpgradeUtils.dbCheck709
                 siUnique = 0,
                 siFldsInKey = 1,
                 lKeyLen = 10,
-                siColIdxId = new short[1] {(short)2
+                siColIdxId = new short[1] {2
                 }
                 ,
             }
@@ -271,7 +271,7 @@ namespace DbUpgradeUtils.dbCheck709
                 siUnique = 1,
                 siFldsInKey = 1,
                 lKeyLen = 10,
-                siColIdxId = new short[1] {(short)1
+                siColIdxId = new short[1] {1
                 }
                 ,
             }

@@ -66,7 +66,7 @@ namespace DbUpgradeUtils.dbCheck709
                 siUnique = 1,
                 siFldsInKey = 1,
                 lKeyLen = 9,
-                siColIdxId = new short[1] {(short)1
+                siColIdxId = new short[1] {1
                 }
                 ,
             }

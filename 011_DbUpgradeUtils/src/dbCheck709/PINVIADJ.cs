@@ -99,7 +99,7 @@ namespace DbUpgradeUtils.dbCheck709
                 siUnique = 1,
                 siFldsInKey = 3,
                 lKeyLen = 30,
-                siColIdxId = new short[3] {(short)1, (short)2, (short)3
+                siColIdxId = new short[3] {1, 2, 3
                 }
                 ,
             }

@@ -29,19 +29,19 @@ namespace DbUpgradeUtils.dbCheck709
             // Each column starts two bytes after the previous column's lEndPos, and lEndPos =
             // lBegPos + lMaxLen. For example, PtRecall runs from 10 to 10 + 8 = 18, and the next
             // column starts at 20.
-            this.PTRCGRPI_col = new List<stHdrOO4Ocol>(){new stHdrOO4Ocol { siColId = (short)1,
+            this.PTRCGRPI_col = new List<stHdrOO4Ocol>(){new stHdrOO4Ocol { siColId = 1,
                                                              szName = "PtRcGrp"                                 ,siType = 2,
                                                              lPrec = 10                                         ,lBegPos = 0,
                                                              lEndPos = 8                                        ,lMaxLen = 8},
-                                                      new stHdrOO4Ocol { siColId = (short)2,
+                                                      new stHdrOO4Ocol { siColId = 2,
                                                              szName = "PtRecall"                                ,siType = 2,
                                                              lPrec = 10                                         ,lBegPos = 10,
                                                              lEndPos = 18                                       ,lMaxLen = 8},
-                                                      new stHdrOO4Ocol { siColId = (short)3,
+                                                      new stHdrOO4Ocol { siColId = 3,
                                                              szName = "Deleted"                                 ,siType = 2,
                                                              lPrec = 5                                          ,lBegPos = 20,
                                                              lEndPos = 28                                       ,lMaxLen = 8},
-                                                      new stHdrOO4Ocol { siColId = (short)4,
+                                                      new stHdrOO4Ocol { siColId = 4,
                                                              szName = "Audit"                                   ,siType = 2,
                                                              lPrec = 10                                         ,lBegPos = 30,
                                                              lEndPos = 38                                       ,lMaxLen = 8} };
@@ -49,10 +49,10 @@ namespace DbUpgradeUtils.dbCheck709
                 // The key combines PtRcGrp and PtRecall (siColIdxId holds siColId values, not list
                 // positions). lKeyLen allows 10 per key field, so 2 fields give 20.
                 voidl_PTRCGRPI_idx.Add(new stHdrOO4Oindex{ szTableName = "PTRCGRPI"
-                                          ,siIdxId = (short)1
-                                          ,szName = "PTRCGRPI_PRIMARY"            ,siPrimary = (short)1                         ,siUnique = (short)1
-                                          ,siFldsInKey = (short)2                 ,lKeyLen = 20                                  ,siColIdxId = new short[] {
-                                                                                                                                   (short)1         ,(short)2                                                   }});
+                                          ,siIdxId = 1
+                                          ,szName = "PTRCGRPI_PRIMARY"            ,siPrimary = 1                         ,siUnique = 1
+                                          ,siFldsInKey = 2                 ,lKeyLen = 20                                  ,siColIdxId = new short[] {
+                                                                                                                                   1         ,2                                                   }});
     this.PTRCGRPI_idx = voidl_PTRCGRPI_idx;
 
     // lRecSize is the last lEndPos plus 2: 38 + 2 = 40. siPrimaryIdx is the zero-based position of

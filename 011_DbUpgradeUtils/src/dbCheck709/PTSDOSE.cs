@@ -28,32 +28,32 @@ namespace DbUpgradeUtils.dbCheck709
             // Every column is type 2 or 12, each 8 bytes wide with a 2-byte step between columns.
             // Each column therefore starts at 10 × (siColId − 1); for example, Amount (column 4)
             // starts at 30.
-            this.PTSDOSE_col = new List<stHdrOO4Ocol>(){new stHdrOO4Ocol { siColId = (short)1,  szName = "PtSDose"                                   ,siType = 2,
+            this.PTSDOSE_col = new List<stHdrOO4Ocol>(){new stHdrOO4Ocol { siColId = 1,  szName = "PtSDose"                                   ,siType = 2,
                                                             lPrec = 10                                         ,lBegPos = 0,
                                                             lEndPos = 8                                        ,lMaxLen = 8},
-                                                     new stHdrOO4Ocol { siColId = (short)2,  szName = "PtSDrug"                                  ,siType = 2,
+                                                     new stHdrOO4Ocol { siColId = 2,  szName = "PtSDrug"                                  ,siType = 2,
                                                             lPrec = 10                                         ,lBegPos = 10,
                                                             lEndPos = 18                                       ,lMaxLen = 8},
-                                                     new stHdrOO4Ocol { siColId = (short)3,  szName = "EntryTime"                               ,siType = 12,
+                                                     new stHdrOO4Ocol { siColId = 3,  szName = "EntryTime"                               ,siType = 12,
                                                             lPrec = 1                                          ,lBegPos = 20,
                                                             lEndPos = 28                                       ,lMaxLen = 8},
-                                                     new stHdrOO4Ocol { siColId = (short)4,  szName = "Amount"                                  ,siType = 2,
+                                                     new stHdrOO4Ocol { siColId = 4,  szName = "Amount"                                  ,siType = 2,
                                                             lPrec = 10                                         ,lBegPos = 30,
                                                             lEndPos = 38                                       ,lMaxLen = 8},
-                                                     new stHdrOO4Ocol { siColId = (short)5,  szName = "Deleted"                                 ,siType = 2,
+                                                     new stHdrOO4Ocol { siColId = 5,  szName = "Deleted"                                 ,siType = 2,
                                                             lPrec = 5                                          ,lBegPos = 40,
                                                             lEndPos = 48                                       ,lMaxLen = 8},
-                                                     new stHdrOO4Ocol { siColId = (short)6,  szName = "Audit"                                   ,siType = 2,
+                                                     new stHdrOO4Ocol { siColId = 6,  szName = "Audit"                                   ,siType = 2,
                                                             lPrec = 10                                         ,lBegPos = 50,
                                                             lEndPos = 58                                       ,lMaxLen = 8} };
     // There is only one index, so siPrimaryIdx must be 0.
     List<stHdrOO4Oindex> voidl_PTSDOSE_idx = new List<stHdrOO4Oindex>();
                 // Primary key on PtSDose (siColId 1). PtSDrug is not indexed in this layout.
                 voidl_PTSDOSE_idx.Add(new stHdrOO4Oindex{ szTableName = "PTSDOSE"
-                                          ,siIdxId = (short)1
-                                          ,szName = "PTSDOSE_PRIMARY"             ,siPrimary = (short)1                         ,siUnique = (short)1
-                                          ,siFldsInKey = (short)1                 ,lKeyLen = 10                                  ,siColIdxId = new short[] {
-                                                                                                                                   (short)1}});
+                                          ,siIdxId = 1
+                                          ,szName = "PTSDOSE_PRIMARY"             ,siPrimary = 1                         ,siUnique = 1
+                                          ,siFldsInKey = 1                 ,lKeyLen = 10                                  ,siColIdxId = new short[] {
+                                                                                                                                   1}});
             this.PTSDOSE_idx = voidl_PTSDOSE_idx;
     // lRecSize = 58 + 2 = 60. siNumCol is 6 and siNumIdx is 1, and both must equal the list
     // counts.

@@ -35,42 +35,42 @@ namespace DbUpgradeUtils.dbCheck709
 			{
 				new stHdrOO4Ocol
 					{
-						siColId	 = (short)1,
+						siColId	 = 1,
 						szName	 = "Patient",
-						siType 	 = (short)2,
-						lPrec	 = (long)10,
-						lBegPos	 = (long)0,
-						lEndPos	 = (long)8,
+						siType 	 = 2,
+						lPrec	 = 10,
+						lBegPos	 = 0,
+						lEndPos	 = 8,
 						lMaxLen	 = 8,
 					},
 				new stHdrOO4Ocol
 					{
-						siColId	 = (short)2,
+						siColId	 = 2,
 						szName	 = "PatType",
-						siType 	 = (short)96,
-						lPrec	 = (long)6,
-						lBegPos	 = (long)10,
-						lEndPos	 = (long)17,
+						siType 	 = 96,
+						lPrec	 = 6,
+						lBegPos	 = 10,
+						lEndPos	 = 17,
 						lMaxLen	 = 7,
 					},
 				new stHdrOO4Ocol
 					{
-						siColId	 = (short)3,
+						siColId	 = 3,
 						szName	 = "Deleted",
-						siType 	 = (short)2,
-						lPrec	 = (long)5,
-						lBegPos	 = (long)19,
-						lEndPos	 = (long)27,
+						siType 	 = 2,
+						lPrec	 = 5,
+						lBegPos	 = 19,
+						lEndPos	 = 27,
 						lMaxLen	 = 8,
 					},
 				new stHdrOO4Ocol
 					{
-						siColId	 = (short)4,
+						siColId	 = 4,
 						szName	 = "Audit",
-						siType 	 = (short)2,
-						lPrec	 = (long)10,
-						lBegPos	 = (long)29,
-						lEndPos	 = (long)37,
+						siType 	 = 2,
+						lPrec	 = 10,
+						lBegPos	 = 29,
+						lEndPos	 = 37,
 						lMaxLen	 = 8,
 					},
 			};
@@ -81,13 +81,13 @@ namespace DbUpgradeUtils.dbCheck709
 				new stHdrOO4Oindex
 					{
 						szTableName	 = "PTTYPES",
-						siIdxId		 = (short)1,
+						siIdxId		 = 1,
 						szName		 = "PTTYPES_PRIMARY",
-						siPrimary 	 = (short)1,
-						siUnique	 = (short)1,
-						siFldsInKey	 = (short)2,
-						lKeyLen		 = (long)19,
-						siColIdxId	 = new short[] {(short)1, (short)2 },
+						siPrimary 	 = 1,
+						siUnique	 = 1,
+						siFldsInKey	 = 2,
+						lKeyLen		 = 19,
+						siColIdxId	 = new short[] {1, 2 },
 					},
 			};
             // lRecSize is 37 + 2 = 39. The primary index is the first and only list entry, so
@@ -95,12 +95,12 @@ namespace DbUpgradeUtils.dbCheck709
             PTTYPES_tab = new stHdrOO4Otbl
             {
                 szTableName = "PTTYPES",
-                siNumCol = (short)4,
-                lRecSize = (long)39,
-                lBufSize = (long)50,
+                siNumCol = 4,
+                lRecSize = 39,
+                lBufSize = 50,
                 pColumn = PTTYPES_col,
-                siNumIdx = (short)1,
-                siPrimaryIdx = (short)0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = PTTYPES_idx,
             };
 
