@@ -25,23 +25,23 @@ namespace DbUpgradeUtils.dbCheck710
             // 1, so Kit has precision 30 and lMaxLen 31. If you move a column, shift every later
             // lBegPos and lEndPos, and lRecSize with them.
             DISPLOST_col = new List<stHdrOO4Ocol> {
-                new stHdrOO4Ocol { siColId = 1, szName = @"DispLost", siType = 2, lPrec = (Int64)10, lBegPos = (Int64)0, lEndPos = (Int64)8, lMaxLen = (Int64)8 },
-                new stHdrOO4Ocol { siColId = 2, szName = @"Provider", siType = 96, lPrec = (Int64)10, lBegPos = (Int64)10, lEndPos = (Int64)21, lMaxLen = (Int64)11 },
-                new stHdrOO4Ocol { siColId = 3, szName = @"DispCode", siType = 96, lPrec = (Int64)6, lBegPos = (Int64)23, lEndPos = (Int64)30, lMaxLen = (Int64)7 },
-                new stHdrOO4Ocol { siColId = 4, szName = @"Returned", siType = 2, lPrec = (Int64)5, lBegPos = (Int64)32, lEndPos = (Int64)40, lMaxLen = (Int64)8 },
-                new stHdrOO4Ocol { siColId = 5, szName = @"Type", siType = 2, lPrec = (Int64)5, lBegPos = (Int64)42, lEndPos = (Int64)50, lMaxLen = (Int64)8 },
-                new stHdrOO4Ocol { siColId = 6, szName = @"Kit", siType = 96, lPrec = (Int64)30, lBegPos = (Int64)52, lEndPos = (Int64)83, lMaxLen = (Int64)31 },
-                new stHdrOO4Ocol { siColId = 7, szName = @"Item", siType = 2, lPrec = (Int64)10, lBegPos = (Int64)85, lEndPos = (Int64)93, lMaxLen = (Int64)8 },
-                new stHdrOO4Ocol { siColId = 8, szName = @"Sundry", siType = 96, lPrec = (Int64)6, lBegPos = (Int64)95, lEndPos = (Int64)102, lMaxLen = (Int64)7 },
-                new stHdrOO4Ocol { siColId = 9, szName = @"Date", siType = 12, lPrec = (Int64)1, lBegPos = (Int64)104, lEndPos = (Int64)112, lMaxLen = (Int64)8 },
-                new stHdrOO4Ocol { siColId = 10, szName = @"DReason", siType = 96, lPrec = (Int64)6, lBegPos = (Int64)114, lEndPos = (Int64)121, lMaxLen = (Int64)7 },
-                new stHdrOO4Ocol { siColId = 11, szName = @"Deleted", siType = 2, lPrec = (Int64)5, lBegPos = (Int64)123, lEndPos = (Int64)131, lMaxLen = (Int64)8 }
+                new stHdrOO4Ocol { siColId = 1, szName = @"DispLost", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = @"Provider", siType = 96, lPrec = 10, lBegPos = 10, lEndPos = 21, lMaxLen = 11 },
+                new stHdrOO4Ocol { siColId = 3, szName = @"DispCode", siType = 96, lPrec = 6, lBegPos = 23, lEndPos = 30, lMaxLen = 7 },
+                new stHdrOO4Ocol { siColId = 4, szName = @"Returned", siType = 2, lPrec = 5, lBegPos = 32, lEndPos = 40, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 5, szName = @"Type", siType = 2, lPrec = 5, lBegPos = 42, lEndPos = 50, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 6, szName = @"Kit", siType = 96, lPrec = 30, lBegPos = 52, lEndPos = 83, lMaxLen = 31 },
+                new stHdrOO4Ocol { siColId = 7, szName = @"Item", siType = 2, lPrec = 10, lBegPos = 85, lEndPos = 93, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 8, szName = @"Sundry", siType = 96, lPrec = 6, lBegPos = 95, lEndPos = 102, lMaxLen = 7 },
+                new stHdrOO4Ocol { siColId = 9, szName = @"Date", siType = 12, lPrec = 1, lBegPos = 104, lEndPos = 112, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 10, szName = @"DReason", siType = 96, lPrec = 6, lBegPos = 114, lEndPos = 121, lMaxLen = 7 },
+                new stHdrOO4Ocol { siColId = 11, szName = @"Deleted", siType = 2, lPrec = 5, lBegPos = 123, lEndPos = 131, lMaxLen = 8 }
             };
 
             // Index definitions
             DISPLOST_idx = new List<stHdrOO4Oindex>
             {
-                new stHdrOO4Oindex { szTableName = @"DISPLOST", siIdxId = 1, szName = @"DISPLOST_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = (Int64)10, siColIdxId = new Int16[] {1} }
+                new stHdrOO4Oindex { szTableName = @"DISPLOST", siIdxId = 1, szName = @"DISPLOST_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new Int16[] {1} }
             };
 
 

@@ -21,23 +21,23 @@ namespace DbUpgradeUtils.dbCheck710
             // the 8-byte slot. Keep that value as given, so the check matches the existing
             // database.
             DISPTRX_col = new List<stHdrOO4Ocol> {
-                new stHdrOO4Ocol { siColId = 1, szName = @"DispTrx", siType = 2, lPrec = (Int64)10, lBegPos = (Int64)0, lEndPos = (Int64)8, lMaxLen = (Int64)8 },
-                new stHdrOO4Ocol { siColId = 2, szName = @"Provider", siType = 96, lPrec = (Int64)10, lBegPos = (Int64)10, lEndPos = (Int64)21, lMaxLen = (Int64)11 },
-                new stHdrOO4Ocol { siColId = 3, szName = @"Date", siType = 12, lPrec = (Int64)1, lBegPos = (Int64)23, lEndPos = (Int64)31, lMaxLen = (Int64)8 },
-                new stHdrOO4Ocol { siColId = 4, szName = @"DICharge", siType = 96, lPrec = (Int64)6, lBegPos = (Int64)33, lEndPos = (Int64)40, lMaxLen = (Int64)7 },
-                new stHdrOO4Ocol { siColId = 5, szName = @"Description", siType = 96, lPrec = (Int64)30, lBegPos = (Int64)42, lEndPos = (Int64)73, lMaxLen = (Int64)31 },
-                new stHdrOO4Ocol { siColId = 6, szName = @"Total", siType = 2, lPrec = (Int64)0, lBegPos = (Int64)75, lEndPos = (Int64)83, lMaxLen = (Int64)8 },
-                new stHdrOO4Ocol { siColId = 7, szName = @"CreateDate", siType = 12, lPrec = (Int64)1, lBegPos = (Int64)85, lEndPos = (Int64)93, lMaxLen = (Int64)8 },
-                new stHdrOO4Ocol { siColId = 8, szName = @"Deleted", siType = 2, lPrec = (Int64)5, lBegPos = (Int64)95, lEndPos = (Int64)103, lMaxLen = (Int64)8 },
-                new stHdrOO4Ocol { siColId = 9, szName = @"User", siType = 2, lPrec = (Int64)10, lBegPos = (Int64)105, lEndPos = (Int64)113, lMaxLen = (Int64)8 },
-                new stHdrOO4Ocol { siColId = 10, szName = @"DispLost", siType = 2, lPrec = (Int64)10, lBegPos = (Int64)115, lEndPos = (Int64)123, lMaxLen = (Int64)8 }
+                new stHdrOO4Ocol { siColId = 1, szName = @"DispTrx", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 2, szName = @"Provider", siType = 96, lPrec = 10, lBegPos = 10, lEndPos = 21, lMaxLen = 11 },
+                new stHdrOO4Ocol { siColId = 3, szName = @"Date", siType = 12, lPrec = 1, lBegPos = 23, lEndPos = 31, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 4, szName = @"DICharge", siType = 96, lPrec = 6, lBegPos = 33, lEndPos = 40, lMaxLen = 7 },
+                new stHdrOO4Ocol { siColId = 5, szName = @"Description", siType = 96, lPrec = 30, lBegPos = 42, lEndPos = 73, lMaxLen = 31 },
+                new stHdrOO4Ocol { siColId = 6, szName = @"Total", siType = 2, lPrec = 0, lBegPos = 75, lEndPos = 83, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 7, szName = @"CreateDate", siType = 12, lPrec = 1, lBegPos = 85, lEndPos = 93, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 8, szName = @"Deleted", siType = 2, lPrec = 5, lBegPos = 95, lEndPos = 103, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 9, szName = @"User", siType = 2, lPrec = 10, lBegPos = 105, lEndPos = 113, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 10, szName = @"DispLost", siType = 2, lPrec = 10, lBegPos = 115, lEndPos = 123, lMaxLen = 8 }
             };
 
             // Index definitions
             DISPTRX_idx = new List<stHdrOO4Oindex>
             {
-                new stHdrOO4Oindex { szTableName = @"DISPTRX", siIdxId = 1, szName = @"DISPTRX_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = (Int64)10, siColIdxId = new Int16[] {1} },
-                new stHdrOO4Oindex { szTableName = @"DISPTRX", siIdxId = 2, szName = @"DISPTRX_PROVIDER", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = (Int64)13, siColIdxId = new Int16[] {2} }
+                new stHdrOO4Oindex { szTableName = @"DISPTRX", siIdxId = 1, szName = @"DISPTRX_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new Int16[] {1} },
+                new stHdrOO4Oindex { szTableName = @"DISPTRX", siIdxId = 2, szName = @"DISPTRX_PROVIDER", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 13, siColIdxId = new Int16[] {2} }
             };
 
 

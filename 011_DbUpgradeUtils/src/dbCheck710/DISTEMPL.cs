@@ -20,15 +20,15 @@ namespace DbUpgradeUtils.dbCheck710
             // Provider starts at 0 here. Its lEndPos is 11 rather than 10 as in tables with a
             // leading numeric id, because spans differ by column type.
             DISTEMPL_col = new List<stHdrOO4Ocol> {
-                new stHdrOO4Ocol { siColId = 1, szName = @"Provider", siType = 96, lPrec = (Int64)10, lBegPos = (Int64)0, lEndPos = (Int64)11, lMaxLen = (Int64)11 },
-                new stHdrOO4Ocol { siColId = 2, szName = @"Template", siType = 96, lPrec = (Int64)6, lBegPos = (Int64)13, lEndPos = (Int64)20, lMaxLen = (Int64)7 },
-                new stHdrOO4Ocol { siColId = 3, szName = @"Description", siType = 96, lPrec = (Int64)30, lBegPos = (Int64)22, lEndPos = (Int64)53, lMaxLen = (Int64)31 }
+                new stHdrOO4Ocol { siColId = 1, szName = @"Provider", siType = 96, lPrec = 10, lBegPos = 0, lEndPos = 11, lMaxLen = 11 },
+                new stHdrOO4Ocol { siColId = 2, szName = @"Template", siType = 96, lPrec = 6, lBegPos = 13, lEndPos = 20, lMaxLen = 7 },
+                new stHdrOO4Ocol { siColId = 3, szName = @"Description", siType = 96, lPrec = 30, lBegPos = 22, lEndPos = 53, lMaxLen = 31 }
             };
 
             // Index definitions
             DISTEMPL_idx = new List<stHdrOO4Oindex>
             {
-                new stHdrOO4Oindex { szTableName = @"DISTEMPL", siIdxId = 1, szName = @"DISTEMPL_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = (Int64)22, siColIdxId = new Int16[] {1, 2} }
+                new stHdrOO4Oindex { szTableName = @"DISTEMPL", siIdxId = 1, szName = @"DISTEMPL_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 22, siColIdxId = new Int16[] {1, 2} }
             };
 
 

@@ -19,18 +19,18 @@ namespace DbUpgradeUtils.dbCheck710
             // Item is the third key field. It sits at 22..30 after the two text columns, each
             // column still two bytes past the previous end.
             DISTITEM_col = new List<stHdrOO4Ocol> {
-                new stHdrOO4Ocol { siColId = 1, szName = @"Provider", siType = 96, lPrec = (Int64)10, lBegPos = (Int64)0, lEndPos = (Int64)11, lMaxLen = (Int64)11 },
-                new stHdrOO4Ocol { siColId = 2, szName = @"Template", siType = 96, lPrec = (Int64)6, lBegPos = (Int64)13, lEndPos = (Int64)20, lMaxLen = (Int64)7 },
-                new stHdrOO4Ocol { siColId = 3, szName = @"Item", siType = 2, lPrec = (Int64)10, lBegPos = (Int64)22, lEndPos = (Int64)30, lMaxLen = (Int64)8 },
-                new stHdrOO4Ocol { siColId = 4, szName = @"Type", siType = 2, lPrec = (Int64)5, lBegPos = (Int64)32, lEndPos = (Int64)40, lMaxLen = (Int64)8 },
-                new stHdrOO4Ocol { siColId = 5, szName = @"KitType", siType = 96, lPrec = (Int64)6, lBegPos = (Int64)42, lEndPos = (Int64)49, lMaxLen = (Int64)7 },
-                new stHdrOO4Ocol { siColId = 6, szName = @"Sundry", siType = 96, lPrec = (Int64)6, lBegPos = (Int64)51, lEndPos = (Int64)58, lMaxLen = (Int64)7 }
+                new stHdrOO4Ocol { siColId = 1, szName = @"Provider", siType = 96, lPrec = 10, lBegPos = 0, lEndPos = 11, lMaxLen = 11 },
+                new stHdrOO4Ocol { siColId = 2, szName = @"Template", siType = 96, lPrec = 6, lBegPos = 13, lEndPos = 20, lMaxLen = 7 },
+                new stHdrOO4Ocol { siColId = 3, szName = @"Item", siType = 2, lPrec = 10, lBegPos = 22, lEndPos = 30, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 4, szName = @"Type", siType = 2, lPrec = 5, lBegPos = 32, lEndPos = 40, lMaxLen = 8 },
+                new stHdrOO4Ocol { siColId = 5, szName = @"KitType", siType = 96, lPrec = 6, lBegPos = 42, lEndPos = 49, lMaxLen = 7 },
+                new stHdrOO4Ocol { siColId = 6, szName = @"Sundry", siType = 96, lPrec = 6, lBegPos = 51, lEndPos = 58, lMaxLen = 7 }
             };
 
             // Index definitions
             DISTITEM_idx = new List<stHdrOO4Oindex>
             {
-                new stHdrOO4Oindex { szTableName = @"DISTITEM", siIdxId = 1, szName = @"DISTITEM_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 3, lKeyLen = (Int64)32, siColIdxId = new Int16[] {1, 2, 3} }
+                new stHdrOO4Oindex { szTableName = @"DISTITEM", siIdxId = 1, szName = @"DISTITEM_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 3, lKeyLen = 32, siColIdxId = new Int16[] {1, 2, 3} }
             };
 
 

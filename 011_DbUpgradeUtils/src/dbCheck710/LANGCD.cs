@@ -39,17 +39,17 @@ new stHdrOO4Ocol
     // Description begins at 0+7+2 = 9.
     siColId = 1,
     szName = "LangCd",
-    siType = (short) 96,
-    lPrec = (long) 6,
-    lBegPos = (long) 0,
+    siType = 96,
+    lPrec = 6,
+    lBegPos = 0,
     lEndPos = (long) (7),
     lMaxLen = (long) (6 + 1)
 }, new stHdrOO4Ocol
 {
     siColId = 2,
     szName = "Description",
-    siType = (short) 1,
-    lPrec = (long) 30,
+    siType = 1,
+    lPrec = 30,
     lBegPos = (long) (0+7+2),
     lEndPos = (long) (40),
     lMaxLen = (long) (30 + 1)
@@ -57,8 +57,8 @@ new stHdrOO4Ocol
 {
     siColId = 3,
     szName = "ISOCode",
-    siType = (short) 96,
-    lPrec = (long) 3,
+    siType = 96,
+    lPrec = 3,
     lBegPos = (long) (42),
     lEndPos = (long) (46),
     lMaxLen = (long) (3 + 1)
@@ -66,29 +66,29 @@ new stHdrOO4Ocol
 {
     siColId = 4,
     szName = "IsDeclined",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (48),
     lEndPos = (long) (56),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 5,
     szName = "Default",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (58),
     lEndPos = (long) (66),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 6,
     szName = "Inactive",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (68),
     lEndPos = (long) (76),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }};
             /****************LANGCD_IDX*************************/
             LANGCD_idx = new List<stHdrOO4Oindex>() {

@@ -39,17 +39,17 @@ new stHdrOO4Ocol
     // 10.
     siColId = 1,
     szName = "LBLSETUP_AutoDec",
-    siType = (short) 2,
-    lPrec = (long) 10,
-    lBegPos = (long) 0,
+    siType = 2,
+    lPrec = 10,
+    lBegPos = 0,
     lEndPos = (long) (0+8),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 2,
     szName = "LBLSETUP_Description",
-    siType = (short) 96,
-    lPrec = (long) 50,
+    siType = 96,
+    lPrec = 50,
     lBegPos = (long) (0+8+2),
     lEndPos = (long) (61),
     lMaxLen = (long) (50 + 1)
@@ -57,146 +57,146 @@ new stHdrOO4Ocol
 {
     siColId = 3,
     szName = "LBLSETUP_Flags",
-    siType = (short) 2,
-    lPrec = (long) 10,
+    siType = 2,
+    lPrec = 10,
     lBegPos = (long) (63),
     lEndPos = (long) (71),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 4,
     szName = "LBLSETUP_TopMgn",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (73),
     lEndPos = (long) (81),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 5,
     szName = "LBLSETUP_BtmMgn",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (83),
     lEndPos = (long) (91),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 6,
     szName = "LBLSETUP_LftMgn",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (93),
     lEndPos = (long) (101),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 7,
     szName = "LBLSETUP_RghtMgn",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (103),
     lEndPos = (long) (111),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 8,
     szName = "LBLSETUP_HrzMgn",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (113),
     lEndPos = (long) (121),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 9,
     szName = "LBLSETUP_VerMgn",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (123),
     lEndPos = (long) (131),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 10,
     szName = "LBLSETUP_Width",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (133),
     lEndPos = (long) (141),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 11,
     szName = "LBLSETUP_Height",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (143),
     lEndPos = (long) (151),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 12,
     szName = "LBLSETUP_Row",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (153),
     lEndPos = (long) (161),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 13,
     szName = "LBLSETUP_Col",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (163),
     lEndPos = (long) (171),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 14,
     szName = "LBLSETUP_TopInnerMgn",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (173),
     lEndPos = (long) (181),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 15,
     szName = "LBLSETUP_BtmInnerMgn",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (183),
     lEndPos = (long) (191),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 16,
     szName = "LBLSETUP_LftInnerMgn",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (193),
     lEndPos = (long) (201),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 17,
     szName = "LBLSETUP_RghtInnerMgn",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (203),
     lEndPos = (long) (211),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 18,
     szName = "LBLSETUP_Landscape",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (213),
     lEndPos = (long) (221),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }};
             /****************LBLSETUP_IDX*************************/
             LBLSETUP_idx = new List<stHdrOO4Oindex>() {

@@ -40,17 +40,17 @@ new stHdrOO4Ocol
     // shifts all of the columns after it.
     siColId = 1,
     szName = "LBPayer",
-    siType = (short) 96,
-    lPrec = (long) 6,
-    lBegPos = (long) 0,
+    siType = 96,
+    lPrec = 6,
+    lBegPos = 0,
     lEndPos = (long) (7),
     lMaxLen = (long) (6 + 1)
 }, new stHdrOO4Ocol
 {
     siColId = 2,
     szName = "Description",
-    siType = (short) 1,
-    lPrec = (long) 50,
+    siType = 1,
+    lPrec = 50,
     lBegPos = (long) (0+7+2),
     lEndPos = (long) (60),
     lMaxLen = (long) (50 + 1)
@@ -58,8 +58,8 @@ new stHdrOO4Ocol
 {
     siColId = 3,
     szName = "Bank",
-    siType = (short) 96,
-    lPrec = (long) 6,
+    siType = 96,
+    lPrec = 6,
     lBegPos = (long) (62),
     lEndPos = (long) (69),
     lMaxLen = (long) (6 + 1)
@@ -67,8 +67,8 @@ new stHdrOO4Ocol
 {
     siColId = 4,
     szName = "Payment",
-    siType = (short) 96,
-    lPrec = (long) 6,
+    siType = 96,
+    lPrec = 6,
     lBegPos = (long) (71),
     lEndPos = (long) (78),
     lMaxLen = (long) (6 + 1)
@@ -76,17 +76,17 @@ new stHdrOO4Ocol
 {
     siColId = 5,
     szName = "Inactive",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (80),
     lEndPos = (long) (88),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 6,
     szName = "DefaultFolder",
-    siType = (short) 1,
-    lPrec = (long) 255,
+    siType = 1,
+    lPrec = 255,
     lBegPos = (long) (90),
     lEndPos = (long) (346),
     lMaxLen = (long) (255 + 1)
@@ -94,17 +94,17 @@ new stHdrOO4Ocol
 {
     siColId = 7,
     szName = "FieldDelimeter",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (348),
     lEndPos = (long) (356),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 8,
     szName = "DelimeterChar",
-    siType = (short) 96,
-    lPrec = (long) 1,
+    siType = 96,
+    lPrec = 1,
     lBegPos = (long) (358),
     lEndPos = (long) (360),
     lMaxLen = (long) (1 + 1)
@@ -112,170 +112,170 @@ new stHdrOO4Ocol
 {
     siColId = 9,
     szName = "HasHeader",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (362),
     lEndPos = (long) (370),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 10,
     szName = "HeaderRows",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (372),
     lEndPos = (long) (380),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 11,
     szName = "HeadDateRow",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (382),
     lEndPos = (long) (390),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 12,
     szName = "HeadDateCol",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (392),
     lEndPos = (long) (400),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 13,
     szName = "HeadTotalRow",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (402),
     lEndPos = (long) (410),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 14,
     szName = "HeadTotalCol",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (412),
     lEndPos = (long) (420),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 15,
     szName = "HeadTraceRow",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (422),
     lEndPos = (long) (430),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 16,
     szName = "HeadTraceCol",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (432),
     lEndPos = (long) (440),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 17,
     szName = "HeadAcctNoRow",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (442),
     lEndPos = (long) (450),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 18,
     szName = "HeadAcctNoCol",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (452),
     lEndPos = (long) (460),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 19,
     szName = "PatientCol",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (462),
     lEndPos = (long) (470),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 20,
     szName = "DateCol",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (472),
     lEndPos = (long) (480),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 21,
     szName = "AmountCol",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (482),
     lEndPos = (long) (490),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 22,
     szName = "PmtCodeCol",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (492),
     lEndPos = (long) (500),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 23,
     szName = "DescriptionCol",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (502),
     lEndPos = (long) (510),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 24,
     szName = "ReferenceCol",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (512),
     lEndPos = (long) (520),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 25,
     szName = "DateFormat",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (522),
     lEndPos = (long) (530),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 26,
     szName = "DateDelimeter",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (532),
     lEndPos = (long) (540),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 27,
     szName = "DateDelimeterChar",
-    siType = (short) 96,
-    lPrec = (long) 1,
+    siType = 96,
+    lPrec = 1,
     lBegPos = (long) (542),
     lEndPos = (long) (544),
     lMaxLen = (long) (1 + 1)
@@ -283,11 +283,11 @@ new stHdrOO4Ocol
 {
     siColId = 28,
     szName = "AmountFormat",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (546),
     lEndPos = (long) (554),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }};
             /****************LBPAYER_IDX*************************/
             LBPAYER_idx = new List<stHdrOO4Oindex>() {

@@ -38,17 +38,17 @@ new stHdrOO4Ocol
     // 40.
     siColId = 1,
     szName = "Code",
-    siType = (short) 96,
-    lPrec = (long) 6,
-    lBegPos = (long) 0,
+    siType = 96,
+    lPrec = 6,
+    lBegPos = 0,
     lEndPos = (long) (7),
     lMaxLen = (long) (6 + 1)
 }, new stHdrOO4Ocol
 {
     siColId = 2,
     szName = "Description",
-    siType = (short) 1,
-    lPrec = (long) 30,
+    siType = 1,
+    lPrec = 30,
     lBegPos = (long) (0+7+2),
     lEndPos = (long) (40),
     lMaxLen = (long) (30 + 1)
@@ -56,11 +56,11 @@ new stHdrOO4Ocol
 {
     siColId = 3,
     szName = "Inactive",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (42),
     lEndPos = (long) (50),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }};
             /****************LCSTATUS_IDX*************************/
             LCSTATUS_idx = new List<stHdrOO4Oindex>() {

@@ -39,26 +39,26 @@ new stHdrOO4Ocol
     // 20.
     siColId = 1,
     szName = "LETTERS_AutoDec",
-    siType = (short) 2,
-    lPrec = (long) 10,
-    lBegPos = (long) 0,
+    siType = 2,
+    lPrec = 10,
+    lBegPos = 0,
     lEndPos = (long) (0+8),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 2,
     szName = "LETTERS_Type",
-    siType = (short) 2,
-    lPrec = (long) 10,
+    siType = 2,
+    lPrec = 10,
     lBegPos = (long) (0+8+2),
     lEndPos = (long) (18),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 3,
     szName = "LETTERS_Description",
-    siType = (short) 96,
-    lPrec = (long) 50,
+    siType = 96,
+    lPrec = 50,
     lBegPos = (long) (20),
     lEndPos = (long) (71),
     lMaxLen = (long) (50 + 1)
@@ -66,20 +66,20 @@ new stHdrOO4Ocol
 {
     siColId = 4,
     szName = "LETTERS_Flags",
-    siType = (short) 2,
-    lPrec = (long) 10,
+    siType = 2,
+    lPrec = 10,
     lBegPos = (long) (73),
     lEndPos = (long) (81),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 5,
     szName = "LETTERS_DATA",
-    siType = (short) 113,
-    lPrec = (long) 1,
+    siType = 113,
+    lPrec = 1,
     lBegPos = (long) (83),
     lEndPos = (long) (567),
-    lMaxLen = (long) 484
+    lMaxLen = 484
 }};
             /****************LETTERS_IDX*************************/
             LETTERS_idx = new List<stHdrOO4Oindex>() {

@@ -38,29 +38,29 @@ new stHdrOO4Ocol
     // LinkDef and SLevel are eight bytes each. SLevel starts at 0+8+2 = 10 and ends at 18.
     siColId = 1,
     szName = "LinkDef",
-    siType = (short) 2,
-    lPrec = (long) 10,
-    lBegPos = (long) 0,
+    siType = 2,
+    lPrec = 10,
+    lBegPos = 0,
     lEndPos = (long) (0+8),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 2,
     szName = "SLevel",
-    siType = (short) 2,
-    lPrec = (long) 10,
+    siType = 2,
+    lPrec = 10,
     lBegPos = (long) (0+8+2),
     lEndPos = (long) (18),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 3,
     szName = "Access",
-    siType = (short) 2,
-    lPrec = (long) 5,
+    siType = 2,
+    lPrec = 5,
     lBegPos = (long) (20),
     lEndPos = (long) (28),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }};
             /****************LINKACC_IDX*************************/
             LINKACC_idx = new List<stHdrOO4Oindex>() {

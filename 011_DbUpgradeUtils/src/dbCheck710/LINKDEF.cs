@@ -38,17 +38,17 @@ new stHdrOO4Ocol
     // LinkDef keeps the same eight-byte shape as LINKACC's LinkDef column.
     siColId = 1,
     szName = "LinkDef",
-    siType = (short) 2,
-    lPrec = (long) 10,
-    lBegPos = (long) 0,
+    siType = 2,
+    lPrec = 10,
+    lBegPos = 0,
     lEndPos = (long) (0+8),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }, new stHdrOO4Ocol
 {
     siColId = 2,
     szName = "Name",
-    siType = (short) 1,
-    lPrec = (long) 50,
+    siType = 1,
+    lPrec = 50,
     lBegPos = (long) (0+8+2),
     lEndPos = (long) (61),
     lMaxLen = (long) (50 + 1)
@@ -56,8 +56,8 @@ new stHdrOO4Ocol
 {
     siColId = 3,
     szName = "Execute",
-    siType = (short) 1,
-    lPrec = (long) 4000,
+    siType = 1,
+    lPrec = 4000,
     lBegPos = (long) (63),
     lEndPos = (long) (4064),
     lMaxLen = (long) (4000 + 1)
@@ -65,11 +65,11 @@ new stHdrOO4Ocol
 {
     siColId = 4,
     szName = "Order",
-    siType = (short) 2,
-    lPrec = (long) 10,
+    siType = 2,
+    lPrec = 10,
     lBegPos = (long) (4066),
     lEndPos = (long) (4074),
-    lMaxLen = (long) 8
+    lMaxLen = 8
 }};
             /****************LINKDEF_IDX*************************/
             LINKDEF_idx = new List<stHdrOO4Oindex>() {

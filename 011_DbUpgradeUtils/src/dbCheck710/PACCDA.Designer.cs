@@ -19,20 +19,20 @@ namespace DbUpgradeUtils.dbCheck710
         {
             PACCDA_col = new List<stHdrOO4Ocol>() {
 				new stHdrOO4Ocol
-                {siColId = (short)1,szName = "PaccdaId",siType = (short)2,lPrec = (long)5,lBegPos = (long)0,lEndPos = (long)8,lMaxLen = (long)8},
+                {siColId = 1,szName = "PaccdaId",siType = 2,lPrec = 5,lBegPos = 0,lEndPos = 8,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)2,szName = "Patient",siType = (short)2,lPrec = (long)10,lBegPos = (long)10,lEndPos = (long)18,lMaxLen = (long)8},
+                {siColId = 2,szName = "Patient",siType = 2,lPrec = 10,lBegPos = 10,lEndPos = 18,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)3,szName = "Date",siType = (short)12,lPrec = (long)1,lBegPos = (long)20,lEndPos = (long)28,lMaxLen = (long)8},
+                {siColId = 3,szName = "Date",siType = 12,lPrec = 1,lBegPos = 20,lEndPos = 28,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)4,szName = "User",siType = (short)2,lPrec = (long)10,lBegPos = (long)30,lEndPos = (long)38,lMaxLen = (long)8},
+                {siColId = 4,szName = "User",siType = 2,lPrec = 10,lBegPos = 30,lEndPos = 38,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)5,szName = "ActionType",siType = (short)2,lPrec = (long)5,lBegPos = (long)40,lEndPos = (long)48,lMaxLen = (long)8}};
+                {siColId = 5,szName = "ActionType",siType = 2,lPrec = 5,lBegPos = 40,lEndPos = 48,lMaxLen = 8}};
             PACCDA_idx = new List<stHdrOO4Oindex>() {
 				new stHdrOO4Oindex
-                {szTableName = "PACCDA",siIdxId = (short)1,szName = "PACCDA_PK",siPrimary = (short)1,siUnique = (short)1,siFldsInKey = (short)1,lKeyLen = (long)10,siColIdxId = new short[] {(short)1}}};
+                {szTableName = "PACCDA",siIdxId = 1,szName = "PACCDA_PK",siPrimary = 1,siUnique = 1,siFldsInKey = 1,lKeyLen = 10,siColIdxId = new short[] {1}}};
             PACCDA_tab = new stHdrOO4Otbl
-            {szTableName = "PACCDA",siNumCol = (short)5,lRecSize = (long)50, lBufSize = (long)74, pColumn = PACCDA_col,siNumIdx = (short)1,siPrimaryIdx = (short)0, pIndex = PACCDA_idx};
+            {szTableName = "PACCDA",siNumCol = 5,lRecSize = 50, lBufSize = 74, pColumn = PACCDA_col,siNumIdx = 1,siPrimaryIdx = 0, pIndex = PACCDA_idx};
         }
     }
 }

@@ -19,22 +19,22 @@ namespace DbUpgradeUtils.dbCheck710
         {
             PAFILES_col = new List<stHdrOO4Ocol>() {
 				new stHdrOO4Ocol
-                {siColId = (short)1,szName = "PAFILESID",siType = (short)2,lPrec = (long)0,lBegPos = (long)0,lEndPos = (long)8,lMaxLen = (long)8},
+                {siColId = 1,szName = "PAFILESID",siType = 2,lPrec = 0,lBegPos = 0,lEndPos = 8,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)2,szName = "FILEBLOB",siType = (short)113,lPrec = (long)1,lBegPos = (long)10,lEndPos = (long)494,lMaxLen = (long)484},
+                {siColId = 2,szName = "FILEBLOB",siType = 113,lPrec = 1,lBegPos = 10,lEndPos = 494,lMaxLen = 484},
 				new stHdrOO4Ocol
-                {siColId = (short)3,szName = "FILEMIME",siType = (short)1,lPrec = (long)50,lBegPos = (long)496,lEndPos = (long)547,lMaxLen = (long)51},
+                {siColId = 3,szName = "FILEMIME",siType = 1,lPrec = 50,lBegPos = 496,lEndPos = 547,lMaxLen = 51},
 				new stHdrOO4Ocol
-                {siColId = (short)4,szName = "CREATEDATE",siType = (short)0,lPrec = (long)11,lBegPos = (long)549,lEndPos = (long)561,lMaxLen = (long)12},
+                {siColId = 4,szName = "CREATEDATE",siType = 0,lPrec = 11,lBegPos = 549,lEndPos = 561,lMaxLen = 12},
 				new stHdrOO4Ocol
-                {siColId = (short)5,szName = "FILENAME",siType = (short)1,lPrec = (long)200,lBegPos = (long)563,lEndPos = (long)764,lMaxLen = (long)201},
+                {siColId = 5,szName = "FILENAME",siType = 1,lPrec = 200,lBegPos = 563,lEndPos = 764,lMaxLen = 201},
 				new stHdrOO4Ocol
-                {siColId = (short)6,szName = "DIMENSION",siType = (short)1,lPrec = (long)50,lBegPos = (long)766,lEndPos = (long)817,lMaxLen = (long)51}};
+                {siColId = 6,szName = "DIMENSION",siType = 1,lPrec = 50,lBegPos = 766,lEndPos = 817,lMaxLen = 51}};
             PAFILES_idx = new List<stHdrOO4Oindex>() {
 				new stHdrOO4Oindex
-                {szTableName = "PAFILES",siIdxId = (short)1,szName = "PAFILES_PRIMARY",siPrimary = (short)1,siUnique = (short)1,siFldsInKey = (short)1,lKeyLen = (long)10,siColIdxId = new short[] {(short)1}}};
+                {szTableName = "PAFILES",siIdxId = 1,szName = "PAFILES_PRIMARY",siPrimary = 1,siUnique = 1,siFldsInKey = 1,lKeyLen = 10,siColIdxId = new short[] {1}}};
             PAFILES_tab = new stHdrOO4Otbl
-            {szTableName = "PAFILES",siNumCol = (short)6,lRecSize = (long)819, lBufSize = (long)834, pColumn = PAFILES_col,siNumIdx = (short)1,siPrimaryIdx = (short)0, pIndex = PAFILES_idx};
+            {szTableName = "PAFILES",siNumCol = 6,lRecSize = 819, lBufSize = 834, pColumn = PAFILES_col,siNumIdx = 1,siPrimaryIdx = 0, pIndex = PAFILES_idx};
         }
     }
 }

@@ -19,16 +19,16 @@ namespace DbUpgradeUtils.dbCheck710
         {
             PAGINATION_col = new List<stHdrOO4Ocol>() {
 				new stHdrOO4Ocol
-                {siColId = (short)1,szName = "User",siType = (short)2,lPrec = (long)10,lBegPos = (long)0,lEndPos = (long)8,lMaxLen = (long)8},
+                {siColId = 1,szName = "User",siType = 2,lPrec = 10,lBegPos = 0,lEndPos = 8,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)2,szName = "Tab",siType = (short)2,lPrec = (long)5,lBegPos = (long)10,lEndPos = (long)18,lMaxLen = (long)8},
+                {siColId = 2,szName = "Tab",siType = 2,lPrec = 5,lBegPos = 10,lEndPos = 18,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)3,szName = "Show",siType = (short)2,lPrec = (long)5,lBegPos = (long)20,lEndPos = (long)28,lMaxLen = (long)8}};
+                {siColId = 3,szName = "Show",siType = 2,lPrec = 5,lBegPos = 20,lEndPos = 28,lMaxLen = 8}};
             PAGINATION_idx = new List<stHdrOO4Oindex>() {
 				new stHdrOO4Oindex
-                {szTableName = "PAGINATION",siIdxId = (short)1,szName = "PAGINATION_PK",siPrimary = (short)1,siUnique = (short)1,siFldsInKey = (short)2,lKeyLen = (long)20,siColIdxId = new short[] {(short)1,(short)2}}};
+                {szTableName = "PAGINATION",siIdxId = 1,szName = "PAGINATION_PK",siPrimary = 1,siUnique = 1,siFldsInKey = 2,lKeyLen = 20,siColIdxId = new short[] {1,2}}};
             PAGINATION_tab = new stHdrOO4Otbl
-            {szTableName = "PAGINATION",siNumCol = (short)3,lRecSize = (long)30, lBufSize = (long)42, pColumn = PAGINATION_col,siNumIdx = (short)1,siPrimaryIdx = (short)0, pIndex = PAGINATION_idx};
+            {szTableName = "PAGINATION",siNumCol = 3,lRecSize = 30, lBufSize = 42, pColumn = PAGINATION_col,siNumIdx = 1,siPrimaryIdx = 0, pIndex = PAGINATION_idx};
         }
     }
 }

@@ -20,30 +20,30 @@ namespace DbUpgradeUtils.dbCheck710
         {
             PANAV_col = new List<stHdrOO4Ocol>() {
 				new stHdrOO4Ocol
-                {siColId = (short)1,szName = "PANAVID",siType = (short)2,lPrec = (long)0,lBegPos = (long)0,lEndPos = (long)8,lMaxLen = (long)8},
+                {siColId = 1,szName = "PANAVID",siType = 2,lPrec = 0,lBegPos = 0,lEndPos = 8,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)2,szName = "PANAVNAME",siType = (short)1,lPrec = (long)256,lBegPos = (long)10,lEndPos = (long)267,lMaxLen = (long)257},
+                {siColId = 2,szName = "PANAVNAME",siType = 1,lPrec = 256,lBegPos = 10,lEndPos = 267,lMaxLen = 257},
 				new stHdrOO4Ocol
-                {siColId = (short)3,szName = "PANAVACTIVE",siType = (short)2,lPrec = (long)38,lBegPos = (long)269,lEndPos = (long)277,lMaxLen = (long)8},
+                {siColId = 3,szName = "PANAVACTIVE",siType = 2,lPrec = 38,lBegPos = 269,lEndPos = 277,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)4,szName = "PANAVAUTH",siType = (short)2,lPrec = (long)38,lBegPos = (long)279,lEndPos = (long)287,lMaxLen = (long)8},
+                {siColId = 4,szName = "PANAVAUTH",siType = 2,lPrec = 38,lBegPos = 279,lEndPos = 287,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)5,szName = "PANAVPRIORITY",siType = (short)2,lPrec = (long)0,lBegPos = (long)289,lEndPos = (long)297,lMaxLen = (long)8},
+                {siColId = 5,szName = "PANAVPRIORITY",siType = 2,lPrec = 0,lBegPos = 289,lEndPos = 297,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)6,szName = "PATEMPLATEID_FK",siType = (short)2,lPrec = (long)0,lBegPos = (long)299,lEndPos = (long)307,lMaxLen = (long)8},
+                {siColId = 6,szName = "PATEMPLATEID_FK",siType = 2,lPrec = 0,lBegPos = 299,lEndPos = 307,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)7,szName = "PAPARENTID",siType = (short)2,lPrec = (long)0,lBegPos = (long)309,lEndPos = (long)317,lMaxLen = (long)8},
+                {siColId = 7,szName = "PAPARENTID",siType = 2,lPrec = 0,lBegPos = 309,lEndPos = 317,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)8,szName = "Type",siType = (short)2,lPrec = (long)0,lBegPos = (long)319,lEndPos = (long)327,lMaxLen = (long)8},
+                {siColId = 8,szName = "Type",siType = 2,lPrec = 0,lBegPos = 319,lEndPos = 327,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)9,szName = "PANAVHIDERES",siType = (short)2,lPrec = (long)38,lBegPos = (long)329,lEndPos = (long)337,lMaxLen = (long)8},
+                {siColId = 9,szName = "PANAVHIDERES",siType = 2,lPrec = 38,lBegPos = 329,lEndPos = 337,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)10,szName = "PANAVFIRSTACCESS",siType = (short)2,lPrec = (long)38,lBegPos = (long)339,lEndPos = (long)347,lMaxLen = (long)8}};
+                {siColId = 10,szName = "PANAVFIRSTACCESS",siType = 2,lPrec = 38,lBegPos = 339,lEndPos = 347,lMaxLen = 8}};
             PANAV_idx = new List<stHdrOO4Oindex>() {
 				new stHdrOO4Oindex
-                {szTableName = "PANAV",siIdxId = (short)1,szName = "PANAV_PK",siPrimary = (short)1,siUnique = (short)1,siFldsInKey = (short)1,lKeyLen = (long)10,siColIdxId = new short[] {(short)1}}};
+                {szTableName = "PANAV",siIdxId = 1,szName = "PANAV_PK",siPrimary = 1,siUnique = 1,siFldsInKey = 1,lKeyLen = 10,siColIdxId = new short[] {1}}};
             PANAV_tab = new stHdrOO4Otbl
-            {szTableName = "PANAV",siNumCol = (short)10,lRecSize = (long)349, lBufSize = (long)394, pColumn = PANAV_col,siNumIdx = (short)1,siPrimaryIdx = (short)0, pIndex = PANAV_idx};
+            {szTableName = "PANAV",siNumCol = 10,lRecSize = 349, lBufSize = 394, pColumn = PANAV_col,siNumIdx = 1,siPrimaryIdx = 0, pIndex = PANAV_idx};
         }
     }
 }

@@ -19,30 +19,30 @@ namespace DbUpgradeUtils.dbCheck710
         {
             PAPASRES_col = new List<stHdrOO4Ocol>() {
 				new stHdrOO4Ocol
-                {siColId = (short)1,szName = "PasResId",siType = (short)2,lPrec = (long)10,lBegPos = (long)0,lEndPos = (long)8,lMaxLen = (long)8},
+                {siColId = 1,szName = "PasResId",siType = 2,lPrec = 10,lBegPos = 0,lEndPos = 8,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)2,szName = "PatientId",siType = (short)2,lPrec = (long)10,lBegPos = (long)10,lEndPos = (long)18,lMaxLen = (long)8},
+                {siColId = 2,szName = "PatientId",siType = 2,lPrec = 10,lBegPos = 10,lEndPos = 18,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)3,szName = "UserName",siType = (short)1,lPrec = (long)100,lBegPos = (long)20,lEndPos = (long)121,lMaxLen = (long)101},
+                {siColId = 3,szName = "UserName",siType = 1,lPrec = 100,lBegPos = 20,lEndPos = 121,lMaxLen = 101},
 				new stHdrOO4Ocol
-                {siColId = (short)4,szName = "First",siType = (short)96,lPrec = (long)30,lBegPos = (long)123,lEndPos = (long)154,lMaxLen = (long)31},
+                {siColId = 4,szName = "First",siType = 96,lPrec = 30,lBegPos = 123,lEndPos = 154,lMaxLen = 31},
 				new stHdrOO4Ocol
-                {siColId = (short)5,szName = "Birth",siType = (short)12,lPrec = (long)1,lBegPos = (long)156,lEndPos = (long)164,lMaxLen = (long)8},
+                {siColId = 5,szName = "Birth",siType = 12,lPrec = 1,lBegPos = 156,lEndPos = 164,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)6,szName = "Email",siType = (short)1,lPrec = (long)100,lBegPos = (long)166,lEndPos = (long)267,lMaxLen = (long)101},
+                {siColId = 6,szName = "Email",siType = 1,lPrec = 100,lBegPos = 166,lEndPos = 267,lMaxLen = 101},
 				new stHdrOO4Ocol
-                {siColId = (short)7,szName = "RequestDateTime",siType = (short)12,lPrec = (long)1,lBegPos = (long)269,lEndPos = (long)277,lMaxLen = (long)8},
+                {siColId = 7,szName = "RequestDateTime",siType = 12,lPrec = 1,lBegPos = 269,lEndPos = 277,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)8,szName = "ExpiryDateTime",siType = (short)12,lPrec = (long)1,lBegPos = (long)279,lEndPos = (long)287,lMaxLen = (long)8},
+                {siColId = 8,szName = "ExpiryDateTime",siType = 12,lPrec = 1,lBegPos = 279,lEndPos = 287,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)9,szName = "Error",siType = (short)2,lPrec = (long)5,lBegPos = (long)289,lEndPos = (long)297,lMaxLen = (long)8},
+                {siColId = 9,szName = "Error",siType = 2,lPrec = 5,lBegPos = 289,lEndPos = 297,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)10,szName = "ProcessType",siType = (short)2,lPrec = (long)5,lBegPos = (long)299,lEndPos = (long)307,lMaxLen = (long)8}};
+                {siColId = 10,szName = "ProcessType",siType = 2,lPrec = 5,lBegPos = 299,lEndPos = 307,lMaxLen = 8}};
             PAPASRES_idx = new List<stHdrOO4Oindex>() {
 				new stHdrOO4Oindex
-                {szTableName = "PAPASRES",siIdxId = (short)1,szName = "PAPASRES_PK",siPrimary = (short)1,siUnique = (short)1,siFldsInKey = (short)1,lKeyLen = (long)10,siColIdxId = new short[] {(short)1}}};
+                {szTableName = "PAPASRES",siIdxId = 1,szName = "PAPASRES_PK",siPrimary = 1,siUnique = 1,siFldsInKey = 1,lKeyLen = 10,siColIdxId = new short[] {1}}};
             PAPASRES_tab = new stHdrOO4Otbl
-            {szTableName = "PAPASRES",siNumCol = (short)10,lRecSize = (long)309, lBufSize = (long)346, pColumn = PAPASRES_col,siNumIdx = (short)1,siPrimaryIdx = (short)0, pIndex = PAPASRES_idx};
+            {szTableName = "PAPASRES",siNumCol = 10,lRecSize = 309, lBufSize = 346, pColumn = PAPASRES_col,siNumIdx = 1,siPrimaryIdx = 0, pIndex = PAPASRES_idx};
         }
     }
 }

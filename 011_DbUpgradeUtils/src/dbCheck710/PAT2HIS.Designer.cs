@@ -19,42 +19,42 @@ namespace DbUpgradeUtils.dbCheck710
         {
             PAT2HIS_col = new List<stHdrOO4Ocol>() {
 				new stHdrOO4Ocol
-                {siColId = (short)1,szName = "Pat2His",siType = (short)2,lPrec = (long)10,lBegPos = (long)0,lEndPos = (long)8,lMaxLen = (long)8},
+                {siColId = 1,szName = "Pat2His",siType = 2,lPrec = 10,lBegPos = 0,lEndPos = 8,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)2,szName = "HistoryType",siType = (short)2,lPrec = (long)5,lBegPos = (long)10,lEndPos = (long)18,lMaxLen = (long)8},
+                {siColId = 2,szName = "HistoryType",siType = 2,lPrec = 5,lBegPos = 10,lEndPos = 18,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)3,szName = "Auto",siType = (short)2,lPrec = (long)10,lBegPos = (long)20,lEndPos = (long)28,lMaxLen = (long)8},
+                {siColId = 3,szName = "Auto",siType = 2,lPrec = 10,lBegPos = 20,lEndPos = 28,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)4,szName = "ChartId",siType = (short)96,lPrec = (long)15,lBegPos = (long)30,lEndPos = (long)46,lMaxLen = (long)16},
+                {siColId = 4,szName = "ChartId",siType = 96,lPrec = 15,lBegPos = 30,lEndPos = 46,lMaxLen = 16},
 				new stHdrOO4Ocol
-                {siColId = (short)5,szName = "LastName",siType = (short)96,lPrec = (long)31,lBegPos = (long)48,lEndPos = (long)80,lMaxLen = (long)32},
+                {siColId = 5,szName = "LastName",siType = 96,lPrec = 31,lBegPos = 48,lEndPos = 80,lMaxLen = 32},
 				new stHdrOO4Ocol
-                {siColId = (short)6,szName = "FirstName",siType = (short)96,lPrec = (long)31,lBegPos = (long)82,lEndPos = (long)114,lMaxLen = (long)32},
+                {siColId = 6,szName = "FirstName",siType = 96,lPrec = 31,lBegPos = 82,lEndPos = 114,lMaxLen = 32},
 				new stHdrOO4Ocol
-                {siColId = (short)7,szName = "MidName",siType = (short)96,lPrec = (long)31,lBegPos = (long)116,lEndPos = (long)148,lMaxLen = (long)32},
+                {siColId = 7,szName = "MidName",siType = 96,lPrec = 31,lBegPos = 116,lEndPos = 148,lMaxLen = 32},
 				new stHdrOO4Ocol
-                {siColId = (short)8,szName = "Status",siType = (short)2,lPrec = (long)10,lBegPos = (long)150,lEndPos = (long)158,lMaxLen = (long)8},
+                {siColId = 8,szName = "Status",siType = 2,lPrec = 10,lBegPos = 150,lEndPos = 158,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)9,szName = "User",siType = (short)2,lPrec = (long)10,lBegPos = (long)160,lEndPos = (long)168,lMaxLen = (long)8},
+                {siColId = 9,szName = "User",siType = 2,lPrec = 10,lBegPos = 160,lEndPos = 168,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)10,szName = "PtxPId",siType = (short)2,lPrec = (long)10,lBegPos = (long)170,lEndPos = (long)178,lMaxLen = (long)8},
+                {siColId = 10,szName = "PtxPId",siType = 2,lPrec = 10,lBegPos = 170,lEndPos = 178,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)11,szName = "ToothState",siType = (short)96,lPrec = (long)32,lBegPos = (long)180,lEndPos = (long)213,lMaxLen = (long)33},
+                {siColId = 11,szName = "ToothState",siType = 96,lPrec = 32,lBegPos = 180,lEndPos = 213,lMaxLen = 33},
 				new stHdrOO4Ocol
-                {siColId = (short)12,szName = "PermanentState",siType = (short)96,lPrec = (long)32,lBegPos = (long)215,lEndPos = (long)248,lMaxLen = (long)33},
+                {siColId = 12,szName = "PermanentState",siType = 96,lPrec = 32,lBegPos = 215,lEndPos = 248,lMaxLen = 33},
 				new stHdrOO4Ocol
-                {siColId = (short)13,szName = "PrimaryState",siType = (short)96,lPrec = (long)32,lBegPos = (long)250,lEndPos = (long)283,lMaxLen = (long)33},
+                {siColId = 13,szName = "PrimaryState",siType = 96,lPrec = 32,lBegPos = 250,lEndPos = 283,lMaxLen = 33},
 				new stHdrOO4Ocol
-                {siColId = (short)14,szName = "Date",siType = (short)12,lPrec = (long)1,lBegPos = (long)285,lEndPos = (long)293,lMaxLen = (long)8},
+                {siColId = 14,szName = "Date",siType = 12,lPrec = 1,lBegPos = 285,lEndPos = 293,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)15,szName = "StationId",siType = (short)2,lPrec = (long)10,lBegPos = (long)295,lEndPos = (long)303,lMaxLen = (long)8}};
+                {siColId = 15,szName = "StationId",siType = 2,lPrec = 10,lBegPos = 295,lEndPos = 303,lMaxLen = 8}};
             PAT2HIS_idx = new List<stHdrOO4Oindex>() {
 				new stHdrOO4Oindex
-                {szTableName = "PAT2HIS",siIdxId = (short)1,szName = "PAT2HIS_AUTO",siPrimary = (short)0,siUnique = (short)0,siFldsInKey = (short)1,lKeyLen = (long)10,siColIdxId = new short[] {(short)3}},
+                {szTableName = "PAT2HIS",siIdxId = 1,szName = "PAT2HIS_AUTO",siPrimary = 0,siUnique = 0,siFldsInKey = 1,lKeyLen = 10,siColIdxId = new short[] {3}},
 				new stHdrOO4Oindex
-                {szTableName = "PAT2HIS",siIdxId = (short)2,szName = "PAT2HIS_PRIMARY",siPrimary = (short)1,siUnique = (short)1,siFldsInKey = (short)1,lKeyLen = (long)10,siColIdxId = new short[] {(short)1}}};
+                {szTableName = "PAT2HIS",siIdxId = 2,szName = "PAT2HIS_PRIMARY",siPrimary = 1,siUnique = 1,siFldsInKey = 1,lKeyLen = 10,siColIdxId = new short[] {1}}};
             PAT2HIS_tab = new stHdrOO4Otbl
-            {szTableName = "PAT2HIS",siNumCol = (short)15,lRecSize = (long)305, lBufSize = (long)354, pColumn = PAT2HIS_col,siNumIdx = (short)2,siPrimaryIdx = (short)1, pIndex = PAT2HIS_idx};
+            {szTableName = "PAT2HIS",siNumCol = 15,lRecSize = 305, lBufSize = 354, pColumn = PAT2HIS_col,siNumIdx = 2,siPrimaryIdx = 1, pIndex = PAT2HIS_idx};
         }
     }
 }

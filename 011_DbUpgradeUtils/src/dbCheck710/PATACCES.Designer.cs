@@ -19,24 +19,24 @@ namespace DbUpgradeUtils.dbCheck710
         {
             PATACCES_col = new List<stHdrOO4Ocol>() {
 				new stHdrOO4Ocol
-                {siColId = (short)1,szName = "PatType",siType = (short)96,lPrec = (long)6,lBegPos = (long)0,lEndPos = (long)7,lMaxLen = (long)7},
+                {siColId = 1,szName = "PatType",siType = 96,lPrec = 6,lBegPos = 0,lEndPos = 7,lMaxLen = 7},
 				new stHdrOO4Ocol
-                {siColId = (short)2,szName = "SLevel",siType = (short)2,lPrec = (long)10,lBegPos = (long)9,lEndPos = (long)17,lMaxLen = (long)8},
+                {siColId = 2,szName = "SLevel",siType = 2,lPrec = 10,lBegPos = 9,lEndPos = 17,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)3,szName = "Patients",siType = (short)2,lPrec = (long)5,lBegPos = (long)19,lEndPos = (long)27,lMaxLen = (long)8},
+                {siColId = 3,szName = "Patients",siType = 2,lPrec = 5,lBegPos = 19,lEndPos = 27,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)4,szName = "AddTxs",siType = (short)2,lPrec = (long)5,lBegPos = (long)29,lEndPos = (long)37,lMaxLen = (long)8},
+                {siColId = 4,szName = "AddTxs",siType = 2,lPrec = 5,lBegPos = 29,lEndPos = 37,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)5,szName = "MultiProcedure",siType = (short)2,lPrec = (long)5,lBegPos = (long)39,lEndPos = (long)47,lMaxLen = (long)8},
+                {siColId = 5,szName = "MultiProcedure",siType = 2,lPrec = 5,lBegPos = 39,lEndPos = 47,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)6,szName = "AddFees",siType = (short)2,lPrec = (long)5,lBegPos = (long)49,lEndPos = (long)57,lMaxLen = (long)8},
+                {siColId = 6,szName = "AddFees",siType = 2,lPrec = 5,lBegPos = 49,lEndPos = 57,lMaxLen = 8},
 				new stHdrOO4Ocol
-                {siColId = (short)7,szName = "Reporting",siType = (short)2,lPrec = (long)5,lBegPos = (long)59,lEndPos = (long)67,lMaxLen = (long)8}};
+                {siColId = 7,szName = "Reporting",siType = 2,lPrec = 5,lBegPos = 59,lEndPos = 67,lMaxLen = 8}};
             PATACCES_idx = new List<stHdrOO4Oindex>() {
 				new stHdrOO4Oindex
-                {szTableName = "PATACCES",siIdxId = (short)1,szName = "PATACCES_PRIMARY",siPrimary = (short)1,siUnique = (short)1,siFldsInKey = (short)2,lKeyLen = (long)19,siColIdxId = new short[] {(short)1,(short)2}}};
+                {szTableName = "PATACCES",siIdxId = 1,szName = "PATACCES_PRIMARY",siPrimary = 1,siUnique = 1,siFldsInKey = 2,lKeyLen = 19,siColIdxId = new short[] {1,2}}};
             PATACCES_tab = new stHdrOO4Otbl
-            {szTableName = "PATACCES",siNumCol = (short)7,lRecSize = (long)69, lBufSize = (long)106, pColumn = PATACCES_col,siNumIdx = (short)1,siPrimaryIdx = (short)0, pIndex = PATACCES_idx};
+            {szTableName = "PATACCES",siNumCol = 7,lRecSize = 69, lBufSize = 106, pColumn = PATACCES_col,siNumIdx = 1,siPrimaryIdx = 0, pIndex = PATACCES_idx};
         }
     }
 }

@@ -257,7 +257,7 @@ namespace DbUpgradeUtils.dbCheck710
                     siUnique = 1,
                     siFldsInKey = 2,
                     lKeyLen = 19,
-                    siColIdxId = new short[] { 1, (short)2 }
+                    siColIdxId = new short[] { 1, 2 }
                 });
                 APPTINIT_idx = idxs;
             }
@@ -314,7 +314,7 @@ namespace DbUpgradeUtils.dbCheck710
                     siUnique = 1,
                     siFldsInKey = 2,
                     lKeyLen = 23,
-                    siColIdxId = new short[] { 1, (short)2 }
+                    siColIdxId = new short[] { 1, 2 }
                 });
                 // The secondary key on Provider alone gives lKeyLen = 11 + 2 = 13.
                 idxs.Add(new STR.stHdrOO4Oindex
@@ -383,7 +383,7 @@ namespace DbUpgradeUtils.dbCheck710
                     siUnique = 1,
                     siFldsInKey = 2,
                     lKeyLen = 20,
-                    siColIdxId = new short[] { 1, (short)2 }
+                    siColIdxId = new short[] { 1, 2 }
                 });
                 // The secondary key on PtRecall alone gives lKeyLen = 8 + 2 = 10.
                 idxs.Add(new STR.stHdrOO4Oindex

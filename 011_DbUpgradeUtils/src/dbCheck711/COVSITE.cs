@@ -24,9 +24,9 @@ namespace DbUpgradeUtils.dbCheck711
             // Audit starts two later at 16.
             COVSITE_col = new List<stHdrOO4Ocol>
             {
-                new stHdrOO4Ocol {siColId = (short)1, szName = "CoverIt", siType = (short)2, lPrec = (uint)10, lBegPos = (uint)0, lEndPos = (uint)8, lMaxLen = (uint)8 }, 
-new stHdrOO4Ocol {siColId = (short)2, szName = "Site", siType = (short)1, lPrec = (uint)3, lBegPos = (uint)10, lEndPos = (uint)14, lMaxLen = (uint)4 }, 
-new stHdrOO4Ocol {siColId = (short)3, szName = "Audit", siType = (short)2, lPrec = (uint)10, lBegPos = (uint)16, lEndPos = (uint)24, lMaxLen = (uint)8 } 
+                new stHdrOO4Ocol {siColId = 1, szName = "CoverIt", siType = 2, lPrec = (uint)10, lBegPos = (uint)0, lEndPos = (uint)8, lMaxLen = (uint)8 }, 
+new stHdrOO4Ocol {siColId = 2, szName = "Site", siType = 1, lPrec = (uint)3, lBegPos = (uint)10, lEndPos = (uint)14, lMaxLen = (uint)4 }, 
+new stHdrOO4Ocol {siColId = 3, szName = "Audit", siType = 2, lPrec = (uint)10, lBegPos = (uint)16, lEndPos = (uint)24, lMaxLen = (uint)8 } 
             };
 
 
@@ -34,7 +34,7 @@ new stHdrOO4Ocol {siColId = (short)3, szName = "Audit", siType = (short)2, lPrec
             // against this exact string. Its key length of 16 is 10 for CoverIt plus 6 for Site.
             COVSITE_idx = new List<stHdrOO4Oindex>
             {
-                 new stHdrOO4Oindex{szTableName = "COVSITE", siIdxId = (short)1, szName = "CONVSITE_PRIMARY", siPrimary = (short)1, siUnique = (short)1, siFldsInKey = (short)2, lKeyLen = (uint)16, siColIdxId = new short[] { 1, 2}}
+                 new stHdrOO4Oindex{szTableName = "COVSITE", siIdxId = 1, szName = "CONVSITE_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = (uint)16, siColIdxId = new short[] { 1, 2}}
             };
 
 
@@ -42,12 +42,12 @@ new stHdrOO4Ocol {siColId = (short)3, szName = "Audit", siType = (short)2, lPrec
             // index.
             COVSITE_tab =  new stHdrOO4Otbl{ 
 szTableName = "COVSITE", 
-siNumCol = (short)3, 
+siNumCol = 3, 
 lRecSize = (uint)26, 
 lBufSize = (uint)34, 
 pColumn = COVSITE_col, 
-siNumIdx = (short)1, 
-siPrimaryIdx = (short)0, 
+siNumIdx = 1, 
+siPrimaryIdx = 0, 
 pIndex = COVSITE_idx
 };
 

@@ -25,16 +25,16 @@ namespace DbUpgradeUtils.dbCheck711
             // CovSiteH column, so Site sits at 20 to 24.
             COVSITEH_col = new List<stHdrOO4Ocol>
             {
-                new stHdrOO4Ocol {siColId = (short)1, szName = "CovSiteH", siType = (short)2, lPrec = (uint)10, lBegPos = (uint)0, lEndPos = (uint)8, lMaxLen = (uint)8 }, 
-new stHdrOO4Ocol {siColId = (short)2, szName = "CoverIt", siType = (short)2, lPrec = (uint)10, lBegPos = (uint)10, lEndPos = (uint)18, lMaxLen = (uint)8 }, 
-new stHdrOO4Ocol {siColId = (short)3, szName = "Site", siType = (short)1, lPrec = (uint)3, lBegPos = (uint)20, lEndPos = (uint)24, lMaxLen = (uint)4 }, 
-new stHdrOO4Ocol {siColId = (short)4, szName = "Audit", siType = (short)2, lPrec = (uint)10, lBegPos = (uint)26, lEndPos = (uint)34, lMaxLen = (uint)8 } 
+                new stHdrOO4Ocol {siColId = 1, szName = "CovSiteH", siType = 2, lPrec = (uint)10, lBegPos = (uint)0, lEndPos = (uint)8, lMaxLen = (uint)8 }, 
+new stHdrOO4Ocol {siColId = 2, szName = "CoverIt", siType = 2, lPrec = (uint)10, lBegPos = (uint)10, lEndPos = (uint)18, lMaxLen = (uint)8 }, 
+new stHdrOO4Ocol {siColId = 3, szName = "Site", siType = 1, lPrec = (uint)3, lBegPos = (uint)20, lEndPos = (uint)24, lMaxLen = (uint)4 }, 
+new stHdrOO4Ocol {siColId = 4, szName = "Audit", siType = 2, lPrec = (uint)10, lBegPos = (uint)26, lEndPos = (uint)34, lMaxLen = (uint)8 } 
             };
 
 
             COVSITEH_idx = new List<stHdrOO4Oindex>
             {
-                 new stHdrOO4Oindex{szTableName = "COVSITEH", siIdxId = (short)1, szName = "COVSITEH_PRIMARY", siPrimary = (short)1, siUnique = (short)1, siFldsInKey = (short)1, lKeyLen = (uint)10, siColIdxId = new short[] { 1}}
+                 new stHdrOO4Oindex{szTableName = "COVSITEH", siIdxId = 1, szName = "COVSITEH_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = (uint)10, siColIdxId = new short[] { 1}}
             };
 
 
@@ -42,12 +42,12 @@ new stHdrOO4Ocol {siColId = (short)4, szName = "Audit", siType = (short)2, lPrec
             // entries in COVSITEH_col.
             COVSITEH_tab =  new stHdrOO4Otbl{ 
 szTableName = "COVSITEH", 
-siNumCol = (short)4, 
+siNumCol = 4, 
 lRecSize = (uint)36, 
 lBufSize = (uint)50, 
 pColumn = COVSITEH_col, 
-siNumIdx = (short)1, 
-siPrimaryIdx = (short)0, 
+siNumIdx = 1, 
+siPrimaryIdx = 0, 
 pIndex = COVSITEH_idx
 };
 

@@ -24,10 +24,10 @@ namespace DbUpgradeUtils.dbCheck711
             // one, at 0, 10, 20 and 30.
             CQACCESS_col = new List<stHdrOO4Ocol>
             {
-                new stHdrOO4Ocol {siColId = (short)1, szName = "CustQry", siType = (short)2, lPrec = (uint)10, lBegPos = (uint)0, lEndPos = (uint)8, lMaxLen = (uint)8 }, 
-new stHdrOO4Ocol {siColId = (short)2, szName = "SLevel", siType = (short)2, lPrec = (uint)10, lBegPos = (uint)10, lEndPos = (uint)18, lMaxLen = (uint)8 }, 
-new stHdrOO4Ocol {siColId = (short)3, szName = "UserId", siType = (short)2, lPrec = (uint)10, lBegPos = (uint)20, lEndPos = (uint)28, lMaxLen = (uint)8 }, 
-new stHdrOO4Ocol {siColId = (short)4, szName = "Access", siType = (short)2, lPrec = (uint)5, lBegPos = (uint)30, lEndPos = (uint)38, lMaxLen = (uint)8 } 
+                new stHdrOO4Ocol {siColId = 1, szName = "CustQry", siType = 2, lPrec = (uint)10, lBegPos = (uint)0, lEndPos = (uint)8, lMaxLen = (uint)8 }, 
+new stHdrOO4Ocol {siColId = 2, szName = "SLevel", siType = 2, lPrec = (uint)10, lBegPos = (uint)10, lEndPos = (uint)18, lMaxLen = (uint)8 }, 
+new stHdrOO4Ocol {siColId = 3, szName = "UserId", siType = 2, lPrec = (uint)10, lBegPos = (uint)20, lEndPos = (uint)28, lMaxLen = (uint)8 }, 
+new stHdrOO4Ocol {siColId = 4, szName = "Access", siType = 2, lPrec = (uint)5, lBegPos = (uint)30, lEndPos = (uint)38, lMaxLen = (uint)8 } 
             };
 
 
@@ -35,19 +35,19 @@ new stHdrOO4Ocol {siColId = (short)4, szName = "Access", siType = (short)2, lPre
             // part of the key.
             CQACCESS_idx = new List<stHdrOO4Oindex>
             {
-                 new stHdrOO4Oindex{szTableName = "CQACCESS", siIdxId = (short)1, szName = "CQACCESS_PRIMARY", siPrimary = (short)1, siUnique = (short)1, siFldsInKey = (short)3, lKeyLen = (uint)30, siColIdxId = new short[] { 1, 2, 3}}
+                 new stHdrOO4Oindex{szTableName = "CQACCESS", siIdxId = 1, szName = "CQACCESS_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 3, lKeyLen = (uint)30, siColIdxId = new short[] { 1, 2, 3}}
             };
 
 
             // lRecSize 40 is Access's lEndPos of 38 plus 2.
             CQACCESS_tab =  new stHdrOO4Otbl{ 
 szTableName = "CQACCESS", 
-siNumCol = (short)4, 
+siNumCol = 4, 
 lRecSize = (uint)40, 
 lBufSize = (uint)58, 
 pColumn = CQACCESS_col, 
-siNumIdx = (short)1, 
-siPrimaryIdx = (short)0, 
+siNumIdx = 1, 
+siPrimaryIdx = 0, 
 pIndex = CQACCESS_idx
 };
 

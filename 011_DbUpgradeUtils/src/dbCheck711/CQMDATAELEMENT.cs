@@ -24,9 +24,9 @@ namespace DbUpgradeUtils.dbCheck711
             // and 4000 gives 4001. UIDDescription therefore spans 116 to 4117.
             CQMDATAELEMENT_col = new List<stHdrOO4Ocol>
             {
-                new stHdrOO4Ocol {siColId = (short)1, szName = "CQMId", siType = (short)1, lPrec = (uint)10, lBegPos = (uint)0, lEndPos = (uint)11, lMaxLen = (uint)11 }, 
-new stHdrOO4Ocol {siColId = (short)2, szName = "UID", siType = (short)1, lPrec = (uint)100, lBegPos = (uint)13, lEndPos = (uint)114, lMaxLen = (uint)101 }, 
-new stHdrOO4Ocol {siColId = (short)3, szName = "UIDDescription", siType = (short)1, lPrec = (uint)4000, lBegPos = (uint)116, lEndPos = (uint)4117, lMaxLen = (uint)4001 } 
+                new stHdrOO4Ocol {siColId = 1, szName = "CQMId", siType = 1, lPrec = (uint)10, lBegPos = (uint)0, lEndPos = (uint)11, lMaxLen = (uint)11 }, 
+new stHdrOO4Ocol {siColId = 2, szName = "UID", siType = 1, lPrec = (uint)100, lBegPos = (uint)13, lEndPos = (uint)114, lMaxLen = (uint)101 }, 
+new stHdrOO4Ocol {siColId = 3, szName = "UIDDescription", siType = 1, lPrec = (uint)4000, lBegPos = (uint)116, lEndPos = (uint)4117, lMaxLen = (uint)4001 } 
             };
 
 
@@ -35,19 +35,19 @@ new stHdrOO4Ocol {siColId = (short)3, szName = "UIDDescription", siType = (short
             // of 13 plus its lMaxLen of 101, plus 2.
             CQMDATAELEMENT_idx = new List<stHdrOO4Oindex>
             {
-                 new stHdrOO4Oindex{szTableName = "CQMDATAELEMENT", siIdxId = (short)1, szName = "CQMDATAELEMENT_PK", siPrimary = (short)0, siUnique = (short)0, siFldsInKey = (short)2, lKeyLen = (uint)116, siColIdxId = new short[] { 1, 2}}
+                 new stHdrOO4Oindex{szTableName = "CQMDATAELEMENT", siIdxId = 1, szName = "CQMDATAELEMENT_PK", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = (uint)116, siColIdxId = new short[] { 1, 2}}
             };
 
 
             // lRecSize 4119 is the last lEndPos of 4117 plus 2.
             CQMDATAELEMENT_tab =  new stHdrOO4Otbl{ 
 szTableName = "CQMDATAELEMENT", 
-siNumCol = (short)3, 
+siNumCol = 3, 
 lRecSize = (uint)4119, 
 lBufSize = (uint)4122, 
 pColumn = CQMDATAELEMENT_col, 
-siNumIdx = (short)1, 
-siPrimaryIdx = (short)0, 
+siNumIdx = 1, 
+siPrimaryIdx = 0, 
 pIndex = CQMDATAELEMENT_idx
 };
 

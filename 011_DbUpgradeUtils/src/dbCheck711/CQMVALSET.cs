@@ -26,12 +26,12 @@ namespace DbUpgradeUtils.dbCheck711
             // Version column starts at 377.
             CQMVALSET_col = new List<stHdrOO4Ocol>
             {
-                new stHdrOO4Ocol {siColId = (short)1, szName = "CQM", siType = (short)96, lPrec = (uint)3, lBegPos = (uint)0, lEndPos = (uint)4, lMaxLen = (uint)4 }, 
-new stHdrOO4Ocol {siColId = (short)2, szName = "NQF", siType = (short)1, lPrec = (uint)32, lBegPos = (uint)6, lEndPos = (uint)39, lMaxLen = (uint)33 }, 
-new stHdrOO4Ocol {siColId = (short)3, szName = "Title", siType = (short)1, lPrec = (uint)255, lBegPos = (uint)41, lEndPos = (uint)297, lMaxLen = (uint)256 }, 
-new stHdrOO4Ocol {siColId = (short)4, szName = "NeutralId", siType = (short)96, lPrec = (uint)36, lBegPos = (uint)299, lEndPos = (uint)336, lMaxLen = (uint)37 }, 
-new stHdrOO4Ocol {siColId = (short)5, szName = "SpecificId", siType = (short)96, lPrec = (uint)36, lBegPos = (uint)338, lEndPos = (uint)375, lMaxLen = (uint)37 }, 
-new stHdrOO4Ocol {siColId = (short)6, szName = "Version", siType = (short)2, lPrec = (uint)5, lBegPos = (uint)377, lEndPos = (uint)385, lMaxLen = (uint)8 } 
+                new stHdrOO4Ocol {siColId = 1, szName = "CQM", siType = 96, lPrec = (uint)3, lBegPos = (uint)0, lEndPos = (uint)4, lMaxLen = (uint)4 }, 
+new stHdrOO4Ocol {siColId = 2, szName = "NQF", siType = 1, lPrec = (uint)32, lBegPos = (uint)6, lEndPos = (uint)39, lMaxLen = (uint)33 }, 
+new stHdrOO4Ocol {siColId = 3, szName = "Title", siType = 1, lPrec = (uint)255, lBegPos = (uint)41, lEndPos = (uint)297, lMaxLen = (uint)256 }, 
+new stHdrOO4Ocol {siColId = 4, szName = "NeutralId", siType = 96, lPrec = (uint)36, lBegPos = (uint)299, lEndPos = (uint)336, lMaxLen = (uint)37 }, 
+new stHdrOO4Ocol {siColId = 5, szName = "SpecificId", siType = 96, lPrec = (uint)36, lBegPos = (uint)338, lEndPos = (uint)375, lMaxLen = (uint)37 }, 
+new stHdrOO4Ocol {siColId = 6, szName = "Version", siType = 2, lPrec = (uint)5, lBegPos = (uint)377, lEndPos = (uint)385, lMaxLen = (uint)8 } 
             };
 
 
@@ -39,7 +39,7 @@ new stHdrOO4Ocol {siColId = (short)6, szName = "Version", siType = (short)2, lPr
             // keys in other tables.
             CQMVALSET_idx = new List<stHdrOO4Oindex>
             {
-                 new stHdrOO4Oindex{szTableName = "CQMVALSET", siIdxId = (short)1, szName = "CQMVALSET_PK", siPrimary = (short)1, siUnique = (short)1, siFldsInKey = (short)1, lKeyLen = (uint)6, siColIdxId = new short[] { 1}}
+                 new stHdrOO4Oindex{szTableName = "CQMVALSET", siIdxId = 1, szName = "CQMVALSET_PK", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = (uint)6, siColIdxId = new short[] { 1}}
             };
 
 
@@ -47,12 +47,12 @@ new stHdrOO4Ocol {siColId = (short)6, szName = "Version", siType = (short)2, lPr
             // number of entries in CQMVALSET_col.
             CQMVALSET_tab =  new stHdrOO4Otbl{ 
 szTableName = "CQMVALSET", 
-siNumCol = (short)6, 
+siNumCol = 6, 
 lRecSize = (uint)387, 
 lBufSize = (uint)394, 
 pColumn = CQMVALSET_col, 
-siNumIdx = (short)1, 
-siPrimaryIdx = (short)0, 
+siNumIdx = 1, 
+siPrimaryIdx = 0, 
 pIndex = CQMVALSET_idx
 };
 

@@ -24,14 +24,14 @@ namespace DbUpgradeUtils.dbCheck711
             // Column order here follows siColId, not key order.
             CRACCESS_col = new List<stHdrOO4Ocol>
             {
-                new stHdrOO4Ocol {siColId = (short)1, szName = "CustRpt", siType = (short)2, lPrec = (uint)10, lBegPos = (uint)0, lEndPos = (uint)8, lMaxLen = (uint)8 }, 
-new stHdrOO4Ocol {siColId = (short)2, szName = "SLevel", siType = (short)2, lPrec = (uint)10, lBegPos = (uint)10, lEndPos = (uint)18, lMaxLen = (uint)8 }, 
-new stHdrOO4Ocol {siColId = (short)3, szName = "Access", siType = (short)2, lPrec = (uint)5, lBegPos = (uint)20, lEndPos = (uint)28, lMaxLen = (uint)8 }, 
-new stHdrOO4Ocol {siColId = (short)4, szName = "DisablePrint", siType = (short)2, lPrec = (uint)5, lBegPos = (uint)30, lEndPos = (uint)38, lMaxLen = (uint)8 }, 
-new stHdrOO4Ocol {siColId = (short)5, szName = "DisableExport", siType = (short)2, lPrec = (uint)5, lBegPos = (uint)40, lEndPos = (uint)48, lMaxLen = (uint)8 }, 
-new stHdrOO4Ocol {siColId = (short)6, szName = "IsDefault", siType = (short)2, lPrec = (uint)5, lBegPos = (uint)50, lEndPos = (uint)58, lMaxLen = (uint)8 }, 
-new stHdrOO4Ocol {siColId = (short)7, szName = "DisableAttach", siType = (short)2, lPrec = (uint)5, lBegPos = (uint)60, lEndPos = (uint)68, lMaxLen = (uint)8 }, 
-new stHdrOO4Ocol {siColId = (short)8, szName = "UserId", siType = (short)2, lPrec = (uint)10, lBegPos = (uint)70, lEndPos = (uint)78, lMaxLen = (uint)8 } 
+                new stHdrOO4Ocol {siColId = 1, szName = "CustRpt", siType = 2, lPrec = (uint)10, lBegPos = (uint)0, lEndPos = (uint)8, lMaxLen = (uint)8 }, 
+new stHdrOO4Ocol {siColId = 2, szName = "SLevel", siType = 2, lPrec = (uint)10, lBegPos = (uint)10, lEndPos = (uint)18, lMaxLen = (uint)8 }, 
+new stHdrOO4Ocol {siColId = 3, szName = "Access", siType = 2, lPrec = (uint)5, lBegPos = (uint)20, lEndPos = (uint)28, lMaxLen = (uint)8 }, 
+new stHdrOO4Ocol {siColId = 4, szName = "DisablePrint", siType = 2, lPrec = (uint)5, lBegPos = (uint)30, lEndPos = (uint)38, lMaxLen = (uint)8 }, 
+new stHdrOO4Ocol {siColId = 5, szName = "DisableExport", siType = 2, lPrec = (uint)5, lBegPos = (uint)40, lEndPos = (uint)48, lMaxLen = (uint)8 }, 
+new stHdrOO4Ocol {siColId = 6, szName = "IsDefault", siType = 2, lPrec = (uint)5, lBegPos = (uint)50, lEndPos = (uint)58, lMaxLen = (uint)8 }, 
+new stHdrOO4Ocol {siColId = 7, szName = "DisableAttach", siType = 2, lPrec = (uint)5, lBegPos = (uint)60, lEndPos = (uint)68, lMaxLen = (uint)8 }, 
+new stHdrOO4Ocol {siColId = 8, szName = "UserId", siType = 2, lPrec = (uint)10, lBegPos = (uint)70, lEndPos = (uint)78, lMaxLen = (uint)8 } 
             };
 
 
@@ -39,7 +39,7 @@ new stHdrOO4Ocol {siColId = (short)8, szName = "UserId", siType = (short)2, lPre
             // first three columns. Its length of 30 is 10 for each of the three fields.
             CRACCESS_idx = new List<stHdrOO4Oindex>
             {
-                 new stHdrOO4Oindex{szTableName = "CRACCESS", siIdxId = (short)1, szName = "CRACCESS_PRIMARY", siPrimary = (short)1, siUnique = (short)1, siFldsInKey = (short)3, lKeyLen = (uint)30, siColIdxId = new short[] { 1, 2, 8}}
+                 new stHdrOO4Oindex{szTableName = "CRACCESS", siIdxId = 1, szName = "CRACCESS_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 3, lKeyLen = (uint)30, siColIdxId = new short[] { 1, 2, 8}}
             };
 
 
@@ -47,12 +47,12 @@ new stHdrOO4Ocol {siColId = (short)8, szName = "UserId", siType = (short)2, lPre
             // index.
             CRACCESS_tab =  new stHdrOO4Otbl{ 
 szTableName = "CRACCESS", 
-siNumCol = (short)8, 
+siNumCol = 8, 
 lRecSize = (uint)80, 
 lBufSize = (uint)122, 
 pColumn = CRACCESS_col, 
-siNumIdx = (short)1, 
-siPrimaryIdx = (short)0, 
+siNumIdx = 1, 
+siPrimaryIdx = 0, 
 pIndex = CRACCESS_idx
 };
 

@@ -29,9 +29,9 @@ namespace DbUpgradeUtils.dbCheck711
                 {
                     // The column ids run 1 to 10 in list order. siColIdxId in the index and
                     // siNumCol in the table both count on this order.
-                    siColId = (short) 1,
+                    siColId = 1,
                     szName = "Indicat",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 0L,
                     lEndPos = 8L,
@@ -39,9 +39,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 2,
+                    siColId = 2,
                     szName = "Value",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 10L,
                     lEndPos = 18L,
@@ -49,9 +49,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 3,
+                    siColId = 3,
                     szName = "Tooltip",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 30L,
                     lBegPos = 20L,
                     lEndPos = 51L,
@@ -59,9 +59,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 4,
+                    siColId = 4,
                     szName = "IMAGE",
-                    siType = (short) 113,
+                    siType = 113,
                     lPrec = 1L,
                     lBegPos = 53L,
                     lEndPos = 537L,
@@ -69,9 +69,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 5,
+                    siColId = 5,
                     szName = "DisplayText",
-                    siType = (short) 96,
+                    siType = 96,
                     lPrec = 3L,
                     lBegPos = 539L,
                     lEndPos = 543L,
@@ -79,9 +79,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 6,
+                    siColId = 6,
                     szName = "TextColor",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 545L,
                     lEndPos = 553L,
@@ -89,9 +89,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 7,
+                    siColId = 7,
                     szName = "BackgroundColor",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 555L,
                     lEndPos = 563L,
@@ -99,9 +99,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 8,
+                    siColId = 8,
                     szName = "InterventionText",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 4000L,
                     lBegPos = 565L,
                     lEndPos = 4566L,
@@ -109,9 +109,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 9,
+                    siColId = 9,
                     szName = "IntSeverity",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 4568L,
                     lEndPos = 4576L,
@@ -119,9 +119,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 10,
+                    siColId = 10,
                     szName = "IntDegree",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 4578L,
                     lEndPos = 4586L,
@@ -131,15 +131,15 @@ namespace DbUpgradeUtils.dbCheck711
             System.Collections.Generic.List<stHdrOO4Oindex> indexList = new System.Collections.Generic.List<stHdrOO4Oindex>();
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "INDITEM";
-            index.siIdxId = (short) 1;
+            index.siIdxId = 1;
             index.szName = "INDITEM_PRIMARY";
-            index.siPrimary = (short) 1;
-            index.siUnique = (short) 1;
-            index.siFldsInKey = (short) 2;
+            index.siPrimary = 1;
+            index.siUnique = 1;
+            index.siFldsInKey = 2;
             // The key length 20 is the two key columns added up, 10 each, which matches their
             // lPrec of 10 and 5 rounded to 10 per key part.
             index.lKeyLen = 20L;
-            index.siColIdxId = new short[2]{ (short) 1, (short) 2 };
+            index.siColIdxId = new short[2]{ 1, 2 };
             indexList.Add(index);
             this.INDITEM_idx = indexList;
             // lRecSize 4588 is the end of the last column (4586) plus the two-byte gap.
@@ -147,12 +147,12 @@ namespace DbUpgradeUtils.dbCheck711
             this.INDITEM_tab = new stHdrOO4Otbl()
             {
                 szTableName = "INDITEM",
-                siNumCol = (short) 10,
+                siNumCol = 10,
                 lRecSize = 4588L,
                 lBufSize = 4618L,
                 pColumn = this.INDITEM_col,
-                siNumIdx = (short) 1,
-                siPrimaryIdx = (short) 0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.INDITEM_idx
             };
         }

@@ -29,9 +29,9 @@ namespace DbUpgradeUtils.dbCheck711
                     // siColId values 1 to 10 are the numbers that the index column lists below
                     // refer to. Reordering or renumbering these entries changes which column each
                     // index covers.
-                    siColId = (short) 1,
+                    siColId = 1,
                     szName = "IndLog",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 0L,
                     lEndPos = 8L,
@@ -39,9 +39,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 2,
+                    siColId = 2,
                     szName = "Indicat",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 10L,
                     lEndPos = 18L,
@@ -49,9 +49,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 3,
+                    siColId = 3,
                     szName = "Value",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 20L,
                     lEndPos = 28L,
@@ -59,9 +59,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 4,
+                    siColId = 4,
                     szName = "Patient",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 30L,
                     lEndPos = 38L,
@@ -69,9 +69,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 5,
+                    siColId = 5,
                     szName = "State",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 40L,
                     lEndPos = 48L,
@@ -79,9 +79,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 6,
+                    siColId = 6,
                     szName = "Severity",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 50L,
                     lEndPos = 58L,
@@ -89,9 +89,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 7,
+                    siColId = 7,
                     szName = "Text",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 4000L,
                     lBegPos = 60L,
                     lEndPos = 4061L,
@@ -99,9 +99,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 8,
+                    siColId = 8,
                     szName = "Audit",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 4063L,
                     lEndPos = 4071L,
@@ -109,9 +109,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 9,
+                    siColId = 9,
                     szName = "Details",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 4000L,
                     lBegPos = 4073L,
                     lEndPos = 8074L,
@@ -119,9 +119,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 10,
+                    siColId = 10,
                     szName = "Degree",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 8076L,
                     lEndPos = 8084L,
@@ -134,38 +134,38 @@ namespace DbUpgradeUtils.dbCheck711
             // settings. Without that, the earlier entries would be overwritten.
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "INDLOG";
-            index.siIdxId = (short) 1;
+            index.siIdxId = 1;
             index.szName = "INDLOG_AUDIT";
-            index.siPrimary = (short) 0;
-            index.siUnique = (short) 0;
-            index.siFldsInKey = (short) 1;
+            index.siPrimary = 0;
+            index.siUnique = 0;
+            index.siFldsInKey = 1;
             index.lKeyLen = 10L;
             // This index is not unique and holds one key column, column 8 (Audit), which is why
             // lKeyLen is 10.
-            index.siColIdxId = new short[1]{ (short) 8 };
+            index.siColIdxId = new short[1]{ 8 };
             indexList.Add(index);
             index = new stHdrOO4Oindex();
             index.szTableName = "INDLOG";
-            index.siIdxId = (short) 2;
+            index.siIdxId = 2;
             index.szName = "INDLOG_PATIENT";
-            index.siPrimary = (short) 0;
-            index.siUnique = (short) 0;
-            index.siFldsInKey = (short) 1;
+            index.siPrimary = 0;
+            index.siUnique = 0;
+            index.siFldsInKey = 1;
             index.lKeyLen = 10L;
             // This index covers column 4 (Patient) alone and is not unique.
-            index.siColIdxId = new short[1]{ (short) 4 };
+            index.siColIdxId = new short[1]{ 4 };
             indexList.Add(index);
             index = new stHdrOO4Oindex();
             index.szTableName = "INDLOG";
-            index.siIdxId = (short) 3;
+            index.siIdxId = 3;
             // The primary index is added third, so its zero-based position is 2. That is the value
             // of siPrimaryIdx below, and the two must change together.
             index.szName = "INDLOG_PRIMARY";
-            index.siPrimary = (short) 1;
-            index.siUnique = (short) 1;
-            index.siFldsInKey = (short) 2;
+            index.siPrimary = 1;
+            index.siUnique = 1;
+            index.siFldsInKey = 2;
             index.lKeyLen = 20L;
-            index.siColIdxId = new short[2]{ (short) 1, (short) 2 };
+            index.siColIdxId = new short[2]{ 1, 2 };
             indexList.Add(index);
             this.INDLOG_idx = indexList;
             // lRecSize 8086 is the end of the last column (8084) plus 2. siNumIdx 3 must match the
@@ -173,12 +173,12 @@ namespace DbUpgradeUtils.dbCheck711
             this.INDLOG_tab = new stHdrOO4Otbl()
             {
                 szTableName = "INDLOG",
-                siNumCol = (short) 10,
+                siNumCol = 10,
                 lRecSize = 8086L,
                 lBufSize = 8122L,
                 pColumn = this.INDLOG_col,
-                siNumIdx = (short) 3,
-                siPrimaryIdx = (short) 2,
+                siNumIdx = 3,
+                siPrimaryIdx = 2,
                 pIndex = this.INDLOG_idx
             };
         }

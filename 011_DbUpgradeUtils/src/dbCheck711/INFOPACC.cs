@@ -26,9 +26,9 @@ namespace DbUpgradeUtils.dbCheck711
             {
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 1,
+                    siColId = 1,
                     szName = "InfoProc",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 0L,
                     lEndPos = 8L,
@@ -36,9 +36,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 2,
+                    siColId = 2,
                     szName = "SLevel",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 10L,
                     lEndPos = 18L,
@@ -46,9 +46,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 3,
+                    siColId = 3,
                     szName = "Access",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 20L,
                     lEndPos = 28L,
@@ -58,26 +58,26 @@ namespace DbUpgradeUtils.dbCheck711
             System.Collections.Generic.List<stHdrOO4Oindex> indexList = new System.Collections.Generic.List<stHdrOO4Oindex>();
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "INFOPACC";
-            index.siIdxId = (short) 1;
+            index.siIdxId = 1;
             index.szName = "INFOPACC_PRIMARY";
-            index.siPrimary = (short) 1;
-            index.siUnique = (short) 1;
-            index.siFldsInKey = (short) 2;
+            index.siPrimary = 1;
+            index.siUnique = 1;
+            index.siFldsInKey = 2;
             index.lKeyLen = 20L;
             // The key is InfoProc plus SLevel. Two parts of 10 give the key length of 20.
-            index.siColIdxId = new short[2]{ (short) 1, (short) 2 };
+            index.siColIdxId = new short[2]{ 1, 2 };
             indexList.Add(index);
             this.INFOPACC_idx = indexList;
             // lRecSize is 28 + 2 = 30. siPrimaryIdx 0 refers to the only index in the list.
             this.INFOPACC_tab = new stHdrOO4Otbl()
             {
                 szTableName = "INFOPACC",
-                siNumCol = (short) 3,
+                siNumCol = 3,
                 lRecSize = 30L,
                 lBufSize = 42L,
                 pColumn = this.INFOPACC_col,
-                siNumIdx = (short) 1,
-                siPrimaryIdx = (short) 0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.INFOPACC_idx
             };
         }

@@ -28,9 +28,9 @@ namespace DbUpgradeUtils.dbCheck711
                 {
                     // Column ids must stay 1 to 7 in list order, because siNumCol and the index
                     // column list rely on them.
-                    siColId = (short) 1,
+                    siColId = 1,
                     szName = "InfoProc",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 0L,
                     lEndPos = 8L,
@@ -38,9 +38,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 2,
+                    siColId = 2,
                     szName = "Description",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 30L,
                     lBegPos = 10L,
                     lEndPos = 41L,
@@ -48,9 +48,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 3,
+                    siColId = 3,
                     szName = "Procedure",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 50L,
                     lBegPos = 43L,
                     lEndPos = 94L,
@@ -58,9 +58,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 4,
+                    siColId = 4,
                     szName = "Warning",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 500L,
                     lBegPos = 96L,
                     lEndPos = 597L,
@@ -68,9 +68,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 5,
+                    siColId = 5,
                     szName = "CreateUser",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 599L,
                     lEndPos = 607L,
@@ -78,9 +78,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 6,
+                    siColId = 6,
                     szName = "CreateDate",
-                    siType = (short) 12,
+                    siType = 12,
                     lPrec = 1L,
                     lBegPos = 609L,
                     lEndPos = 617L,
@@ -88,9 +88,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 7,
+                    siColId = 7,
                     szName = "SendFirstColAsParam",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 619L,
                     lEndPos = 627L,
@@ -100,14 +100,14 @@ namespace DbUpgradeUtils.dbCheck711
             System.Collections.Generic.List<stHdrOO4Oindex> indexList = new System.Collections.Generic.List<stHdrOO4Oindex>();
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "INFOPROC";
-            index.siIdxId = (short) 1;
+            index.siIdxId = 1;
             index.szName = "INFOPROC_PRIMARY";
-            index.siPrimary = (short) 1;
-            index.siUnique = (short) 1;
-            index.siFldsInKey = (short) 1;
+            index.siPrimary = 1;
+            index.siUnique = 1;
+            index.siFldsInKey = 1;
             index.lKeyLen = 10L;
             // The primary key has one part, column 1, so siFldsInKey is 1 and lKeyLen is 10.
-            index.siColIdxId = new short[1]{ (short) 1 };
+            index.siColIdxId = new short[1]{ 1 };
             indexList.Add(index);
             this.INFOPROC_idx = indexList;
             // lRecSize 629 is the end of the last column (627) plus 2. siPrimaryIdx 0 is the only
@@ -115,12 +115,12 @@ namespace DbUpgradeUtils.dbCheck711
             this.INFOPROC_tab = new stHdrOO4Otbl()
             {
                 szTableName = "INFOPROC",
-                siNumCol = (short) 7,
+                siNumCol = 7,
                 lRecSize = 629L,
                 lBufSize = 650L,
                 pColumn = this.INFOPROC_col,
-                siNumIdx = (short) 1,
-                siPrimaryIdx = (short) 0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.INFOPROC_idx
             };
         }

@@ -28,9 +28,9 @@ namespace DbUpgradeUtils.dbCheck711
                 {
                     // siColId runs 1 to 12 in list order. siNumCol 12 and the index's column
                     // reference must agree with it.
-                    siColId = (short) 1,
+                    siColId = 1,
                     szName = "Inidef",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 0L,
                     lEndPos = 8L,
@@ -38,9 +38,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 2,
+                    siColId = 2,
                     szName = "Module",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 25L,
                     lBegPos = 10L,
                     lEndPos = 36L,
@@ -48,9 +48,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 3,
+                    siColId = 3,
                     szName = "Section",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 20L,
                     lBegPos = 38L,
                     lEndPos = 59L,
@@ -58,9 +58,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 4,
+                    siColId = 4,
                     szName = "Key",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 30L,
                     lBegPos = 61L,
                     lEndPos = 92L,
@@ -68,9 +68,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 5,
+                    siColId = 5,
                     szName = "Type",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 94L,
                     lEndPos = 102L,
@@ -78,9 +78,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 6,
+                    siColId = 6,
                     szName = "Description",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 4000L,
                     lBegPos = 104L,
                     lEndPos = 4105L,
@@ -88,9 +88,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 7,
+                    siColId = 7,
                     szName = "Values",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 4000L,
                     lBegPos = 4107L,
                     lEndPos = 8108L,
@@ -98,9 +98,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 8,
+                    siColId = 8,
                     szName = "Default",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 4000L,
                     lBegPos = 8110L,
                     lEndPos = 12111L,
@@ -108,9 +108,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 9,
+                    siColId = 9,
                     szName = "SetBy",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 100L,
                     lBegPos = 12113L,
                     lEndPos = 12214L,
@@ -118,9 +118,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 10,
+                    siColId = 10,
                     szName = "FieldName",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 100L,
                     lBegPos = 12216L,
                     lEndPos = 12317L,
@@ -128,9 +128,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 11,
+                    siColId = 11,
                     szName = "Comment",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 4000L,
                     lBegPos = 12319L,
                     lEndPos = 16320L,
@@ -138,9 +138,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 12,
+                    siColId = 12,
                     szName = "DefaultDesc",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 100L,
                     lBegPos = 16322L,
                     lEndPos = 16423L,
@@ -150,26 +150,26 @@ namespace DbUpgradeUtils.dbCheck711
             System.Collections.Generic.List<stHdrOO4Oindex> indexList = new System.Collections.Generic.List<stHdrOO4Oindex>();
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "INIDEF";
-            index.siIdxId = (short) 1;
+            index.siIdxId = 1;
             index.szName = "INIDEF_PRIMARY";
-            index.siPrimary = (short) 1;
-            index.siUnique = (short) 1;
-            index.siFldsInKey = (short) 1;
+            index.siPrimary = 1;
+            index.siUnique = 1;
+            index.siFldsInKey = 1;
             index.lKeyLen = 10L;
             // The key covers column 1 only, which gives one key field and a key length of 10.
-            index.siColIdxId = new short[1]{ (short) 1 };
+            index.siColIdxId = new short[1]{ 1 };
             indexList.Add(index);
             this.INIDEF_idx = indexList;
             // lRecSize 16425 is the end of the last column (16423) plus 2.
             this.INIDEF_tab = new stHdrOO4Otbl()
             {
                 szTableName = "INIDEF",
-                siNumCol = (short) 12,
+                siNumCol = 12,
                 lRecSize = 16425L,
                 lBufSize = 16442L,
                 pColumn = this.INIDEF_col,
-                siNumIdx = (short) 1,
-                siPrimaryIdx = (short) 0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.INIDEF_idx
             };
         }

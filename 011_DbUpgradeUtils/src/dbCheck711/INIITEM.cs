@@ -25,9 +25,9 @@ namespace DbUpgradeUtils.dbCheck711
             {
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 1,
+                    siColId = 1,
                     szName = "Iniset",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 0L,
                     lEndPos = 8L,
@@ -35,9 +35,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 2,
+                    siColId = 2,
                     szName = "Inidef",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 10L,
                     lEndPos = 18L,
@@ -45,9 +45,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 3,
+                    siColId = 3,
                     szName = "ValueNum",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 20L,
                     lEndPos = 28L,
@@ -55,9 +55,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 4,
+                    siColId = 4,
                     szName = "ValueStr",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 4000L,
                     lBegPos = 30L,
                     lEndPos = 4031L,
@@ -67,26 +67,26 @@ namespace DbUpgradeUtils.dbCheck711
             System.Collections.Generic.List<stHdrOO4Oindex> indexList = new System.Collections.Generic.List<stHdrOO4Oindex>();
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "INIITEM";
-            index.siIdxId = (short) 1;
+            index.siIdxId = 1;
             index.szName = "INIITEM_PRIMARY";
-            index.siPrimary = (short) 1;
-            index.siUnique = (short) 1;
-            index.siFldsInKey = (short) 2;
+            index.siPrimary = 1;
+            index.siUnique = 1;
+            index.siFldsInKey = 2;
             index.lKeyLen = 20L;
             // Key columns 1 and 2 at 10 each give lKeyLen 20.
-            index.siColIdxId = new short[2]{ (short) 1, (short) 2 };
+            index.siColIdxId = new short[2]{ 1, 2 };
             indexList.Add(index);
             this.INIITEM_idx = indexList;
             // lRecSize is 4031 + 2 = 4033.
             this.INIITEM_tab = new stHdrOO4Otbl()
             {
                 szTableName = "INIITEM",
-                siNumCol = (short) 4,
+                siNumCol = 4,
                 lRecSize = 4033L,
                 lBufSize = 4046L,
                 pColumn = this.INIITEM_col,
-                siNumIdx = (short) 1,
-                siPrimaryIdx = (short) 0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.INIITEM_idx
             };
         }

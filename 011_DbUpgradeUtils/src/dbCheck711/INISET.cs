@@ -25,9 +25,9 @@ namespace DbUpgradeUtils.dbCheck711
             {
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 1,
+                    siColId = 1,
                     szName = "Iniset",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 0L,
                     lEndPos = 8L,
@@ -35,9 +35,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 2,
+                    siColId = 2,
                     szName = "IsTemplate",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 10L,
                     lEndPos = 18L,
@@ -45,9 +45,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 3,
+                    siColId = 3,
                     szName = "Description",
-                    siType = (short) 1,
+                    siType = 1,
                     lPrec = 50L,
                     lBegPos = 20L,
                     lEndPos = 71L,
@@ -55,9 +55,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 4,
+                    siColId = 4,
                     szName = "Station",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 10L,
                     lBegPos = 73L,
                     lEndPos = 81L,
@@ -67,26 +67,26 @@ namespace DbUpgradeUtils.dbCheck711
             System.Collections.Generic.List<stHdrOO4Oindex> indexList = new System.Collections.Generic.List<stHdrOO4Oindex>();
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "INISET";
-            index.siIdxId = (short) 1;
+            index.siIdxId = 1;
             index.szName = "INISET_PRIMARY";
-            index.siPrimary = (short) 1;
-            index.siUnique = (short) 1;
-            index.siFldsInKey = (short) 1;
+            index.siPrimary = 1;
+            index.siUnique = 1;
+            index.siFldsInKey = 1;
             index.lKeyLen = 10L;
             // The single key column, Iniset, gives lKeyLen 10.
-            index.siColIdxId = new short[1]{ (short) 1 };
+            index.siColIdxId = new short[1]{ 1 };
             indexList.Add(index);
             this.INISET_idx = indexList;
             // lRecSize is 81 + 2 = 83. siPrimaryIdx 0 refers to INISET_PRIMARY.
             this.INISET_tab = new stHdrOO4Otbl()
             {
                 szTableName = "INISET",
-                siNumCol = (short) 4,
+                siNumCol = 4,
                 lRecSize = 83L,
                 lBufSize = 98L,
                 pColumn = this.INISET_col,
-                siNumIdx = (short) 1,
-                siPrimaryIdx = (short) 0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.INISET_idx
             };
         }

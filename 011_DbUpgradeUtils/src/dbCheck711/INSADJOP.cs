@@ -28,9 +28,9 @@ namespace DbUpgradeUtils.dbCheck711
                 {
                     // Column ids 1 and 2 are the ones named by the primary key below. Changing
                     // their order changes the key.
-                    siColId = (short) 1,
+                    siColId = 1,
                     szName = "Company",
-                    siType = (short) 96,
+                    siType = 96,
                     lPrec = 6L,
                     lBegPos = 0L,
                     lEndPos = 7L,
@@ -38,9 +38,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 2,
+                    siColId = 2,
                     szName = "PayeeIdCode",
-                    siType = (short) 96,
+                    siType = 96,
                     lPrec = 15L,
                     lBegPos = 9L,
                     lEndPos = 25L,
@@ -48,9 +48,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 3,
+                    siColId = 3,
                     szName = "PmtAutoProcess",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 27L,
                     lEndPos = 35L,
@@ -58,9 +58,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 4,
+                    siColId = 4,
                     szName = "PmtAutoAdjust",
-                    siType = (short) 96,
+                    siType = 96,
                     lPrec = 6L,
                     lBegPos = 37L,
                     lEndPos = 44L,
@@ -68,9 +68,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 5,
+                    siColId = 5,
                     szName = "MinAutoTransferAmt",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 0L,
                     lBegPos = 46L,
                     lEndPos = 54L,
@@ -78,9 +78,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 6,
+                    siColId = 6,
                     szName = "WOffAutoAdjust",
-                    siType = (short) 96,
+                    siType = 96,
                     lPrec = 6L,
                     lBegPos = 56L,
                     lEndPos = 63L,
@@ -88,9 +88,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 7,
+                    siColId = 7,
                     szName = "OverpayAutoProcess",
-                    siType = (short) 2,
+                    siType = 2,
                     lPrec = 5L,
                     lBegPos = 65L,
                     lEndPos = 73L,
@@ -98,9 +98,9 @@ namespace DbUpgradeUtils.dbCheck711
                 },
                 new stHdrOO4Ocol
                 {
-                    siColId = (short) 8,
+                    siColId = 8,
                     szName = "OverpayAutoAdjust",
-                    siType = (short) 96,
+                    siType = 96,
                     lPrec = 6L,
                     lBegPos = 75L,
                     lEndPos = 82L,
@@ -110,15 +110,15 @@ namespace DbUpgradeUtils.dbCheck711
             System.Collections.Generic.List<stHdrOO4Oindex> indexList = new System.Collections.Generic.List<stHdrOO4Oindex>();
             stHdrOO4Oindex index = new stHdrOO4Oindex();
             index.szTableName = "INSADJOP";
-            index.siIdxId = (short) 1;
+            index.siIdxId = 1;
             index.szName = "INSADJOP_PK";
-            index.siPrimary = (short) 1;
-            index.siUnique = (short) 1;
-            index.siFldsInKey = (short) 2;
+            index.siPrimary = 1;
+            index.siUnique = 1;
+            index.siFldsInKey = 2;
             // Here the key length is not 10 per part. 27 equals the two key columns' lMaxLen
             // values plus two each: (7 + 2) + (16 + 2).
             index.lKeyLen = 27L;
-            index.siColIdxId = new short[2]{ (short) 1, (short) 2 };
+            index.siColIdxId = new short[2]{ 1, 2 };
             indexList.Add(index);
             this.INSADJOP_idx = indexList;
             // lRecSize 84 is the end of the last column (82) plus 2. siNumCol 8 must match the
@@ -126,12 +126,12 @@ namespace DbUpgradeUtils.dbCheck711
             this.INSADJOP_tab = new stHdrOO4Otbl()
             {
                 szTableName = "INSADJOP",
-                siNumCol = (short) 8,
+                siNumCol = 8,
                 lRecSize = 84L,
                 lBufSize = 102L,
                 pColumn = this.INSADJOP_col,
-                siNumIdx = (short) 1,
-                siPrimaryIdx = (short) 0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.INSADJOP_idx
             };
         }

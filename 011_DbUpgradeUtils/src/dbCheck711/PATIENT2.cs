@@ -26,19 +26,19 @@ namespace DbUpgradeUtils.dbCheck711
             // bytes.
             this.PATIENT2_col = new List<stHdrOO4Ocol>()
             {
-                new() { siColId = 1, szName = "Auto", siType = (short) 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
-                new() { siColId = 2, szName = "ChartId", siType = (short) 96, lPrec = 15, lBegPos = 10, lEndPos = 26, lMaxLen = 16 },
-                new() { siColId = 3, szName = "LastName", siType = (short) 96, lPrec = 31, lBegPos = 28, lEndPos = 60, lMaxLen = 32 },
-                new() { siColId = 4, szName = "FirstName", siType = (short) 96, lPrec = 31, lBegPos = 62, lEndPos = 94, lMaxLen = 32 },
-                new() { siColId = 5, szName = "MidName", siType = (short) 96, lPrec = 31, lBegPos = 96, lEndPos = 128, lMaxLen = 32 },
-                new() { siColId = 6, szName = "Status", siType = (short) 2, lPrec = 10, lBegPos = 130, lEndPos = 138, lMaxLen = 8 },
-                new() { siColId = 7, szName = "User", siType = (short) 2, lPrec = 10, lBegPos = 140, lEndPos = 148, lMaxLen = 8 },
-                new() { siColId = 8, szName = "PtxPId", siType = (short) 2, lPrec = 10, lBegPos = 150, lEndPos = 158, lMaxLen = 8 },
-                new() { siColId = 9, szName = "ToothState", siType = (short) 96, lPrec = 32, lBegPos = 160, lEndPos = 193, lMaxLen = 33 },
-                new() { siColId = 10, szName = "PermanentState", siType = (short) 96, lPrec = 32, lBegPos = 195, lEndPos = 228, lMaxLen = 33 },
-                new() { siColId = 11, szName = "PrimaryState", siType = (short) 96, lPrec = 32, lBegPos = 230, lEndPos = 263, lMaxLen = 33 },
-                new() { siColId = 12, szName = "Date", siType = (short) 12, lPrec = 1, lBegPos = 265, lEndPos = 273, lMaxLen = 8 },
-                new() { siColId = 13, szName = "StationId", siType = (short) 2, lPrec = 10, lBegPos = 275, lEndPos = 283, lMaxLen = 8 }
+                new() { siColId = 1, szName = "Auto", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 },
+                new() { siColId = 2, szName = "ChartId", siType = 96, lPrec = 15, lBegPos = 10, lEndPos = 26, lMaxLen = 16 },
+                new() { siColId = 3, szName = "LastName", siType = 96, lPrec = 31, lBegPos = 28, lEndPos = 60, lMaxLen = 32 },
+                new() { siColId = 4, szName = "FirstName", siType = 96, lPrec = 31, lBegPos = 62, lEndPos = 94, lMaxLen = 32 },
+                new() { siColId = 5, szName = "MidName", siType = 96, lPrec = 31, lBegPos = 96, lEndPos = 128, lMaxLen = 32 },
+                new() { siColId = 6, szName = "Status", siType = 2, lPrec = 10, lBegPos = 130, lEndPos = 138, lMaxLen = 8 },
+                new() { siColId = 7, szName = "User", siType = 2, lPrec = 10, lBegPos = 140, lEndPos = 148, lMaxLen = 8 },
+                new() { siColId = 8, szName = "PtxPId", siType = 2, lPrec = 10, lBegPos = 150, lEndPos = 158, lMaxLen = 8 },
+                new() { siColId = 9, szName = "ToothState", siType = 96, lPrec = 32, lBegPos = 160, lEndPos = 193, lMaxLen = 33 },
+                new() { siColId = 10, szName = "PermanentState", siType = 96, lPrec = 32, lBegPos = 195, lEndPos = 228, lMaxLen = 33 },
+                new() { siColId = 11, szName = "PrimaryState", siType = 96, lPrec = 32, lBegPos = 230, lEndPos = 263, lMaxLen = 33 },
+                new() { siColId = 12, szName = "Date", siType = 12, lPrec = 1, lBegPos = 265, lEndPos = 273, lMaxLen = 8 },
+                new() { siColId = 13, szName = "StationId", siType = 2, lPrec = 10, lBegPos = 275, lEndPos = 283, lMaxLen = 8 }
             };
             // A key length is the sum of its columns' lMaxLen plus 2 per key column. For ChartId +
             // LastName + FirstName that is 16 + 32 + 32 + 3 × 2 = 86, and for a single 8-byte
@@ -51,33 +51,33 @@ namespace DbUpgradeUtils.dbCheck711
                 szTableName = "PATIENT2",
                 siIdxId = 1,
                 szName = "PATIENT2_ChartId",
-                siPrimary = (short) 0,
-                siUnique = (short) 0,
-                siFldsInKey = (short) 3,
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 3,
                 lKeyLen = 86,
-                siColIdxId = new short[3] { (short) 2, (short) 3, (short) 4 }
+                siColIdxId = new short[3] { 2, 3, 4 }
             });
             index.Add(new stHdrOO4Oindex
             {
                 szTableName = "PATIENT2",
                 siIdxId = 2,
                 szName = "PATIENT2_PRIMARY",
-                siPrimary = (short) 1,
-                siUnique = (short) 1,
-                siFldsInKey = (short) 1,
+                siPrimary = 1,
+                siUnique = 1,
+                siFldsInKey = 1,
                 lKeyLen = 10,
-                siColIdxId = new short[1] { (short) 1 }
+                siColIdxId = new short[1] { 1 }
             });
             index.Add(new stHdrOO4Oindex
             {
                 szTableName = "PATIENT2",
                 siIdxId = 3,
                 szName = "PATIENT2_PtxPId",
-                siPrimary = (short) 0,
-                siUnique = (short) 0,
-                siFldsInKey = (short) 1,
+                siPrimary = 0,
+                siUnique = 0,
+                siFldsInKey = 1,
                 lKeyLen = 10,
-                siColIdxId = new short[1] { (short) 8 }
+                siColIdxId = new short[1] { 8 }
             });
             this.PATIENT2_idx = index;
             // lRecSize is the last lEndPos plus 2, so 283 + 2 = 285. siPrimaryIdx is 1 because
@@ -86,12 +86,12 @@ namespace DbUpgradeUtils.dbCheck711
             this.PATIENT2_tab = new stHdrOO4Otbl()
             {
                 szTableName = "PATIENT2",
-                siNumCol = (short) 13,
+                siNumCol = 13,
                 lRecSize = 285,
                 lBufSize = 322,
                 pColumn = this.PATIENT2_col,
-                siNumIdx = (short) 3,
-                siPrimaryIdx = (short) 1,
+                siNumIdx = 3,
+                siPrimaryIdx = 1,
                 pIndex = this.PATIENT2_idx
             };
         }

@@ -26,27 +26,27 @@ namespace DbUpgradeUtils.dbCheck711
             // bytes. siColId runs from 1 to 21 in list order, and the indexes refer to columns by
             // these ids.
             PTDEPEND_col = new List<stHdrOO4Ocol> {
-                    new stHdrOO4Ocol {siColId=(short)1, szName="PolicyId", siType=(short)2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)2, szName="Patient", siType=(short)2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)3, szName="Number", siType=(short)96, lPrec=15, lBegPos=20, lEndPos=36, lMaxLen=16 },
-                    new stHdrOO4Ocol {siColId=(short)4, szName="IsCovered", siType=(short)2, lPrec=5, lBegPos=38, lEndPos=46, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)5, szName="Relation", siType=(short)2, lPrec=5, lBegPos=48, lEndPos=56, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)6, szName="HasPatientLimit", siType=(short)2, lPrec=5, lBegPos=58, lEndPos=66, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)7, szName="PatientLimit", siType=(short)2, lPrec=0, lBegPos=68, lEndPos=76, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)8, szName="PatientDeduct", siType=(short)2, lPrec=0, lBegPos=78, lEndPos=86, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)9, szName="LimitBalance", siType=(short)2, lPrec=0, lBegPos=88, lEndPos=96, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)10, szName="DeductBalance", siType=(short)2, lPrec=0, lBegPos=98, lEndPos=106, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)11, szName="Date", siType=(short)12, lPrec=1, lBegPos=108, lEndPos=116, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)12, szName="Time", siType=(short)2, lPrec=10, lBegPos=118, lEndPos=126, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)13, szName="User", siType=(short)2, lPrec=10, lBegPos=128, lEndPos=136, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)14, szName="StationId", siType=(short)2, lPrec=10, lBegPos=138, lEndPos=146, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)15, szName="Deleted", siType=(short)2, lPrec=5, lBegPos=148, lEndPos=156, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)16, szName="BillOrder", siType=(short)2, lPrec=5, lBegPos=158, lEndPos=166, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)17, szName="VisitBalance", siType=(short)2, lPrec=5, lBegPos=168, lEndPos=176, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)18, szName="MedicaidCoPay", siType=(short)2, lPrec=5, lBegPos=178, lEndPos=186, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)19, szName="StartDate", siType=(short)12, lPrec=1, lBegPos=188, lEndPos=196, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)20, szName="EndDate", siType=(short)12, lPrec=1, lBegPos=198, lEndPos=206, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)21, szName="CardVerNo", siType=(short)1, lPrec=2, lBegPos=208, lEndPos=211, lMaxLen=3 }
+                    new stHdrOO4Ocol {siColId=1, szName="PolicyId", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=2, szName="Patient", siType=2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=3, szName="Number", siType=96, lPrec=15, lBegPos=20, lEndPos=36, lMaxLen=16 },
+                    new stHdrOO4Ocol {siColId=4, szName="IsCovered", siType=2, lPrec=5, lBegPos=38, lEndPos=46, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=5, szName="Relation", siType=2, lPrec=5, lBegPos=48, lEndPos=56, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=6, szName="HasPatientLimit", siType=2, lPrec=5, lBegPos=58, lEndPos=66, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=7, szName="PatientLimit", siType=2, lPrec=0, lBegPos=68, lEndPos=76, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=8, szName="PatientDeduct", siType=2, lPrec=0, lBegPos=78, lEndPos=86, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=9, szName="LimitBalance", siType=2, lPrec=0, lBegPos=88, lEndPos=96, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=10, szName="DeductBalance", siType=2, lPrec=0, lBegPos=98, lEndPos=106, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=11, szName="Date", siType=12, lPrec=1, lBegPos=108, lEndPos=116, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=12, szName="Time", siType=2, lPrec=10, lBegPos=118, lEndPos=126, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=13, szName="User", siType=2, lPrec=10, lBegPos=128, lEndPos=136, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=14, szName="StationId", siType=2, lPrec=10, lBegPos=138, lEndPos=146, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=15, szName="Deleted", siType=2, lPrec=5, lBegPos=148, lEndPos=156, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=16, szName="BillOrder", siType=2, lPrec=5, lBegPos=158, lEndPos=166, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=17, szName="VisitBalance", siType=2, lPrec=5, lBegPos=168, lEndPos=176, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=18, szName="MedicaidCoPay", siType=2, lPrec=5, lBegPos=178, lEndPos=186, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=19, szName="StartDate", siType=12, lPrec=1, lBegPos=188, lEndPos=196, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=20, szName="EndDate", siType=12, lPrec=1, lBegPos=198, lEndPos=206, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=21, szName="CardVerNo", siType=1, lPrec=2, lBegPos=208, lEndPos=211, lMaxLen=3 }
             };
             // siColIdxId lists siColId values, not list positions. lKeyLen is 10 per key field
             // here, so the two-field primary key gives 20.

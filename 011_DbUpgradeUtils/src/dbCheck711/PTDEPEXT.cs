@@ -20,14 +20,14 @@ namespace DbUpgradeUtils.dbCheck711
             // The string column Comment (siType 1) has lPrec 80 and lMaxLen 81, one byte more than
             // the precision. Its span 50..131 shifts Deleted and Audit to 133 and 143.
             PTDEPEXT_col = new List<stHdrOO4Ocol> {
-                    new stHdrOO4Ocol {siColId=(short)1, szName="PtDepExt", siType=(short)2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)2, szName="PolicyId", siType=(short)2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)3, szName="Patient", siType=(short)2, lPrec=10, lBegPos=20, lEndPos=28, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)4, szName="Type", siType=(short)2, lPrec=5, lBegPos=30, lEndPos=38, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)5, szName="Visits", siType=(short)2, lPrec=5, lBegPos=40, lEndPos=48, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)6, szName="Comment", siType=(short)1, lPrec=80, lBegPos=50, lEndPos=131, lMaxLen=81 },
-                    new stHdrOO4Ocol {siColId=(short)7, szName="Deleted", siType=(short)2, lPrec=5, lBegPos=133, lEndPos=141, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)8, szName="Audit", siType=(short)2, lPrec=10, lBegPos=143, lEndPos=151, lMaxLen=8 }
+                    new stHdrOO4Ocol {siColId=1, szName="PtDepExt", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=2, szName="PolicyId", siType=2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=3, szName="Patient", siType=2, lPrec=10, lBegPos=20, lEndPos=28, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=4, szName="Type", siType=2, lPrec=5, lBegPos=30, lEndPos=38, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=5, szName="Visits", siType=2, lPrec=5, lBegPos=40, lEndPos=48, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=6, szName="Comment", siType=1, lPrec=80, lBegPos=50, lEndPos=131, lMaxLen=81 },
+                    new stHdrOO4Ocol {siColId=7, szName="Deleted", siType=2, lPrec=5, lBegPos=133, lEndPos=141, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=8, szName="Audit", siType=2, lPrec=10, lBegPos=143, lEndPos=151, lMaxLen=8 }
             };
             // PTDEPEXT_POLICYIDKEY keys on PolicyId then Patient (siColId 2, 3), in that order.
             // Key order is part of what gets compared.

@@ -19,13 +19,13 @@ namespace DbUpgradeUtils.dbCheck711
             // VitMon is siType 96 with lPrec 6 and takes 7 bytes (60..67). That makes the record
             // end at 67 rather than on a multiple of 10.
             PTEKG_col = new List<stHdrOO4Ocol> {
-                    new stHdrOO4Ocol {siColId=(short)1, szName="PtEKG", siType=(short)2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)2, szName="Appointment", siType=(short)2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)3, szName="StartTime", siType=(short)12, lPrec=1, lBegPos=20, lEndPos=28, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)4, szName="Length", siType=(short)2, lPrec=5, lBegPos=30, lEndPos=38, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)5, szName="Type", siType=(short)2, lPrec=5, lBegPos=40, lEndPos=48, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)6, szName="Audit", siType=(short)2, lPrec=10, lBegPos=50, lEndPos=58, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)7, szName="VitMon", siType=(short)96, lPrec=6, lBegPos=60, lEndPos=67, lMaxLen=7 }
+                    new stHdrOO4Ocol {siColId=1, szName="PtEKG", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=2, szName="Appointment", siType=2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=3, szName="StartTime", siType=12, lPrec=1, lBegPos=20, lEndPos=28, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=4, szName="Length", siType=2, lPrec=5, lBegPos=30, lEndPos=38, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=5, szName="Type", siType=2, lPrec=5, lBegPos=40, lEndPos=48, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=6, szName="Audit", siType=2, lPrec=10, lBegPos=50, lEndPos=58, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=7, szName="VitMon", siType=96, lPrec=6, lBegPos=60, lEndPos=67, lMaxLen=7 }
             };
             // The appointment index covers Appointment then StartTime (siColId 2, 3) and is not
             // unique. lKeyLen is 20, two fields at 10 each.

@@ -19,10 +19,10 @@ namespace DbUpgradeUtils.dbCheck711
             // EKGDATA (siType 113) takes 484 bytes, from 30 to 514, and so dominates the record
             // size. Its lPrec is 1 rather than a length.
             PTEKGIT_col = new List<stHdrOO4Ocol> {
-                    new stHdrOO4Ocol {siColId=(short)1, szName="PtEKGIt", siType=(short)2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)2, szName="PtEKG", siType=(short)2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)3, szName="EntryTime", siType=(short)12, lPrec=1, lBegPos=20, lEndPos=28, lMaxLen=8 },
-                    new stHdrOO4Ocol {siColId=(short)4, szName="EKGDATA", siType=(short)113, lPrec=1, lBegPos=30, lEndPos=514, lMaxLen=484 }
+                    new stHdrOO4Ocol {siColId=1, szName="PtEKGIt", siType=2, lPrec=10, lBegPos=0, lEndPos=8, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=2, szName="PtEKG", siType=2, lPrec=10, lBegPos=10, lEndPos=18, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=3, szName="EntryTime", siType=12, lPrec=1, lBegPos=20, lEndPos=28, lMaxLen=8 },
+                    new stHdrOO4Ocol {siColId=4, szName="EKGDATA", siType=113, lPrec=1, lBegPos=30, lEndPos=514, lMaxLen=484 }
             };
             // PTEKGIT_PTEKGKEY is a non-unique index on PtEKG (siColId 2), so one recording can
             // own many items.

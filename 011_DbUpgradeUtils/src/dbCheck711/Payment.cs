@@ -21,17 +21,17 @@ namespace DbUpgradeUtils.dbCheck711
           // DiscountPct has lPrec 0.
           this.PAYMENT_col = new List<stHdrOO4Ocol>()
           {
-            new () { siColId = 1, szName = "Payment", siType = (short) 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7 },
-            new () { siColId = 2, szName = "Description", siType = (short) 96, lPrec = 30, lBegPos = 9, lEndPos = 40, lMaxLen = 31 },
-            new () { siColId = 3, szName = "PrintDescription", siType = (short) 96, lPrec = 30, lBegPos = 42, lEndPos = 73, lMaxLen = 31 },
-            new () { siColId = 4, szName = "Bank", siType = (short) 96, lPrec = 6, lBegPos = 75, lEndPos = 82, lMaxLen = 7 },
-            new () { siColId = 5, szName = "From", siType = (short) 2, lPrec = 5, lBegPos = 84, lEndPos = 92, lMaxLen = 8 },
-            new () { siColId = 6, szName = "Deposit", siType = (short) 2, lPrec = 5, lBegPos = 94, lEndPos = 102, lMaxLen = 8 },
-            new () { siColId = 7, szName = "DiscountCode", siType = (short) 96, lPrec = 6, lBegPos = 104, lEndPos = 111, lMaxLen = 7 },
-            new () { siColId = 8, szName = "DiscountPct", siType = (short) 2, lPrec = 0, lBegPos = 113, lEndPos = 121, lMaxLen = 8 },
-            new () { siColId = 9, szName = "DiscountFull", siType = (short) 2, lPrec = 5, lBegPos = 123, lEndPos = 131, lMaxLen = 8 },
-            new () { siColId = 10, szName = "IsEDI", siType = (short) 2, lPrec = 5, lBegPos = 133, lEndPos = 141, lMaxLen = 8 },
-            new () { siColId = 11, szName = "Inactive", siType = (short) 2, lPrec = 5, lBegPos = 143, lEndPos = 151, lMaxLen = 8 }
+            new () { siColId = 1, szName = "Payment", siType = 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7 },
+            new () { siColId = 2, szName = "Description", siType = 96, lPrec = 30, lBegPos = 9, lEndPos = 40, lMaxLen = 31 },
+            new () { siColId = 3, szName = "PrintDescription", siType = 96, lPrec = 30, lBegPos = 42, lEndPos = 73, lMaxLen = 31 },
+            new () { siColId = 4, szName = "Bank", siType = 96, lPrec = 6, lBegPos = 75, lEndPos = 82, lMaxLen = 7 },
+            new () { siColId = 5, szName = "From", siType = 2, lPrec = 5, lBegPos = 84, lEndPos = 92, lMaxLen = 8 },
+            new () { siColId = 6, szName = "Deposit", siType = 2, lPrec = 5, lBegPos = 94, lEndPos = 102, lMaxLen = 8 },
+            new () { siColId = 7, szName = "DiscountCode", siType = 96, lPrec = 6, lBegPos = 104, lEndPos = 111, lMaxLen = 7 },
+            new () { siColId = 8, szName = "DiscountPct", siType = 2, lPrec = 0, lBegPos = 113, lEndPos = 121, lMaxLen = 8 },
+            new () { siColId = 9, szName = "DiscountFull", siType = 2, lPrec = 5, lBegPos = 123, lEndPos = 131, lMaxLen = 8 },
+            new () { siColId = 10, szName = "IsEDI", siType = 2, lPrec = 5, lBegPos = 133, lEndPos = 141, lMaxLen = 8 },
+            new () { siColId = 11, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = 143, lEndPos = 151, lMaxLen = 8 }
           };
           List<stHdrOO4Oindex> index = new List<stHdrOO4Oindex>();
           // The key is the Payment column (siColId 1, 7 bytes), giving lKeyLen 7 + 2 = 9. This
@@ -45,7 +45,7 @@ namespace DbUpgradeUtils.dbCheck711
             siUnique = 1,
             siFldsInKey = 1,
             lKeyLen = 9L,
-            siColIdxId = new short[1] { (short) 1 }
+            siColIdxId = new short[1] { 1 }
           });
           this.PAYMENT_idx = index;
           // lRecSize is Inactive's end plus 2, so 151 + 2 = 153. siNumCol 11 and siNumIdx 1 must
@@ -53,12 +53,12 @@ namespace DbUpgradeUtils.dbCheck711
           this.PAYMENT_tab = new stHdrOO4Otbl()
           {
             szTableName = "PAYMENT",
-            siNumCol = (short) 11,
+            siNumCol = 11,
             lRecSize = 153L,
             lBufSize = 194L,
             pColumn = this.PAYMENT_col,
-            siNumIdx = (short) 1,
-            siPrimaryIdx = (short) 0,
+            siNumIdx = 1,
+            siPrimaryIdx = 0,
             pIndex = this.PAYMENT_idx
           };
         }

@@ -19,27 +19,27 @@ namespace DbUpgradeUtils.dbCheck711
             RESPONSE_col = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol>
 			   {
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 1,
+					   siColId = 1,
 					   szName = "RespList",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 10L,
 					   lBegPos = 0L,
 					   lEndPos = 8L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 2,
+					   siColId = 2,
 					   szName = "Response",
-					   siType = (short) 1,
+					   siType = 1,
 					   lPrec = 30L,
 					   lBegPos = 10L,
 					   lEndPos = 41L,
 					   lMaxLen = 31L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 3,
+					   siColId = 3,
 					   szName = "Inactive",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 43L,
 					   lEndPos = 51L,
@@ -51,27 +51,27 @@ namespace DbUpgradeUtils.dbCheck711
 			RESPONSE_idx = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>
 			   {new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex {
 					   szTableName = @"RESPONSE",
-					   siIdxId = (short) 1,
+					   siIdxId = 1,
 					   szName = @"RESPONSE_PRIMARY",
-					   siPrimary = (short) 1,
-					   siUnique = (short) 1,
-					   siFldsInKey = (short) 2,
+					   siPrimary = 1,
+					   siUnique = 1,
+					   siFldsInKey = 2,
 					   lKeyLen = 43L,
 					   siColIdxId = new short[] {
-						   (short) 1,
-						   (short) 2
+						   1,
+						   2
 					 }
 				 }};
 			// The record size 53 is the last column's end offset plus two (51 + 2). siPrimaryIdx
 			// is 0, the position of the primary index in the list.
 			RESPONSE_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl {
 				szTableName = @"RESPONSE",
-				siNumCol = (short) 3,
+				siNumCol = 3,
 				lRecSize = 53L,
 				lBufSize = 58L,
 				pColumn = RESPONSE_col,
-				siNumIdx = (short) 1,
-				siPrimaryIdx = (short) 0,
+				siNumIdx = 1,
+				siPrimaryIdx = 0,
 				pIndex = RESPONSE_idx
 			 };
         } // end constructor

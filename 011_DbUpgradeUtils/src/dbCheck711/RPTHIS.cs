@@ -19,81 +19,81 @@ namespace DbUpgradeUtils.dbCheck711
             RPTHIS_col = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol>
 			   {
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 1,
+					   siColId = 1,
 					   szName = "RptHis",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 10L,
 					   lBegPos = 0L,
 					   lEndPos = 8L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 2,
+					   siColId = 2,
 					   szName = "Type",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 10L,
 					   lEndPos = 18L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 3,
+					   siColId = 3,
 					   szName = "Category",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 20L,
 					   lEndPos = 28L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 4,
+					   siColId = 4,
 					   szName = "CustRpt",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 10L,
 					   lBegPos = 30L,
 					   lEndPos = 38L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 5,
+					   siColId = 5,
 					   szName = "Description",
-					   siType = (short) 1,
+					   siType = 1,
 					   lPrec = 50L,
 					   lBegPos = 40L,
 					   lEndPos = 91L,
 					   lMaxLen = 51L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 6,
+					   siColId = 6,
 					   szName = "CustColumns",
-					   siType = (short) 1,
+					   siType = 1,
 					   lPrec = 4000L,
 					   lBegPos = 93L,
 					   lEndPos = 4094L,
 					   lMaxLen = 4001L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 7,
+					   siColId = 7,
 					   szName = "DATA",
-					   siType = (short) 113,
+					   siType = 113,
 					   lPrec = 1L,
 					   lBegPos = 4096L,
 					   lEndPos = 4580L,
 					   lMaxLen = 484L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 8,
+					   siColId = 8,
 					   szName = "Audit",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 10L,
 					   lBegPos = 4582L,
 					   lEndPos = 4590L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 9,
+					   siColId = 9,
 					   szName = "Cust_Qry_AutoDec",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 10L,
 					   lBegPos = 4592L,
 					   lEndPos = 4600L,
@@ -104,26 +104,26 @@ namespace DbUpgradeUtils.dbCheck711
 			RPTHIS_idx = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>
 			   {new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex {
 					   szTableName = @"RPTHIS",
-					   siIdxId = (short) 1,
+					   siIdxId = 1,
 					   szName = @"RPTHIS_PRIMARY",
-					   siPrimary = (short) 1,
-					   siUnique = (short) 1,
-					   siFldsInKey = (short) 1,
+					   siPrimary = 1,
+					   siUnique = 1,
+					   siFldsInKey = 1,
 					   lKeyLen = 10L,
 					   siColIdxId = new short[] {
-						   (short) 1
+						   1
 					 }
 				 }};
 			// The record size 4602 is the last end offset plus two (4600 + 2). siNumCol must match
 			// the nine entries in RPTHIS_col.
 			RPTHIS_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl {
 				szTableName = @"RPTHIS",
-				siNumCol = (short) 9,
+				siNumCol = 9,
 				lRecSize = 4602L,
 				lBufSize = 4634L,
 				pColumn = RPTHIS_col,
-				siNumIdx = (short) 1,
-				siPrimaryIdx = (short) 0,
+				siNumIdx = 1,
+				siPrimaryIdx = 0,
 				pIndex = RPTHIS_idx
 			 };
         } // end constructor

@@ -19,27 +19,27 @@ namespace DbUpgradeUtils.dbCheck711
             RTFCOLOR_col = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol>
 			   {
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 1,
+					   siColId = 1,
 					   szName = "RtfColor",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 10L,
 					   lBegPos = 0L,
 					   lEndPos = 8L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 2,
+					   siColId = 2,
 					   szName = "TxtColor",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 10L,
 					   lBegPos = 10L,
 					   lEndPos = 18L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 3,
+					   siColId = 3,
 					   szName = "Order",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 20L,
 					   lEndPos = 28L,
@@ -51,26 +51,26 @@ namespace DbUpgradeUtils.dbCheck711
 			RTFCOLOR_idx = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>
 			   {new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex {
 					   szTableName = @"RTFCOLOR",
-					   siIdxId = (short) 1,
+					   siIdxId = 1,
 					   szName = @"RTFCOLOR_PRIMARY",
-					   siPrimary = (short) 1,
-					   siUnique = (short) 1,
-					   siFldsInKey = (short) 1,
+					   siPrimary = 1,
+					   siUnique = 1,
+					   siFldsInKey = 1,
 					   lKeyLen = 10L,
 					   siColIdxId = new short[] {
-						   (short) 1
+						   1
 					 }
 				 }};
 			// The record size 30 is the last end offset plus two (28 + 2). siNumCol 3 must match
 			// the column list.
 			RTFCOLOR_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl {
 				szTableName = @"RTFCOLOR",
-				siNumCol = (short) 3,
+				siNumCol = 3,
 				lRecSize = 30L,
 				lBufSize = 42L,
 				pColumn = RTFCOLOR_col,
-				siNumIdx = (short) 1,
-				siPrimaryIdx = (short) 0,
+				siNumIdx = 1,
+				siPrimaryIdx = 0,
 				pIndex = RTFCOLOR_idx
 			 };
         } // end constructor

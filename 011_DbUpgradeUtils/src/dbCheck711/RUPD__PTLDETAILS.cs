@@ -19,36 +19,36 @@ namespace DbUpgradeUtils.dbCheck711
             RUPD__PTLDETAILS_col = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol>
 			   {
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 1,
+					   siColId = 1,
 					   szName = "PtLetter",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 10L,
 					   lBegPos = 0L,
 					   lEndPos = 8L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 2,
+					   siColId = 2,
 					   szName = "DMLTYPE$$",
-					   siType = (short) 1,
+					   siType = 1,
 					   lPrec = 1L,
 					   lBegPos = 10L,
 					   lEndPos = 12L,
 					   lMaxLen = 2L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 3,
+					   siColId = 3,
 					   szName = "SNAPID",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 0L,
 					   lBegPos = 14L,
 					   lEndPos = 22L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 4,
+					   siColId = 4,
 					   szName = "CHANGE_VECTOR$$",
-					   siType = (short) 0,
+					   siType = 0,
 					   lPrec = 255L,
 					   lBegPos = 24L,
 					   lEndPos = 280L,
@@ -59,12 +59,12 @@ namespace DbUpgradeUtils.dbCheck711
 			// RUPD__PTLDETAILS_idx list is built.
 			RUPD__PTLDETAILS_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl {
 				szTableName = @"RUPD$_PTLDETAILS",
-				siNumCol = (short) 4,
+				siNumCol = 4,
 				lRecSize = 282L,
 				lBufSize = 290L,
 				pColumn = RUPD__PTLDETAILS_col,
-				siNumIdx = (short) 0,
-				siPrimaryIdx = (short) 0,
+				siNumIdx = 0,
+				siPrimaryIdx = 0,
 				pIndex = null
 			 };
         } // end constructor

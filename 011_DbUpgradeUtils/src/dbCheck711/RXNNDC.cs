@@ -18,18 +18,18 @@ namespace DbUpgradeUtils.dbCheck711
             RXNNDC_col = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol>
 			   {
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 1,
+					   siColId = 1,
 					   szName = "RxNorm",
-					   siType = (short) 1,
+					   siType = 1,
 					   lPrec = 8L,
 					   lBegPos = 0L,
 					   lEndPos = 9L,
 					   lMaxLen = 9L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 2,
+					   siColId = 2,
 					   szName = "NDC",
-					   siType = (short) 1,
+					   siType = 1,
 					   lPrec = 4000L,
 					   lBegPos = 11L,
 					   lEndPos = 4012L,
@@ -41,24 +41,24 @@ namespace DbUpgradeUtils.dbCheck711
 			RXNNDC_idx = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>
 			   {new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex {
 					   szTableName = @"RXNNDC",
-					   siIdxId = (short) 1,
+					   siIdxId = 1,
 					   szName = @"RXNNDC_RXNORM",
-					   siPrimary = (short) 0,
-					   siUnique = (short) 0,
-					   siFldsInKey = (short) 1,
+					   siPrimary = 0,
+					   siUnique = 0,
+					   siFldsInKey = 1,
 					   lKeyLen = 11L,
 					   siColIdxId = new short[] {
-						   (short) 1
+						   1
 					 }
 				 }};
 			RXNNDC_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl {
 				szTableName = @"RXNNDC",
-				siNumCol = (short) 2,
+				siNumCol = 2,
 				lRecSize = 4014L,
 				lBufSize = 4018L,
 				pColumn = RXNNDC_col,
-				siNumIdx = (short) 1,
-				siPrimaryIdx = (short) 0,
+				siNumIdx = 1,
+				siPrimaryIdx = 0,
 				pIndex = RXNNDC_idx
 			 };
         } // end constructor

@@ -17,27 +17,27 @@ namespace DbUpgradeUtils.dbCheck711
             RXNORM_col = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol>
 			   {
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 1,
+					   siColId = 1,
 					   szName = "RxNormAtom",
-					   siType = (short) 1,
+					   siType = 1,
 					   lPrec = 50L,
 					   lBegPos = 0L,
 					   lEndPos = 51L,
 					   lMaxLen = 51L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 2,
+					   siColId = 2,
 					   szName = "RxNorm",
-					   siType = (short) 1,
+					   siType = 1,
 					   lPrec = 8L,
 					   lBegPos = 53L,
 					   lEndPos = 62L,
 					   lMaxLen = 9L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 3,
+					   siColId = 3,
 					   szName = "Description",
-					   siType = (short) 1,
+					   siType = 1,
 					   lPrec = 3000L,
 					   lBegPos = 64L,
 					   lEndPos = 3065L,
@@ -49,38 +49,38 @@ namespace DbUpgradeUtils.dbCheck711
 			RXNORM_idx = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>
 			   {new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex {
 					   szTableName = @"RXNORM",
-					   siIdxId = (short) 1,
+					   siIdxId = 1,
 					   szName = @"RXNORM_RXNORM",
-					   siPrimary = (short) 0,
-					   siUnique = (short) 0,
-					   siFldsInKey = (short) 1,
+					   siPrimary = 0,
+					   siUnique = 0,
+					   siFldsInKey = 1,
 					   lKeyLen = 11L,
 					   siColIdxId = new short[] {
-						   (short) 2
+						   2
 					 }
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex {
 					   szTableName = @"RXNORM",
-					   siIdxId = (short) 2,
+					   siIdxId = 2,
 					   szName = @"RXNORM_RXNORMATOM",
-					   siPrimary = (short) 0,
-					   siUnique = (short) 0,
-					   siFldsInKey = (short) 1,
+					   siPrimary = 0,
+					   siUnique = 0,
+					   siFldsInKey = 1,
 					   lKeyLen = 53L,
 					   siColIdxId = new short[] {
-						   (short) 1
+						   1
 					 }
 				 }};
 			// The record size 3067 is the last end offset plus two (3065 + 2). siNumIdx 2 must
 			// match the two entries in RXNORM_idx.
 			RXNORM_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl {
 				szTableName = @"RXNORM",
-				siNumCol = (short) 3,
+				siNumCol = 3,
 				lRecSize = 3067L,
 				lBufSize = 3070L,
 				pColumn = RXNORM_col,
-				siNumIdx = (short) 2,
-				siPrimaryIdx = (short) 0,
+				siNumIdx = 2,
+				siPrimaryIdx = 0,
 				pIndex = RXNORM_idx
 			 };
         } // end constructor

@@ -18,54 +18,54 @@ namespace DbUpgradeUtils.dbCheck711
             SCHEME_col = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol>
 			   {
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 1,
+					   siColId = 1,
 					   szName = "Scheme",
-					   siType = (short) 96,
+					   siType = 96,
 					   lPrec = 6L,
 					   lBegPos = 0L,
 					   lEndPos = 7L,
 					   lMaxLen = 7L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 2,
+					   siColId = 2,
 					   szName = "MarkScheme",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 9L,
 					   lEndPos = 17L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 3,
+					   siColId = 3,
 					   szName = "Min",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 0L,
 					   lBegPos = 19L,
 					   lEndPos = 27L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 4,
+					   siColId = 4,
 					   szName = "Max",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 0L,
 					   lBegPos = 29L,
 					   lEndPos = 37L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 5,
+					   siColId = 5,
 					   szName = "Increment",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 0L,
 					   lBegPos = 39L,
 					   lEndPos = 47L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 6,
+					   siColId = 6,
 					   szName = "Validate",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 49L,
 					   lEndPos = 57L,
@@ -76,26 +76,26 @@ namespace DbUpgradeUtils.dbCheck711
 			SCHEME_idx = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>
 			   {new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex {
 					   szTableName = @"SCHEME",
-					   siIdxId = (short) 1,
+					   siIdxId = 1,
 					   szName = @"SCHEME_PRIMARY",
-					   siPrimary = (short) 1,
-					   siUnique = (short) 1,
-					   siFldsInKey = (short) 1,
+					   siPrimary = 1,
+					   siUnique = 1,
+					   siFldsInKey = 1,
 					   lKeyLen = 9L,
 					   siColIdxId = new short[] {
-						   (short) 1
+						   1
 					 }
 				 }};
 			// The record size 59 is the last end offset plus two (57 + 2). siNumCol 6 must match
 			// the column list.
 			SCHEME_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl {
 				szTableName = @"SCHEME",
-				siNumCol = (short) 6,
+				siNumCol = 6,
 				lRecSize = 59L,
 				lBufSize = 90L,
 				pColumn = SCHEME_col,
-				siNumIdx = (short) 1,
-				siPrimaryIdx = (short) 0,
+				siNumIdx = 1,
+				siPrimaryIdx = 0,
 				pIndex = SCHEME_idx
 			 };
         } // end constructor

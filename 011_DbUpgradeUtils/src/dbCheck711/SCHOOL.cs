@@ -18,18 +18,18 @@ namespace DbUpgradeUtils.dbCheck711
             SCHOOL_col = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol>
 			   {
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 1,
+					   siColId = 1,
 					   szName = "School",
-					   siType = (short) 1,
+					   siType = 1,
 					   lPrec = 25L,
 					   lBegPos = 0L,
 					   lEndPos = 26L,
 					   lMaxLen = 26L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 2,
+					   siColId = 2,
 					   szName = "Health",
-					   siType = (short) 96,
+					   siType = 96,
 					   lPrec = 20L,
 					   lBegPos = 28L,
 					   lEndPos = 49L,
@@ -40,25 +40,25 @@ namespace DbUpgradeUtils.dbCheck711
 			SCHOOL_idx = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>
 			   {new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex {
 					   szTableName = @"SCHOOL",
-					   siIdxId = (short) 1,
+					   siIdxId = 1,
 					   szName = @"SCHOOL_PRIMARY",
-					   siPrimary = (short) 1,
-					   siUnique = (short) 1,
-					   siFldsInKey = (short) 1,
+					   siPrimary = 1,
+					   siUnique = 1,
+					   siFldsInKey = 1,
 					   lKeyLen = 28L,
 					   siColIdxId = new short[] {
-						   (short) 1
+						   1
 					 }
 				 }};
 			// The record size 51 is the last end offset plus two (49 + 2).
 			SCHOOL_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl {
 				szTableName = @"SCHOOL",
-				siNumCol = (short) 2,
+				siNumCol = 2,
 				lRecSize = 51L,
 				lBufSize = 54L,
 				pColumn = SCHOOL_col,
-				siNumIdx = (short) 1,
-				siPrimaryIdx = (short) 0,
+				siNumIdx = 1,
+				siPrimaryIdx = 0,
 				pIndex = SCHOOL_idx
 			 };
         } // end constructor

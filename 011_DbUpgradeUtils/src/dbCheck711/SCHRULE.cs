@@ -22,198 +22,198 @@ namespace DbUpgradeUtils.dbCheck711
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
 					   // This is the sole column of the primary key. Its end offset 8 plus two
 					   // gives the key length 10.
-					   siColId = (short) 1,
+					   siColId = 1,
 					   szName = "SchRule",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 10L,
 					   lBegPos = 0L,
 					   lEndPos = 8L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 2,
+					   siColId = 2,
 					   szName = "ProdType",
-					   siType = (short) 96,
+					   siType = 96,
 					   lPrec = 1L,
 					   lBegPos = 10L,
 					   lEndPos = 12L,
 					   lMaxLen = 2L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 3,
+					   siColId = 3,
 					   szName = "Provider",
-					   siType = (short) 96,
+					   siType = 96,
 					   lPrec = 10L,
 					   lBegPos = 14L,
 					   lEndPos = 25L,
 					   lMaxLen = 11L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 4,
+					   siColId = 4,
 					   szName = "MaxProvSCFreeTime",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 27L,
 					   lEndPos = 35L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 5,
+					   siColId = 5,
 					   szName = "MinSCGapTime",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 37L,
 					   lEndPos = 45L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 6,
+					   siColId = 6,
 					   szName = "SchRuleExpiry",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 47L,
 					   lEndPos = 55L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 7,
+					   siColId = 7,
 					   szName = "MaxProvMCFreeTime",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 57L,
 					   lEndPos = 65L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 8,
+					   siColId = 8,
 					   szName = "MaxApptMCTime",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 67L,
 					   lEndPos = 75L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 9,
+					   siColId = 9,
 					   szName = "DORSameGHyg",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 77L,
 					   lEndPos = 85L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 10,
+					   siColId = 10,
 					   szName = "DORDiffGHyg",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 87L,
 					   lEndPos = 95L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 11,
+					   siColId = 11,
 					   szName = "SameGDocHOR",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 97L,
 					   lEndPos = 105L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 12,
+					   siColId = 12,
 					   szName = "DiffGDocHOR",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 107L,
 					   lEndPos = 115L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 13,
+					   siColId = 13,
 					   szName = "SameGDocSameGHyg",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 117L,
 					   lEndPos = 125L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 14,
+					   siColId = 14,
 					   szName = "SameGDocDiffGHyg",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 127L,
 					   lEndPos = 135L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 15,
+					   siColId = 15,
 					   szName = "SameGHyg",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 137L,
 					   lEndPos = 145L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 16,
+					   siColId = 16,
 					   szName = "DiffGHyg",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 147L,
 					   lEndPos = 155L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 17,
+					   siColId = 17,
 					   szName = "UseEnhancedCDA",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 157L,
 					   lEndPos = 165L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 18,
+					   siColId = 18,
 					   szName = "DiffGDocSameGHyg",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 167L,
 					   lEndPos = 175L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 19,
+					   siColId = 19,
 					   szName = "DiffGDocDiffGHyg",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 177L,
 					   lEndPos = 185L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 20,
+					   siColId = 20,
 					   szName = "DOREnhCDA",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 187L,
 					   lEndPos = 195L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 21,
+					   siColId = 21,
 					   szName = "SameGDocEnhCDA",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 197L,
 					   lEndPos = 205L,
 					   lMaxLen = 8L
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol {
-					   siColId = (short) 22,
+					   siColId = 22,
 					   szName = "DiffGDocEnhCDA",
-					   siType = (short) 2,
+					   siType = 2,
 					   lPrec = 5L,
 					   lBegPos = 207L,
 					   lEndPos = 215L,
@@ -226,39 +226,39 @@ namespace DbUpgradeUtils.dbCheck711
 			SCHRULE_idx = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>
 			   {new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex {
 					   szTableName = @"SCHRULE",
-					   siIdxId = (short) 1,
+					   siIdxId = 1,
 					   szName = @"SCHRULE_PRIMARY",
-					   siPrimary = (short) 1,
-					   siUnique = (short) 1,
-					   siFldsInKey = (short) 1,
+					   siPrimary = 1,
+					   siUnique = 1,
+					   siFldsInKey = 1,
 					   lKeyLen = 10L,
 					   siColIdxId = new short[] {
-						   (short) 1
+						   1
 					 }
 				 },
 				   new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex {
 					   szTableName = @"SCHRULE",
-					   siIdxId = (short) 2,
+					   siIdxId = 2,
 					   szName = @"SCHRULE_PROVIDER",
-					   siPrimary = (short) 0,
-					   siUnique = (short) 0,
-					   siFldsInKey = (short) 2,
+					   siPrimary = 0,
+					   siUnique = 0,
+					   siFldsInKey = 2,
 					   lKeyLen = 17L,
 					   siColIdxId = new short[] {
-						   (short) 2,
-						   (short) 3
+						   2,
+						   3
 					 }
 				 }};
 			// The record size 217 is the last end offset plus two (215 + 2). siNumCol 22 and
 			// siNumIdx 2 must match the list counts.
 			SCHRULE_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl {
 				szTableName = @"SCHRULE",
-				siNumCol = (short) 22,
+				siNumCol = 22,
 				lRecSize = 217L,
 				lBufSize = 330L,
 				pColumn = SCHRULE_col,
-				siNumIdx = (short) 2,
-				siPrimaryIdx = (short) 0,
+				siNumIdx = 2,
+				siPrimaryIdx = 0,
 				pIndex = SCHRULE_idx
 			 };
         } // end constructor

@@ -44,133 +44,133 @@ namespace DbUpgradeUtils.dbCheck711
                                     // For siType 96 and siType 1, lMaxLen is lPrec + 1 and lEndPos
                                     // is lBegPos + lMaxLen. Here 6 + 1 = 7 and 0 + 7 = 7. For
                                     // Description, 30 + 1 = 31 and 9 + 31 = 40.
-                                    siColId = (short)1,
+                                    siColId = 1,
                                     szName = "VitMon",
-                                    siType = (short)96,
-                                    lPrec = (long)6,
-                                    lBegPos = (long)0,
-                                    lEndPos = (long)7,
-                                    lMaxLen = (long)7
+                                    siType = 96,
+                                    lPrec = 6,
+                                    lBegPos = 0,
+                                    lEndPos = 7,
+                                    lMaxLen = 7
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)2,
+                                    siColId = 2,
                                     szName = "Description",
-                                    siType = (short)1,
-                                    lPrec = (long)30,
-                                    lBegPos = (long)9,
-                                    lEndPos = (long)40,
-                                    lMaxLen = (long)31
+                                    siType = 1,
+                                    lPrec = 30,
+                                    lBegPos = 9,
+                                    lEndPos = 40,
+                                    lMaxLen = 31
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)3,
+                                    siColId = 3,
                                     szName = "IsMobile",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)42,
-                                    lEndPos = (long)50,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 42,
+                                    lEndPos = 50,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)4,
+                                    siColId = 4,
                                     szName = "Interface",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)52,
-                                    lEndPos = (long)60,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 52,
+                                    lEndPos = 60,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)5,
+                                    siColId = 5,
                                     szName = "SupportHeartRate",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)62,
-                                    lEndPos = (long)70,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 62,
+                                    lEndPos = 70,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)6,
+                                    siColId = 6,
                                     szName = "SupportTemperature",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)72,
-                                    lEndPos = (long)80,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 72,
+                                    lEndPos = 80,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)7,
+                                    siColId = 7,
                                     szName = "SupportRespRate",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)82,
-                                    lEndPos = (long)90,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 82,
+                                    lEndPos = 90,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)8,
+                                    siColId = 8,
                                     szName = "SupportBloodPressure",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)92,
-                                    lEndPos = (long)100,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 92,
+                                    lEndPos = 100,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)9,
+                                    siColId = 9,
                                     szName = "SupportSpO2",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)102,
-                                    lEndPos = (long)110,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 102,
+                                    lEndPos = 110,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)10,
+                                    siColId = 10,
                                     szName = "SupportECO2",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)112,
-                                    lEndPos = (long)120,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 112,
+                                    lEndPos = 120,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)11,
+                                    siColId = 11,
                                     szName = "SupportEKG",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)122,
-                                    lEndPos = (long)130,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 122,
+                                    lEndPos = 130,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)12,
+                                    siColId = 12,
                                     szName = "SupportPanic",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)132,
-                                    lEndPos = (long)140,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 132,
+                                    lEndPos = 140,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)13,
+                                    siColId = 13,
                                     szName = "Inactive",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)142,
-                                    lEndPos = (long)150,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 142,
+                                    lEndPos = 150,
+                                    lMaxLen = 8
                             }
                     };
                     // The only index is the primary key on VitMon alone.
@@ -182,12 +182,12 @@ namespace DbUpgradeUtils.dbCheck711
                                     // 1, not by list position. lKeyLen is the key column's lMaxLen
                                     // plus 2: 7 + 2 = 9.
                                     szTableName = "OSVITMON",
-                                    siIdxId = (short)1,
+                                    siIdxId = 1,
                                     szName = "OSVITMON_PRIMARY",
-                                    siPrimary = (short)1,
-                                    siUnique = (short)1,
-                                    siFldsInKey = (short)1,
-                                    lKeyLen = (long)9,
+                                    siPrimary = 1,
+                                    siUnique = 1,
+                                    siFldsInKey = 1,
+                                    lKeyLen = 9,
                                     siColIdxId = new short[]
                                     {
                                             1
@@ -200,12 +200,12 @@ namespace DbUpgradeUtils.dbCheck711
                     OSVITMON_tab = new stHdrOO4Otbl
                     {
                             szTableName = "OSVITMON",
-                            siNumCol = (short)13,
-                            lRecSize = (long)152,
-                            lBufSize = (long)218,
+                            siNumCol = 13,
+                            lRecSize = 152,
+                            lBufSize = 218,
                             pColumn = OSVITMON_col,
-                            siNumIdx = (short)1,
-                            siPrimaryIdx = (short)0,
+                            siNumIdx = 1,
+                            siPrimaryIdx = 0,
                             pIndex = OSVITMON_idx
                     };
             }
@@ -244,123 +244,123 @@ namespace DbUpgradeUtils.dbCheck711
                                     // Overdue is siType 96, 6 + 1 = 7 long. Description and
                                     // FunctionName are also siType 96, but 50 + 1 = 51 long. For
                                     // instance, FunctionName runs 62 + 51 = 113.
-                                    siColId = (short)1,
+                                    siColId = 1,
                                     szName = "Overdue",
-                                    siType = (short)96,
-                                    lPrec = (long)6,
-                                    lBegPos = (long)0,
-                                    lEndPos = (long)7,
-                                    lMaxLen = (long)7
+                                    siType = 96,
+                                    lPrec = 6,
+                                    lBegPos = 0,
+                                    lEndPos = 7,
+                                    lMaxLen = 7
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)2,
+                                    siColId = 2,
                                     szName = "Description",
-                                    siType = (short)96,
-                                    lPrec = (long)50,
-                                    lBegPos = (long)9,
-                                    lEndPos = (long)60,
-                                    lMaxLen = (long)51
+                                    siType = 96,
+                                    lPrec = 50,
+                                    lBegPos = 9,
+                                    lEndPos = 60,
+                                    lMaxLen = 51
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)3,
+                                    siColId = 3,
                                     szName = "FunctionName",
-                                    siType = (short)96,
-                                    lPrec = (long)50,
-                                    lBegPos = (long)62,
-                                    lEndPos = (long)113,
-                                    lMaxLen = (long)51
+                                    siType = 96,
+                                    lPrec = 50,
+                                    lBegPos = 62,
+                                    lEndPos = 113,
+                                    lMaxLen = 51
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)4,
+                                    siColId = 4,
                                     szName = "Limit",
-                                    siType = (short)2,
-                                    lPrec = (long)10,
-                                    lBegPos = (long)115,
-                                    lEndPos = (long)123,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 10,
+                                    lBegPos = 115,
+                                    lEndPos = 123,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)5,
+                                    siColId = 5,
                                     szName = "Period",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)125,
-                                    lEndPos = (long)133,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 125,
+                                    lEndPos = 133,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)6,
+                                    siColId = 6,
                                     szName = "Active",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)135,
-                                    lEndPos = (long)143,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 135,
+                                    lEndPos = 143,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)7,
+                                    siColId = 7,
                                     szName = "PerProducer",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)145,
-                                    lEndPos = (long)153,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 145,
+                                    lEndPos = 153,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)8,
+                                    siColId = 8,
                                     szName = "AffectPatAssign",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)155,
-                                    lEndPos = (long)163,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 155,
+                                    lEndPos = 163,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)9,
+                                    siColId = 9,
                                     szName = "MsgOnLimit",
-                                    siType = (short)96,
-                                    lPrec = (long)6,
-                                    lBegPos = (long)165,
-                                    lEndPos = (long)172,
-                                    lMaxLen = (long)7
+                                    siType = 96,
+                                    lPrec = 6,
+                                    lBegPos = 165,
+                                    lEndPos = 172,
+                                    lMaxLen = 7
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)10,
+                                    siColId = 10,
                                     szName = "MsgOnExtension",
-                                    siType = (short)96,
-                                    lPrec = (long)6,
-                                    lBegPos = (long)174,
-                                    lEndPos = (long)181,
-                                    lMaxLen = (long)7
+                                    siType = 96,
+                                    lPrec = 6,
+                                    lBegPos = 174,
+                                    lEndPos = 181,
+                                    lMaxLen = 7
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)11,
+                                    siColId = 11,
                                     szName = "MsgFrequency",
-                                    siType = (short)2,
-                                    lPrec = (long)10,
-                                    lBegPos = (long)183,
-                                    lEndPos = (long)191,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 10,
+                                    lBegPos = 183,
+                                    lEndPos = 191,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)12,
+                                    siColId = 12,
                                     szName = "MsgPeriod",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)193,
-                                    lEndPos = (long)201,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 193,
+                                    lEndPos = 201,
+                                    lMaxLen = 8
                             }
                     };
                     // The primary key is on the first column, Overdue. lKeyLen is 7 + 2 = 9.
@@ -371,12 +371,12 @@ namespace DbUpgradeUtils.dbCheck711
                                     // The table name repeats the one in OVERDUE_tab. The two must
                                     // agree for the index to belong to this table.
                                     szTableName = "OVERDUE",
-                                    siIdxId = (short)1,
+                                    siIdxId = 1,
                                     szName = "OVERDUE_PRIMARY",
-                                    siPrimary = (short)1,
-                                    siUnique = (short)1,
-                                    siFldsInKey = (short)1,
-                                    lKeyLen = (long)9,
+                                    siPrimary = 1,
+                                    siUnique = 1,
+                                    siFldsInKey = 1,
+                                    lKeyLen = 9,
                                     siColIdxId = new short[]
                                     {
                                             1
@@ -388,12 +388,12 @@ namespace DbUpgradeUtils.dbCheck711
                     OVERDUE_tab = new stHdrOO4Otbl
                     {
                             szTableName = "OVERDUE",
-                            siNumCol = (short)12,
-                            lRecSize = (long)203,
-                            lBufSize = (long)258,
+                            siNumCol = 12,
+                            lRecSize = 203,
+                            lBufSize = 258,
                             pColumn = OVERDUE_col,
-                            siNumIdx = (short)1,
-                            siPrimaryIdx = (short)0,
+                            siNumIdx = 1,
+                            siPrimaryIdx = 0,
                             pIndex = OVERDUE_idx
                     };
             }
@@ -429,53 +429,53 @@ namespace DbUpgradeUtils.dbCheck711
                             {
                                     // PaccdaId is siType 2 with lMaxLen 8. Its key length below is
                                     // 8 + 2 = 10.
-                                    siColId = (short)1,
+                                    siColId = 1,
                                     szName = "PaccdaId",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)0,
-                                    lEndPos = (long)8,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 0,
+                                    lEndPos = 8,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)2,
+                                    siColId = 2,
                                     szName = "Patient",
-                                    siType = (short)2,
-                                    lPrec = (long)10,
-                                    lBegPos = (long)10,
-                                    lEndPos = (long)18,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 10,
+                                    lBegPos = 10,
+                                    lEndPos = 18,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)3,
+                                    siColId = 3,
                                     szName = "Date",
-                                    siType = (short)12,
-                                    lPrec = (long)1,
-                                    lBegPos = (long)20,
-                                    lEndPos = (long)28,
-                                    lMaxLen = (long)8
+                                    siType = 12,
+                                    lPrec = 1,
+                                    lBegPos = 20,
+                                    lEndPos = 28,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)4,
+                                    siColId = 4,
                                     szName = "User",
-                                    siType = (short)2,
-                                    lPrec = (long)10,
-                                    lBegPos = (long)30,
-                                    lEndPos = (long)38,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 10,
+                                    lBegPos = 30,
+                                    lEndPos = 38,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)5,
+                                    siColId = 5,
                                     szName = "ActionType",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)40,
-                                    lEndPos = (long)48,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 40,
+                                    lEndPos = 48,
+                                    lMaxLen = 8
                             }
                     };
                     // There is a single-column primary key on PaccdaId, referenced by siColId 1.
@@ -486,12 +486,12 @@ namespace DbUpgradeUtils.dbCheck711
                                     // lKeyLen is 10, which is 8 + 2 for the one siType 2 key
                                     // column.
                                     szTableName = "PACCDA",
-                                    siIdxId = (short)1,
+                                    siIdxId = 1,
                                     szName = "PACCDA_PK",
-                                    siPrimary = (short)1,
-                                    siUnique = (short)1,
-                                    siFldsInKey = (short)1,
-                                    lKeyLen = (long)10,
+                                    siPrimary = 1,
+                                    siUnique = 1,
+                                    siFldsInKey = 1,
+                                    lKeyLen = 10,
                                     siColIdxId = new short[]
                                     {
                                             1
@@ -503,12 +503,12 @@ namespace DbUpgradeUtils.dbCheck711
                     PACCDA_tab = new stHdrOO4Otbl
                     {
                             szTableName = "PACCDA",
-                            siNumCol = (short)5,
-                            lRecSize = (long)50,
-                            lBufSize = (long)74,
+                            siNumCol = 5,
+                            lRecSize = 50,
+                            lBufSize = 74,
                             pColumn = PACCDA_col,
-                            siNumIdx = (short)1,
-                            siPrimaryIdx = (short)0,
+                            siNumIdx = 1,
+                            siPrimaryIdx = 0,
                             pIndex = PACCDA_idx
                     };
             }
@@ -545,63 +545,63 @@ namespace DbUpgradeUtils.dbCheck711
                             {
                                     // lPrec is 0 here while lMaxLen is still 8. For siType 2, the
                                     // stored width comes from lMaxLen, not lPrec.
-                                    siColId = (short)1,
+                                    siColId = 1,
                                     szName = "PAFILESID",
-                                    siType = (short)2,
-                                    lPrec = (long)0,
-                                    lBegPos = (long)0,
-                                    lEndPos = (long)8,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 0,
+                                    lBegPos = 0,
+                                    lEndPos = 8,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)2,
+                                    siColId = 2,
                                     szName = "FILEBLOB",
-                                    siType = (short)113,
-                                    lPrec = (long)1,
-                                    lBegPos = (long)10,
-                                    lEndPos = (long)494,
-                                    lMaxLen = (long)484
+                                    siType = 113,
+                                    lPrec = 1,
+                                    lBegPos = 10,
+                                    lEndPos = 494,
+                                    lMaxLen = 484
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)3,
+                                    siColId = 3,
                                     szName = "FILEMIME",
-                                    siType = (short)1,
-                                    lPrec = (long)50,
-                                    lBegPos = (long)496,
-                                    lEndPos = (long)547,
-                                    lMaxLen = (long)51
+                                    siType = 1,
+                                    lPrec = 50,
+                                    lBegPos = 496,
+                                    lEndPos = 547,
+                                    lMaxLen = 51
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)4,
+                                    siColId = 4,
                                     szName = "CREATEDATE",
-                                    siType = (short)0,
-                                    lPrec = (long)11,
-                                    lBegPos = (long)549,
-                                    lEndPos = (long)561,
-                                    lMaxLen = (long)12
+                                    siType = 0,
+                                    lPrec = 11,
+                                    lBegPos = 549,
+                                    lEndPos = 561,
+                                    lMaxLen = 12
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)5,
+                                    siColId = 5,
                                     szName = "FILENAME",
-                                    siType = (short)1,
-                                    lPrec = (long)200,
-                                    lBegPos = (long)563,
-                                    lEndPos = (long)764,
-                                    lMaxLen = (long)201
+                                    siType = 1,
+                                    lPrec = 200,
+                                    lBegPos = 563,
+                                    lEndPos = 764,
+                                    lMaxLen = 201
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)6,
+                                    siColId = 6,
                                     szName = "DIMENSION",
-                                    siType = (short)1,
-                                    lPrec = (long)50,
-                                    lBegPos = (long)766,
-                                    lEndPos = (long)817,
-                                    lMaxLen = (long)51
+                                    siType = 1,
+                                    lPrec = 50,
+                                    lBegPos = 766,
+                                    lEndPos = 817,
+                                    lMaxLen = 51
                             }
                     };
                     // The primary key is on PAFILESID. lKeyLen is 8 + 2 = 10.
@@ -611,12 +611,12 @@ namespace DbUpgradeUtils.dbCheck711
                             {
                                     // The table name must equal PAFILES_tab.szTableName.
                                     szTableName = "PAFILES",
-                                    siIdxId = (short)1,
+                                    siIdxId = 1,
                                     szName = "PAFILES_PRIMARY",
-                                    siPrimary = (short)1,
-                                    siUnique = (short)1,
-                                    siFldsInKey = (short)1,
-                                    lKeyLen = (long)10,
+                                    siPrimary = 1,
+                                    siUnique = 1,
+                                    siFldsInKey = 1,
+                                    lKeyLen = 10,
                                     siColIdxId = new short[]
                                     {
                                             1
@@ -628,12 +628,12 @@ namespace DbUpgradeUtils.dbCheck711
                     PAFILES_tab = new stHdrOO4Otbl
                     {
                             szTableName = "PAFILES",
-                            siNumCol = (short)6,
-                            lRecSize = (long)819,
-                            lBufSize = (long)834,
+                            siNumCol = 6,
+                            lRecSize = 819,
+                            lBufSize = 834,
                             pColumn = PAFILES_col,
-                            siNumIdx = (short)1,
-                            siPrimaryIdx = (short)0,
+                            siNumIdx = 1,
+                            siPrimaryIdx = 0,
                             pIndex = PAFILES_idx
                     };
             }
@@ -666,33 +666,33 @@ namespace DbUpgradeUtils.dbCheck711
                     {
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)1,
+                                    siColId = 1,
                                     szName = "User",
-                                    siType = (short)2,
-                                    lPrec = (long)10,
-                                    lBegPos = (long)0,
-                                    lEndPos = (long)8,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 10,
+                                    lBegPos = 0,
+                                    lEndPos = 8,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)2,
+                                    siColId = 2,
                                     szName = "Tab",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)10,
-                                    lEndPos = (long)18,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 10,
+                                    lEndPos = 18,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)3,
+                                    siColId = 3,
                                     szName = "Show",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)20,
-                                    lEndPos = (long)28,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 20,
+                                    lEndPos = 28,
+                                    lMaxLen = 8
                             }
                     };
                     // The composite primary key is User then Tab. The order of siColIdxId is the
@@ -705,12 +705,12 @@ namespace DbUpgradeUtils.dbCheck711
                                     // lKeyLen adds lMaxLen + 2 for each key column: (8 + 2) + (8 +
                                     // 2) = 20.
                                     szTableName = "PAGINATION",
-                                    siIdxId = (short)1,
+                                    siIdxId = 1,
                                     szName = "PAGINATION_PK",
-                                    siPrimary = (short)1,
-                                    siUnique = (short)1,
-                                    siFldsInKey = (short)2,
-                                    lKeyLen = (long)20,
+                                    siPrimary = 1,
+                                    siUnique = 1,
+                                    siFldsInKey = 2,
+                                    lKeyLen = 20,
                                     siColIdxId = new short[]
                                     {
                                             1,
@@ -722,12 +722,12 @@ namespace DbUpgradeUtils.dbCheck711
                     PAGINATION_tab = new stHdrOO4Otbl
                     {
                             szTableName = "PAGINATION",
-                            siNumCol = (short)3,
-                            lRecSize = (long)30,
-                            lBufSize = (long)42,
+                            siNumCol = 3,
+                            lRecSize = 30,
+                            lBufSize = 42,
                             pColumn = PAGINATION_col,
-                            siNumIdx = (short)1,
-                            siPrimaryIdx = (short)0,
+                            siNumIdx = 1,
+                            siPrimaryIdx = 0,
                             pIndex = PAGINATION_idx
                     };
             }
@@ -763,103 +763,103 @@ namespace DbUpgradeUtils.dbCheck711
                             {
                                     // The siType 2 columns here carry lPrec 0 or 38, yet all have
                                     // lMaxLen 8. Only lMaxLen affects positions.
-                                    siColId = (short)1,
+                                    siColId = 1,
                                     szName = "PANAVID",
-                                    siType = (short)2,
-                                    lPrec = (long)0,
-                                    lBegPos = (long)0,
-                                    lEndPos = (long)8,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 0,
+                                    lBegPos = 0,
+                                    lEndPos = 8,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)2,
+                                    siColId = 2,
                                     szName = "PANAVNAME",
-                                    siType = (short)1,
-                                    lPrec = (long)256,
-                                    lBegPos = (long)10,
-                                    lEndPos = (long)267,
-                                    lMaxLen = (long)257
+                                    siType = 1,
+                                    lPrec = 256,
+                                    lBegPos = 10,
+                                    lEndPos = 267,
+                                    lMaxLen = 257
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)3,
+                                    siColId = 3,
                                     szName = "PANAVACTIVE",
-                                    siType = (short)2,
-                                    lPrec = (long)38,
-                                    lBegPos = (long)269,
-                                    lEndPos = (long)277,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 38,
+                                    lBegPos = 269,
+                                    lEndPos = 277,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)4,
+                                    siColId = 4,
                                     szName = "PANAVAUTH",
-                                    siType = (short)2,
-                                    lPrec = (long)38,
-                                    lBegPos = (long)279,
-                                    lEndPos = (long)287,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 38,
+                                    lBegPos = 279,
+                                    lEndPos = 287,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)5,
+                                    siColId = 5,
                                     szName = "PANAVPRIORITY",
-                                    siType = (short)2,
-                                    lPrec = (long)0,
-                                    lBegPos = (long)289,
-                                    lEndPos = (long)297,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 0,
+                                    lBegPos = 289,
+                                    lEndPos = 297,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)6,
+                                    siColId = 6,
                                     szName = "PATEMPLATEID_FK",
-                                    siType = (short)2,
-                                    lPrec = (long)0,
-                                    lBegPos = (long)299,
-                                    lEndPos = (long)307,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 0,
+                                    lBegPos = 299,
+                                    lEndPos = 307,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)7,
+                                    siColId = 7,
                                     szName = "PAPARENTID",
-                                    siType = (short)2,
-                                    lPrec = (long)0,
-                                    lBegPos = (long)309,
-                                    lEndPos = (long)317,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 0,
+                                    lBegPos = 309,
+                                    lEndPos = 317,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)8,
+                                    siColId = 8,
                                     szName = "Type",
-                                    siType = (short)2,
-                                    lPrec = (long)0,
-                                    lBegPos = (long)319,
-                                    lEndPos = (long)327,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 0,
+                                    lBegPos = 319,
+                                    lEndPos = 327,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)9,
+                                    siColId = 9,
                                     szName = "PANAVHIDERES",
-                                    siType = (short)2,
-                                    lPrec = (long)38,
-                                    lBegPos = (long)329,
-                                    lEndPos = (long)337,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 38,
+                                    lBegPos = 329,
+                                    lEndPos = 337,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)10,
+                                    siColId = 10,
                                     szName = "PANAVFIRSTACCESS",
-                                    siType = (short)2,
-                                    lPrec = (long)38,
-                                    lBegPos = (long)339,
-                                    lEndPos = (long)347,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 38,
+                                    lBegPos = 339,
+                                    lEndPos = 347,
+                                    lMaxLen = 8
                             }
                     };
                     // The primary key is on PANAVID. lKeyLen is 8 + 2 = 10.
@@ -869,12 +869,12 @@ namespace DbUpgradeUtils.dbCheck711
                             {
                                     // The table name must equal PANAV_tab.szTableName.
                                     szTableName = "PANAV",
-                                    siIdxId = (short)1,
+                                    siIdxId = 1,
                                     szName = "PANAV_PK",
-                                    siPrimary = (short)1,
-                                    siUnique = (short)1,
-                                    siFldsInKey = (short)1,
-                                    lKeyLen = (long)10,
+                                    siPrimary = 1,
+                                    siUnique = 1,
+                                    siFldsInKey = 1,
+                                    lKeyLen = 10,
                                     siColIdxId = new short[]
                                     {
                                             1
@@ -886,12 +886,12 @@ namespace DbUpgradeUtils.dbCheck711
                     PANAV_tab = new stHdrOO4Otbl
                     {
                             szTableName = "PANAV",
-                            siNumCol = (short)10,
-                            lRecSize = (long)349,
-                            lBufSize = (long)394,
+                            siNumCol = 10,
+                            lRecSize = 349,
+                            lBufSize = 394,
                             pColumn = PANAV_col,
-                            siNumIdx = (short)1,
-                            siPrimaryIdx = (short)0,
+                            siNumIdx = 1,
+                            siPrimaryIdx = 0,
                             pIndex = PANAV_idx
                     };
             }
@@ -926,53 +926,53 @@ namespace DbUpgradeUtils.dbCheck711
                             new stHdrOO4Ocol
                             {
                                     // The key column is siType 2 with lMaxLen 8.
-                                    siColId = (short)1,
+                                    siColId = 1,
                                     szName = "PANAVCONTENTID",
-                                    siType = (short)2,
-                                    lPrec = (long)0,
-                                    lBegPos = (long)0,
-                                    lEndPos = (long)8,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 0,
+                                    lBegPos = 0,
+                                    lEndPos = 8,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)2,
+                                    siColId = 2,
                                     szName = "PANAVID_FK",
-                                    siType = (short)2,
-                                    lPrec = (long)0,
-                                    lBegPos = (long)10,
-                                    lEndPos = (long)18,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 0,
+                                    lBegPos = 10,
+                                    lEndPos = 18,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)3,
+                                    siColId = 3,
                                     szName = "PANAVCONTENTNAME",
-                                    siType = (short)1,
-                                    lPrec = (long)50,
-                                    lBegPos = (long)20,
-                                    lEndPos = (long)71,
-                                    lMaxLen = (long)51
+                                    siType = 1,
+                                    lPrec = 50,
+                                    lBegPos = 20,
+                                    lEndPos = 71,
+                                    lMaxLen = 51
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)4,
+                                    siColId = 4,
                                     szName = "PANAVCONTENTTYPE",
-                                    siType = (short)2,
-                                    lPrec = (long)0,
-                                    lBegPos = (long)73,
-                                    lEndPos = (long)81,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 0,
+                                    lBegPos = 73,
+                                    lEndPos = 81,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)5,
+                                    siColId = 5,
                                     szName = "PANAVCONTENT",
-                                    siType = (short)112,
-                                    lPrec = (long)1,
-                                    lBegPos = (long)83,
-                                    lEndPos = (long)567,
-                                    lMaxLen = (long)484
+                                    siType = 112,
+                                    lPrec = 1,
+                                    lBegPos = 83,
+                                    lEndPos = 567,
+                                    lMaxLen = 484
                             }
                     };
                     // The primary key is on PANAVCONTENTID alone. lKeyLen is 8 + 2 = 10.
@@ -982,12 +982,12 @@ namespace DbUpgradeUtils.dbCheck711
                             {
                                     // The table name must equal PANAVCONTENT_tab.szTableName.
                                     szTableName = "PANAVCONTENT",
-                                    siIdxId = (short)1,
+                                    siIdxId = 1,
                                     szName = "PANAVCONTENT_PRIMARY",
-                                    siPrimary = (short)1,
-                                    siUnique = (short)1,
-                                    siFldsInKey = (short)1,
-                                    lKeyLen = (long)10,
+                                    siPrimary = 1,
+                                    siUnique = 1,
+                                    siFldsInKey = 1,
+                                    lKeyLen = 10,
                                     siColIdxId = new short[]
                                     {
                                             1
@@ -999,12 +999,12 @@ namespace DbUpgradeUtils.dbCheck711
                     PANAVCONTENT_tab = new stHdrOO4Otbl
                     {
                             szTableName = "PANAVCONTENT",
-                            siNumCol = (short)5,
-                            lRecSize = (long)569,
-                            lBufSize = (long)590,
+                            siNumCol = 5,
+                            lRecSize = 569,
+                            lBufSize = 590,
                             pColumn = PANAVCONTENT_col,
-                            siNumIdx = (short)1,
-                            siPrimaryIdx = (short)0,
+                            siNumIdx = 1,
+                            siPrimaryIdx = 0,
                             pIndex = PANAVCONTENT_idx
                     };
             }
@@ -1041,103 +1041,103 @@ namespace DbUpgradeUtils.dbCheck711
                             new stHdrOO4Ocol
                             {
                                     // PasResId is the key column, siType 2 with lMaxLen 8.
-                                    siColId = (short)1,
+                                    siColId = 1,
                                     szName = "PasResId",
-                                    siType = (short)2,
-                                    lPrec = (long)10,
-                                    lBegPos = (long)0,
-                                    lEndPos = (long)8,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 10,
+                                    lBegPos = 0,
+                                    lEndPos = 8,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)2,
+                                    siColId = 2,
                                     szName = "PatientId",
-                                    siType = (short)2,
-                                    lPrec = (long)10,
-                                    lBegPos = (long)10,
-                                    lEndPos = (long)18,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 10,
+                                    lBegPos = 10,
+                                    lEndPos = 18,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)3,
+                                    siColId = 3,
                                     szName = "UserName",
-                                    siType = (short)1,
-                                    lPrec = (long)100,
-                                    lBegPos = (long)20,
-                                    lEndPos = (long)121,
-                                    lMaxLen = (long)101
+                                    siType = 1,
+                                    lPrec = 100,
+                                    lBegPos = 20,
+                                    lEndPos = 121,
+                                    lMaxLen = 101
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)4,
+                                    siColId = 4,
                                     szName = "First",
-                                    siType = (short)96,
-                                    lPrec = (long)30,
-                                    lBegPos = (long)123,
-                                    lEndPos = (long)154,
-                                    lMaxLen = (long)31
+                                    siType = 96,
+                                    lPrec = 30,
+                                    lBegPos = 123,
+                                    lEndPos = 154,
+                                    lMaxLen = 31
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)5,
+                                    siColId = 5,
                                     szName = "Birth",
-                                    siType = (short)12,
-                                    lPrec = (long)1,
-                                    lBegPos = (long)156,
-                                    lEndPos = (long)164,
-                                    lMaxLen = (long)8
+                                    siType = 12,
+                                    lPrec = 1,
+                                    lBegPos = 156,
+                                    lEndPos = 164,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)6,
+                                    siColId = 6,
                                     szName = "Email",
-                                    siType = (short)1,
-                                    lPrec = (long)100,
-                                    lBegPos = (long)166,
-                                    lEndPos = (long)267,
-                                    lMaxLen = (long)101
+                                    siType = 1,
+                                    lPrec = 100,
+                                    lBegPos = 166,
+                                    lEndPos = 267,
+                                    lMaxLen = 101
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)7,
+                                    siColId = 7,
                                     szName = "RequestDateTime",
-                                    siType = (short)12,
-                                    lPrec = (long)1,
-                                    lBegPos = (long)269,
-                                    lEndPos = (long)277,
-                                    lMaxLen = (long)8
+                                    siType = 12,
+                                    lPrec = 1,
+                                    lBegPos = 269,
+                                    lEndPos = 277,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)8,
+                                    siColId = 8,
                                     szName = "ExpiryDateTime",
-                                    siType = (short)12,
-                                    lPrec = (long)1,
-                                    lBegPos = (long)279,
-                                    lEndPos = (long)287,
-                                    lMaxLen = (long)8
+                                    siType = 12,
+                                    lPrec = 1,
+                                    lBegPos = 279,
+                                    lEndPos = 287,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)9,
+                                    siColId = 9,
                                     szName = "Error",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)289,
-                                    lEndPos = (long)297,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 289,
+                                    lEndPos = 297,
+                                    lMaxLen = 8
                             },
                             new stHdrOO4Ocol
                             {
-                                    siColId = (short)10,
+                                    siColId = 10,
                                     szName = "ProcessType",
-                                    siType = (short)2,
-                                    lPrec = (long)5,
-                                    lBegPos = (long)299,
-                                    lEndPos = (long)307,
-                                    lMaxLen = (long)8
+                                    siType = 2,
+                                    lPrec = 5,
+                                    lBegPos = 299,
+                                    lEndPos = 307,
+                                    lMaxLen = 8
                             }
                     };
                     // The primary key is on PasResId alone.
@@ -1148,12 +1148,12 @@ namespace DbUpgradeUtils.dbCheck711
                                     // lKeyLen is 8 + 2 = 10. The table name must equal
                                     // PAPASRES_tab.szTableName.
                                     szTableName = "PAPASRES",
-                                    siIdxId = (short)1,
+                                    siIdxId = 1,
                                     szName = "PAPASRES_PK",
-                                    siPrimary = (short)1,
-                                    siUnique = (short)1,
-                                    siFldsInKey = (short)1,
-                                    lKeyLen = (long)10,
+                                    siPrimary = 1,
+                                    siUnique = 1,
+                                    siFldsInKey = 1,
+                                    lKeyLen = 10,
                                     siColIdxId = new short[]
                                     {
                                             1
@@ -1165,12 +1165,12 @@ namespace DbUpgradeUtils.dbCheck711
                     PAPASRES_tab = new stHdrOO4Otbl
                     {
                             szTableName = "PAPASRES",
-                            siNumCol = (short)10,
-                            lRecSize = (long)309,
-                            lBufSize = (long)346,
+                            siNumCol = 10,
+                            lRecSize = 309,
+                            lBufSize = 346,
                             pColumn = PAPASRES_col,
-                            siNumIdx = (short)1,
-                            siPrimaryIdx = (short)0,
+                            siNumIdx = 1,
+                            siPrimaryIdx = 0,
                             pIndex = PAPASRES_idx
                     };
             }

@@ -49,15 +49,15 @@ namespace DbUpgradeUtils.dbCheck711
             // at 10 + 256 = 266.
             this.FSETTING_col = new List<stHdrOO4Ocol>()
             {
-                new stHdrOO4Ocol{ siColId = 1, szName = "User", siType = 2, lPrec = 10, lBegPos = (long)0, lEndPos = (long)8, lMaxLen = 8  },
-                new stHdrOO4Ocol{ siColId = 2, szName = "Key", siType = 1, lPrec = 255, lBegPos = (long)10, lEndPos = (long)266, lMaxLen = 256  },
-                new stHdrOO4Ocol{ siColId = 3, szName = "Scope", siType = 2, lPrec = 10, lBegPos = (long)268, lEndPos = (long)276, lMaxLen = 8  },
-                new stHdrOO4Ocol{ siColId = 4, szName = "SettingType", siType = 2, lPrec = 5, lBegPos = (long)278, lEndPos = (long)286, lMaxLen = 8  },
-                new stHdrOO4Ocol{ siColId = 5, szName = "Value", siType = 1, lPrec = 4000, lBegPos = (long)288, lEndPos = (long)4289, lMaxLen = 4001  },
-                new stHdrOO4Ocol{ siColId = 6, szName = "ShortDescription", siType = 1, lPrec = 255, lBegPos = (long)4291, lEndPos = (long)4547, lMaxLen = 256  },
-                new stHdrOO4Ocol{ siColId = 7, szName = "LongDescription", siType = 1, lPrec = 4000, lBegPos = (long)4549, lEndPos = (long)8550, lMaxLen = 4001  },
-                new stHdrOO4Ocol{ siColId = 8, szName = "DefaultValue", siType = 1, lPrec = 4000, lBegPos = (long)8552, lEndPos = (long)12553, lMaxLen = 4001  },
-                new stHdrOO4Ocol{ siColId = 9, szName = "Rules", siType = 1, lPrec = 255, lBegPos = (long)12555, lEndPos = (long)12811, lMaxLen = 256  },
+                new stHdrOO4Ocol{ siColId = 1, szName = "User", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 2, szName = "Key", siType = 1, lPrec = 255, lBegPos = 10, lEndPos = 266, lMaxLen = 256  },
+                new stHdrOO4Ocol{ siColId = 3, szName = "Scope", siType = 2, lPrec = 10, lBegPos = 268, lEndPos = 276, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 4, szName = "SettingType", siType = 2, lPrec = 5, lBegPos = 278, lEndPos = 286, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 5, szName = "Value", siType = 1, lPrec = 4000, lBegPos = 288, lEndPos = 4289, lMaxLen = 4001  },
+                new stHdrOO4Ocol{ siColId = 6, szName = "ShortDescription", siType = 1, lPrec = 255, lBegPos = 4291, lEndPos = 4547, lMaxLen = 256  },
+                new stHdrOO4Ocol{ siColId = 7, szName = "LongDescription", siType = 1, lPrec = 4000, lBegPos = 4549, lEndPos = 8550, lMaxLen = 4001  },
+                new stHdrOO4Ocol{ siColId = 8, szName = "DefaultValue", siType = 1, lPrec = 4000, lBegPos = 8552, lEndPos = 12553, lMaxLen = 4001  },
+                new stHdrOO4Ocol{ siColId = 9, szName = "Rules", siType = 1, lPrec = 255, lBegPos = 12555, lEndPos = 12811, lMaxLen = 256  },
             };
 
             // lKeyLen is the sum of lMaxLen + 2 over the key columns: User (8 + 2) plus Key (256 +
@@ -124,9 +124,9 @@ namespace DbUpgradeUtils.dbCheck711
             // Each siType 1 column uses lPrec + 1 bytes: 30 gives 31.
             this.FSITEREF_col = new List<stHdrOO4Ocol>()
             {
-                new stHdrOO4Ocol{ siColId = 1, szName = "Id", siType = 2, lPrec = 10, lBegPos = (long)0, lEndPos = (long)8, lMaxLen = 8  },
-                new stHdrOO4Ocol{ siColId = 2, szName = "Value", siType = 1, lPrec = 30, lBegPos = (long)10, lEndPos = (long)41, lMaxLen = 31  },
-                new stHdrOO4Ocol{ siColId = 3, szName = "Country", siType = 1, lPrec = 30, lBegPos = (long)43, lEndPos = (long)74, lMaxLen = 31  },
+                new stHdrOO4Ocol{ siColId = 1, szName = "Id", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 2, szName = "Value", siType = 1, lPrec = 30, lBegPos = 10, lEndPos = 41, lMaxLen = 31  },
+                new stHdrOO4Ocol{ siColId = 3, szName = "Country", siType = 1, lPrec = 30, lBegPos = 43, lEndPos = 74, lMaxLen = 31  },
             };
 
             var idxs = new List<stHdrOO4Oindex>();
@@ -191,16 +191,16 @@ namespace DbUpgradeUtils.dbCheck711
             // and FStatus starts at 7 + 2 = 9.
             this.FSTATUS_col = new List<stHdrOO4Ocol>()
             {
-                new stHdrOO4Ocol{ siColId = 1, szName = "FormCode", siType = 96, lPrec = 6, lBegPos = (long)0, lEndPos = (long)7, lMaxLen = 7  },
-                new stHdrOO4Ocol{ siColId = 2, szName = "FStatus", siType = 96, lPrec = 6, lBegPos = (long)9, lEndPos = (long)16, lMaxLen = 7  },
-                new stHdrOO4Ocol{ siColId = 3, szName = "Description", siType = 1, lPrec = 50, lBegPos = (long)18, lEndPos = (long)69, lMaxLen = 51  },
-                new stHdrOO4Ocol{ siColId = 4, szName = "Open", siType = 2, lPrec = 5, lBegPos = (long)71, lEndPos = (long)79, lMaxLen = 8  },
-                new stHdrOO4Ocol{ siColId = 5, szName = "Optional", siType = 2, lPrec = 5, lBegPos = (long)81, lEndPos = (long)89, lMaxLen = 8  },
-                new stHdrOO4Ocol{ siColId = 6, szName = "Order", siType = 2, lPrec = 5, lBegPos = (long)91, lEndPos = (long)99, lMaxLen = 8  },
-                new stHdrOO4Ocol{ siColId = 7, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = (long)101, lEndPos = (long)109, lMaxLen = 8  },
-                new stHdrOO4Ocol{ siColId = 8, szName = "IsDefault", siType = 2, lPrec = 5, lBegPos = (long)111, lEndPos = (long)119, lMaxLen = 8  },
-                new stHdrOO4Ocol{ siColId = 9, szName = "DefaultAssignToUGroup", siType = 96, lPrec = 6, lBegPos = (long)121, lEndPos = (long)128, lMaxLen = 7  },
-                new stHdrOO4Ocol{ siColId = 10, szName = "DefaultAssignToUser", siType = 2, lPrec = 10, lBegPos = (long)130, lEndPos = (long)138, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 1, szName = "FormCode", siType = 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7  },
+                new stHdrOO4Ocol{ siColId = 2, szName = "FStatus", siType = 96, lPrec = 6, lBegPos = 9, lEndPos = 16, lMaxLen = 7  },
+                new stHdrOO4Ocol{ siColId = 3, szName = "Description", siType = 1, lPrec = 50, lBegPos = 18, lEndPos = 69, lMaxLen = 51  },
+                new stHdrOO4Ocol{ siColId = 4, szName = "Open", siType = 2, lPrec = 5, lBegPos = 71, lEndPos = 79, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 5, szName = "Optional", siType = 2, lPrec = 5, lBegPos = 81, lEndPos = 89, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 6, szName = "Order", siType = 2, lPrec = 5, lBegPos = 91, lEndPos = 99, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 7, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = 101, lEndPos = 109, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 8, szName = "IsDefault", siType = 2, lPrec = 5, lBegPos = 111, lEndPos = 119, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 9, szName = "DefaultAssignToUGroup", siType = 96, lPrec = 6, lBegPos = 121, lEndPos = 128, lMaxLen = 7  },
+                new stHdrOO4Ocol{ siColId = 10, szName = "DefaultAssignToUser", siType = 2, lPrec = 10, lBegPos = 130, lEndPos = 138, lMaxLen = 8  },
             };
 
             var idxs = new List<stHdrOO4Oindex>();
@@ -265,13 +265,13 @@ namespace DbUpgradeUtils.dbCheck711
             // 4001 bytes shifts every later column: CreatedBy starts at 4031 + 2 = 4033.
             this.FTACLEXCEPTION_col = new List<stHdrOO4Ocol>()
             {
-                new stHdrOO4Ocol{ siColId = 1, szName = "ExceptionId", siType = 2, lPrec = 10, lBegPos = (long)0, lEndPos = (long)8, lMaxLen = 8  },
-                new stHdrOO4Ocol{ siColId = 2, szName = "ProfileId", siType = 2, lPrec = 10, lBegPos = (long)10, lEndPos = (long)18, lMaxLen = 8  },
-                new stHdrOO4Ocol{ siColId = 3, szName = "ClinicId", siType = 2, lPrec = 10, lBegPos = (long)20, lEndPos = (long)28, lMaxLen = 8  },
-                new stHdrOO4Ocol{ siColId = 4, szName = "Message", siType = 1, lPrec = 4000, lBegPos = (long)30, lEndPos = (long)4031, lMaxLen = 4001  },
-                new stHdrOO4Ocol{ siColId = 5, szName = "CreatedBy", siType = 2, lPrec = 10, lBegPos = (long)4033, lEndPos = (long)4041, lMaxLen = 8  },
-                new stHdrOO4Ocol{ siColId = 6, szName = "CreatedOn", siType = 12, lPrec = 1, lBegPos = (long)4043, lEndPos = (long)4051, lMaxLen = 8  },
-                new stHdrOO4Ocol{ siColId = 7, szName = "LANGCD", siType = 96, lPrec = 6, lBegPos = (long)4053, lEndPos = (long)4060, lMaxLen = 7  },
+                new stHdrOO4Ocol{ siColId = 1, szName = "ExceptionId", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 2, szName = "ProfileId", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 3, szName = "ClinicId", siType = 2, lPrec = 10, lBegPos = 20, lEndPos = 28, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 4, szName = "Message", siType = 1, lPrec = 4000, lBegPos = 30, lEndPos = 4031, lMaxLen = 4001  },
+                new stHdrOO4Ocol{ siColId = 5, szName = "CreatedBy", siType = 2, lPrec = 10, lBegPos = 4033, lEndPos = 4041, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 6, szName = "CreatedOn", siType = 12, lPrec = 1, lBegPos = 4043, lEndPos = 4051, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 7, szName = "LANGCD", siType = 96, lPrec = 6, lBegPos = 4053, lEndPos = 4060, lMaxLen = 7  },
             };
 
             var idxs = new List<stHdrOO4Oindex>();
@@ -337,10 +337,10 @@ namespace DbUpgradeUtils.dbCheck711
             // and 4271 + 484 = 4755.
             this.FTKSETTING_col = new List<stHdrOO4Ocol>()
             {
-                new stHdrOO4Ocol{ siColId = 1, szName = "Profile", siType = 2, lPrec = 10, lBegPos = (long)0, lEndPos = (long)8, lMaxLen = 8  },
-                new stHdrOO4Ocol{ siColId = 2, szName = "Key", siType = 1, lPrec = 255, lBegPos = (long)10, lEndPos = (long)266, lMaxLen = 256  },
-                new stHdrOO4Ocol{ siColId = 3, szName = "Value", siType = 1, lPrec = 4000, lBegPos = (long)268, lEndPos = (long)4269, lMaxLen = 4001  },
-                new stHdrOO4Ocol{ siColId = 4, szName = "FILECONTENT", siType = 113, lPrec = 1, lBegPos = (long)4271, lEndPos = (long)4755, lMaxLen = 484  },
+                new stHdrOO4Ocol{ siColId = 1, szName = "Profile", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 2, szName = "Key", siType = 1, lPrec = 255, lBegPos = 10, lEndPos = 266, lMaxLen = 256  },
+                new stHdrOO4Ocol{ siColId = 3, szName = "Value", siType = 1, lPrec = 4000, lBegPos = 268, lEndPos = 4269, lMaxLen = 4001  },
+                new stHdrOO4Ocol{ siColId = 4, szName = "FILECONTENT", siType = 113, lPrec = 1, lBegPos = 4271, lEndPos = 4755, lMaxLen = 484  },
             };
 
             var idxs = new List<stHdrOO4Oindex>();
@@ -403,9 +403,9 @@ namespace DbUpgradeUtils.dbCheck711
             // Date is siType 12 and takes 8 bytes, so the record ends at 28.
             this.FUSERTICKET_col = new List<stHdrOO4Ocol>()
             {
-                new stHdrOO4Ocol{ siColId = 1, szName = "Id", siType = 2, lPrec = 10, lBegPos = (long)0, lEndPos = (long)8, lMaxLen = 8  },
-                new stHdrOO4Ocol{ siColId = 2, szName = "User", siType = 2, lPrec = 10, lBegPos = (long)10, lEndPos = (long)18, lMaxLen = 8  },
-                new stHdrOO4Ocol{ siColId = 3, szName = "Date", siType = 12, lPrec = 1, lBegPos = (long)20, lEndPos = (long)28, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 1, szName = "Id", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 2, szName = "User", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 3, szName = "Date", siType = 12, lPrec = 1, lBegPos = 20, lEndPos = 28, lMaxLen = 8  },
             };
 
             var idxs = new List<stHdrOO4Oindex>();
@@ -469,10 +469,10 @@ namespace DbUpgradeUtils.dbCheck711
             // 2 = 4.
             this.GENDER_col = new List<stHdrOO4Ocol>()
             {
-                new stHdrOO4Ocol{ siColId = 1, szName = "Gender", siType = 96, lPrec = 1, lBegPos = (long)0, lEndPos = (long)2, lMaxLen = 2  },
-                new stHdrOO4Ocol{ siColId = 2, szName = "Description", siType = 1, lPrec = 30, lBegPos = (long)4, lEndPos = (long)35, lMaxLen = 31  },
-                new stHdrOO4Ocol{ siColId = 3, szName = "Type", siType = 2, lPrec = 5, lBegPos = (long)37, lEndPos = (long)45, lMaxLen = 8  },
-                new stHdrOO4Ocol{ siColId = 4, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = (long)47, lEndPos = (long)55, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 1, szName = "Gender", siType = 96, lPrec = 1, lBegPos = 0, lEndPos = 2, lMaxLen = 2  },
+                new stHdrOO4Ocol{ siColId = 2, szName = "Description", siType = 1, lPrec = 30, lBegPos = 4, lEndPos = 35, lMaxLen = 31  },
+                new stHdrOO4Ocol{ siColId = 3, szName = "Type", siType = 2, lPrec = 5, lBegPos = 37, lEndPos = 45, lMaxLen = 8  },
+                new stHdrOO4Ocol{ siColId = 4, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = 47, lEndPos = 55, lMaxLen = 8  },
             };
 
             var idxs = new List<stHdrOO4Oindex>();

@@ -61,12 +61,12 @@ namespace DbUpgradeUtils.dbCheck712
             ANESDRUG_tab = new stHdrOO4Otbl
             {
                 szTableName = "ANESDRUG",
-                siNumCol = ((short)10),
+                siNumCol = 10,
                 lRecSize = (111),
                 lBufSize = (158),
                 pColumn = ANESDRUG_col,
-                siNumIdx = ((short)1),
-                siPrimaryIdx = ((short)0),
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = ANESDRUG_idx
             };
         }

@@ -46,12 +46,12 @@ namespace DbUpgradeUtils.dbCheck712
             ANESGAUG_tab = new stHdrOO4Otbl
             {
                 szTableName = "ANESGAUG",
-                siNumCol = ((short)4),
+                siNumCol = 4,
                 lRecSize = (63),
                 lBufSize = (74),
                 pColumn = ANESGAUG_col,
-                siNumIdx = ((short)1),
-                siPrimaryIdx = ((short)0),
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = ANESGAUG_idx
             };
         }

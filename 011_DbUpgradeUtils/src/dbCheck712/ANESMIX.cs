@@ -76,12 +76,12 @@ namespace DbUpgradeUtils.dbCheck712
             ANESMIX_tab = new stHdrOO4Otbl
             {
                 szTableName = "ANESMIX",
-                siNumCol = ((short)3),
+                siNumCol = 3,
                 lRecSize = (30),
                 lBufSize = (42),
                 pColumn = ANESMIX_col,
-                siNumIdx = ((short)3),
-                siPrimaryIdx = ((short)2),
+                siNumIdx = 3,
+                siPrimaryIdx = 2,
                 pIndex = ANESMIX_idx
             };
         }

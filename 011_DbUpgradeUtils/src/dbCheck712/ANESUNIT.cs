@@ -50,12 +50,12 @@ namespace DbUpgradeUtils.dbCheck712
             ANESUNIT_tab = new stHdrOO4Otbl
             {
                 szTableName = "ANESUNIT",
-                siNumCol = ((short)7),
+                siNumCol = 7,
                 lRecSize = (93),
                 lBufSize = (122),
                 pColumn = ANESUNIT_col,
-                siNumIdx = ((short)1),
-                siPrimaryIdx = ((short)0),
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = ANESUNIT_idx
             };
         }

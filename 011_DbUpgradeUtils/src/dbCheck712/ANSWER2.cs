@@ -67,12 +67,12 @@ namespace DbUpgradeUtils.dbCheck712
             ANSWER2_tab = new stHdrOO4Otbl
             {
                 szTableName = "ANSWER2",
-                siNumCol = ((short)7),
+                siNumCol = 7,
                 lRecSize = (126),
                 lBufSize = (154),
                 pColumn = ANSWER2_col,
-                siNumIdx = ((short)2),
-                siPrimaryIdx = ((short)1),
+                siNumIdx = 2,
+                siPrimaryIdx = 1,
                 pIndex = ANSWER2_idx
             };
         }

@@ -67,12 +67,12 @@ namespace DbUpgradeUtils.dbCheck712
             APCDMAX_tab = new stHdrOO4Otbl
             {
                 szTableName = "APCDMAX",
-                siNumCol = ((short)7),
+                siNumCol = 7,
                 lRecSize = (81),
                 lBufSize = (106),
                 pColumn = APCDMAX_col,
-                siNumIdx = ((short)2),
-                siPrimaryIdx = ((short)0),
+                siNumIdx = 2,
+                siPrimaryIdx = 0,
                 pIndex = APCDMAX_idx
             };
         }

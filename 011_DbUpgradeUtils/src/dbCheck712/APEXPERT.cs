@@ -73,12 +73,12 @@ namespace DbUpgradeUtils.dbCheck712
             APEXPERT_tab = new stHdrOO4Otbl
             {
                 szTableName = "APEXPERT",
-                siNumCol = ((short)24),
+                siNumCol = 24,
                 lRecSize = (252),
                 lBufSize = (362),
                 pColumn = APEXPERT_col,
-                siNumIdx = ((short)1),
-                siPrimaryIdx = ((short)0),
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = APEXPERT_idx
             };
         }

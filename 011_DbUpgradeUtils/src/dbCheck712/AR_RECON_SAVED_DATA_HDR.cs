@@ -35,27 +35,27 @@ namespace DbUpgradeUtils.dbCheck712
             // and EndingBalance carry lPrec 0, unlike the other numeric columns.
             AR_RECON_SAVED_DATA_HDR_col = new List<stHdrOO4Ocol>
              {
-                          new stHdrOO4Ocol { siColId = 1, szName = "Batch", siType = 2, lPrec = (long)10, lBegPos = (long)0, lEndPos = (long)8, lMaxLen = (long)8 }
-                         , new stHdrOO4Ocol { siColId = 2, szName = "ExpiryDate", siType = 12, lPrec = (long)1, lBegPos = (long)10, lEndPos = (long)18, lMaxLen = (long)8 }
-                         , new stHdrOO4Ocol { siColId = 3, szName = "FirstRunDate", siType = 12, lPrec = (long)1, lBegPos = (long)20, lEndPos = (long)28, lMaxLen = (long)8 }
-                         , new stHdrOO4Ocol { siColId = 4, szName = "LastRunDate", siType = 12, lPrec = (long)1, lBegPos = (long)30, lEndPos = (long)38, lMaxLen = (long)8 }
-                         , new stHdrOO4Ocol { siColId = 5, szName = "Department", siType = 96, lPrec = (long)6, lBegPos = (long)40, lEndPos = (long)47, lMaxLen = (long)7 }
-                         , new stHdrOO4Ocol { siColId = 6, szName = "FromDate", siType = 12, lPrec = (long)1, lBegPos = (long)49, lEndPos = (long)57, lMaxLen = (long)8 }
-                         , new stHdrOO4Ocol { siColId = 7, szName = "ToDate", siType = 12, lPrec = (long)1, lBegPos = (long)59, lEndPos = (long)67, lMaxLen = (long)8 }
-                         , new stHdrOO4Ocol { siColId = 8, szName = "GroupBy1", siType = 2, lPrec = (long)10, lBegPos = (long)69, lEndPos = (long)77, lMaxLen = (long)8 }
-                         , new stHdrOO4Ocol { siColId = 9, szName = "GroupBy1Description", siType = 96, lPrec = (long)23, lBegPos = (long)79, lEndPos = (long)103, lMaxLen = (long)24 }
-                         , new stHdrOO4Ocol { siColId = 10, szName = "GroupBy2", siType = 2, lPrec = (long)10, lBegPos = (long)105, lEndPos = (long)113, lMaxLen = (long)8 }
-                         , new stHdrOO4Ocol { siColId = 11, szName = "GroupBy2Description", siType = 96, lPrec = (long)23, lBegPos = (long)115, lEndPos = (long)139, lMaxLen = (long)24 }
-                         , new stHdrOO4Ocol { siColId = 12, szName = "IsDetailed", siType = 2, lPrec = (long)10, lBegPos = (long)141, lEndPos = (long)149, lMaxLen = (long)8 }
-                         , new stHdrOO4Ocol { siColId = 13, szName = "IncludeUnallocated", siType = 2, lPrec = (long)10, lBegPos = (long)151, lEndPos = (long)159, lMaxLen = (long)8 }
-                         , new stHdrOO4Ocol { siColId = 14, szName = "Patient", siType = 2, lPrec = (long)10, lBegPos = (long)161, lEndPos = (long)169, lMaxLen = (long)8 }
-                         , new stHdrOO4Ocol { siColId = 15, szName = "OrigRecNo", siType = 2, lPrec = (long)10, lBegPos = (long)171, lEndPos = (long)179, lMaxLen = (long)8 }
-                         , new stHdrOO4Ocol { siColId = 16, szName = "BeginningBalance", siType = 2, lPrec = (long)0, lBegPos = (long)181, lEndPos = (long)189, lMaxLen = (long)8 }
-                         , new stHdrOO4Ocol { siColId = 17, szName = "PeriodBalance", siType = 2, lPrec = (long)0, lBegPos = (long)191, lEndPos = (long)199, lMaxLen = (long)8 }
-                         , new stHdrOO4Ocol { siColId = 18, szName = "EndingBalance", siType = 2, lPrec = (long)0, lBegPos = (long)201, lEndPos = (long)209, lMaxLen = (long)8 }
-                         , new stHdrOO4Ocol { siColId = 19, szName = "ReportType", siType = 2, lPrec = (long)10, lBegPos = (long)211, lEndPos = (long)219, lMaxLen = (long)8 }
-                         , new stHdrOO4Ocol { siColId = 20, szName = "StartDateTime", siType = 12, lPrec = (long)1, lBegPos = (long)221, lEndPos = (long)229, lMaxLen = (long)8 }
-                         , new stHdrOO4Ocol { siColId = 21, szName = "EndDateTime", siType = 12, lPrec = (long)1, lBegPos = (long)231, lEndPos = (long)239, lMaxLen = (long)8 }
+                          new stHdrOO4Ocol { siColId = 1, szName = "Batch", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 }
+                         , new stHdrOO4Ocol { siColId = 2, szName = "ExpiryDate", siType = 12, lPrec = 1, lBegPos = 10, lEndPos = 18, lMaxLen = 8 }
+                         , new stHdrOO4Ocol { siColId = 3, szName = "FirstRunDate", siType = 12, lPrec = 1, lBegPos = 20, lEndPos = 28, lMaxLen = 8 }
+                         , new stHdrOO4Ocol { siColId = 4, szName = "LastRunDate", siType = 12, lPrec = 1, lBegPos = 30, lEndPos = 38, lMaxLen = 8 }
+                         , new stHdrOO4Ocol { siColId = 5, szName = "Department", siType = 96, lPrec = 6, lBegPos = 40, lEndPos = 47, lMaxLen = 7 }
+                         , new stHdrOO4Ocol { siColId = 6, szName = "FromDate", siType = 12, lPrec = 1, lBegPos = 49, lEndPos = 57, lMaxLen = 8 }
+                         , new stHdrOO4Ocol { siColId = 7, szName = "ToDate", siType = 12, lPrec = 1, lBegPos = 59, lEndPos = 67, lMaxLen = 8 }
+                         , new stHdrOO4Ocol { siColId = 8, szName = "GroupBy1", siType = 2, lPrec = 10, lBegPos = 69, lEndPos = 77, lMaxLen = 8 }
+                         , new stHdrOO4Ocol { siColId = 9, szName = "GroupBy1Description", siType = 96, lPrec = 23, lBegPos = 79, lEndPos = 103, lMaxLen = 24 }
+                         , new stHdrOO4Ocol { siColId = 10, szName = "GroupBy2", siType = 2, lPrec = 10, lBegPos = 105, lEndPos = 113, lMaxLen = 8 }
+                         , new stHdrOO4Ocol { siColId = 11, szName = "GroupBy2Description", siType = 96, lPrec = 23, lBegPos = 115, lEndPos = 139, lMaxLen = 24 }
+                         , new stHdrOO4Ocol { siColId = 12, szName = "IsDetailed", siType = 2, lPrec = 10, lBegPos = 141, lEndPos = 149, lMaxLen = 8 }
+                         , new stHdrOO4Ocol { siColId = 13, szName = "IncludeUnallocated", siType = 2, lPrec = 10, lBegPos = 151, lEndPos = 159, lMaxLen = 8 }
+                         , new stHdrOO4Ocol { siColId = 14, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 161, lEndPos = 169, lMaxLen = 8 }
+                         , new stHdrOO4Ocol { siColId = 15, szName = "OrigRecNo", siType = 2, lPrec = 10, lBegPos = 171, lEndPos = 179, lMaxLen = 8 }
+                         , new stHdrOO4Ocol { siColId = 16, szName = "BeginningBalance", siType = 2, lPrec = 0, lBegPos = 181, lEndPos = 189, lMaxLen = 8 }
+                         , new stHdrOO4Ocol { siColId = 17, szName = "PeriodBalance", siType = 2, lPrec = 0, lBegPos = 191, lEndPos = 199, lMaxLen = 8 }
+                         , new stHdrOO4Ocol { siColId = 18, szName = "EndingBalance", siType = 2, lPrec = 0, lBegPos = 201, lEndPos = 209, lMaxLen = 8 }
+                         , new stHdrOO4Ocol { siColId = 19, szName = "ReportType", siType = 2, lPrec = 10, lBegPos = 211, lEndPos = 219, lMaxLen = 8 }
+                         , new stHdrOO4Ocol { siColId = 20, szName = "StartDateTime", siType = 12, lPrec = 1, lBegPos = 221, lEndPos = 229, lMaxLen = 8 }
+                         , new stHdrOO4Ocol { siColId = 21, szName = "EndDateTime", siType = 12, lPrec = 1, lBegPos = 231, lEndPos = 239, lMaxLen = 8 }
              };
             // All three indexes have siPrimary 0, so this table declares no primary index.
             List<stHdrOO4Oindex> stHdrOO4OindexList = new List<stHdrOO4Oindex>();

@@ -28,9 +28,9 @@ namespace DbUpgradeUtils.dbCheck712
             // gives starts of 0, 10 and 20.
             ATACCESS_col = new List<stHdrOO4Ocol>
              {
-                          new stHdrOO4Ocol { siColId = 1, szName = "AtTab", siType = 2, lPrec = (long)10, lBegPos = (long)0, lEndPos = (long)8, lMaxLen = (long)8 }
-                         , new stHdrOO4Ocol { siColId = 2, szName = "SLevel", siType = 2, lPrec = (long)10, lBegPos = (long)10, lEndPos = (long)18, lMaxLen = (long)8 }
-                         , new stHdrOO4Ocol { siColId = 3, szName = "Access", siType = 2, lPrec = (long)5, lBegPos = (long)20, lEndPos = (long)28, lMaxLen = (long)8 }
+                          new stHdrOO4Ocol { siColId = 1, szName = "AtTab", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8 }
+                         , new stHdrOO4Ocol { siColId = 2, szName = "SLevel", siType = 2, lPrec = 10, lBegPos = 10, lEndPos = 18, lMaxLen = 8 }
+                         , new stHdrOO4Ocol { siColId = 3, szName = "Access", siType = 2, lPrec = 5, lBegPos = 20, lEndPos = 28, lMaxLen = 8 }
              };
             // This table has a single index, and that index is flagged both primary and unique.
             List<stHdrOO4Oindex> stHdrOO4OindexList = new List<stHdrOO4Oindex>();

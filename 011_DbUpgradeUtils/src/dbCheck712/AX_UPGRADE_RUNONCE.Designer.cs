@@ -24,8 +24,8 @@ namespace DbUpgradeUtils.dbCheck712 {
 			AX_UPGRADE_RUNONCE_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl {
 				szTableName = "AX_UPGRADE_RUNONCE",
 				siNumCol = 1,
-				lRecSize = (long)10,
-				lBufSize = (long)10,
+				lRecSize = 10,
+				lBufSize = 10,
 				pColumn = AX_UPGRADE_RUNONCE_col,
 				siNumIdx = 0,
 				siPrimaryIdx = 0,

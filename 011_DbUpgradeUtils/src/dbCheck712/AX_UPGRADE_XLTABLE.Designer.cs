@@ -31,8 +31,8 @@ namespace DbUpgradeUtils.dbCheck712 {
 			AX_UPGRADE_XLTABLE_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl {
 				szTableName = "AX_UPGRADE_XLTABLE",
 				siNumCol = 4,
-				lRecSize = (long)536,
-				lBufSize = (long)550,
+				lRecSize = 536,
+				lBufSize = 550,
 				pColumn = AX_UPGRADE_XLTABLE_col,
 				siNumIdx = 0,
 				siPrimaryIdx = 0,

@@ -46,8 +46,8 @@ namespace DbUpgradeUtils.dbCheck712 {
 			BANK_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl {
 				szTableName = "BANK",
 				siNumCol = 11,
-				lRecSize = (long)224,
-				lBufSize = (long)250,
+				lRecSize = 224,
+				lBufSize = 250,
 				pColumn = BANK_col,
 				siNumIdx = 1,
 				siPrimaryIdx = 0,

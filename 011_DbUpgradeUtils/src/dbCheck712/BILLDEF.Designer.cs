@@ -39,8 +39,8 @@ namespace DbUpgradeUtils.dbCheck712 {
 			BILLDEF_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl {
 				szTableName = "BILLDEF",
 				siNumCol = 4,
-				lRecSize = (long)36,
-				lBufSize = (long)42,
+				lRecSize = 36,
+				lBufSize = 42,
 				pColumn = BILLDEF_col,
 				siNumIdx = 1,
 				siPrimaryIdx = 0,

@@ -47,8 +47,8 @@ namespace DbUpgradeUtils.dbCheck712 {
 			BILLEXC_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl {
 				szTableName = "BILLEXC",
 				siNumCol = 9,
-				lRecSize = (long)97,
-				lBufSize = (long)130,
+				lRecSize = 97,
+				lBufSize = 130,
 				pColumn = BILLEXC_col,
 				siNumIdx = 1,
 				siPrimaryIdx = 0,

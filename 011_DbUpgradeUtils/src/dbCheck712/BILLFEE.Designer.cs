@@ -39,8 +39,8 @@ namespace DbUpgradeUtils.dbCheck712 {
 			BILLFEE_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl {
 				szTableName = "BILLFEE",
 				siNumCol = 4,
-				lRecSize = (long)36,
-				lBufSize = (long)42,
+				lRecSize = 36,
+				lBufSize = 42,
 				pColumn = BILLFEE_col,
 				siNumIdx = 1,
 				siPrimaryIdx = 0,

@@ -50,8 +50,8 @@ namespace DbUpgradeUtils.dbCheck712 {
 			BILLING_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl {
 				szTableName = "BILLING",
 				siNumCol = 15,
-				lRecSize = (long)217,
-				lBufSize = (long)262,
+				lRecSize = 217,
+				lBufSize = 262,
 				pColumn = BILLING_col,
 				siNumIdx = 1,
 				siPrimaryIdx = 0,

@@ -39,8 +39,8 @@ namespace DbUpgradeUtils.dbCheck712 {
 			BILLREF_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl {
 				szTableName = "BILLREF",
 				siNumCol = 4,
-				lRecSize = (long)37,
-				lBufSize = (long)46,
+				lRecSize = 37,
+				lBufSize = 46,
 				pColumn = BILLREF_col,
 				siNumIdx = 1,
 				siPrimaryIdx = 0,

@@ -62,1340 +62,1340 @@ namespace DbUpgradeUtils.dbCheck712
 				siColId		= 1,
 				szName		= "EOBClaim",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)10,
-				lBegPos		= (long)0,
-				lEndPos		= (long)8,
-				lMaxLen		= (long)8
+				lPrec		= 10,
+				lBegPos		= 0,
+				lEndPos		= 8,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 2,
 				szName		= "EOBTSet",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)10,
-				lBegPos		= (long)10,
-				lEndPos		= (long)18,
-				lMaxLen		= (long)8
+				lPrec		= 10,
+				lBegPos		= 10,
+				lEndPos		= 18,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 3,
 				szName		= "ClaimId",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)38,
-				lBegPos		= (long)20,
-				lEndPos		= (long)59,
-				lMaxLen		= (long)39
+				lPrec		= 38,
+				lBegPos		= 20,
+				lEndPos		= 59,
+				lMaxLen		= 39
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 4,
 				szName		= "TrxType",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)5,
-				lBegPos		= (long)61,
-				lEndPos		= (long)69,
-				lMaxLen		= (long)8
+				lPrec		= 5,
+				lBegPos		= 61,
+				lEndPos		= 69,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 5,
 				szName		= "TrxId",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)10,
-				lBegPos		= (long)71,
-				lEndPos		= (long)79,
-				lMaxLen		= (long)8
+				lPrec		= 10,
+				lBegPos		= 71,
+				lEndPos		= 79,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 6,
 				szName		= "ClmStatus",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)5,
-				lBegPos		= (long)81,
-				lEndPos		= (long)89,
-				lMaxLen		= (long)8
+				lPrec		= 5,
+				lBegPos		= 81,
+				lEndPos		= 89,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 7,
 				szName		= "ErrCode",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)5,
-				lBegPos		= (long)91,
-				lEndPos		= (long)99,
-				lMaxLen		= (long)8
+				lPrec		= 5,
+				lBegPos		= 91,
+				lEndPos		= 99,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 8,
 				szName		= "ErrDesc",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)255,
-				lBegPos		= (long)101,
-				lEndPos		= (long)357,
-				lMaxLen		= (long)256
+				lPrec		= 255,
+				lBegPos		= 101,
+				lEndPos		= 357,
+				lMaxLen		= 256
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 9,
 				szName		= "ProviderId",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)50,
-				lBegPos		= (long)359,
-				lEndPos		= (long)410,
-				lMaxLen		= (long)51
+				lPrec		= 50,
+				lBegPos		= 359,
+				lEndPos		= 410,
+				lMaxLen		= 51
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 10,
 				szName		= "FacCode",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)2,
-				lBegPos		= (long)412,
-				lEndPos		= (long)415,
-				lMaxLen		= (long)3
+				lPrec		= 2,
+				lBegPos		= 412,
+				lEndPos		= 415,
+				lMaxLen		= 3
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 11,
 				szName		= "FiscYearDate",
 				siType		= (short)stHdrOO4Ocol.X4_INDATE,
-				lPrec		= (long)1,
-				lBegPos		= (long)417,
-				lEndPos		= (long)425,
-				lMaxLen		= (long)8
+				lPrec		= 1,
+				lBegPos		= 417,
+				lEndPos		= 425,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 12,
 				szName		= "ClmCount",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)5,
-				lBegPos		= (long)427,
-				lEndPos		= (long)435,
-				lMaxLen		= (long)8
+				lPrec		= 5,
+				lBegPos		= 427,
+				lEndPos		= 435,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 13,
 				szName		= "ClmAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)437,
-				lEndPos		= (long)445,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 437,
+				lEndPos		= 445,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 14,
 				szName		= "MSPPayerAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)447,
-				lEndPos		= (long)455,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 447,
+				lEndPos		= 455,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 15,
 				szName		= "NonLabAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)457,
-				lEndPos		= (long)465,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 457,
+				lEndPos		= 465,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 16,
 				szName		= "HCPCSChgAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)467,
-				lEndPos		= (long)475,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 467,
+				lEndPos		= 475,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 17,
 				szName		= "HCPCSPayAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)477,
-				lEndPos		= (long)485,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 477,
+				lEndPos		= 485,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 18,
 				szName		= "TPCAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)487,
-				lEndPos		= (long)495,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 487,
+				lEndPos		= 495,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 19,
 				szName		= "MSPAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)497,
-				lEndPos		= (long)505,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 497,
+				lEndPos		= 505,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 20,
 				szName		= "PtReimbAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)507,
-				lEndPos		= (long)515,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 507,
+				lEndPos		= 515,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 21,
 				szName		= "PIPClmAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)517,
-				lEndPos		= (long)525,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 517,
+				lEndPos		= 525,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 22,
 				szName		= "PIPAdjAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)527,
-				lEndPos		= (long)535,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 527,
+				lEndPos		= 535,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 23,
 				szName		= "DRGAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)537,
-				lEndPos		= (long)545,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 537,
+				lEndPos		= 545,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 24,
 				szName		= "FedAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)547,
-				lEndPos		= (long)555,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 547,
+				lEndPos		= 555,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 25,
 				szName		= "HospAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)557,
-				lEndPos		= (long)565,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 557,
+				lEndPos		= 565,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 26,
 				szName		= "DispShareAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)567,
-				lEndPos		= (long)575,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 567,
+				lEndPos		= 575,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 27,
 				szName		= "CapitalAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)577,
-				lEndPos		= (long)585,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 577,
+				lEndPos		= 585,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 28,
 				szName		= "IndirectMedEdAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)587,
-				lEndPos		= (long)595,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 587,
+				lEndPos		= 595,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 29,
 				szName		= "OutlierDayCount",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)5,
-				lBegPos		= (long)597,
-				lEndPos		= (long)605,
-				lMaxLen		= (long)8
+				lPrec		= 5,
+				lBegPos		= 597,
+				lEndPos		= 605,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 30,
 				szName		= "DayOutlierAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)607,
-				lEndPos		= (long)615,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 607,
+				lEndPos		= 615,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 31,
 				szName		= "CostOutlierAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)617,
-				lEndPos		= (long)625,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 617,
+				lEndPos		= 625,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 32,
 				szName		= "AvgDRGStay",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)5,
-				lBegPos		= (long)627,
-				lEndPos		= (long)635,
-				lMaxLen		= (long)8
+				lPrec		= 5,
+				lBegPos		= 627,
+				lEndPos		= 635,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 33,
 				szName		= "DischargeCnt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)5,
-				lBegPos		= (long)637,
-				lEndPos		= (long)645,
-				lMaxLen		= (long)8
+				lPrec		= 5,
+				lBegPos		= 637,
+				lEndPos		= 645,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 34,
 				szName		= "CostRptDayCnt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)5,
-				lBegPos		= (long)647,
-				lEndPos		= (long)655,
-				lMaxLen		= (long)8
+				lPrec		= 5,
+				lBegPos		= 647,
+				lEndPos		= 655,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 35,
 				szName		= "CoveredDayCnt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)5,
-				lBegPos		= (long)657,
-				lEndPos		= (long)665,
-				lMaxLen		= (long)8
+				lPrec		= 5,
+				lBegPos		= 657,
+				lEndPos		= 665,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 36,
 				szName		= "NonCoveredDayCnt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)5,
-				lBegPos		= (long)667,
-				lEndPos		= (long)675,
-				lMaxLen		= (long)8
+				lPrec		= 5,
+				lBegPos		= 667,
+				lEndPos		= 675,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 37,
 				szName		= "MSPPassAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)677,
-				lEndPos		= (long)685,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 677,
+				lEndPos		= 685,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 38,
 				szName		= "AvgDRGWeight",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)5,
-				lBegPos		= (long)687,
-				lEndPos		= (long)695,
-				lMaxLen		= (long)8
+				lPrec		= 5,
+				lBegPos		= 687,
+				lEndPos		= 695,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 39,
 				szName		= "PPSCapFSPDRGAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)697,
-				lEndPos		= (long)705,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 697,
+				lEndPos		= 705,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 40,
 				szName		= "PPSCapHSPDRGAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)707,
-				lEndPos		= (long)715,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 707,
+				lEndPos		= 715,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 41,
 				szName		= "PPSDSHDRGAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)717,
-				lEndPos		= (long)725,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 717,
+				lEndPos		= 725,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 42,
 				szName		= "ClaimStatusCode",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)2,
-				lBegPos		= (long)727,
-				lEndPos		= (long)730,
-				lMaxLen		= (long)3
+				lPrec		= 2,
+				lBegPos		= 727,
+				lEndPos		= 730,
+				lMaxLen		= 3
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 43,
 				szName		= "ChargeAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)732,
-				lEndPos		= (long)740,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 732,
+				lEndPos		= 740,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 44,
 				szName		= "PmtAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)742,
-				lEndPos		= (long)750,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 742,
+				lEndPos		= 750,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 45,
 				szName		= "PtRespAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)752,
-				lEndPos		= (long)760,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 752,
+				lEndPos		= 760,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 46,
 				szName		= "ClmIndCode",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)2,
-				lBegPos		= (long)762,
-				lEndPos		= (long)765,
-				lMaxLen		= (long)3
+				lPrec		= 2,
+				lBegPos		= 762,
+				lEndPos		= 765,
+				lMaxLen		= 3
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 47,
 				szName		= "CtrlNumber",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)50,
-				lBegPos		= (long)767,
-				lEndPos		= (long)818,
-				lMaxLen		= (long)51
+				lPrec		= 50,
+				lBegPos		= 767,
+				lEndPos		= 818,
+				lMaxLen		= 51
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 48,
 				szName		= "FacilityType",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)2,
-				lBegPos		= (long)820,
-				lEndPos		= (long)823,
-				lMaxLen		= (long)3
+				lPrec		= 2,
+				lBegPos		= 820,
+				lEndPos		= 823,
+				lMaxLen		= 3
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 49,
 				szName		= "ClmFreqType",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)1,
-				lBegPos		= (long)825,
-				lEndPos		= (long)827,
-				lMaxLen		= (long)2
+				lPrec		= 1,
+				lBegPos		= 825,
+				lEndPos		= 827,
+				lMaxLen		= 2
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 50,
 				szName		= "DRGCode",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)4,
-				lBegPos		= (long)829,
-				lEndPos		= (long)834,
-				lMaxLen		= (long)5
+				lPrec		= 4,
+				lBegPos		= 829,
+				lEndPos		= 834,
+				lMaxLen		= 5
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 51,
 				szName		= "DRGWeight",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)15,
-				lBegPos		= (long)836,
-				lEndPos		= (long)852,
-				lMaxLen		= (long)16
+				lPrec		= 15,
+				lBegPos		= 836,
+				lEndPos		= 852,
+				lMaxLen		= 16
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 52,
 				szName		= "DischargeFract",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)10,
-				lBegPos		= (long)854,
-				lEndPos		= (long)865,
-				lMaxLen		= (long)11
+				lPrec		= 10,
+				lBegPos		= 854,
+				lEndPos		= 865,
+				lMaxLen		= 11
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 53,
 				szName		= "PtLastName",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)60,
-				lBegPos		= (long)867,
-				lEndPos		= (long)928,
-				lMaxLen		= (long)61
+				lPrec		= 60,
+				lBegPos		= 867,
+				lEndPos		= 928,
+				lMaxLen		= 61
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 54,
 				szName		= "PtFirstName",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)35,
-				lBegPos		= (long)930,
-				lEndPos		= (long)966,
-				lMaxLen		= (long)36
+				lPrec		= 35,
+				lBegPos		= 930,
+				lEndPos		= 966,
+				lMaxLen		= 36
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 55,
 				szName		= "PtMiddleName",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)25,
-				lBegPos		= (long)968,
-				lEndPos		= (long)994,
-				lMaxLen		= (long)26
+				lPrec		= 25,
+				lBegPos		= 968,
+				lEndPos		= 994,
+				lMaxLen		= 26
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 56,
 				szName		= "PtNameSuffix",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)10,
-				lBegPos		= (long)996,
-				lEndPos		= (long)1007,
-				lMaxLen		= (long)11
+				lPrec		= 10,
+				lBegPos		= 996,
+				lEndPos		= 1007,
+				lMaxLen		= 11
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 57,
 				szName		= "PtIdQual",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)2,
-				lBegPos		= (long)1009,
-				lEndPos		= (long)1012,
-				lMaxLen		= (long)3
+				lPrec		= 2,
+				lBegPos		= 1009,
+				lEndPos		= 1012,
+				lMaxLen		= 3
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 58,
 				szName		= "PtIdCode",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)80,
-				lBegPos		= (long)1014,
-				lEndPos		= (long)1095,
-				lMaxLen		= (long)81
+				lPrec		= 80,
+				lBegPos		= 1014,
+				lEndPos		= 1095,
+				lMaxLen		= 81
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 59,
 				szName		= "SubLastName",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)60,
-				lBegPos		= (long)1097,
-				lEndPos		= (long)1158,
-				lMaxLen		= (long)61
+				lPrec		= 60,
+				lBegPos		= 1097,
+				lEndPos		= 1158,
+				lMaxLen		= 61
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 60,
 				szName		= "SubFirstName",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)35,
-				lBegPos		= (long)1160,
-				lEndPos		= (long)1196,
-				lMaxLen		= (long)36
+				lPrec		= 35,
+				lBegPos		= 1160,
+				lEndPos		= 1196,
+				lMaxLen		= 36
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 61,
 				szName		= "SubMiddleName",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)25,
-				lBegPos		= (long)1198,
-				lEndPos		= (long)1224,
-				lMaxLen		= (long)26
+				lPrec		= 25,
+				lBegPos		= 1198,
+				lEndPos		= 1224,
+				lMaxLen		= 26
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 62,
 				szName		= "SubNameSuffix",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)10,
-				lBegPos		= (long)1226,
-				lEndPos		= (long)1237,
-				lMaxLen		= (long)11
+				lPrec		= 10,
+				lBegPos		= 1226,
+				lEndPos		= 1237,
+				lMaxLen		= 11
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 63,
 				szName		= "SubIdQual",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)2,
-				lBegPos		= (long)1239,
-				lEndPos		= (long)1242,
-				lMaxLen		= (long)3
+				lPrec		= 2,
+				lBegPos		= 1239,
+				lEndPos		= 1242,
+				lMaxLen		= 3
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 64,
 				szName		= "SubIdCode",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)80,
-				lBegPos		= (long)1244,
-				lEndPos		= (long)1325,
-				lMaxLen		= (long)81
+				lPrec		= 80,
+				lBegPos		= 1244,
+				lEndPos		= 1325,
+				lMaxLen		= 81
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 65,
 				szName		= "CorrLastName",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)60,
-				lBegPos		= (long)1327,
-				lEndPos		= (long)1388,
-				lMaxLen		= (long)61
+				lPrec		= 60,
+				lBegPos		= 1327,
+				lEndPos		= 1388,
+				lMaxLen		= 61
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 66,
 				szName		= "CorrFirstName",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)35,
-				lBegPos		= (long)1390,
-				lEndPos		= (long)1426,
-				lMaxLen		= (long)36
+				lPrec		= 35,
+				lBegPos		= 1390,
+				lEndPos		= 1426,
+				lMaxLen		= 36
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 67,
 				szName		= "CorrMiddleName",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)25,
-				lBegPos		= (long)1428,
-				lEndPos		= (long)1454,
-				lMaxLen		= (long)26
+				lPrec		= 25,
+				lBegPos		= 1428,
+				lEndPos		= 1454,
+				lMaxLen		= 26
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 68,
 				szName		= "CorrNameSuffix",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)10,
-				lBegPos		= (long)1456,
-				lEndPos		= (long)1467,
-				lMaxLen		= (long)11
+				lPrec		= 10,
+				lBegPos		= 1456,
+				lEndPos		= 1467,
+				lMaxLen		= 11
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 69,
 				szName		= "CorrIdCode",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)80,
-				lBegPos		= (long)1469,
-				lEndPos		= (long)1550,
-				lMaxLen		= (long)81
+				lPrec		= 80,
+				lBegPos		= 1469,
+				lEndPos		= 1550,
+				lMaxLen		= 81
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 70,
 				szName		= "ProvTypeQual",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)1,
-				lBegPos		= (long)1552,
-				lEndPos		= (long)1554,
-				lMaxLen		= (long)2
+				lPrec		= 1,
+				lBegPos		= 1552,
+				lEndPos		= 1554,
+				lMaxLen		= 2
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 71,
 				szName		= "ProvLastName",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)60,
-				lBegPos		= (long)1556,
-				lEndPos		= (long)1617,
-				lMaxLen		= (long)61
+				lPrec		= 60,
+				lBegPos		= 1556,
+				lEndPos		= 1617,
+				lMaxLen		= 61
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 72,
 				szName		= "ProvFirstName",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)35,
-				lBegPos		= (long)1619,
-				lEndPos		= (long)1655,
-				lMaxLen		= (long)36
+				lPrec		= 35,
+				lBegPos		= 1619,
+				lEndPos		= 1655,
+				lMaxLen		= 36
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 73,
 				szName		= "ProvMiddleName",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)25,
-				lBegPos		= (long)1657,
-				lEndPos		= (long)1683,
-				lMaxLen		= (long)26
+				lPrec		= 25,
+				lBegPos		= 1657,
+				lEndPos		= 1683,
+				lMaxLen		= 26
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 74,
 				szName		= "ProvNameSuffix",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)10,
-				lBegPos		= (long)1685,
-				lEndPos		= (long)1696,
-				lMaxLen		= (long)11
+				lPrec		= 10,
+				lBegPos		= 1685,
+				lEndPos		= 1696,
+				lMaxLen		= 11
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 75,
 				szName		= "ProvIdQual",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)2,
-				lBegPos		= (long)1698,
-				lEndPos		= (long)1701,
-				lMaxLen		= (long)3
+				lPrec		= 2,
+				lBegPos		= 1698,
+				lEndPos		= 1701,
+				lMaxLen		= 3
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 76,
 				szName		= "ProvIdCode",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)80,
-				lBegPos		= (long)1703,
-				lEndPos		= (long)1784,
-				lMaxLen		= (long)81
+				lPrec		= 80,
+				lBegPos		= 1703,
+				lEndPos		= 1784,
+				lMaxLen		= 81
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 77,
 				szName		= "COBName",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)60,
-				lBegPos		= (long)1786,
-				lEndPos		= (long)1847,
-				lMaxLen		= (long)61
+				lPrec		= 60,
+				lBegPos		= 1786,
+				lEndPos		= 1847,
+				lMaxLen		= 61
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 78,
 				szName		= "COBIdQual",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)2,
-				lBegPos		= (long)1849,
-				lEndPos		= (long)1852,
-				lMaxLen		= (long)3
+				lPrec		= 2,
+				lBegPos		= 1849,
+				lEndPos		= 1852,
+				lMaxLen		= 3
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 79,
 				szName		= "COBIdCode",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)80,
-				lBegPos		= (long)1854,
-				lEndPos		= (long)1935,
-				lMaxLen		= (long)81
+				lPrec		= 80,
+				lBegPos		= 1854,
+				lEndPos		= 1935,
+				lMaxLen		= 81
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 80,
 				szName		= "CorrPPName",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)60,
-				lBegPos		= (long)1937,
-				lEndPos		= (long)1998,
-				lMaxLen		= (long)61
+				lPrec		= 60,
+				lBegPos		= 1937,
+				lEndPos		= 1998,
+				lMaxLen		= 61
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 81,
 				szName		= "CorrPPIdQual",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)2,
-				lBegPos		= (long)2000,
-				lEndPos		= (long)2003,
-				lMaxLen		= (long)3
+				lPrec		= 2,
+				lBegPos		= 2000,
+				lEndPos		= 2003,
+				lMaxLen		= 3
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 82,
 				szName		= "CorrPPIdCode",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)80,
-				lBegPos		= (long)2005,
-				lEndPos		= (long)2086,
-				lMaxLen		= (long)81
+				lPrec		= 80,
+				lBegPos		= 2005,
+				lEndPos		= 2086,
+				lMaxLen		= 81
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 83,
 				szName		= "OtherSubLastName",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)60,
-				lBegPos		= (long)2088,
-				lEndPos		= (long)2149,
-				lMaxLen		= (long)61
+				lPrec		= 60,
+				lBegPos		= 2088,
+				lEndPos		= 2149,
+				lMaxLen		= 61
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 84,
 				szName		= "OtherSubFirstName",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)35,
-				lBegPos		= (long)2151,
-				lEndPos		= (long)2187,
-				lMaxLen		= (long)36
+				lPrec		= 35,
+				lBegPos		= 2151,
+				lEndPos		= 2187,
+				lMaxLen		= 36
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 85,
 				szName		= "OtherSubMiddleName",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)25,
-				lBegPos		= (long)2189,
-				lEndPos		= (long)2215,
-				lMaxLen		= (long)26
+				lPrec		= 25,
+				lBegPos		= 2189,
+				lEndPos		= 2215,
+				lMaxLen		= 26
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 86,
 				szName		= "OtherSubNameSuffix",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)10,
-				lBegPos		= (long)2217,
-				lEndPos		= (long)2228,
-				lMaxLen		= (long)11
+				lPrec		= 10,
+				lBegPos		= 2217,
+				lEndPos		= 2228,
+				lMaxLen		= 11
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 87,
 				szName		= "OtherSubQual",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)2,
-				lBegPos		= (long)2230,
-				lEndPos		= (long)2233,
-				lMaxLen		= (long)3
+				lPrec		= 2,
+				lBegPos		= 2230,
+				lEndPos		= 2233,
+				lMaxLen		= 3
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 88,
 				szName		= "OtherSubIdCode",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)80,
-				lBegPos		= (long)2235,
-				lEndPos		= (long)2316,
-				lMaxLen		= (long)81
+				lPrec		= 80,
+				lBegPos		= 2235,
+				lEndPos		= 2316,
+				lMaxLen		= 81
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 89,
 				szName		= "CoveredDaysOrVisitsCnt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)5,
-				lBegPos		= (long)2318,
-				lEndPos		= (long)2326,
-				lMaxLen		= (long)8
+				lPrec		= 5,
+				lBegPos		= 2318,
+				lEndPos		= 2326,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 90,
 				szName		= "PPSOpOutlierAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)2328,
-				lEndPos		= (long)2336,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 2328,
+				lEndPos		= 2336,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 91,
 				szName		= "PsychDaysCnt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)5,
-				lBegPos		= (long)2338,
-				lEndPos		= (long)2346,
-				lMaxLen		= (long)8
+				lPrec		= 5,
+				lBegPos		= 2338,
+				lEndPos		= 2346,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 92,
 				szName		= "ClmDRGAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)2348,
-				lEndPos		= (long)2356,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 2348,
+				lEndPos		= 2356,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 93,
 				szName		= "ClmPmtRemarkCode",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)50,
-				lBegPos		= (long)2358,
-				lEndPos		= (long)2409,
-				lMaxLen		= (long)51
+				lPrec		= 50,
+				lBegPos		= 2358,
+				lEndPos		= 2409,
+				lMaxLen		= 51
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 94,
 				szName		= "ClmDispShareAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)2411,
-				lEndPos		= (long)2419,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 2411,
+				lEndPos		= 2419,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 95,
 				szName		= "ClmMSPPassAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)2421,
-				lEndPos		= (long)2429,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 2421,
+				lEndPos		= 2429,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 96,
 				szName		= "ClmPPSCapAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)2431,
-				lEndPos		= (long)2439,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 2431,
+				lEndPos		= 2439,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 97,
 				szName		= "ClmPPSCapFSPDRGAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)2441,
-				lEndPos		= (long)2449,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 2441,
+				lEndPos		= 2449,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 98,
 				szName		= "ClmPPSCapHSPDRGAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)2451,
-				lEndPos		= (long)2459,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 2451,
+				lEndPos		= 2459,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 99,
 				szName		= "ClmPPSCapDSHDRGAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)2461,
-				lEndPos		= (long)2469,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 2461,
+				lEndPos		= 2469,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 100,
 				szName		= "ClmOldCapAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)2471,
-				lEndPos		= (long)2479,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 2471,
+				lEndPos		= 2479,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 101,
 				szName		= "ClmPPSCapIMEAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)2481,
-				lEndPos		= (long)2489,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 2481,
+				lEndPos		= 2489,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 102,
 				szName		= "ClmPPSHospDRGAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)2491,
-				lEndPos		= (long)2499,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 2491,
+				lEndPos		= 2499,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 103,
 				szName		= "ClmCostRptDayCnt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)5,
-				lBegPos		= (long)2501,
-				lEndPos		= (long)2509,
-				lMaxLen		= (long)8
+				lPrec		= 5,
+				lBegPos		= 2501,
+				lEndPos		= 2509,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 104,
 				szName		= "ClmPPSOpFedDRGAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)2511,
-				lEndPos		= (long)2519,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 2511,
+				lEndPos		= 2519,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 105,
 				szName		= "ClmPPSCapOutlierAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)2521,
-				lEndPos		= (long)2529,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 2521,
+				lEndPos		= 2529,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 106,
 				szName		= "ClmIndTeachAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)2531,
-				lEndPos		= (long)2539,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 2531,
+				lEndPos		= 2539,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 107,
 				szName		= "NonpayProfAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)2541,
-				lEndPos		= (long)2549,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 2541,
+				lEndPos		= 2549,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 108,
 				szName		= "ClmPmtRemarkCode2",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)50,
-				lBegPos		= (long)2551,
-				lEndPos		= (long)2602,
-				lMaxLen		= (long)51
+				lPrec		= 50,
+				lBegPos		= 2551,
+				lEndPos		= 2602,
+				lMaxLen		= 51
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 109,
 				szName		= "ClmPmtRemarkCode3",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)50,
-				lBegPos		= (long)2604,
-				lEndPos		= (long)2655,
-				lMaxLen		= (long)51
+				lPrec		= 50,
+				lBegPos		= 2604,
+				lEndPos		= 2655,
+				lMaxLen		= 51
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 110,
 				szName		= "ClmPmtRemarkCode4",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)50,
-				lBegPos		= (long)2657,
-				lEndPos		= (long)2708,
-				lMaxLen		= (long)51
+				lPrec		= 50,
+				lBegPos		= 2657,
+				lEndPos		= 2708,
+				lMaxLen		= 51
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 111,
 				szName		= "ClmPmtRemarkCode5",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)50,
-				lBegPos		= (long)2710,
-				lEndPos		= (long)2761,
-				lMaxLen		= (long)51
+				lPrec		= 50,
+				lBegPos		= 2710,
+				lEndPos		= 2761,
+				lMaxLen		= 51
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 112,
 				szName		= "PPSCapExceptAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)2763,
-				lEndPos		= (long)2771,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 2763,
+				lEndPos		= 2771,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 113,
 				szName		= "ReimbRate",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)2773,
-				lEndPos		= (long)2781,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 2773,
+				lEndPos		= 2781,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 114,
 				szName		= "ClmHCPCSPayAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)2783,
-				lEndPos		= (long)2791,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 2783,
+				lEndPos		= 2791,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 115,
 				szName		= "ClmPmtRemarkCode6",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)50,
-				lBegPos		= (long)2793,
-				lEndPos		= (long)2844,
-				lMaxLen		= (long)51
+				lPrec		= 50,
+				lBegPos		= 2793,
+				lEndPos		= 2844,
+				lMaxLen		= 51
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 116,
 				szName		= "ClmPmtRemarkCode7",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)50,
-				lBegPos		= (long)2846,
-				lEndPos		= (long)2897,
-				lMaxLen		= (long)51
+				lPrec		= 50,
+				lBegPos		= 2846,
+				lEndPos		= 2897,
+				lMaxLen		= 51
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 117,
 				szName		= "ClmPmtRemarkCode8",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)50,
-				lBegPos		= (long)2899,
-				lEndPos		= (long)2950,
-				lMaxLen		= (long)51
+				lPrec		= 50,
+				lBegPos		= 2899,
+				lEndPos		= 2950,
+				lMaxLen		= 51
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 118,
 				szName		= "ClmPmtRemarkCode9",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)50,
-				lBegPos		= (long)2952,
-				lEndPos		= (long)3003,
-				lMaxLen		= (long)51
+				lPrec		= 50,
+				lBegPos		= 2952,
+				lEndPos		= 3003,
+				lMaxLen		= 51
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 119,
 				szName		= "ClmPmtRemarkCode10",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)50,
-				lBegPos		= (long)3005,
-				lEndPos		= (long)3056,
-				lMaxLen		= (long)51
+				lPrec		= 50,
+				lBegPos		= 3005,
+				lEndPos		= 3056,
+				lMaxLen		= 51
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 120,
 				szName		= "ClmESRDPmtAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)3058,
-				lEndPos		= (long)3066,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 3058,
+				lEndPos		= 3066,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 121,
 				szName		= "NonpayProAmt",
 				siType		= (short)stHdrOO4Ocol.X4_COUNTER,
-				lPrec		= (long)0,
-				lBegPos		= (long)3068,
-				lEndPos		= (long)3076,
-				lMaxLen		= (long)8
+				lPrec		= 0,
+				lBegPos		= 3068,
+				lEndPos		= 3076,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 122,
 				szName		= "ClmGroupNum",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)50,
-				lBegPos		= (long)3078,
-				lEndPos		= (long)3129,
-				lMaxLen		= (long)51
+				lPrec		= 50,
+				lBegPos		= 3078,
+				lEndPos		= 3129,
+				lMaxLen		= 51
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 123,
 				szName		= "PreAuthNum",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)50,
-				lBegPos		= (long)3131,
-				lEndPos		= (long)3182,
-				lMaxLen		= (long)51
+				lPrec		= 50,
+				lBegPos		= 3131,
+				lEndPos		= 3182,
+				lMaxLen		= 51
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 124,
 				szName		= "ClmStmtPeriodStart",
 				siType		= (short)stHdrOO4Ocol.X4_INDATE,
-				lPrec		= (long)1,
-				lBegPos		= (long)3184,
-				lEndPos		= (long)3192,
-				lMaxLen		= (long)8
+				lPrec		= 1,
+				lBegPos		= 3184,
+				lEndPos		= 3192,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 125,
 				szName		= "ClmStmtPeriodEnd",
 				siType		= (short)stHdrOO4Ocol.X4_INDATE,
-				lPrec		= (long)1,
-				lBegPos		= (long)3194,
-				lEndPos		= (long)3202,
-				lMaxLen		= (long)8
+				lPrec		= 1,
+				lBegPos		= 3194,
+				lEndPos		= 3202,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 126,
 				szName		= "CvgExp",
 				siType		= (short)stHdrOO4Ocol.X4_INDATE,
-				lPrec		= (long)1,
-				lBegPos		= (long)3204,
-				lEndPos		= (long)3212,
-				lMaxLen		= (long)8
+				lPrec		= 1,
+				lBegPos		= 3204,
+				lEndPos		= 3212,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 127,
 				szName		= "ReceivedDate",
 				siType		= (short)stHdrOO4Ocol.X4_INDATE,
-				lPrec		= (long)1,
-				lBegPos		= (long)3214,
-				lEndPos		= (long)3222,
-				lMaxLen		= (long)8
+				lPrec		= 1,
+				lBegPos		= 3214,
+				lEndPos		= 3222,
+				lMaxLen		= 8
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 128,
 				szName		= "ClmContactName",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)60,
-				lBegPos		= (long)3224,
-				lEndPos		= (long)3285,
-				lMaxLen		= (long)61
+				lPrec		= 60,
+				lBegPos		= 3224,
+				lEndPos		= 3285,
+				lMaxLen		= 61
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 129,
 				szName		= "CommNumQual",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)2,
-				lBegPos		= (long)3287,
-				lEndPos		= (long)3290,
-				lMaxLen		= (long)3
+				lPrec		= 2,
+				lBegPos		= 3287,
+				lEndPos		= 3290,
+				lMaxLen		= 3
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 130,
 				szName		= "CommNumber",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)256,
-				lBegPos		= (long)3292,
-				lEndPos		= (long)3549,
-				lMaxLen		= (long)257
+				lPrec		= 256,
+				lBegPos		= 3292,
+				lEndPos		= 3549,
+				lMaxLen		= 257
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 131,
 				szName		= "CommNumQual2",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)2,
-				lBegPos		= (long)3551,
-				lEndPos		= (long)3554,
-				lMaxLen		= (long)3
+				lPrec		= 2,
+				lBegPos		= 3551,
+				lEndPos		= 3554,
+				lMaxLen		= 3
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 132,
 				szName		= "CommNumber2",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)256,
-				lBegPos		= (long)3556,
-				lEndPos		= (long)3813,
-				lMaxLen		= (long)257
+				lPrec		= 256,
+				lBegPos		= 3556,
+				lEndPos		= 3813,
+				lMaxLen		= 257
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 133,
 				szName		= "CommNumQual3",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)2,
-				lBegPos		= (long)3815,
-				lEndPos		= (long)3818,
-				lMaxLen		= (long)3
+				lPrec		= 2,
+				lBegPos		= 3815,
+				lEndPos		= 3818,
+				lMaxLen		= 3
 			},
 			new stHdrOO4Ocol
 			{
 				siColId		= 134,
 				szName		= "CommNumber3",
 				siType		= (short)stHdrOO4Ocol.X4_ARRAY,
-				lPrec		= (long)256,
-				lBegPos		= (long)3820,
-				lEndPos		= (long)4077,
-				lMaxLen		= (long)257
+				lPrec		= 256,
+				lBegPos		= 3820,
+				lEndPos		= 4077,
+				lMaxLen		= 257
 			}
 			};
 
@@ -1421,7 +1421,7 @@ namespace DbUpgradeUtils.dbCheck712
 	siPrimary		= 0,
 	siUnique		= 0,
 	siFldsInKey		= 2,
-	lKeyLen			= (long)20,
+	lKeyLen			= 20,
 	siColIdxId		= new short[] {2, 7}
 	},
 	new stHdrOO4Oindex
@@ -1432,7 +1432,7 @@ namespace DbUpgradeUtils.dbCheck712
 	siPrimary		= 1,
 	siUnique		= 1,
 	siFldsInKey		= 1,
-	lKeyLen			= (long)10,
+	lKeyLen			= 10,
 	siColIdxId		= new short[] {1}
 	},
 	new stHdrOO4Oindex
@@ -1443,7 +1443,7 @@ namespace DbUpgradeUtils.dbCheck712
 	siPrimary		= 0,
 	siUnique		= 0,
 	siFldsInKey		= 3,
-	lKeyLen			= (long)73,
+	lKeyLen			= 73,
 	siColIdxId		= new short[] {4, 5, 47}
 }
                 };
@@ -1461,8 +1461,8 @@ namespace DbUpgradeUtils.dbCheck712
             {
                 szTableName     = "EOBCLAIM",
                 siNumCol        = 134,
-                lRecSize        = (long)4079,
-                lBufSize        = (long)4598,
+                lRecSize        = 4079,
+                lBufSize        = 4598,
                 pColumn         = EOBCLAIM_col,
                 siNumIdx        = 3,
                 siPrimaryIdx    = 1,

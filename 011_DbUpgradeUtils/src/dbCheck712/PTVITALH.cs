@@ -31,23 +31,23 @@ namespace DbUpgradeUtils.dbCheck712
             // lMaxLen 7, so it ends at 157 and shifts Deleted to 159. Moving or resizing one
             // column therefore shifts every later position and the record size.
             PTVITALH_col = new List<stHdrOO4Ocol>() {
-              new   stHdrOO4Ocol {siColId=(short)1,szName="PtVitalH",siType=(short)2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)2,szName="PtVital",siType=(short)2,lPrec=10,lBegPos=10,lEndPos=18,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)3,szName="Appointment",siType=(short)2,lPrec=10,lBegPos=20,lEndPos=28,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)4,szName="EntryMode",siType=(short)2,lPrec=5,lBegPos=30,lEndPos=38,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)5,szName="EntryTime",siType=(short)12,lPrec=1,lBegPos=40,lEndPos=48,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)6,szName="Error",siType=(short)96,lPrec=7,lBegPos=50,lEndPos=58,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)7,szName="Artifact",siType=(short)96,lPrec=7,lBegPos=60,lEndPos=68,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)8,szName="HeartRate",siType=(short)2,lPrec=5,lBegPos=70,lEndPos=78,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)9,szName="Temperature",siType=(short)2,lPrec=5,lBegPos=80,lEndPos=88,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)10,szName="RespRate",siType=(short)2,lPrec=5,lBegPos=90,lEndPos=98,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)11,szName="SystolicBP",siType=(short)2,lPrec=5,lBegPos=100,lEndPos=108,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)12,szName="DiastolicBP",siType=(short)2,lPrec=5,lBegPos=110,lEndPos=118,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)13,szName="SpO2",siType=(short)2,lPrec=5,lBegPos=120,lEndPos=128,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)14,szName="ECO2",siType=(short)2,lPrec=5,lBegPos=130,lEndPos=138,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)15,szName="Audit",siType=(short)2,lPrec=10,lBegPos=140,lEndPos=148,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)16,szName="VitMon",siType=(short)96,lPrec=6,lBegPos=150,lEndPos=157,lMaxLen=7},
-              new   stHdrOO4Ocol {siColId=(short)17,szName="Deleted",siType=(short)2,lPrec=5,lBegPos=159,lEndPos=167,lMaxLen=8}
+              new   stHdrOO4Ocol {siColId=1,szName="PtVitalH",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=2,szName="PtVital",siType=2,lPrec=10,lBegPos=10,lEndPos=18,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=3,szName="Appointment",siType=2,lPrec=10,lBegPos=20,lEndPos=28,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=4,szName="EntryMode",siType=2,lPrec=5,lBegPos=30,lEndPos=38,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=5,szName="EntryTime",siType=12,lPrec=1,lBegPos=40,lEndPos=48,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=6,szName="Error",siType=96,lPrec=7,lBegPos=50,lEndPos=58,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=7,szName="Artifact",siType=96,lPrec=7,lBegPos=60,lEndPos=68,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=8,szName="HeartRate",siType=2,lPrec=5,lBegPos=70,lEndPos=78,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=9,szName="Temperature",siType=2,lPrec=5,lBegPos=80,lEndPos=88,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=10,szName="RespRate",siType=2,lPrec=5,lBegPos=90,lEndPos=98,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=11,szName="SystolicBP",siType=2,lPrec=5,lBegPos=100,lEndPos=108,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=12,szName="DiastolicBP",siType=2,lPrec=5,lBegPos=110,lEndPos=118,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=13,szName="SpO2",siType=2,lPrec=5,lBegPos=120,lEndPos=128,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=14,szName="ECO2",siType=2,lPrec=5,lBegPos=130,lEndPos=138,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=15,szName="Audit",siType=2,lPrec=10,lBegPos=140,lEndPos=148,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=16,szName="VitMon",siType=96,lPrec=6,lBegPos=150,lEndPos=157,lMaxLen=7},
+              new   stHdrOO4Ocol {siColId=17,szName="Deleted",siType=2,lPrec=5,lBegPos=159,lEndPos=167,lMaxLen=8}
             };
 
 
@@ -56,14 +56,14 @@ namespace DbUpgradeUtils.dbCheck712
             // 2.
             PTVITALH_idx = new List<stHdrOO4Oindex>()
             {
-              new stHdrOO4Oindex{szTableName="PTVITALH",siIdxId=(short)1,szName="PTVITALH_APPTENTRYTIMEKEY",siPrimary=(short)0,siUnique=(short)0,siFldsInKey=(short)2,lKeyLen=20,siColIdxId=new short[] {(short)3,(short)5}},
-              new stHdrOO4Oindex{szTableName="PTVITALH",siIdxId=(short)2,szName="PTVITALH_PRIMARY",siPrimary=(short)1,siUnique=(short)1,siFldsInKey=(short)1,lKeyLen=10,siColIdxId=new short[] {(short)1}},
-              new stHdrOO4Oindex{szTableName="PTVITALH",siIdxId=(short)3,szName="PTVITALH_PTVITALKEY",siPrimary=(short)0,siUnique=(short)0,siFldsInKey=(short)1,lKeyLen=10,siColIdxId=new short[] {(short)2}}
+              new stHdrOO4Oindex{szTableName="PTVITALH",siIdxId=1,szName="PTVITALH_APPTENTRYTIMEKEY",siPrimary=0,siUnique=0,siFldsInKey=2,lKeyLen=20,siColIdxId=new short[] {3,5}},
+              new stHdrOO4Oindex{szTableName="PTVITALH",siIdxId=2,szName="PTVITALH_PRIMARY",siPrimary=1,siUnique=1,siFldsInKey=1,lKeyLen=10,siColIdxId=new short[] {1}},
+              new stHdrOO4Oindex{szTableName="PTVITALH",siIdxId=3,szName="PTVITALH_PTVITALKEY",siPrimary=0,siUnique=0,siFldsInKey=1,lKeyLen=10,siColIdxId=new short[] {2}}
             };
             // siPrimaryIdx is the zero-based list position of the primary index. PTVITALH_PRIMARY
             // is second in the list (siIdxId 2), so the value is 1. lRecSize 169 is Deleted's
             // lEndPos 167 plus 2. siNumCol 17 and siNumIdx 3 must equal the list counts.
-            PTVITALH_tab = new stHdrOO4Otbl() { szTableName = "PTVITALH", siNumCol = (short)17, lRecSize = 169, lBufSize = 250, pColumn = PTVITALH_col, siNumIdx = (short)3, siPrimaryIdx = (short)1, pIndex = PTVITALH_idx };
+            PTVITALH_tab = new stHdrOO4Otbl() { szTableName = "PTVITALH", siNumCol = 17, lRecSize = 169, lBufSize = 250, pColumn = PTVITALH_col, siNumIdx = 3, siPrimaryIdx = 1, pIndex = PTVITALH_idx };
 
         }
     }

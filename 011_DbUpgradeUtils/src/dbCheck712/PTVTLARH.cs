@@ -29,12 +29,12 @@ namespace DbUpgradeUtils.dbCheck712
             // 40..1041, which pushes Audit to 1043. Numeric columns keep the 8-byte width with a
             // 2-byte gap between columns.
             PTVTLARH_col = new List<stHdrOO4Ocol>() {
-              new   stHdrOO4Ocol {siColId=(short)1,szName="PtVtlArH",siType=(short)2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)2,szName="PtVtlArt",siType=(short)2,lPrec=10,lBegPos=10,lEndPos=18,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)3,szName="PtVital",siType=(short)2,lPrec=10,lBegPos=20,lEndPos=28,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)4,szName="VitalType",siType=(short)2,lPrec=5,lBegPos=30,lEndPos=38,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)5,szName="ArtifactText",siType=(short)1,lPrec=1000,lBegPos=40,lEndPos=1041,lMaxLen=1001},
-              new   stHdrOO4Ocol {siColId=(short)6,szName="Audit",siType=(short)2,lPrec=10,lBegPos=1043,lEndPos=1051,lMaxLen=8}
+              new   stHdrOO4Ocol {siColId=1,szName="PtVtlArH",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=2,szName="PtVtlArt",siType=2,lPrec=10,lBegPos=10,lEndPos=18,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=3,szName="PtVital",siType=2,lPrec=10,lBegPos=20,lEndPos=28,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=4,szName="VitalType",siType=2,lPrec=5,lBegPos=30,lEndPos=38,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=5,szName="ArtifactText",siType=1,lPrec=1000,lBegPos=40,lEndPos=1041,lMaxLen=1001},
+              new   stHdrOO4Ocol {siColId=6,szName="Audit",siType=2,lPrec=10,lBegPos=1043,lEndPos=1051,lMaxLen=8}
             };
 
 
@@ -42,13 +42,13 @@ namespace DbUpgradeUtils.dbCheck712
             // on column 3 and PTVTLARTKEY on column 2, so these ids follow the column order above.
             PTVTLARH_idx = new List<stHdrOO4Oindex>()
             {
-              new stHdrOO4Oindex{szTableName="PTVTLARH",siIdxId=(short)1,szName="PTVTLARH_PRIMARY",siPrimary=(short)1,siUnique=(short)1,siFldsInKey=(short)1,lKeyLen=10,siColIdxId=new short[] {(short)1}},
-              new stHdrOO4Oindex{szTableName="PTVTLARH",siIdxId=(short)2,szName="PTVTLARH_PTVITALKEY",siPrimary=(short)0,siUnique=(short)0,siFldsInKey=(short)1,lKeyLen=10,siColIdxId=new short[] {(short)3}},
-              new stHdrOO4Oindex{szTableName="PTVTLARH",siIdxId=(short)3,szName="PTVTLARH_PTVTLARTKEY",siPrimary=(short)0,siUnique=(short)0,siFldsInKey=(short)1,lKeyLen=10,siColIdxId=new short[] {(short)2}}
+              new stHdrOO4Oindex{szTableName="PTVTLARH",siIdxId=1,szName="PTVTLARH_PRIMARY",siPrimary=1,siUnique=1,siFldsInKey=1,lKeyLen=10,siColIdxId=new short[] {1}},
+              new stHdrOO4Oindex{szTableName="PTVTLARH",siIdxId=2,szName="PTVTLARH_PTVITALKEY",siPrimary=0,siUnique=0,siFldsInKey=1,lKeyLen=10,siColIdxId=new short[] {3}},
+              new stHdrOO4Oindex{szTableName="PTVTLARH",siIdxId=3,szName="PTVTLARH_PTVTLARTKEY",siPrimary=0,siUnique=0,siFldsInKey=1,lKeyLen=10,siColIdxId=new short[] {2}}
             };
             // siPrimaryIdx 0 matches PTVTLARH_PRIMARY at list position 0. lRecSize 1053 is Audit's
             // lEndPos 1051 plus 2.
-            PTVTLARH_tab = new stHdrOO4Otbl() { szTableName = "PTVTLARH", siNumCol = (short)6, lRecSize = 1053, lBufSize = 1074, pColumn = PTVTLARH_col, siNumIdx = (short)3, siPrimaryIdx = (short)0, pIndex = PTVTLARH_idx };
+            PTVTLARH_tab = new stHdrOO4Otbl() { szTableName = "PTVTLARH", siNumCol = 6, lRecSize = 1053, lBufSize = 1074, pColumn = PTVTLARH_col, siNumIdx = 3, siPrimaryIdx = 0, pIndex = PTVTLARH_idx };
 
         }
     }

@@ -28,11 +28,11 @@ namespace DbUpgradeUtils.dbCheck712
             // ArtifactText spans 30..1031 (30 + 1001), and Audit begins two bytes later at 1033.
             // Changing the text length moves Audit and changes lRecSize.
             PTVTLART_col = new List<stHdrOO4Ocol>() {
-              new   stHdrOO4Ocol {siColId=(short)1,szName="PtVtlArt",siType=(short)2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)2,szName="PtVital",siType=(short)2,lPrec=10,lBegPos=10,lEndPos=18,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)3,szName="VitalType",siType=(short)2,lPrec=5,lBegPos=20,lEndPos=28,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)4,szName="ArtifactText",siType=(short)1,lPrec=1000,lBegPos=30,lEndPos=1031,lMaxLen=1001},
-              new   stHdrOO4Ocol {siColId=(short)5,szName="Audit",siType=(short)2,lPrec=10,lBegPos=1033,lEndPos=1041,lMaxLen=8}
+              new   stHdrOO4Ocol {siColId=1,szName="PtVtlArt",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=2,szName="PtVital",siType=2,lPrec=10,lBegPos=10,lEndPos=18,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=3,szName="VitalType",siType=2,lPrec=5,lBegPos=20,lEndPos=28,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=4,szName="ArtifactText",siType=1,lPrec=1000,lBegPos=30,lEndPos=1031,lMaxLen=1001},
+              new   stHdrOO4Ocol {siColId=5,szName="Audit",siType=2,lPrec=10,lBegPos=1033,lEndPos=1041,lMaxLen=8}
             };
 
 
@@ -40,12 +40,12 @@ namespace DbUpgradeUtils.dbCheck712
             // be updated with them.
             PTVTLART_idx = new List<stHdrOO4Oindex>()
             {
-              new stHdrOO4Oindex{szTableName="PTVTLART",siIdxId=(short)1,szName="PTVTLART_PRIMARY",siPrimary=(short)1,siUnique=(short)1,siFldsInKey=(short)1,lKeyLen=10,siColIdxId=new short[] {(short)1}},
-              new stHdrOO4Oindex{szTableName="PTVTLART",siIdxId=(short)2,szName="PTVTLART_PTVITALKEY",siPrimary=(short)0,siUnique=(short)0,siFldsInKey=(short)1,lKeyLen=10,siColIdxId=new short[] {(short)2}}
+              new stHdrOO4Oindex{szTableName="PTVTLART",siIdxId=1,szName="PTVTLART_PRIMARY",siPrimary=1,siUnique=1,siFldsInKey=1,lKeyLen=10,siColIdxId=new short[] {1}},
+              new stHdrOO4Oindex{szTableName="PTVTLART",siIdxId=2,szName="PTVTLART_PTVITALKEY",siPrimary=0,siUnique=0,siFldsInKey=1,lKeyLen=10,siColIdxId=new short[] {2}}
             };
             // siPrimaryIdx 0 points at PTVTLART_PRIMARY, first in the list. lRecSize 1043 is 1041
             // plus 2, and siNumCol 5 and siNumIdx 2 equal the list counts.
-            PTVTLART_tab = new stHdrOO4Otbl() { szTableName = "PTVTLART", siNumCol = (short)5, lRecSize = 1043, lBufSize = 1058, pColumn = PTVTLART_col, siNumIdx = (short)2, siPrimaryIdx = (short)0, pIndex = PTVTLART_idx };
+            PTVTLART_tab = new stHdrOO4Otbl() { szTableName = "PTVTLART", siNumCol = 5, lRecSize = 1043, lBufSize = 1058, pColumn = PTVTLART_col, siNumIdx = 2, siPrimaryIdx = 0, pIndex = PTVTLART_idx };
 
         }
     }

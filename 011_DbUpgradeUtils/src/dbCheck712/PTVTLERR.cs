@@ -29,12 +29,12 @@ namespace DbUpgradeUtils.dbCheck712
             // lMaxLen 21). ErrorText starts at 53 and runs to 1054 (lMaxLen 1001), and Audit then
             // starts at 1056.
             PTVTLERR_col = new List<stHdrOO4Ocol>() {
-              new   stHdrOO4Ocol {siColId=(short)1,szName="PtVtlErr",siType=(short)2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)2,szName="PtVital",siType=(short)2,lPrec=10,lBegPos=10,lEndPos=18,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)3,szName="VitalType",siType=(short)2,lPrec=5,lBegPos=20,lEndPos=28,lMaxLen=8},
-              new   stHdrOO4Ocol {siColId=(short)4,szName="ErrorCode",siType=(short)1,lPrec=20,lBegPos=30,lEndPos=51,lMaxLen=21},
-              new   stHdrOO4Ocol {siColId=(short)5,szName="ErrorText",siType=(short)1,lPrec=1000,lBegPos=53,lEndPos=1054,lMaxLen=1001},
-              new   stHdrOO4Ocol {siColId=(short)6,szName="Audit",siType=(short)2,lPrec=10,lBegPos=1056,lEndPos=1064,lMaxLen=8}
+              new   stHdrOO4Ocol {siColId=1,szName="PtVtlErr",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=2,szName="PtVital",siType=2,lPrec=10,lBegPos=10,lEndPos=18,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=3,szName="VitalType",siType=2,lPrec=5,lBegPos=20,lEndPos=28,lMaxLen=8},
+              new   stHdrOO4Ocol {siColId=4,szName="ErrorCode",siType=1,lPrec=20,lBegPos=30,lEndPos=51,lMaxLen=21},
+              new   stHdrOO4Ocol {siColId=5,szName="ErrorText",siType=1,lPrec=1000,lBegPos=53,lEndPos=1054,lMaxLen=1001},
+              new   stHdrOO4Ocol {siColId=6,szName="Audit",siType=2,lPrec=10,lBegPos=1056,lEndPos=1064,lMaxLen=8}
             };
 
 
@@ -42,12 +42,12 @@ namespace DbUpgradeUtils.dbCheck712
             // 2.
             PTVTLERR_idx = new List<stHdrOO4Oindex>()
             {
-              new stHdrOO4Oindex{szTableName="PTVTLERR",siIdxId=(short)1,szName="PTVTLERR_PRIMARY",siPrimary=(short)1,siUnique=(short)1,siFldsInKey=(short)1,lKeyLen=10,siColIdxId=new short[] {(short)1}},
-              new stHdrOO4Oindex{szTableName="PTVTLERR",siIdxId=(short)2,szName="PTVTLERR_PTVITALKEY",siPrimary=(short)0,siUnique=(short)0,siFldsInKey=(short)1,lKeyLen=10,siColIdxId=new short[] {(short)2}}
+              new stHdrOO4Oindex{szTableName="PTVTLERR",siIdxId=1,szName="PTVTLERR_PRIMARY",siPrimary=1,siUnique=1,siFldsInKey=1,lKeyLen=10,siColIdxId=new short[] {1}},
+              new stHdrOO4Oindex{szTableName="PTVTLERR",siIdxId=2,szName="PTVTLERR_PTVITALKEY",siPrimary=0,siUnique=0,siFldsInKey=1,lKeyLen=10,siColIdxId=new short[] {2}}
             };
             // siPrimaryIdx 0 is the list position of PTVTLERR_PRIMARY. lRecSize 1066 is Audit's
             // lEndPos 1064 plus 2, and siNumCol 6 must equal the column count.
-            PTVTLERR_tab = new stHdrOO4Otbl() { szTableName = "PTVTLERR", siNumCol = (short)6, lRecSize = 1066, lBufSize = 1082, pColumn = PTVTLERR_col, siNumIdx = (short)2, siPrimaryIdx = (short)0, pIndex = PTVTLERR_idx };
+            PTVTLERR_tab = new stHdrOO4Otbl() { szTableName = "PTVTLERR", siNumCol = 6, lRecSize = 1066, lBufSize = 1082, pColumn = PTVTLERR_col, siNumIdx = 2, siPrimaryIdx = 0, pIndex = PTVTLERR_idx };
 
         }
     }

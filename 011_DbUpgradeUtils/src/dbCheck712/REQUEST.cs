@@ -58,17 +58,17 @@ namespace DbUpgradeUtils.dbCheck712
                     // Here lKeyLen is 10 per key field: 2 fields give 20, and the single-field
                     // primary key gives 10.
                     szTableName = "REQUEST", siIdxId = 1, szName = "REQUEST_DATETIMEOUT", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20,
-                    siColIdxId = new short [] { (short)5,(short)6 }
+                    siColIdxId = new short [] { 5,6 }
                 }
                               ,new stHdrOO4Oindex()
                 {
                     szTableName = "REQUEST", siIdxId = 2, szName = "REQUEST_PATIENTDATEKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20,
-                    siColIdxId = new short [] { (short)2,(short)5 }
+                    siColIdxId = new short [] { 2,5 }
                 }
                               ,new stHdrOO4Oindex()
                 {
                     szTableName = "REQUEST", siIdxId = 3, szName = "REQUEST_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10,
-                    siColIdxId = new short [] { (short)1 }
+                    siColIdxId = new short [] { 1 }
                 }
                                };
             // siPrimaryIdx = 2 is the zero-based position of REQUEST_PRIMARY in REQUEST_idx, whose

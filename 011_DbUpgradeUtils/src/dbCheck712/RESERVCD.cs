@@ -33,7 +33,7 @@ namespace DbUpgradeUtils.dbCheck712
                     // This primary key sits on the 31-byte text column. Its lKeyLen of 33 follows
                     // from that column's size, not the 10 per field used by the integer keys.
                     szTableName = "RESERVCD", siIdxId = 1, szName = "RESERVCD_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 33,
-                    siColIdxId = new short [] { (short)1 }
+                    siColIdxId = new short [] { 1 }
                 }
                                };
             // siPrimaryIdx = 0 is the only entry in RESERVCD_idx. lRecSize 53 is Inactive's end

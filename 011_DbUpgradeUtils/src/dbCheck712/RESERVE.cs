@@ -71,42 +71,42 @@ namespace DbUpgradeUtils.dbCheck712
                     // example, RESERVE_PRODUCERDATE gives 13 + 10 = 23, and RESERVE_DATEAVAILKEY
                     // gives 4 × 10 = 40.
                     szTableName = "RESERVE", siIdxId = 1, szName = "RESERVE_APPOINTMENTKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 3, lKeyLen = 30,
-                    siColIdxId = new short [] { (short)2,(short)3,(short)8 }
+                    siColIdxId = new short [] { 2,3,8 }
                 }
                               ,new stHdrOO4Oindex()
                 {
                     szTableName = "RESERVE", siIdxId = 2, szName = "RESERVE_DATEAVAILKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 4, lKeyLen = 40,
-                    siColIdxId = new short [] { (short)3,(short)9,(short)15,(short)16 }
+                    siColIdxId = new short [] { 3,9,15,16 }
                 }
                               ,new stHdrOO4Oindex()
                 {
                     szTableName = "RESERVE", siIdxId = 3, szName = "RESERVE_DATECHAIRKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20,
-                    siColIdxId = new short [] { (short)3,(short)2 }
+                    siColIdxId = new short [] { 3,2 }
                 }
                               ,new stHdrOO4Oindex()
                 {
                     szTableName = "RESERVE", siIdxId = 4, szName = "RESERVE_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10,
-                    siColIdxId = new short [] { (short)1 }
+                    siColIdxId = new short [] { 1 }
                 }
                               ,new stHdrOO4Oindex()
                 {
                     szTableName = "RESERVE", siIdxId = 5, szName = "RESERVE_PRODUCERDATE", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 23,
-                    siColIdxId = new short [] { (short)5,(short)3 }
+                    siColIdxId = new short [] { 5,3 }
                 }
                               ,new stHdrOO4Oindex()
                 {
                     szTableName = "RESERVE", siIdxId = 6, szName = "RESERVE_PRODUCERVACATIONKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 23,
-                    siColIdxId = new short [] { (short)5,(short)11 }
+                    siColIdxId = new short [] { 5,11 }
                 }
                               ,new stHdrOO4Oindex()
                 {
                     szTableName = "RESERVE", siIdxId = 7, szName = "RESERVE_PROVIDER", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 23,
-                    siColIdxId = new short [] { (short)3,(short)5 }
+                    siColIdxId = new short [] { 3,5 }
                 }
                               ,new stHdrOO4Oindex()
                 {
                     szTableName = "RESERVE", siIdxId = 8, szName = "RESERVE_WSCHITEMIDKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10,
-                    siColIdxId = new short [] { (short)12 }
+                    siColIdxId = new short [] { 12 }
                 }
                                };
             // siPrimaryIdx = 3 is the zero-based position of RESERVE_PRIMARY, whose siIdxId is 4.

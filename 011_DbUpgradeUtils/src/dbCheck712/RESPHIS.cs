@@ -96,12 +96,12 @@ namespace DbUpgradeUtils.dbCheck712
                     // This index is not unique (siUnique = 0), so several history rows may share
                     // one Patient value.
                     szTableName = "RESPHIS", siIdxId = 1, szName = "RESPHIS_PATIENT", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10,
-                    siColIdxId = new short [] { (short)2 }
+                    siColIdxId = new short [] { 2 }
                 }
                               ,new stHdrOO4Oindex()
                 {
                     szTableName = "RESPHIS", siIdxId = 2, szName = "RESPHIS_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10,
-                    siColIdxId = new short [] { (short)1 }
+                    siColIdxId = new short [] { 1 }
                 }
                                };
             // siPrimaryIdx = 1 is the zero-based position of RESPHIS_PRIMARY. lRecSize 612 is

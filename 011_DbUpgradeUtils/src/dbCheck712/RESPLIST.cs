@@ -34,7 +34,7 @@ namespace DbUpgradeUtils.dbCheck712
                     // The primary key uses the integer RespList column, giving lKeyLen 10.
                     // RESERVCD instead keys on its 33-byte text column.
                     szTableName = "RESPLIST", siIdxId = 1, szName = "RESPLIST_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10,
-                    siColIdxId = new short [] { (short)1 }
+                    siColIdxId = new short [] { 1 }
                 }
                                };
             // lRecSize 53 is Inactive's end (51) plus 2. siPrimaryIdx = 0 refers to the single

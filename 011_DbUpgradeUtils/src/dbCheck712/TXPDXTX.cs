@@ -92,7 +92,7 @@ public class TXPDXTX
             siUnique =  1,
             siFldsInKey =  2,
             lKeyLen =  20,
-            siColIdxId= new short[] { (short)1, (short)2 }
+            siColIdxId= new short[] { 1, 2 }
             },
 new stHdrOO4Oindex
             {
@@ -103,7 +103,7 @@ new stHdrOO4Oindex
             siUnique =  0,
             siFldsInKey =  1,
             lKeyLen =  10,
-            siColIdxId= new short[] { (short)2 }
+            siColIdxId= new short[] { 2 }
             },
         };
 

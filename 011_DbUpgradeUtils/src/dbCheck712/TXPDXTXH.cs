@@ -101,7 +101,7 @@ public class TXPDXTXH
             siUnique =  1,
             siFldsInKey =  1,
             lKeyLen =  10,
-            siColIdxId= new short[] { (short)1 }
+            siColIdxId= new short[] { 1 }
             },
 new stHdrOO4Oindex
             {
@@ -112,7 +112,7 @@ new stHdrOO4Oindex
             siUnique =  0,
             siFldsInKey =  2,
             lKeyLen =  20,
-            siColIdxId= new short[] { (short)2, (short)3 }
+            siColIdxId= new short[] { 2, 3 }
             },
         };
 

@@ -143,7 +143,7 @@ public class TXPLAN
             siUnique =  0,
             siFldsInKey =  1,
             lKeyLen =  10,
-            siColIdxId= new short[] { (short)2 }
+            siColIdxId= new short[] { 2 }
             },
 new stHdrOO4Oindex
             {
@@ -154,7 +154,7 @@ new stHdrOO4Oindex
             siUnique =  1,
             siFldsInKey =  1,
             lKeyLen =  10,
-            siColIdxId= new short[] { (short)1 }
+            siColIdxId= new short[] { 1 }
             },
         };
 

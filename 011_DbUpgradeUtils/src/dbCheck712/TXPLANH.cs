@@ -149,7 +149,7 @@ public class TXPLANH
             siUnique =  1,
             siFldsInKey =  1,
             lKeyLen =  10,
-            siColIdxId= new short[] { (short)1 }
+            siColIdxId= new short[] { 1 }
             },
 new stHdrOO4Oindex
             {
@@ -160,7 +160,7 @@ new stHdrOO4Oindex
             siUnique =  0,
             siFldsInKey =  1,
             lKeyLen =  10,
-            siColIdxId= new short[] { (short)2 }
+            siColIdxId= new short[] { 2 }
             },
         };
 

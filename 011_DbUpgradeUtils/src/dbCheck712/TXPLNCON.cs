@@ -70,7 +70,7 @@ public class TXPLNCON
             siUnique =  1,
             siFldsInKey =  2,
             lKeyLen =  20,
-            siColIdxId= new short[] { (short)1, (short)2 }
+            siColIdxId= new short[] { 1, 2 }
             },
         };
 

@@ -141,7 +141,7 @@ public class TXPNOHIS
             siUnique =  1,
             siFldsInKey =  1,
             lKeyLen =  10,
-            siColIdxId= new short[] { (short)1 }
+            siColIdxId= new short[] { 1 }
             },
 new stHdrOO4Oindex
             {
@@ -152,7 +152,7 @@ new stHdrOO4Oindex
             siUnique =  0,
             siFldsInKey =  1,
             lKeyLen =  10,
-            siColIdxId= new short[] { (short)2 }
+            siColIdxId= new short[] { 2 }
             },
         };
 

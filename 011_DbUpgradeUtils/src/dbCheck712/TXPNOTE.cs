@@ -130,7 +130,7 @@ public class TXPNOTE
             siUnique =  0,
             siFldsInKey =  1,
             lKeyLen =  10,
-            siColIdxId= new short[] { (short)2 }
+            siColIdxId= new short[] { 2 }
             },
 new stHdrOO4Oindex
             {
@@ -141,7 +141,7 @@ new stHdrOO4Oindex
             siUnique =  1,
             siFldsInKey =  1,
             lKeyLen =  10,
-            siColIdxId= new short[] { (short)1 }
+            siColIdxId= new short[] { 1 }
             },
         };
 

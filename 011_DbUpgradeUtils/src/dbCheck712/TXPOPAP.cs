@@ -100,7 +100,7 @@ public class TXPOPAP
             siUnique =  1,
             siFldsInKey =  2,
             lKeyLen =  20,
-            siColIdxId= new short[] { (short)1, (short)2 }
+            siColIdxId= new short[] { 1, 2 }
             },
         };
 

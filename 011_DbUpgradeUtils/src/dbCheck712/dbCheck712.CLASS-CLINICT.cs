@@ -104,7 +104,7 @@ new stHdrOO4Oindex()
 	siUnique = 1,
 	siFldsInKey = 1,
 	lKeyLen = 18,
-	siColIdxId = new short[] { (short)1}
+	siColIdxId = new short[] { 1}
 }
             };
             // lRecSize is the last column's lEndPos + 2: Inactive ends at 122, so 124. siNumCol
@@ -183,7 +183,7 @@ new stHdrOO4Oindex()
 	siUnique = 1,
 	siFldsInKey = 1,
 	lKeyLen = 9,
-	siColIdxId = new short[] { (short)1}
+	siColIdxId = new short[] { 1}
 }
             };
             // MinYear ends at 50, so the record size is 52.
@@ -250,7 +250,7 @@ new stHdrOO4Oindex()
 	siUnique = 1,
 	siFldsInKey = 2,
 	lKeyLen = 20,
-	siColIdxId = new short[] { (short)1, (short)2}
+	siColIdxId = new short[] { 1, 2}
 }
             };
             // Clinic ends at 18, so lRecSize is 20, and the key spans the whole record.
@@ -317,7 +317,7 @@ new stHdrOO4Oindex()
 	siUnique = 1,
 	siFldsInKey = 1,
 	lKeyLen = 10,
-	siColIdxId = new short[] { (short)1}
+	siColIdxId = new short[] { 1}
 }
             };
             // Description ends at 41, so the record size is 43.
@@ -557,7 +557,7 @@ new stHdrOO4Oindex()
 	siUnique = 0,
 	siFldsInKey = 1,
 	lKeyLen = 13,
-	siColIdxId = new short[] { (short)15}
+	siColIdxId = new short[] { 15}
 },
 new stHdrOO4Oindex()
 {
@@ -568,7 +568,7 @@ new stHdrOO4Oindex()
 	siUnique = 1,
 	siFldsInKey = 1,
 	lKeyLen = 10,
-	siColIdxId = new short[] { (short)1}
+	siColIdxId = new short[] { 1}
 }
             };
             // Inactive ends at 213, so the record size is 215. siPrimaryIdx = 1 points at
@@ -635,7 +635,7 @@ new stHdrOO4Oindex()
 	siUnique = 1,
 	siFldsInKey = 1,
 	lKeyLen = 9,
-	siColIdxId = new short[] { (short)1}
+	siColIdxId = new short[] { 1}
 }
             };
             // Description ends at 40, so the record size is 42.
@@ -844,7 +844,7 @@ new stHdrOO4Oindex()
 	siUnique = 0,
 	siFldsInKey = 1,
 	lKeyLen = 10,
-	siColIdxId = new short[] { (short)2}
+	siColIdxId = new short[] { 2}
 },
 new stHdrOO4Oindex()
 {
@@ -855,7 +855,7 @@ new stHdrOO4Oindex()
 	siUnique = 1,
 	siFldsInKey = 1,
 	lKeyLen = 10,
-	siColIdxId = new short[] { (short)1}
+	siColIdxId = new short[] { 1}
 }
             };
             // EndDate ends at 184, so the record size is 186. siPrimaryIdx = 1 selects

@@ -30,9 +30,9 @@ namespace DbUpgradeUtils.dbCheck713
             // 30 plus 1.
             this.CASETYPE_col = new List<stHdrOO4Ocol>
       {
-        new stHdrOO4Ocol() { siColId = (short) 1, szName = "CaseType", siType = (short) 96, lPrec = 6L, lBegPos = 0L, lEndPos = 7L, lMaxLen = 7L },
-        new stHdrOO4Ocol() { siColId = (short) 2, szName = "Description", siType = (short) 1, lPrec = 30L, lBegPos = 9L, lEndPos = 40L, lMaxLen = 31L },
-        new stHdrOO4Ocol() { siColId = (short) 3, szName = "Inactive", siType = (short) 2, lPrec = 5L, lBegPos = 42L, lEndPos = 50L, lMaxLen = 8L }
+        new stHdrOO4Ocol() { siColId = 1, szName = "CaseType", siType = 96, lPrec = 6L, lBegPos = 0L, lEndPos = 7L, lMaxLen = 7L },
+        new stHdrOO4Ocol() { siColId = 2, szName = "Description", siType = 1, lPrec = 30L, lBegPos = 9L, lEndPos = 40L, lMaxLen = 31L },
+        new stHdrOO4Ocol() { siColId = 3, szName = "Inactive", siType = 2, lPrec = 5L, lBegPos = 42L, lEndPos = 50L, lMaxLen = 8L }
       };
             this.CASETYPE_idx = new List<stHdrOO4Oindex>()
       {
@@ -40,13 +40,13 @@ namespace DbUpgradeUtils.dbCheck713
         {
           // The key length is the key column's lMaxLen plus 2: CaseType has 7, so the key is 9.
           szTableName = "CASETYPE",
-          siIdxId = (short) 1,
+          siIdxId = 1,
           szName = "CASETYPE_PRIMARY",
-          siPrimary = (short) 1,
-          siUnique = (short) 1,
-          siFldsInKey = (short) 1,
+          siPrimary = 1,
+          siUnique = 1,
+          siFldsInKey = 1,
           lKeyLen = 9L,
-          siColIdxId = new short[1]{ (short) 1 }
+          siColIdxId = new short[1]{ 1 }
         }
       };
             // lRecSize is the last lEndPos plus 2 (50 + 2 = 52). pColumn and pIndex point at the
@@ -55,12 +55,12 @@ namespace DbUpgradeUtils.dbCheck713
             this.CASETYPE_tab = new stHdrOO4Otbl()
             {
                 szTableName = "CASETYPE",
-                siNumCol = (short)3,
+                siNumCol = 3,
                 lRecSize = 52L,
                 lBufSize = 58L,
                 pColumn = this.CASETYPE_col,
-                siNumIdx = (short)1,
-                siPrimaryIdx = (short)0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.CASETYPE_idx
             };
         }

@@ -27,8 +27,8 @@ namespace DbUpgradeUtils.dbCheck713
             // bytes.
             this.CCDAPAT_col = new List<stHdrOO4Ocol>
       {
-        new stHdrOO4Ocol() { siColId = (short) 1, szName = "CCDASch", siType = (short) 2, lPrec = 10L, lBegPos = 0L, lEndPos = 8L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 2, szName = "PatientId", siType = (short) 2, lPrec = 10L, lBegPos = 10L, lEndPos = 18L, lMaxLen = 8L }
+        new stHdrOO4Ocol() { siColId = 1, szName = "CCDASch", siType = 2, lPrec = 10L, lBegPos = 0L, lEndPos = 8L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 2, szName = "PatientId", siType = 2, lPrec = 10L, lBegPos = 10L, lEndPos = 18L, lMaxLen = 8L }
       };
             this.CCDAPAT_idx = new List<stHdrOO4Oindex>()
       {
@@ -37,13 +37,13 @@ namespace DbUpgradeUtils.dbCheck713
           // The two-column key adds 2 bytes per column: (8 + 2) + (8 + 2) = 20. siColIdxId lists
           // siColId values in key order, not zero-based list positions.
           szTableName = "CCDAPAT",
-          siIdxId = (short) 1,
+          siIdxId = 1,
           szName = "CCDAPAT_PRIMARY",
-          siPrimary = (short) 1,
-          siUnique = (short) 1,
-          siFldsInKey = (short) 2,
+          siPrimary = 1,
+          siUnique = 1,
+          siFldsInKey = 2,
           lKeyLen = 20L,
-          siColIdxId = new short[2]{ (short) 1, (short) 2 }
+          siColIdxId = new short[2]{ 1, 2 }
         }
       };
             // lRecSize is the last lEndPos plus 2 (18 + 2 = 20). siPrimaryIdx 0 is the zero-based
@@ -51,12 +51,12 @@ namespace DbUpgradeUtils.dbCheck713
             this.CCDAPAT_tab = new stHdrOO4Otbl()
             {
                 szTableName = "CCDAPAT",
-                siNumCol = (short)2,
+                siNumCol = 2,
                 lRecSize = 20L,
                 lBufSize = 26L,
                 pColumn = this.CCDAPAT_col,
-                siNumIdx = (short)1,
-                siPrimaryIdx = (short)0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.CCDAPAT_idx
             };
         }

@@ -29,27 +29,27 @@ namespace DbUpgradeUtils.dbCheck713
             // later offset and lRecSize.
             this.CCDASCH_col = new List<stHdrOO4Ocol>
       {
-        new stHdrOO4Ocol() { siColId = (short) 1, szName = "CCDASch", siType = (short) 2, lPrec = 10L, lBegPos = 0L, lEndPos = 8L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 2, szName = "CCDAType", siType = (short) 2, lPrec = 5L, lBegPos = 10L, lEndPos = 18L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 3, szName = "SaveToAttach", siType = (short) 2, lPrec = 5L, lBegPos = 20L, lEndPos = 28L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 4, szName = "AtSect", siType = (short) 2, lPrec = 10L, lBegPos = 30L, lEndPos = 38L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 5, szName = "AtTab", siType = (short) 2, lPrec = 10L, lBegPos = 40L, lEndPos = 48L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 6, szName = "SaveAsFile", siType = (short) 2, lPrec = 5L, lBegPos = 50L, lEndPos = 58L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 7, szName = "HasDateTimeRange", siType = (short) 2, lPrec = 5L, lBegPos = 60L, lEndPos = 68L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 8, szName = "FromDate", siType = (short) 12, lPrec = 1L, lBegPos = 70L, lEndPos = 78L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 9, szName = "FromTime", siType = (short) 2, lPrec = 10L, lBegPos = 80L, lEndPos = 88L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 10, szName = "ToDate", siType = (short) 12, lPrec = 1L, lBegPos = 90L, lEndPos = 98L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 11, szName = "ToTime", siType = (short) 2, lPrec = 10L, lBegPos = 100L, lEndPos = 108L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 12, szName = "SchStartDate", siType = (short) 12, lPrec = 1L, lBegPos = 110L, lEndPos = 118L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 13, szName = "SchStartTime", siType = (short) 2, lPrec = 10L, lBegPos = 120L, lEndPos = 128L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 14, szName = "CanRepeat", siType = (short) 2, lPrec = 5L, lBegPos = 130L, lEndPos = 138L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 15, szName = "CycleType", siType = (short) 2, lPrec = 5L, lBegPos = 140L, lEndPos = 148L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 16, szName = "CycleWeekday", siType = (short) 2, lPrec = 5L, lBegPos = 150L, lEndPos = 158L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 17, szName = "SchEndDate", siType = (short) 12, lPrec = 1L, lBegPos = 160L, lEndPos = 168L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 18, szName = "SELECTPTQUERY", siType = (short) 112, lPrec = 1L, lBegPos = 170L, lEndPos = 654L, lMaxLen = 484L },
-        new stHdrOO4Ocol() { siColId = (short) 19, szName = "Audit", siType = (short) 2, lPrec = 10L, lBegPos = 656L, lEndPos = 664L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 20, szName = "OracleDir", siType = (short) 1, lPrec = (long) byte.MaxValue, lBegPos = 666L, lEndPos = 922L, lMaxLen = 256L },
-        new stHdrOO4Ocol() { siColId = (short) 21, szName = "FilePrefix", siType = (short) 1, lPrec = (long) byte.MaxValue, lBegPos = 924L, lEndPos = 1180L, lMaxLen = 256L }
+        new stHdrOO4Ocol() { siColId = 1, szName = "CCDASch", siType = 2, lPrec = 10L, lBegPos = 0L, lEndPos = 8L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 2, szName = "CCDAType", siType = 2, lPrec = 5L, lBegPos = 10L, lEndPos = 18L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 3, szName = "SaveToAttach", siType = 2, lPrec = 5L, lBegPos = 20L, lEndPos = 28L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 4, szName = "AtSect", siType = 2, lPrec = 10L, lBegPos = 30L, lEndPos = 38L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 5, szName = "AtTab", siType = 2, lPrec = 10L, lBegPos = 40L, lEndPos = 48L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 6, szName = "SaveAsFile", siType = 2, lPrec = 5L, lBegPos = 50L, lEndPos = 58L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 7, szName = "HasDateTimeRange", siType = 2, lPrec = 5L, lBegPos = 60L, lEndPos = 68L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 8, szName = "FromDate", siType = 12, lPrec = 1L, lBegPos = 70L, lEndPos = 78L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 9, szName = "FromTime", siType = 2, lPrec = 10L, lBegPos = 80L, lEndPos = 88L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 10, szName = "ToDate", siType = 12, lPrec = 1L, lBegPos = 90L, lEndPos = 98L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 11, szName = "ToTime", siType = 2, lPrec = 10L, lBegPos = 100L, lEndPos = 108L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 12, szName = "SchStartDate", siType = 12, lPrec = 1L, lBegPos = 110L, lEndPos = 118L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 13, szName = "SchStartTime", siType = 2, lPrec = 10L, lBegPos = 120L, lEndPos = 128L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 14, szName = "CanRepeat", siType = 2, lPrec = 5L, lBegPos = 130L, lEndPos = 138L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 15, szName = "CycleType", siType = 2, lPrec = 5L, lBegPos = 140L, lEndPos = 148L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 16, szName = "CycleWeekday", siType = 2, lPrec = 5L, lBegPos = 150L, lEndPos = 158L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 17, szName = "SchEndDate", siType = 12, lPrec = 1L, lBegPos = 160L, lEndPos = 168L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 18, szName = "SELECTPTQUERY", siType = 112, lPrec = 1L, lBegPos = 170L, lEndPos = 654L, lMaxLen = 484L },
+        new stHdrOO4Ocol() { siColId = 19, szName = "Audit", siType = 2, lPrec = 10L, lBegPos = 656L, lEndPos = 664L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 20, szName = "OracleDir", siType = 1, lPrec = (long) byte.MaxValue, lBegPos = 666L, lEndPos = 922L, lMaxLen = 256L },
+        new stHdrOO4Ocol() { siColId = 21, szName = "FilePrefix", siType = 1, lPrec = (long) byte.MaxValue, lBegPos = 924L, lEndPos = 1180L, lMaxLen = 256L }
       };
             this.CCDASCH_idx = new List<stHdrOO4Oindex>()
       {
@@ -57,13 +57,13 @@ namespace DbUpgradeUtils.dbCheck713
         {
           // The key is CCDASch alone: 8 bytes plus 2 gives 10.
           szTableName = "CCDASCH",
-          siIdxId = (short) 1,
+          siIdxId = 1,
           szName = "CCDASCH_PRIMARY",
-          siPrimary = (short) 1,
-          siUnique = (short) 1,
-          siFldsInKey = (short) 1,
+          siPrimary = 1,
+          siUnique = 1,
+          siFldsInKey = 1,
           lKeyLen = 10L,
-          siColIdxId = new short[1]{ (short) 1 }
+          siColIdxId = new short[1]{ 1 }
         }
       };
             // siNumCol must equal the 21 entries in pColumn, and lRecSize is the last lEndPos plus
@@ -72,12 +72,12 @@ namespace DbUpgradeUtils.dbCheck713
             this.CCDASCH_tab = new stHdrOO4Otbl()
             {
                 szTableName = "CCDASCH",
-                siNumCol = (short)21,
+                siNumCol = 21,
                 lRecSize = 1182L,
                 lBufSize = 1290L,
                 pColumn = this.CCDASCH_col,
-                siNumIdx = (short)1,
-                siPrimaryIdx = (short)0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.CCDASCH_idx
             };
         }

@@ -28,24 +28,24 @@ namespace DbUpgradeUtils.dbCheck713
             // Every later column is 8 bytes.
             this.CFORMCD_col = new List<stHdrOO4Ocol>
       {
-        new stHdrOO4Ocol() { siColId = (short) 1, szName = "FormCode", siType = (short) 96, lPrec = 6L, lBegPos = 0L, lEndPos = 7L, lMaxLen = 7L },
-        new stHdrOO4Ocol() { siColId = (short) 2, szName = "Description", siType = (short) 96, lPrec = 30L, lBegPos = 9L, lEndPos = 40L, lMaxLen = 31L },
-        new stHdrOO4Ocol() { siColId = (short) 3, szName = "FormType", siType = (short) 2, lPrec = 5L, lBegPos = 42L, lEndPos = 50L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 4, szName = "LaserDrawn", siType = (short) 2, lPrec = 5L, lBegPos = 52L, lEndPos = 60L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 5, szName = "MultiPage", siType = (short) 2, lPrec = 5L, lBegPos = 62L, lEndPos = 70L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 6, szName = "CFormCdId", siType = (short) 2, lPrec = 10L, lBegPos = 72L, lEndPos = 80L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 7, szName = "UseDigitalSig", siType = (short) 2, lPrec = 5L, lBegPos = 82L, lEndPos = 90L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 8, szName = "PrintPtSigDate", siType = (short) 2, lPrec = 5L, lBegPos = 92L, lEndPos = 100L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 9, szName = "BlockPtSig", siType = (short) 2, lPrec = 5L, lBegPos = 102L, lEndPos = 110L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 10, szName = "UseApprovalFaculty", siType = (short) 2, lPrec = 5L, lBegPos = 112L, lEndPos = 120L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 11, szName = "MarkMissingTeeth", siType = (short) 2, lPrec = 5L, lBegPos = 122L, lEndPos = 130L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 12, szName = "PaidAssign", siType = (short) 2, lPrec = 5L, lBegPos = 132L, lEndPos = 140L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 13, szName = "PaidNonAssign", siType = (short) 2, lPrec = 5L, lBegPos = 142L, lEndPos = 150L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 14, szName = "UseNPI", siType = (short) 2, lPrec = 5L, lBegPos = 152L, lEndPos = 160L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 15, szName = "UseTreatDrToBill", siType = (short) 2, lPrec = 5L, lBegPos = 162L, lEndPos = 170L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 16, szName = "Punctuation", siType = (short) 2, lPrec = 5L, lBegPos = 172L, lEndPos = 180L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 17, szName = "PrintClaimNo", siType = (short) 2, lPrec = 5L, lBegPos = 182L, lEndPos = 190L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 18, szName = "DefaultOrtho", siType = (short) 2, lPrec = 5L, lBegPos = 192L, lEndPos = 200L, lMaxLen = 8L }
+        new stHdrOO4Ocol() { siColId = 1, szName = "FormCode", siType = 96, lPrec = 6L, lBegPos = 0L, lEndPos = 7L, lMaxLen = 7L },
+        new stHdrOO4Ocol() { siColId = 2, szName = "Description", siType = 96, lPrec = 30L, lBegPos = 9L, lEndPos = 40L, lMaxLen = 31L },
+        new stHdrOO4Ocol() { siColId = 3, szName = "FormType", siType = 2, lPrec = 5L, lBegPos = 42L, lEndPos = 50L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 4, szName = "LaserDrawn", siType = 2, lPrec = 5L, lBegPos = 52L, lEndPos = 60L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 5, szName = "MultiPage", siType = 2, lPrec = 5L, lBegPos = 62L, lEndPos = 70L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 6, szName = "CFormCdId", siType = 2, lPrec = 10L, lBegPos = 72L, lEndPos = 80L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 7, szName = "UseDigitalSig", siType = 2, lPrec = 5L, lBegPos = 82L, lEndPos = 90L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 8, szName = "PrintPtSigDate", siType = 2, lPrec = 5L, lBegPos = 92L, lEndPos = 100L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 9, szName = "BlockPtSig", siType = 2, lPrec = 5L, lBegPos = 102L, lEndPos = 110L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 10, szName = "UseApprovalFaculty", siType = 2, lPrec = 5L, lBegPos = 112L, lEndPos = 120L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 11, szName = "MarkMissingTeeth", siType = 2, lPrec = 5L, lBegPos = 122L, lEndPos = 130L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 12, szName = "PaidAssign", siType = 2, lPrec = 5L, lBegPos = 132L, lEndPos = 140L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 13, szName = "PaidNonAssign", siType = 2, lPrec = 5L, lBegPos = 142L, lEndPos = 150L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 14, szName = "UseNPI", siType = 2, lPrec = 5L, lBegPos = 152L, lEndPos = 160L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 15, szName = "UseTreatDrToBill", siType = 2, lPrec = 5L, lBegPos = 162L, lEndPos = 170L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 16, szName = "Punctuation", siType = 2, lPrec = 5L, lBegPos = 172L, lEndPos = 180L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 17, szName = "PrintClaimNo", siType = 2, lPrec = 5L, lBegPos = 182L, lEndPos = 190L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 18, szName = "DefaultOrtho", siType = 2, lPrec = 5L, lBegPos = 192L, lEndPos = 200L, lMaxLen = 8L }
       };
             this.CFORMCD_idx = new List<stHdrOO4Oindex>()
       {
@@ -53,13 +53,13 @@ namespace DbUpgradeUtils.dbCheck713
         {
           // The key is FormCode alone: 7 bytes plus 2 gives 9.
           szTableName = "CFORMCD",
-          siIdxId = (short) 1,
+          siIdxId = 1,
           szName = "CFORMCD_PRIMARY",
-          siPrimary = (short) 1,
-          siUnique = (short) 1,
-          siFldsInKey = (short) 1,
+          siPrimary = 1,
+          siUnique = 1,
+          siFldsInKey = 1,
           lKeyLen = 9L,
-          siColIdxId = new short[1]{ (short) 1 }
+          siColIdxId = new short[1]{ 1 }
         }
       };
             // siNumCol must match the 18 columns listed. lRecSize is the last lEndPos plus 2 (200
@@ -67,12 +67,12 @@ namespace DbUpgradeUtils.dbCheck713
             this.CFORMCD_tab = new stHdrOO4Otbl()
             {
                 szTableName = "CFORMCD",
-                siNumCol = (short)18,
+                siNumCol = 18,
                 lRecSize = 202L,
                 lBufSize = 298L,
                 pColumn = this.CFORMCD_col,
-                siNumIdx = (short)1,
-                siPrimaryIdx = (short)0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.CFORMCD_idx
             };
         }

@@ -27,13 +27,13 @@ namespace DbUpgradeUtils.dbCheck713
             // stores 11 bytes, from 38 to 49, and User starts at 51.
             this.CHAIRL_col = new List<stHdrOO4Ocol>
       {
-        new stHdrOO4Ocol() { siColId = (short) 1, szName = "GroupLayout", siType = (short) 2, lPrec = 10L, lBegPos = 0L, lEndPos = 8L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 2, szName = "Chair", siType = (short) 2, lPrec = 10L, lBegPos = 10L, lEndPos = 18L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 3, szName = "Discipline", siType = (short) 96, lPrec = 6L, lBegPos = 20L, lEndPos = 27L, lMaxLen = 7L },
-        new stHdrOO4Ocol() { siColId = (short) 4, szName = "Group", siType = (short) 96, lPrec = 6L, lBegPos = 29L, lEndPos = 36L, lMaxLen = 7L },
-        new stHdrOO4Ocol() { siColId = (short) 5, szName = "Producer", siType = (short) 96, lPrec = 10L, lBegPos = 38L, lEndPos = 49L, lMaxLen = 11L },
-        new stHdrOO4Ocol() { siColId = (short) 6, szName = "User", siType = (short) 2, lPrec = 10L, lBegPos = 51L, lEndPos = 59L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 7, szName = "WSchItemId", siType = (short) 2, lPrec = 10L, lBegPos = 61L, lEndPos = 69L, lMaxLen = 8L }
+        new stHdrOO4Ocol() { siColId = 1, szName = "GroupLayout", siType = 2, lPrec = 10L, lBegPos = 0L, lEndPos = 8L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 2, szName = "Chair", siType = 2, lPrec = 10L, lBegPos = 10L, lEndPos = 18L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 3, szName = "Discipline", siType = 96, lPrec = 6L, lBegPos = 20L, lEndPos = 27L, lMaxLen = 7L },
+        new stHdrOO4Ocol() { siColId = 4, szName = "Group", siType = 96, lPrec = 6L, lBegPos = 29L, lEndPos = 36L, lMaxLen = 7L },
+        new stHdrOO4Ocol() { siColId = 5, szName = "Producer", siType = 96, lPrec = 10L, lBegPos = 38L, lEndPos = 49L, lMaxLen = 11L },
+        new stHdrOO4Ocol() { siColId = 6, szName = "User", siType = 2, lPrec = 10L, lBegPos = 51L, lEndPos = 59L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 7, szName = "WSchItemId", siType = 2, lPrec = 10L, lBegPos = 61L, lEndPos = 69L, lMaxLen = 8L }
       };
             this.CHAIRL_idx = new List<stHdrOO4Oindex>()
       {
@@ -41,13 +41,13 @@ namespace DbUpgradeUtils.dbCheck713
         {
           // The key on GroupLayout then Chair is (8 + 2) + (8 + 2) = 20 bytes.
           szTableName = "CHAIRL",
-          siIdxId = (short) 1,
+          siIdxId = 1,
           szName = "CHAIRL_PRIMARY",
-          siPrimary = (short) 1,
-          siUnique = (short) 1,
-          siFldsInKey = (short) 2,
+          siPrimary = 1,
+          siUnique = 1,
+          siFldsInKey = 2,
           lKeyLen = 20L,
-          siColIdxId = new short[2]{ (short) 1, (short) 2 }
+          siColIdxId = new short[2]{ 1, 2 }
         }
       };
             // lRecSize is the last lEndPos plus 2 (69 + 2 = 71). siNumCol 7 and siNumIdx 1 must
@@ -55,12 +55,12 @@ namespace DbUpgradeUtils.dbCheck713
             this.CHAIRL_tab = new stHdrOO4Otbl()
             {
                 szTableName = "CHAIRL",
-                siNumCol = (short)7,
+                siNumCol = 7,
                 lRecSize = 71L,
                 lBufSize = 98L,
                 pColumn = this.CHAIRL_col,
-                siNumIdx = (short)1,
-                siPrimaryIdx = (short)0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.CHAIRL_idx
             };
         }

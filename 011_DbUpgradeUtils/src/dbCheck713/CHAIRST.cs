@@ -27,10 +27,10 @@ namespace DbUpgradeUtils.dbCheck713
             // CNState (lPrec 6) stores 7 bytes, from 20 to 27, so Audit starts at 29.
             this.CHAIRST_col = new List<stHdrOO4Ocol>
       {
-        new stHdrOO4Ocol() { siColId = (short) 1, szName = "Chair", siType = (short) 2, lPrec = 10L, lBegPos = 0L, lEndPos = 8L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 2, szName = "ClinicTime", siType = (short) 2, lPrec = 10L, lBegPos = 10L, lEndPos = 18L, lMaxLen = 8L },
-        new stHdrOO4Ocol() { siColId = (short) 3, szName = "CNState", siType = (short) 96, lPrec = 6L, lBegPos = 20L, lEndPos = 27L, lMaxLen = 7L },
-        new stHdrOO4Ocol() { siColId = (short) 4, szName = "Audit", siType = (short) 2, lPrec = 10L, lBegPos = 29L, lEndPos = 37L, lMaxLen = 8L }
+        new stHdrOO4Ocol() { siColId = 1, szName = "Chair", siType = 2, lPrec = 10L, lBegPos = 0L, lEndPos = 8L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 2, szName = "ClinicTime", siType = 2, lPrec = 10L, lBegPos = 10L, lEndPos = 18L, lMaxLen = 8L },
+        new stHdrOO4Ocol() { siColId = 3, szName = "CNState", siType = 96, lPrec = 6L, lBegPos = 20L, lEndPos = 27L, lMaxLen = 7L },
+        new stHdrOO4Ocol() { siColId = 4, szName = "Audit", siType = 2, lPrec = 10L, lBegPos = 29L, lEndPos = 37L, lMaxLen = 8L }
       };
             this.CHAIRST_idx = new List<stHdrOO4Oindex>()
       {
@@ -38,13 +38,13 @@ namespace DbUpgradeUtils.dbCheck713
         {
           // The key on Chair then ClinicTime is (8 + 2) + (8 + 2) = 20 bytes.
           szTableName = "CHAIRST",
-          siIdxId = (short) 1,
+          siIdxId = 1,
           szName = "CHAIRST_PRIMARY",
-          siPrimary = (short) 1,
-          siUnique = (short) 1,
-          siFldsInKey = (short) 2,
+          siPrimary = 1,
+          siUnique = 1,
+          siFldsInKey = 2,
           lKeyLen = 20L,
-          siColIdxId = new short[2]{ (short) 1, (short) 2 }
+          siColIdxId = new short[2]{ 1, 2 }
         }
       };
             // lRecSize is Audit's lEndPos plus 2 (37 + 2 = 39). siPrimaryIdx 0 points at the only
@@ -52,12 +52,12 @@ namespace DbUpgradeUtils.dbCheck713
             this.CHAIRST_tab = new stHdrOO4Otbl()
             {
                 szTableName = "CHAIRST",
-                siNumCol = (short)4,
+                siNumCol = 4,
                 lRecSize = 39L,
                 lBufSize = 50L,
                 pColumn = this.CHAIRST_col,
-                siNumIdx = (short)1,
-                siPrimaryIdx = (short)0,
+                siNumIdx = 1,
+                siPrimaryIdx = 0,
                 pIndex = this.CHAIRST_idx
             };
         }

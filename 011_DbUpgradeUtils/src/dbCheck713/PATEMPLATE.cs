@@ -38,19 +38,19 @@ namespace DbUpgradeUtils.dbCheck713
             // PATEMPLATENAME is text with lPrec 256, so it has lMaxLen 257. PATEMPLATEID has lPrec
             // 0, unlike the integer keys in the other tables.
             PATEMPLATE_col = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol>() {
-                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol()  { siColId=(short)1, szName="PATEMPLATEID", siType=(short)2, lPrec=0, lBegPos=0, lEndPos=8, lMaxLen=8 },
-				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol()  { siColId=(short)2, szName="PATEMPLATEHTML", siType=(short)112, lPrec=1, lBegPos=10, lEndPos=494, lMaxLen=484 },
-				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol()  { siColId=(short)3, szName="PATEMPLATECSS", siType=(short)112, lPrec=1, lBegPos=496, lEndPos=980, lMaxLen=484 },
-				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol()  { siColId=(short)4, szName="PATEMPLATEJS", siType=(short)112, lPrec=1, lBegPos=982, lEndPos=1466, lMaxLen=484 },
-				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol()  { siColId=(short)5, szName="PATEMPLATENAME", siType=(short)1, lPrec=256, lBegPos=1468, lEndPos=1725, lMaxLen=257 },
-				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol()  { siColId=(short)6, szName="PATEMPLATELOGICCSS", siType=(short)112, lPrec=1, lBegPos=1727, lEndPos=2211, lMaxLen=484 }};
+                new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol()  { siColId=1, szName="PATEMPLATEID", siType=2, lPrec=0, lBegPos=0, lEndPos=8, lMaxLen=8 },
+				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol()  { siColId=2, szName="PATEMPLATEHTML", siType=112, lPrec=1, lBegPos=10, lEndPos=494, lMaxLen=484 },
+				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol()  { siColId=3, szName="PATEMPLATECSS", siType=112, lPrec=1, lBegPos=496, lEndPos=980, lMaxLen=484 },
+				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol()  { siColId=4, szName="PATEMPLATEJS", siType=112, lPrec=1, lBegPos=982, lEndPos=1466, lMaxLen=484 },
+				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol()  { siColId=5, szName="PATEMPLATENAME", siType=1, lPrec=256, lBegPos=1468, lEndPos=1725, lMaxLen=257 },
+				new DbUpgradeUtils.dbCheckShared.stHdrOO4Ocol()  { siColId=6, szName="PATEMPLATELOGICCSS", siType=112, lPrec=1, lBegPos=1727, lEndPos=2211, lMaxLen=484 }};
 
          this.PATEMPLATE_idx = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>() {
-			new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex() { szTableName="PATEMPLATE", siIdxId=(short)1, szName="PATEMPLATE_PRIMARY", siPrimary=(short)1, siUnique=(short)1, siFldsInKey=(short)1, lKeyLen=10, siColIdxId=new short[] {(short)1}}};
+			new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex() { szTableName="PATEMPLATE", siIdxId=1, szName="PATEMPLATE_PRIMARY", siPrimary=1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId=new short[] {1}}};
             
             // lRecSize is PATEMPLATELOGICCSS's lEndPos plus 2 (2211 + 2 = 2213). siNumCol 6 must
             // match the column list.
-            PATEMPLATE_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl() { szTableName="PATEMPLATE", siNumCol=(short)6, lRecSize=2213, lBufSize=2230, pColumn=PATEMPLATE_col, siNumIdx=(short)1, siPrimaryIdx=(short)0, pIndex=PATEMPLATE_idx};
+            PATEMPLATE_tab = new DbUpgradeUtils.dbCheckShared.stHdrOO4Otbl() { szTableName="PATEMPLATE", siNumCol=6, lRecSize=2213, lBufSize=2230, pColumn=PATEMPLATE_col, siNumIdx=1, siPrimaryIdx=0, pIndex=PATEMPLATE_idx};
 
         }
 

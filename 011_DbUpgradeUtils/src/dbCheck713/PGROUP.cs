@@ -32,18 +32,18 @@ namespace DbUpgradeUtils.dbCheck713
         {
             PGROUP_col = new List<stHdrOO4Ocol>()
 {
-new stHdrOO4Ocol() {siColId = (Int16)1, szName = "PGroup", siType = (Int16) 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7},
-new stHdrOO4Ocol() {siColId = (Int16)2, szName = "Description", siType = (Int16) 96, lPrec = 30, lBegPos = 9, lEndPos = 40, lMaxLen = 31},
-new stHdrOO4Ocol() {siColId = (Int16)3, szName = "Inactive", siType = (Int16) 2, lPrec = 5, lBegPos = 42, lEndPos = 50, lMaxLen = 8}
+new stHdrOO4Ocol() {siColId = 1, szName = "PGroup", siType = 96, lPrec = 6, lBegPos = 0, lEndPos = 7, lMaxLen = 7},
+new stHdrOO4Ocol() {siColId = 2, szName = "Description", siType = 96, lPrec = 30, lBegPos = 9, lEndPos = 40, lMaxLen = 31},
+new stHdrOO4Ocol() {siColId = 3, szName = "Inactive", siType = 2, lPrec = 5, lBegPos = 42, lEndPos = 50, lMaxLen = 8}
             };
 
             PGROUP_idx = new List<stHdrOO4Oindex>{
-new stHdrOO4Oindex() {szTableName = "PGROUP",  siIdxId = (Int16)1, szName = "PGROUP_PRIMARY", siPrimary =1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId= new Int16[]{(Int16)1}}
+new stHdrOO4Oindex() {szTableName = "PGROUP",  siIdxId = 1, szName = "PGROUP_PRIMARY", siPrimary =1, siUnique=1, siFldsInKey=1, lKeyLen=9, siColIdxId= new Int16[]{1}}
             };
 
             // siPrimaryIdx is a zero-based position in pIndex, and siNumCol and siNumIdx must
             // match the list counts.
-            PGROUP_tab = new stHdrOO4Otbl() { szTableName = "PGROUP", siNumCol = (Int16)3, lRecSize = 52, lBufSize = 58, pColumn = PGROUP_col, siNumIdx = (Int16)1, siPrimaryIdx = 0, pIndex = PGROUP_idx };
+            PGROUP_tab = new stHdrOO4Otbl() { szTableName = "PGROUP", siNumCol = 3, lRecSize = 52, lBufSize = 58, pColumn = PGROUP_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = PGROUP_idx };
         }
 
     }

@@ -31,18 +31,18 @@ namespace DbUpgradeUtils.dbCheck713
         {
             PICTURE_col = new List<stHdrOO4Ocol>()
 {
-new stHdrOO4Ocol() {siColId = (Int16)1, szName = "Patient", siType = (Int16) 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
-new stHdrOO4Ocol() {siColId = (Int16)2, szName = "Path", siType = (Int16) 96, lPrec = 254, lBegPos = 10, lEndPos = 265, lMaxLen = 255},
-new stHdrOO4Ocol() {siColId = (Int16)3, szName = "FileExt", siType = (Int16) 1, lPrec = 32, lBegPos = 267, lEndPos = 300, lMaxLen = 33},
-new stHdrOO4Ocol() {siColId = (Int16)4, szName = "PICTURE", siType = (Int16) 113, lPrec = 1, lBegPos = 302, lEndPos = 786, lMaxLen = 484}
+new stHdrOO4Ocol() {siColId = 1, szName = "Patient", siType = 2, lPrec = 10, lBegPos = 0, lEndPos = 8, lMaxLen = 8},
+new stHdrOO4Ocol() {siColId = 2, szName = "Path", siType = 96, lPrec = 254, lBegPos = 10, lEndPos = 265, lMaxLen = 255},
+new stHdrOO4Ocol() {siColId = 3, szName = "FileExt", siType = 1, lPrec = 32, lBegPos = 267, lEndPos = 300, lMaxLen = 33},
+new stHdrOO4Ocol() {siColId = 4, szName = "PICTURE", siType = 113, lPrec = 1, lBegPos = 302, lEndPos = 786, lMaxLen = 484}
             };
 
             PICTURE_idx = new List<stHdrOO4Oindex>{
-new stHdrOO4Oindex() {szTableName = "PICTURE",  siIdxId = (Int16)1, szName = "PICTURE_PRIMARY", siPrimary =1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId= new Int16[]{(Int16)1}}
+new stHdrOO4Oindex() {szTableName = "PICTURE",  siIdxId = 1, szName = "PICTURE_PRIMARY", siPrimary =1, siUnique=1, siFldsInKey=1, lKeyLen=10, siColIdxId= new Int16[]{1}}
             };
 
             // lRecSize is 786 + 2 = 788, two bytes past the end of the last column.
-            PICTURE_tab = new stHdrOO4Otbl() { szTableName = "PICTURE", siNumCol = (Int16)4, lRecSize = 788, lBufSize = 798, pColumn = PICTURE_col, siNumIdx = (Int16)1, siPrimaryIdx = 0, pIndex = PICTURE_idx };
+            PICTURE_tab = new stHdrOO4Otbl() { szTableName = "PICTURE", siNumCol = 4, lRecSize = 788, lBufSize = 798, pColumn = PICTURE_col, siNumIdx = 1, siPrimaryIdx = 0, pIndex = PICTURE_idx };
         }
 
     }

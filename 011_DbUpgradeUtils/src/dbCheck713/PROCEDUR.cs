@@ -103,14 +103,14 @@ namespace DbUpgradeUtils.dbCheck713
 
             // lKeyLen is the sum of (lMaxLen + 2) over the key columns. Category (8) plus
             // Procedure (8) gives 10 + 10 = 20. A single 8-byte column gives 10.
-            idx.Add(new stHdrOO4Oindex { szTableName = "PROCEDUR", siIdxId = 1, szName = "PROCEDUR_CATEGORY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 23, (short)1 } });
-            idx.Add(new stHdrOO4Oindex { szTableName = "PROCEDUR", siIdxId = 2, szName = "PROCEDUR_GROUPKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 23, (short)38 } });
-            idx.Add(new stHdrOO4Oindex { szTableName = "PROCEDUR", siIdxId = 3, szName = "PROCEDUR_ID", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { (short)28 } });
-            idx.Add(new stHdrOO4Oindex { szTableName = "PROCEDUR", siIdxId = 4, szName = "PROCEDUR_INSURANCE", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { (short)2 } });
-            idx.Add(new stHdrOO4Oindex { szTableName = "PROCEDUR", siIdxId = 5, szName = "PROCEDUR_PARENTKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 23, (short)32 } });
+            idx.Add(new stHdrOO4Oindex { szTableName = "PROCEDUR", siIdxId = 1, szName = "PROCEDUR_CATEGORY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 23, 1 } });
+            idx.Add(new stHdrOO4Oindex { szTableName = "PROCEDUR", siIdxId = 2, szName = "PROCEDUR_GROUPKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 23, 38 } });
+            idx.Add(new stHdrOO4Oindex { szTableName = "PROCEDUR", siIdxId = 3, szName = "PROCEDUR_ID", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 28 } });
+            idx.Add(new stHdrOO4Oindex { szTableName = "PROCEDUR", siIdxId = 4, szName = "PROCEDUR_INSURANCE", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2 } });
+            idx.Add(new stHdrOO4Oindex { szTableName = "PROCEDUR", siIdxId = 5, szName = "PROCEDUR_PARENTKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 23, 32 } });
             // The primary index is the sixth entry in this list, which is why siPrimaryIdx below
             // is 5.
-            idx.Add(new stHdrOO4Oindex { szTableName = "PROCEDUR", siIdxId = 6, szName = "PROCEDUR_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { (short)1 } });
+            idx.Add(new stHdrOO4Oindex { szTableName = "PROCEDUR", siIdxId = 6, szName = "PROCEDUR_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
 
             PROCEDUR_idx = idx;
 

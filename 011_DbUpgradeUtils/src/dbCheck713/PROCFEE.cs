@@ -38,12 +38,12 @@ namespace DbUpgradeUtils.dbCheck713
             List<stHdrOO4Oindex> idx = new List<stHdrOO4Oindex>();
 
             // Fee's lMaxLen is 7, so its key length is 7 + 2 = 9.
-            idx.Add(new stHdrOO4Oindex { szTableName = "PROCFEE", siIdxId = 1, szName = "PROCFEE_FEE", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 9, siColIdxId = new short[] { (short)2 } });
+            idx.Add(new stHdrOO4Oindex { szTableName = "PROCFEE", siIdxId = 1, szName = "PROCFEE_FEE", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 9, siColIdxId = new short[] { 2 } });
             // Key order is FeeDates then Procedure, which differs from column order; siColIdxId
             // lists them as keyed. Length: 10 + 10 = 20.
-            idx.Add(new stHdrOO4Oindex { szTableName = "PROCFEE", siIdxId = 2, szName = "PROCFEE_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { (short)6, (short)1 } });
+            idx.Add(new stHdrOO4Oindex { szTableName = "PROCFEE", siIdxId = 2, szName = "PROCFEE_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 6, 1 } });
             // Procedure (8 + 2) plus Fee (7 + 2) gives 19.
-            idx.Add(new stHdrOO4Oindex { szTableName = "PROCFEE", siIdxId = 3, szName = "PROCFEE_PROCEDUREFEE", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 19, siColIdxId = new short[] { (short)1, (short)2 } });
+            idx.Add(new stHdrOO4Oindex { szTableName = "PROCFEE", siIdxId = 3, szName = "PROCFEE_PROCEDUREFEE", siPrimary = 0, siUnique = 0, siFldsInKey = 2, lKeyLen = 19, siColIdxId = new short[] { 1, 2 } });
 
             PROCFEE_idx = idx;
 

@@ -36,8 +36,8 @@ namespace DbUpgradeUtils.dbCheck713
 
             // A single 8-byte column gives a key length of 10. This first entry is the primary
             // index.
-            idx.Add(new stHdrOO4Oindex { szTableName = "PROCFORM", siIdxId = 1, szName = "PROCFORM_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { (short)1 } });
-            idx.Add(new stHdrOO4Oindex { szTableName = "PROCFORM", siIdxId = 2, szName = "PROCFORM_PROCEDURE", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { (short)2 } });
+            idx.Add(new stHdrOO4Oindex { szTableName = "PROCFORM", siIdxId = 1, szName = "PROCFORM_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
+            idx.Add(new stHdrOO4Oindex { szTableName = "PROCFORM", siIdxId = 2, szName = "PROCFORM_PROCEDURE", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 2 } });
 
             PROCFORM_idx = idx;
 

@@ -33,7 +33,7 @@ namespace DbUpgradeUtils.dbCheck713
             List<stHdrOO4Oindex> idx = new List<stHdrOO4Oindex>();
 
             // The composite key covers both columns in column order: 10 + 10 = 20.
-            idx.Add(new stHdrOO4Oindex { szTableName = "PROCINC", siIdxId = 1, szName = "PROCINC_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { (short)1, (short)2 } });
+            idx.Add(new stHdrOO4Oindex { szTableName = "PROCINC", siIdxId = 1, szName = "PROCINC_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 2, lKeyLen = 20, siColIdxId = new short[] { 1, 2 } });
 
             PROCINC_idx = idx;
 

@@ -49,79 +49,79 @@ namespace DbUpgradeUtils.dbCheck713
                           {
                           // lMaxLen is always lEndPos - lBegPos (8 - 0 = 8). lPrec is a separate
                           // value, 10 here, while Deleted uses 5.
-                          siColId =    (short)1,
+                          siColId =    1,
                           szName =     "PtSDoseH",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)0,
-                          lEndPos =    (long)8,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    0,
+                          lEndPos =    8,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)2,
+                          siColId =    2,
                           szName =     "PtSDose",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)10,
-                          lEndPos =    (long)18,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    10,
+                          lEndPos =    18,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)3,
+                          siColId =    3,
                           szName =     "PtSDrug",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)20,
-                          lEndPos =    (long)28,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    20,
+                          lEndPos =    28,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)4,
+                          siColId =    4,
                           szName =     "EntryTime",
-                          siType =     (short)12,
-                          lPrec =      (long)1,
-                          lBegPos =    (long)30,
-                          lEndPos =    (long)38,
-                          lMaxLen =    (long)8
+                          siType =     12,
+                          lPrec =      1,
+                          lBegPos =    30,
+                          lEndPos =    38,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)5,
+                          siColId =    5,
                           szName =     "Amount",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)40,
-                          lEndPos =    (long)48,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    40,
+                          lEndPos =    48,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)6,
+                          siColId =    6,
                           szName =     "Deleted",
-                          siType =     (short)2,
-                          lPrec =      (long)5,
-                          lBegPos =    (long)50,
-                          lEndPos =    (long)58,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      5,
+                          lBegPos =    50,
+                          lEndPos =    58,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)7,
+                          siColId =    7,
                           szName =     "Audit",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)60,
-                          lEndPos =    (long)68,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    60,
+                          lEndPos =    68,
+                          lMaxLen =    8
                           }
             };
       //##########PTSDOSEH_col END
@@ -135,12 +135,12 @@ namespace DbUpgradeUtils.dbCheck713
                           // lKeyLen is 10, which matches the key column's lPrec rather than its
                           // 8-byte lMaxLen. siColIdxId { 1 } names column PtSDoseH by siColId.
                           szTableName =  "PTSDOSEH",
-                          siIdxId =      (short)1,
+                          siIdxId =      1,
                           szName =       "PTSDOSEH_PRIMARY",
-                          siPrimary =    (short)1, 
-                          siUnique =     (short)1,  
-                          siFldsInKey =  (short)1, 
-                          lKeyLen =      (long) 10,    
+                          siPrimary =    1, 
+                          siUnique =     1,  
+                          siFldsInKey =  1, 
+                          lKeyLen =      10,    
                           siColIdxId =   new short[] { 1 }
                           },
 
@@ -154,12 +154,12 @@ namespace DbUpgradeUtils.dbCheck713
                     new stHdrOO4Otbl()            
                           {
                           szTableName =  "PTSDOSEH",
-                          siNumCol =     (short)7,
-                          lRecSize =     (long)70,
-                          lBufSize =     (long)106,       
+                          siNumCol =     7,
+                          lRecSize =     70,
+                          lBufSize =     106,       
                           pColumn =      PTSDOSEH_col,
-                          siNumIdx =     (short)1,   
-                          siPrimaryIdx = (short)0,
+                          siNumIdx =     1,   
+                          siPrimaryIdx = 0,
                           pIndex =       PTSDOSEH_idx
                           };
     }

@@ -47,189 +47,189 @@ namespace DbUpgradeUtils.dbCheck713
                           {
                           // lMaxLen equals lEndPos - lBegPos for every column here. ShortName, for
                           // example, is 179 - 163 = 16 with lPrec 15.
-                          siColId =    (short)1,
+                          siColId =    1,
                           szName =     "PtSDrug",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)0,
-                          lEndPos =    (long)8,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    0,
+                          lEndPos =    8,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)2,
+                          siColId =    2,
                           szName =     "Appointment",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)10,
-                          lEndPos =    (long)18,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    10,
+                          lEndPos =    18,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)3,
+                          siColId =    3,
                           szName =     "Drug",
-                          siType =     (short)96,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)20,
-                          lEndPos =    (long)31,
-                          lMaxLen =    (long)11
+                          siType =     96,
+                          lPrec =      10,
+                          lBegPos =    20,
+                          lEndPos =    31,
+                          lMaxLen =    11
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)4,
+                          siColId =    4,
                           szName =     "AnesUnit",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)33,
-                          lEndPos =    (long)41,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    33,
+                          lEndPos =    41,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)5,
+                          siColId =    5,
                           szName =     "AnesDelv",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)43,
-                          lEndPos =    (long)51,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    43,
+                          lEndPos =    51,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)6,
+                          siColId =    6,
                           szName =     "AnesGaug",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)53,
-                          lEndPos =    (long)61,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    53,
+                          lEndPos =    61,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)7,
+                          siColId =    7,
                           szName =     "Deleted",
-                          siType =     (short)2,
-                          lPrec =      (long)5,
-                          lBegPos =    (long)63,
-                          lEndPos =    (long)71,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      5,
+                          lBegPos =    63,
+                          lEndPos =    71,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)8,
+                          siColId =    8,
                           szName =     "Audit",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)73,
-                          lEndPos =    (long)81,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    73,
+                          lEndPos =    81,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)9,
+                          siColId =    9,
                           szName =     "Order",
-                          siType =     (short)2,
-                          lPrec =      (long)5,
-                          lBegPos =    (long)83,
-                          lEndPos =    (long)91,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      5,
+                          lBegPos =    83,
+                          lEndPos =    91,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)10,
+                          siColId =    10,
                           szName =     "OtherDrug",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)93,
-                          lEndPos =    (long)101,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    93,
+                          lEndPos =    101,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)11,
+                          siColId =    11,
                           szName =     "Waste",
-                          siType =     (short)2,
-                          lPrec =      (long)5,
-                          lBegPos =    (long)103,
-                          lEndPos =    (long)111,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      5,
+                          lBegPos =    103,
+                          lEndPos =    111,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)12,
+                          siColId =    12,
                           szName =     "WasteAmount",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)113,
-                          lEndPos =    (long)121,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    113,
+                          lEndPos =    121,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)13,
+                          siColId =    13,
                           szName =     "WasteDeleted",
-                          siType =     (short)2,
-                          lPrec =      (long)5,
-                          lBegPos =    (long)123,
-                          lEndPos =    (long)131,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      5,
+                          lBegPos =    123,
+                          lEndPos =    131,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)14,
+                          siColId =    14,
                           szName =     "WasteAudit",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)133,
-                          lEndPos =    (long)141,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    133,
+                          lEndPos =    141,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)15,
+                          siColId =    15,
                           szName =     "SDrugHType",
-                          siType =     (short)2,
-                          lPrec =      (long)5,
-                          lBegPos =    (long)143,
-                          lEndPos =    (long)151,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      5,
+                          lBegPos =    143,
+                          lEndPos =    151,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)16,
+                          siColId =    16,
                           szName =     "IsContinued",
-                          siType =     (short)2,
-                          lPrec =      (long)5,
-                          lBegPos =    (long)153,
-                          lEndPos =    (long)161,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      5,
+                          lBegPos =    153,
+                          lEndPos =    161,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)17,
+                          siColId =    17,
                           szName =     "ShortName",
-                          siType =     (short)1,
-                          lPrec =      (long)15,
-                          lBegPos =    (long)163,
-                          lEndPos =    (long)179,
-                          lMaxLen =    (long)16
+                          siType =     1,
+                          lPrec =      15,
+                          lBegPos =    163,
+                          lEndPos =    179,
+                          lMaxLen =    16
                           }
             };
       //##########PTSDRUG_col END
@@ -246,24 +246,24 @@ namespace DbUpgradeUtils.dbCheck713
                           // 2 } is Appointment, and it is non-unique, so many rows may share one
                           // appointment.
                           szTableName =  "PTSDRUG",
-                          siIdxId =      (short)1,
+                          siIdxId =      1,
                           szName =       "PTSDRUG_APPTKEY",
-                          siPrimary =    (short)0, 
-                          siUnique =     (short)0,  
-                          siFldsInKey =  (short)1, 
-                          lKeyLen =      (long) 10,    
+                          siPrimary =    0, 
+                          siUnique =     0,  
+                          siFldsInKey =  1, 
+                          lKeyLen =      10,    
                           siColIdxId =   new short[] { 2 }
                           },
 
                     new stHdrOO4Oindex()
                           {
                           szTableName =  "PTSDRUG",
-                          siIdxId =      (short)2,
+                          siIdxId =      2,
                           szName =       "PTSDRUG_PRIMARY",
-                          siPrimary =    (short)1, 
-                          siUnique =     (short)1,  
-                          siFldsInKey =  (short)1, 
-                          lKeyLen =      (long) 10,    
+                          siPrimary =    1, 
+                          siUnique =     1,  
+                          siFldsInKey =  1, 
+                          lKeyLen =      10,    
                           siColIdxId =   new short[] { 1 }
                           },
 
@@ -277,12 +277,12 @@ namespace DbUpgradeUtils.dbCheck713
                     new stHdrOO4Otbl()            
                           {
                           szTableName =  "PTSDRUG",
-                          siNumCol =     (short)17,
-                          lRecSize =     (long)181,
-                          lBufSize =     (long)270,       
+                          siNumCol =     17,
+                          lRecSize =     181,
+                          lBufSize =     270,       
                           pColumn =      PTSDRUG_col,
-                          siNumIdx =     (short)2,   
-                          siPrimaryIdx = (short)1,
+                          siNumIdx =     2,   
+                          siPrimaryIdx = 1,
                           pIndex =       PTSDRUG_idx
                           };
     }

@@ -47,200 +47,200 @@ namespace DbUpgradeUtils.dbCheck713
                           {
                           // Column 1 is the primary key column. Its id is what PTSDRUGH_PRIMARY's
                           // siColIdxId { 1 } refers to.
-                          siColId =    (short)1,
+                          siColId =    1,
                           szName =     "PtSDrugH",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)0,
-                          lEndPos =    (long)8,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    0,
+                          lEndPos =    8,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)2,
+                          siColId =    2,
                           szName =     "PtSDrug",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)10,
-                          lEndPos =    (long)18,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    10,
+                          lEndPos =    18,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)3,
+                          siColId =    3,
                           szName =     "Appointment",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)20,
-                          lEndPos =    (long)28,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    20,
+                          lEndPos =    28,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)4,
+                          siColId =    4,
                           szName =     "Drug",
-                          siType =     (short)96,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)30,
-                          lEndPos =    (long)41,
-                          lMaxLen =    (long)11
+                          siType =     96,
+                          lPrec =      10,
+                          lBegPos =    30,
+                          lEndPos =    41,
+                          lMaxLen =    11
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)5,
+                          siColId =    5,
                           szName =     "AnesUnit",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)43,
-                          lEndPos =    (long)51,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    43,
+                          lEndPos =    51,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)6,
+                          siColId =    6,
                           szName =     "AnesDelv",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)53,
-                          lEndPos =    (long)61,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    53,
+                          lEndPos =    61,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)7,
+                          siColId =    7,
                           szName =     "AnesGaug",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)63,
-                          lEndPos =    (long)71,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    63,
+                          lEndPos =    71,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)8,
+                          siColId =    8,
                           szName =     "Deleted",
-                          siType =     (short)2,
-                          lPrec =      (long)5,
-                          lBegPos =    (long)73,
-                          lEndPos =    (long)81,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      5,
+                          lBegPos =    73,
+                          lEndPos =    81,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)9,
+                          siColId =    9,
                           szName =     "Audit",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)83,
-                          lEndPos =    (long)91,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    83,
+                          lEndPos =    91,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)10,
+                          siColId =    10,
                           szName =     "Order",
-                          siType =     (short)2,
-                          lPrec =      (long)5,
-                          lBegPos =    (long)93,
-                          lEndPos =    (long)101,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      5,
+                          lBegPos =    93,
+                          lEndPos =    101,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)11,
+                          siColId =    11,
                           szName =     "OtherDrug",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)103,
-                          lEndPos =    (long)111,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    103,
+                          lEndPos =    111,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)12,
+                          siColId =    12,
                           szName =     "Waste",
-                          siType =     (short)2,
-                          lPrec =      (long)5,
-                          lBegPos =    (long)113,
-                          lEndPos =    (long)121,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      5,
+                          lBegPos =    113,
+                          lEndPos =    121,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)13,
+                          siColId =    13,
                           szName =     "WasteAmount",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)123,
-                          lEndPos =    (long)131,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    123,
+                          lEndPos =    131,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)14,
+                          siColId =    14,
                           szName =     "WasteDeleted",
-                          siType =     (short)2,
-                          lPrec =      (long)5,
-                          lBegPos =    (long)133,
-                          lEndPos =    (long)141,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      5,
+                          lBegPos =    133,
+                          lEndPos =    141,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)15,
+                          siColId =    15,
                           szName =     "WasteAudit",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)143,
-                          lEndPos =    (long)151,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    143,
+                          lEndPos =    151,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)16,
+                          siColId =    16,
                           szName =     "SDrugHType",
-                          siType =     (short)2,
-                          lPrec =      (long)5,
-                          lBegPos =    (long)153,
-                          lEndPos =    (long)161,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      5,
+                          lBegPos =    153,
+                          lEndPos =    161,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)17,
+                          siColId =    17,
                           szName =     "IsContinued",
-                          siType =     (short)2,
-                          lPrec =      (long)5,
-                          lBegPos =    (long)163,
-                          lEndPos =    (long)171,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      5,
+                          lBegPos =    163,
+                          lEndPos =    171,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)18,
+                          siColId =    18,
                           szName =     "ShortName",
-                          siType =     (short)1,
-                          lPrec =      (long)15,
-                          lBegPos =    (long)173,
-                          lEndPos =    (long)189,
-                          lMaxLen =    (long)16
+                          siType =     1,
+                          lPrec =      15,
+                          lBegPos =    173,
+                          lEndPos =    189,
+                          lMaxLen =    16
                           }
             };
       //##########PTSDRUGH_col END
@@ -256,36 +256,36 @@ namespace DbUpgradeUtils.dbCheck713
                           // (Appointment) and PTSDRUGKEY on column 2 (PtSDrug); both are
                           // non-unique. siNumIdx must stay 3.
                           szTableName =  "PTSDRUGH",
-                          siIdxId =      (short)1,
+                          siIdxId =      1,
                           szName =       "PTSDRUGH_APPTKEY",
-                          siPrimary =    (short)0, 
-                          siUnique =     (short)0,  
-                          siFldsInKey =  (short)1, 
-                          lKeyLen =      (long) 10,    
+                          siPrimary =    0, 
+                          siUnique =     0,  
+                          siFldsInKey =  1, 
+                          lKeyLen =      10,    
                           siColIdxId =   new short[] { 3 }
                           },
 
                     new stHdrOO4Oindex()
                           {
                           szTableName =  "PTSDRUGH",
-                          siIdxId =      (short)2,
+                          siIdxId =      2,
                           szName =       "PTSDRUGH_PRIMARY",
-                          siPrimary =    (short)1, 
-                          siUnique =     (short)1,  
-                          siFldsInKey =  (short)1, 
-                          lKeyLen =      (long) 10,    
+                          siPrimary =    1, 
+                          siUnique =     1,  
+                          siFldsInKey =  1, 
+                          lKeyLen =      10,    
                           siColIdxId =   new short[] { 1 }
                           },
 
                     new stHdrOO4Oindex()
                           {
                           szTableName =  "PTSDRUGH",
-                          siIdxId =      (short)3,
+                          siIdxId =      3,
                           szName =       "PTSDRUGH_PTSDRUGKEY",
-                          siPrimary =    (short)0, 
-                          siUnique =     (short)0,  
-                          siFldsInKey =  (short)1, 
-                          lKeyLen =      (long) 10,    
+                          siPrimary =    0, 
+                          siUnique =     0,  
+                          siFldsInKey =  1, 
+                          lKeyLen =      10,    
                           siColIdxId =   new short[] { 2 }
                           },
 
@@ -299,12 +299,12 @@ namespace DbUpgradeUtils.dbCheck713
                     new stHdrOO4Otbl()            
                           {
                           szTableName =  "PTSDRUGH",
-                          siNumCol =     (short)18,
-                          lRecSize =     (long)191,
-                          lBufSize =     (long)286,       
+                          siNumCol =     18,
+                          lRecSize =     191,
+                          lBufSize =     286,       
                           pColumn =      PTSDRUGH_col,
-                          siNumIdx =     (short)3,   
-                          siPrimaryIdx = (short)1,
+                          siNumIdx =     3,   
+                          siPrimaryIdx = 1,
                           pIndex =       PTSDRUGH_idx
                           };
     }

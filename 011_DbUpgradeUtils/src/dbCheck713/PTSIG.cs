@@ -45,35 +45,35 @@ namespace DbUpgradeUtils.dbCheck713
                           {
                           // Key column. The only index, PTSIG_PRIMARY, references it as siColId 1
                           // with lKeyLen 10.
-                          siColId =    (short)1,
+                          siColId =    1,
                           szName =     "PtSig",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)0,
-                          lEndPos =    (long)8,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    0,
+                          lEndPos =    8,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)2,
+                          siColId =    2,
                           szName =     "SIGNATURE",
-                          siType =     (short)113,
-                          lPrec =      (long)1,
-                          lBegPos =    (long)10,
-                          lEndPos =    (long)494,
-                          lMaxLen =    (long)484
+                          siType =     113,
+                          lPrec =      1,
+                          lBegPos =    10,
+                          lEndPos =    494,
+                          lMaxLen =    484
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)3,
+                          siColId =    3,
                           szName =     "Denied",
-                          siType =     (short)2,
-                          lPrec =      (long)5,
-                          lBegPos =    (long)496,
-                          lEndPos =    (long)504,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      5,
+                          lBegPos =    496,
+                          lEndPos =    504,
+                          lMaxLen =    8
                           }
             };
       //##########PTSIG_col END
@@ -87,12 +87,12 @@ namespace DbUpgradeUtils.dbCheck713
                           // This is the only index, so siPrimaryIdx is 0, its zero-based list
                           // position.
                           szTableName =  "PTSIG",
-                          siIdxId =      (short)1,
+                          siIdxId =      1,
                           szName =       "PTSIG_PRIMARY",
-                          siPrimary =    (short)1, 
-                          siUnique =     (short)1,  
-                          siFldsInKey =  (short)1, 
-                          lKeyLen =      (long) 10,    
+                          siPrimary =    1, 
+                          siUnique =     1,  
+                          siFldsInKey =  1, 
+                          lKeyLen =      10,    
                           siColIdxId =   new short[] { 1 }
                           },
 
@@ -106,12 +106,12 @@ namespace DbUpgradeUtils.dbCheck713
                     new stHdrOO4Otbl()            
                           {
                           szTableName =  "PTSIG",
-                          siNumCol =     (short)3,
-                          lRecSize =     (long)506,
-                          lBufSize =     (long)514,       
+                          siNumCol =     3,
+                          lRecSize =     506,
+                          lBufSize =     514,       
                           pColumn =      PTSIG_col,
-                          siNumIdx =     (short)1,   
-                          siPrimaryIdx = (short)0,
+                          siNumIdx =     1,   
+                          siPrimaryIdx = 0,
                           pIndex =       PTSIG_idx
                           };
     }

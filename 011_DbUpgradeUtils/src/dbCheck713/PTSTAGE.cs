@@ -44,68 +44,68 @@ namespace DbUpgradeUtils.dbCheck713
                           {
                           // lMaxLen equals lEndPos - lBegPos for each column, for example 8 - 0 =
                           // 8 here.
-                          siColId =    (short)1,
+                          siColId =    1,
                           szName =     "PtStage",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)0,
-                          lEndPos =    (long)8,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    0,
+                          lEndPos =    8,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)2,
+                          siColId =    2,
                           szName =     "Appointment",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)10,
-                          lEndPos =    (long)18,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    10,
+                          lEndPos =    18,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)3,
+                          siColId =    3,
                           szName =     "StageSet",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)20,
-                          lEndPos =    (long)28,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    20,
+                          lEndPos =    28,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)4,
+                          siColId =    4,
                           szName =     "StageCode",
-                          siType =     (short)96,
-                          lPrec =      (long)1,
-                          lBegPos =    (long)30,
-                          lEndPos =    (long)32,
-                          lMaxLen =    (long)2
+                          siType =     96,
+                          lPrec =      1,
+                          lBegPos =    30,
+                          lEndPos =    32,
+                          lMaxLen =    2
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)5,
+                          siColId =    5,
                           szName =     "StageStart",
-                          siType =     (short)12,
-                          lPrec =      (long)1,
-                          lBegPos =    (long)34,
-                          lEndPos =    (long)42,
-                          lMaxLen =    (long)8
+                          siType =     12,
+                          lPrec =      1,
+                          lBegPos =    34,
+                          lEndPos =    42,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)6,
+                          siColId =    6,
                           szName =     "Audit",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)44,
-                          lEndPos =    (long)52,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    44,
+                          lEndPos =    52,
+                          lMaxLen =    8
                           }
             };
       //##########PTSTAGE_col END
@@ -121,24 +121,24 @@ namespace DbUpgradeUtils.dbCheck713
                           // than by siIdxId. Swapping the entries would require changing
                           // siPrimaryIdx to 0.
                           szTableName =  "PTSTAGE",
-                          siIdxId =      (short)1,
+                          siIdxId =      1,
                           szName =       "PTSTAGE_APPTKEY",
-                          siPrimary =    (short)0, 
-                          siUnique =     (short)0,  
-                          siFldsInKey =  (short)1, 
-                          lKeyLen =      (long) 10,    
+                          siPrimary =    0, 
+                          siUnique =     0,  
+                          siFldsInKey =  1, 
+                          lKeyLen =      10,    
                           siColIdxId =   new short[] { 2 }
                           },
 
                     new stHdrOO4Oindex()
                           {
                           szTableName =  "PTSTAGE",
-                          siIdxId =      (short)2,
+                          siIdxId =      2,
                           szName =       "PTSTAGE_PRIMARY",
-                          siPrimary =    (short)1, 
-                          siUnique =     (short)1,  
-                          siFldsInKey =  (short)1, 
-                          lKeyLen =      (long) 10,    
+                          siPrimary =    1, 
+                          siUnique =     1,  
+                          siFldsInKey =  1, 
+                          lKeyLen =      10,    
                           siColIdxId =   new short[] { 1 }
                           },
 
@@ -152,12 +152,12 @@ namespace DbUpgradeUtils.dbCheck713
                     new stHdrOO4Otbl()            
                           {
                           szTableName =  "PTSTAGE",
-                          siNumCol =     (short)6,
-                          lRecSize =     (long)54,
-                          lBufSize =     (long)74,       
+                          siNumCol =     6,
+                          lRecSize =     54,
+                          lBufSize =     74,       
                           pColumn =      PTSTAGE_col,
-                          siNumIdx =     (short)2,   
-                          siPrimaryIdx = (short)1,
+                          siNumIdx =     2,   
+                          siPrimaryIdx = 1,
                           pIndex =       PTSTAGE_idx
                           };
     }

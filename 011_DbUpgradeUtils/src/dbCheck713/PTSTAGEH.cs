@@ -44,79 +44,79 @@ namespace DbUpgradeUtils.dbCheck713
                     new stHdrOO4Ocol()
                           {
                           // Key column of PTSTAGEH_PRIMARY, referenced as siColIdxId { 1 }.
-                          siColId =    (short)1,
+                          siColId =    1,
                           szName =     "PtStageH",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)0,
-                          lEndPos =    (long)8,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    0,
+                          lEndPos =    8,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)2,
+                          siColId =    2,
                           szName =     "PtStage",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)10,
-                          lEndPos =    (long)18,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    10,
+                          lEndPos =    18,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)3,
+                          siColId =    3,
                           szName =     "Appointment",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)20,
-                          lEndPos =    (long)28,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    20,
+                          lEndPos =    28,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)4,
+                          siColId =    4,
                           szName =     "StageSet",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)30,
-                          lEndPos =    (long)38,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    30,
+                          lEndPos =    38,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)5,
+                          siColId =    5,
                           szName =     "StageCode",
-                          siType =     (short)96,
-                          lPrec =      (long)1,
-                          lBegPos =    (long)40,
-                          lEndPos =    (long)42,
-                          lMaxLen =    (long)2
+                          siType =     96,
+                          lPrec =      1,
+                          lBegPos =    40,
+                          lEndPos =    42,
+                          lMaxLen =    2
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)6,
+                          siColId =    6,
                           szName =     "StageStart",
-                          siType =     (short)12,
-                          lPrec =      (long)1,
-                          lBegPos =    (long)44,
-                          lEndPos =    (long)52,
-                          lMaxLen =    (long)8
+                          siType =     12,
+                          lPrec =      1,
+                          lBegPos =    44,
+                          lEndPos =    52,
+                          lMaxLen =    8
                           },
 
                     new stHdrOO4Ocol()
                           {
-                          siColId =    (short)7,
+                          siColId =    7,
                           szName =     "Audit",
-                          siType =     (short)2,
-                          lPrec =      (long)10,
-                          lBegPos =    (long)54,
-                          lEndPos =    (long)62,
-                          lMaxLen =    (long)8
+                          siType =     2,
+                          lPrec =      10,
+                          lBegPos =    54,
+                          lEndPos =    62,
+                          lMaxLen =    8
                           }
             };
       //##########PTSTAGEH_col END
@@ -133,36 +133,36 @@ namespace DbUpgradeUtils.dbCheck713
                           // uses lKeyLen 10, matching the key column's lPrec rather than its
                           // 8-byte lMaxLen.
                           szTableName =  "PTSTAGEH",
-                          siIdxId =      (short)1,
+                          siIdxId =      1,
                           szName =       "PTSTAGEH_APPTKEY",
-                          siPrimary =    (short)0, 
-                          siUnique =     (short)0,  
-                          siFldsInKey =  (short)1, 
-                          lKeyLen =      (long) 10,    
+                          siPrimary =    0, 
+                          siUnique =     0,  
+                          siFldsInKey =  1, 
+                          lKeyLen =      10,    
                           siColIdxId =   new short[] { 3 }
                           },
 
                     new stHdrOO4Oindex()
                           {
                           szTableName =  "PTSTAGEH",
-                          siIdxId =      (short)2,
+                          siIdxId =      2,
                           szName =       "PTSTAGEH_PRIMARY",
-                          siPrimary =    (short)1, 
-                          siUnique =     (short)1,  
-                          siFldsInKey =  (short)1, 
-                          lKeyLen =      (long) 10,    
+                          siPrimary =    1, 
+                          siUnique =     1,  
+                          siFldsInKey =  1, 
+                          lKeyLen =      10,    
                           siColIdxId =   new short[] { 1 }
                           },
 
                     new stHdrOO4Oindex()
                           {
                           szTableName =  "PTSTAGEH",
-                          siIdxId =      (short)3,
+                          siIdxId =      3,
                           szName =       "PTSTAGEH_PTSTAGEKEY",
-                          siPrimary =    (short)0, 
-                          siUnique =     (short)0,  
-                          siFldsInKey =  (short)1, 
-                          lKeyLen =      (long) 10,    
+                          siPrimary =    0, 
+                          siUnique =     0,  
+                          siFldsInKey =  1, 
+                          lKeyLen =      10,    
                           siColIdxId =   new short[] { 2 }
                           },
 
@@ -176,12 +176,12 @@ namespace DbUpgradeUtils.dbCheck713
                     new stHdrOO4Otbl()            
                           {
                           szTableName =  "PTSTAGEH",
-                          siNumCol =     (short)7,
-                          lRecSize =     (long)64,
-                          lBufSize =     (long)90,       
+                          siNumCol =     7,
+                          lRecSize =     64,
+                          lBufSize =     90,       
                           pColumn =      PTSTAGEH_col,
-                          siNumIdx =     (short)3,   
-                          siPrimaryIdx = (short)1,
+                          siNumIdx =     3,   
+                          siPrimaryIdx = 1,
                           pIndex =       PTSTAGEH_idx
                           };
     }
