@@ -24,7 +24,7 @@ namespace DbUpgradeUtils.dbCheck202401
         {
 
 			HISTORY_AR_GLOBAL_TEMP4_col  = new List<stHdrOO4Ocol>{
-				 new stHdrOO4Ocol() { siColId = (int)1, szName = "History",lPrec = (long)10,lBegPos = (long)0,lEndPos = (long)8,lMaxLen = (long)8,siType = (int)2 }}; 
+				 new stHdrOO4Ocol() { siColId = 1, szName = "History",lPrec = 10,lBegPos = 0,lEndPos = 8,lMaxLen = 8,siType = 2 }}; 
 
 
 
@@ -32,12 +32,12 @@ namespace DbUpgradeUtils.dbCheck202401
 			// first. lRecSize is 8 + 2 = 10.
 			HISTORY_AR_GLOBAL_TEMP4_tab = new stHdrOO4Otbl {
 				szTableName     = "HISTORY_AR_GLOBAL_TEMP4",
-				siNumCol   = (int)1,
-				lRecSize = (long)10,
-				lBufSize = (long)10,
+				siNumCol   = 1,
+				lRecSize = 10,
+				lBufSize = 10,
 				pColumn = HISTORY_AR_GLOBAL_TEMP4_col,
-				siNumIdx = (int)0,
-				siPrimaryIdx = (int)0,
+				siNumIdx = 0,
+				siPrimaryIdx = 0,
 				pIndex = null
 				};
         }

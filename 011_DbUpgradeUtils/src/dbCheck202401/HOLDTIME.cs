@@ -23,17 +23,17 @@ namespace DbUpgradeUtils.dbCheck202401
 			// Description and DisplayDesc are type 1 with lPrec 30, so each takes 31 bytes. Later
 			// positions shift by that width plus the 2-byte gap.
 			HOLDTIME_col  = new List<stHdrOO4Ocol>{
-				 new stHdrOO4Ocol() { siColId = (int)1, szName = "HoldTime",lPrec = (long)10,lBegPos = (long)0,lEndPos = (long)8,lMaxLen = (long)8,siType = (int)2 }, 
-				 new stHdrOO4Ocol() { siColId = (int)2, szName = "Description",lPrec = (long)30,lBegPos = (long)10,lEndPos = (long)41,lMaxLen = (long)31,siType = (int)1 }, 
-				 new stHdrOO4Ocol() { siColId = (int)3, szName = "DisplayDesc",lPrec = (long)30,lBegPos = (long)43,lEndPos = (long)74,lMaxLen = (long)31,siType = (int)1 }, 
-				 new stHdrOO4Ocol() { siColId = (int)4, szName = "Color",lPrec = (long)10,lBegPos = (long)76,lEndPos = (long)84,lMaxLen = (long)8,siType = (int)2 }, 
-				 new stHdrOO4Ocol() { siColId = (int)5, szName = "ReleaseDays",lPrec = (long)5,lBegPos = (long)86,lEndPos = (long)94,lMaxLen = (long)8,siType = (int)2 }, 
-				 new stHdrOO4Ocol() { siColId = (int)6, szName = "ReleaseTime",lPrec = (long)10,lBegPos = (long)96,lEndPos = (long)104,lMaxLen = (long)8,siType = (int)2 }}; 
+				 new stHdrOO4Ocol() { siColId = 1, szName = "HoldTime",lPrec = 10,lBegPos = 0,lEndPos = 8,lMaxLen = 8,siType = 2 }, 
+				 new stHdrOO4Ocol() { siColId = 2, szName = "Description",lPrec = 30,lBegPos = 10,lEndPos = 41,lMaxLen = 31,siType = 1 }, 
+				 new stHdrOO4Ocol() { siColId = 3, szName = "DisplayDesc",lPrec = 30,lBegPos = 43,lEndPos = 74,lMaxLen = 31,siType = 1 }, 
+				 new stHdrOO4Ocol() { siColId = 4, szName = "Color",lPrec = 10,lBegPos = 76,lEndPos = 84,lMaxLen = 8,siType = 2 }, 
+				 new stHdrOO4Ocol() { siColId = 5, szName = "ReleaseDays",lPrec = 5,lBegPos = 86,lEndPos = 94,lMaxLen = 8,siType = 2 }, 
+				 new stHdrOO4Ocol() { siColId = 6, szName = "ReleaseTime",lPrec = 10,lBegPos = 96,lEndPos = 104,lMaxLen = 8,siType = 2 }}; 
 
 			List<stHdrOO4Oindex> indexes = new List<stHdrOO4Oindex>();
 
 					// The key is column 1, HoldTime, one column with lKeyLen 10.
-					indexes.Add(new stHdrOO4Oindex() { szTableName = "HOLDTIME", siIdxId = (int)1,szName = "HOLDTIME_PRIMARY",siPrimary = (int)1,siUnique = (int)1,siFldsInKey = (int)1,lKeyLen = (long)10,siColIdxId = new short[] { (short)1 }}); 
+					indexes.Add(new stHdrOO4Oindex() { szTableName = "HOLDTIME", siIdxId = 1,szName = "HOLDTIME_PRIMARY",siPrimary = 1,siUnique = 1,siFldsInKey = 1,lKeyLen = 10,siColIdxId = new short[] { 1 }}); 
 
 			HOLDTIME_idx = indexes;
 
@@ -41,12 +41,12 @@ namespace DbUpgradeUtils.dbCheck202401
 			// index above.
 			HOLDTIME_tab = new stHdrOO4Otbl {
 				szTableName     = "HOLDTIME",
-				siNumCol   = (int)6,
-				lRecSize = (long)106,
-				lBufSize = (long)130,
+				siNumCol   = 6,
+				lRecSize = 106,
+				lBufSize = 130,
 				pColumn = HOLDTIME_col,
-				siNumIdx = (int)1,
-				siPrimaryIdx = (int)0,
+				siNumIdx = 1,
+				siPrimaryIdx = 0,
 				pIndex = HOLDTIME_idx
 				};
         }

@@ -37,7 +37,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 1,
                     szName = "LabSItem",
                     siType = 2,
-                    lPrec = (long)10,
+                    lPrec = 10,
                     lBegPos = 0,
                     lEndPos = 8,
                     lMaxLen = 8
@@ -47,7 +47,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 2,
                     szName = "LabOrder",
                     siType = 2,
-                    lPrec = (long)10,
+                    lPrec = 10,
                     lBegPos = 10,
                     lEndPos = 18,
                     lMaxLen = 8
@@ -57,7 +57,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 3,
                     szName = "Item",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 20,
                     lEndPos = 28,
                     lMaxLen = 8
@@ -67,7 +67,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 4,
                     szName = "Description",
                     siType = 96,
-                    lPrec = (long)30,
+                    lPrec = 30,
                     lBegPos = 30,
                     lEndPos = 61,
                     lMaxLen = 31
@@ -77,7 +77,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 5,
                     szName = "Deleted",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 63,
                     lEndPos = 71,
                     lMaxLen = 8
@@ -87,7 +87,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 6,
                     szName = "Audit",
                     siType = 2,
-                    lPrec = (long)10,
+                    lPrec = 10,
                     lBegPos = 73,
                     lEndPos = 81,
                     lMaxLen = 8
@@ -106,7 +106,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siPrimary = 0,
                     siUnique = 0,
                     siFldsInKey = 2,
-                    lKeyLen = (long)20,
+                    lKeyLen = 20,
                     siColIdxId = new short[] {2,3}
                 },
                 new stHdrOO4Oindex
@@ -117,7 +117,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siPrimary = 1,
                     siUnique = 1,
                     siFldsInKey = 1,
-                    lKeyLen = (long)10,
+                    lKeyLen = 10,
                     siColIdxId = new short[] {1}
                 }
             };

@@ -35,7 +35,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 1,
                     szName = "LabSItH",
                     siType = 2,
-                    lPrec = (long)10,
+                    lPrec = 10,
                     lBegPos = 0,
                     lEndPos = 8,
                     lMaxLen = 8
@@ -45,7 +45,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 2,
                     szName = "LabSItem",
                     siType = 2,
-                    lPrec = (long)10,
+                    lPrec = 10,
                     lBegPos = 10,
                     lEndPos = 18,
                     lMaxLen = 8
@@ -55,7 +55,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 3,
                     szName = "LabOrder",
                     siType = 2,
-                    lPrec = (long)10,
+                    lPrec = 10,
                     lBegPos = 20,
                     lEndPos = 28,
                     lMaxLen = 8
@@ -65,7 +65,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 4,
                     szName = "Item",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 30,
                     lEndPos = 38,
                     lMaxLen = 8
@@ -75,7 +75,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 5,
                     szName = "Description",
                     siType = 96,
-                    lPrec = (long)30,
+                    lPrec = 30,
                     lBegPos = 40,
                     lEndPos = 71,
                     lMaxLen = 31
@@ -85,7 +85,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 6,
                     szName = "Deleted",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 73,
                     lEndPos = 81,
                     lMaxLen = 8
@@ -95,7 +95,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 7,
                     szName = "Audit",
                     siType = 2,
-                    lPrec = (long)10,
+                    lPrec = 10,
                     lBegPos = 83,
                     lEndPos = 91,
                     lMaxLen = 8
@@ -114,7 +114,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siPrimary = 0,
                     siUnique = 0,
                     siFldsInKey = 1,
-                    lKeyLen = (long)10,
+                    lKeyLen = 10,
                     siColIdxId = new short[] {7}
                 },
                 new stHdrOO4Oindex
@@ -125,7 +125,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siPrimary = 0,
                     siUnique = 0,
                     siFldsInKey = 1,
-                    lKeyLen = (long)10,
+                    lKeyLen = 10,
                     siColIdxId = new short[] {3}
                 },
                 new stHdrOO4Oindex
@@ -136,7 +136,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siPrimary = 1,
                     siUnique = 1,
                     siFldsInKey = 1,
-                    lKeyLen = (long)10,
+                    lKeyLen = 10,
                     siColIdxId = new short[] {1}
                 }
             };

@@ -33,7 +33,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 1,
                     szName = "Patient",
                     siType = 2,
-                    lPrec = (long)10,
+                    lPrec = 10,
                     lBegPos = 0,
                     lEndPos = 8,
                     lMaxLen = 8
@@ -43,7 +43,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 2,
                     szName = "OrigRecNo",
                     siType = 2,
-                    lPrec = (long)10,
+                    lPrec = 10,
                     lBegPos = 10,
                     lEndPos = 18,
                     lMaxLen = 8
@@ -53,7 +53,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 3,
                     szName = "Audit",
                     siType = 2,
-                    lPrec = (long)10,
+                    lPrec = 10,
                     lBegPos = 20,
                     lEndPos = 28,
                     lMaxLen = 8
@@ -63,7 +63,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 4,
                     szName = "PtCaseId",
                     siType = 2,
-                    lPrec = (long)10,
+                    lPrec = 10,
                     lBegPos = 30,
                     lEndPos = 38,
                     lMaxLen = 8
@@ -81,7 +81,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siPrimary = 1,
                     siUnique = 1,
                     siFldsInKey = 2,
-                    lKeyLen = (long)20,
+                    lKeyLen = 20,
                     siColIdxId = new short[] {1,2}
                 }
             };

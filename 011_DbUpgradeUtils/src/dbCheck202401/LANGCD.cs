@@ -33,7 +33,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 1,
                     szName = "LangCd",
                     siType = 96,
-                    lPrec = (long)6,
+                    lPrec = 6,
                     lBegPos = 0,
                     lEndPos = 7,
                     lMaxLen = 7
@@ -43,7 +43,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 2,
                     szName = "Description",
                     siType = 1,
-                    lPrec = (long)30,
+                    lPrec = 30,
                     lBegPos = 9,
                     lEndPos = 40,
                     lMaxLen = 31
@@ -53,7 +53,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 3,
                     szName = "ISOCode",
                     siType = 96,
-                    lPrec = (long)3,
+                    lPrec = 3,
                     lBegPos = 42,
                     lEndPos = 46,
                     lMaxLen = 4
@@ -63,7 +63,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 4,
                     szName = "IsDeclined",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 48,
                     lEndPos = 56,
                     lMaxLen = 8
@@ -73,7 +73,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 5,
                     szName = "Default",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 58,
                     lEndPos = 66,
                     lMaxLen = 8
@@ -83,7 +83,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 6,
                     szName = "Inactive",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 68,
                     lEndPos = 76,
                     lMaxLen = 8
@@ -101,7 +101,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siPrimary = 1,
                     siUnique = 1,
                     siFldsInKey = 1,
-                    lKeyLen = (long)9,
+                    lKeyLen = 9,
                     siColIdxId = new short[] {1}
                 }
             };

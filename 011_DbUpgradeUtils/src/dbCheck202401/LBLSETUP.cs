@@ -36,7 +36,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 1,
                     szName = "LBLSETUP_AutoDec",
                     siType = 2,
-                    lPrec = (long)10,
+                    lPrec = 10,
                     lBegPos = 0,
                     lEndPos = 8,
                     lMaxLen = 8
@@ -46,7 +46,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 2,
                     szName = "LBLSETUP_Description",
                     siType = 96,
-                    lPrec = (long)50,
+                    lPrec = 50,
                     lBegPos = 10,
                     lEndPos = 61,
                     lMaxLen = 51
@@ -56,7 +56,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 3,
                     szName = "LBLSETUP_Flags",
                     siType = 2,
-                    lPrec = (long)10,
+                    lPrec = 10,
                     lBegPos = 63,
                     lEndPos = 71,
                     lMaxLen = 8
@@ -66,7 +66,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 4,
                     szName = "LBLSETUP_TopMgn",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 73,
                     lEndPos = 81,
                     lMaxLen = 8
@@ -76,7 +76,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 5,
                     szName = "LBLSETUP_BtmMgn",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 83,
                     lEndPos = 91,
                     lMaxLen = 8
@@ -86,7 +86,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 6,
                     szName = "LBLSETUP_LftMgn",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 93,
                     lEndPos = 101,
                     lMaxLen = 8
@@ -96,7 +96,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 7,
                     szName = "LBLSETUP_RghtMgn",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 103,
                     lEndPos = 111,
                     lMaxLen = 8
@@ -106,7 +106,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 8,
                     szName = "LBLSETUP_HrzMgn",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 113,
                     lEndPos = 121,
                     lMaxLen = 8
@@ -116,7 +116,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 9,
                     szName = "LBLSETUP_VerMgn",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 123,
                     lEndPos = 131,
                     lMaxLen = 8
@@ -126,7 +126,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 10,
                     szName = "LBLSETUP_Width",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 133,
                     lEndPos = 141,
                     lMaxLen = 8
@@ -136,7 +136,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 11,
                     szName = "LBLSETUP_Height",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 143,
                     lEndPos = 151,
                     lMaxLen = 8
@@ -146,7 +146,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 12,
                     szName = "LBLSETUP_Row",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 153,
                     lEndPos = 161,
                     lMaxLen = 8
@@ -156,7 +156,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 13,
                     szName = "LBLSETUP_Col",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 163,
                     lEndPos = 171,
                     lMaxLen = 8
@@ -166,7 +166,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 14,
                     szName = "LBLSETUP_TopInnerMgn",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 173,
                     lEndPos = 181,
                     lMaxLen = 8
@@ -176,7 +176,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 15,
                     szName = "LBLSETUP_BtmInnerMgn",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 183,
                     lEndPos = 191,
                     lMaxLen = 8
@@ -186,7 +186,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 16,
                     szName = "LBLSETUP_LftInnerMgn",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 193,
                     lEndPos = 201,
                     lMaxLen = 8
@@ -196,7 +196,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 17,
                     szName = "LBLSETUP_RghtInnerMgn",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 203,
                     lEndPos = 211,
                     lMaxLen = 8
@@ -206,7 +206,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 18,
                     szName = "LBLSETUP_Landscape",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 213,
                     lEndPos = 221,
                     lMaxLen = 8
@@ -225,7 +225,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siPrimary = 1,
                     siUnique = 1,
                     siFldsInKey = 1,
-                    lKeyLen = (long)10,
+                    lKeyLen = 10,
                     siColIdxId = new short[] {1}
                 }
             };

@@ -36,7 +36,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 1,
                     szName = "LBPayer",
                     siType = 96,
-                    lPrec = (long)6,
+                    lPrec = 6,
                     lBegPos = 0,
                     lEndPos = 7,
                     lMaxLen = 7
@@ -46,7 +46,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 2,
                     szName = "Description",
                     siType = 1,
-                    lPrec = (long)50,
+                    lPrec = 50,
                     lBegPos = 9,
                     lEndPos = 60,
                     lMaxLen = 51
@@ -56,7 +56,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 3,
                     szName = "Bank",
                     siType = 96,
-                    lPrec = (long)6,
+                    lPrec = 6,
                     lBegPos = 62,
                     lEndPos = 69,
                     lMaxLen = 7
@@ -66,7 +66,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 4,
                     szName = "Payment",
                     siType = 96,
-                    lPrec = (long)6,
+                    lPrec = 6,
                     lBegPos = 71,
                     lEndPos = 78,
                     lMaxLen = 7
@@ -76,7 +76,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 5,
                     szName = "Inactive",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 80,
                     lEndPos = 88,
                     lMaxLen = 8
@@ -86,7 +86,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 6,
                     szName = "DefaultFolder",
                     siType = 1,
-                    lPrec = (long)255,
+                    lPrec = 255,
                     lBegPos = 90,
                     lEndPos = 346,
                     lMaxLen = 256
@@ -96,7 +96,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 7,
                     szName = "FieldDelimeter",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 348,
                     lEndPos = 356,
                     lMaxLen = 8
@@ -106,7 +106,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 8,
                     szName = "DelimeterChar",
                     siType = 96,
-                    lPrec = (long)1,
+                    lPrec = 1,
                     lBegPos = 358,
                     lEndPos = 360,
                     lMaxLen = 2
@@ -116,7 +116,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 9,
                     szName = "HasHeader",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 362,
                     lEndPos = 370,
                     lMaxLen = 8
@@ -126,7 +126,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 10,
                     szName = "HeaderRows",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 372,
                     lEndPos = 380,
                     lMaxLen = 8
@@ -136,7 +136,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 11,
                     szName = "HeadDateRow",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 382,
                     lEndPos = 390,
                     lMaxLen = 8
@@ -146,7 +146,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 12,
                     szName = "HeadDateCol",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 392,
                     lEndPos = 400,
                     lMaxLen = 8
@@ -156,7 +156,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 13,
                     szName = "HeadTotalRow",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 402,
                     lEndPos = 410,
                     lMaxLen = 8
@@ -166,7 +166,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 14,
                     szName = "HeadTotalCol",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 412,
                     lEndPos = 420,
                     lMaxLen = 8
@@ -176,7 +176,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 15,
                     szName = "HeadTraceRow",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 422,
                     lEndPos = 430,
                     lMaxLen = 8
@@ -186,7 +186,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 16,
                     szName = "HeadTraceCol",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 432,
                     lEndPos = 440,
                     lMaxLen = 8
@@ -196,7 +196,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 17,
                     szName = "HeadAcctNoRow",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 442,
                     lEndPos = 450,
                     lMaxLen = 8
@@ -206,7 +206,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 18,
                     szName = "HeadAcctNoCol",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 452,
                     lEndPos = 460,
                     lMaxLen = 8
@@ -216,7 +216,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 19,
                     szName = "PatientCol",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 462,
                     lEndPos = 470,
                     lMaxLen = 8
@@ -226,7 +226,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 20,
                     szName = "DateCol",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 472,
                     lEndPos = 480,
                     lMaxLen = 8
@@ -236,7 +236,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 21,
                     szName = "AmountCol",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 482,
                     lEndPos = 490,
                     lMaxLen = 8
@@ -246,7 +246,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 22,
                     szName = "PmtCodeCol",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 492,
                     lEndPos = 500,
                     lMaxLen = 8
@@ -256,7 +256,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 23,
                     szName = "DescriptionCol",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 502,
                     lEndPos = 510,
                     lMaxLen = 8
@@ -266,7 +266,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 24,
                     szName = "ReferenceCol",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 512,
                     lEndPos = 520,
                     lMaxLen = 8
@@ -276,7 +276,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 25,
                     szName = "DateFormat",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 522,
                     lEndPos = 530,
                     lMaxLen = 8
@@ -286,7 +286,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 26,
                     szName = "DateDelimeter",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 532,
                     lEndPos = 540,
                     lMaxLen = 8
@@ -296,7 +296,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 27,
                     szName = "DateDelimeterChar",
                     siType = 96,
-                    lPrec = (long)1,
+                    lPrec = 1,
                     lBegPos = 542,
                     lEndPos = 544,
                     lMaxLen = 2
@@ -306,7 +306,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siColId = 28,
                     szName = "AmountFormat",
                     siType = 2,
-                    lPrec = (long)5,
+                    lPrec = 5,
                     lBegPos = 546,
                     lEndPos = 554,
                     lMaxLen = 8
@@ -324,7 +324,7 @@ namespace DbUpgradeUtils.dbCheck202401
                     siPrimary = 1,
                     siUnique = 1,
                     siFldsInKey = 1,
-                    lKeyLen = (long)9,
+                    lKeyLen = 9,
                     siColIdxId = new short[] {1}
                 }
             };

@@ -42,19 +42,19 @@ namespace DbUpgradeUtils.dbCheck202401
             // Moving or resizing one column shifts every position after it.
             OSVITMON_col = new List<stHdrOO4Ocol>() 
 			{
-			    new stHdrOO4Ocol(){siColId = 1, szName = @"VitMon",siType = (short)96, lPrec = 6,lBegPos = 0,lEndPos = 7,lMaxLen = 7 },
-			    new stHdrOO4Ocol(){siColId = 2, szName = @"Description",siType = (short)1, lPrec = 30,lBegPos = 9,lEndPos = 40,lMaxLen = 31 },
-			    new stHdrOO4Ocol(){siColId = 3, szName = @"IsMobile",siType = (short)2, lPrec = 5,lBegPos = 42,lEndPos = 50,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 4, szName = @"Interface",siType = (short)2, lPrec = 5,lBegPos = 52,lEndPos = 60,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 5, szName = @"SupportHeartRate",siType = (short)2, lPrec = 5,lBegPos = 62,lEndPos = 70,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 6, szName = @"SupportTemperature",siType = (short)2, lPrec = 5,lBegPos = 72,lEndPos = 80,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 7, szName = @"SupportRespRate",siType = (short)2, lPrec = 5,lBegPos = 82,lEndPos = 90,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 8, szName = @"SupportBloodPressure",siType = (short)2, lPrec = 5,lBegPos = 92,lEndPos = 100,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 9, szName = @"SupportSpO2",siType = (short)2, lPrec = 5,lBegPos = 102,lEndPos = 110,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 10, szName = @"SupportECO2",siType = (short)2, lPrec = 5,lBegPos = 112,lEndPos = 120,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 11, szName = @"SupportEKG",siType = (short)2, lPrec = 5,lBegPos = 122,lEndPos = 130,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 12, szName = @"SupportPanic",siType = (short)2, lPrec = 5,lBegPos = 132,lEndPos = 140,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 13, szName = @"Inactive",siType = (short)2, lPrec = 5,lBegPos = 142,lEndPos = 150,lMaxLen = 8 }			
+			    new stHdrOO4Ocol(){siColId = 1, szName = @"VitMon",siType = 96, lPrec = 6,lBegPos = 0,lEndPos = 7,lMaxLen = 7 },
+			    new stHdrOO4Ocol(){siColId = 2, szName = @"Description",siType = 1, lPrec = 30,lBegPos = 9,lEndPos = 40,lMaxLen = 31 },
+			    new stHdrOO4Ocol(){siColId = 3, szName = @"IsMobile",siType = 2, lPrec = 5,lBegPos = 42,lEndPos = 50,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 4, szName = @"Interface",siType = 2, lPrec = 5,lBegPos = 52,lEndPos = 60,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 5, szName = @"SupportHeartRate",siType = 2, lPrec = 5,lBegPos = 62,lEndPos = 70,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 6, szName = @"SupportTemperature",siType = 2, lPrec = 5,lBegPos = 72,lEndPos = 80,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 7, szName = @"SupportRespRate",siType = 2, lPrec = 5,lBegPos = 82,lEndPos = 90,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 8, szName = @"SupportBloodPressure",siType = 2, lPrec = 5,lBegPos = 92,lEndPos = 100,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 9, szName = @"SupportSpO2",siType = 2, lPrec = 5,lBegPos = 102,lEndPos = 110,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 10, szName = @"SupportECO2",siType = 2, lPrec = 5,lBegPos = 112,lEndPos = 120,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 11, szName = @"SupportEKG",siType = 2, lPrec = 5,lBegPos = 122,lEndPos = 130,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 12, szName = @"SupportPanic",siType = 2, lPrec = 5,lBegPos = 132,lEndPos = 140,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 13, szName = @"Inactive",siType = 2, lPrec = 5,lBegPos = 142,lEndPos = 150,lMaxLen = 8 }			
             };
             
             

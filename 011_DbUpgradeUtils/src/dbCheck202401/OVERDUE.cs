@@ -36,18 +36,18 @@ namespace DbUpgradeUtils.dbCheck202401
             // but still take 8 bytes, the same as the other type-2 columns.
             OVERDUE_col = new List<stHdrOO4Ocol>() 
 			{
-			    new stHdrOO4Ocol(){siColId = 1, szName = @"Overdue",siType = (short)96, lPrec = 6,lBegPos = 0,lEndPos = 7,lMaxLen = 7 },
-			    new stHdrOO4Ocol(){siColId = 2, szName = @"Description",siType = (short)96, lPrec = 50,lBegPos = 9,lEndPos = 60,lMaxLen = 51 },
-			    new stHdrOO4Ocol(){siColId = 3, szName = @"FunctionName",siType = (short)96, lPrec = 50,lBegPos = 62,lEndPos = 113,lMaxLen = 51 },
-			    new stHdrOO4Ocol(){siColId = 4, szName = @"Limit",siType = (short)2, lPrec = 10,lBegPos = 115,lEndPos = 123,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 5, szName = @"Period",siType = (short)2, lPrec = 5,lBegPos = 125,lEndPos = 133,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 6, szName = @"Active",siType = (short)2, lPrec = 5,lBegPos = 135,lEndPos = 143,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 7, szName = @"PerProducer",siType = (short)2, lPrec = 5,lBegPos = 145,lEndPos = 153,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 8, szName = @"AffectPatAssign",siType = (short)2, lPrec = 5,lBegPos = 155,lEndPos = 163,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 9, szName = @"MsgOnLimit",siType = (short)96, lPrec = 6,lBegPos = 165,lEndPos = 172,lMaxLen = 7 },
-			    new stHdrOO4Ocol(){siColId = 10, szName = @"MsgOnExtension",siType = (short)96, lPrec = 6,lBegPos = 174,lEndPos = 181,lMaxLen = 7 },
-			    new stHdrOO4Ocol(){siColId = 11, szName = @"MsgFrequency",siType = (short)2, lPrec = 10,lBegPos = 183,lEndPos = 191,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 12, szName = @"MsgPeriod",siType = (short)2, lPrec = 5,lBegPos = 193,lEndPos = 201,lMaxLen = 8 }			
+			    new stHdrOO4Ocol(){siColId = 1, szName = @"Overdue",siType = 96, lPrec = 6,lBegPos = 0,lEndPos = 7,lMaxLen = 7 },
+			    new stHdrOO4Ocol(){siColId = 2, szName = @"Description",siType = 96, lPrec = 50,lBegPos = 9,lEndPos = 60,lMaxLen = 51 },
+			    new stHdrOO4Ocol(){siColId = 3, szName = @"FunctionName",siType = 96, lPrec = 50,lBegPos = 62,lEndPos = 113,lMaxLen = 51 },
+			    new stHdrOO4Ocol(){siColId = 4, szName = @"Limit",siType = 2, lPrec = 10,lBegPos = 115,lEndPos = 123,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 5, szName = @"Period",siType = 2, lPrec = 5,lBegPos = 125,lEndPos = 133,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 6, szName = @"Active",siType = 2, lPrec = 5,lBegPos = 135,lEndPos = 143,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 7, szName = @"PerProducer",siType = 2, lPrec = 5,lBegPos = 145,lEndPos = 153,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 8, szName = @"AffectPatAssign",siType = 2, lPrec = 5,lBegPos = 155,lEndPos = 163,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 9, szName = @"MsgOnLimit",siType = 96, lPrec = 6,lBegPos = 165,lEndPos = 172,lMaxLen = 7 },
+			    new stHdrOO4Ocol(){siColId = 10, szName = @"MsgOnExtension",siType = 96, lPrec = 6,lBegPos = 174,lEndPos = 181,lMaxLen = 7 },
+			    new stHdrOO4Ocol(){siColId = 11, szName = @"MsgFrequency",siType = 2, lPrec = 10,lBegPos = 183,lEndPos = 191,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 12, szName = @"MsgPeriod",siType = 2, lPrec = 5,lBegPos = 193,lEndPos = 201,lMaxLen = 8 }			
             };
             
             

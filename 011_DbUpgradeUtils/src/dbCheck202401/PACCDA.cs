@@ -35,11 +35,11 @@ namespace DbUpgradeUtils.dbCheck202401
             // starts 2 past the previous lEndPos: 0, 10, 20, 30, 40.
             PACCDA_col = new List<stHdrOO4Ocol>() 
 			{
-			    new stHdrOO4Ocol(){siColId = 1, szName = @"PaccdaId",siType = (short)2, lPrec = 5,lBegPos = 0,lEndPos = 8,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 2, szName = @"Patient",siType = (short)2, lPrec = 10,lBegPos = 10,lEndPos = 18,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 3, szName = @"Date",siType = (short)12, lPrec = 1,lBegPos = 20,lEndPos = 28,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 4, szName = @"User",siType = (short)2, lPrec = 10,lBegPos = 30,lEndPos = 38,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 5, szName = @"ActionType",siType = (short)2, lPrec = 5,lBegPos = 40,lEndPos = 48,lMaxLen = 8 }			
+			    new stHdrOO4Ocol(){siColId = 1, szName = @"PaccdaId",siType = 2, lPrec = 5,lBegPos = 0,lEndPos = 8,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 2, szName = @"Patient",siType = 2, lPrec = 10,lBegPos = 10,lEndPos = 18,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 3, szName = @"Date",siType = 12, lPrec = 1,lBegPos = 20,lEndPos = 28,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 4, szName = @"User",siType = 2, lPrec = 10,lBegPos = 30,lEndPos = 38,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 5, szName = @"ActionType",siType = 2, lPrec = 5,lBegPos = 40,lEndPos = 48,lMaxLen = 8 }			
             };
             
             

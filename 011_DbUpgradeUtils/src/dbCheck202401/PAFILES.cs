@@ -36,12 +36,12 @@ namespace DbUpgradeUtils.dbCheck202401
             // 200 + 1.
             PAFILES_col = new List<stHdrOO4Ocol>() 
 			{
-			    new stHdrOO4Ocol(){siColId = 1, szName = @"PAFILESID",siType = (short)2, lPrec = 0,lBegPos = 0,lEndPos = 8,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 2, szName = @"FILEBLOB",siType = (short)113, lPrec = 1,lBegPos = 10,lEndPos = 494,lMaxLen = 484 },
-			    new stHdrOO4Ocol(){siColId = 3, szName = @"FILEMIME",siType = (short)1, lPrec = 50,lBegPos = 496,lEndPos = 547,lMaxLen = 51 },
-			    new stHdrOO4Ocol(){siColId = 4, szName = @"CREATEDATE",siType = (short)0, lPrec = 11,lBegPos = 549,lEndPos = 561,lMaxLen = 12 },
-			    new stHdrOO4Ocol(){siColId = 5, szName = @"FILENAME",siType = (short)1, lPrec = 200,lBegPos = 563,lEndPos = 764,lMaxLen = 201 },
-			    new stHdrOO4Ocol(){siColId = 6, szName = @"DIMENSION",siType = (short)1, lPrec = 50,lBegPos = 766,lEndPos = 817,lMaxLen = 51 }			
+			    new stHdrOO4Ocol(){siColId = 1, szName = @"PAFILESID",siType = 2, lPrec = 0,lBegPos = 0,lEndPos = 8,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 2, szName = @"FILEBLOB",siType = 113, lPrec = 1,lBegPos = 10,lEndPos = 494,lMaxLen = 484 },
+			    new stHdrOO4Ocol(){siColId = 3, szName = @"FILEMIME",siType = 1, lPrec = 50,lBegPos = 496,lEndPos = 547,lMaxLen = 51 },
+			    new stHdrOO4Ocol(){siColId = 4, szName = @"CREATEDATE",siType = 0, lPrec = 11,lBegPos = 549,lEndPos = 561,lMaxLen = 12 },
+			    new stHdrOO4Ocol(){siColId = 5, szName = @"FILENAME",siType = 1, lPrec = 200,lBegPos = 563,lEndPos = 764,lMaxLen = 201 },
+			    new stHdrOO4Ocol(){siColId = 6, szName = @"DIMENSION",siType = 1, lPrec = 50,lBegPos = 766,lEndPos = 817,lMaxLen = 51 }			
             };
             
             

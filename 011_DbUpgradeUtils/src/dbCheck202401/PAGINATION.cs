@@ -34,9 +34,9 @@ namespace DbUpgradeUtils.dbCheck202401
             // Three 8-byte columns at 0, 10 and 20; each starts 2 past the previous lEndPos.
             PAGINATION_col = new List<stHdrOO4Ocol>() 
 			{
-			    new stHdrOO4Ocol(){siColId = 1, szName = @"User",siType = (short)2, lPrec = 10,lBegPos = 0,lEndPos = 8,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 2, szName = @"Tab",siType = (short)2, lPrec = 5,lBegPos = 10,lEndPos = 18,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 3, szName = @"Show",siType = (short)2, lPrec = 5,lBegPos = 20,lEndPos = 28,lMaxLen = 8 }			
+			    new stHdrOO4Ocol(){siColId = 1, szName = @"User",siType = 2, lPrec = 10,lBegPos = 0,lEndPos = 8,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 2, szName = @"Tab",siType = 2, lPrec = 5,lBegPos = 10,lEndPos = 18,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 3, szName = @"Show",siType = 2, lPrec = 5,lBegPos = 20,lEndPos = 28,lMaxLen = 8 }			
             };
             
             

@@ -37,16 +37,16 @@ namespace DbUpgradeUtils.dbCheck202401
             // positions.
             PANAV_col = new List<stHdrOO4Ocol>() 
 			{
-			    new stHdrOO4Ocol(){siColId = 1, szName = @"PANAVID",siType = (short)2, lPrec = 0,lBegPos = 0,lEndPos = 8,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 2, szName = @"PANAVNAME",siType = (short)1, lPrec = 256,lBegPos = 10,lEndPos = 267,lMaxLen = 257 },
-			    new stHdrOO4Ocol(){siColId = 3, szName = @"PANAVACTIVE",siType = (short)2, lPrec = 38,lBegPos = 269,lEndPos = 277,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 4, szName = @"PANAVAUTH",siType = (short)2, lPrec = 38,lBegPos = 279,lEndPos = 287,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 5, szName = @"PANAVPRIORITY",siType = (short)2, lPrec = 0,lBegPos = 289,lEndPos = 297,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 6, szName = @"PATEMPLATEID_FK",siType = (short)2, lPrec = 0,lBegPos = 299,lEndPos = 307,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 7, szName = @"PAPARENTID",siType = (short)2, lPrec = 0,lBegPos = 309,lEndPos = 317,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 8, szName = @"Type",siType = (short)2, lPrec = 0,lBegPos = 319,lEndPos = 327,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 9, szName = @"PANAVHIDERES",siType = (short)2, lPrec = 38,lBegPos = 329,lEndPos = 337,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 10, szName = @"PANAVFIRSTACCESS",siType = (short)2, lPrec = 38,lBegPos = 339,lEndPos = 347,lMaxLen = 8 }			
+			    new stHdrOO4Ocol(){siColId = 1, szName = @"PANAVID",siType = 2, lPrec = 0,lBegPos = 0,lEndPos = 8,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 2, szName = @"PANAVNAME",siType = 1, lPrec = 256,lBegPos = 10,lEndPos = 267,lMaxLen = 257 },
+			    new stHdrOO4Ocol(){siColId = 3, szName = @"PANAVACTIVE",siType = 2, lPrec = 38,lBegPos = 269,lEndPos = 277,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 4, szName = @"PANAVAUTH",siType = 2, lPrec = 38,lBegPos = 279,lEndPos = 287,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 5, szName = @"PANAVPRIORITY",siType = 2, lPrec = 0,lBegPos = 289,lEndPos = 297,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 6, szName = @"PATEMPLATEID_FK",siType = 2, lPrec = 0,lBegPos = 299,lEndPos = 307,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 7, szName = @"PAPARENTID",siType = 2, lPrec = 0,lBegPos = 309,lEndPos = 317,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 8, szName = @"Type",siType = 2, lPrec = 0,lBegPos = 319,lEndPos = 327,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 9, szName = @"PANAVHIDERES",siType = 2, lPrec = 38,lBegPos = 329,lEndPos = 337,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 10, szName = @"PANAVFIRSTACCESS",siType = 2, lPrec = 38,lBegPos = 339,lEndPos = 347,lMaxLen = 8 }			
             };
             
             

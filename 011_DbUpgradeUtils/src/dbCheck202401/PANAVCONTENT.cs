@@ -35,11 +35,11 @@ namespace DbUpgradeUtils.dbCheck202401
             // as the type-113 column in PAFILES. Every column before it shifts its start.
             PANAVCONTENT_col = new List<stHdrOO4Ocol>() 
 			{
-			    new stHdrOO4Ocol(){siColId = 1, szName = @"PANAVCONTENTID",siType = (short)2, lPrec = 0,lBegPos = 0,lEndPos = 8,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 2, szName = @"PANAVID_FK",siType = (short)2, lPrec = 0,lBegPos = 10,lEndPos = 18,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 3, szName = @"PANAVCONTENTNAME",siType = (short)1, lPrec = 50,lBegPos = 20,lEndPos = 71,lMaxLen = 51 },
-			    new stHdrOO4Ocol(){siColId = 4, szName = @"PANAVCONTENTTYPE",siType = (short)2, lPrec = 0,lBegPos = 73,lEndPos = 81,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 5, szName = @"PANAVCONTENT",siType = (short)112, lPrec = 1,lBegPos = 83,lEndPos = 567,lMaxLen = 484 }			
+			    new stHdrOO4Ocol(){siColId = 1, szName = @"PANAVCONTENTID",siType = 2, lPrec = 0,lBegPos = 0,lEndPos = 8,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 2, szName = @"PANAVID_FK",siType = 2, lPrec = 0,lBegPos = 10,lEndPos = 18,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 3, szName = @"PANAVCONTENTNAME",siType = 1, lPrec = 50,lBegPos = 20,lEndPos = 71,lMaxLen = 51 },
+			    new stHdrOO4Ocol(){siColId = 4, szName = @"PANAVCONTENTTYPE",siType = 2, lPrec = 0,lBegPos = 73,lEndPos = 81,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 5, szName = @"PANAVCONTENT",siType = 112, lPrec = 1,lBegPos = 83,lEndPos = 567,lMaxLen = 484 }			
             };
             
             

@@ -36,16 +36,16 @@ namespace DbUpgradeUtils.dbCheck202401
             // bytes like every other type-2 column.
             PANEWPAGE_col = new List<stHdrOO4Ocol>() 
 			{
-			    new stHdrOO4Ocol(){siColId = 1, szName = @"Id",siType = (short)2, lPrec = 10,lBegPos = 0,lEndPos = 8,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 2, szName = @"Name",siType = (short)1, lPrec = 255,lBegPos = 10,lEndPos = 266,lMaxLen = 256 },
-			    new stHdrOO4Ocol(){siColId = 3, szName = @"IsActive",siType = (short)2, lPrec = 10,lBegPos = 268,lEndPos = 276,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 4, szName = @"PageUrl",siType = (short)1, lPrec = 100,lBegPos = 278,lEndPos = 379,lMaxLen = 101 },
-			    new stHdrOO4Ocol(){siColId = 5, szName = @"ShowOnSidebar",siType = (short)2, lPrec = 1,lBegPos = 381,lEndPos = 389,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 6, szName = @"Icon",siType = (short)1, lPrec = 100,lBegPos = 391,lEndPos = 492,lMaxLen = 101 },
-			    new stHdrOO4Ocol(){siColId = 7, szName = @"ParentId",siType = (short)2, lPrec = 10,lBegPos = 494,lEndPos = 502,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 8, szName = @"Order",siType = (short)2, lPrec = 10,lBegPos = 504,lEndPos = 512,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 9, szName = @"HideFromAuthRep",siType = (short)2, lPrec = 10,lBegPos = 514,lEndPos = 522,lMaxLen = 8 },
-			    new stHdrOO4Ocol(){siColId = 10, szName = @"ShowOnFirstAccess",siType = (short)2, lPrec = 10,lBegPos = 524,lEndPos = 532,lMaxLen = 8 }			
+			    new stHdrOO4Ocol(){siColId = 1, szName = @"Id",siType = 2, lPrec = 10,lBegPos = 0,lEndPos = 8,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 2, szName = @"Name",siType = 1, lPrec = 255,lBegPos = 10,lEndPos = 266,lMaxLen = 256 },
+			    new stHdrOO4Ocol(){siColId = 3, szName = @"IsActive",siType = 2, lPrec = 10,lBegPos = 268,lEndPos = 276,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 4, szName = @"PageUrl",siType = 1, lPrec = 100,lBegPos = 278,lEndPos = 379,lMaxLen = 101 },
+			    new stHdrOO4Ocol(){siColId = 5, szName = @"ShowOnSidebar",siType = 2, lPrec = 1,lBegPos = 381,lEndPos = 389,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 6, szName = @"Icon",siType = 1, lPrec = 100,lBegPos = 391,lEndPos = 492,lMaxLen = 101 },
+			    new stHdrOO4Ocol(){siColId = 7, szName = @"ParentId",siType = 2, lPrec = 10,lBegPos = 494,lEndPos = 502,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 8, szName = @"Order",siType = 2, lPrec = 10,lBegPos = 504,lEndPos = 512,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 9, szName = @"HideFromAuthRep",siType = 2, lPrec = 10,lBegPos = 514,lEndPos = 522,lMaxLen = 8 },
+			    new stHdrOO4Ocol(){siColId = 10, szName = @"ShowOnFirstAccess",siType = 2, lPrec = 10,lBegPos = 524,lEndPos = 532,lMaxLen = 8 }			
             };
             
             

@@ -215,12 +215,12 @@ namespace DbUpgradeUtils.dbCheck202401
             List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex> idxf = new List<DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex>();
             // Keys on column 22 (Family). lKeyLen 10 matches that column's lPrec of 10, not its
             // 8-byte lMaxLen.
-            idxf.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex { szTableName = "PATHIS", siIdxId = 1, szName = "PATHIS_FAMILYKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { (short)22 } });
+            idxf.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex { szTableName = "PATHIS", siIdxId = 1, szName = "PATHIS_FAMILYKEY", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 22 } });
             // Keys on column 21 (Patient). lKeyLen 10 matches its lPrec.
-            idxf.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex { szTableName = "PATHIS", siIdxId = 2, szName = "PATHIS_PATIENT", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { (short)21 } });
+            idxf.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex { szTableName = "PATHIS", siIdxId = 2, szName = "PATHIS_PATIENT", siPrimary = 0, siUnique = 0, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 21 } });
             // The only primary and unique index. It keys on column 1 (Id), whose lPrec is 10. It
             // sits third in the list, and that position is what siPrimaryIdx records.
-            idxf.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex { szTableName = "PATHIS", siIdxId = 3, szName = "PATHIS_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { (short)1 } });
+            idxf.Add(new DbUpgradeUtils.dbCheckShared.stHdrOO4Oindex { szTableName = "PATHIS", siIdxId = 3, szName = "PATHIS_PRIMARY", siPrimary = 1, siUnique = 1, siFldsInKey = 1, lKeyLen = 10, siColIdxId = new short[] { 1 } });
             // Must be assigned before PATHIS_tab is built, because the header reads this property.
             PATHIS_idx = idxf;
             // siPrimaryIdx is 2, the zero-based position of PATHIS_PRIMARY in pIndex, not its

@@ -23,18 +23,18 @@ namespace DbUpgradeUtils.dbCheck202401
         public RESERVCD()
 {
 RESERVCD_col = new List<stHdrOO4Ocol>() { 
-new stHdrOO4Ocol(){siColId= 1, szName= "DisplayDesc", siType= 1, lPrec= (long)30, lBegPos= (long)0, lEndPos= (long)31, lMaxLen= (long)31},
-new stHdrOO4Ocol(){siColId= 2, szName= "Color", siType= 2, lPrec= (long)10, lBegPos= (long)33, lEndPos= (long)41, lMaxLen= (long)8},
-new stHdrOO4Ocol(){siColId= 3, szName= "Inactive", siType= 2, lPrec= (long)5, lBegPos= (long)43, lEndPos= (long)51, lMaxLen= (long)8}
+new stHdrOO4Ocol(){siColId= 1, szName= "DisplayDesc", siType= 1, lPrec= 30, lBegPos= 0, lEndPos= 31, lMaxLen= 31},
+new stHdrOO4Ocol(){siColId= 2, szName= "Color", siType= 2, lPrec= 10, lBegPos= 33, lEndPos= 41, lMaxLen= 8},
+new stHdrOO4Ocol(){siColId= 3, szName= "Inactive", siType= 2, lPrec= 5, lBegPos= 43, lEndPos= 51, lMaxLen= 8}
 };
 List<stHdrOO4Oindex> index_list = new List<stHdrOO4Oindex>();
 // lKeyLen 33 is DisplayDesc's lPrec of 30 plus 3, unlike the 10 used for numeric keys; it must
 // match what the live index reports.
-index_list.Add(new stHdrOO4Oindex(){szTableName="RESERVCD", siIdxId= 1, szName="RESERVCD_PRIMARY", siPrimary= 1, siUnique= 1, siFldsInKey= 1, lKeyLen= (long)33, siColIdxId= new short[] {1}});
+index_list.Add(new stHdrOO4Oindex(){szTableName="RESERVCD", siIdxId= 1, szName="RESERVCD_PRIMARY", siPrimary= 1, siUnique= 1, siFldsInKey= 1, lKeyLen= 33, siColIdxId= new short[] {1}});
 RESERVCD_idx = index_list; 
 // siPrimaryIdx 0 is the first and only entry in RESERVCD_idx; lRecSize 53 is the last lEndPos of
 // 51 plus 2.
-RESERVCD_tab = new stHdrOO4Otbl(){szTableName="RESERVCD", siNumCol=  3, lRecSize= (long)53, lBufSize= (long)66, pColumn= RESERVCD_col,siNumIdx=1, siPrimaryIdx=0,pIndex= RESERVCD_idx};
+RESERVCD_tab = new stHdrOO4Otbl(){szTableName="RESERVCD", siNumCol=  3, lRecSize= 53, lBufSize= 66, pColumn= RESERVCD_col,siNumIdx=1, siPrimaryIdx=0,pIndex= RESERVCD_idx};
 }
 
     }

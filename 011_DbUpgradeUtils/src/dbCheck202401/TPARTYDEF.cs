@@ -28,18 +28,18 @@ namespace DbUpgradeUtils.dbCheck202401
             // 266, so ShortName begins at 268. Text columns (siType 1) span lMaxLen = lPrec + 1
             // bytes, so ShortName is 268 + 21 = 289.
             this.TPARTYDEF_col = new List<stHdrOO4Ocol>{
-	new stHdrOO4Ocol{siColId=(short)1,szName="TPartyDef",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
-	new stHdrOO4Ocol{siColId=(short)2,szName="Name",siType=1,lPrec=255,lBegPos=10,lEndPos=266,lMaxLen=256},
-	new stHdrOO4Ocol{siColId=(short)3,szName="ShortName",siType=1,lPrec=20,lBegPos=268,lEndPos=289,lMaxLen=21},
-	new stHdrOO4Ocol{siColId=(short)4,szName="CmdType",siType=2,lPrec=5,lBegPos=291,lEndPos=299,lMaxLen=8},
-	new stHdrOO4Ocol{siColId=(short)5,szName="ExecuteCmd",siType=1,lPrec=255,lBegPos=301,lEndPos=557,lMaxLen=256},
-	new stHdrOO4Ocol{siColId=(short)6,szName="CustomProc",siType=1,lPrec=255,lBegPos=559,lEndPos=815,lMaxLen=256},
-	new stHdrOO4Ocol{siColId=(short)7,szName="Inactive",siType=2,lPrec=5,lBegPos=817,lEndPos=825,lMaxLen=8},
-	new stHdrOO4Ocol{siColId=(short)8,szName="PatientBased",siType=2,lPrec=5,lBegPos=827,lEndPos=835,lMaxLen=8},
-	new stHdrOO4Ocol{siColId=(short)9,szName="Order",siType=2,lPrec=10,lBegPos=837,lEndPos=845,lMaxLen=8},
-	new stHdrOO4Ocol{siColId=(short)10,szName="StationBased",siType=2,lPrec=5,lBegPos=847,lEndPos=855,lMaxLen=8}};
+	new stHdrOO4Ocol{siColId=1,szName="TPartyDef",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
+	new stHdrOO4Ocol{siColId=2,szName="Name",siType=1,lPrec=255,lBegPos=10,lEndPos=266,lMaxLen=256},
+	new stHdrOO4Ocol{siColId=3,szName="ShortName",siType=1,lPrec=20,lBegPos=268,lEndPos=289,lMaxLen=21},
+	new stHdrOO4Ocol{siColId=4,szName="CmdType",siType=2,lPrec=5,lBegPos=291,lEndPos=299,lMaxLen=8},
+	new stHdrOO4Ocol{siColId=5,szName="ExecuteCmd",siType=1,lPrec=255,lBegPos=301,lEndPos=557,lMaxLen=256},
+	new stHdrOO4Ocol{siColId=6,szName="CustomProc",siType=1,lPrec=255,lBegPos=559,lEndPos=815,lMaxLen=256},
+	new stHdrOO4Ocol{siColId=7,szName="Inactive",siType=2,lPrec=5,lBegPos=817,lEndPos=825,lMaxLen=8},
+	new stHdrOO4Ocol{siColId=8,szName="PatientBased",siType=2,lPrec=5,lBegPos=827,lEndPos=835,lMaxLen=8},
+	new stHdrOO4Ocol{siColId=9,szName="Order",siType=2,lPrec=10,lBegPos=837,lEndPos=845,lMaxLen=8},
+	new stHdrOO4Ocol{siColId=10,szName="StationBased",siType=2,lPrec=5,lBegPos=847,lEndPos=855,lMaxLen=8}};
             this.TPARTYDEF_idx = new List<stHdrOO4Oindex>{
-	new stHdrOO4Oindex{szTableName="TPARTYDEF",siIdxId=(short)1,szName="TPARTYDEF_PRIMARY",siPrimary=(short)1,siUnique=(short)1,siFldsInKey=(short)1,lKeyLen=10,siColIdxId=new short[]{(short)1}}};
+	new stHdrOO4Oindex{szTableName="TPARTYDEF",siIdxId=1,szName="TPARTYDEF_PRIMARY",siPrimary=1,siUnique=1,siFldsInKey=1,lKeyLen=10,siColIdxId=new short[]{1}}};
             // lRecSize is the last lEndPos plus 2 (855 + 2 = 857). siNumCol must match the ten
             // entries in TPARTYDEF_col.
             this.TPARTYDEF_tab = new stHdrOO4Otbl

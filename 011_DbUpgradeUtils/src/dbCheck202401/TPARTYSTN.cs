@@ -20,12 +20,12 @@ namespace DbUpgradeUtils.dbCheck202401
         public TPARTYSTN()
         {
             this.TPARTYSTN_col = new List<stHdrOO4Ocol>{
-	new stHdrOO4Ocol{siColId=(short)1,szName="TPartyDef",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
-	new stHdrOO4Ocol{siColId=(short)2,szName="Station",siType=2,lPrec=10,lBegPos=10,lEndPos=18,lMaxLen=8}};
+	new stHdrOO4Ocol{siColId=1,szName="TPartyDef",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
+	new stHdrOO4Ocol{siColId=2,szName="Station",siType=2,lPrec=10,lBegPos=10,lEndPos=18,lMaxLen=8}};
             // The key lists both columns by siColId, and lKeyLen is 20, which is 10 per numeric
             // key field.
             this.TPARTYSTN_idx = new List<stHdrOO4Oindex>{
-	new stHdrOO4Oindex{szTableName="TPARTYSTN",siIdxId=(short)1,szName="TPARTYSTN_PRIMARY",siPrimary=(short)1,siUnique=(short)1,siFldsInKey=(short)2,lKeyLen=20,siColIdxId=new short[]{(short)1,(short)2}}};
+	new stHdrOO4Oindex{szTableName="TPARTYSTN",siIdxId=1,szName="TPARTYSTN_PRIMARY",siPrimary=1,siUnique=1,siFldsInKey=2,lKeyLen=20,siColIdxId=new short[]{1,2}}};
             // lRecSize 20 is the last lEndPos (18) plus 2. siPrimaryIdx is a zero-based position
             // in pIndex, not an siIdxId.
             this.TPARTYSTN_tab = new stHdrOO4Otbl

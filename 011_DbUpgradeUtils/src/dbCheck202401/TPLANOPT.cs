@@ -23,17 +23,17 @@ namespace DbUpgradeUtils.dbCheck202401
             // that is 24 + 7 = 31. Numeric siType 2 columns always take 8 bytes, whatever their
             // lPrec.
             this.TPLANOPT_col = new List<stHdrOO4Ocol>{
-	new stHdrOO4Ocol{siColId=(short)1,szName="TPlanOpt",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
-	new stHdrOO4Ocol{siColId=(short)2,szName="NeedsConsultant",siType=2,lPrec=5,lBegPos=10,lEndPos=18,lMaxLen=8},
-	new stHdrOO4Ocol{siColId=(short)3,szName="ProdType",siType=96,lPrec=1,lBegPos=20,lEndPos=22,lMaxLen=2},
-	new stHdrOO4Ocol{siColId=(short)4,szName="PGroup",siType=96,lPrec=6,lBegPos=24,lEndPos=31,lMaxLen=7},
-	new stHdrOO4Ocol{siColId=(short)5,szName="PrintNeedsApp",siType=2,lPrec=5,lBegPos=33,lEndPos=41,lMaxLen=8},
-	new stHdrOO4Ocol{siColId=(short)6,szName="PtAcceptNeedsApp",siType=2,lPrec=5,lBegPos=43,lEndPos=51,lMaxLen=8},
-	new stHdrOO4Ocol{siColId=(short)7,szName="DiagPathDisplay",siType=2,lPrec=5,lBegPos=53,lEndPos=61,lMaxLen=8},
-	new stHdrOO4Ocol{siColId=(short)8,szName="SelectExistingPrb",siType=2,lPrec=5,lBegPos=63,lEndPos=71,lMaxLen=8}};
+	new stHdrOO4Ocol{siColId=1,szName="TPlanOpt",siType=2,lPrec=10,lBegPos=0,lEndPos=8,lMaxLen=8},
+	new stHdrOO4Ocol{siColId=2,szName="NeedsConsultant",siType=2,lPrec=5,lBegPos=10,lEndPos=18,lMaxLen=8},
+	new stHdrOO4Ocol{siColId=3,szName="ProdType",siType=96,lPrec=1,lBegPos=20,lEndPos=22,lMaxLen=2},
+	new stHdrOO4Ocol{siColId=4,szName="PGroup",siType=96,lPrec=6,lBegPos=24,lEndPos=31,lMaxLen=7},
+	new stHdrOO4Ocol{siColId=5,szName="PrintNeedsApp",siType=2,lPrec=5,lBegPos=33,lEndPos=41,lMaxLen=8},
+	new stHdrOO4Ocol{siColId=6,szName="PtAcceptNeedsApp",siType=2,lPrec=5,lBegPos=43,lEndPos=51,lMaxLen=8},
+	new stHdrOO4Ocol{siColId=7,szName="DiagPathDisplay",siType=2,lPrec=5,lBegPos=53,lEndPos=61,lMaxLen=8},
+	new stHdrOO4Ocol{siColId=8,szName="SelectExistingPrb",siType=2,lPrec=5,lBegPos=63,lEndPos=71,lMaxLen=8}};
             // The single primary index keys on column 1 (TPlanOpt).
             this.TPLANOPT_idx = new List<stHdrOO4Oindex>{
-	new stHdrOO4Oindex{szTableName="TPLANOPT",siIdxId=(short)1,szName="TPLANOPT_PRIMARY",siPrimary=(short)1,siUnique=(short)1,siFldsInKey=(short)1,lKeyLen=10,siColIdxId=new short[]{(short)1}}};
+	new stHdrOO4Oindex{szTableName="TPLANOPT",siIdxId=1,szName="TPLANOPT_PRIMARY",siPrimary=1,siUnique=1,siFldsInKey=1,lKeyLen=10,siColIdxId=new short[]{1}}};
             // lRecSize 73 is SelectExistingPrb's lEndPos (71) plus 2. Adding or resizing a column
             // means shifting every later lBegPos and lEndPos and this total.
             this.TPLANOPT_tab = new stHdrOO4Otbl
