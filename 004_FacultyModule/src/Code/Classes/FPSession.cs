@@ -16,7 +16,7 @@ namespace FacultyModule.Code.Classes
         {
             string keyEncode = Encode(key);
             string valueEncode = Encode(value);
-            // Throws if value is null, because Encode reads input.Length.
+            // Throws if value is null, because Encoding.GetBytes in Encode refuses null.
             HttpContext.Current.Session[keyEncode] = valueEncode;
         }
 
