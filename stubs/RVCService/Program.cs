@@ -1,10 +1,10 @@
 // Stand-in for the GP registration (RVC) SOAP service that part 003's SOAPAPI.POSTRVCRequest posts
 // a patient to, which can't be had. It listens on 127.0.0.1 and does the work itself:
 //   a POST is a SOAP envelope (namespace urn:schemas-xmlsoap-org:soap.v1) whose body holds Action
-//   (Add, Update or Delete), UserName and Patient. The service checks the patient (an ID of
-//   letters, digits, '-' and '_'; a name and a date of birth, yyyy-MM-dd or dd-MM-yyyy; a BSN of
-//   nine digits that passes the eleven test; a postcode such as "1015 CJ") and keeps it as
-//   <store>/<ID>.xml: Add needs a new ID, Update and Delete one it holds;
+//   (Add, Update or Delete), UserName, Patient and GeneralPractitioner. The service checks the patient
+//   (an ID of letters, digits, '-' and '_'; a name and a date of birth, yyyy-MM-dd or dd-MM-yyyy; a
+//   BSN of nine digits that passes the eleven test; a postcode such as "1015 CJ") and keeps it, with
+//   its general practitioner as sent, as <store>/<ID>.xml: Add needs a new ID, Update and Delete one it holds;
 //   it answers a body of "OK", or a SOAP:Fault with the reason, which the client reads as a refusal;
 //   a GET with ?id= hands back the patient held under that ID.
 // Usage: mono RVCService.exe <port> <store folder>
@@ -101,6 +101,7 @@ namespace RVCService
 			if (zip.Length > 0 && !Regex.IsMatch(zip, "^[1-9][0-9]{3} ?[A-Za-z]{2}$"))
 				return "Postcode \"" + zip + "\" of patient " + id + " is not a postcode";
 			XElement held = new XElement(patient);
+			held.Add(body.Element("GeneralPractitioner"));
 			held.SetAttributeValue("registeredBy", user);
 			held.SetAttributeValue("changed", DateTime.UtcNow.ToString("s"));
 			held.Save(file);

@@ -259,7 +259,7 @@ namespace DesktopExample.Tests
 				Line("J15 GP registration"));
 		}
 
-		/// <summary>A patient whose address holds an ampersand is registered, and the service holds the address as written.</summary>
+		/// <summary>A patient whose address holds an ampersand is registered, and the service holds the address as written and the practitioner sent with it.</summary>
 		[Fact]
 		public void GpRegistration_SendsAnAddressWithAnAmpersand()
 		{
@@ -268,8 +268,11 @@ namespace DesktopExample.Tests
 			Pelnomex.SOAPAPI.GeneralPractitioner gp = new Pelnomex.SOAPAPI.GeneralPractitioner("GP-0088", "H. de Vries", "Prinsengracht 200", "1016 HG", "Amsterdam", "020-5550188", "", "praktijk@example.org");
 
 			Assert.True(new Pelnomex.SOAPAPI.SOAPAPI().POSTRVCRequest((int)Pelnomex.SOAPAPI.SOAP_ACTION.Add, "frontdesk", url, patient, gp));
+			XElement held;
 			using (System.Net.WebClient client = new System.Net.WebClient())
-				Assert.Equal("Dam & Rokin 1", (string)XElement.Parse(client.DownloadString(url + "?id=PT-2051")).Element("Address"));
+				held = XElement.Parse(client.DownloadString(url + "?id=PT-2051"));
+			Assert.Equal("Dam & Rokin 1", (string)held.Element("Address"));
+			Assert.Equal("H. de Vries", (string)held.Element("GeneralPractitioner")?.Element("Name"));
 		}
 
 		[Fact]

@@ -140,14 +140,14 @@ namespace Pelnomex.SOAPAPI
         public static String SerializeGeneralPractitionerToXML(GeneralPractitioner generalPractitioner)
         {
             var generalPractitionerXML =
-                $"<GeneralPractitioner><Code>{generalPractitioner.Code}</Code><Name>{generalPractitioner.Name}</Name><Address>{generalPractitioner.Address}</Address><ZIP>{generalPractitioner.ZIP}</ZIP><City>{generalPractitioner.City}</City><Phone>{generalPractitioner.Phone}</Phone><Mobile>{generalPractitioner.Mobile}</Mobile><Email>{generalPractitioner.Email}</Email></GeneralPractitioner>";
+                $"<GeneralPractitioner><Code>{SecurityElement.Escape(generalPractitioner.Code)}</Code><Name>{SecurityElement.Escape(generalPractitioner.Name)}</Name><Address>{SecurityElement.Escape(generalPractitioner.Address)}</Address><ZIP>{SecurityElement.Escape(generalPractitioner.ZIP)}</ZIP><City>{SecurityElement.Escape(generalPractitioner.City)}</City><Phone>{SecurityElement.Escape(generalPractitioner.Phone)}</Phone><Mobile>{SecurityElement.Escape(generalPractitioner.Mobile)}</Mobile><Email>{SecurityElement.Escape(generalPractitioner.Email)}</Email></GeneralPractitioner>";
             return generalPractitionerXML;
         }
 
         public Boolean POSTRVCRequest(Int32 action, String username, String serviceUrl, Patient patient, GeneralPractitioner generalPractitioner, Boolean logToFile = false)
         {
             var act = ((SOAP_ACTION)action).ToString();
-            var body = $"<Action>{act}</Action><UserName>{SecurityElement.Escape(username)}</UserName>{SerializePatientToXML(patient)}";
+            var body = $"<Action>{act}</Action><UserName>{SecurityElement.Escape(username)}</UserName>{SerializePatientToXML(patient)}{SerializeGeneralPractitionerToXML(generalPractitioner)}";
             var soapAction = "AXIUM";
             var useSOAP12 = false;
             var response = POSTRequest(serviceUrl, body, soapAction, useSOAP12, logToFile);
