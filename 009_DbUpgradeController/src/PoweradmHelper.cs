@@ -259,6 +259,9 @@ namespace DbUpgradeController
                 //check
                 var arrResult = blob_to_security(arrTemp);
 
+                _dbManager.AddParamBlob("rights", arrTemp);
+                _dbManager.AddParamText("role", DbType.Int32, role);
+                _dbManager.ExecuteUpdate("update srole set RIGHTS = :rights where \"SRole\" = :role");
             }
         }
         #endregion
