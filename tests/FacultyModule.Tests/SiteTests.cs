@@ -153,12 +153,23 @@ namespace FacultyModule.Tests
         [Fact]
         public void ImageReaderReturnsTheStoredPicture()
         {
-            using (var browser = new Browser())
+            using (var browser = Browser.SignedIn("regular"))
             {
                 var page = browser.Get("/Common/ImageReader.aspx?ID=11&Type=User");
                 Assert.Equal(HttpStatusCode.OK, page.Status);
                 Assert.Equal("image/png", page.ContentType);
                 Assert.Equal(SiteFixture.Picture, page.Bytes);
+            }
+        }
+
+        [Fact]
+        public void ImageReaderSendsARequestWithoutASignInToTheLoginPage()
+        {
+            using (var browser = new Browser())
+            {
+                var page = browser.Get("/Common/ImageReader.aspx?ID=11&Type=User");
+                Assert.Equal("/Login.aspx", page.Location);
+                Assert.NotEqual(SiteFixture.Picture, page.Bytes);
             }
         }
     }

@@ -1,10 +1,11 @@
+using FacultyModule.Code.BaseClasses;
 using FacultyModule.Code.DataAccess;
 using System;
 using System.Web.UI;
 
 namespace FacultyModule.Common
 {
-    public partial class ImageReader : Page
+    public partial class ImageReader : PopupPage
     {
         protected void Page_Load(object sender, EventArgs e)
         {
