@@ -109,6 +109,18 @@ namespace FacultyModule.Tests
         }
 
         [Fact]
+        public void ASortHeaderInAPartialPostbackReloadsTheInbox()
+        {
+            using (var browser = new Browser())
+            {
+                browser.SignIn("apptinst");
+                var sorted = browser.AsyncClick(browser.Get(Inbox), "", "NameHeader");
+                Assert.Equal(System.Net.HttpStatusCode.OK, sorted.Status);
+                Assert.DoesNotContain("|error|", sorted.Body);
+            }
+        }
+
+        [Fact]
         public void BackFromAMessageInAFolderReturnsToThatFolder()
         {
             using (var browser = new Browser())

@@ -49,14 +49,14 @@ namespace FacultyModule.iPad
 
             ScriptManager smgr = ScriptManager.GetCurrent(Page);
 
-            // Async postbacks from update panels skip folder lookup, header building and submit
-            // processing entirely.
+            //Get the folder
+            messageFolder = MessengerController.GetFolder(CurrUser.Id, FolderId, FolderCountType.None,
+            FolderType.Inbox);
+
+            // Async postbacks from update panels skip header building and submit processing
+            // entirely; their sort and pager handlers load the list, which reads the folder above.
             if (smgr != null && !smgr.IsInAsyncPostBack)
             {
-                //Get the folder
-                messageFolder = MessengerController.GetFolder(CurrUser.Id, FolderId, FolderCountType.None,
-                FolderType.Inbox);
-
                 // Header buttons are created dynamically, so they must be rebuilt on every full
                 // request, postbacks included.
                 SetPageHead();
