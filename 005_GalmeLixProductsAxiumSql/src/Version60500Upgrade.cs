@@ -320,7 +320,7 @@ namespace GalmeLix.Products.AxiumSql
                 // Skipped once the Axm60500_284 marker is recorded, so a re-run never overwrites
                 // bar codes users have since edited. The marker is set only when ExecuteNonQuery
                 // reports success; otherwise the backfill runs again next time.
-                if (!ScriptHasBeenExecuted(RunOnceScripts.UPDATE_KIT_RAWBARCODE) && DbManager.ExecuteNonQuery(@"UPDATE KIT k SET k.""RawBarCode"" = CASE  WHEN k.""RawBarCode"" is NULL AND (SELECT ""KitsBarCoded"" FROM KITTYPE kt WHERE kt.""KitType"" = k.""KitType"") <> 0 THEN k.""Kit"" END"))
+                if (!ScriptHasBeenExecuted(RunOnceScripts.UPDATE_KIT_RAWBARCODE) && DbManager.ExecuteNonQuery(@"UPDATE KIT k SET k.""RawBarCode"" = CASE  WHEN k.""RawBarCode"" is NULL AND (SELECT ""KitsBarCoded"" FROM KITTYPE kt WHERE kt.""KitType"" = k.""KitType"") <> 0 THEN k.""Kit"" ELSE k.""RawBarCode"" END"))
                 {
                     ScriptExecutedSuccessfully(RunOnceScripts.UPDATE_KIT_RAWBARCODE);
                 }

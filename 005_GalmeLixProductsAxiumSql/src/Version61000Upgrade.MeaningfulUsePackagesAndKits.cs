@@ -518,7 +518,7 @@ namespace GalmeLix.Products.AxiumSql
             /*
              * Update Kits that are from kittypes that are barcoded by kit.
             */
-            this.DbManager.ExecuteNonQuery("UPDATE KIT k SET k.\"RawBarCode\" = CASE  WHEN k.\"RawBarCode\" is NULL AND (SELECT \"KitsBarCoded\" FROM KITTYPE kt WHERE kt.\"KitType\" = k.\"KitType\") <> 0 THEN k.\"Kit\" END");
+            this.DbManager.ExecuteNonQuery("UPDATE KIT k SET k.\"RawBarCode\" = CASE  WHEN k.\"RawBarCode\" is NULL AND (SELECT \"KitsBarCoded\" FROM KITTYPE kt WHERE kt.\"KitType\" = k.\"KitType\") <> 0 THEN k.\"Kit\" ELSE k.\"RawBarCode\" END");
             // The mark is set only after the UPDATE succeeds. A failure leaves it unset, so a
             // later upgrade repeats the backfill.
             this.ScriptExecutedSuccessfully(RunOnceScripts.UPDATE_KIT_RAWBARCODE);

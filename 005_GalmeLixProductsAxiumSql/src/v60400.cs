@@ -523,8 +523,8 @@ namespace GalmeLix.Products.AxiumSql
           // true, so a failed update is tried again on the next run.
           if (!ScriptHasBeenExecuted(RunOnceScripts.UPDATE_KIT_RAWBARCODE))
           {
-            // put other kit types with RawBarCode = NULL
-            if (DbManager.ExecuteNonQuery(@"UPDATE KIT k SET k.""RawBarCode"" = CASE  WHEN k.""RawBarCode"" is NULL AND (SELECT ""KitsBarCoded"" FROM KITTYPE kt WHERE kt.""KitType"" = k.""KitType"") <> 0 THEN k.""Kit"" END"))
+            // a kit of a bar-coded kit type without a bar code gets its kit number; every other kit keeps its RawBarCode
+            if (DbManager.ExecuteNonQuery(@"UPDATE KIT k SET k.""RawBarCode"" = CASE  WHEN k.""RawBarCode"" is NULL AND (SELECT ""KitsBarCoded"" FROM KITTYPE kt WHERE kt.""KitType"" = k.""KitType"") <> 0 THEN k.""Kit"" ELSE k.""RawBarCode"" END"))
             {
               ScriptExecutedSuccessfully(RunOnceScripts.UPDATE_KIT_RAWBARCODE);
             }

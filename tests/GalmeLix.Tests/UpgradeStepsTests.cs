@@ -1,8 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using DbUpgradeController;
 using DbUpgradeUtils.Interfaces;
+using GalmeLix.Products.AxiumSql;
+using TestSupport;
 using Xunit;
 using Version = DbUpgradeUtils.Version;
 
@@ -59,6 +64,95 @@ namespace GalmeLix.Tests
                 Assert.Empty(repeated);
                 Assert.Equal(steps.Count, version.GetDbUpgradeMethodsCount());
             }
+        }
+
+        /// <summary>
+        /// The upgrade's manager on the test database: statements on rows (and DROP, TRUNCATE) run
+        /// on PostgreSQL; Oracle's DDL (CREATE, ALTER, COMMENT) is not run, and its dictionary
+        /// finds nothing, but for the steps' TableExists, answered from PostgreSQL's own list.
+        /// </summary>
+        private class PgStepDb : DalManager, IDbManager
+        {
+            private readonly List<object[]> _params = new List<object[]>();
+
+            public PgStepDb()
+            {
+                DataSourceName = TestDb.DataSource;
+                UserName = Password = TestDb.Name;
+                Assert.True(Connect());
+            }
+
+            public override void AddParamText(string name, DbType type, object value)
+            {
+                _params.Add(new object[] { name, type, value });
+            }
+
+            private void Bind()
+            {
+                _params.ForEach(p => base.AddParamText((string)p[0], (DbType)p[1], p[2]));
+                _params.Clear();
+            }
+
+            public override bool ExecuteNonQuery(string command, out int affectedRows)
+            {
+                affectedRows = 0;
+                if (Regex.IsMatch(command, @"^\s*(CREATE|ALTER|COMMENT)\b", RegexOptions.IgnoreCase))
+                {
+                    _params.Clear();
+                    return true;
+                }
+                Bind();
+                return base.ExecuteNonQuery(command, out affectedRows);
+            }
+
+            public new DataSet ExecuteQuery(string query)
+            {
+                query = query.Replace("FROM USER_TABLES WHERE TABLE_NAME = UPPER(:name)", "FROM information_schema.tables WHERE table_name = LOWER(:name)");
+                if (Regex.IsMatch(query, @"\bUSER_\w+", RegexOptions.IgnoreCase))
+                {
+                    _params.Clear();
+                    return new DataSet();
+                }
+                Bind();
+                return base.ExecuteQuery(query);
+            }
+
+            public override string ExecuteQueryForResult(string query)
+            {
+                var ds = ExecuteQuery(query);
+                return ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0][0].ToString() : string.Empty;
+            }
+        }
+
+        private static void Step(VersionUpgrade version, string name)
+        {
+            version.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(version, null);
+        }
+
+        /// <summary>
+        /// The KIT bar code backfill of 6.04, 6.05 and 6.10 (one run-once mark) gives a kit of a
+        /// bar-coded type that has no bar code its kit number and leaves every other bar code.
+        /// </summary>
+        [Theory]
+        [InlineData(typeof(v60400), "AlterKitTable")]
+        [InlineData(typeof(Version60500Upgrade), "AlterKitTable")]
+        [InlineData(typeof(Version61000Upgrade), "AlterKit")]
+        public void KitBarCodeBackfill_KeepsTheBarCodesKitsHave(Type type, string step)
+        {
+            TestDb.Exec("DROP TABLE IF EXISTS kit, kittype, ax_upgrade_runonce");
+            TestDb.Exec("CREATE TABLE ax_upgrade_runonce (\"ScriptId\" integer)");
+            TestDb.Exec("CREATE TABLE kittype (\"KitType\" integer, \"KitsBarCoded\" integer)");
+            TestDb.Exec("CREATE TABLE kit (\"Kit\" varchar(30), \"KitType\" integer, \"RawBarCode\" varchar(1000))");
+            TestDb.Exec("INSERT INTO kittype VALUES (1, 1), (2, 0)");
+            TestDb.Exec("INSERT INTO kit VALUES ('K1', 1, NULL), ('K2', 1, '(01)04012345678901'), ('K3', 2, 'GS1-3'), ('K4', 2, NULL)");
+            var version = (VersionUpgrade)Activator.CreateInstance(type);
+            version.DbManager = new PgStepDb();
+
+            Step(version, step);
+
+            var kits = TestDb.Query("SELECT \"Kit\", \"RawBarCode\" FROM kit ORDER BY \"Kit\"").Rows.Cast<DataRow>()
+                .Select(r => r[0] + "=" + r[1]);
+            Assert.Equal(new[] { "K1=K1", "K2=(01)04012345678901", "K3=GS1-3", "K4=" }, kits);
         }
     }
 }
