@@ -54,23 +54,20 @@ namespace GalmeLix.Products.AxiumSql
             try
             {
 
-                // Runs only once per database: after the table is dropped the run-once flag is
-                // recorded, so later upgrades keep the table that CreateOSTEMACC rebuilds.
+                // Runs only once per database: the run-once flag is recorded whether or not there
+                // was a table to drop, so later upgrades keep the table that CreateOSTEMACC builds.
                 if (!ScriptHasBeenExecuted(RunOnceScripts.DROP_OSTEMACC))
                 {
                     if (TableExists("OSTEMACC"))
                     {
                         Log("Drop OSTEMACC");
                         DbManager.ExecuteNonQuery("drop table OSTEMACC");
-
-                        // The flag is set only when the table existed and was dropped; if OSTEMACC
-                        // never existed, this check repeats on every upgrade.
-                        ScriptExecutedSuccessfully(RunOnceScripts.DROP_OSTEMACC);
                         
                         // Clears the run-once row with ScriptId 72 so the step that records it
                         // runs again after OSTEMACC has been dropped and rebuilt.
                         DbManager.ExecuteNonQuery("DELETE FROM AX_UPGRADE_RUNONCE WHERE \"ScriptId\" = 72 ");
                     }
+                    ScriptExecutedSuccessfully(RunOnceScripts.DROP_OSTEMACC);
                 }
             }
             catch (Exception e)

@@ -154,5 +154,29 @@ namespace GalmeLix.Tests
                 .Select(r => r[0] + "=" + r[1]);
             Assert.Equal(new[] { "K1=K1", "K2=(01)04012345678901", "K3=GS1-3", "K4=" }, kits);
         }
+
+        /// <summary>
+        /// 7.00 drops an OSTEMACC of an older layout once, before CreateOSTEMACC builds it. On a
+        /// database that had none, a later run of the step (as after a run that stopped later in
+        /// 7.00) leaves the table that CreateOSTEMACC built, with the access levels set since.
+        /// </summary>
+        [Fact]
+        public void DropOSTEMACC_RunAgainKeepsTheTableCreateOSTEMACCBuilt()
+        {
+            TestDb.Exec("DROP TABLE IF EXISTS ostemacc, ax_upgrade_runonce");
+            TestDb.Exec("CREATE TABLE ax_upgrade_runonce (\"ScriptId\" integer)");
+            var version = new Version70000Upgrade { DbManager = new PgStepDb() };
+            Step(version, "DropOSTEMACC");
+            // CreateOSTEMACC's table (its DDL is Oracle's), with an access level set since.
+            TestDb.Exec("CREATE TABLE ostemacc (\"OSTempl\" integer, \"SLevel\" integer, \"Access\" integer)");
+            TestDb.Exec("INSERT INTO ostemacc VALUES (1, 1, 1), (1, 2, 0)");
+
+            Step(version, "DropOSTEMACC");
+
+            Assert.True(version.TableExists("OSTEMACC"));
+            var access = TestDb.Query("SELECT \"SLevel\", \"Access\" FROM ostemacc ORDER BY \"SLevel\"").Rows.Cast<DataRow>()
+                .Select(r => r[0] + "=" + r[1]);
+            Assert.Equal(new[] { "1=1", "2=0" }, access);
+        }
     }
 }
