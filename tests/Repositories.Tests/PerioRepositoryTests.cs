@@ -133,6 +133,21 @@ namespace Repositories.Tests
         }
 
         [Fact]
+        public void MethodItemIsUpdatedAndReadBack()
+        {
+            var conn = Db.Connect();
+            int method = Db.Int("INSERT INTO PERMETH (\"PerMeth\", \"Description\") VALUES (:p0, 'Six sites') RETURNING \"PerMeth\"", Db.NewId());
+            var item = new PerioMethodItemDto { PerioMethodId = method, Order = 1, Cell = 2, LeftRight = false };
+            Assert.True(PerioRepository.InsertPerioMethIt(conn, ref item));
+            item.Cell = 5;
+            item.LeftRight = true;
+            Assert.True(PerioRepository.UpdatePerioMethIt(conn, ref item));
+            var saved = PerioRepository.GetPerioMethodItemList(conn, method).Single();
+            Assert.Equal(new[] { 1, 5 }, new int[] { saved.Order, saved.Cell });
+            Assert.True(saved.LeftRight);
+        }
+
+        [Fact]
         public void SummaryFunctionIsFoundByItsStoredName()
         {
             var conn = Db.Connect();
