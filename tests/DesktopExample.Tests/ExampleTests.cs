@@ -66,6 +66,21 @@ namespace DesktopExample.Tests
 			Assert.Equal(new[] { "80967001" }, parser.GetCCDAProblems(xml).Select(p => p.SNOMed));
 		}
 
+		/// <summary>A quality report with one physical exam: read, it is a success; with the exam's value left out, the scan stops and says so.</summary>
+		[Fact]
+		public void QrdaScan_ReportsAnEntryItCannotReadAsAFailure()
+		{
+			string qrda = "<ClinicalDocument xmlns=\"urn:hl7-org:v3\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"><typeId root=\"2.16.840.1.113883.1.3\" extension=\"POCD_HD000040\"/>"
+				+ "<component><structuredBody><component><section><templateId root=\"2.16.840.1.113883.10.20.24.2.1\"/><title>Patient Data</title><entry><observation classCode=\"OBS\" moodCode=\"EVN\">"
+				+ "<templateId root=\"2.16.840.1.113883.10.20.24.3.59\"/><code code=\"8480-6\" codeSystem=\"2.16.840.1.113883.6.1\"/><effectiveTime><low value=\"20240315\"/></effectiveTime>"
+				+ "<value xsi:type=\"PQ\" value=\"128\" unit=\"mm[Hg]\"/></observation></entry></section></component></structuredBody></component></ClinicalDocument>";
+			Pelnomex.HTTPBridge.XMLParser parser = new Pelnomex.HTTPBridge.XMLParser();
+
+			Assert.True(parser.GetCQMData(qrda));
+			Assert.Equal(new[] { "128" }, parser.GetCQMPhysicalExams().Select(f => f.AnsText));
+			Assert.False(new Pelnomex.HTTPBridge.XMLParser().GetCQMData(Regex.Replace(qrda, "<value .*?/>", "")));
+		}
+
 		[Fact]
 		public void CcdaValidate_TheValidatorFindsNothingInTheExampleDocument()
 		{

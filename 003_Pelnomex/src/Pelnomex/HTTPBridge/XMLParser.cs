@@ -1722,8 +1722,8 @@ namespace Pelnomex.HTTPBridge
         /// <summary>
         /// Fills the class-level CQM lists that the GetCQM* getters return. The lists are never
         /// cleared, so calling this twice on one instance, even with the same document, adds every
-        /// item again. Any exception stops the scan silently and leaves the lists partly filled,
-        /// and the method always returns true.
+        /// item again. Any exception stops the scan, leaves the lists partly filled and returns
+        /// false.
         /// </summary>
         public bool GetCQMData(string xml)
         {
@@ -1788,6 +1788,7 @@ namespace Pelnomex.HTTPBridge
             }
             catch (Exception)
             {
+                return false;
             }
             return true;
         }
