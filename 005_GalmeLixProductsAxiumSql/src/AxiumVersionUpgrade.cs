@@ -637,7 +637,7 @@ namespace GalmeLix.Products.AxiumSql
 
 				// Update the PatchVersion to this one if it is greater than the dispay version - this will trigger the sso for easier note updates later
 				string Patch = DbManager.ExecuteQueryForResult( @"SELECT ""Value"" from SYSOPTS where ""Name""='PatchVersion'" );
-				string PatchVersionAsString = string.Format( "{0}{1}", value.ToDecimal(), buildversion );
+				string PatchVersionAsString = string.Format( "{0}", value.ToDecimal() );
 
 				// An empty PatchVersion is always overwritten. Otherwise it only moves up,
 				// compared as integers.

@@ -526,9 +526,8 @@ namespace GalmeLix.Products.AxiumSql
           catch (Exception ex)
           {
             // A backfill failure is raised as log-and-continue, not as an error, and the run-once
-            // mark stays unset. The outer catch (Exception) still wraps it in
-            // AxiumDBUpgradeErrorException, and the remaining KIT child-table steps in this method
-            // are not reached.
+            // mark stays unset. The outer catch lets it through, so the upgrade goes on; the
+            // remaining KIT child-table steps in this method are not reached.
             throw new AxiumDBUpgradeLogAndContinueException(ex);
           }
         }
@@ -602,7 +601,7 @@ namespace GalmeLix.Products.AxiumSql
         }
 
       }
-      catch (Exception ex)
+      catch (Exception ex) when (!(ex is AxiumDBUpgradeLogAndContinueException))
       {
         this.Log(ex);
         throw new AxiumDBUpgradeErrorException(ex);

@@ -165,6 +165,9 @@ namespace DbUpgradeController
                 // first escape out all forward slashes for now
                 EscapeSQL(ref _sql);
             }
+            // Escaping put a "\" before each "/", so a command's start in the script lies one place
+            // earlier for each "/" before it; the comments' offsets are places in the script.
+            var escapedSql = _sql.ToString();
 
             // The order matters: named and anonymous blocks are taken out first, so statements
             // inside their bodies are not split off again by the DDL and DML patterns.
@@ -180,7 +183,7 @@ namespace DbUpgradeController
                 UnEscapeSQL(ref sqlCommands);
             }
 
-            sqlCommands.ForEach(c => c.StartIndex -= padding);
+            sqlCommands.ForEach(c => c.StartIndex -= padding + (EscapeSql ? escapedSql.Substring(0, c.StartIndex).Count(ch => ch == '/') : 0));
 
             return sqlCommands;
         }

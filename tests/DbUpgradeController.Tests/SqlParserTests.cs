@@ -34,13 +34,13 @@ namespace DbUpgradeController.Tests
             "UPDATE T1 SET B = 'y' WHERE A = 1;\r\n" +
             "SELECT A FROM T1 WHERE B = 'y';\r\n";
 
-        private static List<string> Parse(string script, bool keepComments)
+        private static List<string> Parse(string script, bool keepComments, bool escapeSql = false)
         {
             string path = Path.GetTempFileName();
             try
             {
                 File.WriteAllText(path, script);
-                using (var parser = new SqlParser { KeepComments = keepComments })
+                using (var parser = new SqlParser { KeepComments = keepComments, EscapeSql = escapeSql })
                 {
                     parser.LoadSql(path);
                     return parser.Parse();
@@ -82,6 +82,17 @@ namespace DbUpgradeController.Tests
             var commands = Parse("SELECT A -- the key\r\nFROM T1;\r\n", true);
 
             Assert.Equal(new[] { "SELECT A -- the key\r\nFROM T1" }, commands);
+        }
+
+        /// <summary>
+        /// With EscapeSql the slashes before a statement do not move its kept comments.
+        /// </summary>
+        [Fact]
+        public void Parse_EscapeSql_KeepsACommentWhereItStoodAfterSlashes()
+        {
+            var commands = Parse("UPDATE T1 SET A = A/2, B = '1/2';\r\nSELECT A -- the key\r\nFROM T1;\r\n", true, true);
+
+            Assert.Equal(new[] { "UPDATE T1 SET A = A/2, B = '1/2'", "SELECT A -- the key\r\nFROM T1" }, commands);
         }
     }
 }

@@ -156,6 +156,49 @@ namespace GalmeLix.Tests
         }
 
         /// <summary>
+        /// When 6.10's KIT bar code backfill fails (here two KITTYPE rows share a kit type), the
+        /// step ends with log-and-continue, so the upgrade goes on; the kits and the run-once
+        /// mark stay as they were.
+        /// </summary>
+        [Fact]
+        public void AlterKit_FailedBackfillLetsTheUpgradeGoOn()
+        {
+            TestDb.Exec("DROP TABLE IF EXISTS kit, kittype, ax_upgrade_runonce");
+            TestDb.Exec("CREATE TABLE ax_upgrade_runonce (\"ScriptId\" integer)");
+            TestDb.Exec("CREATE TABLE kittype (\"KitType\" integer, \"KitsBarCoded\" integer)");
+            TestDb.Exec("CREATE TABLE kit (\"Kit\" varchar(30), \"KitType\" integer, \"RawBarCode\" varchar(1000))");
+            TestDb.Exec("INSERT INTO kittype VALUES (1, 1), (1, 0)");
+            TestDb.Exec("INSERT INTO kit VALUES ('K1', 1, NULL)");
+            var version = new Version61000Upgrade { DbManager = new PgStepDb() };
+
+            var error = Assert.Throws<TargetInvocationException>(() => Step(version, "AlterKit"));
+
+            Assert.IsType<DbUpgradeUtils.Exceptions.DorbetixDBUpgradeLogAndContinueException>(error.InnerException);
+            Assert.Equal(System.DBNull.Value, TestDb.Query("SELECT \"RawBarCode\" FROM kit").Rows[0][0]);
+            Assert.Equal(0, TestDb.Query("SELECT * FROM ax_upgrade_runonce").Rows.Count);
+        }
+
+        /// <summary>
+        /// Recording a version that came with its build source writes the build to PRACTICE and
+        /// moves the PatchVersion option up to the version.
+        /// </summary>
+        [Fact]
+        public void PostConditions_WithABuildSource_RecordsTheVersionAndPatchVersion()
+        {
+            TestDb.Exec("DELETE FROM practice");
+            TestDb.Exec("INSERT INTO practice (\"Id\", \"Version\", \"BuildNumber\", \"Country\") VALUES (1, 61000, 0, 0)");
+            TestDb.Exec("DELETE FROM sysopts WHERE \"Name\" = 'PatchVersion'");
+            TestDb.Exec("INSERT INTO sysopts VALUES ('PatchVersion', '61000', 0, 'Patch version')");
+            var version = new Version70000Upgrade { DbManager = new PgStepDb(), VersionSrc = "release 7" };
+
+            Assert.True(version.PostConditions(false));
+
+            var practice = TestDb.Query("SELECT \"Version\", \"BuildNumber\", \"VersionSrc\" FROM practice").Rows[0];
+            Assert.Equal(new object[] { version.VersionNumber.ToDecimal(), version.VersionNumber.Build, "release 7" }, new[] { practice[0], practice[1], practice[2] });
+            Assert.Equal(version.VersionNumber.ToDecimal().ToString(), TestDb.Query("SELECT \"Value\" FROM sysopts WHERE \"Name\" = 'PatchVersion'").Rows[0][0]);
+        }
+
+        /// <summary>
         /// 7.00 drops an OSTEMACC of an older layout once, before CreateOSTEMACC builds it. On a
         /// database that had none, a later run of the step (as after a run that stopped later in
         /// 7.00) leaves the table that CreateOSTEMACC built, with the access levels set since.
