@@ -120,6 +120,43 @@ namespace FacultyModule.Tests
             }
         }
 
+        /// <summary>
+        /// With two messages a page, the date header's second click sorts the inbox oldest first
+        /// across the pages, and the subject header's first click from A to Z: page 1 holds the
+        /// first two, page 2 the last.
+        /// </summary>
+        [Fact]
+        public void AnAscendingSortOrdersTheWholeInboxBeforePaging()
+        {
+            TestDb.Exec("INSERT INTO users (\"User\", \"Logon\", \"Password\", \"First\", \"Name\", \"Level\", \"Deleted\", \"Locked\", \"PINLocked\", \"IsInstructor\", \"ApproveCompTx\", \"ApproveNotes\", \"Audit\") VALUES (1005, 'msgsort', 'E5E9FA1BA31ECD1AE84F75CAAA474F3A663F05F4', 'Sara', 'Sorter', 1, 0, 0, 0, 1, 1, 1, 1005)");
+            TestDb.Exec("INSERT INTO fsetting (\"User\", \"Key\", \"Scope\", \"SettingType\", \"Value\") VALUES (1005, 'FP.User.MaxRows', 1, 1, '2')");
+            using (var browser = new Browser())
+            {
+                browser.SignIn("apptinst");
+                foreach (var subject in new[] { "Sorted 1", "Sorted 2", "Sorted 3" })
+                {
+                    Send(browser, browser.Get(Compose), "1005[us]U[us]" + Browser.Base64("Sara") + "[us]" + Browser.Base64("Sorter"), subject, "In order.");
+                }
+            }
+            using (var browser = new Browser())
+            {
+                browser.SignIn("msgsort");
+                var inbox = browser.Get(Inbox);
+                Assert.Equal(new[] { "Sorted 3", "Sorted 2" }, Subjects(inbox.Body));
+                foreach (var header in new[] { "DateHeader=Received", "SubjectHeader=Subject" })
+                {
+                    var ascending = browser.Post(inbox, Browser.Field(inbox, header.Split('=')[0]) + "=" + header.Split('=')[1]);
+                    Assert.Equal(new[] { "Sorted 1", "Sorted 2" }, Subjects(ascending.Body));
+                    Assert.Equal(new[] { "Sorted 3" }, Subjects(browser.Post(ascending, Browser.Field(ascending, "currentPage") + "=2").Body));
+                }
+            }
+        }
+
+        private static string[] Subjects(string list)
+        {
+            return Regex.Matches(list, ">(Sorted \\d)<").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+        }
+
         [Fact]
         public void BackFromAMessageInAFolderReturnsToThatFolder()
         {

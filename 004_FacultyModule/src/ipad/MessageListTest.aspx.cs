@@ -2,6 +2,7 @@ using System;
 using FacultyModule.Code.UXItems;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -240,18 +241,23 @@ namespace FacultyModule.iPad
                     break;
             }
 
+            // The service gives dates and priorities newest first, and names and subjects from A
+            // to Z.
+            var serviceDirection = sortOrder == MessageSort.Date || sortOrder == MessageSort.Priority ? "DESC" : "ASC";
+
             // Urgent lists span all folders, so -1 is passed instead of the folder id and the
             // urgent flag filters the result.
             messages = MessengerController.GetMessages(CurrUser.Id, folderType, urgent ? -1 : messageFolder.Id,
-                inputParam.IsPaged, inputParam.ItemsPerPage, inputParam.Page, urgent, false, out rowCount, sortOrder);
+                inputParam.IsPaged && OrderByDirection == serviceDirection, inputParam.ItemsPerPage, inputParam.Page, urgent, false, out rowCount, sortOrder);
 
-            // The service is always asked for its default order, and ascending is produced by
-            // reversing only the current page. For example, with 10 rows per page, page 2
-            // ascending shows rows 20 down to 11 of the descending list, not rows 11 to 20 of a
-            // true ascending sort.
-            if (OrderByDirection != "DESC")
+            // The service is always asked for its default order. The other direction asks it for
+            // the whole list, reverses that and then cuts out the current page, so with 10 rows per
+            // page, page 2 shows rows 11 to 20 of the reversed order.
+            if (OrderByDirection != serviceDirection)
             {
                 messages.Reverse();
+                rowCount = (messages.Count + inputParam.ItemsPerPage - 1) / inputParam.ItemsPerPage;
+                messages = messages.Skip((currentPage - 1) * inputParam.ItemsPerPage).Take(inputParam.ItemsPerPage).ToList();
             }
 
             Repeater1.DataSource = messages;
