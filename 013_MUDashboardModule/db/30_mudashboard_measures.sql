@@ -1,5 +1,6 @@
 -- Part 013 (dashboard site): the rules of the measures of Measures.xml (package "Modified Stage 2",
 -- MUDASHBOARD_PKG.MU_CALC_STAGE2) and MeasuresX.xml (package "Stage 3", MUDASHBOARDX_PKG.MU_CALC_STAGE3),
+-- and of stage 1 measures of either (MU_CALC_STAGE1),
 -- and the attestation and exclusion answers that the measure pages save (MUATTEST2, MUATTEST3).
 --
 -- The EP is a user (USERS."User") whose provider code (USERS."Producer") the clinic rows carry. The
@@ -140,6 +141,9 @@ CREATE FUNCTION mudashboard_pkg.measure_rule(vstage integer, vmeasure integer, v
   OUT rule varchar, OUT threshold integer, OUT ordersrule varchar)
 LANGUAGE sql IMMUTABLE AS $$
   SELECT r.rule, r.threshold, r.orders FROM (VALUES
+    (1, 1, 0, 'rx_cpoe', 30, 'rx_cpoe'),
+    (1, 2, 0, NULL, NULL, 'rx_cpoe'),
+    (1, 4, 0, 'rx_erx', 40, 'rx_erx'),
     (2, 2, 2, NULL, NULL, 'rx_cpoe'),
     (2, 3, 1, 'rx_cpoe', 60, 'rx_cpoe'),
     (2, 3, 2, 'lab_cpoe', 30, 'lab_cpoe'),
@@ -219,14 +223,32 @@ LANGUAGE sql STABLE AS $$
   SELECT * FROM mudashboard_pkg.mu_calc(2, pmeasuretype, pmeasure, psubmeasure, pepuser, pyear, pstartdate, penddate)
 $$;
 
--- Stage 1 measures call this with neither sub-measure nor year: the sub-measure is then 0 and the
--- latest year's answers count.
+-- The sub-measure and the year may be left out: the sub-measure is then 0 and the latest year's
+-- answers count.
 CREATE FUNCTION mudashboardx_pkg.mu_calc_stage3(pmeasuretype integer, pmeasure integer, palternate integer,
   pepuser integer, pstartdate timestamp, penddate timestamp, psubmeasure integer DEFAULT 0, pyear integer DEFAULT NULL,
   OUT pnumerator integer, OUT pdenominator integer, OUT pexclusion integer, OUT pattestation integer,
   OUT padditional integer, OUT presult integer, OUT presulttype integer)
 LANGUAGE sql STABLE AS $$
   SELECT * FROM mudashboard_pkg.mu_calc(3, pmeasuretype, pmeasure, psubmeasure, pepuser, pyear, pstartdate, penddate)
+$$;
+
+-- Stage 1 measures, of either package, have neither sub-measure nor year: the sub-measure is 0 and
+-- the latest year's answers count.
+CREATE FUNCTION mudashboard_pkg.mu_calc_stage1(pmeasuretype integer, pmeasure integer, palternate integer,
+  pepuser integer, pstartdate timestamp, penddate timestamp,
+  OUT pnumerator integer, OUT pdenominator integer, OUT pexclusion integer, OUT pattestation integer,
+  OUT padditional integer, OUT presult integer, OUT presulttype integer)
+LANGUAGE sql STABLE AS $$
+  SELECT * FROM mudashboard_pkg.mu_calc(1, pmeasuretype, pmeasure, 0, pepuser, NULL, pstartdate, penddate)
+$$;
+
+CREATE FUNCTION mudashboardx_pkg.mu_calc_stage1(pmeasuretype integer, pmeasure integer, palternate integer,
+  pepuser integer, pstartdate timestamp, penddate timestamp,
+  OUT pnumerator integer, OUT pdenominator integer, OUT pexclusion integer, OUT pattestation integer,
+  OUT padditional integer, OUT presult integer, OUT presulttype integer)
+LANGUAGE sql STABLE AS $$
+  SELECT * FROM mudashboard_pkg.mu_calc_stage1(pmeasuretype, pmeasure, palternate, pepuser, pstartdate, penddate)
 $$;
 
 -- The attestation and exclusion answers of a measure (vCore 1 core, 0 menu) for a user and year,

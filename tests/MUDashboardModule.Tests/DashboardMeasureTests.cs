@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
@@ -155,6 +156,27 @@ namespace MUDashboardModule.Tests
             measures = Measures(stage3.Get("Dashboard.aspx"));
             Assert.Contains("Send a Summary of Care: Excluded pass", measures);
             Assert.Contains("Total Passed: 9/20 fail", measures);
+        }
+
+        [Fact]
+        public void AStage1MeasureCountsByItsOwnRule()
+        {
+            // The Stage 3 package's file given a stage 1 measure: more than 40 percent of the prescriptions sent electronically.
+            string file = Path.Combine(_site.WebRoot, "MeasuresX.xml"), measures = File.ReadAllText(file);
+            File.WriteAllText(file, measures.Replace("</Measures>",
+                "<Measure><Stage>1</Stage><Core>true</Core><Number>4</Number><Alternate>0</Alternate><Active>true</Active>" +
+                "<Calculated>true</Calculated><Threshold>40</Threshold><ThresholdEqualPass>false</ThresholdEqualPass>" +
+                "<Name>Electronic Prescribing</Name></Measure></Measures>"));
+            try
+            {
+                var browser = new Browser(_site.Url);
+                OpenDashboard(browser, 2, 2);
+                Assert.Equal("70/120", browser.Get("Info.aspx?stage=1&number=4&core=True&submeasurenumber=0").Text("SummResult"));
+            }
+            finally
+            {
+                File.WriteAllText(file, measures);
+            }
         }
 
         /// <summary>The rows of a patient list: last name, and " yes" when in the numerator.</summary>

@@ -25,6 +25,8 @@ namespace MUDashboardModule.Tests
         private static readonly string Root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(DashboardSite).Assembly.Location), "../../../../.."));
 
         public readonly string Url = "http://127.0.0.1:" + Port + "/";
+        /// <summary>The folder tools/site.sh serves the site from (at /).</summary>
+        public readonly string WebRoot = "/tmp/site-" + Port + "/root";
         public readonly string Prefix = "Zq" + new string(Guid.NewGuid().ToString("N").Where(char.IsLetter).Take(6).ToArray()).PadRight(6, 'x');
         public readonly string Coordinator, Admin;
         public readonly List<string> Providers = new List<string>();

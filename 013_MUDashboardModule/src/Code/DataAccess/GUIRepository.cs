@@ -1617,8 +1617,8 @@ namespace MUDashboardModule.Code.DataAccess
 			da.AddParamOut("pAdditional", DbType.Int32, 10);
 			da.AddParamOut("pResult", DbType.Int32, 10);
 			da.AddParamOut("pResultType", DbType.Int32, 10);
-			String PKG_MU_CALC_STAGE3 = "MUDASHBOARD" + procedureInfix + "_PKG.MU_CALC_STAGE3";
-			DataSet ds = da.RunProcedure(PKG_MU_CALC_STAGE3, false);
+			String PKG_MU_CALC_STAGE1 = "MUDASHBOARD" + procedureInfix + "_PKG.MU_CALC_STAGE1";
+			DataSet ds = da.RunProcedure(PKG_MU_CALC_STAGE1, false);
 			da.Close();
 			SafeDS(ds);
 
