@@ -5,12 +5,14 @@
 #   <folder> holds the web root `web/` (markup, web.config, static files) and the built DLLs
 #   (`bin/Debug/net48`, or `bin/` where the folder keeps its own); they are assembled in /tmp/site-<port>/root.
 #   SITE_DB=host:port/database replaces 127.0.0.1:54329/dal_test in the copied web.config.
+#   SITE_PATH=/name serves the site in that virtual directory (http://127.0.0.1:<port>/name/, assembled in
+#   /tmp/site-<port>/root/name) instead of at /.
 #   /javascript/ serves Debian's shared JavaScript libraries (/usr/share/javascript: jQuery, jQuery UI).
 set -e
 cd "$(dirname "$0")/.."
 cmd=$1; src=${2%/}; port=${3:-8080}
 [ -n "$cmd" ] && [ -d "$src" ] || { echo "usage: bash tools/site.sh start|stop <folder> [port]" >&2; exit 2; }
-run=/tmp/site-$port; root=$run/root
+vpath=${SITE_PATH%/}; run=/tmp/site-$port; root=$run/root$vpath
 
 stop() {
   for p in "$run/nginx.pid" "$run/fastcgi.pid"; do
@@ -40,7 +42,7 @@ http {
   client_max_body_size 50m;
   server {
     listen 127.0.0.1:$port;
-    root $root;
+    root $run/root;
     location ^~ /javascript/ { alias /usr/share/javascript/; }
     location ~* \.(css|js|png|gif|jpg|jpeg|ico|svg|htm|html|woff|woff2|ttf|eot|map)\$ { try_files \$uri =404; }
     location / {
@@ -52,10 +54,10 @@ http {
   }
 }
 CONF
-MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:"$root" /socket=unix:"$run/fastcgi.sock" \
+MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=${vpath:-/}:"$root" /socket=unix:"$run/fastcgi.sock" \
   /logfile="$run/fastcgi.log" /loglevels=Standard > "$run/fastcgi.out" 2>&1 &
 echo $! > "$run/fastcgi.pid"
 for i in $(seq 50); do [ -S "$run/fastcgi.sock" ] && break; sleep 0.2; done
 chmod 666 "$run/fastcgi.sock" 2>/dev/null || true
 nginx -c "$run/nginx.conf" -p "$run"
-echo "http://127.0.0.1:$port/"
+echo "http://127.0.0.1:$port$vpath/"

@@ -148,9 +148,9 @@ namespace MUDashboardModule
                     // must exist for each stage and year in use.
                     p.StartInfo = new ProcessStartInfo
                     {
-                        FileName = processFolder + "wkhtmltopdf\\wkhtmltopdf.exe",                    
+                        FileName = System.IO.Path.Combine(processFolder, "wkhtmltopdf\\wkhtmltopdf.exe"),                    
                         UseShellExecute = false,
-                        Arguments =  " --header-html " + processFolder + "PrintHeaderSt" + _mrYear.Stage.ToString() + "Yr" + _mrYear.Year.ToString() + ".htm --margin-top 2.1cm --margin-bottom 2cm " +
+                        Arguments =  " --header-html " + System.IO.Path.Combine(processFolder, "PrintHeaderSt" + _mrYear.Stage.ToString() + "Yr" + _mrYear.Year.ToString() + ".htm") + " --margin-top 2.1cm --margin-bottom 2cm " +
                             " --header-spacing 1 " +
                             " --footer-font-size 7 " +
                             " --footer-spacing 7 " +
@@ -1346,7 +1346,7 @@ namespace MUDashboardModule
 
                         if (!replace.ToLower().Contains(ctx.Request.Url.Scheme + "://"))
                         {
-                            replace = attr + "=\"" + ctx.Request.Url.Scheme + "://" + ctx.Request.Url.Authority + "/" + replace + "\"";
+                            replace = attr + "=\"" + new Uri(ctx.Request.Url, replace).AbsoluteUri + "\"";
                             // A failed replacement leaves that tag unchanged and the rest still
                             // processed.
                             try

@@ -156,6 +156,28 @@ namespace MUDashboardModule.Tests
         }
 
         [Fact]
+        public void PrintGivesAPdfInAVirtualDirectory()
+        {
+            // There the site's folder maps without a closing separator, and its pictures lie under /mu/.
+            _site.Start("/mu");
+            string pdf = Path.GetTempFileName();
+            try
+            {
+                var browser = new Browser(_site.Url + "mu/");
+                OpenCqmDashboard(browser, 4);
+                Page print = browser.Get("Print.aspx");
+                Assert.Equal("%PDF", Encoding.ASCII.GetString(print.Bytes, 0, 4));
+                File.WriteAllBytes(pdf, print.Bytes);
+                Assert.Contains(Run("pdfimages", "-list", pdf).Split('\n'), l => Regex.IsMatch(l, "^\\s*\\d+\\s+\\d+\\s+image\\s+15\\s+15\\s"));
+            }
+            finally
+            {
+                File.Delete(pdf);
+                _site.Start("");
+            }
+        }
+
+        [Fact]
         public void SubmittingAYearStoresItsPdfAndPrintsItAgain()
         {
             var browser = new Browser(_site.Url);

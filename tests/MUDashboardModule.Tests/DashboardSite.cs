@@ -70,7 +70,12 @@ namespace MUDashboardModule.Tests
             AddUser(Admin, "Admin", "Adam", adminLevel, null, hash);
             AddClinicRows(tag, AddUser("r" + tag, "Approver", "Alice", providerLevel, null, hash));
             AddCqmRows("Q" + tag + (CqmProvider + 1).ToString("00"));
+            Start("");
+        }
 
+        /// <summary>(Re)starts the site on the port: at / for an empty path, else in that virtual directory ("/mu").</summary>
+        public void Start(string path)
+        {
             var start = new ProcessStartInfo("bash", "tools/site.sh start 013_MUDashboardModule " + Port)
             {
                 WorkingDirectory = Root,
@@ -79,6 +84,7 @@ namespace MUDashboardModule.Tests
                 RedirectStandardError = true
             };
             start.EnvironmentVariables["SITE_DB"] = DataSource;
+            start.EnvironmentVariables["SITE_PATH"] = path;
             using (var p = Process.Start(start))
             {
                 string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
