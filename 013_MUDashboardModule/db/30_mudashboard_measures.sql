@@ -136,13 +136,13 @@ END $$;
 
 -- The rule of a core measure of a stage: the rows it counts (none for attested measures), the
 -- percentage the numerator must pass, and the orders whose count is the "written" number, under 100 of
--- which the EP is excluded.
+-- which the EP is excluded. Stage 1's order measures are core 1 (CPOE) and 4 (e-prescribing), the two
+-- whose exclusion the measure page shows with the written count.
 CREATE FUNCTION mudashboard_pkg.measure_rule(vstage integer, vmeasure integer, vsubmeasure integer,
   OUT rule varchar, OUT threshold integer, OUT ordersrule varchar)
 LANGUAGE sql IMMUTABLE AS $$
   SELECT r.rule, r.threshold, r.orders FROM (VALUES
     (1, 1, 0, 'rx_cpoe', 30, 'rx_cpoe'),
-    (1, 2, 0, NULL, NULL, 'rx_cpoe'),
     (1, 4, 0, 'rx_erx', 40, 'rx_erx'),
     (2, 2, 2, NULL, NULL, 'rx_cpoe'),
     (2, 3, 1, 'rx_cpoe', 60, 'rx_cpoe'),
