@@ -25,6 +25,8 @@ namespace MUDashboardModule.Tests
         private static readonly string Root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(DashboardSite).Assembly.Location), "../../../../.."));
 
         public readonly string Url = "http://127.0.0.1:" + Port + "/";
+        /// <summary>The folder tools/site.sh serves the site from (at /).</summary>
+        public readonly string WebRoot = "/tmp/site-" + Port + "/root";
         public readonly string Prefix = "Zq" + new string(Guid.NewGuid().ToString("N").Where(char.IsLetter).Take(6).ToArray()).PadRight(6, 'x');
         public readonly string Coordinator, Admin;
         public readonly List<string> Providers = new List<string>();
@@ -68,7 +70,12 @@ namespace MUDashboardModule.Tests
             AddUser(Admin, "Admin", "Adam", adminLevel, null, hash);
             AddClinicRows(tag, AddUser("r" + tag, "Approver", "Alice", providerLevel, null, hash));
             AddCqmRows("Q" + tag + (CqmProvider + 1).ToString("00"));
+            Start("");
+        }
 
+        /// <summary>(Re)starts the site on the port: at / for an empty path, else in that virtual directory ("/mu").</summary>
+        public void Start(string path)
+        {
             var start = new ProcessStartInfo("bash", "tools/site.sh start 013_MUDashboardModule " + Port)
             {
                 WorkingDirectory = Root,
@@ -77,6 +84,7 @@ namespace MUDashboardModule.Tests
                 RedirectStandardError = true
             };
             start.EnvironmentVariables["SITE_DB"] = DataSource;
+            start.EnvironmentVariables["SITE_PATH"] = path;
             using (var p = Process.Start(start))
             {
                 string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
