@@ -160,14 +160,18 @@ namespace DbUpgradeController
                 padding = 6;
             }
 
+            int[] slashesBefore = null;
             if (EscapeSql)
             {
                 // first escape out all forward slashes for now
                 EscapeSQL(ref _sql);
+                // Escaping put a "\" before each "/", so a command's start in the script lies one
+                // place earlier for each "/" before it; the comments' offsets are places in the script.
+                string escapedSql = _sql.ToString();
+                slashesBefore = new int[escapedSql.Length + 1];
+                for (int i = 0; i < escapedSql.Length; i++)
+                    slashesBefore[i + 1] = slashesBefore[i] + (escapedSql[i] == '/' ? 1 : 0);
             }
-            // Escaping put a "\" before each "/", so a command's start in the script lies one place
-            // earlier for each "/" before it; the comments' offsets are places in the script.
-            var escapedSql = _sql.ToString();
 
             // The order matters: named and anonymous blocks are taken out first, so statements
             // inside their bodies are not split off again by the DDL and DML patterns.
@@ -183,7 +187,7 @@ namespace DbUpgradeController
                 UnEscapeSQL(ref sqlCommands);
             }
 
-            sqlCommands.ForEach(c => c.StartIndex -= padding + (EscapeSql ? escapedSql.Substring(0, c.StartIndex).Count(ch => ch == '/') : 0));
+            sqlCommands.ForEach(c => c.StartIndex -= padding + (EscapeSql ? slashesBefore[c.StartIndex] : 0));
 
             return sqlCommands;
         }
