@@ -6,6 +6,7 @@ namespace DbUpgradeUtils.dbCheckShared
     /// </summary>
     public class stHdrOO4Oindex
     {
+        private const int OO4ODB_MAXIDXCOLCOUNT = 10;
         public string szTableName { get; set; }
         public int siIdxId { get; set; }
         public string szName { get; set; }
@@ -18,7 +19,7 @@ namespace DbUpgradeUtils.dbCheckShared
         /// </summary>
         public long lKeyLen { get; set; }
         /// <summary>
-        /// Holds 1-based siColId values. The length must equal siFldsInKey.
+        /// Holds 1-based siColId values, in key order. The length must equal siFldsInKey.
         /// </summary>
         public short[] siColIdxId { get; set; }
     }

@@ -19,6 +19,9 @@ namespace DbUpgradeUtils.dbCheckShared
         public long lRecSize { get; set; }
         public long lBufSize { get; set; }
         public List<stHdrOO4Ocol> pColumn { get; set; }
+        /// <summary>
+        /// Must match the number of entries in pIndex.
+        /// </summary>
         public int siNumIdx { get; set; }
         /// <summary>
         /// A 0-based position in pIndex, whereas index siIdxId values start at 1.
